@@ -1,0 +1,8 @@
+using SelsaRen.BusinessLayer.IManagers;
+
+namespace SelsaRen.BusinessLayer.Managers
+{
+    public partial class ServersManager : IServersManager
+    {
+    }
+}

@@ -1,0 +1,74 @@
+using System;
+using SelsaRen.Monitoring.Shared.Classes;
+
+namespace SelsaRen.BIMonitor.Shared
+{
+    /// <summary>
+    /// Unit helper
+    /// </summary>
+    public static class UnitHelper
+    {
+        /// <summary>
+        /// Convert number to unit with 0 decimals
+        /// </summary>
+        /// <param name="originalOrder">Original order of number</param>
+        /// <param name="value">Number</param>
+        public static Tuple<string, double?> ConvertUnit(string originalOrder, double? value)
+        {
+            if (Enum.TryParse(originalOrder, out UnitOrder order))
+            {
+                // Kilobyte and larger orders step by 1000, smaller ones by 1024. A value that is
+                // null or at most the step is only rounded, not converted.
+                if ((order >= UnitOrder.Kilobyte && value > 1000) || (order < UnitOrder.Kilobyte && value > 1024))
+                {
+                    return ConvertUnitInternal(order, value);
+                }
+            }
+
+            // An unknown order name is returned as given, with the value rounded to 0 decimals.
+            return new Tuple<string, double?>(originalOrder, value.RoundValue(0));
+        }
+
+        /// <summary>
+        /// Convert number to unit with 0 decimals
+        /// </summary>
+        /// <param name="originalOrder">Original order of number</param>
+        /// <param name="value">Number</param>
+        private static Tuple<string, double?> ConvertUnitInternal(UnitOrder originalOrder, double? value)
+        {
+            var newOrder = 0;
+            var divideValue = DivideValue(originalOrder, value);
+            // Each division moves up one enum step. For example, Kilobyte with 2,500,000 becomes
+            // two steps higher with value 2.5, rounded to 2 or 3.
+            newOrder = (int)originalOrder + divideValue.Item1;
+            // GetName returns null if the new order runs past the last defined UnitOrder member.
+            return new Tuple<string, double?>(Enum.GetName(typeof(UnitOrder), newOrder), divideValue.Item2.RoundValue(0));
+        }
+
+        /// <summary>
+        /// Divide value
+        /// </summary>
+        /// <param name="order">Original order of number</param>
+        /// <param name="value">Number</param>
+        private static Tuple<int, double?> DivideValue(UnitOrder order, double? value)
+        {
+            int newOrder = 0;
+
+            int devide = 1024;
+            if (order >= UnitOrder.Kilobyte)
+            {
+                devide = 1000;
+            }
+
+            // The check is strictly greater than, so a value equal to the step is not divided:
+            // 1024 stays in its order.
+            while (value > devide)
+            {
+                value /= devide;
+                newOrder++;
+            };
+
+            return new Tuple<int, double?>(newOrder, value);
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SelsaRen.Monitoring.Shared.Poco
+{
+    public interface IEnabled
+    {
+        bool Enabled { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace SelsaRen.Monitoring.Shared.Poco
+{
+    public interface IName
+    {
+        string Name { get; }
+    }
+}

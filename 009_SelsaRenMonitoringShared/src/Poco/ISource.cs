@@ -1,0 +1,9 @@
+using System;
+
+namespace SelsaRen.Monitoring.Shared.Poco
+{
+    public interface ISource
+    {
+        Guid SourceId { get; set; }
+    }
+}

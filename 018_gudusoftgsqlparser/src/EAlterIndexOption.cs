@@ -1,0 +1,118 @@
+using System;
+using java = biz.ritter.javapi;
+
+namespace gudusoft.gsqlparser
+{
+	///<summary>
+	///Represent the option of an "alter index" statement
+	///</summary>
+	[Serializable]
+	public sealed class EAlterIndexOption : java.lang.Enum<EAlterIndexOption>
+	{
+        /// <summary>
+        /// The order of these members sets each constant's ordinal, and _values must list the
+        /// constants in the same order, so new options belong at the end of both.
+        /// </summary>
+        public enum __Enum
+        {
+			unknown,
+            toCluster,
+            toNotCluster,
+            rebuild,
+            setProperties,
+            disable,
+            reorganize,
+            resume,
+            pause,
+            abort,
+            rename,
+            setTablespace,
+            attachPartition,
+            set,
+            reset,
+            alterAllIndexes
+        }
+        /// <summary>
+        /// Each option is exposed as a read-only property over an internal static field, and the
+        /// field is built with the matching __Enum value as its ordinal.
+        /// </summary>
+        public static EAlterIndexOption unknown{ [java.attr.HideFromJava] get{return _unknown;} }
+        internal static EAlterIndexOption _unknown = new EAlterIndexOption("unknown", (int)__Enum.unknown);
+        public static EAlterIndexOption toCluster{ [java.attr.HideFromJava] get{return _toCluster;} }
+        internal static EAlterIndexOption _toCluster = new EAlterIndexOption("toCluster", (int)__Enum.toCluster);
+        public static EAlterIndexOption toNotCluster{ [java.attr.HideFromJava] get{return _toNotCluster;} }
+        internal static EAlterIndexOption _toNotCluster = new EAlterIndexOption("toNotCluster", (int)__Enum.toNotCluster);
+        public static EAlterIndexOption rebuild{ [java.attr.HideFromJava] get{return _rebuild;} }
+        internal static EAlterIndexOption _rebuild = new EAlterIndexOption("rebuild", (int)__Enum.rebuild);
+        public static EAlterIndexOption setProperties{ [java.attr.HideFromJava] get{return _setProperties;} }
+        internal static EAlterIndexOption _setProperties = new EAlterIndexOption("setProperties", (int)__Enum.setProperties);
+        public static EAlterIndexOption disable{ [java.attr.HideFromJava] get{return _disable;} }
+        internal static EAlterIndexOption _disable = new EAlterIndexOption("disable", (int)__Enum.disable);
+        public static EAlterIndexOption reorganize{ [java.attr.HideFromJava] get{return _reorganize;} }
+        internal static EAlterIndexOption _reorganize = new EAlterIndexOption("reorganize", (int)__Enum.reorganize);
+        public static EAlterIndexOption resume{ [java.attr.HideFromJava] get{return _resume;} }
+        internal static EAlterIndexOption _resume = new EAlterIndexOption("resume", (int)__Enum.resume);
+        public static EAlterIndexOption pause{ [java.attr.HideFromJava] get{return _pause;} }
+        internal static EAlterIndexOption _pause = new EAlterIndexOption("pause", (int)__Enum.pause);
+        public static EAlterIndexOption abort{ [java.attr.HideFromJava] get{return _abort;} }
+        internal static EAlterIndexOption _abort = new EAlterIndexOption("abort", (int)__Enum.abort);
+        public static EAlterIndexOption rename{ [java.attr.HideFromJava] get{return _rename;} }
+        internal static EAlterIndexOption _rename = new EAlterIndexOption("rename", (int)__Enum.rename);
+        public static EAlterIndexOption setTablespace{ [java.attr.HideFromJava] get{return _setTablespace;} }
+        internal static EAlterIndexOption _setTablespace = new EAlterIndexOption("setTablespace", (int)__Enum.setTablespace);
+        public static EAlterIndexOption attachPartition{ [java.attr.HideFromJava] get{return _attachPartition;} }
+        internal static EAlterIndexOption _attachPartition = new EAlterIndexOption("attachPartition", (int)__Enum.attachPartition);
+        public static EAlterIndexOption set{ [java.attr.HideFromJava] get{return _set;} }
+        internal static EAlterIndexOption _set = new EAlterIndexOption("set", (int)__Enum.set);
+        public static EAlterIndexOption reset{ [java.attr.HideFromJava] get{return _reset;} }
+        internal static EAlterIndexOption _reset = new EAlterIndexOption("reset", (int)__Enum.reset);
+        public static EAlterIndexOption alterAllIndexes{ [java.attr.HideFromJava] get{return _alterAllIndexes;} }
+        internal static EAlterIndexOption _alterAllIndexes = new EAlterIndexOption("alterAllIndexes", (int)__Enum.alterAllIndexes);
+        /// <summary>
+        /// This array backs values(); its order has to match the ordinals given above.
+        /// </summary>
+        private static EAlterIndexOption[] _values = 
+        { 
+            _unknown,
+            _toCluster,
+            _toNotCluster,
+            _rebuild,
+            _setProperties,
+            _disable,
+            _reorganize,
+            _resume,
+            _pause,
+            _abort,
+            _rename,
+            _setTablespace,
+            _attachPartition,
+            _set,
+            _reset,
+            _alterAllIndexes
+        };
+
+        /// <summary>
+        /// The constructor is private, so the sixteen static instances are the only values of this
+        /// type.
+        /// </summary>
+        private EAlterIndexOption(String name, int ordinal) : base(name, ordinal)
+        {
+        }
+
+        #pragma warning disable 109
+		/// <summary>
+		/// A copy of the array is returned, so callers cannot reorder or replace the shared
+		/// constants.
+		/// </summary>
+		public static new EAlterIndexOption[] values() { return (EAlterIndexOption[])_values.Clone(); }
+        #pragma warning restore 109
+		/// <summary>
+		/// The name must match a constant name exactly, such as "rebuild" or "alterAllIndexes"; the
+		/// lookup itself is left to java.lang.Enum.valueOf.
+		/// </summary>
+		public static new EAlterIndexOption valueOf(String name)
+		{
+			return (EAlterIndexOption)java.lang.Enum.valueOf(typeof(EAlterIndexOption), name);
+		}
+	}
+}

@@ -1,0 +1,774 @@
+using System;
+using IKVM.Attributes;
+using IKVM.Runtime;
+using java.util;
+
+namespace gudusoft.gsqlparser
+{
+	[Serializable]
+	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EDbVendor;>;")]
+	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
+	public sealed class EDbVendor : java.lang.Enum
+	{
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvaccess
+		{
+			[HideFromJava]
+			get
+			{
+				return accessVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvansi
+		{
+			[HideFromJava]
+			get
+			{
+				return ansiVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvathena
+		{
+			[HideFromJava]
+			get
+			{
+				return athenaVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvazuresql
+		{
+			[HideFromJava]
+			get
+			{
+				return azuresqlVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvbigquery
+		{
+			[HideFromJava]
+			get
+			{
+				return bigqueryVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvclickhouse
+		{
+			[HideFromJava]
+			get
+			{
+				return clickhouseVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvcouchbase
+		{
+			[HideFromJava]
+			get
+			{
+				return couchbaseVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvdax
+		{
+			[HideFromJava]
+			get
+			{
+				return daxVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvdb2
+		{
+			[HideFromJava]
+			get
+			{
+				return db2Vendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvexasol
+		{
+			[HideFromJava]
+			get
+			{
+				return exasolVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvfirebird
+		{
+			[HideFromJava]
+			get
+			{
+				return firebirdVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvgeneric
+		{
+			[HideFromJava]
+			get
+			{
+				return genericVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvgreenplum
+		{
+			[HideFromJava]
+			get
+			{
+				return greenplumVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvhana
+		{
+			[HideFromJava]
+			get
+			{
+				return hanaVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvhive
+		{
+			[HideFromJava]
+			get
+			{
+				return hiveVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvimpala
+		{
+			[HideFromJava]
+			get
+			{
+				return impalaVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvinformix
+		{
+			[HideFromJava]
+			get
+			{
+				return informixVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvmdx
+		{
+			[HideFromJava]
+			get
+			{
+				return mdxVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvmysql
+		{
+			[HideFromJava]
+			get
+			{
+				return mysqlVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvmssql
+		{
+			[HideFromJava]
+			get
+			{
+				return mssqlVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvnetezza
+		{
+			[HideFromJava]
+			get
+			{
+				return netezzaVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvodbc
+		{
+			[HideFromJava]
+			get
+			{
+				return odbcVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvopenedge
+		{
+			[HideFromJava]
+			get
+			{
+				return openedgeVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvoracle
+		{
+			[HideFromJava]
+			get
+			{
+				return oracleVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvpostgresql
+		{
+			[HideFromJava]
+			get
+			{
+				return postgresqlVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvpresto
+		{
+			[HideFromJava]
+			get
+			{
+				return prestoVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvredshift
+		{
+			[HideFromJava]
+			get
+			{
+				return redshiftVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvsnowflake
+		{
+			[HideFromJava]
+			get
+			{
+				return snowflakeVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvsoql
+		{
+			[HideFromJava]
+			get
+			{
+				return soqlVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvsparksql
+		{
+			[HideFromJava]
+			get
+			{
+				return sparksqlVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvsybase
+		{
+			[HideFromJava]
+			get
+			{
+				return sybaseVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvteradata
+		{
+			[HideFromJava]
+			get
+			{
+				return teradataVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvtrino
+		{
+			[HideFromJava]
+			get
+			{
+				return trinoVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvvertica
+		{
+			[HideFromJava]
+			get
+			{
+				return verticaVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvdatabricks
+		{
+			[HideFromJava]
+			get
+			{
+				return databricksVendor;
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		public static EDbVendor dbvgaussdb
+		{
+			[HideFromJava]
+			get
+			{
+				return gaussdbVendor;
+			}
+		}
+
+		[LineNumberTable(21)]
+		public static EDbVendor[] values()
+		{
+			// Returns a clone so a caller cannot reorder or overwrite the shared array that the
+			// alias map and every other caller depend on.
+			return (EDbVendor[])allVendors.Clone();
+		}
+
+		/// <summary>
+		/// Returns null for a null alias and also for any alias that is not in the map. Matching
+		/// ignores case, so "MSSQL" and "SqlServer" both resolve to dbvmssql.
+		/// </summary>
+		[LineNumberTable(new byte[] {159, 111, 66, 103, 131})]
+		public static EDbVendor fromAlias(string alias)
+		{
+			if (alias == null)
+			{
+				return null;
+			}
+
+			return (EDbVendor)aliasMap.get(java.lang.String.instancehelper_toLowerCase(alias));
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 103, 65, 67, 103, 135, 121, 115, 15, 236,
+			70, 116, 104
+		})]
+		public static string[] getAllVendorAliases(bool implementedOnly)
+		{
+			var aliasList = new ArrayList();
+			foreach (var vendor in values())
+			{
+				if (!implementedOnly || vendor.isImplemented())
+				{
+					aliasList.add(vendor.getPrimaryAlias());
+				}
+			}
+
+			var result = (string[])aliasList.toArray(new string[0]);
+			Arrays.sort(result);
+			return result;
+		}
+
+		[LineNumberTable(115)]
+		public bool isImplemented()
+		{
+			return status == 1;
+		}
+
+		[LineNumberTable(83)]
+		public string getPrimaryAlias()
+		{
+			return aliases[0];
+		}
+
+		[LineNumberTable(91)]
+		public string[] getAliases()
+		{
+			return aliases;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 124, 66, 107, 104, 105, 105
+		})]
+		[Signature("([Ljava/lang/String;Ljava/lang/String;I)V")]
+		private EDbVendor(string str, int i, string[] aliases, string description, int status)
+			: base(str, i)
+		{
+			this.aliases = aliases;
+			this.description = description;
+			this.status = status;
+			GC.KeepAlive(this);
+		}
+
+		[LineNumberTable(21)]
+		public static EDbVendor valueOf(string name)
+		{
+			return (EDbVendor)java.lang.Enum.valueOf(ClassLiteral<EDbVendor>.Value, name);
+		}
+
+		[LineNumberTable(99)]
+		public string getDescription()
+		{
+			return description;
+		}
+
+		[LineNumberTable(107)]
+		public int getStatus()
+		{
+			return status;
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 108, 66, 104
+		})]
+		public static EDbVendor valueOfWithDefault(string alias)
+		{
+			var vendor = fromAlias(alias);
+			return vendor == null ? dbvoracle : vendor;
+		}
+
+		[LineNumberTable(146)]
+		public static string[] getAllVendorAliases()
+		{
+			return getAllVendorAliases(false);
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 98, 66, 103, 131
+		})]
+		public bool matchesAlias(string alias)
+		{
+			if (alias == null)
+			{
+				return false;
+			}
+
+			return Arrays.asList(getAliases()).contains(java.lang.String.instancehelper_toLowerCase(alias));
+		}
+
+		[LineNumberTable(new byte[]
+		{
+			159, 137, 130, 127, 6, 127, 6, 127, 6, 127,
+			14, 127, 6, 127, 6, 127, 6, 127, 6, 127,
+			6, 127, 7, 127, 7, 127, 7, 127, 7, 127,
+			7, 127, 7, 127, 7, 127, 7, 127, 7, 127,
+			7, 127, 15, 127, 7, 127, 7, 127, 7, 127,
+			7, 127, 15, 127, 7, 127, 7, 127, 7, 127,
+			7, 127, 15, 127, 7, 127, 7, 127, 7, 127,
+			7, 127, 7, 255, 7, 28, 255, 160, 233, 105,
+			171, 119, 127, 2, 52, 44, 234, 69
+		})]
+		static EDbVendor()
+		{
+			accessVendor = new EDbVendor("dbvaccess", 0, new[] { "access" }, "Microsoft Access", 0);
+			ansiVendor = new EDbVendor("dbvansi", 1, new[] { "ansi" }, "ANSI SQL", 0);
+			athenaVendor = new EDbVendor("dbvathena", 2, new[] { "athena" }, "AWS Athena", 1);
+			azuresqlVendor = new EDbVendor("dbvazuresql", 3, new[] { "azuresql", "azure" }, "Azure SQL", 1);
+			bigqueryVendor = new EDbVendor("dbvbigquery", 4, new[] { "bigquery" }, "Google BigQuery", 1);
+			clickhouseVendor = new EDbVendor("dbvclickhouse", 5, new[] { "clickhouse" }, "ClickHouse", 1);
+			couchbaseVendor = new EDbVendor("dbvcouchbase", 6, new[] { "couchbase" }, "Couchbase", 1);
+			daxVendor = new EDbVendor("dbvdax", 7, new[] { "dax" }, "AWS DAX", 0);
+			db2Vendor = new EDbVendor("dbvdb2", 8, new[] { "db2" }, "IBM DB2", 1);
+			exasolVendor = new EDbVendor("dbvexasol", 9, new[] { "exasol" }, "Exasol", 0);
+			firebirdVendor = new EDbVendor("dbvfirebird", 10, new[] { "firebird" }, "Firebird", 0);
+			genericVendor = new EDbVendor("dbvgeneric", 11, new[] { "generic" }, "Generic SQL", 0);
+			greenplumVendor = new EDbVendor("dbvgreenplum", 12, new[] { "greenplum" }, "Greenplum", 1);
+			hanaVendor = new EDbVendor("dbvhana", 13, new[] { "hana" }, "SAP HANA", 1);
+			hiveVendor = new EDbVendor("dbvhive", 14, new[] { "hive" }, "Apache Hive", 1);
+			impalaVendor = new EDbVendor("dbvimpala", 15, new[] { "impala" }, "Apache Impala", 1);
+			informixVendor = new EDbVendor("dbvinformix", 16, new[] { "informix" }, "IBM Informix", 1);
+			mdxVendor = new EDbVendor("dbvmdx", 17, new[] { "mdx" }, "MDX", 0);
+			mysqlVendor = new EDbVendor("dbvmysql", 18, new[] { "mysql" }, "MySQL", 1);
+			mssqlVendor = new EDbVendor("dbvmssql", 19, new[] { "mssql", "sqlserver" }, "Microsoft SQL Server", 1);
+			netezzaVendor = new EDbVendor("dbvnetezza", 20, new[] { "netezza" }, "IBM Netezza", 1);
+			odbcVendor = new EDbVendor("dbvodbc", 21, new[] { "odbc" }, "ODBC", 1);
+			openedgeVendor = new EDbVendor("dbvopenedge", 22, new[] { "openedge" }, "Progress OpenEdge", 1);
+			oracleVendor = new EDbVendor("dbvoracle", 23, new[] { "oracle" }, "Oracle", 1);
+			postgresqlVendor = new EDbVendor("dbvpostgresql", 24, new[] { "postgresql", "postgres" }, "PostgreSQL", 1);
+			prestoVendor = new EDbVendor("dbvpresto", 25, new[] { "presto" }, "Presto", 1);
+			redshiftVendor = new EDbVendor("dbvredshift", 26, new[] { "redshift" }, "Amazon Redshift", 1);
+			snowflakeVendor = new EDbVendor("dbvsnowflake", 27, new[] { "snowflake" }, "Snowflake", 1);
+			soqlVendor = new EDbVendor("dbvsoql", 28, new[] { "soql" }, "Salesforce SOQL", 1);
+			sparksqlVendor = new EDbVendor("dbvsparksql", 29, new[] { "sparksql", "spark" }, "Apache Spark SQL", 1);
+			sybaseVendor = new EDbVendor("dbvsybase", 30, new[] { "sybase" }, "Sybase", 1);
+			teradataVendor = new EDbVendor("dbvteradata", 31, new[] { "teradata" }, "Teradata", 1);
+			trinoVendor = new EDbVendor("dbvtrino", 32, new[] { "trino" }, "Trino", 1);
+			verticaVendor = new EDbVendor("dbvvertica", 33, new[] { "vertica" }, "Vertica", 1);
+			databricksVendor = new EDbVendor("dbvdatabricks", 34, new[] { "databricks" }, "Databricks", 1);
+			gaussdbVendor = new EDbVendor("dbvgaussdb", 35, new[] { "gaussdb" }, "GaussDB", 1);
+			// The order here defines values() and must stay aligned with the ordinals passed to
+			// the constructors and with __Enum.
+			allVendors = new[] { accessVendor, ansiVendor, athenaVendor, azuresqlVendor, bigqueryVendor, clickhouseVendor, couchbaseVendor, daxVendor, db2Vendor, exasolVendor, firebirdVendor, genericVendor, greenplumVendor, hanaVendor, hiveVendor, impalaVendor, informixVendor, mdxVendor, mysqlVendor, mssqlVendor, netezzaVendor, odbcVendor, openedgeVendor, oracleVendor, postgresqlVendor, prestoVendor, redshiftVendor, snowflakeVendor, soqlVendor, sparksqlVendor, sybaseVendor, teradataVendor, trinoVendor, verticaVendor, databricksVendor, gaussdbVendor };
+			aliasMap = new HashMap();
+			var array = values();
+			var num = array.Length;
+			// Each alias is registered in lowercase, so fromAlias can lowercase its input and find
+			// it. If two vendors share an alias, the one listed later in allVendors replaces the
+			// earlier mapping.
+			for (var i = 0; i < num; i++)
+			{
+				var vendor = array[i];
+				var array2 = vendor.aliases;
+				var num2 = array2.Length;
+				for (var j = 0; j < num2; j++)
+				{
+					var alias = array2[j];
+					aliasMap.put(java.lang.String.instancehelper_toLowerCase(alias), vendor);
+				}
+			}
+		}
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor accessVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor ansiVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor athenaVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor azuresqlVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor bigqueryVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor clickhouseVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor couchbaseVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor daxVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor db2Vendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor exasolVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor firebirdVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor genericVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor greenplumVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor hanaVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor hiveVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor impalaVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor informixVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor mdxVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor mysqlVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor mssqlVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor netezzaVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor odbcVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor openedgeVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor oracleVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor postgresqlVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor prestoVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor redshiftVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor snowflakeVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor soqlVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor sparksqlVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor sybaseVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor teradataVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor trinoVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor verticaVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor databricksVendor;
+
+		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
+		internal static EDbVendor gaussdbVendor;
+
+		[Modifiers(Modifiers.Final | Modifiers.Private)]
+		private string[] aliases;
+
+		[Modifiers(Modifiers.Final | Modifiers.Private)]
+		private string description;
+
+		[Modifiers(Modifiers.Final | Modifiers.Private)]
+		private int status;
+
+		[Modifiers(Modifiers.Final | Modifiers.Private | Modifiers.Static)]
+		[Signature("Ljava/util/Map<Ljava/lang/String;Lgudusoft/gsqlparser/EDbVendor;>;")]
+		private static Map aliasMap;
+
+		/// <summary>
+		/// Backs values(). It is never handed out directly, so callers cannot change the
+		/// declaration order.
+		/// </summary>
+		[Modifiers(Modifiers.Final | Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
+		private static EDbVendor[] allVendors;
+
+		[Serializable]
+		[HideFromJava]
+		public enum __Enum
+		{
+			dbvaccess,
+
+			dbvansi,
+
+			dbvathena,
+
+			dbvazuresql,
+
+			dbvbigquery,
+
+			dbvclickhouse,
+
+			dbvcouchbase,
+
+			dbvdax,
+
+			dbvdb2,
+
+			dbvexasol,
+
+			dbvfirebird,
+
+			dbvgeneric,
+
+			dbvgreenplum,
+
+			dbvhana,
+
+			dbvhive,
+
+			dbvimpala,
+
+			dbvinformix,
+
+			dbvmdx,
+
+			dbvmysql,
+
+			dbvmssql,
+
+			dbvnetezza,
+
+			dbvodbc,
+
+			dbvopenedge,
+
+			dbvoracle,
+
+			dbvpostgresql,
+
+			dbvpresto,
+
+			dbvredshift,
+
+			dbvsnowflake,
+
+			dbvsoql,
+
+			dbvsparksql,
+
+			dbvsybase,
+
+			dbvteradata,
+
+			dbvtrino,
+
+			dbvvertica,
+
+			dbvdatabricks,
+
+			dbvgaussdb
+		}
+	}
+}

@@ -1,0 +1,47 @@
+using System;
+
+namespace gudusoft.gsqlparser
+{
+   /// <summary>
+   /// Kinds of parse error, written as a Java-style enum. Ordinals run 0 to 9 in declaration order,
+   /// and enumValues must keep that same order.
+   /// </summary>
+   [Serializable] public sealed class EErrorType : java.lang.Enum
+   {
+	  public static readonly EErrorType sperror = new EErrorType("sperror", 0);
+	  public static readonly EErrorType spfatalerror = new EErrorType("spfatalerror", 1);
+	  public static readonly EErrorType spfatalabort = new EErrorType("spfatalabort", 2);
+	  public static readonly EErrorType spwarning = new EErrorType("spwarning", 3);
+	  public static readonly EErrorType sphint = new EErrorType("sphint", 4);
+	  public static readonly EErrorType sppperror = new EErrorType("sppperror", 5);
+	  public static readonly EErrorType spppexception = new EErrorType("spppexception", 6);
+	  public static readonly EErrorType spppdifferencetext = new EErrorType("spppdifferencetext", 7);
+	  public static readonly EErrorType spmssqlrecover = new EErrorType("spmssqlrecover", 8);
+	  public static readonly EErrorType spwarningdbobject = new EErrorType("spwarningdbobject", 9);
+
+	   private static readonly EErrorType[] enumValues = new EErrorType[]{sperror, spfatalerror, spfatalabort, spwarning, sphint, sppperror, spppexception, spppdifferencetext, spmssqlrecover, spwarningdbobject};
+
+	   private EErrorType(string str, int i) : base(str, i)
+	   {
+	   }
+
+	   /// <summary>
+	   /// Returns a clone, so callers cannot reorder or overwrite the shared enumValues array.
+	   /// </summary>
+	   public static EErrorType[] values()
+	   {
+		   return (EErrorType[])enumValues.Clone();
+	   }
+
+	   /// <summary>
+	   /// Looks the name up through the Java enum machinery. The name must match a constant
+	   /// exactly, including case.
+	   /// </summary>
+	   public static EErrorType valueOf(string name)
+	   {
+		   return (EErrorType) java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<EErrorType>.Value, name);
+	   }
+   }
+
+
+}

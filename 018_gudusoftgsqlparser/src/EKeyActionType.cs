@@ -1,0 +1,83 @@
+using System;
+using ikvm.runtime;
+
+namespace gudusoft.gsqlparser
+{
+	[global::System.Serializable]
+	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
+	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EKeyActionType;>;")]
+	public sealed class EKeyActionType : java.lang.Enum
+	{
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
+		private static global::gudusoft.gsqlparser.EKeyActionType[] valueArray;
+
+		[global::IKVM.Attributes.LineNumberTable(6)]
+		[global::IKVM.Attributes.Signature("()V")]
+		private EKeyActionType(string str, int i) : base(str, i)
+		{
+			global::System.GC.KeepAlive(this);
+		}
+
+
+		[global::IKVM.Attributes.LineNumberTable(6)]
+		public static EKeyActionType[] values()
+		{
+			// Hands back a copy so a caller cannot reorder or overwrite the shared array that
+			// holds the constants.
+			return (EKeyActionType[]) valueArray.Clone();
+		}
+
+		[global::IKVM.Attributes.LineNumberTable(6)]
+		public static EKeyActionType valueOf(string name)
+		{
+			// Matches the exact constant name, so only "delete" or "update" resolve. Any other
+			// name, including a different case, throws.
+			return (EKeyActionType)java.lang.Enum.valueOf(global::ikvm.runtime.Util.getClassFromTypeHandle(typeof(EKeyActionType).TypeHandle), name);
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[]{159, 141, 162, 113, 17})]
+		static EKeyActionType()
+		{
+			EKeyActionType.deleteValue = new EKeyActionType("delete", 0);
+			EKeyActionType.updateValue = new EKeyActionType("update", 1);
+			// The array must be built after both constants exist. Building it earlier would store
+			// nulls in values().
+			EKeyActionType.valueArray = new EKeyActionType[] { EKeyActionType.deleteValue, EKeyActionType.updateValue };
+		}
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
+		public static EKeyActionType delete
+		{
+			[global::IKVM.Attributes.HideFromJava]
+			get
+			{
+				return EKeyActionType.deleteValue;
+			}
+		}
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
+		public static EKeyActionType update
+		{
+			[global::IKVM.Attributes.HideFromJava]
+			get
+			{
+				return EKeyActionType.updateValue;
+			}
+		}
+
+		[global::IKVM.Attributes.HideFromJava]
+		[global::System.Serializable]
+		public enum __Enum
+		{
+			delete,
+			update
+		}
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
+		internal static global::gudusoft.gsqlparser.EKeyActionType deleteValue;
+
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
+		internal static global::gudusoft.gsqlparser.EKeyActionType updateValue;
+	}
+
+}

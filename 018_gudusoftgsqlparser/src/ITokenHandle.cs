@@ -1,0 +1,12 @@
+namespace gudusoft.gsqlparser
+{
+	
+	public interface ITokenHandle
+	{
+		
+		/// <summary>
+		/// Callback that takes one source token and returns a bool.
+		/// </summary>
+		bool  processToken(TSourceToken token);
+	}
+}

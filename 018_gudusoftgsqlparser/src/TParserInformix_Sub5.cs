@@ -1,0 +1,285 @@
+namespace gudusoft.gsqlparser{
+	internal partial class TParserInformix : TCustomParser {
+
+		/// <summary>
+		/// Runs the semantic action for one reduced grammar rule, chosen by yyruleno, for rules
+		/// 1579 through 1829 only. Every rule here except 1675 makes the rule's value a copy of the
+		/// top parse stack entry, so the parse tree node or token built for the single right-hand
+		/// symbol is handed up unchanged. The caller picks this method from the rule number's
+		/// range, so a rule number outside it must not reach here.
+		/// </summary>
+		virtual internal void yyaction_1579_1829 ( int yyruleno) 
+		{
+			// There is no default branch. A rule number this switch does not list does nothing and
+			// raises no error, and yyval keeps its prior contents. Any rule added to this range
+			// needs its own case, or its value is silently lost.
+			switch (yyruleno) { 
+			// yysp indexes the top of the value stack, and the offset 0 selects that top entry,
+			// which is the last symbol of the rule's right-hand side. For a rule with one symbol
+			// on the right, that symbol is the whole right-hand side. If such a rule gained a
+			// second symbol, the first would sit at yysp - 1 and the offsets would need to change.
+			// yyval is filled through copy rather than by assigning the stack slot, so yyval stays
+			// its own object separate from the stack entry.
+			case 1579: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1580: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1581: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1582: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1583: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1584: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1585: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1586: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1587: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1588: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1589: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1590: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1591: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1592: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1593: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1594: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1595: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1596: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1597: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1598: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1599: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1600: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1601: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1602: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1603: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1604: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1605: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1606: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1607: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1608: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1609: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1610: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1611: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1612: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1613: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1614: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1615: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1616: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1617: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1618: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1619: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1620: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1621: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1622: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1623: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1624: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1625: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1626: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1627: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1628: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1629: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1630: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1631: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1632: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1633: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1634: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1635: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1636: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1637: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1638: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1639: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1640: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1641: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1642: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1643: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1644: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1645: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1646: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1647: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1648: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1649: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1650: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1651: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1652: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1653: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1654: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1655: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1656: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1657: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1658: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1659: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1660: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1661: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1662: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1663: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1664: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1665: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1666: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1667: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1668: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1669: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1670: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1671: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1672: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1673: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1674: { yyval.copy(yyv[yysp - 0]); } break;
+			// Rule 1675 is the one rule in this range with no action, so yyval is left exactly as
+			// it was before this call and nothing from the stack is copied into it. Anything that
+			// reads the result of this rule gets that earlier value, not the top stack entry.
+			// Adding a copy here would change what that rule yields, so keep it in step with the
+			// grammar rule rather than with its neighbours.
+			case 1675: break;
+			// From here through 1829 the pass-through resumes. The numbers are contiguous, so each
+			// case lines up with one rule number in the grammar's numbering and must stay in that
+			// order with it.
+			case 1676: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1677: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1678: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1679: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1680: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1681: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1682: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1683: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1684: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1685: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1686: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1687: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1688: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1689: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1690: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1691: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1692: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1693: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1694: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1695: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1696: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1697: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1698: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1699: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1700: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1701: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1702: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1703: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1704: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1705: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1706: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1707: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1708: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1709: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1710: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1711: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1712: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1713: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1714: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1715: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1716: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1717: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1718: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1719: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1720: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1721: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1722: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1723: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1724: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1725: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1726: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1727: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1728: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1729: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1730: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1731: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1732: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1733: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1734: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1735: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1736: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1737: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1738: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1739: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1740: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1741: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1742: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1743: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1744: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1745: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1746: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1747: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1748: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1749: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1750: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1751: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1752: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1753: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1754: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1755: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1756: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1757: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1758: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1759: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1760: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1761: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1762: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1763: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1764: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1765: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1766: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1767: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1768: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1769: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1770: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1771: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1772: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1773: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1774: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1775: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1776: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1777: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1778: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1779: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1780: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1781: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1782: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1783: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1784: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1785: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1786: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1787: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1788: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1789: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1790: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1791: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1792: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1793: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1794: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1795: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1796: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1797: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1798: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1799: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1800: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1801: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1802: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1803: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1804: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1805: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1806: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1807: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1808: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1809: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1810: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1811: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1812: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1813: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1814: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1815: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1816: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1817: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1818: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1819: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1820: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1821: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1822: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1823: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1824: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1825: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1826: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1827: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1828: { yyval.copy(yyv[yysp - 0]); } break;
+			case 1829: { yyval.copy(yyv[yysp - 0]); } break;
+			}
+		}
+	}
+}

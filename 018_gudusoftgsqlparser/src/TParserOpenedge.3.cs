@@ -1,0 +1,1297 @@
+namespace gudusoft.gsqlparser
+{
+    internal partial class TParserOpenedge : gudusoft.gsqlparser.TCustomParser
+    {
+        //## Begin YaccAction#1839_2088
+		internal virtual void yyaction_1839_2088(int yyruleno)
+		{
+			// Handles reductions for grammar rules 1839 through 2088. Each of these rules matches
+			// exactly one element, so every case passes that element's value up unchanged as the
+			// value of the reduced rule. A rule number outside this range matches no case and
+			// leaves yyval exactly as it was, with no error raised, so the caller must route only
+			// numbers from this range here. Because each rule has its own case, the action for one
+			// rule can be changed without affecting the others that share this method.
+			switch(yyruleno)
+			{
+				// The order of the cases carries no meaning, because C# matches a rule number by
+				// value. Each number may appear only once in the switch, and a duplicate label
+				// fails to compile. A new rule added to this range therefore needs its own
+				// distinct label.
+				case 1839: 
+				{
+						// yysp indexes the top of the value stack, and the offset counts back from
+						// the last element of the rule. For a rule of n elements, the first
+						// element sits at yysp-(n-1) and the last at yysp-0. With a single
+						// element, yysp-0 is both the first and the last. If a rule in this range
+						// gains elements, this offset must change with it. For example, a
+						// three-element rule that passes up its first element would read
+						// yyv[yysp-2], while yyv[yysp-0] would then give its third element.
+						yyval.copy(yyv[yysp-0]);
+						// C# does not allow control to fall through from a non-empty case into the
+						// next one, so every case body ends with break. Dropping it stops the code
+						// compiling; it does not merge the case with its neighbour.
+						break;
+					}
+				case 1840: 
+				{
+						// This line is the same as the one in case 1839. The rule number alone
+						// decides which case runs, and the value passed up comes from the stack,
+						// not from the case.
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1841: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1842: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1843: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1844: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1845: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1846: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1847: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1848: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1849: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1850: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1851: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1852: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1853: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1854: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1855: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1856: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1857: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1858: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1859: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1860: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1861: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1862: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1863: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1864: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1865: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1866: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1867: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1868: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1869: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1870: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1871: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1872: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1873: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1874: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1875: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1876: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1877: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1878: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1879: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1880: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1881: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1882: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1883: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1884: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1885: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1886: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1887: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1888: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1889: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1890: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1891: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1892: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1893: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1894: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1895: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1896: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1897: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1898: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1899: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1900: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1901: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1902: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1903: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1904: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1905: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1906: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1907: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1908: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1909: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1910: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1911: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1912: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1913: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1914: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1915: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1916: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1917: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1918: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1919: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1920: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1921: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1922: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1923: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1924: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1925: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1926: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1927: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1928: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1929: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1930: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1931: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1932: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1933: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1934: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1935: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1936: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1937: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1938: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1939: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1940: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1941: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1942: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1943: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1944: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1945: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1946: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1947: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1948: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1949: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1950: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1951: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1952: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1953: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1954: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1955: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1956: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1957: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1958: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1959: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1960: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1961: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1962: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1963: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1964: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1965: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1966: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1967: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1968: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1969: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1970: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1971: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1972: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1973: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1974: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1975: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1976: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1977: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1978: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1979: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1980: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1981: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1982: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1983: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1984: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1985: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1986: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1987: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1988: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1989: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1990: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1991: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1992: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1993: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1994: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1995: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1996: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1997: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1998: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 1999: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2000: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2001: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2002: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2003: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2004: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2005: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2006: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2007: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2008: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2009: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2010: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2011: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2012: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2013: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2014: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2015: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2016: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2017: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2018: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2019: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2020: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2021: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2022: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2023: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2024: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2025: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2026: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2027: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2028: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2029: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2030: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2031: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2032: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2033: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2034: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2035: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2036: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2037: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2038: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2039: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2040: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2041: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2042: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2043: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2044: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2045: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2046: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2047: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2048: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2049: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2050: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2051: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2052: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2053: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2054: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2055: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2056: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2057: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2058: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2059: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2060: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2061: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2062: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2063: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2064: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2065: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2066: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2067: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2068: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2069: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2070: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2071: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2072: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2073: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2074: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2075: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2076: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2077: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2078: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2079: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2080: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2081: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2082: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2083: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2084: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2085: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2086: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2087: 
+				{
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+				case 2088: 
+				{
+						// Rule 2088 is the upper bound of this method's range. Rule 2089 or higher
+						// reaches no case here and leaves yyval untouched.
+						yyval.copy(yyv[yysp-0]);
+						break;
+					}
+			}
+			// Every path ends here without a return value. The result of the reduction is carried
+			// only in yyval, which is filled through copy rather than reassigned. The object that
+			// yyval refers to therefore stays the same across reductions in this method, and code
+			// holding a reference to it sees the new content.
+			return;
+		}
+        //## End YaccAction#1839_2088
+
+    }
+
+
+}

@@ -1,0 +1,44 @@
+namespace gudusoft.gsqlparser.nodes
+{
+	public class TCreateMaterializedViewLogSqlNode : TParseTreeNode
+	{
+		private	TObjectName tableName = null;
+
+		private	TObjectNameList columnList = null;
+
+		/// <summary>
+		/// Both types are set in turn on the same name, so materializedView is the type the name
+		/// ends up with.
+		/// </summary>
+		public override void init(object arg1)
+		{
+			tableName = (TObjectName)arg1;
+			tableName.setDbObjectType(EDbObjectType.table);
+			tableName.setDbObjectType(EDbObjectType.materializedView);
+		}
+
+		public TCreateMaterializedViewLogSqlNode()
+		{
+		}
+
+		public virtual TObjectName getTableName()
+		{
+			return tableName;
+		}
+
+		public virtual TObjectNameList getColumnList()
+		{
+			return columnList;
+		}
+
+		/// <summary>
+		/// columnList is assigned even when arg2 is null, so a log without columns returns null
+		/// from getColumnList.
+		/// </summary>
+		public override void init(object arg1, object arg2)
+		{
+			init(arg1);
+			columnList = (TObjectNameList)arg2;
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace gudusoft.gsqlparser.nodes {
+	public class TDatabaseEventClause:TTriggerEventClause
+	{
+		public TDatabaseEventClause()
+		{
+			;
+		}
+	}
+}

@@ -1,0 +1,48 @@
+using System;
+
+namespace gudusoft.gsqlparser.nodes.hive
+{
+	/// <summary>
+	/// Node for a cluster by clause holding its list of expressions.
+	/// </summary>
+	public class THiveClusterBy : TParseTreeNode
+	{
+		private TExpressionList expressionList;
+
+		public virtual TExpressionList ExpressionList
+		{
+			set
+			{
+				expressionList = value;
+			}
+			get
+			{
+				return expressionList;
+			}
+		}
+
+		public override void init(Object arg1)
+		{
+			expressionList = (TExpressionList)arg1;
+		}
+
+
+
+		/// <summary>
+		/// Visiting reports only this node and never walks into the expression list.
+		/// </summary>
+		public override void accept(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+
+		public override void acceptChildren(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+
+	}
+
+}

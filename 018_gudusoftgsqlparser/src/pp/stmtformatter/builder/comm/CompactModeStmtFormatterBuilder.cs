@@ -1,0 +1,84 @@
+using java.lang;
+using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.pp;
+using gudusoft.gsqlparser.pp.pojo;
+using gudusoft.gsqlparser.pp.utils;
+using gudusoft.gsqlparser.pp.para;
+using gudusoft.gsqlparser.pp.para.tokenpos;
+using gudusoft.gsqlparser.pp.para.commentprocessor;
+using gudusoft.gsqlparser.pp.para.styleenums;
+using gudusoft.gsqlparser.pp.exception;
+using gudusoft.gsqlparser.pp.stmtformatter;
+using gudusoft.gsqlparser.pp.processor;
+using gudusoft.gsqlparser.pp.styleprocessorimpls;
+using gudusoft.gsqlparser.pp.stmtformatter.type;
+using gudusoft.gsqlparser.pp.stmtformatter.type.comm;
+using gudusoft.gsqlparser.pp.stmtformatter.builder;
+using gudusoft.gsqlparser.pp.stmtformatter.type.mssql;
+using gudusoft.gsqlparser.pp.stmtformatter.type.mysql;
+using gudusoft.gsqlparser.pp.stmtformatter.builder.comm;
+using gudusoft.gsqlparser.pp.stmtformatter.type.teradata;
+using gudusoft.gsqlparser.pp.items;
+using gudusoft.gsqlparser.util;
+using gudusoft.gsqlparser.compiler;
+using gudusoft.gsqlparser.sqlenv;
+using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.stmt;
+using java.util;
+using gudusoft.gsqlparser.dlineage.util.sqlenv;
+using gudusoft.gsqlparser.exception;
+using java.io;
+using gudusoft.gsqlparser.@internal;
+using gudusoft.gsqlparser.parser;
+
+
+
+namespace gudusoft.gsqlparser.pp.stmtformatter.builder.comm
+{
+	/// <summary>
+	/// Compact mode adds only capitalisation and whitespace combining, with no alignment or
+	/// line-break steps.
+	/// </summary>
+	[global::IKVM.Attributes.Signature("Lgudusoft/gsqlparser/pp/stmtformatter/builder/AbstractStmtFormatterBuilder<Lgudusoft/gsqlparser/pp/stmtformatter/type/comm/CompactModeStmtFormatter;>;")]
+	public class CompactModeStmtFormatterBuilder : AbstractStmtFormatterBuilder
+	{
+		[global::IKVM.Attributes.LineNumberTable(8)]
+		public CompactModeStmtFormatterBuilder()
+		{
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(25)]
+		protected internal virtual CompactModeStmtFormatter newInstanceFormatter()
+		{
+			
+			return new CompactModeStmtFormatter();
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[]
+		{
+			159, 138, 98, 114, 148
+		})]
+		protected internal virtual void initSpecialProcessorForFormatter(CompactModeStmtFormatter formatter)
+		{
+			
+			formatter.addSpecialProcessor(ProcessorFactory.createCapitalisationProcessor(getOption()));
+			formatter.addSpecialProcessor(ProcessorFactory.createCombineWhitespaceAndClearReturnProcessor(getOption()));
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(8)]
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected internal virtual AbstractStmtFormatter __n5a46dab534045368ecdccd4f()
+		{
+			return this.newInstanceFormatter();
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(8)]
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected internal override void initSpecialProcessorForFormatter(AbstractStmtFormatter asf)
+		{
+			this.initSpecialProcessorForFormatter((CompactModeStmtFormatter)asf);
+		}
+	}
+}

@@ -1,0 +1,87 @@
+using java.lang;
+using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.pp;
+using gudusoft.gsqlparser.pp.pojo;
+using gudusoft.gsqlparser.pp.utils;
+using gudusoft.gsqlparser.pp.para;
+using gudusoft.gsqlparser.pp.para.tokenpos;
+using gudusoft.gsqlparser.pp.para.commentprocessor;
+using gudusoft.gsqlparser.pp.para.styleenums;
+using gudusoft.gsqlparser.pp.exception;
+using gudusoft.gsqlparser.pp.stmtformatter;
+using gudusoft.gsqlparser.pp.processor;
+using gudusoft.gsqlparser.pp.styleprocessorimpls;
+using gudusoft.gsqlparser.pp.stmtformatter.type;
+using gudusoft.gsqlparser.pp.stmtformatter.type.comm;
+using gudusoft.gsqlparser.pp.stmtformatter.builder;
+using gudusoft.gsqlparser.pp.stmtformatter.type.mssql;
+using gudusoft.gsqlparser.pp.stmtformatter.type.mysql;
+using gudusoft.gsqlparser.pp.stmtformatter.builder.comm;
+using gudusoft.gsqlparser.pp.stmtformatter.type.teradata;
+using gudusoft.gsqlparser.pp.items;
+using gudusoft.gsqlparser.util;
+using gudusoft.gsqlparser.compiler;
+using gudusoft.gsqlparser.sqlenv;
+using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.stmt;
+using java.util;
+using gudusoft.gsqlparser.dlineage.util.sqlenv;
+using gudusoft.gsqlparser.exception;
+using java.io;
+using gudusoft.gsqlparser.@internal;
+using gudusoft.gsqlparser.parser;
+
+
+
+namespace gudusoft.gsqlparser.pp.stmtformatter.builder.comm
+{
+	/// <summary>
+	/// Builds the DELETE formatter and attaches its processors; the generic base reaches the typed
+	/// methods through the bridge methods below.
+	/// </summary>
+	[global::IKVM.Attributes.Signature("Lgudusoft/gsqlparser/pp/stmtformatter/builder/AbstractStmtFormatterBuilder<Lgudusoft/gsqlparser/pp/stmtformatter/type/comm/DeleteStmtFormatter;>;")]
+	public class DeleteStmtFormatterBuilder : AbstractStmtFormatterBuilder
+	{
+		[global::IKVM.Attributes.LineNumberTable(9)]
+		public DeleteStmtFormatterBuilder()
+		{
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(31)]
+		protected internal virtual DeleteStmtFormatter newInstanceFormatter()
+		{
+			
+			return new DeleteStmtFormatter();
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(new byte[]
+		{
+			159, 138, 130, 114, 114, 178, 186
+		})]
+		protected internal virtual void initSpecialProcessorForFormatter(DeleteStmtFormatter formatter)
+		{
+			
+			formatter.addSpecialProcessor(ProcessorFactory.createCapitalisationProcessor(getOption()));
+			formatter.addSpecialProcessor(ProcessorFactory.createCombineWhitespaceAndClearReturnProcessor(getOption()));
+			formatter.addSpecialProcessor(ProcessorFactory.createDeleteKeyWordAlignProcessor(getOption()));
+			// true together with "where" puts a new line before the WHERE keyword.
+			formatter.addWhereClauseProcessor(ProcessorFactory.createAppendNewLineBeforeReverseKeyWordProcessor(getOption(), true, "where"));
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(9)]
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected internal virtual AbstractStmtFormatter __n5a46dab534045368ecdccd4f()
+		{
+			return this.newInstanceFormatter();
+		}
+		
+		[global::IKVM.Attributes.LineNumberTable(9)]
+		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
+		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected internal override void initSpecialProcessorForFormatter(AbstractStmtFormatter asf)
+		{
+			this.initSpecialProcessorForFormatter((DeleteStmtFormatter)asf);
+		}
+	}
+}

@@ -1,0 +1,35 @@
+namespace gudusoft.gsqlparser.sqlenv.connect.impl
+{
+	using ConnectConstant = gudusoft.gsqlparser.sqlenv.constant.ConnectConstant;
+	using ConnectUtil = gudusoft.gsqlparser.sqlenv.util.ConnectUtil;
+	using SQLUtil = gudusoft.gsqlparser.util.SQLUtil;
+	using TSQLDataSource = gudusoft.gsqlparser.sqlenv.TSQLDataSource;
+	using Connector = gudusoft.gsqlparser.sqlenv.connect.Connector;
+	using Connection = java.sql.Connection;
+	using Object = java.lang.Object;
+	using String = java.lang.String;
+
+	public class OracleConnector : Object, Connector
+	{
+
+		public virtual Connection toConnect(TSQLDataSource datasource)
+		{
+			// An empty port leaves the host alone, with no trailing colon.
+			string text = (!SQLUtil.isEmpty(datasource.getPort())) ? ((object)datasource.getHostName() + ":" + datasource.getPort()).ToString() : datasource.getHostName();
+			string account = datasource.getAccount();
+			string password = datasource.getPassword();
+			string driver = ConnectConstant.ORACLE.getDriver();
+			string url = String.format(ConnectConstant.ORACLE.getUrl(), new object[]{text, datasource.getDatabase()});
+			// A null database becomes ":null" and is replaced with ":orcl", so a URL is still
+			// formed when no database is given.
+			string oldValue = ":null";
+			string newValue = ":orcl";
+			return ConnectUtil.getConnection(account, password, driver, url.Replace(oldValue, newValue), datasource.getTimeout());
+		}
+
+		public OracleConnector()
+			: base()
+		{
+		}
+	}
+}

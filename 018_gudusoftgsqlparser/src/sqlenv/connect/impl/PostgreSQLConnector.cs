@@ -1,0 +1,35 @@
+namespace gudusoft.gsqlparser.sqlenv.connect.impl
+{
+	using ConnectConstant = gudusoft.gsqlparser.sqlenv.constant.ConnectConstant;
+	using ConnectUtil = gudusoft.gsqlparser.sqlenv.util.ConnectUtil;
+	using SQLUtil = gudusoft.gsqlparser.util.SQLUtil;
+	using TSQLDataSource = gudusoft.gsqlparser.sqlenv.TSQLDataSource;
+	using Connector = gudusoft.gsqlparser.sqlenv.connect.Connector;
+	using Connection = java.sql.Connection;
+	using Object = java.lang.Object;
+	using String = java.lang.String;
+
+	public class PostgreSQLConnector : Object, Connector
+	{
+
+		public virtual Connection toConnect(TSQLDataSource datasource)
+		{
+			// An empty port leaves the host alone, so the URL never carries a trailing colon.
+			string text = (!SQLUtil.isEmpty(datasource.getPort())) ? ((object)datasource.getHostName() + ":" + datasource.getPort()).ToString() : datasource.getHostName();
+			string account = datasource.getAccount();
+			string password = datasource.getPassword();
+			string driver = ConnectConstant.POSTGRESQL.getDriver();
+			string url = String.format(ConnectConstant.POSTGRESQL.getUrl(), new object[]{text, datasource.getDatabase()});
+			// When the database is null, String.format writes the text "null"; removing "/null"
+			// drops the database path from the URL.
+			string oldValue = "/null";
+			string newValue = "";
+			return ConnectUtil.getConnection(account, password, driver, url.Replace(oldValue, newValue), datasource.getTimeout());
+		}
+
+		public PostgreSQLConnector()
+			: base()
+		{
+		}
+	}
+}

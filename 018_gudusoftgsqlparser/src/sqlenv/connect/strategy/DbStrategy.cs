@@ -1,0 +1,10 @@
+namespace gudusoft.gsqlparser.sqlenv.connect.strategy
+{
+    /// <summary>
+    /// Supplies the connector to use for a given database.
+    /// </summary>
+    public interface DbStrategy
+    {
+        Connector getDbConnect();
+    }
+}

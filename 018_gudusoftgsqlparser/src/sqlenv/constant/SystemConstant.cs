@@ -1,0 +1,14 @@
+namespace gudusoft.gsqlparser.sqlenv.constant
+{
+	/// <summary>
+	/// These constants are read through the interface, as SystemConstant.version.
+	/// </summary>
+	public interface SystemConstant
+	{
+        /// <summary> System name. </summary>
+		public const System.String name = "sqlflow";
+
+        /// <summary> version </summary>
+        public const System.String version = "v1.0.0";
+	}
+}

@@ -1,0 +1,43 @@
+using gudusoft.gsqlparser;
+
+namespace gudusoft.gsqlparser.stmt.informix
+{
+
+	/// <summary>
+	/// Informix EXECUTE IMMEDIATE; only the base parse runs and no parts are kept.
+	/// </summary>
+	public class TInformixExecuteImmediate : TCustomSqlStatement
+	{
+
+
+		public TInformixExecuteImmediate(EDbVendor dbvendor) : base(dbvendor)
+		{
+			sqlstatementtype = ESqlStatementType.sstInformixExecuteImmediate;
+		}
+
+		public override int doParseStatement(TCustomSqlStatement psql)
+		{
+			if (rootNode == null)
+				return - 1;
+
+			// The base result is ignored, so any non-null root node yields success.
+			base.doParseStatement(psql);
+
+			return 0;
+		}
+
+		public override void accept(gudusoft.gsqlparser.nodes.TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+
+
+		public override void acceptChildren(gudusoft.gsqlparser.nodes.TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+
+	} // TInformixExecuteImmediate
+}

@@ -1,0 +1,27 @@
+namespace gudusoft.gsqlparser.stmt.mdx;
+
+using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.nodes.mdx;
+
+/// <summary>
+/// MDX CLEAR CALCULATIONS statement; only the type is recorded and no parts are read.
+/// </summary>
+public class TMdxClearCalculations : TCustomSqlStatement
+{
+
+	public TMdxClearCalculations(EDbVendor dbvendor) : base(dbvendor)
+	{
+		this.sqlstatementtype = ESqlStatementType.sstmdxclearcalculations;
+	}
+
+	public override int doParseStatement(TCustomSqlStatement psql)
+	{
+		if (this.rootNode is null)
+		{
+			return -1;
+		}
+		base.doParseStatement(psql);
+		return 0;
+	}
+
+}

@@ -1,0 +1,26 @@
+namespace gudusoft.gsqlparser.stmt.mdx;
+
+using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.nodes.mdx;
+
+/// <summary>
+/// MDX CREATE CELL CALCULATION statement; only the type is recorded and no parts are read.
+/// </summary>
+public class TMdxCreateCellCalculation : TCustomSqlStatement
+{
+
+	public TMdxCreateCellCalculation(EDbVendor dbvendor) : base(dbvendor)
+	{
+		this.sqlstatementtype = ESqlStatementType.sstmdxcreatecellcalculation;
+	}
+
+	public override int doParseStatement(TCustomSqlStatement psql)
+	{
+		if (this.rootNode is null)
+		{
+			return -1;
+		}
+		base.doParseStatement(psql);
+		return 0;
+	}
+}

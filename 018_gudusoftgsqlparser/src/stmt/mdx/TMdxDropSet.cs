@@ -1,0 +1,27 @@
+namespace gudusoft.gsqlparser.stmt.mdx;
+
+using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.nodes.mdx;
+
+/// <summary>
+/// MDX DROP SET statement; only the type is recorded and no parts are read.
+/// </summary>
+public class TMdxDropSet : TCustomSqlStatement
+{
+
+	public TMdxDropSet(EDbVendor dbvendor) : base(dbvendor)
+	{
+		this.sqlstatementtype = ESqlStatementType.sstmdxdropset;
+	}
+
+	public override int doParseStatement(TCustomSqlStatement psql)
+	{
+		if (this.rootNode is null)
+		{
+			return -1;
+		}
+		base.doParseStatement(psql);
+		return 0;
+	}
+
+}

@@ -1,0 +1,4 @@
+using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.nodes;
+namespace gudusoft.gsqlparser.stmt.mysql{
+}

@@ -1,0 +1,56 @@
+namespace gudusoft.gsqlparser.stmt.redshift
+{
+	using AbstractSqlParser = gudusoft.gsqlparser.AbstractSqlParser;
+	using ESqlStatementType = gudusoft.gsqlparser.ESqlStatementType;
+	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
+	using TExceptionHandle = gudusoft.gsqlparser.nodes.TExceptionHandle;
+	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
+
+	/// <summary> Parser for    
+	/// ROLLBACK
+	/// 
+	/// Syntax:
+	/// ROLLBACK [ WORK | TRANSACTION ]
+	/// 
+	/// 
+	/// </summary>
+	/// <seealso cref="gudusoft.gsqlparser.AbstractSqlParser">
+	/// </seealso>
+	public class TRedshiftRollback:TCustomSqlStatement
+	{
+		
+		/// <summary>Constructor </summary>
+		/// <param name="dbvendor">
+		/// </param>
+		public TRedshiftRollback(EDbVendor dbvendor):base(dbvendor)
+		{
+			// WORK and TRANSACTION are not recorded; the statement type alone marks ROLLBACK.
+			sqlstatementtype = ESqlStatementType.sstredshiftrollback;
+		}
+		
+		/// <seealso cref="AbstractSqlParser.doparse">
+		/// </seealso>
+		public override int doParseStatement(TCustomSqlStatement psql)
+		{
+			// Returns -1 when there is no parse tree, otherwise 0 after base setup.
+			if (rootNode == null)
+				return - 1;
+			base.doParseStatement(psql);
+			
+			return 0;
+		}
+		
+		public override void  accept(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+		
+		public override void  acceptChildren(TParseTreeVisitor v)
+		{
+			// Nothing below this statement to visit.
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+	}
+}

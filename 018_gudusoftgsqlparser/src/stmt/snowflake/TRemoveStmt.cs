@@ -1,0 +1,37 @@
+using gudusoft.gsqlparser.nodes;
+
+namespace gudusoft.gsqlparser.stmt.snowflake
+{
+	/// <summary>
+	/// Statement for REMOVE; it keeps no fields of its own beyond what the base parse records.
+	/// </summary>
+	public class TRemoveStmt : global::gudusoft.gsqlparser.TCustomSqlStatement
+	{
+		public TRemoveStmt(EDbVendor dbvendor) : base(dbvendor)
+		{
+			sqlstatementtype = ESqlStatementType.sstRemove;
+		}
+
+		/// <summary>
+		/// Returns -1 if no parse node is attached, else 0.
+		/// </summary>
+		public override int doParseStatement(TCustomSqlStatement psql)
+		{
+			if (rootNode == null) return -1;
+			base.doParseStatement(psql);
+			return 0;
+		}
+
+		public override void accept(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+
+		public override void acceptChildren(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+	}
+}
