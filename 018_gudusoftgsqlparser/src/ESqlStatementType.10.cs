@@ -5,9 +5,6 @@ using java = global::java;
 
 namespace gudusoft.gsqlparser
 {
-[IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ESqlStatementType;>;")]
-[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
-[Serializable]
 public sealed partial class ESqlStatementType : java.lang.Enum
 {
     /// <summary>

@@ -2,9 +2,6 @@
 
 namespace gudusoft.gsqlparser
 {
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
-    [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ESqlStatementType;>;")]
-    [global::System.Serializable]
     public sealed partial class ESqlStatementType : global::java.lang.Enum
     {
         /// <summary>

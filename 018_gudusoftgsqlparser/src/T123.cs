@@ -88,11 +88,11 @@ public class T123 : java.lang.Object
 						columns.removeResultColumn(col);
 					}
 
-					bn newColumn = new bn();
+					TResultColumn newColumn = new TResultColumn();
 					string aliasText = "xxx";
 					// The alias is attached only when a name object is returned. On null the new
 					// column keeps no alias clause.
-					aw aliasName = aw.createObjectName(parser.getDbVendor(), EDbObjectType.ccr, aliasText);
+					TObjectName aliasName = TObjectName.createObjectName(parser.getDbVendor(), EDbObjectType.ccr, aliasText);
 					if (aliasName != null)
 					{
 						TAliasClause alias = new TAliasClause();
@@ -111,7 +111,7 @@ public class T123 : java.lang.Object
 					// The whole subquery script text is wrapped as a single name, and the column
 					// is added only when that name exists. If it is null, the select is left with
 					// no result columns at all.
-					aw subqueryName = aw.createObjectName(parser.getDbVendor(), EDbObjectType.ccn, subqueryText);
+					TObjectName subqueryName = TObjectName.createObjectName(parser.getDbVendor(), EDbObjectType.ccn, subqueryText);
 					if (subqueryName != null)
 					{
 						TExpression expression = new TExpression(subqueryName);

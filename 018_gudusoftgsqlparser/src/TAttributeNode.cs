@@ -13,10 +13,10 @@ namespace gudusoft.gsqlparser
 	private java.util.ArrayList accompaniedAttributeNodes = new java.util.ArrayList(); 
 	
 	private string name;
-	private gudusoft.gsqlparser.nodes.bn structResultColumn;
+	private gudusoft.gsqlparser.nodes.TResultColumn structResultColumn;
 	private gudusoft.gsqlparser.nodes.TColumnDefinition columnDefinition;
 
-	private gudusoft.gsqlparser.nodes.bn subLevelResultColumn; 
+	private gudusoft.gsqlparser.nodes.TResultColumn subLevelResultColumn; 
     private gudusoft.gsqlparser.nodes.TTable table_ref;
 	private int index = 0;
 	
@@ -52,7 +52,7 @@ namespace gudusoft.gsqlparser
 	/// <summary>
 	/// Links both ways: the name is recorded here, and the name points back to this node.
 	/// </summary>
-	public virtual void addAttributeRefToThisNode(gudusoft.gsqlparser.nodes.aw objectName){
+	public virtual void addAttributeRefToThisNode(gudusoft.gsqlparser.nodes.TObjectName objectName){
 		attributesRefToThisNode.add(objectName);	
 		objectName.setSourceAttributeNode(this);	
 
@@ -77,7 +77,7 @@ namespace gudusoft.gsqlparser
 	}
 	
 	
-	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.nodes.TColumnDefinition columnDef,gudusoft.gsqlparser.nodes.bn resultColumn) : this(n,table){
+	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.nodes.TColumnDefinition columnDef,gudusoft.gsqlparser.nodes.TResultColumn resultColumn) : this(n,table){
 		columnDefinition = columnDef;
 		structResultColumn = resultColumn;
 	}
@@ -102,15 +102,15 @@ namespace gudusoft.gsqlparser
 		return sqlColumn;
 	}
 
-	public virtual gudusoft.gsqlparser.nodes.bn getSubLevelResultColumn() {
+	public virtual gudusoft.gsqlparser.nodes.TResultColumn getSubLevelResultColumn() {
 		return subLevelResultColumn;
 	}
 
-	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.nodes.bn attribute) : this(n,table){
+	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.nodes.TResultColumn attribute) : this(n,table){
 			subLevelResultColumn = attribute;
 	}
 	
-	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.sqlenv.TSQLColumn columnDef,gudusoft.gsqlparser.nodes.bn attribute) : this(n,table,columnDef){
+	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.sqlenv.TSQLColumn columnDef,gudusoft.gsqlparser.nodes.TResultColumn attribute) : this(n,table,columnDef){
 		subLevelResultColumn = attribute;
 	}
 	
@@ -119,7 +119,7 @@ namespace gudusoft.gsqlparser
 		return accompaniedAttributeNodes;
 	}
 
-	public virtual gudusoft.gsqlparser.nodes.bn getStructResultColumn() {
+	public virtual gudusoft.gsqlparser.nodes.TResultColumn getStructResultColumn() {
 		        return structResultColumn;
 	}
 
@@ -153,11 +153,11 @@ namespace gudusoft.gsqlparser
 	}
 	
 	
-	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.nodes.bn attribute, int index) : this(n,table,attribute){
+	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.nodes.TResultColumn attribute, int index) : this(n,table,attribute){
 		this.index = index;
 	}
 	
-	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.sqlenv.TSQLColumn columnDef,gudusoft.gsqlparser.nodes.bn attribute, int index) : this(n,table,columnDef,attribute){
+	public TAttributeNode(string n,gudusoft.gsqlparser.nodes.TTable table,gudusoft.gsqlparser.sqlenv.TSQLColumn columnDef,gudusoft.gsqlparser.nodes.TResultColumn attribute, int index) : this(n,table,columnDef,attribute){
 		this.index = index;
 	}
 

@@ -604,7 +604,7 @@ namespace gudusoft.gsqlparser
                         token.tokencode = 273;
                     }
                 }
-                else if (sqlstatementtype == ESqlStatementType.sstcreatemacro)
+                else if (sqlstatementtype == ESqlStatementType.sstCreateMacro)
                 {
                     // For CREATE MACRO, tokens are rewritten up to the first Teradata stop code.
                     // For other vendors the loop never breaks, so every token is rewritten.

@@ -298,7 +298,7 @@ namespace gudusoft.gsqlparser
 				// INSERTED and DELETED are linked to the ancestor statement's first table whose
 				// effect type is in the list, and only when the ancestor has one of these two
 				// statement types. Otherwise the link table is left unset.
-				if ((getAncestorStmt().sqlstatementtype == ESqlStatementType.hwu) || (getAncestorStmt().sqlstatementtype == ESqlStatementType.fxq))
+				if ((getAncestorStmt().sqlstatementtype == ESqlStatementType.hwu) || (getAncestorStmt().sqlstatementtype == ESqlStatementType.sstmssqlaltertrigger))
 				{
 					ETableEffectType[] tableEffecTypes = {
 					ETableEffectType.doy,

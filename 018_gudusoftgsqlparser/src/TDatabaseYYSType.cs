@@ -29,7 +29,7 @@ namespace gudusoft.gsqlparser
 
 		internal TSourceToken yyTSourceToken;
 
-		internal gudusoft.gsqlparser.nodes.ad yyTParseTreeNodeList;
+		internal gudusoft.gsqlparser.nodes.TParseTreeNodeList yyTParseTreeNodeList;
 
 		internal gudusoft.gsqlparser.nodes.TParseTreeNode yyTParseTreeNode;
 

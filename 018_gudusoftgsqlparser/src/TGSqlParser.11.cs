@@ -240,7 +240,7 @@ namespace gudusoft.gsqlparser
 									st.tokentype = ETokenType.drv;
 									sqlstate = EFindSqlStateType.fmi;
 									gcurrentsqlstatement = new TUnknownSqlStatement(dbVendor);
-									gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+									gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 									gcurrentsqlstatement.addtokentolist(st);
 								}
 							}
@@ -261,7 +261,7 @@ namespace gudusoft.gsqlparser
 					case var _ when sqlstate == EFindSqlStateType.fmg:
 						// A dqf token ends any statement except gop, which instead ends at the
 						// token of code 260.
-						if (st.tokentype == ETokenType.dqf && gcurrentsqlstatement.sqlstatementtype != ESqlStatementType.gop)
+						if (st.tokentype == ETokenType.dqf && gcurrentsqlstatement.sqlstatementtype != ESqlStatementType.sstmysqldelimiter)
 						{
 							sqlstate = EFindSqlStateType.fme;
 							gcurrentsqlstatement.addtokentolist(st);
@@ -292,7 +292,7 @@ namespace gudusoft.gsqlparser
 									// minus those of code 536, 260, 259 and 325, are joined into
 									// the new userDelimiterStr, so text such as "//" becomes the
 									// delimiter for the following statements.
-									if (st.tokencode == 260 && gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.gop)
+									if (st.tokencode == 260 && gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmysqldelimiter)
 									{
 										sqlstate = EFindSqlStateType.fme;
 										// The old delimiter is cleared first because the new one

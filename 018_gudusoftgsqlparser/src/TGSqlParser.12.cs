@@ -121,7 +121,7 @@ namespace gudusoft.gsqlparser
 							token.tokentype = ETokenType.drv;
 							findState = EFindSqlStateType.fmi;
 							this.gcurrentsqlstatement = new TUnknownSqlStatement(this.dbVendor);
-							this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+							this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 							this.gcurrentsqlstatement.addtokentolist(token);
 						}
 					}
@@ -484,7 +484,7 @@ namespace gudusoft.gsqlparser
 								token.tokentype = ETokenType.drv;
 								findState = EFindSqlStateType.fmi;
 								this.gcurrentsqlstatement = new TUnknownSqlStatement(this.dbVendor);
-								this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+								this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 								this.gcurrentsqlstatement.addtokentolist(token);
 							}
 						}

@@ -254,7 +254,7 @@ namespace gudusoft.gsqlparser
                                     if (sourcetokenprior.tokencode == 351)
                                     {
                                         gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(this.dbVendor);
-                                        gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fxt;
+                                        gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstmssqlblock;
                                         gcurrentsqlstatement.addtokentolist(sourcetokenprior);
                                         sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fmj;
                                     }
@@ -264,7 +264,7 @@ namespace gudusoft.gsqlparser
                                         gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(this.dbVendor);
                                         gcurrentsqlstatement.addtokentolist(sourcetokenprior);
                                     }
-                                    else if (sqlstatements.get(sqlstatements.size() - 1).sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                                    else if (sqlstatements.get(sqlstatements.size() - 1).sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                                     {
                                         sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                                         gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(this.dbVendor);
@@ -282,7 +282,7 @@ namespace gudusoft.gsqlparser
                                     sourcetokenprior.tokentype = gudusoft.gsqlparser.ETokenType.drv;
                                     sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fmi;
                                     gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.dbVendor);
-                                    gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fua;
+                                    gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
                                     gcurrentsqlstatement.addtokentolist(sourcetokenprior);
                                 }
                                 break;
@@ -292,7 +292,7 @@ namespace gudusoft.gsqlparser
                                     // Inside a block, a detected statement ends the block only
                                     // when it is of type fxu. That statement is also emitted at
                                     // once as a statement of its own.
-                                    if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                                    if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                                     {
                                         doongetrawsqlstatementevent(gcurrentsqlstatement);
                                         gcurrentsqlstatement = s;
@@ -350,7 +350,7 @@ namespace gudusoft.gsqlparser
                                                 // closing 313 (directly, or after one dqf token)
                                                 // sends the state back to fmg so the statement goes
                                                 // on.
-                                                if (gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs && TBaseType.assigned(t))
+                                                if (gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif && TBaseType.assigned(t))
                                                 {
                                                     if (t.tokencode == 349)
                                                     {
@@ -384,7 +384,7 @@ namespace gudusoft.gsqlparser
                                 if (sourcetokenprior.tokentype == gudusoft.gsqlparser.ETokenType.dqf)
                                 {
                                     int j = 0;
-                                    if (gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs)
+                                    if (gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif)
                                     {
                                         TSourceToken tt = sourcetokenlist.nextsolidtoken(ii, 1, false);
                                         if (TBaseType.assigned(tt) && tt.tokencode == 349)
@@ -404,7 +404,7 @@ namespace gudusoft.gsqlparser
                                 {
                                     if (TBaseType.assigned(s))
                                     {
-                                        if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                                        if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                                         {
                                             doongetrawsqlstatementevent(gcurrentsqlstatement);
                                             gcurrentsqlstatement = s;
@@ -422,7 +422,7 @@ namespace gudusoft.gsqlparser
                                             if ((currenttypeindex == 18 || currenttypeindex == 19) && gcurrentsqlstatement.dummytag == 1)
                                             {
                                                 gcurrentsqlstatement.addtokentolist(sourcetokenprior);
-                                                if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gei)
+                                                if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlwhile)
                                                 {
                                                     gcurrentsqlstatement.dummytag = 1;
                                                 }
@@ -462,7 +462,7 @@ namespace gudusoft.gsqlparser
                                         // Token 351 inside an fxs or gei statement switches to
                                         // block state fmj and starts the nesting count again from
                                         // 0.
-                                        if (gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs || gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gei)
+                                        if (gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif || gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlwhile)
                                         {
                                             sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fmj;
                                             pendingsqlbodybegincount = 0;
@@ -498,7 +498,7 @@ namespace gudusoft.gsqlparser
                                                 if (sourcetokenprior.tokencode == 349)
                                                 {
                                                     gcurrentsqlstatement.addtokentolist(sourcetokenprior);
-                                                    if ((gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs || gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gei) && tryblockstartcount == 0)
+                                                    if ((gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif || gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlwhile) && tryblockstartcount == 0)
                                                     {
                                                         gcurrentsqlstatement.dummytag = 1;
                                                     }
@@ -519,7 +519,7 @@ namespace gudusoft.gsqlparser
                                 // the state moves to fml.
                                 if (TBaseType.assigned(s))
                                 {
-                                    if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hvd || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwk || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwg || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwu || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hvh || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fuq)
+                                    if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstalterfunction || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwk || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwg || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwu || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstalterprocedure || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstaltertrigger)
                                     {
                                         doongetrawsqlstatementevent(gcurrentsqlstatement);
                                         gcurrentsqlstatement = s;
@@ -683,7 +683,7 @@ namespace gudusoft.gsqlparser
                             sourcetokenprior.tokentype = gudusoft.gsqlparser.ETokenType.drv;
                             sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fmi;
                             gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.dbVendor);
-                            gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fua;
+                            gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
                             gcurrentsqlstatement.addtokentolist(sourcetokenprior);
                         }
                         break;

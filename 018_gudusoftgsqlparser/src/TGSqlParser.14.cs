@@ -131,7 +131,7 @@ namespace gudusoft.gsqlparser
 							token.tokentype = ETokenType.drv;
 							state = EFindSqlStateType.fmi;
 							gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(dbVendor);
-							gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+							gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 							gcurrentsqlstatement.addtokentolist(token);
 						}
 					}
@@ -354,7 +354,7 @@ namespace gudusoft.gsqlparser
 							token.tokentype = ETokenType.drv;
 							state = EFindSqlStateType.fmi;
 							gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(dbVendor);
-							gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+							gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 							gcurrentsqlstatement.addtokentolist(token);
 						}
 					}

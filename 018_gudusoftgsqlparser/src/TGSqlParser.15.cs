@@ -266,7 +266,7 @@ namespace gudusoft.gsqlparser
 										// A task statement leaves the stored procedure state at
 										// once. Its block body, if any, is picked up in the stsql
 										// state.
-										case ESqlStatementType.sstcreatetask:
+										case ESqlStatementType.sstCreateTask:
 											state = EFindSqlStateType.stsql;
 											break;
 										default:

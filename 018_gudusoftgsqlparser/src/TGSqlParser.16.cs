@@ -218,7 +218,7 @@ namespace gudusoft.gsqlparser
 									beginCounts[nestedLevel] = 1;
 								}
 							}
-							else if (this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fvk || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fvn || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fwf || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fwi || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fwn || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fvh || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fvc)
+							else if (this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sst_ifstmt || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sst_loopstmt || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstRepeat || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstWhilestmt || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstForStmt || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sst_plsql_block || this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sst_casestmt)
 							{
 								state = EFindSqlStateType.fmy;
 								// blockLevel counts open pairs that checkTokenPairWithEnd
@@ -242,7 +242,7 @@ namespace gudusoft.gsqlparser
 							token.tokentype = ETokenType.drv;
 							state = EFindSqlStateType.fmi;
 							this.gcurrentsqlstatement = new TUnknownSqlStatement(this.dbVendor);
-							this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+							this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 							this.gcurrentsqlstatement.addtokentolist(token);
 						}
 						break;
@@ -295,7 +295,7 @@ namespace gudusoft.gsqlparser
 					case 4:
 						// For a gop statement the dqf token does not end the statement, because
 						// that statement ends at a code 260 token instead.
-						if (token.tokentype == ETokenType.dqf && this.gcurrentsqlstatement.sqlstatementtype != ESqlStatementType.gop)
+						if (token.tokentype == ETokenType.dqf && this.gcurrentsqlstatement.sqlstatementtype != ESqlStatementType.sstmysqldelimiter)
 						{
 							state = EFindSqlStateType.fme;
 							this.gcurrentsqlstatement.addtokentolist(token);
@@ -315,7 +315,7 @@ namespace gudusoft.gsqlparser
 						else
 						{
 							this.gcurrentsqlstatement.addtokentolist(token);
-							if (token.tokencode == 260 && this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.gop)
+							if (token.tokencode == 260 && this.gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmysqldelimiter)
 							{
 								state = EFindSqlStateType.fme;
 								// A completed gop statement sets the new delimiter to the

@@ -147,7 +147,7 @@ namespace gudusoft.gsqlparser
 										state = EFindSqlStateType.fmk;
 										endLevel = 0;
 									}
-									else if (statementType == ESqlStatementType.fxu)
+									else if (statementType == ESqlStatementType.sstmssqlgo)
 									{
 										gcurrentsqlstatement.addtokentolist(token);
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
@@ -164,7 +164,7 @@ namespace gudusoft.gsqlparser
 									if (token.tokencode == 351)
 									{
 										gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(dbVendor);
-										gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fxt;
+										gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstmssqlblock;
 										gcurrentsqlstatement.addtokentolist(token);
 										state = EFindSqlStateType.fmj;
 									}
@@ -182,7 +182,7 @@ namespace gudusoft.gsqlparser
 										}
 										else
 										{
-											if (sqlstatements.@get(sqlstatements.size() - 1).sqlstatementtype == ESqlStatementType.fxu)
+											if (sqlstatements.@get(sqlstatements.size() - 1).sqlstatementtype == ESqlStatementType.sstmssqlgo)
 											{
 												state = EFindSqlStateType.fmg;
 												gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(dbVendor);
@@ -201,7 +201,7 @@ namespace gudusoft.gsqlparser
 									token.tokentype = ETokenType.drv;
 									state = EFindSqlStateType.fmi;
 									gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(dbVendor);
-									gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+									gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 									gcurrentsqlstatement.addtokentolist(token);
 								}
 							}
@@ -213,7 +213,7 @@ namespace gudusoft.gsqlparser
 								// An fxu statement start always interrupts the current statement:
 								// the current one is emitted, then the fxu statement is emitted on
 								// its own with the single token.
-								if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+								if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
 									gcurrentsqlstatement = nextStatement;
@@ -278,7 +278,7 @@ namespace gudusoft.gsqlparser
 										// For fxs, an end at level 0 followed by code 349,
 										// directly or after a semicolon, keeps the statement open
 										// by returning to fmg instead of emitting it.
-										if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs) && TBaseType.assigned(tokenAfterEnd))
+										if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif) && TBaseType.assigned(tokenAfterEnd))
 										{
 											if (tokenAfterEnd.tokencode == 349)
 											{
@@ -310,7 +310,7 @@ namespace gudusoft.gsqlparser
 						{
 							if (TBaseType.assigned(nextStatement))
 							{
-								if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+								if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
 									gcurrentsqlstatement = nextStatement;
@@ -320,7 +320,7 @@ namespace gudusoft.gsqlparser
 								}
 								else
 								{
-									if (nextStatement.sqlstatementtype == ESqlStatementType.gec || nextStatement.sqlstatementtype == ESqlStatementType.ged)
+									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegintry || nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegincatch)
 									{
 										endLevel++;
 									}
@@ -352,7 +352,7 @@ namespace gudusoft.gsqlparser
 							if (token.tokentype == ETokenType.dqf)
 							{
 								int keepStatement = 0;
-								if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs))
+								if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif))
 								{
 									// In an fxs statement a semicolon followed by code 349 does
 									// not end the statement; the semicolon is kept and the
@@ -376,7 +376,7 @@ namespace gudusoft.gsqlparser
 							{
 								if (TBaseType.assigned(nextStatement))
 								{
-									if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 									{
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
@@ -394,7 +394,7 @@ namespace gudusoft.gsqlparser
 										var currentType = gcurrentsqlstatement.sqlstatementtype;
 										if (currentType == ESqlStatementType.evn || currentType == ESqlStatementType.evo)
 										{
-											if ((nextStatement.sqlstatementtype == ESqlStatementType.ged) || (nextStatement.sqlstatementtype == ESqlStatementType.gec))
+											if ((nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegincatch) || (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegintry))
 											{
 												gcurrentsqlstatement.addtokentolist(token);
 												state = EFindSqlStateType.fmj;
@@ -405,7 +405,7 @@ namespace gudusoft.gsqlparser
 											else if (gcurrentsqlstatement.dummytag == 1)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
-												if ((nextStatement.sqlstatementtype == ESqlStatementType.fxs) || (nextStatement.sqlstatementtype == ESqlStatementType.gei))
+												if ((nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlif) || (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlwhile))
 												{
 													gcurrentsqlstatement.dummytag = 1;
 												}
@@ -419,7 +419,7 @@ namespace gudusoft.gsqlparser
 										}
 										else if (currentType == ESqlStatementType.evq)
 										{
-											if (nextStatement.sqlstatementtype == ESqlStatementType.gem)
+											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlexec)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
 												nextStatement = null;
@@ -461,7 +461,7 @@ namespace gudusoft.gsqlparser
 										// In fxs or gei a begin switches to block tracking with
 										// blockLevel 0, so the matching end at level 0 closes the
 										// whole statement.
-										if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.gei))
+										if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlwhile))
 										{
 											state = EFindSqlStateType.fmj;
 											blockLevel = 0;
@@ -474,7 +474,7 @@ namespace gudusoft.gsqlparser
 											// extended.
 											doongetrawsqlstatementevent(gcurrentsqlstatement);
 											gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(dbVendor);
-											gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fxt;
+											gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstmssqlblock;
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmj;
 										}
@@ -501,7 +501,7 @@ namespace gudusoft.gsqlparser
 									else if (token.tokencode == 349)
 									{
 										gcurrentsqlstatement.addtokentolist(token);
-										if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.gei) && beginCount == 0)
+										if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlwhile) && beginCount == 0)
 										{
 											gcurrentsqlstatement.dummytag = 1;
 										}
@@ -517,7 +517,7 @@ namespace gudusoft.gsqlparser
 						{
 							if (TBaseType.assigned(nextStatement))
 							{
-								if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+								if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
 									gcurrentsqlstatement = nextStatement;
@@ -550,7 +550,7 @@ namespace gudusoft.gsqlparser
 							if (TBaseType.assigned(nextStatement))
 							{
 								var nextType = nextStatement.sqlstatementtype;
-								if (nextType == ESqlStatementType.fxu)
+								if (nextType == ESqlStatementType.sstmssqlgo)
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
 									gcurrentsqlstatement = nextStatement;

@@ -199,7 +199,7 @@ namespace gudusoft.gsqlparser
                 if (this.gcurrentsqlstatement.isGaussDBStoredProcedure())
                 {
                   this.gcurrentsqlstatement.addtokentolist(lcurtoken);
-                  if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxb)
+                  if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstplsql_createpackage)
                   {
                     lEFindSqlStateType = gudusoft.gsqlparser.EFindSqlStateType.fmu;
                     gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage lcrtpkg = (gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage) this.gcurrentsqlstatement;
@@ -207,7 +207,7 @@ namespace gudusoft.gsqlparser
                     // same name closes the package.
                     lcrtpkg.setPackageNameStr(findPkgName(lcurtoken.getNextTokenInChain(), 1));
                   }
-                  else if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.ghg)
+                  else if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstoraclecreatepackagebody)
                   {
                     lEFindSqlStateType = gudusoft.gsqlparser.EFindSqlStateType.fmv;
                     gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage lcrtpkg = (gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage) this.gcurrentsqlstatement;
@@ -252,7 +252,7 @@ namespace gudusoft.gsqlparser
                 lcurtoken.tokentype = gudusoft.gsqlparser.ETokenType.drv;
                 lEFindSqlStateType = gudusoft.gsqlparser.EFindSqlStateType.fmi;
                 this.gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.dbVendor);
-                this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fua;
+                this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
                 this.gcurrentsqlstatement.addtokentolist(lcurtoken);
               }
             }

@@ -54,7 +54,7 @@ namespace gudusoft.gsqlparser
 				// Recovery runs only for the listed create statement types, only after a failure,
 				// and only when strict parsing is off. It applies to one type for every vendor
 				// except frt.
-				if (TBaseType.ENABLE_ERROR_RECOVER_IN_CREATE_TABLE && (parseResult != 0 || sqlstatements.get(i).getErrorCount() > 0) && (sqlstatements.get(i).sqlstatementtype == ESqlStatementType.fuf || (sqlstatements.get(i).sqlstatementtype == ESqlStatementType.fui && dbVendor != EDbVendor.frt)) && !TBaseType.c_createTableStrictParsing)
+				if (TBaseType.ENABLE_ERROR_RECOVER_IN_CREATE_TABLE && (parseResult != 0 || sqlstatements.get(i).getErrorCount() > 0) && (sqlstatements.get(i).sqlstatementtype == ESqlStatementType.sstcreatetable || (sqlstatements.get(i).sqlstatementtype == ESqlStatementType.sstcreateindex && dbVendor != EDbVendor.frt)) && !TBaseType.c_createTableStrictParsing)
 				{
 					TCustomSqlStatement createStatement = sqlstatements.get(i);
 					// nestedParens counts opening tokens 40 or 558 against closing token 41. When
@@ -170,7 +170,7 @@ namespace gudusoft.gsqlparser
 						// statements. Everything after the first 341 token is parsed separately
 						// and its statements are appended to the body. The body parser's result is
 						// ignored.
-						if (isEnablePartialParsing() && dbVendor == EDbVendor.fsr && sqlstatements.get(i).sqlstatementtype == ESqlStatementType.fxm)
+						if (isEnablePartialParsing() && dbVendor == EDbVendor.fsr && sqlstatements.get(i).sqlstatementtype == ESqlStatementType.sstmssqlcreateprocedure)
 						{
 							gudusoft.gsqlparser.stmt.mssql.TMssqlCreateProcedure createProcedure = (gudusoft.gsqlparser.stmt.mssql.TMssqlCreateProcedure)sqlstatements.get(i);
 							java.lang.StringBuffer bodyText = new java.lang.StringBuffer(1024);

@@ -132,7 +132,7 @@ namespace gudusoft.gsqlparser
                                 tsourcetoken2.tokentype = ETokenType.drv;
                                 sqlstatementfindstate = EFindSqlStateType.fmi;
                                 gcurrentsqlstatement = new stmt.TUnknownSqlStatement(dbVendor);
-                                gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+                                gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
                                 gcurrentsqlstatement.addtokentolist(tsourcetoken2);
                             }
                         }

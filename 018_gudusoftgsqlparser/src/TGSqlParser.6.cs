@@ -9,18 +9,6 @@ namespace gudusoft.gsqlparser
 {
 	public partial class TGSqlParser : java.lang.Object
 	{
-		public gudusoft.gsqlparser.TSourceTokenList sourcetokenlist;
-
-		public gudusoft.gsqlparser.TStatementList sqlstatements;
-		[Signature("Ljava/util/ArrayList<Lgudusoft/gsqlparser/TSyntaxError;>;")]
-		private ArrayList syntaxErrors;
-
-		private EDbVendor dbVendor;
-
-		internal TCustomSqlStatement gcurrentsqlstatement;
-
-		internal sqlcmds.ISqlCmds sqlcmds;
-
 		[LineNumberTable(new byte[]
 		{
 			148, 204, 162, 124, 147, 104, 103, 133, 180, 114,
@@ -155,7 +143,7 @@ namespace gudusoft.gsqlparser
 							tSourceToken.tokentype = ETokenType.drv;
 							eFindSqlStateType = EFindSqlStateType.fmi;
 							this.gcurrentsqlstatement = new stmt.TUnknownSqlStatement(this.dbVendor);
-							this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+							this.gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 							this.gcurrentsqlstatement.addtokentolist(tSourceToken);
 						}
 					}

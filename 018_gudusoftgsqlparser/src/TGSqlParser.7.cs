@@ -355,22 +355,22 @@ namespace gudusoft.gsqlparser
 									{
 										switch (gcurrentsqlstatement.sqlstatementtype)
 										{
-										case ESqlStatementType.fxu:
-										case ESqlStatementType.fxw:
-										case ESqlStatementType.fxy:
-										case ESqlStatementType.fya:
-										case ESqlStatementType.fyc:
-										case ESqlStatementType.fyf:
+										case ESqlStatementType.sstmssqlgo:
+										case ESqlStatementType.sstmssqlrestore:
+										case ESqlStatementType.sstmssqlrevoke:
+										case ESqlStatementType.sstmssqlgrant:
+										case ESqlStatementType.sstmssqladdsignature:
+										case ESqlStatementType.sstmssqlalterasymmetrickey:
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmh;
 											break;
-										case ESqlStatementType.fxz:
-										case ESqlStatementType.fyb:
+										case ESqlStatementType.sstmssqlreadtext:
+										case ESqlStatementType.sstmssqltruncatetable:
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmk;
 											tryLevel = 0;
 											break;
-										case ESqlStatementType.fyh:
+										case ESqlStatementType.sstmssqlaltercertificate:
 											gcurrentsqlstatement.addtokentolist(token);
 											doongetrawsqlstatementevent(gcurrentsqlstatement);
 											state = EFindSqlStateType.fme;
@@ -386,7 +386,7 @@ namespace gudusoft.gsqlparser
 										if (token.tokencode == 351)
 										{
 											gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(dbVendor);
-											gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fxt;
+											gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstmssqlblock;
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmj;
 										}
@@ -405,7 +405,7 @@ namespace gudusoft.gsqlparser
 											}
 											else
 											{
-												if (sqlstatements.get(this.sqlstatements.size() - 1).sqlstatementtype == ESqlStatementType.fxu)
+												if (sqlstatements.get(this.sqlstatements.size() - 1).sqlstatementtype == ESqlStatementType.sstmssqlgo)
 												{
 													state = EFindSqlStateType.fmg;
 													gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(dbVendor);
@@ -425,7 +425,7 @@ namespace gudusoft.gsqlparser
 										token.tokentype = ETokenType.drv;
 										state = EFindSqlStateType.fmi;
 										gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(dbVendor);
-										gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fua;
+										gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstinvalid;
 										gcurrentsqlstatement.addtokentolist(token);
 									}
 								}
@@ -433,7 +433,7 @@ namespace gudusoft.gsqlparser
 							case EFindSqlStateType.fml:
 								if (TBaseType.assigned(nextStatement))
 								{
-									if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 									{
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
@@ -492,7 +492,7 @@ namespace gudusoft.gsqlparser
 									}
 									if (beginLevel == 0)
 									{
-										if (gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs && TBaseType.assigned(afterEnd))
+										if (gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif && TBaseType.assigned(afterEnd))
 										{
 											if (afterEnd.tokencode == 349)
 											{
@@ -526,7 +526,7 @@ namespace gudusoft.gsqlparser
 							case EFindSqlStateType.fmk:
 								if (TBaseType.assigned(nextStatement))
 								{
-									if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 									{
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
@@ -536,7 +536,7 @@ namespace gudusoft.gsqlparser
 									}
 									else
 									{
-										if (nextStatement.sqlstatementtype == ESqlStatementType.gec || nextStatement.sqlstatementtype == ESqlStatementType.ged)
+										if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegintry || nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegincatch)
 										{
 											tryLevel++;
 										}
@@ -566,7 +566,7 @@ namespace gudusoft.gsqlparser
 								}
 								break;
 							case EFindSqlStateType.fmm:
-								if (TBaseType.assigned(nextStatement) && nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+								if (TBaseType.assigned(nextStatement) && nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
 									gcurrentsqlstatement = nextStatement;
@@ -591,7 +591,7 @@ namespace gudusoft.gsqlparser
 								if (token.tokentype == ETokenType.dqf)
 								{
 									int keepOpen = 0;
-									if (gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs)
+									if (gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif)
 									{
 										TSourceToken nextAfterSemicolon = sourcetokenlist.nextsolidtoken(index, 1, false);
 										if (TBaseType.assigned(nextAfterSemicolon) && nextAfterSemicolon.tokencode == 349)
@@ -616,7 +616,7 @@ namespace gudusoft.gsqlparser
 										// A new fxu statement ends the current one in every state.
 										// The fxu statement itself is emitted at once as a
 										// single-token statement.
-										if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+										if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 										{
 											doongetrawsqlstatementevent(gcurrentsqlstatement);
 											gcurrentsqlstatement = nextStatement;
@@ -633,9 +633,9 @@ namespace gudusoft.gsqlparser
 										// everything.
 										switch (gcurrentsqlstatement.sqlstatementtype)
 										{
-										case ESqlStatementType.fyg:
-										case ESqlStatementType.fye:
-											if (nextStatement.sqlstatementtype == ESqlStatementType.ged || nextStatement.sqlstatementtype == ESqlStatementType.gec)
+										case ESqlStatementType.sstmssqlalterauthorization:
+										case ESqlStatementType.sstmssqlalterassembly:
+											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegincatch || nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegintry)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
 												state = EFindSqlStateType.fmj;
@@ -650,7 +650,7 @@ namespace gudusoft.gsqlparser
 											if (gcurrentsqlstatement.dummytag == 1)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
-												if (nextStatement.sqlstatementtype == ESqlStatementType.fxs || nextStatement.sqlstatementtype == ESqlStatementType.gei)
+												if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlif || nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlwhile)
 												{
 													gcurrentsqlstatement.dummytag = 1;
 												}
@@ -661,22 +661,22 @@ namespace gudusoft.gsqlparser
 												nextStatement = null;
 												continue;
 											}
-											if (nextStatement.sqlstatementtype == ESqlStatementType.fxs && token.nextSolidToken() != null && token.nextSolidToken().tokencode == 571)
+											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlif && token.nextSolidToken() != null && token.nextSolidToken().tokencode == 571)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
 												nextStatement = null;
 												continue;
 											}
 											break;
-										case ESqlStatementType.fyi:
-											if (nextStatement.sqlstatementtype == ESqlStatementType.gem)
+										case ESqlStatementType.sstmssqlaltercredential:
+											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlexec)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
 												nextStatement = null;
 												continue;
 											}
 											break;
-										case ESqlStatementType.fyj:
+										case ESqlStatementType.sstmssqlalterdatabase:
 											gcurrentsqlstatement.addtokentolist(token);
 											nextStatement = null;
 											continue;
@@ -686,20 +686,20 @@ namespace gudusoft.gsqlparser
 										gcurrentsqlstatement.addtokentolist(token);
 										switch (gcurrentsqlstatement.sqlstatementtype)
 										{
-										case ESqlStatementType.fxu:
-										case ESqlStatementType.fxw:
-										case ESqlStatementType.fxy:
-										case ESqlStatementType.fya:
-										case ESqlStatementType.fyc:
-										case ESqlStatementType.fyf:
+										case ESqlStatementType.sstmssqlgo:
+										case ESqlStatementType.sstmssqlrestore:
+										case ESqlStatementType.sstmssqlrevoke:
+										case ESqlStatementType.sstmssqlgrant:
+										case ESqlStatementType.sstmssqladdsignature:
+										case ESqlStatementType.sstmssqlalterasymmetrickey:
 											state = EFindSqlStateType.fmh;
 											break;
-										case ESqlStatementType.fxz:
-										case ESqlStatementType.fyb:
+										case ESqlStatementType.sstmssqlreadtext:
+										case ESqlStatementType.sstmssqltruncatetable:
 											state = EFindSqlStateType.fmk;
 											tryLevel = 0;
 											break;
-										case ESqlStatementType.fyh:
+										case ESqlStatementType.sstmssqlaltercertificate:
 											state = EFindSqlStateType.fme;
 											break;
 										default:
@@ -715,7 +715,7 @@ namespace gudusoft.gsqlparser
 										// Otherwise it is just appended.
 										if (token.tokencode == 351)
 										{
-											if (gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.gei)
+											if (gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlwhile)
 											{
 												state = EFindSqlStateType.fmj;
 												beginLevel = 0;
@@ -727,7 +727,7 @@ namespace gudusoft.gsqlparser
 												{
 													doongetrawsqlstatementevent(gcurrentsqlstatement);
 													gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(dbVendor);
-													gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.fxt;
+													gcurrentsqlstatement.sqlstatementtype = ESqlStatementType.sstmssqlblock;
 													gcurrentsqlstatement.addtokentolist(token);
 													state = EFindSqlStateType.fmj;
 												}
@@ -763,7 +763,7 @@ namespace gudusoft.gsqlparser
 													if (token.tokencode == 349)
 													{
 														gcurrentsqlstatement.addtokentolist(token);
-														if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.fxs || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.gei) && caseLevel == 0)
+														if ((gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlif || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstmssqlwhile) && caseLevel == 0)
 														{
 															gcurrentsqlstatement.dummytag = 1;
 														}
@@ -784,7 +784,7 @@ namespace gudusoft.gsqlparser
 							case EFindSqlStateType.fmh:
 								if (TBaseType.assigned(nextStatement))
 								{
-									if (nextStatement.sqlstatementtype == ESqlStatementType.fxu)
+									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 									{
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
@@ -824,19 +824,19 @@ namespace gudusoft.gsqlparser
 								{
 									switch (nextStatement.sqlstatementtype)
 									{
-									case ESqlStatementType.fyh:
+									case ESqlStatementType.sstmssqlaltercertificate:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										state = EFindSqlStateType.fme;
 										break;
-									case ESqlStatementType.fxu:
-									case ESqlStatementType.fxw:
-									case ESqlStatementType.fxy:
-									case ESqlStatementType.fya:
-									case ESqlStatementType.fyc:
-									case ESqlStatementType.fyf:
+									case ESqlStatementType.sstmssqlgo:
+									case ESqlStatementType.sstmssqlrestore:
+									case ESqlStatementType.sstmssqlrevoke:
+									case ESqlStatementType.sstmssqlgrant:
+									case ESqlStatementType.sstmssqladdsignature:
+									case ESqlStatementType.sstmssqlalterasymmetrickey:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);
@@ -846,8 +846,8 @@ namespace gudusoft.gsqlparser
 									// semicolon is the previous solid token and a 313 token lies
 									// two solid tokens back. Otherwise the token stays in the
 									// unknown statement.
-									case ESqlStatementType.fys:
-									case ESqlStatementType.fyt:
+									case ESqlStatementType.sstmssqlalterpartitionscheme:
+									case ESqlStatementType.sstmssqlalterqueue:
 										int startsNewStatement = 0;
 										TSourceToken prevSemicolon = token.searchToken(59, -1);
 										if (prevSemicolon != null)
@@ -870,9 +870,9 @@ namespace gudusoft.gsqlparser
 											nextStatement = null;
 										}
 										break;
-									case ESqlStatementType.fyu:
-									case ESqlStatementType.fyv:
-									case ESqlStatementType.fyw:
+									case ESqlStatementType.sstmssqlalterremoteservicebinding:
+									case ESqlStatementType.sstmssqlalterrole:
+									case ESqlStatementType.sstmssqlalterroute:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);

@@ -177,7 +177,7 @@ namespace gudusoft.gsqlparser
                         if (lst.tokencode == 351)
                         {
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(this.dbVendor);
-                            this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fxt;
+                            this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstmssqlblock;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                             mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
                         }
@@ -187,7 +187,7 @@ namespace gudusoft.gsqlparser
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(this.dbVendor);
                             this.gcurrentsqlstatement.addtokentolist(lst);
                         }
-                        else if (this.sqlstatements.get(this.sqlstatements.size() - 1).sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                        else if (this.sqlstatements.get(this.sqlstatements.size() - 1).sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                         {
                             mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(this.dbVendor);
@@ -203,7 +203,7 @@ namespace gudusoft.gsqlparser
                             lst.tokentype = gudusoft.gsqlparser.ETokenType.drv;
                             mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmi;
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.dbVendor);
-                            this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fua;
+                            this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                         }
                     }
@@ -223,7 +223,7 @@ namespace gudusoft.gsqlparser
                 {
                     // In fmj, an fxu statement always interrupts the block. The block and the
                     // one-token fxu statement are both handed on.
-                    if (TBaseType.assigned((object)lcursqlstatement) && lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                    if (TBaseType.assigned((object)lcursqlstatement) && lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                     {
                         this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                         this.gcurrentsqlstatement = lcursqlstatement;
@@ -270,7 +270,7 @@ namespace gudusoft.gsqlparser
                             // For fxs statements, a 313 token at depth 0 followed by 349, either
                             // directly or after one dqf token, switches to fmg rather than ending.
                             // The statement then keeps collecting, for example its trailing part.
-                            if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs && TBaseType.assigned((object)lsourcetoken))
+                            if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif && TBaseType.assigned((object)lsourcetoken))
                             {
                                 if (lsourcetoken.tokencode == 349)
                                 {
@@ -305,7 +305,7 @@ namespace gudusoft.gsqlparser
                     {
                         // As in fmj, an fxu statement closes the current statement and is itself
                         // handed on as a one-token statement.
-                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                         {
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                             this.gcurrentsqlstatement = lcursqlstatement;
@@ -314,7 +314,7 @@ namespace gudusoft.gsqlparser
                             mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
                             continue;
                         }
-                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gec || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.ged)
+                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegintry || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegincatch)
                             ++lcblock;
                     }
                     this.gcurrentsqlstatement.addtokentolist(lst);
@@ -340,7 +340,7 @@ namespace gudusoft.gsqlparser
                         int lcontinued = 0;
                         // For fxs, a dqf token followed by 349 does not end the statement. The
                         // separator is kept, and collecting continues.
-                        if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs)
+                        if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif)
                         {
                             gudusoft.gsqlparser.TSourceToken lnexttoken = this.sourcetokenlist.nextsolidtoken(i, 1, false);
                             if (TBaseType.assigned((object)lnexttoken) && lnexttoken.tokencode == 349)
@@ -361,7 +361,7 @@ namespace gudusoft.gsqlparser
                     }
                     else if (TBaseType.assigned((object)lcursqlstatement))
                     {
-                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                         {
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                             this.gcurrentsqlstatement = lcursqlstatement;
@@ -377,7 +377,7 @@ namespace gudusoft.gsqlparser
                         {
                             case 18:
                             case 19:
-                                if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.ged || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gec)
+                                if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegincatch || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegintry)
                                 {
                                     this.gcurrentsqlstatement.addtokentolist(lst);
                                     mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
@@ -391,7 +391,7 @@ namespace gudusoft.gsqlparser
                                 else if (this.gcurrentsqlstatement.dummytag == 1)
                                 {
                                     this.gcurrentsqlstatement.addtokentolist(lst);
-                                    if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gei)
+                                    if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlwhile)
                                         this.gcurrentsqlstatement.dummytag = 1;
                                     else
                                         this.gcurrentsqlstatement.dummytag = 0;
@@ -399,7 +399,7 @@ namespace gudusoft.gsqlparser
                                 }
                                 break;
                             case 20:
-                                if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gem)
+                                if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlexec)
                                 {
                                     this.gcurrentsqlstatement.addtokentolist(lst);
                                     lkeepstatement = true;
@@ -445,7 +445,7 @@ namespace gudusoft.gsqlparser
                     {
                         // A 351 token inside fxs or gei turns the statement into a block starting
                         // at depth 0.
-                        if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs || this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gei)
+                        if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif || this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlwhile)
                         {
                             mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
                             lblock = 0;
@@ -455,7 +455,7 @@ namespace gudusoft.gsqlparser
                         {
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(this.dbVendor);
-                            this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fxt;
+                            this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstmssqlblock;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                             mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
                         }
@@ -480,7 +480,7 @@ namespace gudusoft.gsqlparser
                     else if (lst.tokencode == 349)
                     {
                         this.gcurrentsqlstatement.addtokentolist(lst);
-                        if ((this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxs || this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.gei) && leftblock == 0)
+                        if ((this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif || this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlwhile) && leftblock == 0)
                             this.gcurrentsqlstatement.dummytag = 1;
                     }
                     else
@@ -494,7 +494,7 @@ namespace gudusoft.gsqlparser
                     // current statement and is handed on by itself.
                     if (TBaseType.assigned((object)lcursqlstatement))
                     {
-                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.fxu)
+                        if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                         {
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                             this.gcurrentsqlstatement = lcursqlstatement;

@@ -554,11 +554,11 @@ public partial class TParserAnsi : TCustomParser
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 			break;
 		case 139:
-			((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((aw)yyv[yysp - 0].yyTParseTreeNode);
+			((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 			yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 			break;
 		case 140:
-			yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(), (aw)yyv[yysp - 0].yyTParseTreeNode);
+			yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(), (TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 			break;
 		case 141:
 			yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);

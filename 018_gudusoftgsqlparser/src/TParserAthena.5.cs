@@ -187,7 +187,7 @@ namespace gudusoft.gsqlparser
 				case 1295:  
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.awa.getId(), EDataType.duf);
                     ((TTypeName) yyval.yyTParseTreeNode).setType(3);
-                    ((TTypeName) yyval.yyTParseTreeNode).setDataTypeByToken(((aw) yyv[yysp - 1].yyTParseTreeNode).getEndToken());
+                    ((TTypeName) yyval.yyTParseTreeNode).setDataTypeByToken(((TObjectName) yyv[yysp - 1].yyTParseTreeNode).getEndToken());
                     // The modifier symbol can be empty. When present, it is a TDummy whose list1
                     // holds the modifier expressions.
                     if (yyv[yysp - 0].yyTParseTreeNode != null)
@@ -603,7 +603,7 @@ namespace gudusoft.gsqlparser
 				// The right side is a name node turned into a simple expression, so this
 				// expression always has two operands.
 				case 1369:  
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression) yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression) yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;

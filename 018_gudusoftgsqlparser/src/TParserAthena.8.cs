@@ -694,7 +694,7 @@ namespace gudusoft.gsqlparser {
                     tmpnode = nf.createNode(ENodeType.azo.getId(), (object)tmpnode2);
                     tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (object)(TResultColumnList)nf.createNode(ENodeType.azp.getId(), (object)(bn)tmpnode));
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (object)(TResultColumnList)nf.createNode(ENodeType.azp.getId(), (object)(TResultColumn)tmpnode));
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
@@ -730,11 +730,11 @@ namespace gudusoft.gsqlparser {
                     break;
                 }
                 case 968: {
-                    yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode(ENodeType.azp.getId(), (object)(bn)yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode(ENodeType.azp.getId(), (object)(TResultColumn)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 }
                 case 969: {
-                    ((TResultColumnList)yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((bn)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TResultColumnList)yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((TResultColumn)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     break;
                 }
@@ -750,7 +750,7 @@ namespace gudusoft.gsqlparser {
                     // A single assignment is modeled as a dgi expression. The column name becomes
                     // the left operand, the operator token at yysp - 1 is kept, and the value is
                     // the right operand. The expression is then wrapped in a result column node.
-                    tmpnode = nf.createNode(ENodeType.awf.getId(), (object)EExpressionType.dgi, (object)yyv[yysp - 1].yyTSourceToken, (object)nf.createSimpleExpression((aw)yyv[yysp - 2].yyTParseTreeNode), (object)(TExpression)yyv[yysp - 0].yyTParseTreeNode);
+                    tmpnode = nf.createNode(ENodeType.awf.getId(), (object)EExpressionType.dgi, (object)yyv[yysp - 1].yyTSourceToken, (object)nf.createSimpleExpression((TObjectName)yyv[yysp - 2].yyTParseTreeNode), (object)(TExpression)yyv[yysp - 0].yyTParseTreeNode);
                     tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.azo.getId(), (object)tmpnode);
@@ -797,7 +797,7 @@ namespace gudusoft.gsqlparser {
                     // The column name takes the indirection that follows it, and the end token is
                     // extended to cover that indirection when it is present.
                     yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 1].yyTSourceToken);
-                    ((aw)yyval.yyTParseTreeNode).setIndirection((TIndirection)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TObjectName)yyval.yyTParseTreeNode).setIndirection((TIndirection)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -806,11 +806,11 @@ namespace gudusoft.gsqlparser {
                 case 976: {
                     // Names in this list are turned into simple expressions as they are added, so
                     // the list holds only expressions.
-                    yyval.yyTParseTreeNodeList = (TExpressionList)nf.createNode(ENodeType.axh.getId(), (object)nf.createSimpleExpression((aw)yyv[yysp - 0].yyTParseTreeNode));
+                    yyval.yyTParseTreeNodeList = (TExpressionList)nf.createNode(ENodeType.axh.getId(), (object)nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode));
                     break;
                 }
                 case 977: {
-                    ((TExpressionList)yyv[yysp - 2].yyTParseTreeNodeList).addExpression(nf.createSimpleExpression((aw)yyv[yysp - 0].yyTParseTreeNode));
+                    ((TExpressionList)yyv[yysp - 2].yyTParseTreeNodeList).addExpression(nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode));
                     yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     break;
                 }

@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser
 				// 423 yields null for the empty form). It is attached only when present.
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfn.getId(),yyv[yysp-0].yyTParseTreeNode);
 				if ( yyv[yysp-1].yyTParseTreeNode != null){
-					((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((aw)yyv[yysp-1].yyTParseTreeNode);
+					((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 				}
 				// The end-token calls run from left to right over the rule's symbols, so the
 				// rightmost symbol is applied last. The keyword token at yysp-2 is set first so
@@ -123,7 +123,7 @@ namespace gudusoft.gsqlparser
 	  case 434: 
 		{
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(),yyv[yysp-2].yyTSourceToken);
-				((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((aw)yyv[yysp-1].yyTParseTreeNode);
+				((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 			  break;
@@ -131,7 +131,7 @@ namespace gudusoft.gsqlparser
 	  case 435: 
 		{
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(),yyv[yysp-4].yyTSourceToken,yyv[yysp-1].yyTParseTreeNodeList);
-				((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((aw)yyv[yysp-3].yyTParseTreeNode);
+				((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp-3].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNodeList);
 			  break;
@@ -259,7 +259,7 @@ namespace gudusoft.gsqlparser
 		{
 				// Builds an expression directly from a name. The start and end tokens both come
 				// from that one symbol.
-				yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)yyv[yysp-0].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			  break;
@@ -565,7 +565,7 @@ namespace gudusoft.gsqlparser
 		}
 	  case 505: 
 		{
-				((TObjectNameList)yyv[yysp-2].yyTParseTreeNode).addObjectName((aw)yyv[yysp-0].yyTParseTreeNode);
+				((TObjectNameList)yyv[yysp-2].yyTParseTreeNode).addObjectName((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 				// Left-recursive append. The same name list object is passed upward.
 				yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 			  break;
@@ -573,7 +573,7 @@ namespace gudusoft.gsqlparser
 	  case 506: 
 		{
 				// Starts a name list with a single name. Case 505 appends further names to it.
-				yyval.yyTParseTreeNode = (TObjectNameList)nf.createNode(ENodeType.axc.getId(),(aw)yyv[yysp-0].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = (TObjectNameList)nf.createNode(ENodeType.axc.getId(),(TObjectName)yyv[yysp-0].yyTParseTreeNode);
 			  break;
 		}
 	  case 507: 

@@ -55,7 +55,7 @@ namespace gudusoft.gsqlparser
 					// symbol is attached, and the start moves back to the first of three symbols.
 					// The end stays as the inner rule set it.
 					yyval.yyTParseTreeNode = yyv[yysp - 0].yyTParseTreeNode; 
-					((TConstraint) yyval.yyTParseTreeNode).setConstraintName((aw) yyv[yysp - 1].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); 
 					break;
 				
@@ -134,7 +134,7 @@ namespace gudusoft.gsqlparser
 				case 736:  
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId()); 
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni); 
-					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((aw) yyv[yysp - 3].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((ae) yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); 
@@ -177,7 +177,7 @@ namespace gudusoft.gsqlparser
 				
 				case 741:  
 					yyval.yyTParseTreeNode = yyv[yysp - 0].yyTParseTreeNode; 
-					((TConstraint) yyval.yyTParseTreeNode).setConstraintName((aw) yyv[yysp - 1].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); 
 					break;
 				
@@ -253,7 +253,7 @@ namespace gudusoft.gsqlparser
 					// of them.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(), yyv[yysp - 8].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); 
-					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((aw) yyv[yysp - 5].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 5].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 4].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((ae) yyv[yysp - 3].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken); 

@@ -109,8 +109,8 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 701: 
-					// The last symbol must be a node of type aw, or the cast fails.
-					yyval.yyTParseTreeNode = nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					// The last symbol must be a node of type TObjectName, or the cast fails.
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -170,7 +170,7 @@ namespace gudusoft.gsqlparser
 				
 				case 714: 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayw.getId(), EExecType.cps, yyv[yysp - 2].yyTParseTreeNode);
-					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -185,14 +185,14 @@ namespace gudusoft.gsqlparser
 				
 				case 716: 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayw.getId(), EExecType.cps, yyv[yysp - 3].yyTParseTreeNode);
-					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 717: 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayw.getId(), EExecType.cps, yyv[yysp - 4].yyTParseTreeNode);
-					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 2].yyTParseTreeNode);
+					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 2].yyTParseTreeNode);
 					((TExecuteSqlNode) yyval.yyTParseTreeNode).setUsingVariables((TExpressionList) yyv[yysp - 0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					// The range ends at the using-variable list, so it covers the whole statement.
@@ -201,7 +201,7 @@ namespace gudusoft.gsqlparser
 				
 				case 718: 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayw.getId(), EExecType.cps, yyv[yysp - 5].yyTParseTreeNode);
-					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 2].yyTParseTreeNode);
+					((TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 2].yyTParseTreeNode);
 					((TExecuteSqlNode) yyval.yyTParseTreeNode).setUsingVariables((TExpressionList) yyv[yysp - 0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNodeList);
@@ -382,12 +382,12 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 750: 
-					((TObjectNameList) yyv[yysp - 2].yyTParseTreeNode).addObjectName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					((TObjectNameList) yyv[yysp - 2].yyTParseTreeNode).addObjectName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				
 				case 751: 
-					yyval.yyTParseTreeNode = (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 752: 

@@ -597,7 +597,7 @@ internal partial class TParserClickhouse : TCustomParser
 				{
 					if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 6].yyTParseTreeNode).node1 != null)
 					{
-						((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.aw) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 6].yyTParseTreeNode).node1).node1);
+						((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.TObjectName) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 6].yyTParseTreeNode).node1).node1);
 					}
 					if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 6].yyTParseTreeNode).list1 != null)
 					{
@@ -609,7 +609,7 @@ internal partial class TParserClickhouse : TCustomParser
 				{
 					((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause) yyv[yysp - 2].yyTParseTreeNode);
 				}
-				((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 				// The start is set from the token first and then from the prefix node, so a block
 				// with a prefix starts at the prefix; the end is handled the same way with the end
 				// label.
@@ -627,14 +627,14 @@ internal partial class TParserClickhouse : TCustomParser
 				{
 					if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 4].yyTParseTreeNode).node1 != null)
 					{
-						((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.aw) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 4].yyTParseTreeNode).node1).node1);
+						((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.TObjectName) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 4].yyTParseTreeNode).node1).node1);
 					}
 					if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 4].yyTParseTreeNode).list1 != null)
 					{
 						((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 4].yyTParseTreeNode).list1);
 					}
 				}
-				((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 				// As in the previous rule, the prefix node follows the token so that it decides
 				// the start when present.
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
@@ -742,7 +742,7 @@ internal partial class TParserClickhouse : TCustomParser
 				{
 					((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.aef);
 				}
-				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setCollateName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setCollateName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setDefaultValue((gudusoft.gsqlparser.nodes.TExpression) yyv[yysp - 0].yyTParseTreeNode);
 				tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 				tmpnode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -769,7 +769,7 @@ internal partial class TParserClickhouse : TCustomParser
 				{
 					((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.aef);
 				}
-				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setCollateName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 3].yyTParseTreeNode);
+				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setCollateName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 3].yyTParseTreeNode);
 				tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
 				tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 				tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -783,7 +783,7 @@ internal partial class TParserClickhouse : TCustomParser
 			case 537: 
 				tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bfl.getId(), yyv[yysp - 4].yyTParseTreeNode);
 				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.aet);
-				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setAliasItem((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.stmt.TVarDeclStmt) tmpnode).setAliasItem((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 				tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 				tmpnode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 				
@@ -794,7 +794,7 @@ internal partial class TParserClickhouse : TCustomParser
 			
 			case 538: 
 				tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.aye.getId(), yyv[yysp - 1].yyTParseTreeNode);
-				((gudusoft.gsqlparser.stmt.TCursorDeclStmt) tmpnode).setCursorName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 6].yyTParseTreeNode);
+				((gudusoft.gsqlparser.stmt.TCursorDeclStmt) tmpnode).setCursorName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 6].yyTParseTreeNode);
 				((gudusoft.gsqlparser.stmt.TCursorDeclStmt) tmpnode).setCursorParameterDeclarations((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 3].yyTParseTreeNodeList);
 				((gudusoft.gsqlparser.stmt.TCursorDeclStmt) tmpnode).setKind(1);
 				tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);

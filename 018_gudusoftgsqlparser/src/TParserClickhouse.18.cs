@@ -45,7 +45,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 175:
                     ((gudusoft.gsqlparser.nodes.TResultColumnList)yyv[yysp - 2].yyTParseTreeNodeList).
-                        addResultColumn(((gudusoft.gsqlparser.nodes.bn)(yyv[yysp - 0].yyTParseTreeNode)));
+                        addResultColumn(((gudusoft.gsqlparser.nodes.TResultColumn)(yyv[yysp - 0].yyTParseTreeNode)));
                     // Left-recursive list rule: the existing list object is mutated and passed up.
                     // No new list is created, so the same instance collects every column.
                     yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
@@ -54,7 +54,7 @@ namespace gudusoft.gsqlparser
                     // First element of the list rule; case 175 appends later elements to this same
                     // instance.
                     yyval.yyTParseTreeNodeList = (TResultColumnList)(nf.createNode(ENodeType.azp.getId(),
-                        ((gudusoft.gsqlparser.nodes.bn)(yyv[yysp - 0].
+                        ((gudusoft.gsqlparser.nodes.TResultColumn)(yyv[yysp - 0].
                         yyTParseTreeNode))));
                     break;
                 case 177:
@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser
                     // operand wrapped as a simple expression. The expression is then wrapped in a
                     // further node that covers the same span.
                     tmpnode = nf.createNode(ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken,
-                        nf.createSimpleExpression(((gudusoft.gsqlparser.nodes.aw)(yyv[yysp - 2].yyTParseTreeNode))),
+                        nf.createSimpleExpression(((gudusoft.gsqlparser.nodes.TObjectName)(yyv[yysp - 2].yyTParseTreeNode))),
                         ((gudusoft.gsqlparser.nodes.TExpression)(yyv[yysp - 0].yyTParseTreeNode)));
                     tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -74,7 +74,7 @@ namespace gudusoft.gsqlparser
                     // Same construction as case 177; the two rules differ only in grammar, not in
                     // the tree built.
                     tmpnode = nf.createNode(ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken,
-                        nf.createSimpleExpression(((gudusoft.gsqlparser.nodes.aw)(yyv[yysp - 2].yyTParseTreeNode))),
+                        nf.createSimpleExpression(((gudusoft.gsqlparser.nodes.TObjectName)(yyv[yysp - 2].yyTParseTreeNode))),
                         ((gudusoft.gsqlparser.nodes.TExpression)(yyv[yysp - 0].yyTParseTreeNode)));
                     tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -208,7 +208,7 @@ namespace gudusoft.gsqlparser
                 case 197:
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId(), ((gudusoft.gsqlparser.nodes.TParseTreeNode)
                         (yyv[yysp - 3].yyTParseTreeNode)));
-                    ((gudusoft.gsqlparser.nodes.TDummy)yyval.yyTParseTreeNode).node2 = ((gudusoft.gsqlparser.nodes.aw)(yyv[yysp - 0].
+                    ((gudusoft.gsqlparser.nodes.TDummy)yyval.yyTParseTreeNode).node2 = ((gudusoft.gsqlparser.nodes.TObjectName)(yyv[yysp - 0].
                         yyTParseTreeNode))
                                                                                   ;
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
@@ -406,7 +406,7 @@ namespace gudusoft.gsqlparser
                     // A function call with only a name and no arguments. It is wrapped in an
                     // expression, and that expression is wrapped in an outer node whose span
                     // starts one token earlier.
-                    tmpnode = nf.createFunctionCall(EFunctionType.ebg, ((gudusoft.gsqlparser.nodes.aw)(yyv[yysp - 2].yyTParseTreeNode)));
+                    tmpnode = nf.createFunctionCall(EFunctionType.ebg, ((gudusoft.gsqlparser.nodes.TObjectName)(yyv[yysp - 2].yyTParseTreeNode)));
                     tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     tmpnode2 = nf.createExpression(EExpressionType.dhw);
@@ -419,7 +419,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 226:
-                    tmpnode = nf.createFunctionCall(EFunctionType.ebg, ((gudusoft.gsqlparser.nodes.aw)(yyv[yysp - 3].yyTParseTreeNode)));
+                    tmpnode = nf.createFunctionCall(EFunctionType.ebg, ((gudusoft.gsqlparser.nodes.TObjectName)(yyv[yysp - 3].yyTParseTreeNode)));
                     ((gudusoft.gsqlparser.nodes.TFunctionCall)tmpnode).setArgs(((gudusoft.gsqlparser.nodes.TExpressionList)(yyv[yysp - 1].
                         yyTParseTreeNodeList)));
                     tmpnode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);

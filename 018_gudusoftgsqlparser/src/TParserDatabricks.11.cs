@@ -144,7 +144,7 @@ namespace gudusoft.gsqlparser
 						// The single object at yysp-5 is wrapped in a one-element axc list, so
 						// this form fits the same constructor that rule 1017 feeds with a full
 						// list.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.getId(), yyv[yysp-7].yyTParseTreeNodeList, (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (aw) yyv[yysp-5].yyTParseTreeNode), tmpnode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.getId(), yyv[yysp-7].yyTParseTreeNodeList, (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (TObjectName) yyv[yysp-5].yyTParseTreeNode), tmpnode);
 						((TPivotClause) yyval.yyTParseTreeNode).setType(1);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
@@ -170,7 +170,7 @@ namespace gudusoft.gsqlparser
 					
 					case 1018: 
 					{
-						((TResultColumnList) yyv[yysp-2].yyTParseTreeNodeList).addResultColumn((bn) yyv[yysp-0].yyTParseTreeNode);
+						((TResultColumnList) yyv[yysp-2].yyTParseTreeNodeList).addResultColumn((TResultColumn) yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;
 					}
 						break;
@@ -178,7 +178,7 @@ namespace gudusoft.gsqlparser
 					
 					case 1019: 
 					{
-						yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) yyv[yysp-0].yyTParseTreeNode);
 					}
 						break;
 					
@@ -801,7 +801,7 @@ namespace gudusoft.gsqlparser
 					{
 						// The partition clause is set on the table source after it is built,
 						// because the constructor does not take it.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (aw) yyv[yysp-1].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (TObjectName) yyv[yysp-1].yyTParseTreeNode);
 						((TFromTable) yyval.yyTParseTreeNode).setPartitionExtensionClause((TPartitionExtensionClause) yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -813,7 +813,7 @@ namespace gudusoft.gsqlparser
 					{
 						// Here the trailing node at yysp-0 goes to the constructor, while the
 						// partition clause in between is set separately.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (aw) yyv[yysp-2].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (TObjectName) yyv[yysp-2].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode);
 						((TFromTable) yyval.yyTParseTreeNode).setPartitionExtensionClause((TPartitionExtensionClause) yyv[yysp-1].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -879,7 +879,7 @@ namespace gudusoft.gsqlparser
 					
 					case 1093: 
 					{
-						yyval.yyTParseTreeNode = nf.createSimpleExpression((aw) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName) yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 					}
@@ -891,7 +891,7 @@ namespace gudusoft.gsqlparser
 						// This builds a comparison between a simple expression for the name at
 						// yysp-2 and the expression at yysp-0. The operator token at yysp-1 is
 						// stored separately.
-						yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dgi, nf.createSimpleExpression((aw) yyv[yysp-2].yyTParseTreeNode), (TExpression) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dgi, nf.createSimpleExpression((TObjectName) yyv[yysp-2].yyTParseTreeNode), (TExpression) yyv[yysp-0].yyTParseTreeNode);
 						((TExpression) yyval.yyTParseTreeNode).setComparisonOperator(yyv[yysp-1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -1037,7 +1037,7 @@ namespace gudusoft.gsqlparser
 						tmpnode  = nf.createNode(ENodeType.azo.getId(), tmpnode2);
 						tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 						tmpnode.setEndToken(yyv[yysp-2].yyTSourceToken);
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) tmpnode));
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) tmpnode));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					}
@@ -1092,14 +1092,14 @@ namespace gudusoft.gsqlparser
 					
 					case 1113: 
 					{
-						yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) yyv[yysp-0].yyTParseTreeNode);
 					}
 						break;
 					
 					
 					case 1114: 
 					{
-						((TResultColumnList) yyv[yysp-2].yyTParseTreeNodeList).addResultColumn((bn) yyv[yysp-0].yyTParseTreeNode);
+						((TResultColumnList) yyv[yysp-2].yyTParseTreeNodeList).addResultColumn((TResultColumn) yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;
 					}
 						break;
@@ -1124,7 +1124,7 @@ namespace gudusoft.gsqlparser
 						// A single-column assignment becomes an awf node holding the operator
 						// token and a simple expression for the column, then it is wrapped as a
 						// result column.
-						tmpnode  = nf.createNode(ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp-1].yyTSourceToken, nf.createSimpleExpression((aw) yyv[yysp-2].yyTParseTreeNode), (TExpression) yyv[yysp-0].yyTParseTreeNode);
+						tmpnode  = nf.createNode(ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp-1].yyTSourceToken, nf.createSimpleExpression((TObjectName) yyv[yysp-2].yyTParseTreeNode), (TExpression) yyv[yysp-0].yyTParseTreeNode);
 						tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 						tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azo.getId(), tmpnode);
@@ -1179,7 +1179,7 @@ namespace gudusoft.gsqlparser
 						// The name carries the indirection at yysp-0. Its end is first set to the
 						// name token, then extended to the indirection.
 						yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp-1].yyTSourceToken);
-						((aw) yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp-0].yyTParseTreeNode);;
+						((TObjectName) yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp-0].yyTParseTreeNode);;
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -1191,14 +1191,14 @@ namespace gudusoft.gsqlparser
 					{
 						// Each plain name is wrapped as a simple expression before it joins the
 						// expression list.
-						yyval.yyTParseTreeNodeList = (TExpressionList) nf.createNode(ENodeType.axh.getId(), nf.createSimpleExpression((aw) yyv[yysp-0].yyTParseTreeNode));
+						yyval.yyTParseTreeNodeList = (TExpressionList) nf.createNode(ENodeType.axh.getId(), nf.createSimpleExpression((TObjectName) yyv[yysp-0].yyTParseTreeNode));
 					}
 						break;
 					
 					
 					case 1122: 
 					{
-						((TExpressionList) yyv[yysp-2].yyTParseTreeNodeList).addExpression(nf.createSimpleExpression((aw) yyv[yysp-0].yyTParseTreeNode));
+						((TExpressionList) yyv[yysp-2].yyTParseTreeNodeList).addExpression(nf.createSimpleExpression((TObjectName) yyv[yysp-0].yyTParseTreeNode));
 						yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;
 					}
 						break;

@@ -613,18 +613,18 @@ namespace gudusoft.gsqlparser {
 						
 					break;
 				case 826: 
-						yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode( ENodeType.bad.getId( ),  (gg)yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode( ENodeType.bad.getId( ),  (TOrderByItem)yyv[yysp - 0].yyTParseTreeNode);
 							
 						
 					break;
 				case 827: 
-						((TOrderByItemList)yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((gg)yyv[yysp - 0].yyTParseTreeNode);
+						((TOrderByItemList)yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((TOrderByItem)yyv[yysp - 0].yyTParseTreeNode);
 							
 						yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 					break;
 				case 828: 
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(),yyv[yysp - 2].yyTParseTreeNode);
-						((gg)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
+						((TOrderByItem)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
@@ -692,7 +692,7 @@ namespace gudusoft.gsqlparser {
 					break;
 				case 843: 
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmj.getId());
-						((TWindowDef)yyval.yyTParseTreeNode).setReferenceName((aw)yyv[yysp - 4].yyTParseTreeNode);
+						((TWindowDef)yyval.yyTParseTreeNode).setReferenceName((TObjectName)yyv[yysp - 4].yyTParseTreeNode);
 						((TWindowDef)yyval.yyTParseTreeNode).setPartitionClause((TPartitionClause)yyv[yysp - 3].yyTParseTreeNode);
 						((TWindowDef)yyval.yyTParseTreeNode).setOrderBy((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
 						((TWindowDef)yyval.yyTParseTreeNode).setWindowFrame((TWindowFrame)yyv[yysp - 1].yyTParseTreeNode);

@@ -294,7 +294,7 @@ namespace gudusoft.gsqlparser
 				case 468:
 					// An identifier is wrapped as a simple expression. The expression's span
 					// equals the identifier's span.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createSimpleExpression((aw)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = TParserDatabricks.nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -395,9 +395,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList);
 					if (yyv[yysp - 6].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 6].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 6].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(1);
 					// Both start calls are kept in this order: the keyword token first, then the
 					// optional label node at yysp - 6. Both end calls follow the same pattern,
@@ -417,9 +417,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 5].yyTParseTreeNode);
 					if (yyv[yysp - 7].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 7].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 7].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(2);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTParseTreeNode);
@@ -432,9 +432,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode);
 					if (yyv[yysp - 10].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 10].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 10].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt)yyval.yyTParseTreeNode).setSelectSqlNode((TSelectSqlNode)yyv[yysp - 6].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -448,9 +448,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(3);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTParseTreeNode);
@@ -464,9 +464,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
 					if (yyv[yysp - 14].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 14].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 14].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(3);
 					((TLoopStmt)yyval.yyTParseTreeNode).setReverse(true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTSourceToken);
@@ -480,9 +480,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 6].yyTSourceToken));
 					if (yyv[yysp - 10].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 10].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 10].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(4);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTParseTreeNode);
@@ -495,9 +495,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 9].yyTSourceToken));
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt)yyval.yyTParseTreeNode).setCursorParameterNames((TExpressionList)yyv[yysp - 7].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
@@ -511,9 +511,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 13].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 11].yyTSourceToken));
 					if (yyv[yysp - 15].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 15].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 15].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt)yyval.yyTParseTreeNode).setCursorParameterNames((TExpressionList)yyv[yysp - 9].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 14].yyTSourceToken);
@@ -527,9 +527,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 10].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 8].yyTSourceToken));
 					if (yyv[yysp - 12].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 12].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 12].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(4);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTParseTreeNode);
@@ -542,9 +542,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 9].yyTParseTreeNode);
 					if (yyv[yysp - 11].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 11].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 11].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt)yyval.yyTParseTreeNode).setExecuteExpr((TExpression)yyv[yysp - 6].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
@@ -558,9 +558,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode);
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
-						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
+						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt)yyval.yyTParseTreeNode).setExecuteExpr((TExpression)yyv[yysp - 8].yyTParseTreeNode);
 					((TLoopStmt)yyval.yyTParseTreeNode).setExecuteUsingVars((TExpressionList)yyv[yysp - 6].yyTParseTreeNodeList);
@@ -594,9 +594,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmu.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 9].yyTParseTreeNode);
 					if (yyv[yysp - 11].yyTParseTreeNode != null)
 					{
-						((TForEachStmt)yyval.yyTParseTreeNode).setLabelName((aw)((TDummy)(object)yyv[yysp - 11].yyTParseTreeNode).node1);
+						((TForEachStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 11].yyTParseTreeNode).node1);
 					}
-					((TForEachStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TForEachStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					((TForEachStmt)yyval.yyTParseTreeNode).setArrayExpr((TExpression)yyv[yysp - 5].yyTParseTreeNode);
 					// The slice value is optional and is attached only when it is present, so it
 					// stays unset otherwise.
@@ -621,7 +621,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfn.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					if (yyv[yysp - 1].yyTParseTreeNode != null)
 					{
-						((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((aw)yyv[yysp - 1].yyTParseTreeNode);
+						((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					}
 					// Three end calls, set in source order: the keyword token first, then the
 					// label node, then the condition node. The last of these is the condition
@@ -686,13 +686,13 @@ namespace gudusoft.gsqlparser
 					break;
 				case 513:
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 2].yyTSourceToken);
-					((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((aw)yyv[yysp - 1].yyTParseTreeNode);
+					((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 514:
 					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 4].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
-					((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((aw)yyv[yysp - 3].yyTParseTreeNode);
+					((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
@@ -775,7 +775,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 536:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createSimpleExpression((aw)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = TParserDatabricks.nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

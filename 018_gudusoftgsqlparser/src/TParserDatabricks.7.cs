@@ -153,10 +153,10 @@ internal partial class TParserDatabricks : TCustomParser
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 1584:
-                // The right-hand symbol is cast to aw and wrapped by createSimpleExpression before
-                // it becomes the right operand. It must hold an aw node rather than an expression.
+                // The right-hand symbol is cast to TObjectName and wrapped by createSimpleExpression before
+                // it becomes the right operand. It must hold an TObjectName node rather than an expression.
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk,
-                    yyv[yysp - 1].yyTSourceToken, (TExpression)yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((aw)yyv[yysp - 0].yyTParseTreeNode));
+                    yyv[yysp - 1].yyTSourceToken, (TExpression)yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;

@@ -671,7 +671,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 155:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)(yyv[yysp - 0].yyTParseTreeNode));
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)(yyv[yysp - 0].yyTParseTreeNode));
                 break;
             case 156:
                 // The function call gets its own span before it is wrapped. The wrapping
@@ -692,12 +692,12 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 159:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)(yyv[yysp - 0].yyTParseTreeNode));
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)(yyv[yysp - 0].yyTParseTreeNode));
                 break;
             case 160:
                 tmpnode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
-                ((aw)(tmpnode)).setDbObjectType(EDbObjectType.ccq);
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)(tmpnode));
+                ((TObjectName)(tmpnode)).setDbObjectType(EDbObjectType.ccq);
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)(tmpnode));
                 break;
             case 161:
                 tmpnode = nf.createNode(ENodeType.bqx.getId(), nf.createObjectNameWithPart(yyv[yysp - 3].yyTSourceToken), EFunctionType.edq, yyv[yysp - 1].yyTParseTreeNode);
@@ -717,7 +717,7 @@ namespace gudusoft.gsqlparser
                 break;
             case 164:
                 tmpnode = nf.createObjectNameWithPart(yyv[yysp - 2].yyTSourceToken);
-                ((aw)(tmpnode)).setDbObjectType(EDbObjectType.ccq);
+                ((TObjectName)(tmpnode)).setDbObjectType(EDbObjectType.ccq);
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.brd.getId(), tmpnode, yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -743,7 +743,7 @@ namespace gudusoft.gsqlparser
                 break;
             case 170:
                 tmpnode = nf.createObjectNameWithPart(yyv[yysp - 2].yyTSourceToken);
-                ((aw)(tmpnode)).setDbObjectType(EDbObjectType.ccq);
+                ((TObjectName)(tmpnode)).setDbObjectType(EDbObjectType.ccq);
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.awq.getId(), tmpnode, yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -1216,7 +1216,7 @@ namespace gudusoft.gsqlparser
                 break;
             case 10:
                 yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
-                ((aw)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.cdy);
+                ((TObjectName)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.cdy);
                 break;
             case 11:
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.bri.getId(), nf.createObjectNameWithPart(yyv[yysp - 1].yyTSourceToken), EFunctionType.eeu, yyv[yysp - 0].yyTParseTreeNode);
@@ -1237,7 +1237,7 @@ namespace gudusoft.gsqlparser
                 break;
             case 15:
                 yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
-                ((aw)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.cdv);
+                ((TObjectName)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.cdv);
                 break;
             case 16:
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.brh.getId(), yyv[yysp - 3].yyTSourceToken, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
@@ -1278,15 +1278,15 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 24:
-                yyval.yyTParseTreeNodeList = (TOrderByItemList)(nf.createNode(ENodeType.bad.getId(), (gg)(yyv[yysp - 0].yyTParseTreeNode)));
+                yyval.yyTParseTreeNodeList = (TOrderByItemList)(nf.createNode(ENodeType.bad.getId(), (TOrderByItem)(yyv[yysp - 0].yyTParseTreeNode)));
                 break;
             case 25:
-                ((TOrderByItemList)(yyv[yysp - 2].yyTParseTreeNodeList)).addOrderByItem((gg)(yyv[yysp - 0].yyTParseTreeNode));
+                ((TOrderByItemList)(yyv[yysp - 2].yyTParseTreeNodeList)).addOrderByItem((TOrderByItem)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                 break;
             case 26:
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 1].yyTParseTreeNode);
-                ((gg)(yyval.yyTParseTreeNode)).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken);
+                ((TOrderByItem)(yyval.yyTParseTreeNode)).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -1306,21 +1306,21 @@ namespace gudusoft.gsqlparser
                 break;
             case 31:
                 yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
-                ((aw)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.ccq);
+                ((TObjectName)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.ccq);
                 break;
             case 32:
                 yyval.yyTParseTreeNode = nf.createObjectName(null, yyv[yysp - 1].yyTSourceToken, yyv[yysp - 0].yyTSourceToken);
-                ((aw)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.ccq);
+                ((TObjectName)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.ccq);
                 break;
             case 33:
-                yyval.yyTParseTreeNode = (TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (aw)(yyv[yysp - 0].yyTParseTreeNode)));
+                yyval.yyTParseTreeNode = (TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (TObjectName)(yyv[yysp - 0].yyTParseTreeNode)));
                 break;
             case 34:
-                ((TObjectNameList)(yyv[yysp - 2].yyTParseTreeNode)).addObjectName((aw)(yyv[yysp - 0].yyTParseTreeNode));
+                ((TObjectNameList)(yyv[yysp - 2].yyTParseTreeNode)).addObjectName((TObjectName)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 35:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)(yyv[yysp - 0].yyTParseTreeNode));
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)(yyv[yysp - 0].yyTParseTreeNode));
                 break;
             case 36:
                 yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dhw);
@@ -1333,13 +1333,13 @@ namespace gudusoft.gsqlparser
                 break;
             case 38:
                 yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
-                ((aw)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.cdq);
+                ((TObjectName)(yyval.yyTParseTreeNode)).setDbObjectType(EDbObjectType.cdq);
                 break;
             case 39:
-                yyval.yyTParseTreeNode = (TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (aw)(yyv[yysp - 0].yyTParseTreeNode)));
+                yyval.yyTParseTreeNode = (TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (TObjectName)(yyv[yysp - 0].yyTParseTreeNode)));
                 break;
             case 40:
-                ((TObjectNameList)(yyv[yysp - 2].yyTParseTreeNode)).addObjectName((aw)(yyv[yysp - 0].yyTParseTreeNode));
+                ((TObjectNameList)(yyv[yysp - 2].yyTParseTreeNode)).addObjectName((TObjectName)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 41:
@@ -1482,12 +1482,12 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 74:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)(yyv[yysp - 0].yyTParseTreeNode));
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 75:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)(yyv[yysp - 0].yyTParseTreeNode));
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -1512,12 +1512,12 @@ namespace gudusoft.gsqlparser
                 yyv[yysp - 2].yyTSourceToken.setLinkToken(yyv[yysp - 0].yyTSourceToken);
                 break;
             case 79:
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.bqx.getId(), (aw)(yyv[yysp - 2].yyTParseTreeNode), EFunctionType.ebh);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.bqx.getId(), (TObjectName)(yyv[yysp - 2].yyTParseTreeNode), EFunctionType.ebh);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
             case 80:
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.bqx.getId(), (aw)(yyv[yysp - 3].yyTParseTreeNode), EFunctionType.ebh);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.bqx.getId(), (TObjectName)(yyv[yysp - 3].yyTParseTreeNode), EFunctionType.ebh);
                 ((TFunctionCall)(yyval.yyTParseTreeNode)).setArgs((TExpressionList)(yyv[yysp - 1].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);

@@ -651,11 +651,11 @@ namespace gudusoft.gsqlparser {
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 155:
-                    ((gudusoft.gsqlparser.nodes.TObjectNameList)(yyv[yysp - 2].yyTParseTreeNodeList)).addObjectName(((gudusoft.gsqlparser.nodes.aw)(yyv[yysp - 0].yyTParseTreeNode)));
+                    ((gudusoft.gsqlparser.nodes.TObjectNameList)(yyv[yysp - 2].yyTParseTreeNodeList)).addObjectName(((gudusoft.gsqlparser.nodes.TObjectName)(yyv[yysp - 0].yyTParseTreeNode)));
                     yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     break;
                 case 156:
-                    yyval.yyTParseTreeNodeList = ((gudusoft.gsqlparser.nodes.TObjectNameList)(this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), ((gudusoft.gsqlparser.nodes.aw)(yyv[yysp - 0].yyTParseTreeNode)))));
+                    yyval.yyTParseTreeNodeList = ((gudusoft.gsqlparser.nodes.TObjectNameList)(this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), ((gudusoft.gsqlparser.nodes.TObjectName)(yyv[yysp - 0].yyTParseTreeNode)))));
                     break;
                 case 157:
                     // Builds a single-part object name straight from one token.

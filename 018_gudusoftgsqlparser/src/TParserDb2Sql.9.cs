@@ -86,7 +86,7 @@ namespace gudusoft.gsqlparser
 					// yysp - 6, the table from yysp - 4 and the column list from yysp - 2. For
 					// example, with yysp = 20 the start token is yyv[11] and the column list is
 					// yyv[18].
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayg.getId(), yyv[yysp - 6].yyTParseTreeNode); ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setIndexTypeViaToken(yyv[yysp - 8].yyTSourceToken); ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((aw) yyv[yysp - 4].yyTParseTreeNode); ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setColumnNameList((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayg.getId(), yyv[yysp - 6].yyTParseTreeNode); ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setIndexTypeViaToken(yyv[yysp - 8].yyTSourceToken); ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((TObjectName) yyv[yysp - 4].yyTParseTreeNode); ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setColumnNameList((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken); 
 					break;
 				}
 				
@@ -140,7 +140,7 @@ namespace gudusoft.gsqlparser
 				
 				case 562: 
 				{
-					((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((gg) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList; 
+					((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((TOrderByItem) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList; 
 					break;
 				}
 				
@@ -150,7 +150,7 @@ namespace gudusoft.gsqlparser
 					// the list from yysp - 2, adds to this same object in place and reuses it as
 					// the result. The item at yysp - 1 is a separator. List order follows source
 					// order.
-					yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(), (gg) yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(), (TOrderByItem) yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 				
@@ -166,13 +166,13 @@ namespace gudusoft.gsqlparser
 				{
 					// Sort item with a trailing sort token. The token both sets the sort type and
 					// ends the span, so the item covers the expression and the keyword.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 1].yyTParseTreeNode); ((gg) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 1].yyTParseTreeNode); ((TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken); 
 					break;
 				}
 				
 				case 566: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 1].yyTParseTreeNode); ((gg) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 1].yyTParseTreeNode); ((TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken); 
 					break;
 				}
 				
@@ -241,7 +241,7 @@ namespace gudusoft.gsqlparser
 				{
 					// Same restriction type with a name node at the end; the span runs from yysp -
 					// 4 to that node.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cni, (aw) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cni, (TObjectName) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 				
@@ -253,7 +253,7 @@ namespace gudusoft.gsqlparser
 				
 				case 577: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cnj, (aw) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cnj, (TObjectName) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 				
@@ -596,7 +596,7 @@ namespace gudusoft.gsqlparser
 				{
 					// A single name is wrapped in a one-element name list, because the option node
 					// takes a list even when only one name is given.
-					tmpnode = (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (aw) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jep, tmpnode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+					tmpnode = (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (TObjectName) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jep, tmpnode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 				
@@ -789,13 +789,13 @@ namespace gudusoft.gsqlparser
 					// Takes node1 out of the TDummy produced by the child rule, so that child must
 					// always yield a TDummy with node1 set. In the next case the span ends at the
 					// token at yysp - 1, not at the last symbol.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo, (aw) ((TDummy) yyv[yysp - 0].yyTParseTreeNode).node1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo, (TObjectName) ((TDummy) yyv[yysp - 0].yyTParseTreeNode).node1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 				
 				case 662: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo, (aw) ((TDummy) yyv[yysp - 0].yyTParseTreeNode).node1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo, (TObjectName) ((TDummy) yyv[yysp - 0].yyTParseTreeNode).node1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken); 
 					break;
 				}
 				
@@ -906,13 +906,13 @@ namespace gudusoft.gsqlparser
 				
 				case 680: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jfo); ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((aw) yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jfo); ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 				
 				case 681: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jfp); ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((aw) yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jfp); ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 				

@@ -44,13 +44,13 @@ internal partial class TParserGaussDB:TCustomParser
 			
 			case 1482: 
 				{
-					yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(), (gg) yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(), (TOrderByItem) yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				}
 			
 			case 1483: 
 				{ 
-					((TOrderByItemList)yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((gg) yyv[yysp - 0].yyTParseTreeNode);
+					((TOrderByItemList)yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((TOrderByItem) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 					break;
 				}
@@ -70,7 +70,7 @@ internal partial class TParserGaussDB:TCustomParser
 			case 1485: 
 				{ 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 2].yyTParseTreeNode);
-					((gg) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
+					((TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					// Chained setEndToken calls: each later non-empty symbol pushes the end
 					// further right, so the span ends at the last part actually present.

@@ -888,7 +888,7 @@ namespace gudusoft.gsqlparser
 					// Inline window spec between parentheses. Any of the reference, partition,
 					// order or frame parts may be null when absent.
 					yyval.yyTParseTreeNode = nf.createNode((ENodeType.bmj).getId());
-					((TWindowDef) yyval.yyTParseTreeNode).setReferenceName((aw) yyv[yysp - (4)].yyTParseTreeNode);
+					((TWindowDef) yyval.yyTParseTreeNode).setReferenceName((TObjectName) yyv[yysp - (4)].yyTParseTreeNode);
 					((TWindowDef) yyval.yyTParseTreeNode).setPartitionClause((TPartitionClause) yyv[yysp - (3)].yyTParseTreeNode);
 					((TWindowDef) yyval.yyTParseTreeNode).setOrderBy((TOrderBy) yyv[yysp - (2)].yyTParseTreeNode);
 					((TWindowDef) yyval.yyTParseTreeNode).setWindowFrame((TWindowFrame) yyv[yysp - (1)].yyTParseTreeNode);
@@ -1098,7 +1098,7 @@ namespace gudusoft.gsqlparser
 				{
 					// A single name after the keyword is wrapped as a one-item expression list, so
 					// both forms produce the same node shape.
-					yyval.yyTParseTreeNode = nf.createNode((ENodeType.bbq).getId(), (TExpressionList) (nf.createNode((ENodeType.axh).getId(), nf.createSimpleExpression((aw) yyv[yysp - (0)].yyTParseTreeNode))));
+					yyval.yyTParseTreeNode = nf.createNode((ENodeType.bbq).getId(), (TExpressionList) (nf.createNode((ENodeType.axh).getId(), nf.createSimpleExpression((TObjectName) yyv[yysp - (0)].yyTParseTreeNode))));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (2)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
 					break;

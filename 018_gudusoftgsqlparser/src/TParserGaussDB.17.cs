@@ -114,7 +114,7 @@ namespace gudusoft.gsqlparser {
                   // only then attached. The arguments come from the list at yysp - 1, which sits
                   // between the call name and the last token, so that last token is left out of
                   // the list.
-                  tmpnode = nf.createFunctionCall(EFunctionType.ebg, (aw)yyv[yysp - 3].yyTParseTreeNode); 
+                  tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName)yyv[yysp - 3].yyTParseTreeNode); 
                   ((TFunctionCall)tmpnode).setArgs((TExpressionList)yyv[yysp - 1].yyTParseTreeNodeList); 
                   ((TCreateTriggerSqlNode)yyval.yyTParseTreeNode).setFunctionCall((TFunctionCall)tmpnode); 
                   yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 11].yyTSourceToken); 
@@ -126,7 +126,7 @@ namespace gudusoft.gsqlparser {
               case 693: 
                   yyval.yyTParseTreeNode = nf.createNode(ENodeType.axz.getId(), yyv[yysp - 8].yyTParseTreeNode); 
                   ((TCreateTriggerSqlNode)yyval.yyTParseTreeNode).setTriggeringClause((TTriggeringClause)yyv[yysp - 7].yyTParseTreeNode); 
-                  tmpnode = nf.createFunctionCall(EFunctionType.ebg, (aw)yyv[yysp - 3].yyTParseTreeNode); 
+                  tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName)yyv[yysp - 3].yyTParseTreeNode); 
                   ((TFunctionCall)tmpnode).setArgs((TExpressionList)yyv[yysp - 1].yyTParseTreeNodeList); 
                   ((TCreateTriggerSqlNode)yyval.yyTParseTreeNode).setFunctionCall((TFunctionCall)tmpnode); 
                   yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 12].yyTSourceToken); 

@@ -165,7 +165,7 @@ namespace gudusoft.gsqlparser
 					// Builds a bare one-part object name from the final token. The two leading
 					// name parts are passed as null, so no qualifier is recorded.
 					yyval.yyTParseTreeNode = nf.createObjectName((gudusoft.gsqlparser.TSourceToken)null, (gudusoft.gsqlparser.TSourceToken)null, yyv[yysp - 0].yyTSourceToken);
-					((gudusoft.gsqlparser.nodes.aw)yyval.yyTParseTreeNode).setDbObjectType(gudusoft.gsqlparser.EDbObjectType.ccy);
+					((gudusoft.gsqlparser.nodes.TObjectName)yyval.yyTParseTreeNode).setDbObjectType(gudusoft.gsqlparser.EDbObjectType.ccy);
 					break;
 				}
 				
@@ -251,7 +251,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 5].yyTParseTreeNodeList);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					// The start token comes from a parse-tree node, not a source token, so the
 					// span begins wherever that leading node begins.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTParseTreeNode);
@@ -275,7 +275,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setInvokerRightsClause((gudusoft.gsqlparser.nodes.oracle.TInvokerRightsClause)yyv[yysp - 6].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -295,7 +295,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 5].yyTParseTreeNodeList);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -311,7 +311,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setInvokerRightsClause((gudusoft.gsqlparser.nodes.oracle.TInvokerRightsClause)yyv[yysp - 6].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -593,7 +593,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 5].yyTParseTreeNodeList);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -608,7 +608,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setInvokerRightsClause((gudusoft.gsqlparser.nodes.oracle.TInvokerRightsClause)yyv[yysp - 6].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -625,7 +625,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 5].yyTParseTreeNodeList);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -641,7 +641,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setInvokerRightsClause((gudusoft.gsqlparser.nodes.oracle.TInvokerRightsClause)yyv[yysp - 6].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -805,7 +805,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 5].yyTParseTreeNodeList);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					// The start token is set twice. The node at yysp - 13 is applied last, so a
 					// leading clause before the keyword widens the span to include it.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
@@ -823,7 +823,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionCharacter((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 6].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
@@ -850,7 +850,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList)yyv[yysp - 5].yyTParseTreeNodeList);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionCharacter((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setImplementionType((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setImplementionType((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -1223,7 +1223,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 5].yyTParseTreeNodeList);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

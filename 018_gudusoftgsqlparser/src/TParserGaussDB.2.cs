@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser
 	using TExpression = gudusoft.gsqlparser.nodes.TExpression;
 	using TExpressionList = gudusoft.gsqlparser.nodes.TExpressionList;
 	using TIndirection = gudusoft.gsqlparser.nodes.TIndirection;
-	using objectnameitem = gudusoft.gsqlparser.nodes.aw;
+	using objectnameitem = gudusoft.gsqlparser.nodes.TObjectName;
 
 	internal partial class TParserGaussDB : TCustomParser
 	{

@@ -58,7 +58,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
                 break;
             case 173:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)yyv[yysp - (0)].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
                 break;
@@ -351,7 +351,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = yyv[yysp - (4)].yyTParseTreeNode;
                 break;
             case 216:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)yyv[yysp - (0)].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
                 break;
@@ -378,7 +378,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
                 break;
             case 221:
-                yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)yyv[yysp - (0)].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
                 break;
@@ -603,7 +603,7 @@ namespace gudusoft.gsqlparser
                 break;
             case 260:
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfn.getId());
-                ((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((aw)yyv[yysp - (0)].yyTParseTreeNode);
+                ((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((TObjectName)yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (1)].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
                 break;
@@ -611,7 +611,7 @@ namespace gudusoft.gsqlparser
             // goes to the constructor and the label is set afterwards.
             case 261:
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfn.getId(), yyv[yysp - (0)].yyTParseTreeNode);
-                ((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((aw)yyv[yysp - (2)].yyTParseTreeNode);
+                ((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((TObjectName)yyv[yysp - (2)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (3)].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
                 break;
@@ -734,7 +734,7 @@ namespace gudusoft.gsqlparser
                 // yysp - (3) are grouped into one inner node before being put into the case
                 // statement.
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfy.getId(), nf.createNode(ENodeType.awk.getId(), yyv[yysp - (5)].yyTParseTreeNode, yyv[yysp - (4)].yyTParseTreeNode, yyv[yysp - (3)].yyTParseTreeNode));
-                ((TCaseStmt)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - (0)].yyTParseTreeNode);
+                ((TCaseStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - (0)].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (6)].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (1)].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);

@@ -405,7 +405,7 @@ namespace gudusoft.gsqlparser
                         // node1 would hand the wrong node to setLabelName.
                         if (((gudusoft.gsqlparser.nodes.TDummy)(object)this.yyv[this.yysp - 5].yyTParseTreeNode).node1 != null)
                         {
-                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode)this.yyval.yyTParseTreeNode).setLabelName(((gudusoft.gsqlparser.nodes.aw)(object)((gudusoft.gsqlparser.nodes.TDummy)(gudusoft.gsqlparser.nodes.TDummy)((gudusoft.gsqlparser.nodes.TDummy)this.yyv[this.yysp - 5].yyTParseTreeNode).node1).node1));
+                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode)this.yyval.yyTParseTreeNode).setLabelName(((gudusoft.gsqlparser.nodes.TObjectName)(object)((gudusoft.gsqlparser.nodes.TDummy)(gudusoft.gsqlparser.nodes.TDummy)((gudusoft.gsqlparser.nodes.TDummy)this.yyv[this.yysp - 5].yyTParseTreeNode).node1).node1));
                         }
 
                         // A label and declarations are independent of each other. Either, both or
@@ -424,11 +424,11 @@ namespace gudusoft.gsqlparser
                         ((gudusoft.gsqlparser.nodes.TBlockSqlNode)this.yyval.yyTParseTreeNode).setExceptionClause(((gudusoft.gsqlparser.nodes.TExceptionClause)(object)this.yyv[this.yysp - 2].yyTParseTreeNode));
                     }
 
-                    // The end label is optional. When present, it must be an aw for the cast to
+                    // The end label is optional. When present, it must be an TObjectName for the cast to
                     // succeed.
                     if (this.yyv[this.yysp - 0].yyTParseTreeNode != null)
                     {
-                        ((gudusoft.gsqlparser.nodes.TBlockSqlNode)this.yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 0].yyTParseTreeNode);
+                        ((gudusoft.gsqlparser.nodes.TBlockSqlNode)this.yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 0].yyTParseTreeNode);
                     }
 
                     // The keyword token is set first and the optional prefix node, which may be
@@ -451,7 +451,7 @@ namespace gudusoft.gsqlparser
                     if (this.yyv[this.yysp - 3].yyTParseTreeNode != null){
                         if (((gudusoft.gsqlparser.nodes.TDummy)(object)this.yyv[this.yysp - 3].yyTParseTreeNode).node1 != null)
                         {
-                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode)this.yyval.yyTParseTreeNode).setLabelName(((gudusoft.gsqlparser.nodes.aw)(object)((gudusoft.gsqlparser.nodes.TDummy)(gudusoft.gsqlparser.nodes.TDummy)((gudusoft.gsqlparser.nodes.TDummy)this.yyv[this.yysp - 3].yyTParseTreeNode).node1).node1));
+                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode)this.yyval.yyTParseTreeNode).setLabelName(((gudusoft.gsqlparser.nodes.TObjectName)(object)((gudusoft.gsqlparser.nodes.TDummy)(gudusoft.gsqlparser.nodes.TDummy)((gudusoft.gsqlparser.nodes.TDummy)this.yyv[this.yysp - 3].yyTParseTreeNode).node1).node1));
                         }
 
                         if (((gudusoft.gsqlparser.nodes.TDummy)(object)this.yyv[this.yysp - 3].yyTParseTreeNode).list1 != null)
@@ -658,7 +658,7 @@ namespace gudusoft.gsqlparser
                     // terminating token is still the end of the span. The cast requires the
                     // created node to be a TStatementSqlNode.
                     this.yyval.yyTParseTreeNode = this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayb.getId(), this.yyv[this.yysp - 2].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TStatementSqlNode)this.yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 1].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TStatementSqlNode)this.yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 1].yyTParseTreeNode);
                     this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 2].yyTParseTreeNode);
                     this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
                     break;
@@ -769,7 +769,7 @@ namespace gudusoft.gsqlparser
                     // This is like rule 146, shifted left by one for an end label at yysp - 1. The
                     // children are at yysp - 2 and yysp - 4, and the span starts at yysp - 5.
                     this.yyval.yyTParseTreeNode = this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayb.getId(), this.yyv[this.yysp - 2].yyTParseTreeNode, this.yyv[this.yysp - 4].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TStatementSqlNode)this.yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 1].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TStatementSqlNode)this.yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 1].yyTParseTreeNode);
                     this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 5].yyTSourceToken);
                     this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
                     break;
@@ -787,7 +787,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 154: 
                     this.yyval.yyTParseTreeNode = this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayb.getId(), this.yyv[this.yysp - 1].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TStatementSqlNode)this.yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TStatementSqlNode)this.yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 3].yyTParseTreeNode);
                     this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
                     break;
                 case 155: 

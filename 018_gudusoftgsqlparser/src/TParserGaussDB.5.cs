@@ -400,7 +400,7 @@ internal partial class TParserGaussDB : TCustomParser
         {
 			// The last symbol is not an expression itself, so it is wrapped with
 			// createSimpleExpression before it becomes the right operand.
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression) yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression) yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
             break;

@@ -304,8 +304,8 @@ namespace gudusoft.gsqlparser
 				case 1553: 
 				{
 					// Unlike rule 1552, the last symbol is wrapped by createSimpleExpression and
-					// becomes the right operand. It must be castable to aw.
-					yyval.yyTParseTreeNode = nf.createNode(nodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (gudusoft.gsqlparser.nodes.TExpression)yyv[yysp - 2].yyTParseTreeNode, (gudusoft.gsqlparser.nodes.TExpression) nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode));
+					// becomes the right operand. It must be castable to TObjectName.
+					yyval.yyTParseTreeNode = nf.createNode(nodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (gudusoft.gsqlparser.nodes.TExpression)yyv[yysp - 2].yyTParseTreeNode, (gudusoft.gsqlparser.nodes.TExpression) nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

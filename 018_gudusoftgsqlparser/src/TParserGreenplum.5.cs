@@ -161,7 +161,7 @@ namespace gudusoft.gsqlparser
 					    // an InvalidCastException.
 					    yyval.yyTParseTreeNode = nf.createNode( ENodeType.bbs.getId( ), yyv[yysp-7].yyTParseTreeNodeList );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.dng );
-					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.aw)yyv[yysp-4].yyTParseTreeNode );
+					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-4].yyTParseTreeNode );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.ae)yyv[yysp-1].yyTParseTreeNode);
 						// The span starts at the first of eleven symbols.
@@ -184,7 +184,7 @@ namespace gudusoft.gsqlparser
 					    // offset is one place larger. Here the span ends on the final token.
 					    yyval.yyTParseTreeNode = nf.createNode( ENodeType.bbs.getId( ), yyv[yysp-8].yyTParseTreeNodeList );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.dng );
-					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.aw)yyv[yysp-5].yyTParseTreeNode );
+					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-5].yyTParseTreeNode );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.ae)yyv[yysp-2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken( yyv[yysp-11].yyTSourceToken );
@@ -584,7 +584,7 @@ yyval.yyTParseTreeNode = tmpnode;}
 						// For a qualified name such as s.t, that is the last part.
 						yyval.yyTParseTreeNode = nf.createNode( ENodeType.awa.getId(),EDataType.duf);
 						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setType(3);  
-						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((gudusoft.gsqlparser.nodes.aw)yyv[yysp-1].yyTParseTreeNode).getEndToken());                         
+						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode).getEndToken());                         
 						// Modifiers are set only when the optional node at yysp-0 is present. They
 						// are read from that node's list1.
 						if ( yyv[yysp-0].yyTParseTreeNode != null) ((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setTypeModifiers((gudusoft.gsqlparser.nodes.TExpressionList)((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp-0].yyTParseTreeNode).list1);

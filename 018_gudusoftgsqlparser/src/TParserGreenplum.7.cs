@@ -247,13 +247,13 @@ namespace gudusoft.gsqlparser
             case (1141):
 
 			{
-			  yyval.yyTParseTreeNodeList = (TObjectNameList) nf.createNode(ENodeType.axc.getId(),(aw)yyv[yysp-0].yyTParseTreeNode);;
+			  yyval.yyTParseTreeNodeList = (TObjectNameList) nf.createNode(ENodeType.axc.getId(),(TObjectName)yyv[yysp-0].yyTParseTreeNode);;
 			}
 			break;
             case (1142):
 
 			{
-			  ((TObjectNameList)yyv[yysp-2].yyTParseTreeNodeList).addObjectName((aw)yyv[yysp-0].yyTParseTreeNode);
+			  ((TObjectNameList)yyv[yysp-2].yyTParseTreeNodeList).addObjectName((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;;
 			}
 			break;
@@ -766,7 +766,7 @@ namespace gudusoft.gsqlparser
 			  // extend the span.
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayg.getId(), yyv[yysp-9].yyTParseTreeNode);
 			  ((TCreateIndexSqlNode)yyval.yyTParseTreeNode).setIndexTypeViaToken(yyv[yysp-12].yyTSourceToken);
-			  ((TCreateIndexSqlNode)yyval.yyTParseTreeNode).setTableName((aw)yyv[yysp-7].yyTParseTreeNode);
+			  ((TCreateIndexSqlNode)yyval.yyTParseTreeNode).setTableName((TObjectName)yyv[yysp-7].yyTParseTreeNode);
 			  ((TCreateIndexSqlNode)yyval.yyTParseTreeNode).setColumnNameList((TOrderByItemList)yyv[yysp-4].yyTParseTreeNodeList);
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-13].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTSourceToken);
@@ -834,13 +834,13 @@ namespace gudusoft.gsqlparser
             case (1225):
 
 			{
-			  yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(),(gg)yyv[yysp-0].yyTParseTreeNode);;
+			  yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(),(TOrderByItem)yyv[yysp-0].yyTParseTreeNode);;
 			}
 			break;
             case (1226):
 
 			{
-			  ((TOrderByItemList)yyv[yysp-2].yyTParseTreeNodeList).addOrderByItem((gg)yyv[yysp-0].yyTParseTreeNode);
+			  ((TOrderByItemList)yyv[yysp-2].yyTParseTreeNodeList).addOrderByItem((TOrderByItem)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;;
 			}
 			break;
@@ -850,7 +850,7 @@ namespace gudusoft.gsqlparser
 			  // Here a bare column token becomes the sort expression. The sort direction token at
 			  // yysp-1 may be null when it is omitted.
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), (TExpression)nf.createSimpleExpression(yyv[yysp-4].yyTSourceToken));
-			  ((gg)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
+			  ((TOrderByItem)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-4].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
@@ -869,7 +869,7 @@ namespace gudusoft.gsqlparser
 			  tmpnode.setStartToken(yyv[yysp-4].yyTParseTreeNode);
 			  tmpnode.setEndToken(yyv[yysp-4].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), (TExpression)tmpnode);
-			  ((gg)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
+			  ((TOrderByItem)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-4].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
@@ -884,7 +884,7 @@ namespace gudusoft.gsqlparser
 			  // This is the parenthesized form. The start comes from the opening token at yysp-6,
 			  // while the item itself holds the inner expression at yysp-5.
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp-5].yyTParseTreeNode);
-			  ((gg)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
+			  ((TOrderByItem)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-6].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-5].yyTParseTreeNode);

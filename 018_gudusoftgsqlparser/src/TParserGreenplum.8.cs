@@ -436,7 +436,7 @@ namespace gudusoft.gsqlparser
 				tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				// The subquery expression is wrapped in a one-element result column list, giving
 				// it the same shape as the list form in case 1052.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) tmpnode));
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) tmpnode));
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				break;
@@ -474,11 +474,11 @@ namespace gudusoft.gsqlparser
 				break;
 				
 			case 1058: 
-				yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) yyv[yysp - 0].yyTParseTreeNode);
+				yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) yyv[yysp - 0].yyTParseTreeNode);
 				break;
 				
 			case 1059: 
-				((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((bn) yyv[yysp - 0].yyTParseTreeNode);
+				((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((TResultColumn) yyv[yysp - 0].yyTParseTreeNode);
 				yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 				break;
 				
@@ -494,7 +494,7 @@ namespace gudusoft.gsqlparser
 				// Single-column assignment: the column name is turned into a simple expression and
 				// paired with the value through the operator token at yysp - 1. The pair is then
 				// wrapped as one result column.
-				tmpnode = nf.createNode(ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken, nf.createSimpleExpression((aw) yyv[yysp - 2].yyTParseTreeNode), (TExpression) yyv[yysp - 0].yyTParseTreeNode);
+				tmpnode = nf.createNode(ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken, nf.createSimpleExpression((TObjectName) yyv[yysp - 2].yyTParseTreeNode), (TExpression) yyv[yysp - 0].yyTParseTreeNode);
 				tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 				tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.azo.getId(), tmpnode);
@@ -538,7 +538,7 @@ namespace gudusoft.gsqlparser
 				
 			case 1065: 
 				yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 1].yyTSourceToken);
-				((aw) yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp - 0].yyTParseTreeNode);
+				((TObjectName) yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp - 0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -547,11 +547,11 @@ namespace gudusoft.gsqlparser
 			case 1066: 
 				// Each name in the column list is turned into a simple expression as it is added.
 				// Case 1067 appends to the same list.
-				yyval.yyTParseTreeNodeList = (TExpressionList) nf.createNode(ENodeType.axh.getId(), nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+				yyval.yyTParseTreeNodeList = (TExpressionList) nf.createNode(ENodeType.axh.getId(), nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
 				break;
 				
 			case 1067: 
-				((TExpressionList) yyv[yysp - 2].yyTParseTreeNodeList).addExpression(nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+				((TExpressionList) yyv[yysp - 2].yyTParseTreeNodeList).addExpression(nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
 				yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 				break;
 				

@@ -176,7 +176,7 @@ namespace gudusoft.gsqlparser
 								// having built this shape.
 								if (((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1 != null)
 								{
-									((TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) ((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1).node1);
+									((TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) ((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1).node1);
 								}
 								// list1 is filled only by the form that carries declarations,
 								// which is case 313. A label with no declarations leaves it null,
@@ -192,7 +192,7 @@ namespace gudusoft.gsqlparser
 							{
 								((TBlockSqlNode) yyval.yyTParseTreeNode).setExceptionClause((TExceptionClause) yyv[yysp - 2].yyTParseTreeNode);
 							}
-							((TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 0].yyTParseTreeNode); 
+							((TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 0].yyTParseTreeNode); 
 							// The keyword token is applied first and the label-and-declare node
 							// second. Keep this order so that, when a label or declare section
 							// comes before the keyword, it is the last start applied and the
@@ -336,7 +336,7 @@ namespace gudusoft.gsqlparser
 							{
 								((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.aef);
 							}
-							((TVarDeclStmt) tmpnode).setCollateName((aw) yyv[yysp - 1].yyTParseTreeNode); 
+							((TVarDeclStmt) tmpnode).setCollateName((TObjectName) yyv[yysp - 1].yyTParseTreeNode); 
 							((TVarDeclStmt) tmpnode).setDefaultValue((TExpression) yyv[yysp - 0].yyTParseTreeNode); 
 							// The end is applied three times in source order: type, then
 							// collation, then default. The last non-empty optional part therefore
@@ -370,7 +370,7 @@ namespace gudusoft.gsqlparser
 							{
 								((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.aef);
 							}
-							((TVarDeclStmt) tmpnode).setCollateName((aw) yyv[yysp - 3].yyTParseTreeNode); 
+							((TVarDeclStmt) tmpnode).setCollateName((TObjectName) yyv[yysp - 3].yyTParseTreeNode); 
 							// This is the alias form. The declare type is fixed, and only the name
 							// at yysp-4 and the aliased item at yysp-1 are used.
 							tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode); 
@@ -386,7 +386,7 @@ namespace gudusoft.gsqlparser
 				case 322:  {
 							tmpnode = nf.createNode(ENodeType.bfl.getId(), yyv[yysp - 4].yyTParseTreeNode); 
 							((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.aet);
-							((TVarDeclStmt) tmpnode).setAliasItem((aw) yyv[yysp - 1].yyTParseTreeNode); 
+							((TVarDeclStmt) tmpnode).setAliasItem((TObjectName) yyv[yysp - 1].yyTParseTreeNode); 
 							tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); 
 							tmpnode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); 
 							yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), tmpnode); 
@@ -400,7 +400,7 @@ namespace gudusoft.gsqlparser
 				// no parentheses (see case 329).
 				case 323:  {
 							tmpnode = nf.createNode(ENodeType.aye.getId(), yyv[yysp - 1].yyTParseTreeNode); 
-							((TCursorDeclStmt) tmpnode).setCursorName((aw) yyv[yysp - 6].yyTParseTreeNode); 
+							((TCursorDeclStmt) tmpnode).setCursorName((TObjectName) yyv[yysp - 6].yyTParseTreeNode); 
 							((TCursorDeclStmt) tmpnode).setCursorParameterDeclarations((TParameterDeclarationList) yyv[yysp - 3].yyTParseTreeNodeList); 
 							((TCursorDeclStmt) tmpnode).setKind(1); 
 							// The range runs from the cursor name to the closing token at yysp-0,
@@ -821,7 +821,7 @@ namespace gudusoft.gsqlparser
 							((TSelectSqlNode) yyval.yyTParseTreeNode).setSelectToken(yyv[yysp - 7].yyTSourceToken); 
 							// The single target name is wrapped in a one-item name list, because
 							// the into clause takes a list.
-							tmpnode = nf.createNode(ENodeType.bbq.getId(), (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (aw) yyv[yysp - 5].yyTParseTreeNode)); 
+							tmpnode = nf.createNode(ENodeType.bbq.getId(), (TObjectNameList) nf.createNode(ENodeType.axc.getId(), (TObjectName) yyv[yysp - 5].yyTParseTreeNode)); 
 							tmpnode.setStartToken(yyv[yysp - 6].yyTSourceToken); 
 							tmpnode.setEndToken(yyv[yysp - 5].yyTParseTreeNode); 
 							((TSelectSqlNode) yyval.yyTParseTreeNode).setIntoClause((TIntoClause) tmpnode); 
@@ -960,7 +960,7 @@ namespace gudusoft.gsqlparser
 						}
 				
 				case 406:  {
-							yyval.yyTParseTreeNode = nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode); 
+							yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode); 
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode); 
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 							break;

@@ -373,9 +373,9 @@ namespace gudusoft.gsqlparser
 
                 case 711:
                     // The object type is set on the node right after createObjectName returns it.
-                    // The cast to aw must succeed for this call to run.
+                    // The cast to TObjectName must succeed for this call to run.
                     this.yyval.yyTParseTreeNode = this.nf.createObjectName(null, null, this.yyv[this.yysp - 0].yyTSourceToken);
-                    ((gudusoft.gsqlparser.nodes.aw)this.yyval.yyTParseTreeNode).setObjectType(0x17);
+                    ((gudusoft.gsqlparser.nodes.TObjectName)this.yyval.yyTParseTreeNode).setObjectType(0x17);
                     break;
 
                 case 712:
@@ -385,7 +385,7 @@ namespace gudusoft.gsqlparser
                 case 713:
                     // Same as rule 711: the object type is set right after creation.
                     this.yyval.yyTParseTreeNode = this.nf.createObjectName(null, null, this.yyv[this.yysp - 0].yyTSourceToken);
-                    ((gudusoft.gsqlparser.nodes.aw)this.yyval.yyTParseTreeNode).setObjectType(0x17);
+                    ((gudusoft.gsqlparser.nodes.TObjectName)this.yyval.yyTParseTreeNode).setObjectType(0x17);
                     break;
 
                 case 714:

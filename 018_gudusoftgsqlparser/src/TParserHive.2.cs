@@ -3,7 +3,7 @@ using ArrayList = java.util.ArrayList;
 namespace gudusoft.gsqlparser
 {
     using ENodeType = gudusoft.gsqlparser.nodes.ENodeType;
-    using TCommonNode = gudusoft.gsqlparser.nodes.aw;
+    using TCommonNode = gudusoft.gsqlparser.nodes.TObjectName;
     using TConstant = gudusoft.gsqlparser.nodes.TConstant;
     using TExpression = gudusoft.gsqlparser.nodes.TExpression;
     using TExpressionList = gudusoft.gsqlparser.nodes.TExpressionList;

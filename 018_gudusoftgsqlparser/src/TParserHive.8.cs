@@ -251,7 +251,7 @@ namespace gudusoft.gsqlparser {
                     }
                 } 
                 ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setIfNotExists(((yyv[yysp - 5].yyTParseTreeNode == null ? 0 : 1)) != 0); 
-                ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setLikeTableName((aw) yyv[yysp - 2].yyTParseTreeNode); 
+                ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setLikeTableName((TObjectName) yyv[yysp - 2].yyTParseTreeNode); 
                 ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setTableLocation(nf . createObjectName(null, null, yyv[yysp - 1].yyTSourceToken)); 
                 ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setHiveTableProperties((THiveTableProperties) yyv[yysp - 0].yyTParseTreeNode); 
                 // The end is set three times, from the LIKE table, then the location token, then
@@ -607,12 +607,12 @@ namespace gudusoft.gsqlparser {
                 // The index name is at slot 16 and the start keyword at slot 18. Any change to
                 // this rule's length shifts every offset that follows.
                 yyval . yyTParseTreeNode = nf . createNode(ENodeType.ayg.getId(), yyv[yysp - 16].yyTParseTreeNode); 
-                ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((aw) yyv[yysp - 13].yyTParseTreeNode); 
+                ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((TObjectName) yyv[yysp - 13].yyTParseTreeNode); 
                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setColumnNameList((TOrderByItemList) yyv[yysp - 11].yyTParseTreeNode); 
                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setAsTypeName(nf . createObjectName(null, null, yyv[yysp - 8].yyTSourceToken)); 
                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setDeferredRebuildIndex(((yyv[yysp - 7].yyTParseTreeNode == null ? 0 : 1)) != 0); 
                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setIndexProperties((THiveIndexProperties) yyv[yysp - 6].yyTParseTreeNode); 
-                ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setInTableName((aw) yyv[yysp - 5].yyTParseTreeNode); 
+                ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setInTableName((TObjectName) yyv[yysp - 5].yyTParseTreeNode); 
                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableRowFormat((THiveRowFormat) yyv[yysp - 4].yyTParseTreeNode); 
                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableFileFormat((THiveTableFileFormat) yyv[yysp - 3].yyTParseTreeNode); 
                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableLocation(nf . createObjectName(null, null, yyv[yysp - 2].yyTSourceToken)); 
@@ -700,7 +700,7 @@ namespace gudusoft.gsqlparser {
             // keyword.
             case 387: 
                 tmpnode = nf . createNode(ENodeType.axd.getId(), EAlterTableOptionType.jev); 
-                ((TAlterTableOption) tmpnode).setNewTableName((aw) yyv[yysp - 0].yyTParseTreeNode); 
+                ((TAlterTableOption) tmpnode).setNewTableName((TObjectName) yyv[yysp - 0].yyTParseTreeNode); 
                 tmpnode . setStartToken(yyv[yysp - 2] . yyTSourceToken); 
                 tmpnode . setEndToken(yyv[yysp - 0] . yyTParseTreeNode); 
                 // The table name precedes the option by one symbol, at slot 3, and the statement

@@ -259,21 +259,21 @@ internal class TParserImpala : TCustomParser {
 			break;
 			case 33:
 			{
-				((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((bn) yyv[yysp - 0].yyTParseTreeNode);
+				((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((TResultColumn) yyv[yysp - 0].yyTParseTreeNode);
                  yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 			}
 			break;
 			case 34:
 			{
 				// First element of the list: a new list is created holding this single column.
-				yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode((int) ENodeType.azp.getId(), (bn) yyv[yysp - 0].yyTParseTreeNode);
+				yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode((int) ENodeType.azp.getId(), (TResultColumn) yyv[yysp - 0].yyTParseTreeNode);
 			}
 			break;
 			case 35:
 			{
 				// An assignment column is built as a binary expression: the operator token at -1,
 				// the left name as a simple expression at -2, and the value at 0.
-				tmpnode = nf.createNode((int) ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken, nf.createSimpleExpression((aw) yyv[yysp - 2].yyTParseTreeNode), (TExpression) yyv[yysp - 0].yyTParseTreeNode);
+				tmpnode = nf.createNode((int) ENodeType.awf.getId(), EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken, nf.createSimpleExpression((TObjectName) yyv[yysp - 2].yyTParseTreeNode), (TExpression) yyv[yysp - 0].yyTParseTreeNode);
                  tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                  tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 
@@ -337,12 +337,12 @@ internal class TParserImpala : TCustomParser {
 			{
 				// Each name in the list is turned into a simple expression before it is stored, so
 				// the list holds only expressions.
-				yyval.yyTParseTreeNode = (TExpressionList) nf.createNode((int) ENodeType.axh.getId(), nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+				yyval.yyTParseTreeNode = (TExpressionList) nf.createNode((int) ENodeType.axh.getId(), nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
 			}
 			break;
 			case 41:
 			{
-				((TExpressionList) yyv[yysp - 2].yyTParseTreeNode).addExpression(nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+				((TExpressionList) yyv[yysp - 2].yyTParseTreeNode).addExpression(nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
                  yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 			}
 			break;
@@ -383,7 +383,7 @@ internal class TParserImpala : TCustomParser {
 			break;
 			case 48:
 			{
-				((aw) yyv[yysp - 2].yyTParseTreeNode).mergeObjectName((aw) yyv[yysp - 0].yyTParseTreeNode);
+				((TObjectName) yyv[yysp - 2].yyTParseTreeNode).mergeObjectName((TObjectName) yyv[yysp - 0].yyTParseTreeNode);
                  yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 			}
 			break;
@@ -938,7 +938,7 @@ internal class TParserImpala : TCustomParser {
 				yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.axu.getId(), yyv[yysp - 5].yyTParseTreeNode);
                  ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setExternal(yyv[yysp - 8].yyTSourceToken != null);
                  ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setIfNotExists(yyv[yysp - 6].yyTParseTreeNode != null);
-                 ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setLikeTableName((aw) yyv[yysp - 3].yyTParseTreeNode);
+                 ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setLikeTableName((TObjectName) yyv[yysp - 3].yyTParseTreeNode);
                  ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setTableLocation(nf.createObjectName(null,null,yyv[yysp - 2].yyTSourceToken));
                  ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setHiveTableProperties((THiveTableProperties) yyv[yysp - 1].yyTParseTreeNode);
                  ((TCreateTableSqlNode) yyval.yyTParseTreeNode).setHiveTableFileFormat((THiveTableFileFormat) yyv[yysp - 0].yyTParseTreeNode);
@@ -1051,12 +1051,12 @@ internal class TParserImpala : TCustomParser {
 				// -11, and the span starts at -18. DEFERRED REBUILD is true only when the optional
 				// node at -7 is present.
 				yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.ayg.getId(), yyv[yysp - 16].yyTParseTreeNode);
-                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((aw) yyv[yysp - 13].yyTParseTreeNode);
+                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((TObjectName) yyv[yysp - 13].yyTParseTreeNode);
                  ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setColumnNameList((TOrderByItemList) yyv[yysp - 11].yyTParseTreeNode);
                  ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setAsTypeName(nf.createObjectName(null,null,yyv[yysp - 8].yyTSourceToken));
                  ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setDeferredRebuildIndex(yyv[yysp - 7].yyTParseTreeNode != null);
                  ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setIndexProperties((THiveIndexProperties) yyv[yysp - 6].yyTParseTreeNode);
-                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setInTableName((aw) yyv[yysp - 5].yyTParseTreeNode);
+                 ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setInTableName((TObjectName) yyv[yysp - 5].yyTParseTreeNode);
                  ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableRowFormat((THiveRowFormat) yyv[yysp - 4].yyTParseTreeNode);
                  ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableFileFormat((THiveTableFileFormat) yyv[yysp - 3].yyTParseTreeNode);
                  ((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableLocation(nf.createObjectName(null,null,yyv[yysp - 2].yyTSourceToken));

@@ -257,12 +257,12 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  596 : 
-			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azr,(aw)yyv[yysp - 0].yyTParseTreeNode);
+			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azr,(TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  597 : 
-			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azr,(aw)yyv[yysp - 1].yyTParseTreeNode,yyv[yysp - 0].yyTParseTreeNode);
+			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azr,(TObjectName)yyv[yysp - 1].yyTParseTreeNode,yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
@@ -388,17 +388,17 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  617 : 
-			        ((TResultColumnList)yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((bn)yyv[yysp - 0].yyTParseTreeNode);
+			        ((TResultColumnList)yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((TResultColumn)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 			        break;
 			    case  618 : 
-			        yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode((int)ENodeType.azp,(bn)yyv[yysp - 0].yyTParseTreeNode);
+			        yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode((int)ENodeType.azp,(TResultColumn)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  619 : 
 			        // A plain assignment is built as a binary expression: the column as the left
 			        // operand, the operator token, then the value. It is wrapped in a result
 			        // column node with the same span.
-			        tmpnode = nf.createNode((int)ENodeType.awf,gudusoft.gsqlparser.EExpressionType.dgi,yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((aw)yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);
+			        tmpnode = nf.createNode((int)ENodeType.awf,gudusoft.gsqlparser.EExpressionType.dgi,yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((TObjectName)yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);
 			        tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 			        tmpnode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azo,tmpnode);
@@ -406,7 +406,7 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  620 : 
-			        tmpnode = nf.createNode((int)ENodeType.awf,gudusoft.gsqlparser.EExpressionType.dgi,yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((aw)yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);
+			        tmpnode = nf.createNode((int)ENodeType.awf,gudusoft.gsqlparser.EExpressionType.dgi,yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((TObjectName)yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);
 			        tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 			        tmpnode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azo,tmpnode);
@@ -623,7 +623,7 @@ namespace gudusoft.gsqlparser
 			    case  654 : 
 			        // A single column name is wrapped in a one-item name list before it is passed
 			        // to the option.
-			        tmpnode = (TObjectNameList)nf.createNode((int)ENodeType.axc,(aw)yyv[yysp - 0].yyTParseTreeNode);
+			        tmpnode = (TObjectNameList)nf.createNode((int)ENodeType.axc,(TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.axd,gudusoft.gsqlparser.EAlterTableOptionType.jff,tmpnode);
 			        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
@@ -686,7 +686,7 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  668 : 
-			        tmpnode = (TObjectNameList)nf.createNode((int)ENodeType.axc,(aw)yyv[yysp - 0].yyTParseTreeNode);
+			        tmpnode = (TObjectNameList)nf.createNode((int)ENodeType.axc,(TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.axd,gudusoft.gsqlparser.EAlterTableOptionType.jep,tmpnode);
 			        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);

@@ -377,11 +377,11 @@ namespace gudusoft.gsqlparser
                      		
 					// The first name creates the list. Case 1055 then appends later names at
 					// position yysp-2, skipping the separator between them.
-					yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(),(aw)yyv[0+yysp-0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(),(TObjectName)yyv[0+yysp-0].yyTParseTreeNode);
 					break;
 				case 1055:
                      		
-					((TObjectNameList)yyv[0 + yysp-2].yyTParseTreeNodeList).addObjectName((aw)yyv[0+yysp-0].yyTParseTreeNode);
+					((TObjectNameList)yyv[0 + yysp-2].yyTParseTreeNodeList).addObjectName((TObjectName)yyv[0+yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = yyv[0 + yysp-2].yyTParseTreeNodeList;
 					break;
 				case 1056:
@@ -649,7 +649,7 @@ namespace gudusoft.gsqlparser
 				case 1100:
                      		
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjj.getId(),yyv[0 + yysp-1].yyTParseTreeNode);
-					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.aw.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-3].yyTSourceToken));
+					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.TObjectName.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-3].yyTSourceToken));
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-3].yyTSourceToken);
 					// For a rule of four symbols, 5 + yysp-5 equals yysp, so the end token is the
 					// fourth symbol even though the offset is written for a rule of six.
@@ -658,7 +658,7 @@ namespace gudusoft.gsqlparser
 				case 1101:
                      		
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjj.getId(),yyv[0 + yysp-3].yyTParseTreeNode);
-					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.aw.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-5].yyTSourceToken));
+					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.TObjectName.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-5].yyTSourceToken));
 					((TJsonTable)yyval.yyTParseTreeNode).setPath(yyv[4 + yysp-5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[5 + yysp-5].yyTSourceToken);
@@ -669,14 +669,14 @@ namespace gudusoft.gsqlparser
 					// 1104. That field holds the column definitions produced by cases 1105 and
 					// 1106.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjj.getId(),yyv[0 + yysp-2].yyTParseTreeNode, ((TDummy)yyv[0 + yysp-0].yyTParseTreeNode).list1);
-					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.aw.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-4].yyTSourceToken));
+					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.TObjectName.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-4].yyTSourceToken));
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[0+yysp-0].yyTParseTreeNode);
 					break;
 				case 1103:
                      		
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjj.getId(),yyv[0 + yysp-4].yyTParseTreeNode, ((TDummy)yyv[0 + yysp-0].yyTParseTreeNode).list1);
-					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.aw.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-6].yyTSourceToken));
+					((TJsonTable)yyval.yyTParseTreeNode).setFunctionName(gudusoft.gsqlparser.nodes.TObjectName.createObjectName(EDbVendor.dbvmssql, EDbObjectType.enumtable, yyv[0 + yysp-6].yyTSourceToken));
 					((TJsonTable)yyval.yyTParseTreeNode).setPath(yyv[4 + yysp-6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[0+yysp-0].yyTParseTreeNode);

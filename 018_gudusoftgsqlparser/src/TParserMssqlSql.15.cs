@@ -461,7 +461,7 @@ namespace gudusoft.gsqlparser
 				case 495: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bju.getId(), yyv[yysp - 3].yyTParseTreeNode);
-					((TMssqlCreateTypeSqlNode) yyval.yyTParseTreeNode).setExternalName((aw) yyv[yysp - 0].yyTParseTreeNode);
+					((TMssqlCreateTypeSqlNode) yyval.yyTParseTreeNode).setExternalName((TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -985,7 +985,7 @@ namespace gudusoft.gsqlparser
 				case 569: 
 				{
 					// Same as rule 568, but for a value of the named type rather than a constant.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjr.getId(), nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjr.getId(), nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

@@ -93,7 +93,7 @@ namespace gudusoft.gsqlparser
 					// These are set through TAlterTableOption setters rather than factory
 					// arguments.
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 3].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 3].yyTParseTreeNode);
 					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setNewDataType((global::gudusoft.gsqlparser.nodes.TTypeName)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 5].yyTSourceToken);
 					// The end position is set three times, from the earliest symbol to the latest.
@@ -107,7 +107,7 @@ namespace gudusoft.gsqlparser
 				case 1369:
 				{
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 2].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -115,7 +115,7 @@ namespace gudusoft.gsqlparser
 				case 1370:
 				{
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 2].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -123,7 +123,7 @@ namespace gudusoft.gsqlparser
 				case 1371:
 				{
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 2].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -134,7 +134,7 @@ namespace gudusoft.gsqlparser
 					// token at offset 9, so the first two symbols are tokens that come before the
 					// name.
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 7].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 7].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 9].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -144,7 +144,7 @@ namespace gudusoft.gsqlparser
 					// Eleven symbols long. The column name is at offset 8 and its data type is the
 					// symbol right after it, at offset 7.
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 8].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 8].yyTParseTreeNode);
 					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setNewDataType((global::gudusoft.gsqlparser.nodes.TTypeName)this.yyv[this.yysp - 7].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 10].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
@@ -163,7 +163,7 @@ namespace gudusoft.gsqlparser
 				case 1375:
 				{
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 2].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -171,7 +171,7 @@ namespace gudusoft.gsqlparser
 				case 1376:
 				{
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 2].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -179,7 +179,7 @@ namespace gudusoft.gsqlparser
 				case 1377:
 				{
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), global::gudusoft.gsqlparser.EAlterTableOptionType.jeo);
-					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 2].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TAlterTableOption)this.yyval.yyTParseTreeNode).setColumnName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -360,12 +360,12 @@ namespace gudusoft.gsqlparser
 				case 1402:
 				{
 					// Starts an object name list with one name. 1403 appends to it in place.
-					this.yyval.yyTParseTreeNodeList = (global::gudusoft.gsqlparser.nodes.TObjectNameList)this.nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					this.yyval.yyTParseTreeNodeList = (global::gudusoft.gsqlparser.nodes.TObjectNameList)this.nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					break;
 				}
 				case 1403:
 				{
-					((global::gudusoft.gsqlparser.nodes.TObjectNameList)this.yyv[this.yysp - 2].yyTParseTreeNodeList).addObjectName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					((global::gudusoft.gsqlparser.nodes.TObjectNameList)this.yyv[this.yysp - 2].yyTParseTreeNodeList).addObjectName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNodeList = this.yyv[this.yysp - 2].yyTParseTreeNodeList;
 					break;
 				}
@@ -952,14 +952,14 @@ namespace gudusoft.gsqlparser
 						// Column definition. The column name is built from the single token at
 						// offset 2 by createObjectName with the first two parts null, so the name
 						// has only its last part. Type and constraint list follow it.
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 2].yyTSourceToken), this.yyv[this.yysp - 1].yyTParseTreeNode, this.yyv[this.yysp - 0].yyTParseTreeNodeList);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 2].yyTSourceToken), this.yyv[this.yysp - 1].yyTParseTreeNode, this.yyv[this.yysp - 0].yyTParseTreeNodeList);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 2].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken((global::gudusoft.gsqlparser.nodes.TParseTreeNode)this.yyv[this.yysp - 0].yyTParseTreeNodeList);
 						break;
 					}
 				case 1478:
 					{
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 3].yyTSourceToken), this.yyv[this.yysp - 2].yyTParseTreeNode, this.yyv[this.yysp - 0].yyTParseTreeNodeList);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 3].yyTSourceToken), this.yyv[this.yysp - 2].yyTParseTreeNode, this.yyv[this.yysp - 0].yyTParseTreeNodeList);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 3].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken((global::gudusoft.gsqlparser.nodes.TParseTreeNode)this.yyv[this.yysp - 0].yyTParseTreeNodeList);
 						break;
@@ -968,14 +968,14 @@ namespace gudusoft.gsqlparser
 					{
 						// Column with a type but no constraint list. null is passed in the list
 						// position, and the end comes from the type node.
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 1].yyTSourceToken), this.yyv[this.yysp - 0].yyTParseTreeNode, null);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 1].yyTSourceToken), this.yyv[this.yysp - 0].yyTParseTreeNode, null);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 1].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
 						break;
 					}
 				case 1480:
 					{
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 2].yyTSourceToken), this.yyv[this.yysp - 1].yyTParseTreeNode, null);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 2].yyTSourceToken), this.yyv[this.yysp - 1].yyTParseTreeNode, null);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 2].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 						break;
@@ -984,7 +984,7 @@ namespace gudusoft.gsqlparser
 					{
 						// Computed column: no data type and no constraints are passed. The
 						// expression is attached afterward through setComputedColumnExpression.
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 2].yyTSourceToken), null, null);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 2].yyTSourceToken), null, null);
 						((global::gudusoft.gsqlparser.nodes.TColumnDefinition)this.yyval.yyTParseTreeNode).setComputedColumnExpression((global::gudusoft.gsqlparser.nodes.TExpression)this.yyv[this.yysp - 0].yyTParseTreeNode);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 2].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
@@ -994,7 +994,7 @@ namespace gudusoft.gsqlparser
 					{
 						// Computed column with the expression wrapped in one token on each side.
 						// The expression is at offset 1 and the span ends on the closing token.
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 3].yyTSourceToken), null, null);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 3].yyTSourceToken), null, null);
 						((global::gudusoft.gsqlparser.nodes.TColumnDefinition)this.yyval.yyTParseTreeNode).setComputedColumnExpression((global::gudusoft.gsqlparser.nodes.TExpression)this.yyv[this.yysp - 1].yyTParseTreeNode);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 3].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
@@ -1005,7 +1005,7 @@ namespace gudusoft.gsqlparser
 						// Computed column with two symbols after the expression. The name is at
 						// offset 5, the expression at offset 3, and the span runs to the last
 						// token.
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 5].yyTSourceToken), null, null);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 5].yyTSourceToken), null, null);
 						((global::gudusoft.gsqlparser.nodes.TColumnDefinition)this.yyval.yyTParseTreeNode).setComputedColumnExpression((global::gudusoft.gsqlparser.nodes.TExpression)this.yyv[this.yysp - 3].yyTParseTreeNode);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 5].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
@@ -1015,7 +1015,7 @@ namespace gudusoft.gsqlparser
 					{
 						// Column with a type at offset 3 followed by three symbols that are not
 						// stored. Only the span reaches them.
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 4].yyTSourceToken), this.yyv[this.yysp - 3].yyTParseTreeNode, null);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 4].yyTSourceToken), this.yyv[this.yysp - 3].yyTParseTreeNode, null);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 						break;
@@ -1024,7 +1024,7 @@ namespace gudusoft.gsqlparser
 					{
 						// The type is at offset 4. The list at offset 0 is used only as the end
 						// position; it is not passed as the constraint list.
-						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.aw)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 5].yyTSourceToken), this.yyv[this.yysp - 4].yyTParseTreeNode, null);
+						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.awq.getId(), (global::gudusoft.gsqlparser.nodes.TObjectName)this.nf.createObjectName((global::gudusoft.gsqlparser.TSourceToken)null, (global::gudusoft.gsqlparser.TSourceToken)null, this.yyv[this.yysp - 5].yyTSourceToken), this.yyv[this.yysp - 4].yyTParseTreeNode, null);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 5].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken((global::gudusoft.gsqlparser.nodes.TParseTreeNode)this.yyv[this.yysp - 0].yyTParseTreeNodeList);
 						break;
@@ -1049,7 +1049,7 @@ namespace gudusoft.gsqlparser
 						this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.ayg.getId(), this.yyv[this.yysp - 5].yyTParseTreeNode);
 						((global::gudusoft.gsqlparser.nodes.TCreateIndexSqlNode)this.yyval.yyTParseTreeNode).setIndexTypeViaToken(this.yyv[this.yysp - 9].yyTSourceToken);
 						((global::gudusoft.gsqlparser.nodes.TCreateIndexSqlNode)this.yyval.yyTParseTreeNode).setClusteredToken(this.yyv[this.yysp - 8].yyTSourceToken);
-						((global::gudusoft.gsqlparser.nodes.TCreateIndexSqlNode)this.yyval.yyTParseTreeNode).setTableName((global::gudusoft.gsqlparser.nodes.aw)this.yyv[this.yysp - 3].yyTParseTreeNode);
+						((global::gudusoft.gsqlparser.nodes.TCreateIndexSqlNode)this.yyval.yyTParseTreeNode).setTableName((global::gudusoft.gsqlparser.nodes.TObjectName)this.yyv[this.yysp - 3].yyTParseTreeNode);
 						((global::gudusoft.gsqlparser.nodes.TCreateIndexSqlNode)this.yyval.yyTParseTreeNode).setColumnNameList((global::gudusoft.gsqlparser.nodes.TOrderByItemList)this.yyv[this.yysp - 1].yyTParseTreeNodeList);
 						this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 10].yyTSourceToken);
 						this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);

@@ -831,14 +831,14 @@ namespace gudusoft.gsqlparser
 				// yysp - 2, and that same list object is passed up, so the items end up in source
 				// order.
 				case 1436:
-					((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((bn) yyv[yysp - 0].yyTParseTreeNode);
+					((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((TResultColumn) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 					break;
 				
 				// First item of the list. Rule 1436 then appends to this instance, so the list is
 				// never empty.
 				case 1437:
-					yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 1438:
@@ -955,7 +955,7 @@ namespace gudusoft.gsqlparser
 				// The right-hand side at yysp - 0 is not an expression, so it is wrapped into a
 				// simple expression before the binary node is built.
 				case 1453:
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression) yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression) yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

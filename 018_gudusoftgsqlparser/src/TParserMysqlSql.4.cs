@@ -413,7 +413,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 }
 
 /*1226*/void case_1226() {
-	  yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)yyv[yysp-0].yyTParseTreeNode);
+	  yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 			
@@ -748,8 +748,8 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 }
 
 /*1295*/void case_1295() {
-	  ((aw)yyv[yysp-2].yyTParseTreeNode).setAtsign(yyv[yysp-1].yyTSourceToken);
-			  ((aw)yyv[yysp-2].yyTParseTreeNode).setDblink((aw)yyv[yysp-0].yyTParseTreeNode);
+	  ((TObjectName)yyv[yysp-2].yyTParseTreeNode).setAtsign(yyv[yysp-1].yyTSourceToken);
+			  ((TObjectName)yyv[yysp-2].yyTParseTreeNode).setDblink((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 			  // Rather than making a new node, this modifies the existing name at yysp-2 by
 			  // attaching the at-sign token and the dblink name. It then returns that same object.
 			  yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
@@ -800,7 +800,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 /*1308*/void case_1308() {
 	  // The function name is at yysp-3 and this form has no arguments. The window definition at
 	  // yysp-0 is attached afterwards.
-	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(aw)yyv[yysp-3].yyTParseTreeNode);
+	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(TObjectName)yyv[yysp-3].yyTParseTreeNode);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-3].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
@@ -813,7 +813,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 /*1309*/void case_1309() {
 	  // The argument list is at yysp-2 and is stored as it is. The window definition at yysp-0
 	  // determines where the span ends.
-	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(aw)yyv[yysp-4].yyTParseTreeNode);
+	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(TObjectName)yyv[yysp-4].yyTParseTreeNode);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)yyv[yysp-2].yyTParseTreeNodeList);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-4].yyTParseTreeNode);
@@ -825,7 +825,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 /*1310*/void case_1310() {
 	  // Same layout as rule 1309 with one extra leading modifier token, so the name moves to
 	  // yysp-5. The aggregate type is set before the arguments.
-	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(aw)yyv[yysp-5].yyTParseTreeNode);
+	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(TObjectName)yyv[yysp-5].yyTParseTreeNode);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setAggregateType(EAggregateType.fko);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)yyv[yysp-2].yyTParseTreeNodeList);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
@@ -837,7 +837,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 
 /*1311*/void case_1311() {
 	  // Same as rule 1310 apart from the aggregate type value.
-	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(aw)yyv[yysp-5].yyTParseTreeNode);
+	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(TObjectName)yyv[yysp-5].yyTParseTreeNode);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setAggregateType(EAggregateType.fkp);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)yyv[yysp-2].yyTParseTreeNodeList);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
@@ -850,7 +850,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 /*1312*/void case_1312() {
 	  // The single identifier token at yysp-2 is wrapped as a simple expression inside a new
 	  // one-element list. This gives the call the same argument shape as the list forms.
-	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(aw)yyv[yysp-4].yyTParseTreeNode);
+	  yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg,(TObjectName)yyv[yysp-4].yyTParseTreeNode);
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)nf.createNode(ENodeType.axh.getId(),(TExpression)nf.createSimpleExpression(nf.createObjectName(null,null,yyv[yysp-2].yyTSourceToken))));
 			  ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-4].yyTParseTreeNode);
@@ -918,7 +918,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 	  // rules 1323, 1325, 1330 and their counterparts. The span is always the bracket pair at
 	  // yysp-5 and yysp-0.
 	  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmj.getId());
-			  ((TWindowDef)yyval.yyTParseTreeNode).setReferenceName((aw)yyv[yysp-4].yyTParseTreeNode);
+			  ((TWindowDef)yyval.yyTParseTreeNode).setReferenceName((TObjectName)yyv[yysp-4].yyTParseTreeNode);
 			  ((TWindowDef)yyval.yyTParseTreeNode).setPartitionClause((TPartitionClause)yyv[yysp-3].yyTParseTreeNode);
 			  ((TWindowDef)yyval.yyTParseTreeNode).setOrderBy((TOrderBy)yyv[yysp-2].yyTParseTreeNode);
 			  ((TWindowDef)yyval.yyTParseTreeNode).setWindowFrame((TWindowFrame)yyv[yysp-1].yyTParseTreeNode);

@@ -181,7 +181,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1107:
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), (System.Object) EExpressionType.djk, (System.Object) yyv[yysp - 1].yyTSourceToken, (System.Object) (TExpression) yyv[yysp - 2].yyTParseTreeNode, (System.Object) nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode)); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), (System.Object) EExpressionType.djk, (System.Object) yyv[yysp - 1].yyTSourceToken, (System.Object) (TExpression) yyv[yysp - 2].yyTParseTreeNode, (System.Object) nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode)); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 1108:
@@ -517,7 +517,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1191:
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), (System.Object) EExpressionType.djk, (System.Object) yyv[yysp - 1].yyTSourceToken, (System.Object) (TExpression) yyv[yysp - 2].yyTParseTreeNode, (System.Object) nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode)); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), (System.Object) EExpressionType.djk, (System.Object) yyv[yysp - 1].yyTSourceToken, (System.Object) (TExpression) yyv[yysp - 2].yyTParseTreeNode, (System.Object) nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode)); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 1192:

@@ -354,7 +354,7 @@ namespace gudusoft.gsqlparser
 			// 293.
 			case 243: 
 				yyval.copy(yyv[yysp - 0]);
-				// The cast to aw throws if createObjectName returns another type. Object type 23
+				// The cast to TObjectName throws if createObjectName returns another type. Object type 23
 				// is set only in 326 and 328.
 				break;
 			
@@ -748,7 +748,7 @@ namespace gudusoft.gsqlparser
 			
 			case 326: 
 				yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken);
-				((gudusoft.gsqlparser.nodes.aw) yyval.yyTParseTreeNode).setObjectType(23);
+				((gudusoft.gsqlparser.nodes.TObjectName) yyval.yyTParseTreeNode).setObjectType(23);
 				break;
 			
 			case 327: 
@@ -757,7 +757,7 @@ namespace gudusoft.gsqlparser
 			
 			case 328: 
 				yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken);
-				((gudusoft.gsqlparser.nodes.aw) yyval.yyTParseTreeNode).setObjectType(23);
+				((gudusoft.gsqlparser.nodes.TObjectName) yyval.yyTParseTreeNode).setObjectType(23);
 				break;
 			
 			case 329: 

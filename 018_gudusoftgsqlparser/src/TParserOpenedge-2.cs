@@ -240,24 +240,24 @@ namespace gudusoft.gsqlparser {
                     break;
                 case 640:
                     {
-                        yyval.yyTParseTreeNodeList = ((TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (object)(aw)yyv[yysp - 0].yyTParseTreeNode)));
+                        yyval.yyTParseTreeNodeList = ((TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (object)(TObjectName)yyv[yysp - 0].yyTParseTreeNode)));
                     }
                     break;
                 case 641:
                     {
-                        ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((aw)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     }
                     break;
                 case 642:
                     {
-                        ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((aw)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     }
                     break;
                 case 643:
                     {
-                        yyval.yyTParseTreeNodeList = ((TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (object)(aw)yyv[yysp - 0].yyTParseTreeNode)));
+                        yyval.yyTParseTreeNodeList = ((TObjectNameList)(nf.createNode(ENodeType.axc.getId(), (object)(TObjectName)yyv[yysp - 0].yyTParseTreeNode)));
                     }
                     break;
                 case 644:
@@ -823,19 +823,19 @@ namespace gudusoft.gsqlparser {
                     break;
                 case 712:
                     {
-                        yyval.yyTParseTreeNodeList = (TOrderByItemList)(nf.createNode(ENodeType.bad.getId(), (object)(gg)yyv[yysp - 0].yyTParseTreeNode));
+                        yyval.yyTParseTreeNodeList = (TOrderByItemList)(nf.createNode(ENodeType.bad.getId(), (object)(TOrderByItem)yyv[yysp - 0].yyTParseTreeNode));
                     }
                     break;
                 case 713:
                     {
-                        ((TOrderByItemList)yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((gg)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TOrderByItemList)yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((TOrderByItem)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     }
                     break;
                 case 714:
                     {
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 1].yyTParseTreeNode) as TParseTreeNode;
-                        ((gg)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken);
+                        ((TOrderByItem)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 0].yyTSourceToken);
                         yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);

@@ -959,16 +959,16 @@ namespace gudusoft.gsqlparser
 				}
 			case 967:
 				{
-					// The child is cast to aw before it is wrapped, which selects the matching
+					// The child is cast to TObjectName before it is wrapped, which selects the matching
 					// factory overload.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (aw)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 			case 968:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (aw)yyv[yysp - 1].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (TObjectName)yyv[yysp - 1].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -99,7 +99,7 @@ namespace gudusoft.gsqlparser {
                 // symbol just before the last one. Its own span runs from the keyword three
                 // symbols back to that name, and the whole node's span is set separately below.
                 tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jev);
-                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)tmpnode).setNewTableName((gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 1].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)tmpnode).setNewTableName((gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 1].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                 tmpnode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                 // The rename option is wrapped in a fresh one-element option list, and the table
@@ -367,7 +367,7 @@ namespace gudusoft.gsqlparser {
             case 1126:
                 // A single name is wrapped into a one-element TObjectNameList, matching the list
                 // form used in case 1127.
-                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 1].yyTParseTreeNode);
+                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jeq, (object)tmpnode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -380,7 +380,7 @@ namespace gudusoft.gsqlparser {
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 1128:
-                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 2].yyTParseTreeNode);
+                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 2].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jep, (object)tmpnode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                 // The end token is set three times, from the name, then the node after it, then
@@ -467,20 +467,20 @@ namespace gudusoft.gsqlparser {
                 break;
             case 1143:
                 yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jfd);
-                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 0].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 1144:
                 yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jfd);
-                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 1].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 1145:
                 yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jfe);
-                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 2].yyTParseTreeNode);
-                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setNewConstraintName((gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 0].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 2].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setNewConstraintName((gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -509,18 +509,18 @@ namespace gudusoft.gsqlparser {
             case 1150:
                 // The same name node is used twice, both as the only list element and as the
                 // constraint name, so both fields refer to one object.
-                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 0].yyTParseTreeNode);
+                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jff, (object)tmpnode);
-                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 0].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 1151:
                 // As in 1150, the name before the final token is both the list element and the
                 // constraint name.
-                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 1].yyTParseTreeNode);
+                tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList)(object)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (object)(gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (object)EAlterTableOptionType.jff, (object)tmpnode);
-                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.aw)(object)yyv[yysp - 1].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TAlterTableOption)(object)yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.TObjectName)(object)yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;

@@ -262,7 +262,7 @@ namespace gudusoft.gsqlparser
 				}
 				case 972:
 				{
-					TParseTreeNode node = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cni, (aw) yyv[yysp - 0].yyTParseTreeNode);
+					TParseTreeNode node = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cni, (TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = node;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -278,7 +278,7 @@ namespace gudusoft.gsqlparser
 				}
 				case 974:
 				{
-					TParseTreeNode node = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cnj, (aw) yyv[yysp - 0].yyTParseTreeNode);
+					TParseTreeNode node = nf.createNode(ENodeType.blq.getId(), ERestrictionType.cnj, (TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = node;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

@@ -922,7 +922,7 @@ namespace gudusoft.gsqlparser
 						// Parenthesised window specification. Each optional part may be null when
 						// the grammar matched its empty alternative.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmj.getId());
-						((TWindowDef)yyval.yyTParseTreeNode).setReferenceName((aw)yyv[yysp - 4].yyTParseTreeNode);
+						((TWindowDef)yyval.yyTParseTreeNode).setReferenceName((TObjectName)yyv[yysp - 4].yyTParseTreeNode);
 						((TWindowDef)yyval.yyTParseTreeNode).setPartitionClause((TPartitionClause)yyv[yysp - 3].yyTParseTreeNode);
 						((TWindowDef)yyval.yyTParseTreeNode).setOrderBy((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
 						((TWindowDef)yyval.yyTParseTreeNode).setWindowFrame((TWindowFrame)yyv[yysp - 1].yyTParseTreeNode);

@@ -40,13 +40,13 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 175 : 
-					((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((bn) yyv[yysp - 0].yyTParseTreeNode);
+					((TResultColumnList) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((TResultColumn) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 					break;
 				
 				case 176 : 
 					 // Creates the one-element result column list that rule 175 then extends.
-					 yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) yyv[yysp - 0].yyTParseTreeNode); 
+					 yyval.yyTParseTreeNodeList = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				
 				case 177 : 
@@ -54,7 +54,7 @@ namespace gudusoft.gsqlparser
  // Wraps the left operand in a simple expression so the assignment node always holds two
  // expressions, with the operator token between them. Rule 178 repeats this for a second grammar
  // form.
- tmpnode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((aw) yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+ tmpnode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((TObjectName) yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azo.getId(), tmpnode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser
 				
 				case 178 : 
 					
- tmpnode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((aw) yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+ tmpnode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgi, yyv[yysp - 1].yyTSourceToken,nf.createSimpleExpression((TObjectName) yyv[yysp - 2].yyTParseTreeNode),(TExpression)yyv[yysp - 0].yyTParseTreeNode);tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azo.getId(), tmpnode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
@@ -183,7 +183,7 @@ namespace gudusoft.gsqlparser
  // The main child comes from yyv[yysp - 3] and the trailing node is stored separately in node2, so
  // both ends of the clause are kept.
  yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId(), yyv[yysp - 3].yyTParseTreeNode);
-					((TDummy)yyval.yyTParseTreeNode).node2 = (aw) yyv[yysp - 0].yyTParseTreeNode;
+					((TDummy)yyval.yyTParseTreeNode).node2 = (TObjectName) yyv[yysp - 0].yyTParseTreeNode;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
@@ -349,13 +349,13 @@ namespace gudusoft.gsqlparser
 				case 225 : 
 					// Builds a function call with no arguments; rule 226 adds the argument list.
 					// In both, the outer node starts one token before the function name.
-					tmpnode = nf.createFunctionCall(EFunctionType.ebg,(aw)yyv[yysp - 2].yyTParseTreeNode);tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+					tmpnode = nf.createFunctionCall(EFunctionType.ebg,(TObjectName)yyv[yysp - 2].yyTParseTreeNode);tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode2 = nf.createExpression(EExpressionType.dhw);((TExpression)tmpnode2).setFunctionCall((TFunctionCall)tmpnode);tmpnode2.setStartToken(yyv[yysp - 2].yyTParseTreeNode);tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azb.getId(),tmpnode2);yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				
 				case 226 : 
-					tmpnode = nf.createFunctionCall(EFunctionType.ebg,(aw)yyv[yysp - 3].yyTParseTreeNode);((TFunctionCall)tmpnode).setArgs((TExpressionList) yyv[yysp - 1].yyTParseTreeNodeList);tmpnode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+					tmpnode = nf.createFunctionCall(EFunctionType.ebg,(TObjectName)yyv[yysp - 3].yyTParseTreeNode);((TFunctionCall)tmpnode).setArgs((TExpressionList) yyv[yysp - 1].yyTParseTreeNodeList);tmpnode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode2 = nf.createExpression(EExpressionType.dhw);((TExpression)tmpnode2).setFunctionCall((TFunctionCall)tmpnode);tmpnode2.setStartToken(yyv[yysp - 3].yyTParseTreeNode);tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azb.getId(),tmpnode2);yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;

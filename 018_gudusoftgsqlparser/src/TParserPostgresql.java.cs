@@ -611,12 +611,12 @@ internal partial class TParserPostgresql : TCustomParser{
 			break;
 	  case 151 : 
  // A source made of just a table reference; its span equals the child's own span.
- yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp-0].yyTParseTreeNode); 
+ yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-0].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken( (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 			break;
 	  case 152 : 
- yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp-0].yyTParseTreeNode); 
+ yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-0].yyTParseTreeNode); 
 					// Same as rule 151 but with a leading token before the source, so the span
 					// starts one symbol earlier.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
@@ -624,12 +624,12 @@ internal partial class TParserPostgresql : TCustomParser{
 			break;
 	  case 153 : 
  // The second argument is the alias or trailing part; the span runs from the first node to it.
- yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp-1].yyTParseTreeNode, (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode); 
+ yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode, (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken( (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode );
 			break;
 	  case 154 : 
- yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp-1].yyTParseTreeNode, (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode); 
+ yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode, (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken( (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode );
 			break;

@@ -63,7 +63,7 @@ namespace gudusoft.gsqlparser
   {
       yyval.yyTParseTreeNode = nf.createNode(ENodeType.awa,EDataType.duf);
       ((TTypeName)yyval.yyTParseTreeNode).setType(3);
-      ((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((aw)yyv[yysp-1].yyTParseTreeNode).getEndToken());
+      ((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((TObjectName)yyv[yysp-1].yyTParseTreeNode).getEndToken());
       // The trailing optional symbol reduces to null when it is absent (see the null-returning
       // alternatives), so type modifiers are attached only when that symbol was actually written.
       if (yyv[yysp-0].yyTParseTreeNode != null){
@@ -1300,7 +1300,7 @@ namespace gudusoft.gsqlparser
       yyval.yyTParseTreeNode =  nf.createNode(
       ENodeType.awf,EExpressionType.djk
       ,yyv[yysp-1].yyTSourceToken
-      ,(TExpression)yyv[yysp-2].yyTParseTreeNode,nf.createSimpleExpression((aw)yyv[yysp-0].yyTParseTreeNode)
+      ,(TExpression)yyv[yysp-2].yyTParseTreeNode,nf.createSimpleExpression((TObjectName)yyv[yysp-0].yyTParseTreeNode)
       );
       yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
       yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);

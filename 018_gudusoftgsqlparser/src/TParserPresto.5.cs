@@ -530,9 +530,9 @@ namespace gudusoft.gsqlparser
 
 				case 1332:
 					{
-						// The last symbol is cast to aw and wrapped by createSimpleExpression, so
+						// The last symbol is cast to TObjectName and wrapped by createSimpleExpression, so
 						// the right operand is always a TExpression and not the raw node.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression)((TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode), nf.createSimpleExpression((aw)((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode)));
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression)((TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode), nf.createSimpleExpression((TObjectName)((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode)));
 						((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken((TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode);
 						((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 						break;

@@ -243,7 +243,7 @@ namespace gudusoft.gsqlparser {
 			{
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId());
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
-			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((aw) yyv[yysp-3].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-3].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-2].yyTParseTreeNodeList);
 			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
@@ -336,7 +336,7 @@ namespace gudusoft.gsqlparser {
 			// TConstraint, or the cast will throw. The name is read from yysp-1, and the span
 			// starts at the keyword at yysp-2.
 			yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNode;
-			((TConstraint)yyval.yyTParseTreeNode).setConstraintName((aw)yyv[yysp-1].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setConstraintName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			  }
@@ -349,7 +349,7 @@ namespace gudusoft.gsqlparser {
 				case 1181:
 			{
 			yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNode;
-			((TConstraint)yyval.yyTParseTreeNode).setConstraintName((aw)yyv[yysp-1].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setConstraintName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			
@@ -543,7 +543,7 @@ namespace gudusoft.gsqlparser {
 			{
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-7].yyTParseTreeNodeList);
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
-			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((aw) yyv[yysp-4].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-4].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-3].yyTParseTreeNodeList);
 			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-1].yyTParseTreeNode);
 			// This rule has eleven symbols, with yysp-10 the first, and the column list sits seven
@@ -565,7 +565,7 @@ namespace gudusoft.gsqlparser {
 			// one deeper: yysp-8, yysp-5, yysp-4 and yysp-2.
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-8].yyTParseTreeNodeList);
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
-			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((aw) yyv[yysp-5].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-5].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-4].yyTParseTreeNodeList);
 			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-2].yyTParseTreeNode);
 			// Unlike rule 1206, the end is taken straight from the last token, because this
@@ -927,7 +927,7 @@ namespace gudusoft.gsqlparser {
 			
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awa.getId() ,EDataType.duf);
 			((TTypeName)yyval.yyTParseTreeNode).setType(3);
-			((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((aw)yyv[yysp-1].yyTParseTreeNode).getEndToken());
+			((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((TObjectName)yyv[yysp-1].yyTParseTreeNode).getEndToken());
 			// The optional modifier part can reduce to null, as in rule 1259. In that case the
 			// type modifiers are left unset, and the setEndToken call below gets a null node. That
 			// setEndToken call is relied on to keep the end set on the line before it.

@@ -142,7 +142,7 @@ namespace gudusoft.gsqlparser
 						// so the prefix must keep this nesting or the cast will fail.
 						if (((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1 != null)
 						{
-							((TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) ((TDummy) ((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1)).node1);
+							((TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) ((TDummy) ((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1)).node1);
 						}
 						// Declarations come from list1 of the same prefix and are attached only
 						// when it holds something, so a block with no declarations keeps its
@@ -157,7 +157,7 @@ namespace gudusoft.gsqlparser
 					{
 						((TBlockSqlNode) yyval.yyTParseTreeNode).setExceptionClause((TExceptionClause) yyv[yysp - 2].yyTParseTreeNode);
 					}
-					((TBlockSqlNode)yyval.yyTParseTreeNode).setEndlabelName((aw)yyv[yysp - 0].yyTParseTreeNode);
+					((TBlockSqlNode)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					// Start and end are each set twice, and the order is kept: the keyword token
 					// comes first and the optional prefix second, then the keyword token again and
 					// the optional end label. Reordering these calls could change how the span
@@ -259,7 +259,7 @@ namespace gudusoft.gsqlparser
 						((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.simple); 
 					else
 						((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.constant);
-						((TVarDeclStmt) tmpnode).setCollateName((aw) yyv[yysp - 1].yyTParseTreeNode);
+						((TVarDeclStmt) tmpnode).setCollateName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 						((TVarDeclStmt) tmpnode).setDefaultValue((TExpression) yyv[yysp - 0].yyTParseTreeNode);
 						tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 						tmpnode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -283,7 +283,7 @@ namespace gudusoft.gsqlparser
 						((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.simple);
 					else
 						((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.constant);
-						((TVarDeclStmt) tmpnode).setCollateName((aw) yyv[yysp - 3].yyTParseTreeNode);
+						((TVarDeclStmt) tmpnode).setCollateName((TObjectName) yyv[yysp - 3].yyTParseTreeNode);
 						tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
 						tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 						tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -298,7 +298,7 @@ namespace gudusoft.gsqlparser
 					// recorded.
 					tmpnode = nf.createNode(ENodeType.bfl.getId(), yyv[yysp - 4].yyTParseTreeNode);
 					((TVarDeclStmt) tmpnode).setDeclareType(EDeclareType.forloopvar);
-					((TVarDeclStmt) tmpnode).setAliasItem((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TVarDeclStmt) tmpnode).setAliasItem((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					tmpnode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), tmpnode);
@@ -310,7 +310,7 @@ namespace gudusoft.gsqlparser
 					// A cursor declaration: the node comes from the query at yysp - 1, and the
 					// name and parameter list are set on it. Kind 1 is the value this rule fixes.
 					tmpnode = nf.createNode(ENodeType.aye.getId(), yyv[yysp - 1].yyTParseTreeNode);
-					((TCursorDeclStmt) tmpnode).setCursorName((aw) yyv[yysp - 6].yyTParseTreeNode);
+					((TCursorDeclStmt) tmpnode).setCursorName((TObjectName) yyv[yysp - 6].yyTParseTreeNode);
 					((TCursorDeclStmt) tmpnode).setCursorParameterDeclarations((TParameterDeclarationList) yyv[yysp - 3].yyTParseTreeNodeList);
 					((TCursorDeclStmt) tmpnode).setKind(1); 
 					tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
@@ -689,7 +689,7 @@ namespace gudusoft.gsqlparser
 					break;
 
                 case 384: 
-					yyval.yyTParseTreeNode = nf.createSimpleExpression((aw)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -741,9 +741,9 @@ namespace gudusoft.gsqlparser
 					// is not null. The end label is always set and may be null.
 					if (yyv[yysp - 6].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 6].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 6].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(1);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
@@ -762,9 +762,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 5].yyTParseTreeNode);
 					if (yyv[yysp - 7].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 7].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 7].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(2); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTParseTreeNode);
@@ -779,9 +779,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode);
 					if (yyv[yysp - 10].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 10].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 10].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt) yyval.yyTParseTreeNode).setSelectSqlNode((TSelectSqlNode) yyv[yysp - 6].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -796,9 +796,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 13].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 13].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(3);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTParseTreeNode);
@@ -813,9 +813,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
 					if (yyv[yysp - 14].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 14].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 14].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(3);
 					((TLoopStmt) yyval.yyTParseTreeNode).setReverse(true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTSourceToken);
@@ -830,9 +830,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode, nf.createObjectNameWithPart(yyv[yysp - 6].yyTSourceToken));
 					if (yyv[yysp - 10].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 10].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 10].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(4);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTParseTreeNode);
@@ -844,9 +844,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, nf.createObjectNameWithPart(yyv[yysp - 9].yyTSourceToken));
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 13].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 13].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt) yyval.yyTParseTreeNode).setCursorParameterNames((TExpressionList) yyv[yysp - 7].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
@@ -859,9 +859,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 10].yyTParseTreeNode, nf.createObjectNameWithPart(yyv[yysp - 8].yyTSourceToken));
 					if (yyv[yysp - 12].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 12].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 12].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(4);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTParseTreeNode);
@@ -875,9 +875,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 9].yyTParseTreeNode);
 					if (yyv[yysp - 11].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 11].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 11].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt) yyval.yyTParseTreeNode).setExecuteExpr((TExpression) yyv[yysp - 6].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
@@ -890,9 +890,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode);
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
-						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) yyv[yysp - 13].yyTParseTreeNode).node1);
+						((TLoopStmt) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) yyv[yysp - 13].yyTParseTreeNode).node1);
 					}
-					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((aw) yyv[yysp - 1].yyTParseTreeNode);
+					((TLoopStmt) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((TLoopStmt) yyval.yyTParseTreeNode).setKind(4);
 					((TLoopStmt) yyval.yyTParseTreeNode).setExecuteExpr((TExpression) yyv[yysp - 8].yyTParseTreeNode); 
 					((TLoopStmt) yyval.yyTParseTreeNode).setExecuteUsingVars((TExpressionList) yyv[yysp - 6].yyTParseTreeNodeList); 

@@ -88,7 +88,7 @@ namespace gudusoft.gsqlparser
 					// rule requires updating every offset here.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayg.getId(), yyv[yysp - 7].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setIndexTypeViaToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 10].yyTSourceToken);
-					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 5].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 5].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setColumnNameList((gudusoft.gsqlparser.nodes.TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList);
 					// The span starts at the leading keyword token, offset 11. The end is set
 					// first from the token at offset 1 and then from the trailing node. That order
@@ -139,11 +139,11 @@ namespace gudusoft.gsqlparser
 				case  1237: 
 					// This creates the list from its first sort item. Rule 1238 appends the rest
 					// at offset 2, skipping the separator at offset 1.
-					yyval.yyTParseTreeNodeList = (gudusoft.gsqlparser.nodes.TOrderByItemList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bad.getId(), (gudusoft.gsqlparser.nodes.gg) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = (gudusoft.gsqlparser.nodes.TOrderByItemList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bad.getId(), (gudusoft.gsqlparser.nodes.TOrderByItem) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case  1238: 
-					((gudusoft.gsqlparser.nodes.TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((gudusoft.gsqlparser.nodes.gg) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((gudusoft.gsqlparser.nodes.TOrderByItem) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 					break;
 				
@@ -152,7 +152,7 @@ namespace gudusoft.gsqlparser
 					// expression before the node is created, because the node takes an expression,
 					// not a token.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bac.getId(), (gudusoft.gsqlparser.nodes.TExpression) nf.createSimpleExpression((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 4].yyTSourceToken));
-					((gudusoft.gsqlparser.nodes.gg) yyval.yyTParseTreeNode).setSortTypeByToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 1].yyTSourceToken);
+					((gudusoft.gsqlparser.nodes.TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 1].yyTSourceToken);
 					// The end token is set repeatedly, left to right, over every symbol of the
 					// rule. The last call uses the final token at offset 0.
 					yyval.yyTParseTreeNode.setStartToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 4].yyTSourceToken);
@@ -172,7 +172,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					tmpnode.setEndToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bac.getId(), (gudusoft.gsqlparser.nodes.TExpression) tmpnode);
-					((gudusoft.gsqlparser.nodes.gg) yyval.yyTParseTreeNode).setSortTypeByToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 1].yyTSourceToken);
+					((gudusoft.gsqlparser.nodes.TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
@@ -185,7 +185,7 @@ namespace gudusoft.gsqlparser
 					// Here the sorted node is at offset 5, while the span begins one symbol
 					// earlier, at the token in offset 6.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bac.getId(), yyv[yysp - 5].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.gg) yyval.yyTParseTreeNode).setSortTypeByToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 1].yyTSourceToken);
+					((gudusoft.gsqlparser.nodes.TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 5].yyTParseTreeNode);
@@ -514,9 +514,9 @@ namespace gudusoft.gsqlparser
 					// The name at offset 1 is placed in a one-item list and is also set as the
 					// column name. Both references point to the same node, so a change through one
 					// is seen through the other.
-					tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+					tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (gudusoft.gsqlparser.EAlterTableOptionType) EAlterTableOptionType.jep, tmpnode);
-					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setColumnName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setColumnName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setDropRestrictType((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 0].yyTSourceToken);
 					// The end is set from the name first and then from the restrict token. That
 					// way the trailing token's call comes last.
@@ -533,7 +533,7 @@ namespace gudusoft.gsqlparser
 				
 				case  1304: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (gudusoft.gsqlparser.EAlterTableOptionType) EAlterTableOptionType.jev);
-					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setNewTableName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setNewTableName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -551,9 +551,9 @@ namespace gudusoft.gsqlparser
 				case  1306: 
 					// This follows the same pattern as rule 1302, but the shared name node is
 					// recorded as a constraint name, not a column name.
-					tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+					tmpnode = (gudusoft.gsqlparser.nodes.TObjectNameList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (gudusoft.gsqlparser.EAlterTableOptionType) EAlterTableOptionType.jgp, tmpnode);
-					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setDropRestrictType((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -562,7 +562,7 @@ namespace gudusoft.gsqlparser
 				
 				case  1307: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axd.getId(), (gudusoft.gsqlparser.EAlterTableOptionType) EAlterTableOptionType.jhk);
-					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setNewOwnerName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TAlterTableOption) yyval.yyTParseTreeNode).setNewOwnerName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -681,7 +681,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case  1326: 
-					yyval.yyTParseTreeNode = nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -689,7 +689,7 @@ namespace gudusoft.gsqlparser
 				case  1327: 
 					// The left side is a name wrapped as a simple expression. The operator token
 					// at offset 1 is stored separately, after the expression is built.
-					yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dgi, nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 2].yyTParseTreeNode), (gudusoft.gsqlparser.nodes.TExpression) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dgi, nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 2].yyTParseTreeNode), (gudusoft.gsqlparser.nodes.TExpression) yyv[yysp - 0].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TExpression) yyval.yyTParseTreeNode).setComparisonOperator((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -789,7 +789,7 @@ namespace gudusoft.gsqlparser
 					// offset 1, and its start is moved back to the token at offset 2, so the same
 					// object gets a wider span.
 					yyval.yyTParseTreeNode = yyv[yysp - 0].yyTParseTreeNode;
-					((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraintName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((gudusoft.gsqlparser.TSourceToken) yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

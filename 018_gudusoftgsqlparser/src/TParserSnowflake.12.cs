@@ -146,17 +146,17 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1366: 
 					 // The first item starts a new list, and later items are added by case 1367.
-					 yyval.yyTParseTreeNodeList = (TOrderByItemList)nf.createNode(ENodeType.bad.getId(), (gg)yyv[yysp-0].yyTParseTreeNode);	
+					 yyval.yyTParseTreeNodeList = (TOrderByItemList)nf.createNode(ENodeType.bad.getId(), (TOrderByItem)yyv[yysp-0].yyTParseTreeNode);	
 
 					break;
 				case 1367: 
-					((TOrderByItemList)yyv[yysp-2].yyTParseTreeNodeList).addOrderByItem( (gg)yyv[yysp-0].yyTParseTreeNode );
+					((TOrderByItemList)yyv[yysp-2].yyTParseTreeNodeList).addOrderByItem( (TOrderByItem)yyv[yysp-0].yyTParseTreeNode );
 										   yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;
 					break;
 				case 1368: 
 					 yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(),yyv[yysp-2].yyTParseTreeNode);
-                                ((gg)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
-                                ((gg)yyval.yyTParseTreeNode).setNullOrder(yyv[yysp-0].yyTSourceToken);
+                                ((TOrderByItem)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
+                                ((TOrderByItem)yyval.yyTParseTreeNode).setNullOrder(yyv[yysp-0].yyTSourceToken);
 
                                 // The end-token calls run left to right through the symbols. The
                                 // sort and null-order tokens at yysp-1 and yysp-0 come from
@@ -176,8 +176,8 @@ namespace gudusoft.gsqlparser
                                     tmpnode.setEndToken(yyv[yysp-2].yyTSourceToken);
 
                                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(),tmpnode);
-                                ((gg)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
-                                ((gg)yyval.yyTParseTreeNode).setNullOrder(yyv[yysp-0].yyTSourceToken);
+                                ((TOrderByItem)yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp-1].yyTSourceToken);
+                                ((TOrderByItem)yyval.yyTParseTreeNode).setNullOrder(yyv[yysp-0].yyTSourceToken);
 
                                 // The span starts at the token at yysp-4 rather than at the inner
                                 // expression. The end-token calls then proceed left to right, as

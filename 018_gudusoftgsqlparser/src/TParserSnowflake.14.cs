@@ -187,7 +187,7 @@ namespace gudusoft.gsqlparser
                 case 1035:
                     {
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bec.getId(), ECreateTableOption.fgz);
-						((TCreateTableOption)yyval.yyTParseTreeNode).setFileFormatName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-0].yyTParseTreeNode);
+						((TCreateTableOption)yyval.yyTParseTreeNode).setFileFormatName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-0].yyTParseTreeNode);
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     }
@@ -558,7 +558,7 @@ namespace gudusoft.gsqlparser
                 case 1103:
                     {
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bso.getId(), TStageLocation.EStageLocationType.asu);
-						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-1].yyTParseTreeNode);
+						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode);
 						((TStageLocation)yyval.yyTParseTreeNode).setPath((gudusoft.gsqlparser.nodes.TPathSqlNode)yyv[yysp-0].yyTParseTreeNode);
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 						// setEndToken is called twice in a row. The second call, on the path, sets
@@ -575,7 +575,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bso.getId(), TStageLocation.EStageLocationType.asu, 
 												nf.createObjectNameWithObject(
 												yyv[yysp-3].yyTSourceToken));
-						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-1].yyTParseTreeNode);
+						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode);
 						((TStageLocation)yyval.yyTParseTreeNode).setPath((gudusoft.gsqlparser.nodes.TPathSqlNode)yyv[yysp-0].yyTParseTreeNode);
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -592,7 +592,7 @@ namespace gudusoft.gsqlparser
 													yyv[yysp-3].yyTSourceToken),
 													nf.createObjectName(
 													null,null, yyv[yysp-5].yyTSourceToken));
-						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-1].yyTParseTreeNode);
+						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode);
 						((TStageLocation)yyval.yyTParseTreeNode).setPath((gudusoft.gsqlparser.nodes.TPathSqlNode)yyv[yysp-0].yyTParseTreeNode);
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -609,7 +609,7 @@ namespace gudusoft.gsqlparser
 													nf.createObjectName(
 													null, yyv[yysp-7].yyTSourceToken,
 													yyv[yysp-5].yyTSourceToken));
-						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-1].yyTParseTreeNode);
+						((TStageLocation)yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode);
 						((TStageLocation)yyval.yyTParseTreeNode).setPath((gudusoft.gsqlparser.nodes.TPathSqlNode)yyv[yysp-0].yyTParseTreeNode);
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -700,7 +700,7 @@ namespace gudusoft.gsqlparser
 						// Wraps the single object name at yysp-0 in a fresh one-element name list,
 						// which then becomes the node's content.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.baz.getId(), 
-										(TObjectNameList)nf.createNode(ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp-0].yyTParseTreeNode));
+										(TObjectNameList)nf.createNode(ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-0].yyTParseTreeNode));
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     }
@@ -711,7 +711,7 @@ namespace gudusoft.gsqlparser
 						// the node is reused, segments collect in order and the end token moves
 						// forward with each one.
 						yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
-						((gudusoft.gsqlparser.nodes.TPathSqlNode)yyval.yyTParseTreeNode).addObjectName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-0].yyTParseTreeNode);
+						((gudusoft.gsqlparser.nodes.TPathSqlNode)yyval.yyTParseTreeNode).addObjectName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     }
 					break;
@@ -901,7 +901,7 @@ namespace gudusoft.gsqlparser
 						// name at yysp-0 is set afterwards, and the span runs from yysp-6 to the
 						// new name.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bdc.getId(), yyv[yysp-3].yyTParseTreeNode);
-						((TAlterDatabaseSqlNode)yyval.yyTParseTreeNode).setNewDatabaseName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-0].yyTParseTreeNode);
+						((TAlterDatabaseSqlNode)yyval.yyTParseTreeNode).setNewDatabaseName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-0].yyTParseTreeNode);
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     }
@@ -954,7 +954,7 @@ namespace gudusoft.gsqlparser
 						// Same as rule 1146 but one symbol longer, so the start token is found at
 						// yysp-7.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bdc.getId(), yyv[yysp-3].yyTParseTreeNode);
-						((TAlterDatabaseSqlNode)yyval.yyTParseTreeNode).setNewDatabaseName((gudusoft.gsqlparser.nodes.aw)yyv[yysp-0].yyTParseTreeNode);
+						((TAlterDatabaseSqlNode)yyval.yyTParseTreeNode).setNewDatabaseName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-0].yyTParseTreeNode);
 				        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     }

@@ -145,7 +145,7 @@ internal virtual void yyaction_477_622 ( int yyruleno )
           yyval.yyTParseTreeNode = nf.createNode(ENodeType.azh.getId(), yyv[yysp-3].yyTParseTreeNode); 
 	        if (yyv[yysp-2].yyTParseTreeNode != null)
 	        {
-	          ((TCreateDatabaseSqlNode)yyval.yyTParseTreeNode).setCloneSourceDb((aw) yyv[yysp-2].yyTParseTreeNode); 
+	          ((TCreateDatabaseSqlNode)yyval.yyTParseTreeNode).setCloneSourceDb((TObjectName) yyv[yysp-2].yyTParseTreeNode); 
 	        }
 	        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken); 
 	        // The span ends at the name, not at the clone source or later symbols, so the clone
@@ -446,7 +446,7 @@ internal virtual void yyaction_477_622 ( int yyruleno )
           // tmpnode is a shared field that is reused across actions, and it is only valid until
           // the next action overwrites it. It is used here only to build the function call before
           // attaching it to the trigger.
-          tmpnode = nf.createFunctionCall(EFunctionType.ebg, (aw) yyv[yysp-3].yyTParseTreeNode); 
+          tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp-3].yyTParseTreeNode); 
           ((TFunctionCall)tmpnode).setArgs((TExpressionList) yyv[yysp-1].yyTParseTreeNodeList); 
           ((TCreateTriggerSqlNode)yyval.yyTParseTreeNode).setFunctionCall((TFunctionCall) tmpnode); 
 	        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken); 
@@ -455,7 +455,7 @@ internal virtual void yyaction_477_622 ( int yyruleno )
 	case 566 : 
           yyval.yyTParseTreeNode = nf.createNode(ENodeType.axz.getId(), yyv[yysp-8].yyTParseTreeNode); 
 	        ((TCreateTriggerSqlNode)yyval.yyTParseTreeNode).setTriggeringClause((TTriggeringClause) yyv[yysp-7].yyTParseTreeNode); 
-          tmpnode = nf.createFunctionCall(EFunctionType.ebg, (aw) yyv[yysp-3].yyTParseTreeNode); 
+          tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp-3].yyTParseTreeNode); 
           ((TFunctionCall)tmpnode).setArgs((TExpressionList) yyv[yysp-1].yyTParseTreeNodeList); 
           ((TCreateTriggerSqlNode)yyval.yyTParseTreeNode).setFunctionCall((TFunctionCall) tmpnode); 
 	        // Same as the rule above, but with one extra leading symbol, so the start moves from

@@ -123,13 +123,13 @@ namespace gudusoft.gsqlparser
 				{
 					// Sort lists use the yyTParseTreeNodeList slot, not yyTParseTreeNode. Rules
 					// that consume this value must read the same slot.
-					yyval.yyTParseTreeNodeList = (TOrderByItemList) this.nf.createNode(nodes.ENodeType.bad.getId(), (object)(nodes.gg) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = (TOrderByItemList) this.nf.createNode(nodes.ENodeType.bad.getId(), (object)(nodes.TOrderByItem) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 
 				case 739: 
 				{
-					((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((nodes.gg) yyv[yysp - 0].yyTParseTreeNode);
+					((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((nodes.TOrderByItem) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 					break;
 				}
@@ -139,7 +139,7 @@ namespace gudusoft.gsqlparser
 					// Sort item built from the expression at yysp - 2, with a sort direction token
 					// at yysp - 1 and a trailing node at yysp - 0.
 					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.bac.getId(), (object)yyv[yysp - 2].yyTParseTreeNode);
-					((nodes.gg) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
+					((nodes.TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
 					// setEndToken is called three times, each time with a symbol further right.
 					// This assumes a later call replaces the earlier one, so the end token comes
 					// from the rightmost symbol that is present. If the optional tail symbols
@@ -887,13 +887,13 @@ namespace gudusoft.gsqlparser
 
 				case 835: 
 				{
-					yyval.yyTParseTreeNodeList = (TObjectNameList) this.nf.createNode(nodes.ENodeType.axc.getId(), (object)(global::gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = (TObjectNameList) this.nf.createNode(nodes.ENodeType.axc.getId(), (object)(global::gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 
 				case 836: 
 				{
-					((TObjectNameList) yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((global::gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+					((TObjectNameList) yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((global::gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 					break;
 				}

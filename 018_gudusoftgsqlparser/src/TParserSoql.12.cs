@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser
                 // around it.
                 case 478:
                     yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken);
-                    ((gudusoft.gsqlparser.nodes.aw)yyval.yyTParseTreeNode).setObjectType
+                    ((gudusoft.gsqlparser.nodes.TObjectName)yyval.yyTParseTreeNode).setObjectType
                     (23);
                     break;
                 case 479:
@@ -43,7 +43,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 480:
                     yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken);
-                    ((gudusoft.gsqlparser.nodes.aw)yyval.yyTParseTreeNode).setObjectType
+                    ((gudusoft.gsqlparser.nodes.TObjectName)yyval.yyTParseTreeNode).setObjectType
                     (23);
                     break;
                 case 481:
@@ -954,7 +954,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bgn.getId
                     (), yyv[yysp - 0].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TDmlEventClause)yyv[yysp - 0].yyTParseTreeNode).setTableName
-                    ((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TSimpleDmlTriggerClause)yyval.yyTParseTreeNode).setActionTimeByDummy
                     ((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);

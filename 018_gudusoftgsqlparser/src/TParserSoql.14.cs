@@ -486,10 +486,10 @@ internal partial class TParserSoql: TCustomParser {
   case 297 : {
    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bju.getId(),yyv[yysp-3].yyTParseTreeNode);((TMssqlCreateTypeSqlNode)yyval.yyTParseTreeNode).setBase_type(((TTypeName)yyv[yysp-1].yyTParseTreeNode));if (yyv[yysp-0].yyTParseTreeNode != null){((TMssqlCreateTypeSqlNode)yyval.yyTParseTreeNode).setNullNotNull(((TDummy)yyv[yysp-0].yyTParseTreeNode).st1);}yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
   } break;
-  // The external-name child is cast to aw and stored through its own setter. The span ends at that
+  // The external-name child is cast to TObjectName and stored through its own setter. The span ends at that
   // child.
   case 298 : {
-   yyval.yyTParseTreeNode = nf.createNode(ENodeType.bju.getId(),yyv[yysp-3].yyTParseTreeNode);((TMssqlCreateTypeSqlNode)yyval.yyTParseTreeNode).setExternalName(((aw)yyv[yysp-0].yyTParseTreeNode));yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+   yyval.yyTParseTreeNode = nf.createNode(ENodeType.bju.getId(),yyv[yysp-3].yyTParseTreeNode);((TMssqlCreateTypeSqlNode)yyval.yyTParseTreeNode).setExternalName(((TObjectName)yyv[yysp-0].yyTParseTreeNode));yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
   } break;
   case 299 : {
    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bju.getId(),yyv[yysp-5].yyTParseTreeNode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 

@@ -797,7 +797,7 @@ namespace gudusoft.gsqlparser
                     break;
                 
                 case 1583: 
-                    yyval.yyTParseTreeNode = nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;

@@ -291,13 +291,13 @@ internal partial class TParserSparksql : TCustomParser
         {
               // The first item starts a new order-by list. Rule 206 appends to that same list in
               // place.
-              yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(), (gg) yyv[yysp - 0].yyTParseTreeNode);
+              yyval.yyTParseTreeNodeList = (TOrderByItemList) nf.createNode(ENodeType.bad.getId(), (TOrderByItem) yyv[yysp - 0].yyTParseTreeNode);
               break;
         }
 
       case 206: 
         {
-              ((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((gg) yyv[yysp - 0].yyTParseTreeNode);
+              ((TOrderByItemList) yyv[yysp - 2].yyTParseTreeNodeList).addOrderByItem((TOrderByItem) yyv[yysp - 0].yyTParseTreeNode);
               yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
               break;
         }
@@ -307,7 +307,7 @@ internal partial class TParserSparksql : TCustomParser
               // The sort direction is taken from the optional token in the middle. That token may
               // be null, as rule 210 shows, and the call receives it either way.
               yyval.yyTParseTreeNode = nf.createNode(ENodeType.bac.getId(), yyv[yysp - 2].yyTParseTreeNode);
-              ((gg) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
+              ((TOrderByItem) yyval.yyTParseTreeNode).setSortTypeByToken(yyv[yysp - 1].yyTSourceToken);
               // setEndToken is called in order, and each call moves the end further right. The
               // last call that gets a non-null argument decides where the node ends, which covers
               // the case where a trailing optional symbol is empty.
@@ -884,7 +884,7 @@ internal partial class TParserSparksql : TCustomParser
 
       case 280: 
         {
-              yyval.yyTParseTreeNode = nf.createSimpleExpression((aw) yyv[yysp - 0].yyTParseTreeNode);
+              yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode);
               yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
               yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
               break;
@@ -894,7 +894,7 @@ internal partial class TParserSparksql : TCustomParser
         {
               // IN expression. The left side is wrapped as a simple expression, and the operator
               // token is recorded separately.
-              yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.in_t, nf.createSimpleExpression((aw) yyv[yysp - 2].yyTParseTreeNode), (TExpression) yyv[yysp - 0].yyTParseTreeNode);
+              yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.in_t, nf.createSimpleExpression((TObjectName) yyv[yysp - 2].yyTParseTreeNode), (TExpression) yyv[yysp - 0].yyTParseTreeNode);
               ((TExpression) yyval.yyTParseTreeNode).setComparisonOperator(yyv[yysp - 1].yyTSourceToken);
               yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
               yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -905,7 +905,7 @@ internal partial class TParserSparksql : TCustomParser
         {
               // A single table reference, with an optional lateral view list and a trailing
               // symbol.
-              yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (aw) yyv[yysp - 2].yyTParseTreeNode);
+              yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (TObjectName) yyv[yysp - 2].yyTParseTreeNode);
               ((TFromTable) yyval.yyTParseTreeNode).setLateralViewList(yyv[yysp - 1].yyArrayList);
 
               yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -1137,7 +1137,7 @@ internal partial class TParserSparksql : TCustomParser
         {
               // A lone value is wrapped as a one-column result list, so the value clause always
               // holds rows of TResultColumnList, even for a single bare value.
-              tmpnode = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) nf.createNode(ENodeType.azo.getId(), yyv[yysp - 0].yyTParseTreeNode));
+              tmpnode = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) nf.createNode(ENodeType.azo.getId(), yyv[yysp - 0].yyTParseTreeNode));
               yyval.yyTParseTreeNode = nf.createNode(ENodeType.blb.getId(), tmpnode);
               yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
               yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -1149,7 +1149,7 @@ internal partial class TParserSparksql : TCustomParser
               yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
               // This has the same single-value row shape as rule 299, appended to the clause built
               // so far.
-              tmpnode = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (bn) nf.createNode(ENodeType.azo.getId(), yyv[yysp - 0].yyTParseTreeNode));
+              tmpnode = (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) nf.createNode(ENodeType.azo.getId(), yyv[yysp - 0].yyTParseTreeNode));
               ((TValueClause) yyval.yyTParseTreeNode).append((TResultColumnList) tmpnode);
               yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
               break;

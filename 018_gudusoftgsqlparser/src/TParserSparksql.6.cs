@@ -115,7 +115,7 @@ namespace gudusoft.gsqlparser {
             case 1110:
                 // Call with a leading expression and a trailing list, six symbols: name token,
                 // open, first expression, separator, list, close.
-                tmpnode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.eck, (gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 5].yyTSourceToken));
+                tmpnode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.eck, (gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 5].yyTSourceToken));
                 ((gudusoft.gsqlparser.nodes.TExpressionList)yyv[yysp - 1].yyTParseTreeNodeList).insertElementAt((gudusoft.gsqlparser.nodes.TExpression)yyv[yysp - 3].yyTParseTreeNode, 0);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)tmpnode).setArgs((gudusoft.gsqlparser.nodes.TExpressionList)yyv[yysp - 1].yyTParseTreeNodeList);
                 tmpnode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -178,19 +178,19 @@ namespace gudusoft.gsqlparser {
                 // A bare identifier token becomes a one-part object name and is wrapped as a
                 // simple expression. The next two rules build the same shape from different token
                 // kinds.
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
 
             case 1118:
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
 
             case 1119:
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
@@ -198,7 +198,7 @@ namespace gudusoft.gsqlparser {
             case 1120:
                 // The child is already an object-name node, so it is wrapped directly without
                 // building a new name.
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -206,7 +206,7 @@ namespace gudusoft.gsqlparser {
             case 1121:
                 // Two-part name: qualifier token, separator, name token. The first slot stays
                 // null.
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken));
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
@@ -214,7 +214,7 @@ namespace gudusoft.gsqlparser {
             case 1122:
                 // Three-part name, with each part two symbols apart because separators sit between
                 // them.
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)nf.createObjectName(yyv[yysp - 4].yyTSourceToken, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken));
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName(yyv[yysp - 4].yyTSourceToken, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
@@ -228,7 +228,7 @@ namespace gudusoft.gsqlparser {
             case 1124:
                 // Name node, operator, expression. The name is turned into a simple expression
                 // first, so both operands have the type the expression factory expects.
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createExpression(EExpressionType.dly, (gudusoft.gsqlparser.nodes.TExpression)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 2].yyTParseTreeNode), (gudusoft.gsqlparser.nodes.TExpression)yyv[yysp - 0].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createExpression(EExpressionType.dly, (gudusoft.gsqlparser.nodes.TExpression)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode), (gudusoft.gsqlparser.nodes.TExpression)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -605,8 +605,8 @@ namespace gudusoft.gsqlparser {
                 break;
 
             case 1189:
-                ((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 2].yyTParseTreeNode).setAtsign(yyv[yysp - 1].yyTSourceToken);
-                ((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 2].yyTParseTreeNode).setDblink((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode).setAtsign(yyv[yysp - 1].yyTSourceToken);
+                ((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode).setDblink((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = (TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode;
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -689,7 +689,7 @@ namespace gudusoft.gsqlparser {
             case 1206:
                 // Window function call without arguments. The window definition and filter may be
                 // null when their optional rules matched empty.
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 4].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 1].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setFilterClause((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
@@ -702,7 +702,7 @@ namespace gudusoft.gsqlparser {
 
             case 1207:
                 // Same as the previous rule, with an argument list at yysp - 3.
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 5].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setArgs((gudusoft.gsqlparser.nodes.TExpressionList)yyv[yysp - 3].yyTParseTreeNodeList);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 1].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setFilterClause((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 0].yyTParseTreeNode);
@@ -713,7 +713,7 @@ namespace gudusoft.gsqlparser {
                 break;
 
             case 1208:
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 6].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 6].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setAggregateType(EAggregateType.fko);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setArgs((gudusoft.gsqlparser.nodes.TExpressionList)yyv[yysp - 3].yyTParseTreeNodeList);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 1].yyTParseTreeNode);
@@ -725,7 +725,7 @@ namespace gudusoft.gsqlparser {
                 break;
 
             case 1209:
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 6].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 6].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setAggregateType(EAggregateType.fkp);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setArgs((gudusoft.gsqlparser.nodes.TExpressionList)yyv[yysp - 3].yyTParseTreeNodeList);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 1].yyTParseTreeNode);
@@ -737,8 +737,8 @@ namespace gudusoft.gsqlparser {
                 break;
 
             case 1210:
-                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 5].yyTParseTreeNode);
-                ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setArgs((gudusoft.gsqlparser.nodes.TExpressionList)nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.axh.getId(), (object)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 3].yyTSourceToken))));
+                yyval.yyTParseTreeNode = (TParseTreeNode)nf.createFunctionCall(EFunctionType.ebg, (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setArgs((gudusoft.gsqlparser.nodes.TExpressionList)nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.axh.getId(), (object)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 3].yyTSourceToken))));
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 1].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setFilterClause((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
@@ -784,7 +784,7 @@ namespace gudusoft.gsqlparser {
                 // Reuses the definition node, names it after the token at yysp - 2, and moves its
                 // start back to that name.
                 yyval.yyTParseTreeNode = (TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode;
-                ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setName((gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 2].yyTSourceToken));
+                ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setName((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 2].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 break;
 
@@ -796,7 +796,7 @@ namespace gudusoft.gsqlparser {
             case 1219:
                 // Window given only by name: a fresh definition node holding just that name.
                 yyval.yyTParseTreeNode = (TParseTreeNode)nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.bmj.getId());
-                ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setName((gudusoft.gsqlparser.nodes.aw)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
+                ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setName((gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
@@ -809,7 +809,7 @@ namespace gudusoft.gsqlparser {
                 // Full inline window: optional reference name, partition, order and frame. Any of
                 // these can be null when its optional rule matched empty.
                 yyval.yyTParseTreeNode = (TParseTreeNode)nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.bmj.getId());
-                ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setReferenceName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 4].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setReferenceName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setPartitionClause((gudusoft.gsqlparser.nodes.TPartitionClause)yyv[yysp - 3].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setOrderBy((gudusoft.gsqlparser.nodes.TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
                 ((gudusoft.gsqlparser.nodes.TWindowDef)yyval.yyTParseTreeNode).setWindowFrame((gudusoft.gsqlparser.nodes.TWindowFrame)yyv[yysp - 1].yyTParseTreeNode);

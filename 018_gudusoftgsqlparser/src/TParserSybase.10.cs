@@ -98,12 +98,12 @@ namespace gudusoft.gsqlparser
                     }
 
                 case 741: 
-                        yyval.yyTParseTreeNodeList = (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode);
+                        yyval.yyTParseTreeNodeList = (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                     
                 break;
 
                 case 742: 
-                        ((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((gudusoft.gsqlparser.nodes.aw)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
+                        ((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     
                 break;
 
@@ -564,12 +564,12 @@ namespace gudusoft.gsqlparser
                 break;
 
                 case 833: 
-                        tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bcz.getId(), yyv[yysp - 2].yyTParseTreeNodeList); tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken); tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbg.getId(), yyv[yysp - 7].yyTParseTreeNode, (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 5].yyTParseTreeNode), yyv[yysp - 2].yyTParseTreeNodeList); ((gudusoft.gsqlparser.nodes.TPivotClause)yyval.yyTParseTreeNode).setType(1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+                        tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bcz.getId(), yyv[yysp - 2].yyTParseTreeNodeList); tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken); tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbg.getId(), yyv[yysp - 7].yyTParseTreeNode, (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode), yyv[yysp - 2].yyTParseTreeNodeList); ((gudusoft.gsqlparser.nodes.TPivotClause)yyval.yyTParseTreeNode).setType(1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     
                 break;
 
                 case 834: 
-                        tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bcx.getId(), yyv[yysp - 2].yyTParseTreeNode); tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken); tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbg.getId(), (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 7].yyTParseTreeNode), (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.aw)yyv[yysp - 5].yyTParseTreeNode), tmpnode); ((gudusoft.gsqlparser.nodes.TPivotClause)yyval.yyTParseTreeNode).setType(2); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+                        tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bcx.getId(), yyv[yysp - 2].yyTParseTreeNode); tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken); tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbg.getId(), (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 7].yyTParseTreeNode), (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode), tmpnode); ((gudusoft.gsqlparser.nodes.TPivotClause)yyval.yyTParseTreeNode).setType(2); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     
                 break;
 

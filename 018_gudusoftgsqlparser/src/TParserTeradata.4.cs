@@ -688,12 +688,12 @@ namespace gudusoft.gsqlparser
 				// This builds a dedicated node type, not a TFunctionCall, with the name resolved
 				// through the vendor- and object-type-aware factory and the argument node list at
 				// yysp - 1.
-				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bth.getId(), gudusoft.gsqlparser.nodes.aw.createObjectName(EDbVendor.fss, EDbObjectType.ccx, yyv[yysp - 3].yyTSourceToken), yyv[yysp - 1].yyTParseTreeNodeList);
+				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bth.getId(), gudusoft.gsqlparser.nodes.TObjectName.createObjectName(EDbVendor.fss, EDbObjectType.ccx, yyv[yysp - 3].yyTSourceToken), yyv[yysp - 1].yyTParseTreeNodeList);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				break;
 			case 2331:
-				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bth.getId(), gudusoft.gsqlparser.nodes.aw.createObjectName(EDbVendor.fss, EDbObjectType.ccx, yyv[yysp - 3].yyTSourceToken), yyv[yysp - 1].yyTParseTreeNodeList);
+				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bth.getId(), gudusoft.gsqlparser.nodes.TObjectName.createObjectName(EDbVendor.fss, EDbObjectType.ccx, yyv[yysp - 3].yyTSourceToken), yyv[yysp - 1].yyTParseTreeNodeList);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				break;

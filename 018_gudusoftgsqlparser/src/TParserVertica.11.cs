@@ -35,7 +35,7 @@ using Object = java.lang.Object;
         switch (yyruleno)
         {
           case 426:
-            this.yyval.yyTParseTreeNode = this.nf.createSimpleExpression((aw) this.yyv[this.yysp - 0].yyTParseTreeNode);
+            this.yyval.yyTParseTreeNode = this.nf.createSimpleExpression((TObjectName) this.yyv[this.yysp - 0].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
             break;
@@ -127,8 +127,8 @@ using Object = java.lang.Object;
             // when the source had no label, so it is unwrapped only when present. The end label at
             // yysp - 1 is stored as-is, null or not.
             if (this.yyv[this.yysp - 6].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 6].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 6].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(1);
             // The start is set twice: first from the keyword token, then from the label node at
             // yysp - 6. The end is likewise set from the token at yysp - 2 and then from the end
@@ -149,8 +149,8 @@ using Object = java.lang.Object;
             // - 7.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 5].yyTParseTreeNode);
             if (this.yyv[this.yysp - 7].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 7].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 7].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(2);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 6].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 7].yyTParseTreeNode);
@@ -163,8 +163,8 @@ using Object = java.lang.Object;
             // setSelectSqlNode.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 8].yyTParseTreeNode);
             if (this.yyv[this.yysp - 10].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 10].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 10].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(4);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setSelectSqlNode((TSelectSqlNode) this.yyv[this.yysp - 6].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 9].yyTSourceToken);
@@ -177,8 +177,8 @@ using Object = java.lang.Object;
             // at yysp - 11 and the lower and upper bounds at yysp - 9 and yysp - 7.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 11].yyTParseTreeNode, (object) this.yyv[this.yysp - 9].yyTParseTreeNode, (object) this.yyv[this.yysp - 7].yyTParseTreeNode);
             if (this.yyv[this.yysp - 13].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 13].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 13].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(3);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 12].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 13].yyTParseTreeNode);
@@ -191,8 +191,8 @@ using Object = java.lang.Object;
             // yysp - 7. Only this rule sets reverse.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 12].yyTParseTreeNode, (object) this.yyv[this.yysp - 9].yyTParseTreeNode, (object) this.yyv[this.yysp - 7].yyTParseTreeNode);
             if (this.yyv[this.yysp - 14].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 14].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 14].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(3);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setReverse(true);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 13].yyTSourceToken);
@@ -206,8 +206,8 @@ using Object = java.lang.Object;
             // SELECT form.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 8].yyTParseTreeNode, (object) this.nf.createObjectNameWithPart(this.yyv[this.yysp - 6].yyTSourceToken));
             if (this.yyv[this.yysp - 10].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 10].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 10].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(4);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 9].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 10].yyTParseTreeNode);
@@ -219,8 +219,8 @@ using Object = java.lang.Object;
             // argument expression list at yysp - 7 is stored as cursor parameter names.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 11].yyTParseTreeNode, (object) this.nf.createObjectNameWithPart(this.yyv[this.yysp - 9].yyTSourceToken));
             if (this.yyv[this.yysp - 13].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 13].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 13].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(4);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setCursorParameterNames((TExpressionList) this.yyv[this.yysp - 7].yyTParseTreeNodeList);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 12].yyTSourceToken);
@@ -233,8 +233,8 @@ using Object = java.lang.Object;
             // and the same setup as rule 447, only with offsets two slots deeper.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 10].yyTParseTreeNode, (object) this.nf.createObjectNameWithPart(this.yyv[this.yysp - 8].yyTSourceToken));
             if (this.yyv[this.yysp - 12].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 12].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 12].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(4);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 11].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 12].yyTParseTreeNode);
@@ -246,8 +246,8 @@ using Object = java.lang.Object;
             // attached through setExecuteExpr and does not go to the constructor.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 9].yyTParseTreeNode);
             if (this.yyv[this.yysp - 11].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 11].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 11].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(4);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setExecuteExpr((TExpression) this.yyv[this.yysp - 6].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 10].yyTSourceToken);
@@ -260,8 +260,8 @@ using Object = java.lang.Object;
             // list at yysp - 6 is stored separately.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfk.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 11].yyTParseTreeNode);
             if (this.yyv[this.yysp - 13].yyTParseTreeNode != null)
-              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 13].yyTParseTreeNode).node1);
-            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TLoopStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 13].yyTParseTreeNode).node1);
+            ((TLoopStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setKind(4);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setExecuteExpr((TExpression) this.yyv[this.yysp - 8].yyTParseTreeNode);
             ((TLoopStmt) this.yyval.yyTParseTreeNode).setExecuteUsingVars((TExpressionList) this.yyv[this.yysp - 6].yyTParseTreeNodeList);
@@ -291,8 +291,8 @@ using Object = java.lang.Object;
             // present.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bmu.getId(), (object) this.yyv[this.yysp - 4].yyTParseTreeNodeList, (object) this.yyv[this.yysp - 9].yyTParseTreeNode);
             if (this.yyv[this.yysp - 11].yyTParseTreeNode != null)
-              ((TForEachStmt) this.yyval.yyTParseTreeNode).setLabelName((aw) ((TDummy) this.yyv[this.yysp - 11].yyTParseTreeNode).node1);
-            ((TForEachStmt) this.yyval.yyTParseTreeNode).setEndlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TForEachStmt) this.yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) this.yyv[this.yysp - 11].yyTParseTreeNode).node1);
+            ((TForEachStmt) this.yyval.yyTParseTreeNode).setEndlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             ((TForEachStmt) this.yyval.yyTParseTreeNode).setArrayExpr((TExpression) this.yyv[this.yysp - 5].yyTParseTreeNode);
             if (this.yyv[this.yysp - 8].yyTParseTreeNode != null)
               ((TForEachStmt) this.yyval.yyTParseTreeNode).setSliceValue((TConstant) this.yyv[this.yysp - 8].yyTParseTreeNode);
@@ -313,7 +313,7 @@ using Object = java.lang.Object;
             // condition. Each later call runs last, so it wins when it sets a value.
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfn.getId(), (object) this.yyv[this.yysp - 0].yyTParseTreeNode);
             if (this.yyv[this.yysp - 1].yyTParseTreeNode != null)
-              ((TExitStmt) this.yyval.yyTParseTreeNode).setExitlabelName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+              ((TExitStmt) this.yyval.yyTParseTreeNode).setExitlabelName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 2].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setEndToken((TSourceToken) this.yyv[this.yysp - 2].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 1].yyTParseTreeNode);
@@ -422,13 +422,13 @@ using Object = java.lang.Object;
             break;
           case 476:
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfr.getId(), (object) this.yyv[this.yysp - 2].yyTSourceToken);
-            ((TRaiseStmt) this.yyval.yyTParseTreeNode).setConditionName((aw) this.yyv[this.yysp - 1].yyTParseTreeNode);
+            ((TRaiseStmt) this.yyval.yyTParseTreeNode).setConditionName((TObjectName) this.yyv[this.yysp - 1].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 3].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 1].yyTParseTreeNode);
             break;
           case 477:
             this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bfr.getId(), (object) this.yyv[this.yysp - 4].yyTSourceToken, (object) this.yyv[this.yysp - 1].yyTParseTreeNodeList);
-            ((TRaiseStmt) this.yyval.yyTParseTreeNode).setConditionName((aw) this.yyv[this.yysp - 3].yyTParseTreeNode);
+            ((TRaiseStmt) this.yyval.yyTParseTreeNode).setConditionName((TObjectName) this.yyv[this.yysp - 3].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setStartToken((TSourceToken) this.yyv[this.yysp - 5].yyTSourceToken);
             this.yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) this.yyv[this.yysp - 1].yyTParseTreeNodeList);
             break;
@@ -507,7 +507,7 @@ using Object = java.lang.Object;
             this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
             break;
           case 499:
-            this.yyval.yyTParseTreeNode = this.nf.createSimpleExpression((aw) this.yyv[this.yysp - 0].yyTParseTreeNode);
+            this.yyval.yyTParseTreeNode = this.nf.createSimpleExpression((TObjectName) this.yyv[this.yysp - 0].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
             break;
@@ -694,11 +694,11 @@ using Object = java.lang.Object;
             this.yyval.yyTParseTreeNode.setEndToken((TSourceToken) this.yyv[this.yysp - 0].yyTSourceToken);
             break;
           case 545:
-            ((TObjectNameList) this.yyv[this.yysp - 2].yyTParseTreeNode).addObjectName((aw) this.yyv[this.yysp - 0].yyTParseTreeNode);
+            ((TObjectNameList) this.yyv[this.yysp - 2].yyTParseTreeNode).addObjectName((TObjectName) this.yyv[this.yysp - 0].yyTParseTreeNode);
             this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 2].yyTParseTreeNode;
             break;
           case 546:
-            this.yyval.yyTParseTreeNode = (TObjectNameList) this.nf.createNode(ENodeType.axc.getId(), (object) (aw) this.yyv[this.yysp - 0].yyTParseTreeNode);
+            this.yyval.yyTParseTreeNode = (TObjectNameList) this.nf.createNode(ENodeType.axc.getId(), (object) (TObjectName) this.yyv[this.yysp - 0].yyTParseTreeNode);
             break;
           case 547:
             this.yyval.copy(this.yyv[this.yysp - 0]);

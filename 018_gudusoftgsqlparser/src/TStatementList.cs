@@ -53,7 +53,7 @@ namespace gudusoft.gsqlparser
             TCustomSqlStatement tcustomSqlStatement = (TCustomSqlStatement) this.items.get(p);
             // A statement of type hdf is assumed to be a TTeradataUsing; the cast throws if
             // another class carries that type.
-            if (tcustomSqlStatement.sqlstatementtype == ESqlStatementType.hdf)
+            if (tcustomSqlStatement.sqlstatementtype == ESqlStatementType.sstteradatausing)
             {
                 TCustomSqlStatement sqlRequest = ((gudusoft.gsqlparser.stmt.teradata.TTeradataUsing) tcustomSqlStatement).getSqlRequest();
                 // The inner request can be missing after a parse error; the wrapper itself is then

@@ -374,7 +374,7 @@ namespace gudusoft.gsqlparser {
                         // wrapper, then the label wrapper, then its node1.
                         if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 5].yyTParseTreeNode).node1 != null)
                         {
-                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.aw) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 5].yyTParseTreeNode).node1)).node1);
+                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.TObjectName) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 5].yyTParseTreeNode).node1)).node1);
                         }
                         if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 5].yyTParseTreeNode).list1 != null)
                         {
@@ -385,7 +385,7 @@ namespace gudusoft.gsqlparser {
                     {
                         ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setExceptionClause((gudusoft.gsqlparser.nodes.TExceptionClause) yyv[yysp - 2].yyTParseTreeNode);
                     }
-                    ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
                     // setStartToken is called twice, and the call with the optional label wrapper
                     // comes last. A later non-null value presumably wins, so the label start
                     // replaces the keyword start when present. The end token works the same way,
@@ -405,14 +405,14 @@ namespace gudusoft.gsqlparser {
                     {
                         if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 3].yyTParseTreeNode).node1 != null)
                         {
-                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.aw) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 3].yyTParseTreeNode).node1)).node1);
+                            ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((gudusoft.gsqlparser.nodes.TObjectName) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 3].yyTParseTreeNode).node1)).node1);
                         }
                         if (((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 3].yyTParseTreeNode).list1 != null)
                         {
                             ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setDeclareStmts((gudusoft.gsqlparser.nodes.TStatementListSqlNode) ((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 3].yyTParseTreeNode).list1);
                         }
                     }
-                    ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
                     // The label wrapper goes second so that, when it is present, it takes
                     // precedence as the start.
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
@@ -531,7 +531,7 @@ namespace gudusoft.gsqlparser {
                     {
                         ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setDeclareType(gudusoft.gsqlparser.EDeclareType.aef);
                     }
-                    ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setCollateName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setCollateName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setDefaultValue((gudusoft.gsqlparser.nodes.TExpression) yyv[yysp - 0].yyTParseTreeNode);
                     this.tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                     this.tmpnode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -560,7 +560,7 @@ namespace gudusoft.gsqlparser {
                     {
                         ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setDeclareType(gudusoft.gsqlparser.EDeclareType.aef);
                     }
-                    ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setCollateName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setCollateName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 3].yyTParseTreeNode);
                     this.tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
                     this.tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken);
                     this.tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -573,7 +573,7 @@ namespace gudusoft.gsqlparser {
                 case 91: 
                     this.tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bfl.getId(), yyv[yysp - 4].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setDeclareType(gudusoft.gsqlparser.EDeclareType.aet);
-                    ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setAliasItem((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 1].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.stmt.TVarDeclStmt) this.tmpnode).setAliasItem((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
                     this.tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                     this.tmpnode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayb.getId(), this.tmpnode);
@@ -583,7 +583,7 @@ namespace gudusoft.gsqlparser {
                 
                 case 92: 
                     this.tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.aye.getId(), yyv[yysp - 1].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.stmt.TCursorDeclStmt) this.tmpnode).setCursorName((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 6].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.stmt.TCursorDeclStmt) this.tmpnode).setCursorName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 6].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.stmt.TCursorDeclStmt) this.tmpnode).setCursorParameterDeclarations((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 3].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.stmt.TCursorDeclStmt) this.tmpnode).setKind((short) 1);
                     this.tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
@@ -878,7 +878,7 @@ namespace gudusoft.gsqlparser {
                 
                 case 146: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayw.getId(), gudusoft.gsqlparser.EExecType.cps, yyv[yysp - 2].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
@@ -893,14 +893,14 @@ namespace gudusoft.gsqlparser {
                 
                 case 148: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayw.getId(), gudusoft.gsqlparser.EExecType.cps, yyv[yysp - 3].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 0].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 
                 case 149: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayw.getId(), gudusoft.gsqlparser.EExecType.cps, yyv[yysp - 4].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setUsingVariables((gudusoft.gsqlparser.nodes.TExpressionList) yyv[yysp - 0].yyTParseTreeNodeList);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken((gudusoft.gsqlparser.nodes.TParseTreeNode) yyv[yysp - 0].yyTParseTreeNodeList);
@@ -908,7 +908,7 @@ namespace gudusoft.gsqlparser {
                 
                 case 150: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayw.getId(), gudusoft.gsqlparser.EExecType.cps, yyv[yysp - 5].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.aw) yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setIntoVariable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TExecuteSqlNode) yyval.yyTParseTreeNode).setUsingVariables((gudusoft.gsqlparser.nodes.TExpressionList) yyv[yysp - 0].yyTParseTreeNodeList);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken((gudusoft.gsqlparser.nodes.TParseTreeNode) yyv[yysp - 0].yyTParseTreeNodeList);

@@ -52,7 +52,7 @@ namespace gudusoft.gsqlparser
 					// node one slot back. The optional modifier list sits in the last slot.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awa.getId(), EDataType.duf);
 					((TTypeName)yyval.yyTParseTreeNode).setType(3);
-					((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((aw)yyv[yysp - 1].yyTParseTreeNode).getEndToken());
+					((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((TObjectName)yyv[yysp - 1].yyTParseTreeNode).getEndToken());
 					// The last slot is null when the optional modifier rule reduced to its empty
 					// alternative (see cases 1764 and 1791). Without this check the cast to TDummy
 					// would throw on a plain type with no modifiers.
@@ -1025,7 +1025,7 @@ namespace gudusoft.gsqlparser
 				{
 					// The type at yysp - 0 is wrapped as a simple expression so it can stand as
 					// the right operand.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression)yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((aw)yyv[yysp - 0].yyTParseTreeNode));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(), EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, (TExpression)yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -29,7 +29,7 @@ namespace gudusoft.gsqlparser.compiler {
 		/// <summary>
 		/// Resolution is handed straight to doResolve with no DELETE-specific handling.
 		/// </summary>
-		public override TSymbol resolve(aw objectName)
+		public override TSymbol resolve(TObjectName objectName)
 		{
 			return doResolve(objectName);
 		}

@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.compiler
 		/// Lookup goes entirely through the shared doResolve logic, with no update-specific rules
 		/// added here.
 		/// </summary>
-		public override gudusoft.gsqlparser.compiler.TSymbol resolve(gudusoft.gsqlparser.nodes.aw objectName)
+		public override gudusoft.gsqlparser.compiler.TSymbol resolve(gudusoft.gsqlparser.nodes.TObjectName objectName)
 		{
 			return doResolve(objectName);
 		}

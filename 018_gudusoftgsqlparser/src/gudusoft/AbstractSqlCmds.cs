@@ -16,7 +16,7 @@ namespace sqlcmds
         protected internal volatile TSqlCmdList sqlCmdList;
         internal object initLockObject;
         protected internal volatile bool initialized = false;
-        protected internal ESqlStatementType gnewsqlstatementtype = ESqlStatementType.fua;
+        protected internal ESqlStatementType gnewsqlstatementtype = ESqlStatementType.sstinvalid;
         
         protected internal abstract void  initializeCommands();
         public abstract TCustomSqlStatement issql(TSourceToken p0, EFindSqlStateType p1, TCustomSqlStatement p2);
@@ -385,21 +385,21 @@ namespace sqlcmds
                             {
                                 sqlstmt = new TDeleteSqlStatement(vendor);
                                 ((TDeleteSqlStatement) sqlstmt).isctequery = true;
-                                gnewsqlstatementtype = ESqlStatementType.fuc;
+                                gnewsqlstatementtype = ESqlStatementType.sstdelete;
                                 break;
                             }
                             else if (nesting == 0 && token.tokencode == 418)
                             {
                                 sqlstmt = new TMergeSqlStatement(vendor);
                                 ((TMergeSqlStatement) sqlstmt).isctequery = true;
-                                gnewsqlstatementtype = ESqlStatementType.fuy;
+                                gnewsqlstatementtype = ESqlStatementType.sstmerge;
                                 break;
                             }
                             else if (nesting == 0 && token.tokencode == 302)
                             {
                                 sqlstmt = new TInsertSqlStatement(vendor);
                                 ((TInsertSqlStatement) sqlstmt).isctequery = true;
-                                gnewsqlstatementtype = ESqlStatementType.fue;
+                                gnewsqlstatementtype = ESqlStatementType.sstinsert;
                                 ((TInsertSqlStatement) sqlstmt).dummytag = 1;
                                 // Also marks the tokens after the insert keyword, up to the first
                                 // stop token or the last token, with status eld.
@@ -437,14 +437,14 @@ namespace sqlcmds
                             {
                                 sqlstmt = new TSelectSqlStatement(vendor);
                                 ((TSelectSqlStatement) sqlstmt).isctequery = true;
-                                gnewsqlstatementtype = ESqlStatementType.fub;
+                                gnewsqlstatementtype = ESqlStatementType.sstselect;
                                 break;
                             }
                             else if (nesting == 0 && token.tokencode == 301)
                             {
                                 sqlstmt = new TSelectSqlStatement(vendor);
                                 ((TSelectSqlStatement) sqlstmt).isctequery = true;
-                                gnewsqlstatementtype = ESqlStatementType.fub;
+                                gnewsqlstatementtype = ESqlStatementType.sstselect;
                                 break;
                             }
                             else if (nesting == 0 && token.tokencode == 304)
@@ -452,7 +452,7 @@ namespace sqlcmds
                                 sqlstmt = new TUpdateSqlStatement(vendor);
                                 ((TUpdateSqlStatement) sqlstmt).isctequery = true;
                                 ((TUpdateSqlStatement) sqlstmt).dummytag = 1;
-                                gnewsqlstatementtype = ESqlStatementType.fud;
+                                gnewsqlstatementtype = ESqlStatementType.sstupdate;
                                 break;
                             }
                             else if (vendor == EDbVendor.fsb && nesting == 0 && token.tokencode == 329)
@@ -462,13 +462,13 @@ namespace sqlcmds
                                 {
                                     sqlstmt = new TInsertSqlStatement(vendor);
                                     ((TInsertSqlStatement) sqlstmt).isctequery = true;
-                                    gnewsqlstatementtype = ESqlStatementType.fue;
+                                    gnewsqlstatementtype = ESqlStatementType.sstinsert;
                                 }
                                 else
                                 {
                                     sqlstmt = new TSelectSqlStatement(vendor);
                                     ((TSelectSqlStatement) sqlstmt).isctequery = true;
-                                    gnewsqlstatementtype = ESqlStatementType.hsy;
+                                    gnewsqlstatementtype = ESqlStatementType.ssthiveFromQuery;
                                 }
                                 break;
                             }
@@ -522,7 +522,7 @@ namespace sqlcmds
         {
             ensureInitialized();
             TSqlCmd sqlcmd = finddbcmd(token, sqlCmdList);
-            return sqlcmd == null ? ESqlStatementType.fua : sqlcmd.sqlstatementtype;
+            return sqlcmd == null ? ESqlStatementType.sstinvalid : sqlcmd.sqlstatementtype;
         }
 
         protected internal object initLock

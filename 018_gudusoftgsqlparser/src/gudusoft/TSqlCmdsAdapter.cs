@@ -40,9 +40,9 @@ namespace sqlcmds
                 TSqlCmds.TSqlCmdList cmdList = monolithicCmds.getSqlCmdList(vendor);
                 if (cmdList == null || cmdList.size() == 0)
                 {
-                    return ESqlStatementType.ftz;
+                    return ESqlStatementType.sstunknown;
                 }
-                return ESqlStatementType.ftz;
+                return ESqlStatementType.sstunknown;
             }
         }
         

@@ -8,13 +8,13 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public class TAlterTypeSqlNode : TParseTreeNode
 	{
-		private aw typeName;
+		private TObjectName typeName;
 
 		private java.util.ArrayList alterTypeOptionList;
 
 		public override void init(object arg1, object arg2)
 		{
-			typeName = (aw)arg1;
+			typeName = (TObjectName)arg1;
 			alterTypeOptionList = (java.util.ArrayList)arg2;
 		}
 
@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.nodes
 		{
 		}
 
-		public virtual aw getTypeName()
+		public virtual TObjectName getTypeName()
 		{
 			return typeName;
 		}

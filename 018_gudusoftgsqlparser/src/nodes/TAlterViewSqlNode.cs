@@ -12,13 +12,13 @@ namespace gudusoft.gsqlparser.nodes
     public class TAlterViewSqlNode : TParseTreeNode
     {
         [LineNumberTable(new byte[] { 159, 123, 66, 104 })]
-        public virtual void setNewViewName(aw newViewName)
+        public virtual void setNewViewName(TObjectName newViewName)
         {
             this.newViewName = newViewName;
         }
 
         [LineNumberTable(new byte[] { 159, 121, 66, 104 })]
-        public virtual void setOwnerName(aw ownerName)
+        public virtual void setOwnerName(TObjectName ownerName)
         {
             this.ownerName = ownerName;
         }
@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.nodes
         public override void init(object arg1, object arg2)
         {
             this.alterViewOption = (EAlterViewOption)arg1;
-            this.viewName = (aw)arg2;
+            this.viewName = (TObjectName)arg2;
             // Marks the name as a view object so later name handling treats it as one.
             this.viewName.setDbObjectType(EDbObjectType.cdw);
         }
@@ -48,13 +48,13 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         [LineNumberTable(20)]
-        public virtual aw getSchemaName()
+        public virtual TObjectName getSchemaName()
         {
             return this.schemaName;
         }
 
         [LineNumberTable(28)]
-        public virtual aw getOwnerName()
+        public virtual TObjectName getOwnerName()
         {
             return this.ownerName;
         }
@@ -80,7 +80,7 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         [LineNumberTable(53)]
-        public virtual aw getViewName()
+        public virtual TObjectName getViewName()
         {
             return this.viewName;
         }
@@ -88,7 +88,7 @@ namespace gudusoft.gsqlparser.nodes
         [LineNumberTable(new byte[] { 159, 127, 162, 109, 115 })]
         public override void init(object arg1)
         {
-            this.viewName = (aw)arg1;
+            this.viewName = (TObjectName)arg1;
             this.viewName.setDbObjectType(EDbObjectType.cdw);
         }
 
@@ -99,7 +99,7 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         [LineNumberTable(72)]
-        public virtual aw getNewViewName()
+        public virtual TObjectName getNewViewName()
         {
             return this.newViewName;
         }
@@ -134,7 +134,7 @@ namespace gudusoft.gsqlparser.nodes
             {
                 // For cvb the third argument is the new view name, marked as a view like the old
                 // one.
-                this.newViewName = (aw)arg3;
+                this.newViewName = (TObjectName)arg3;
                 this.newViewName.setDbObjectType(EDbObjectType.cdw);
             }
             else if (this.alterViewOption == EAlterViewOption.cvc)
@@ -153,11 +153,11 @@ namespace gudusoft.gsqlparser.nodes
             }
             else if (this.alterViewOption == EAlterViewOption.cvg)
             {
-                this.ownerName = (aw)arg3;
+                this.ownerName = (TObjectName)arg3;
             }
             else if (this.alterViewOption == EAlterViewOption.cvh)
             {
-                this.schemaName = (aw)arg3;
+                this.schemaName = (TObjectName)arg3;
             }
             else if (this.alterViewOption == EAlterViewOption.cvl)
             {
@@ -168,15 +168,15 @@ namespace gudusoft.gsqlparser.nodes
 
         private string comment;
 
-        private aw schemaName;
+        private TObjectName schemaName;
 
-        private aw ownerName;
+        private TObjectName ownerName;
 
-        private aw viewName;
+        private TObjectName viewName;
 
         private EAlterViewOption alterViewOption;
 
-        private aw newViewName;
+        private TObjectName newViewName;
 
         private TSelectSqlNode selectSqlNode;
 

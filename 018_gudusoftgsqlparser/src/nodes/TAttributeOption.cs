@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.nodes
 	public class TAttributeOption : TParseTreeNode
 	{
 
-		private aw optionName;
+		private TObjectName optionName;
 		private TTypeName optionValueDataType;
 		private TConstant optionValueConstant;
 		public enum EValueType
@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.nodes
 			return optionValue;
 		}
 
-		public virtual aw getOptionName()
+		public virtual TObjectName getOptionName()
 		{
 			return optionName;
 		}
@@ -52,7 +52,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		public override void init(Object arg1, Object arg2)
 		{
-			optionName = (aw)arg1;
+			optionName = (TObjectName)arg1;
 
 			// Checks run in this order; a value of none of these types leaves value type at its
 			// default and the text null.
@@ -76,7 +76,7 @@ namespace gudusoft.gsqlparser.nodes
 			}
 		}
 
-		public virtual void setOptionName(aw optionName)
+		public virtual void setOptionName(TObjectName optionName)
 		{
 			this.optionName = optionName;
 		}

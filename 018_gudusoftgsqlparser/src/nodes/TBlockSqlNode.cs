@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public class TBlockSqlNode : TNodeWithLabel
 	{
-		protected internal aw outerLabelName;
+		protected internal TObjectName outerLabelName;
 
 		protected internal TStatementList declareStatements;
 
@@ -185,12 +185,12 @@ namespace gudusoft.gsqlparser.nodes
 			this.stmts = stmts;
 		}
 
-		public virtual void setOuterLabelName(aw outerLabelName)
+		public virtual void setOuterLabelName(TObjectName outerLabelName)
 		{
 			this.outerLabelName = outerLabelName;
 		}
 
-		public virtual aw getOuterLabelName()
+		public virtual TObjectName getOuterLabelName()
 		{
 			return outerLabelName;
 		}

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.nodes
 	/// List of common table expressions with a positional lookup by name.
 	/// </summary>
 	[Signature("Lgudusoft/gsqlparser/nodes/TParseTreeNodeList<Lgudusoft/gsqlparser/nodes/TCTE;>;")]
-	public class TCTEList : ad
+	public class TCTEList : TParseTreeNodeList
 	{
 		[Obsolete]
 		[Signature("Ljava/util/HashMap<Ljava/lang/String;Lgudusoft/gsqlparser/nodes/TCTE;>;")]

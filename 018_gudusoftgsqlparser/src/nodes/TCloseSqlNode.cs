@@ -3,13 +3,13 @@ namespace gudusoft.gsqlparser.nodes
 {
 	public class TCloseSqlNode:TParseTreeNode
 	{
-		private aw cursorName;
+		private TObjectName cursorName;
 		public TCloseSqlNode()
 		{
 			cursorName = null;
 		}
 		
-		public virtual aw getCursorName()
+		public virtual TObjectName getCursorName()
 		{
 			return cursorName;
 		}
@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.nodes
 		public override void init(System.Object arg1)
 		{
 			// A null argument throws on the following type check.
-			cursorName = (aw) arg1;
+			cursorName = (TObjectName) arg1;
 			if (cursorName.getDbObjectType() != EDbObjectType.cct)
 			{
 				cursorName.setDbObjectType(EDbObjectType.cct);

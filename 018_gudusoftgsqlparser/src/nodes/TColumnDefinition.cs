@@ -187,7 +187,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(182)]
-		public virtual aw getColumnName()
+		public virtual TObjectName getColumnName()
 		{
 			return columnName;
 		}
@@ -224,7 +224,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 112, 162, 104})]
-		public virtual void setComment(aw comment)
+		public virtual void setComment(TObjectName comment)
 		{
 			this.comment = comment;
 		}
@@ -413,7 +413,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(118)]
-		public virtual aw getComment()
+		public virtual TObjectName getComment()
 		{
 			return comment;
 		}
@@ -429,7 +429,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 105, 66, 233, 159, 162, 232, 160, 80, 232, 160, 95, 136, 232, 80, 232, 82, 232, 83, 232, 91, 232, 75, 232, 92, 232, 74, 232, 160, 101, 104, 104, 232, 158, 198, 104})]
-		public TColumnDefinition(aw columnName)
+		public TColumnDefinition(TObjectName columnName)
 		{
 			this.asJson = false;
 			this.columnReferences = null;
@@ -451,14 +451,14 @@ namespace gudusoft.gsqlparser.nodes
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 104, 130, 109, 111})]
 		public override void init(object arg1)
 		{
-			this.columnName = (aw)arg1;
+			this.columnName = (TObjectName)arg1;
 			columnName.setObjectType(1);
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 102, 66, 109, 109, 103, 141})]
 		public override void init(object arg1, object arg2)
 		{
-			this.columnName = (aw)arg1;
+			this.columnName = (TObjectName)arg1;
 			columnName.setObjectType(1);
 			// A null type argument leaves the data type unchanged instead of clearing it.
 			if (arg2 != null)
@@ -470,7 +470,7 @@ namespace gudusoft.gsqlparser.nodes
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 100, 98, 109, 109, 103, 141, 109})]
 		public override void init(object arg1, object arg2, object arg3)
 		{
-			this.columnName = (aw)arg1;
+			this.columnName = (TObjectName)arg1;
 			columnName.setObjectType(1);
 			if (arg2 != null)
 			{
@@ -481,7 +481,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 		
 		[global::IKVM.Attributes.LineNumberTable(new byte[] {159, 96, 130, 104})]
-		public virtual void setColumnName(aw columnName)
+		public virtual void setColumnName(TObjectName columnName)
 		{
 			this.columnName = columnName;
 		}
@@ -792,9 +792,9 @@ namespace gudusoft.gsqlparser.nodes
 		
 		private global::gudusoft.gsqlparser.nodes.TColumnAttributes columnAttributes;
 		
-		private aw comment;
+		private TObjectName comment;
 		
-		private aw columnName;
+		private TObjectName columnName;
 		
 		private global::gudusoft.gsqlparser.nodes.TObjectNameList columnReferences;
 		

@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		private TConstant length;
 
-		private aw columnName;
+		private TObjectName columnName;
 
 		private ESortType sortType;
 
@@ -29,7 +29,7 @@ namespace gudusoft.gsqlparser.nodes
 			108,
 			104
 		})]
-		public TColumnWithSortOrder(aw columnName)
+		public TColumnWithSortOrder(TObjectName columnName)
 		{
 			// Default sort type applied when the constructor is given no sort order; the
 			// parameterless constructor leaves sortType unset.
@@ -46,7 +46,7 @@ namespace gudusoft.gsqlparser.nodes
 		})]
 		public override void init(object arg1)
 		{
-			columnName = (aw)arg1;
+			columnName = (TObjectName)arg1;
 		}
 
 		[LineNumberTable(new byte[]
@@ -122,7 +122,7 @@ namespace gudusoft.gsqlparser.nodes
 			106,
 			104
 		})]
-		public TColumnWithSortOrder(aw columnName, ESortType sortType)
+		public TColumnWithSortOrder(TObjectName columnName, ESortType sortType)
 			: this(columnName)
 		{
 			this.sortType = sortType;
@@ -135,7 +135,7 @@ namespace gudusoft.gsqlparser.nodes
 			98,
 			104
 		})]
-		public virtual void setColumnName(aw columnName)
+		public virtual void setColumnName(TObjectName columnName)
 		{
 			this.columnName = columnName;
 		}
@@ -153,7 +153,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable(70)]
-		public virtual aw getColumnName()
+		public virtual TObjectName getColumnName()
 		{
 			return columnName;
 		}

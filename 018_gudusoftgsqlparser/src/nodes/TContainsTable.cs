@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.nodes
 		public const int containstable = 1;
 		public const int freetexttable = 2;
 		private int type;
-		private aw tableName;
+		private TObjectName tableName;
 		private TInExpr column_or_columnList;
 		private TExpression contains_search_condition;
 		/// <summary>
@@ -75,7 +75,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 		
 		[LineNumberTable(44)]
-		public virtual aw getTableName()
+		public virtual TObjectName getTableName()
 		{
 			return tableName;
 		}
@@ -85,7 +85,7 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			// Argument order is fixed: table name, then column references, then the search
 			// condition.
-			tableName = (aw) arg1;
+			tableName = (TObjectName) arg1;
 			columnReferences = (TExpression) arg2;
 			contains_search_condition = (TExpression) arg3;
 		}
@@ -111,7 +111,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 		
 		[LineNumberTable(new byte[]{159, 124, 162, 104})]
-		public virtual void  setTableName(aw tableName)
+		public virtual void  setTableName(TObjectName tableName)
 		{
 			this.tableName = tableName;
 		}

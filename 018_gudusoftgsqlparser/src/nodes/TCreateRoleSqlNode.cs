@@ -13,11 +13,11 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public class TCreateRoleSqlNode : TParseTreeNode
 	{
-		private aw roleName;
+		private TObjectName roleName;
 		[Signature("Ljava/util/ArrayList<Lgudusoft/gsqlparser/nodes/TRoleOption;>;")]
 		private java.util.ArrayList roleOptions;
 		[LineNumberTable(11)]
-		public virtual aw getRoleName()
+		public virtual TObjectName getRoleName()
 		{
 			return roleName;
 		}
@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.nodes
 		[LineNumberTable(new byte[]{159, 138, 162, 109, 103, 141})]
 		public override void  init(object arg1, object arg2)
 		{
-			roleName = (aw) arg1;
+			roleName = (TObjectName) arg1;
 			// A null option list leaves roleOptions unset, so getRoleOptions returns null rather
 			// than an empty list when no options were parsed.
 			if (arg2 != null)

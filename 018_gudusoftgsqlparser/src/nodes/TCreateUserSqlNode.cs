@@ -5,10 +5,10 @@ namespace gudusoft.gsqlparser.nodes
     /// </summary>
     public class TCreateUserSqlNode : global::gudusoft.gsqlparser.nodes.TParseTreeNode
     {
-        private global::gudusoft.gsqlparser.aw userName;
+        private global::gudusoft.gsqlparser.nodes.TObjectName userName;
 
         [global::IKVM.Attributes.LineNumberTableAttribute(8)]
-        public virtual global::gudusoft.gsqlparser.aw getUserName()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getUserName()
         {
             return this.userName;
         }
@@ -26,7 +26,7 @@ namespace gudusoft.gsqlparser.nodes
         {
             // A cast, not a copy. An argument of any other type throws InvalidCastException, while
             // null is accepted and getUserName then returns null.
-            this.userName = (global::gudusoft.gsqlparser.aw)arg1;
+            this.userName = (global::gudusoft.gsqlparser.nodes.TObjectName)arg1;
         }
     }
 }

@@ -10,15 +10,15 @@ namespace gudusoft.gsqlparser.nodes
         private global::java.util.ArrayList createViewOptions;
         private global::gudusoft.gsqlparser.nodes.TCreateTableOption commentClause;
         private global::gudusoft.gsqlparser.nodes.TSelectSqlNode selectSqlNode;
-        private global::gudusoft.gsqlparser.aw viewName;
+        private global::gudusoft.gsqlparser.nodes.TObjectName viewName;
         private global::gudusoft.gsqlparser.nodes.TViewAliasClause viewAliasClause;
         private global::gudusoft.gsqlparser.nodes.TRestrictionClause restrictionClause;
         private global::gudusoft.gsqlparser.TSourceToken stForce;
         private global::gudusoft.gsqlparser.TSourceToken stReplace;
-        private global::gudusoft.gsqlparser.aw rowTypeName;
+        private global::gudusoft.gsqlparser.nodes.TObjectName rowTypeName;
         private bool ifNotExists;
         private global::gudusoft.gsqlparser.nodes.hive.THiveTableProperties tableProperties;
-        private global::gudusoft.gsqlparser.aw tableComment;
+        private global::gudusoft.gsqlparser.nodes.TObjectName tableComment;
         private global::gudusoft.gsqlparser.nodes.TObjectNameList viewPartitionColumnList;
         private global::gudusoft.gsqlparser.nodes.TObjectNameList viewAttributeList;
         private bool force;
@@ -43,7 +43,7 @@ namespace gudusoft.gsqlparser.nodes
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             159, 114, 130, 104})]
-        public virtual void setRowTypeName(global::gudusoft.gsqlparser.aw rowTypeName)
+        public virtual void setRowTypeName(global::gudusoft.gsqlparser.nodes.TObjectName rowTypeName)
         {
             this.rowTypeName = rowTypeName;
         }
@@ -56,8 +56,8 @@ namespace gudusoft.gsqlparser.nodes
             159, 98, 98, 141, 115})]
         public override void init(object arg1)
         {
-            this.viewName = (global::gudusoft.gsqlparser.aw)arg1;
-            global::gudusoft.gsqlparser.aw a = this.viewName;
+            this.viewName = (global::gudusoft.gsqlparser.nodes.TObjectName)arg1;
+            global::gudusoft.gsqlparser.nodes.TObjectName a = this.viewName;
             a.setDbObjectType(global::gudusoft.gsqlparser.EDbObjectType.cdw);
             return;
         }
@@ -229,7 +229,7 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(119)]
-        public virtual global::gudusoft.gsqlparser.aw getRowTypeName()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getRowTypeName()
         {
             return this.rowTypeName;
         }
@@ -288,7 +288,7 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(166)]
-        public virtual global::gudusoft.gsqlparser.aw getViewName()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getViewName()
         {
             return this.viewName;
         }

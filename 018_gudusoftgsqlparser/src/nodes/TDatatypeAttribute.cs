@@ -37,7 +37,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(110)]
-		public virtual aw getNamedName()
+		public virtual TObjectName getNamedName()
 		{
 			return this.namedName;
 		}
@@ -110,7 +110,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(98)]
-		public virtual aw getValue_identifier()
+		public virtual TObjectName getValue_identifier()
 		{
 			return this.value_identifier;
 		}
@@ -136,7 +136,7 @@ namespace gudusoft.gsqlparser.nodes
 			}
 			case 2:
 			{
-				this.namedName = (aw)arg2;
+				this.namedName = (TObjectName)arg2;
 				// For a named attribute, the name is also tagged with a database object type.
 				this.namedName.setDbObjectType(EDbObjectType.ccr);
 				break;
@@ -158,7 +158,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{159, 106, 130, 104})]
-		public virtual void setValue_identifier(aw value_identifier)
+		public virtual void setValue_identifier(TObjectName value_identifier)
 		{
 			this.value_identifier = value_identifier;
 		}
@@ -202,7 +202,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		private string attributeValue;
 
-		private global::gudusoft.gsqlparser.nodes.aw value_identifier;
+		private global::gudusoft.gsqlparser.nodes.TObjectName value_identifier;
 
 		private global::gudusoft.gsqlparser.nodes.TConstant value_literal;
 
@@ -210,7 +210,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		private global::gudusoft.gsqlparser.nodes.TExpression defaultValue;
 
-		private global::gudusoft.gsqlparser.nodes.aw namedName;
+		private global::gudusoft.gsqlparser.nodes.TObjectName namedName;
 
 		[global::System.Runtime.CompilerServices.SpecialName()]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Synthetic)]

@@ -11,9 +11,9 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public class TDmlEventClause : TTriggerEventClause
 	{
-		internal aw tableName;
+		internal TObjectName tableName;
 
-		private aw nestedTableColumn;
+		private TObjectName nestedTableColumn;
 
 		[LineNumberTable(new byte[]
 		{
@@ -23,14 +23,14 @@ namespace gudusoft.gsqlparser.nodes
 			104,
 			115
 		})]
-		public virtual void setTableName(aw tableName)
+		public virtual void setTableName(TObjectName tableName)
 		{
 			this.tableName = tableName;
 			this.tableName.setDbObjectType(EDbObjectType.cdq);
 		}
 
 		[LineNumberTable(19)]
-		public virtual aw getTableName()
+		public virtual TObjectName getTableName()
 		{
 			return tableName;
 		}
@@ -49,9 +49,9 @@ namespace gudusoft.gsqlparser.nodes
 		public override void init(object arg1, object arg2)
 		{
 			// Only the first argument goes to the base init; the second is the table name, so arg2
-			// must be an aw or the cast throws.
+			// must be an TObjectName or the cast throws.
 			base.init(arg1);
-			tableName = (aw)arg2;
+			tableName = (TObjectName)arg2;
 			tableName.setObjectType(3);
 			tableName.setDbObjectType(EDbObjectType.cdq);
 		}
@@ -72,7 +72,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable(27)]
-		public virtual aw getNestedTableColumn()
+		public virtual TObjectName getNestedTableColumn()
 		{
 			return nestedTableColumn;
 		}
@@ -90,7 +90,7 @@ namespace gudusoft.gsqlparser.nodes
 			// Runs the two-argument init first so the table name is typed before the nested column
 			// is stored.
 			init(arg1, arg2);
-			nestedTableColumn = (aw)arg3;
+			nestedTableColumn = (TObjectName)arg3;
 		}
 	}
 }

@@ -32,15 +32,15 @@ namespace gudusoft.gsqlparser.nodes
 			dmlType = (ESqlStatementType) arg1;
 			// Event names follow this mapping of statement types; any other type leaves the event
 			// name unchanged.
-			if (dmlType == ESqlStatementType.fuc)
+			if (dmlType == ESqlStatementType.sstdelete)
 			{
 				setEventName("delete");
 			}
-			else if (dmlType == ESqlStatementType.fue)
+			else if (dmlType == ESqlStatementType.sstinsert)
 			{
 				setEventName("insert");
 			}
-			else if (dmlType == ESqlStatementType.fud)
+			else if (dmlType == ESqlStatementType.sstupdate)
 			{
 				setEventName("update");
 			}

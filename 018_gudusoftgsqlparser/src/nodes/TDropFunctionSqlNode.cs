@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.nodes
 	public class TDropFunctionSqlNode:TParseTreeNode
 	{
 		private java.util.ArrayList functions;
-		private aw functionName;
+		private TObjectName functionName;
 		private TObjectNameList functionNameList;
 		public TDropFunctionSqlNode()
 		{
@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.nodes
             return this.functions;
 		}
 
-		public virtual aw getFunctionName()
+		public virtual TObjectName getFunctionName()
 		{
 			return functionName;
 		}
@@ -37,9 +37,9 @@ namespace gudusoft.gsqlparser.nodes
 			{
 				functionNameList = (TObjectNameList) arg1;
 			}
-			else if (arg1 is aw)
+			else if (arg1 is TObjectName)
 			{
-				functionName = (aw) arg1;
+				functionName = (TObjectName) arg1;
 			}
 			else
 			{

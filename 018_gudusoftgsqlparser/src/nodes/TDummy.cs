@@ -65,7 +65,7 @@ namespace gudusoft.gsqlparser.nodes
             this.objectType = EDbObjectType.cdq;
             this.arrayList1 = (ArrayList) null;
             this.tokens = new ArrayList();
-            this.sqlstatementtype = ESqlStatementType.ftz;
+            this.sqlstatementtype = ESqlStatementType.sstunknown;
         }
 
         /// <summary>

@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser.nodes
 	/// <summary>
 	/// Typed list of exception handlers backed by the base list.
 	/// </summary>
-	public class TExceptionHandlerList : ad
+	public class TExceptionHandlerList : TParseTreeNodeList
 	{
 		public virtual void  addExceptionHandler(TExceptionHandler groupByItem)
 		{

@@ -439,7 +439,7 @@ namespace gudusoft.gsqlparser.nodes
             this.constantOperand = constantOperand;
         }
         
-        public virtual void  setObjectOperand(aw objectOperand)
+        public virtual void  setObjectOperand(TObjectName objectOperand)
         {
             this.objectOperand = objectOperand;
         }
@@ -448,7 +448,7 @@ namespace gudusoft.gsqlparser.nodes
         /// Builds an expression around an object operand, with the operand kind fixed by the
         /// constructor argument.
         /// </summary>
-        public static TExpression createExpression(EDbVendor dbVendor, aw objectOperand)
+        public static TExpression createExpression(EDbVendor dbVendor, TObjectName objectOperand)
         {
             TExpression e = new TExpression(EExpressionType.dfw);
             e.setObjectOperand(objectOperand);

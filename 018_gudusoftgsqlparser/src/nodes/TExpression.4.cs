@@ -94,7 +94,7 @@ namespace gudusoft.gsqlparser.nodes
 			return dataTypeConversionList.getElement(0);
 		}
 
-		public virtual aw getSequenceName() {
+		public virtual TObjectName getSequenceName() {
 			return sequenceName;
 		}
 
@@ -195,7 +195,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 
-		public TExpression( aw objectOperand )
+		public TExpression( TObjectName objectOperand )
 		{
 			columnsInsideExpression = null;
 			dataConversions = null;
@@ -329,12 +329,12 @@ namespace gudusoft.gsqlparser.nodes
 		/// Wraps both name operands as leaf expressions before building the binary node. The
 		/// overload below does the same with a constant on the right.
 		/// </summary>
-		public static TExpression createExpression(EDbVendor dbVendor, EExpressionType pExpressionType, TSourceToken pOperatorToken, aw pLeft, aw pRight)
+		public static TExpression createExpression(EDbVendor dbVendor, EExpressionType pExpressionType, TSourceToken pOperatorToken, TObjectName pLeft, TObjectName pRight)
 		{
 			return createExpression( dbVendor, pExpressionType, pOperatorToken, createExpression( dbVendor, pLeft ), createExpression( dbVendor, pRight ) );
 		}
 
-		public static TExpression createExpression(EDbVendor dbVendor, EExpressionType pExpressionType, TSourceToken pOperatorToken, aw pLeft, TConstant pRight)
+		public static TExpression createExpression(EDbVendor dbVendor, EExpressionType pExpressionType, TSourceToken pOperatorToken, TObjectName pLeft, TConstant pRight)
 		{
 			return createExpression( dbVendor, pExpressionType, pOperatorToken, createExpression( dbVendor, pLeft ), createExpression( dbVendor, pRight ) );
 		}
@@ -385,7 +385,7 @@ namespace gudusoft.gsqlparser.nodes
 				// The casts here throw InvalidCastException if arg2 does not match the slot its
 				// case expects.
 				case 1:
-					sequenceName = (aw) arg2;
+					sequenceName = (TObjectName) arg2;
 					break;
 				case 2:
 					// Case 2 picks the target field by arg2's runtime type. If arg2 matches none
@@ -446,7 +446,7 @@ namespace gudusoft.gsqlparser.nodes
 					json_path = (java.util.ArrayList) arg2;
 					break;
 				case 18:
-					objectOperand = (aw) arg2;
+					objectOperand = (TObjectName) arg2;
 					break;
 				case 19:
 					exprList = (TExpressionList) arg2;
@@ -464,7 +464,7 @@ namespace gudusoft.gsqlparser.nodes
 			int caseNo = hd.fbx[expressionType.ordinal()];
 			if ( caseNo == 1 )
 			{
-				sequenceName = (aw) arg2;
+				sequenceName = (TObjectName) arg2;
 				// arg3 is optional here. A null leaves leftOperand and over_clause untouched, and
 				// so does a type other than TExpression or TAnalyticFunction.
 				if ( arg3 != null )
@@ -481,7 +481,7 @@ namespace gudusoft.gsqlparser.nodes
 			}
 			else if ( caseNo == compoundParenthesis )
 			{
-				objectOperand = (aw) arg2;
+				objectOperand = (TObjectName) arg2;
 				exprList = (TExpressionList) arg3;
 			}
 			else if ( caseNo == compoundUnaryMinus )
@@ -517,7 +517,7 @@ namespace gudusoft.gsqlparser.nodes
 			switch ( hd.fbx[expressionType.ordinal()] )
 			{
 				case 23:
-					objectOperand = (aw) arg3;
+					objectOperand = (TObjectName) arg3;
 					// A single-operand node takes its start and end tokens from that operand, so
 					// its text span matches the operand exactly.
 					setStartToken( objectOperand );
@@ -553,13 +553,13 @@ namespace gudusoft.gsqlparser.nodes
 				case 29:
 					// Adds one more name part to an object-name operand. Each part shifts up one
 					// level: part becomes object, object becomes schema, and arg4 becomes the new
-					// part. The node then takes dfw and shares the same aw instance as the inner
+					// part. The node then takes dfw and shares the same TObjectName instance as the inner
 					// expression. Any other inner type switches this node to dlk and drops arg3
 					// and arg4.
 					TExpression expression = (TExpression) arg3;
 					if ( expression.getExpressionType() == EExpressionType.dfw )
 					{
-						aw objectName = expression.getObjectOperand();
+						TObjectName objectName = expression.getObjectOperand();
 						objectName.setSchemaToken( objectName.getObjectToken() );
 						objectName.setObjectToken( objectName.getPartToken() );
 						objectName.setPartToken( (TSourceToken) arg4 );
@@ -635,7 +635,7 @@ namespace gudusoft.gsqlparser.nodes
 			return typeName;
 		}
 
-		public virtual aw getFieldName() {
+		public virtual TObjectName getFieldName() {
 			return fieldName;
 		}
 

@@ -155,7 +155,7 @@ namespace gudusoft.gsqlparser.nodes
         {
          this.functionName.getDatabaseToken().setDbObjType(3);
         }
-        gudusoft.gsqlparser.nodes.aw columnName = new gudusoft.gsqlparser.nodes.aw();
+        gudusoft.gsqlparser.nodes.TObjectName columnName = new gudusoft.gsqlparser.nodes.TObjectName();
         columnName.init(this.functionName.getDatabaseToken(), this.functionName.getSchemaToken());
         columnName.setGsqlparser(psql.getGsqlparser());
         psql.linkColumnReferenceToTable(columnName, plocation);
@@ -419,14 +419,14 @@ namespace gudusoft.gsqlparser.nodes
 
     case 35: 
     {
-     ad items = orderByList;
+     TParseTreeNodeList items = orderByList;
      items.doParse(psql, plocation);
      break;
     }
 
     case 36: 
     {
-     ad items = this.getOrderByList();
+     TParseTreeNodeList items = this.getOrderByList();
      items.doParse(psql, plocation);
      break;
     }
@@ -435,7 +435,7 @@ namespace gudusoft.gsqlparser.nodes
     {
      if ((this.getOrderByList() != null))
      {
-      ad items = this.getOrderByList();
+      TParseTreeNodeList items = this.getOrderByList();
       items.doParse(psql, plocation);
       break;
      }
@@ -458,7 +458,7 @@ namespace gudusoft.gsqlparser.nodes
      // its column, to a table.
      if (this.functionName.getObjectToken() != null && this.functionName.getPartToken() != null)
      {
-      gudusoft.gsqlparser.nodes.aw columnName = new gudusoft.gsqlparser.nodes.aw();
+      gudusoft.gsqlparser.nodes.TObjectName columnName = new gudusoft.gsqlparser.nodes.TObjectName();
       columnName.init(this.functionName.getObjectToken(), this.functionName.getPartToken());
       columnName.setGsqlparser(psql.getGsqlparser());
       psql.linkColumnReferenceToTable(columnName, plocation);
@@ -540,7 +540,7 @@ namespace gudusoft.gsqlparser.nodes
   /// column, and 3 if nothing is known about the function. The static resource map is checked
   /// first, then the SQL environment.
   /// </summary>
-  public virtual int isColumnInThisTableFunction(gudusoft.gsqlparser.sqlenv.TSQLEnv sqlEnv, gudusoft.gsqlparser.EDbVendor dbVendor, gudusoft.gsqlparser.nodes.aw pColumn)
+  public virtual int isColumnInThisTableFunction(gudusoft.gsqlparser.sqlenv.TSQLEnv sqlEnv, gudusoft.gsqlparser.EDbVendor dbVendor, gudusoft.gsqlparser.nodes.TObjectName pColumn)
   {
    int result = 3;
    string name = java.lang.String.instancehelper_toUpperCase(this.getFunctionName().toString());
@@ -1117,7 +1117,7 @@ namespace gudusoft.gsqlparser.nodes
 
   protected internal EFunctionType functionType = gudusoft.gsqlparser.nodes.EFunctionType.ebi;
 
-  protected internal gudusoft.gsqlparser.nodes.aw functionName = null;
+  protected internal gudusoft.gsqlparser.nodes.TObjectName functionName = null;
 
   public virtual void setExpr1(gudusoft.gsqlparser.nodes.TExpression expr1)
   {
@@ -1503,12 +1503,12 @@ namespace gudusoft.gsqlparser.nodes
    this.functionType = functionType;
   }
 
-  public virtual aw getFunctionName()
+  public virtual TObjectName getFunctionName()
   {
    return functionName;
   }
 
-  public virtual void setFunctionName(gudusoft.gsqlparser.nodes.aw functionName)
+  public virtual void setFunctionName(gudusoft.gsqlparser.nodes.TObjectName functionName)
   {
    this.functionName = functionName;
   }
@@ -1531,7 +1531,7 @@ namespace gudusoft.gsqlparser.nodes
 
   public override void init(object arg1)
   {
-   functionName = (aw)arg1;
+   functionName = (TObjectName)arg1;
    // Names of this object type receive the legacy substring code as their object type.
    if (functionName.getDbObjectType() == EDbObjectType.ccn)
    {
@@ -1552,7 +1552,7 @@ namespace gudusoft.gsqlparser.nodes
    }
    else
    {
-    if (arg1 is aw)
+    if (arg1 is TObjectName)
     {
      functionType = (EFunctionType)arg2;
      this.init(arg1);

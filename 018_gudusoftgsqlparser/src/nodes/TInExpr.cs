@@ -89,7 +89,7 @@ namespace gudusoft.gsqlparser.nodes
 		114, 108, 114, 108, 146, 173})]
 		public override void init(object arg1)
 		{
-			// The type tests run in order, and aw is tested before TExpression. Any type that does
+			// The type tests run in order, and TObjectName is tested before TExpression. Any type that does
 			// not match ends in the TSourceToken cast, which throws for an unexpected type.
 			if (arg1 is TSelectSqlNode)
 			{
@@ -103,9 +103,9 @@ namespace gudusoft.gsqlparser.nodes
 				}
 				else
 				{
-					if (arg1 is aw)
+					if (arg1 is TObjectName)
 					{
-						this.obj = (aw)arg1;
+						this.obj = (TObjectName)arg1;
 					}
 					else
 					{
@@ -166,7 +166,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		private TSourceToken st;
 
-		private global::gudusoft.gsqlparser.nodes.aw obj;
+		private global::gudusoft.gsqlparser.nodes.TObjectName obj;
 
 		private TExpression func_expr;
 

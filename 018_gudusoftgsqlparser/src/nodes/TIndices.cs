@@ -76,7 +76,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 		private TExpression lowerSubscript;
 		private TExpression upperSubscript;
-		private aw attributeName;
+		private TObjectName attributeName;
 		private IndicesType indicesType;
 		private bool slice;
 		private TExpressionList subscriptList;
@@ -92,7 +92,7 @@ namespace gudusoft.gsqlparser.nodes
 			return attributeName == null;
 		}
 		[LineNumberTable(212)]
-		public virtual aw getAttributeName()
+		public virtual TObjectName getAttributeName()
 		{
 			return attributeName;
 		}
@@ -181,7 +181,7 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			// Argument order is fixed: attribute name, lower subscript, upper subscript; any may
 			// be null.
-			attributeName = (aw) arg1;
+			attributeName = (TObjectName) arg1;
 			lowerSubscript = (TExpression) arg2;
 			upperSubscript = (TExpression) arg3;
 		}
@@ -196,7 +196,7 @@ namespace gudusoft.gsqlparser.nodes
 			this.upperSubscript = upperSubscript;
 		}
 		[LineNumberTable(new byte[]{159, 27, 130, 104})]
-		public virtual void  setAttributeName(aw attributeName)
+		public virtual void  setAttributeName(TObjectName attributeName)
 		{
 			this.attributeName = attributeName;
 		}

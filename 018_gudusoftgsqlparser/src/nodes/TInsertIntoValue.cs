@@ -71,7 +71,7 @@ namespace gudusoft.gsqlparser.nodes
 					// Each listed column is registered on the table as a reference and as a linked
 					// column, and is pointed back at the table. The table therefore knows which
 					// columns the insert names.
-					global::gudusoft.gsqlparser.nodes.aw objectName = this.columnList.getObjectName(i);
+					global::gudusoft.gsqlparser.nodes.TObjectName objectName = this.columnList.getObjectName(i);
 					objectName.setLocation(global::gudusoft.gsqlparser.ESqlClause.enk);
 					this.table.getObjectNameReferences().addObjectName(objectName);
 					this.table.getLinkedColumns().addObjectName(objectName);

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.nodes
 	{
 		private bool repair;
 
-		private aw tableName;
+		private TObjectName tableName;
 
 		[Signature("Ljava/util/ArrayList<Lgudusoft/gsqlparser/nodes/TPartitionExtensionClause;>;")]
 		private java.util.ArrayList partitionSpecList;
@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable(36)]
-		public virtual aw getTableName()
+		public virtual TObjectName getTableName()
 		{
 			return this.tableName;
 		}
@@ -58,7 +58,7 @@ namespace gudusoft.gsqlparser.nodes
 		public override void init(object arg1, object arg2)
 		{
 			this.init(arg1);
-			this.tableName = (aw)arg2;
+			this.tableName = (TObjectName)arg2;
 		}
 
 		[LineNumberTable(13)]

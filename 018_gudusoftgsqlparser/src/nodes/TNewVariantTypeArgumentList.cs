@@ -5,7 +5,7 @@ namespace gudusoft.gsqlparser.nodes
 	/// <summary>
 	/// Typed list of variant type arguments backed by the base list.
 	/// </summary>
-	public class TNewVariantTypeArgumentList : ad
+	public class TNewVariantTypeArgumentList : TParseTreeNodeList
 	{
 		public virtual void  addNewVariantTypeArgument(TNewVariantTypeArgument arg)
 		{

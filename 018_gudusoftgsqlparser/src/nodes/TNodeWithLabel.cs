@@ -4,26 +4,26 @@ namespace gudusoft.gsqlparser.nodes
 {
 	public class TNodeWithLabel : TParseTreeNode
 	{
-		private aw labelName;
+		private TObjectName labelName;
 
-		private aw endlabelName;
+		private TObjectName endlabelName;
 
-		public virtual aw getEndlabelName()
+		public virtual TObjectName getEndlabelName()
 		{
 			return endlabelName;
 		}
 
-		public virtual void setEndlabelName(aw endlabelName)
+		public virtual void setEndlabelName(TObjectName endlabelName)
 		{
 			this.endlabelName = endlabelName;
 		}
 
-		public virtual aw getLabelName()
+		public virtual TObjectName getLabelName()
 		{
 			return labelName;
 		}
 
-		public virtual void setLabelName(aw labelName)
+		public virtual void setLabelName(TObjectName labelName)
 		{
 			this.labelName = labelName;
 			// A null label is stored as is, with no object type set on it.

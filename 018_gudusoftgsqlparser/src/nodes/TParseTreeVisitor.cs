@@ -189,12 +189,12 @@ public partial class TParseTreeVisitor : java.lang.Object
 	/// overload for a related type does not redirect calls already bound to this one.
 	/// </summary>
 	[IKVM.Attributes.LineNumberTable(421)]
-	public virtual void preVisit(ad node)
+	public virtual void preVisit(TParseTreeNodeList node)
 	{
 	}
 	
 	[IKVM.Attributes.LineNumberTable(422)]
-	public virtual void postVisit(ad node)
+	public virtual void postVisit(TParseTreeNodeList node)
 	{
 	}
 

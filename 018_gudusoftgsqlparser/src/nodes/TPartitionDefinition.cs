@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.nodes
 	{
 		private ETablePartitionType tablePartitionType;
 
-		private aw partitionName;
+		private TObjectName partitionName;
 
 		private TExpressionList lessThanValueList;
 
@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable(30)]
-		public virtual aw getPartitionName()
+		public virtual TObjectName getPartitionName()
 		{
 			return partitionName;
 		}
@@ -121,7 +121,7 @@ namespace gudusoft.gsqlparser.nodes
 		public override void init(object arg1, object arg2, object arg3)
 		{
 			tablePartitionType = (ETablePartitionType)arg1;
-			partitionName = (aw)arg2;
+			partitionName = (TObjectName)arg2;
 			// Type cbx stores arg3 as the less-than list, type cby as the in-value list; any other
 			// type leaves both lists null and drops arg3.
 			int num = PartitionTypeSwitchMap.ordinalMap[tablePartitionType.ordinal()];

@@ -8,10 +8,10 @@ namespace gudusoft.gsqlparser.nodes
     /// </summary>
     public class TPartitionExtensionClause : TParseTreeNode
     {
-        private aw partitionName;
+        private TObjectName partitionName;
         private TExpressionList keyValues;
         private TObjectNameList partitoinNames;
-        private aw partitionLocation;
+        private TObjectName partitionLocation;
 
         /// <summary>
         /// Only this node is visited. The name, keys and location are not passed to the visitor.
@@ -30,14 +30,14 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         /// <summary>
-        /// The type is checked in order: aw, then TExpressionList, then TObjectNameList. Null or
+        /// The type is checked in order: TObjectName, then TExpressionList, then TObjectNameList. Null or
         /// any other type sets nothing and returns silently.
         /// </summary>
         [LineNumberTable(new byte[] { 159, 135, 130, 108, 114, 108, 114, 108, 141 })]
         public override void init(object arg1)
         {
-            if (arg1 is aw)
-                this.partitionName = (aw)arg1;
+            if (arg1 is TObjectName)
+                this.partitionName = (TObjectName)arg1;
             else if (arg1 is TExpressionList)
                 this.keyValues = (TExpressionList)arg1;
             else
@@ -55,7 +55,7 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         [LineNumberTable(13)]
-        public virtual aw getPartitionLocation()
+        public virtual TObjectName getPartitionLocation()
         {
             return this.partitionLocation;
         }
@@ -67,24 +67,24 @@ namespace gudusoft.gsqlparser.nodes
         }
 
         [LineNumberTable(26)]
-        public virtual aw getPartitionName()
+        public virtual TObjectName getPartitionName()
         {
             return this.partitionName;
         }
 
         /// <summary>
-        /// Only partitionLocation is cast directly, so a non-aw second argument throws, while an
+        /// Only partitionLocation is cast directly, so a non-TObjectName second argument throws, while an
         /// unrecognised first argument is ignored.
         /// </summary>
         [LineNumberTable(new byte[] { 159, 132, 66, 104, 109 })]
         public override void init(object arg1, object arg2)
         {
             this.init(arg1);
-            this.partitionLocation = (aw)arg2;
+            this.partitionLocation = (TObjectName)arg2;
         }
 
         [LineNumberTable(new byte[] { 159, 131, 98, 104 })]
-        public virtual void setPartitionName(aw partitionName)
+        public virtual void setPartitionName(TObjectName partitionName)
         {
             this.partitionName = partitionName;
         }

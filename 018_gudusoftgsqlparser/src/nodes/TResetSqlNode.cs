@@ -5,10 +5,10 @@ namespace gudusoft.gsqlparser.nodes
     /// </summary>
     public class TResetSqlNode : global::gudusoft.gsqlparser.nodes.TParseTreeNode
     {
-        private global::gudusoft.gsqlparser.aw variableName;
+        private global::gudusoft.gsqlparser.nodes.TObjectName variableName;
 
         [global::IKVM.Attributes.LineNumberTableAttribute(8)]
-        public virtual global::gudusoft.gsqlparser.aw getVariableName()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getVariableName()
         {
             return this.variableName;
         }
@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.nodes
         public override void init(object arg1)
         {
             // A cast, not a copy. A wrong type throws, while null is kept as is.
-            this.variableName = (global::gudusoft.gsqlparser.aw)arg1;
+            this.variableName = (global::gudusoft.gsqlparser.nodes.TObjectName)arg1;
         }
     }
 }

@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(54)]
-		public virtual aw getConstraintName()
+		public virtual TObjectName getConstraintName()
 		{
 			return this.constraintName;
 		}
@@ -73,11 +73,11 @@ namespace gudusoft.gsqlparser.nodes
 			// Sets the restriction type first, then the constraint name. arg2 may be null when no
 			// constraint is named.
 			this.init(arg1);
-			this.constraintName = (aw)arg2;
+			this.constraintName = (TObjectName)arg2;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]{159, 126, 162, 104})]
-		public virtual void setConstraintName(aw constraintName)
+		public virtual void setConstraintName(TObjectName constraintName)
 		{
 			this.constraintName = constraintName;
 		}
@@ -86,6 +86,6 @@ namespace gudusoft.gsqlparser.nodes
 
 		private int type;
 
-		private global::gudusoft.gsqlparser.nodes.aw constraintName;
+		private global::gudusoft.gsqlparser.nodes.TObjectName constraintName;
 	}
 }

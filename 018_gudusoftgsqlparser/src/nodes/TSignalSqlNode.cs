@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.nodes
 			return stateValue;
 		}
 		
-		virtual public gudusoft.gsqlparser.nodes.aw getConditionName()
+		virtual public gudusoft.gsqlparser.nodes.TObjectName getConditionName()
 		{
 			return conditionName;
 		}
@@ -46,7 +46,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// <summary>
 		/// SIGNAL condition name for teradata
 		/// </summary>
-		private gudusoft.gsqlparser.nodes.aw conditionName;
+		private gudusoft.gsqlparser.nodes.TObjectName conditionName;
 		
 		/// <summary>
 		/// SIGNAL information settings
@@ -72,9 +72,9 @@ namespace gudusoft.gsqlparser.nodes
 			if (arg1 is TExpression)
 				// sql state value
 				stateValue = (TExpression) arg1;
-			else if (arg1 is gudusoft.gsqlparser.nodes.aw)
+			else if (arg1 is gudusoft.gsqlparser.nodes.TObjectName)
 				// condition name for teradata
-				conditionName = (gudusoft.gsqlparser.nodes.aw) arg1;
+				conditionName = (gudusoft.gsqlparser.nodes.TObjectName) arg1;
 		}
 		
 		/// <summary>

@@ -338,11 +338,11 @@ namespace gudusoft.gsqlparser.nodes {
                 // For DB2, a signal stub keeps the TSignalStmt built above, because its branch
                 // below is empty. A resignal stub falls to the generic DB2 stub and loses it.
                 if (psql.dbvendor == gudusoft.gsqlparser.EDbVendor.dbvdb2) {
-                    if (stubType == gudusoft.gsqlparser.ESqlStatementType.sstiterate) {
+                    if (stubType == gudusoft.gsqlparser.ESqlStatementType.sstIterate) {
                         this.stmt = new gudusoft.gsqlparser.stmt.db2.TDb2IterateStmt(gudusoft.gsqlparser.EDbVendor.dbvdb2);
                     } else if (stubType == gudusoft.gsqlparser.ESqlStatementType.sstcall) {
                         this.stmt = new gudusoft.gsqlparser.stmt.db2.TDb2CallStmt(gudusoft.gsqlparser.EDbVendor.dbvdb2);
-                    } else if (stubType == gudusoft.gsqlparser.ESqlStatementType.sstleave) {
+                    } else if (stubType == gudusoft.gsqlparser.ESqlStatementType.sstLeave) {
                         this.stmt = new gudusoft.gsqlparser.stmt.db2.TDb2LeaveStmt(gudusoft.gsqlparser.EDbVendor.dbvdb2);
                     } else if (stubType == gudusoft.gsqlparser.ESqlStatementType.sstsignal) {
                     } else if (stubType == gudusoft.gsqlparser.ESqlStatementType.sstgoto) {
@@ -794,13 +794,13 @@ namespace gudusoft.gsqlparser.nodes {
                     this.stmt = new gudusoft.gsqlparser.stmt.teradata.THelpProcedure(psql.dbvendor);
                 } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstteradatashowprocedure) {
                     this.stmt = new gudusoft.gsqlparser.stmt.teradata.TShowProcedure(psql.dbvendor);
-                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstrevoke) {
+                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstRevoke) {
                     this.stmt = new gudusoft.gsqlparser.stmt.TRevokeStmt(psql.dbvendor);
-                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstallocate) {
+                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstAllocate) {
                     this.stmt = new gudusoft.gsqlparser.stmt.teradata.TAllocateStmt(psql.dbvendor);
-                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstdrop) {
+                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstDrop) {
                     this.stmt = new gudusoft.gsqlparser.stmt.TDropStmt(psql.dbvendor);
-                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstmssqldropsecuritypolicy) {
+                } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstmssqlDropSecurityPolicy) {
                     this.stmt = new gudusoft.gsqlparser.stmt.mssql.TMssqlDropSecurityPolicy(psql.dbvendor);
                 }
                 break;
@@ -808,7 +808,7 @@ namespace gudusoft.gsqlparser.nodes {
             case T_TeradataStmtStubSqlNode:
                 // A Teradata stub of the revoke type becomes a full revoke statement. Every other
                 // type stays a stub that keeps the node's statement type.
-                if (((gudusoft.gsqlparser.nodes.teradata.TTeradataStmtStubSqlNode) sqlNode).getSqlStatementType() == gudusoft.gsqlparser.ESqlStatementType.sstrevoke) {
+                if (((gudusoft.gsqlparser.nodes.teradata.TTeradataStmtStubSqlNode) sqlNode).getSqlStatementType() == gudusoft.gsqlparser.ESqlStatementType.sstRevoke) {
                     this.stmt = new gudusoft.gsqlparser.stmt.TRevokeStmt(psql.dbvendor);
                 } else {
                     this.stmt = new gudusoft.gsqlparser.stmt.teradata.TTeradataStmtStub(psql.dbvendor);

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		private int type;
 
-		private aw parentTable;
+		private TObjectName parentTable;
 
 		private ETableElementType tableElementType;
 
@@ -53,7 +53,7 @@ namespace gudusoft.gsqlparser.nodes
 				case 3:
 					// A copy-from-table element arrives wrapped in a TDummy, and only its node1 is
 					// kept as the source table.
-					this.parentTable = ((aw)((TDummy)arg2).node1);
+					this.parentTable = ((TObjectName)((TDummy)arg2).node1);
 					this.type = type_table_like;
 					return;
 				case 4:
@@ -83,7 +83,7 @@ namespace gudusoft.gsqlparser.nodes
 			}
 			if (arg1 is TDummy)
 			{
-				this.parentTable = ((aw)((TDummy)arg1).node1);
+				this.parentTable = ((TObjectName)((TDummy)arg1).node1);
 				this.type = type_table_like;
 				return;
 			}
@@ -131,7 +131,7 @@ namespace gudusoft.gsqlparser.nodes
 			this.type = type;
 		}
 
-		public virtual void setParentTable(aw parentTable)
+		public virtual void setParentTable(TObjectName parentTable)
 		{
 			this.parentTable = parentTable;
 		}
@@ -161,7 +161,7 @@ namespace gudusoft.gsqlparser.nodes
 			return this.type;
 		}
 
-		public virtual aw getParentTable()
+		public virtual TObjectName getParentTable()
 		{
 			return this.parentTable;
 		}

@@ -37,15 +37,15 @@ namespace gudusoft.gsqlparser.nodes
 					// throw.
 					TDmlEventItem dmlEventItem = (TDmlEventItem)dmlEventClause.getEventItems().get(0);
 					ESqlStatementType dmlType = dmlEventItem.getDmlType();
-					if (dmlType == ESqlStatementType.sstInsert)
+					if (dmlType == ESqlStatementType.sstinsert)
 					{
 						tTable.setEffectType(ETableEffectType.tetInsert);
 					}
-					else if (dmlType == ESqlStatementType.sstUpdate)
+					else if (dmlType == ESqlStatementType.sstupdate)
 					{
 						tTable.setEffectType(ETableEffectType.tetUpdate);
 					}
-					else if (dmlType == ESqlStatementType.sstDelete)
+					else if (dmlType == ESqlStatementType.sstdelete)
 					{
 						tTable.setEffectType(ETableEffectType.tetDelete);
 					}

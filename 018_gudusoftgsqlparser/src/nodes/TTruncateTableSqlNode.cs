@@ -16,14 +16,14 @@ namespace gudusoft.gsqlparser.nodes
 		private TPartitionExtensionClause partitionExtensionClause;
 		private TObjectNameList columns;
 		private TFromTableList fromTableList;
-		private aw tableName;
+		private TObjectName tableName;
 		[LineNumberTable(new byte[]{159, 136, 98, 108, 109, 114, 108, 141})]
 		public override void  init(object arg1)
 		{
 			// Any argument that is neither type is ignored, leaving both table fields unchanged.
-			if (arg1 is aw)
+			if (arg1 is TObjectName)
 			{
-				tableName = (aw) arg1;
+				tableName = (TObjectName) arg1;
 				// Marks the name with object type 3 so later stages treat it as the target object
 				// of this statement.
 				tableName.setObjectType(3);
@@ -57,7 +57,7 @@ namespace gudusoft.gsqlparser.nodes
 			return fromTableList;
 		}
 		[LineNumberTable(18)]
-		public virtual aw getTableName()
+		public virtual TObjectName getTableName()
 		{
 			return tableName;
 		}

@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable(12)]
-		public virtual aw getWindowName()
+		public virtual TObjectName getWindowName()
 		{
 			return windowName;
 		}
@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.nodes
 		public override void init(object arg1, object arg2)
 		{
 			// The name comes first and the specification second.
-			windowName = (aw)arg1;
+			windowName = (TObjectName)arg1;
 			windowSpecification = (TWindowSpecification)arg2;
 		}
 
@@ -63,7 +63,7 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			159, 134, 130, 104
 		})]
-		public virtual void setWindowName(aw windowName)
+		public virtual void setWindowName(TObjectName windowName)
 		{
 			this.windowName = windowName;
 		}
@@ -77,7 +77,7 @@ namespace gudusoft.gsqlparser.nodes
 			this.windowSpecification = windowSpecification;
 		}
 
-		private aw windowName;
+		private TObjectName windowName;
 
 		private TWindowSpecification windowSpecification;
 	}

@@ -71,7 +71,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(314, "row", "access", "policy", gudusoft.gsqlparser.ESqlStatementType.sstbqdroprowaccesspolicy);
 			addCmd(314, "table", "function", gudusoft.gsqlparser.ESqlStatementType.sstbqdroptablefunction);
 			addCmd(314, "snapshot", "table", gudusoft.gsqlparser.ESqlStatementType.sstbqdropsnapshottable);
-			addCmd(314, "materialized", "view", gudusoft.gsqlparser.ESqlStatementType.sstdropmaterializedview);
+			addCmd(314, "materialized", "view", gudusoft.gsqlparser.ESqlStatementType.sstDropMaterializedView);
 			addCmd(314, "external", "table", gudusoft.gsqlparser.ESqlStatementType.sstdroptable);
 			addCmd(314, "assignment", gudusoft.gsqlparser.ESqlStatementType.sstbqdropassignment);
 			addCmd(314, "function", gudusoft.gsqlparser.ESqlStatementType.sstmssqldropfunction);
@@ -92,7 +92,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(325, gudusoft.gsqlparser.ESqlStatementType.sstset);
 			addCmd(424, gudusoft.gsqlparser.ESqlStatementType.sstbhptruncate);
 			addCmd(304, gudusoft.gsqlparser.ESqlStatementType.sstupdate);
-			addCmd(460, gudusoft.gsqlparser.ESqlStatementType.sstwhilestmt);
+			addCmd(460, gudusoft.gsqlparser.ESqlStatementType.sstWhilestmt);
 		}
 
 
@@ -352,7 +352,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			{
 				ret = new TDropFunctionStmt(this.vendor);
 			}
-			else if (object.ReferenceEquals(gnewsqlstatementtype, gudusoft.gsqlparser.ESqlStatementType.sstdropmaterializedview))
+			else if (object.ReferenceEquals(gnewsqlstatementtype, gudusoft.gsqlparser.ESqlStatementType.sstDropMaterializedView))
 			{
 				ret = new TDropMaterializedViewStmt(this.vendor);
 			}
@@ -448,7 +448,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			{
 				ret = new gudusoft.gsqlparser.stmt.TRepeatStmt(this.vendor);
 			}
-			else if (object.ReferenceEquals(gnewsqlstatementtype, gudusoft.gsqlparser.ESqlStatementType.sstwhilestmt))
+			else if (object.ReferenceEquals(gnewsqlstatementtype, gudusoft.gsqlparser.ESqlStatementType.sstWhilestmt))
 			{
 				ret = new gudusoft.gsqlparser.stmt.TWhileStmt(this.vendor);
 			}

@@ -46,13 +46,13 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
         // Same order for drop: drop primary index before drop index.
         addCmd(TBaseType.rrw_drop, "primary", "index", ESqlStatementType.sstdropindex);
         addCmd(TBaseType.rrw_drop, "index", ESqlStatementType.sstdropindex);
-        addCmd(TBaseType.rrw_execute, ESqlStatementType.sstexecute);
-        addCmd(TBaseType.rrw_explain, ESqlStatementType.sstexplain);
+        addCmd(TBaseType.rrw_execute, ESqlStatementType.sstExecute);
+        addCmd(TBaseType.rrw_explain, ESqlStatementType.sstExplain);
         // Reuses the create-view control code for infer, as mapped in getToken1Str.
         addCmd(TBaseType.ctrl_create_view, ESqlStatementType.sstcouchbaseinfer);  
         addCmd(TBaseType.rrw_insert, ESqlStatementType.sstinsert);
         addCmd(TBaseType.rrw_merge, ESqlStatementType.sstmerge);
-        addCmd(TBaseType.rrw_use, ESqlStatementType.sstuse);
+        addCmd(TBaseType.rrw_use, ESqlStatementType.sstUse);
         addCmd(TBaseType.rrw_select, ESqlStatementType.sstselect);  
         addCmd(TBaseType.rrw_update, ESqlStatementType.sstupdate); 
         // Reuses the create-function control code for upsert, as mapped in getToken1Str.
@@ -329,16 +329,16 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
             case ESqlStatementType.sstcouchbaseupsert:
                 lcsqlstatement = new TUpsertStmt(vendor);
                 break;
-            case ESqlStatementType.sstexplain:
+            case ESqlStatementType.sstExplain:
                 lcsqlstatement = new TExplainPlan(vendor);
                 break;
             // use is built as an explain plan object whose type is then set to use.
-            case ESqlStatementType.sstuse:
+            case ESqlStatementType.sstUse:
                 lcsqlstatement = new TExplainPlan(vendor);
-                ((TExplainPlan)lcsqlstatement).sqlstatementtype = ESqlStatementType.sstuse;
+                ((TExplainPlan)lcsqlstatement).sqlstatementtype = ESqlStatementType.sstUse;
                 break;
             
-            case ESqlStatementType.sstexecute:
+            case ESqlStatementType.sstExecute:
                 TExecuteSqlStatement.crr();
                 lcsqlstatement = new TExecuteSqlStatement(vendor);
                 break;

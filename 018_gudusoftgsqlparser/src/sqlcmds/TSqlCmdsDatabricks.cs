@@ -64,7 +64,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(428, "archive", ESqlStatementType.sstDatabricksArchive);
             addCmd(428, "archives", ESqlStatementType.sstDatabricksArchive);
             addCmd(426, "catalog", ESqlStatementType.sstDatabricksAlterCatalog);
-            addCmd(426, "database", ESqlStatementType.sstAlterDatabase);
+            addCmd(426, "database", ESqlStatementType.sstalterdatabase);
             // Two-word sequences must match both words in order. The word "external" on its own is
             // not registered for this code.
             addCmd(426, "external", "location", ESqlStatementType.sstDatabricksAlterExternalLocation);
@@ -74,8 +74,8 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(426, "schema", ESqlStatementType.sstAlterSchema);
             addCmd(426, "share", ESqlStatementType.sstDatabricksAlterShare);
             addCmd(426, "storage", "credential", ESqlStatementType.sstDatabricksAlterCredential);
-            addCmd(426, "table", ESqlStatementType.sstAlterTable);
-            addCmd(426, "view", ESqlStatementType.sstAlterView);
+            addCmd(426, "table", ESqlStatementType.sstaltertable);
+            addCmd(426, "view", ESqlStatementType.sstalterview);
             addCmd(465, "table", ESqlStatementType.sstDatabricksAnalyzeTable);
             addCmd(465, "tables", ESqlStatementType.sstDatabricksAnalyzeTable);
             addCmd(497, "select", ESqlStatementType.sstDatabricksCacheSelect);
@@ -93,23 +93,23 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(307, "group", ESqlStatementType.sstDatabricksCreateGroup);
             // Each "or replace" form is listed separately for temp and temporary, so both
             // spellings reach the same kind.
-            addCmd(307, "or", "replace", "function", ESqlStatementType.sstCreateFunction);
+            addCmd(307, "or", "replace", "function", ESqlStatementType.sstcreatefunction);
             addCmd(307, "or", "replace", "table", ESqlStatementType.sstHiveCreateTable);
-            addCmd(307, "or", "replace", "temp", "function", ESqlStatementType.sstCreateFunction);
+            addCmd(307, "or", "replace", "temp", "function", ESqlStatementType.sstcreatefunction);
             addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstHiveCreateView);
-            addCmd(307, "or", "replace", "temporary", "function", ESqlStatementType.sstCreateFunction);
+            addCmd(307, "or", "replace", "temporary", "function", ESqlStatementType.sstcreatefunction);
             addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstHiveCreateView);
             addCmd(307, "or", "replace", "view", ESqlStatementType.sstHiveCreateView);
             addCmd(307, "recipient", ESqlStatementType.sstDatabricksCreateRecipient);
-            addCmd(307, "schema", ESqlStatementType.sstCreateSchema);
+            addCmd(307, "schema", ESqlStatementType.sstcreateschema);
             addCmd(307, "share", ESqlStatementType.sstDatabricksCreateShare);
-            addCmd(307, "temp", "function", ESqlStatementType.sstCreateFunction);
-            addCmd(307, "temporary", "function", ESqlStatementType.sstCreateFunction);
-            addCmd(307, "function", ESqlStatementType.sstCreateFunction);
-            addCmd(307, "role", ESqlStatementType.sstCreateRole);
+            addCmd(307, "temp", "function", ESqlStatementType.sstcreatefunction);
+            addCmd(307, "temporary", "function", ESqlStatementType.sstcreatefunction);
+            addCmd(307, "function", ESqlStatementType.sstcreatefunction);
+            addCmd(307, "role", ESqlStatementType.sstcreaterole);
             addCmd(307, "table", ESqlStatementType.sstHiveCreateTable);
             addCmd(307, "view", ESqlStatementType.sstHiveCreateView);
-            addCmd(303, "from", ESqlStatementType.sstDelete);
+            addCmd(303, "from", ESqlStatementType.sstdelete);
             // An entry with no following words matches on the leading code alone.
             addCmd(436, ESqlStatementType.sstDatabricksDenyPrivileges);
             addCmd(534, "catalog", ESqlStatementType.sstDatabricksDescribeCatalog);
@@ -137,7 +137,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(482, ESqlStatementType.sstDatabricksDescribeStmt);
             addCmd(314, "bloomfilter", "index", ESqlStatementType.sstHiveDropIndex);
             addCmd(314, "catalog", ESqlStatementType.sstDatabricksDropCatalog);
-            addCmd(314, "database", ESqlStatementType.sstHiveDropDatabase);
+            addCmd(314, "database", ESqlStatementType.ssthiveDropDatabase);
             addCmd(314, "external", "location", ESqlStatementType.sstDatabricksDropExternalLocation);
             addCmd(314, "group", ESqlStatementType.sstDatabricksDropGroup);
             addCmd(314, "provider", ESqlStatementType.sstDatabricksDropProvider);
@@ -157,7 +157,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             // it.
             addCmd(423, "select", "on", "share", ESqlStatementType.sstDatabricksGrantPrivileges);
             addCmd(423, ESqlStatementType.sstDatabricksGrantPrivileges);
-            addCmd(302, ESqlStatementType.sstInsert);
+            addCmd(302, ESqlStatementType.sstinsert);
             addCmd(535, ESqlStatementType.sstListStmt);
             addCmd(503, "data", ESqlStatementType.sstLoadData);
             addCmd(418, "into", ESqlStatementType.sstMergeSql);
@@ -179,14 +179,14 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(422, "select", "on", "share", ESqlStatementType.sstDatabricksRevokePrivileges);
             addCmd(422, ESqlStatementType.sstDatabricksRevokePrivileges);
             addCmd(420, ESqlStatementType.sstRollbackTrans);
-            addCmd(301, ESqlStatementType.sstSelect);
+            addCmd(301, ESqlStatementType.sstselect);
             // Code 325 followed by "catalog" gives the use-catalog kind, not the set kind.
             addCmd(325, "catalog", ESqlStatementType.sstDatabricksUseCatalog);
-            addCmd(325, "role", ESqlStatementType.sstSetStmt);
-            addCmd(325, "session", ESqlStatementType.sstSetStmt);
-            addCmd(325, "time", "zone", ESqlStatementType.sstSetStmt);
+            addCmd(325, "role", ESqlStatementType.sstsetstmt);
+            addCmd(325, "session", ESqlStatementType.sstsetstmt);
+            addCmd(325, "time", "zone", ESqlStatementType.sstsetstmt);
             // Any other token after code 325 falls back to sstSetStmt.
-            addCmd(325, ESqlStatementType.sstSetStmt);
+            addCmd(325, ESqlStatementType.sstsetstmt);
             // Every show form maps to the same kind. The list only fixes which word sequences are
             // accepted after code 508.
             addCmd(508, "all", "functions", ESqlStatementType.sstDatabricksShowStmt);
@@ -217,9 +217,9 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(531, "table", ESqlStatementType.sstDatabricksSync);
             // Only the form followed by "transaction" is registered for code 312.
             addCmd(312, "transaction", ESqlStatementType.sstStartTransaction);
-            addCmd(424, "table", ESqlStatementType.sstTruncateTable);
+            addCmd(424, "table", ESqlStatementType.ssttruncatetable);
             addCmd(533, "table", ESqlStatementType.sstDatabricksUncacheTable);
-            addCmd(304, ESqlStatementType.sstUpdate);
+            addCmd(304, ESqlStatementType.sstupdate);
             addCmd(458, "catalog", ESqlStatementType.sstDatabricksUseCatalog);
             addCmd(458, "database", ESqlStatementType.sstDatabricksUse);
             addCmd(458, "schema", ESqlStatementType.sstDatabricksUse);
@@ -314,7 +314,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                 // same applies when it follows 341 inside a create-table or create-view statement,
                 // when it follows 339 preceded by 342, or whenever the active statement is an
                 // insert.
-                case ESqlStatementType.sstSelect:
+                case ESqlStatementType.sstselect:
                 {
                     // 1 means a new statement is started here. Any rule below that sets it to 0
                     // makes the case break with child still null.
@@ -363,7 +363,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         }
                         // Inside an insert, any select is part of the insert, whatever token comes
                         // before it.
-                        if ((TBaseType.assigned(activeStmt)) && (activeStmt.sqlstatementtype == ESqlStatementType.sstInsert))
+                        if ((TBaseType.assigned(activeStmt)) && (activeStmt.sqlstatementtype == ESqlStatementType.sstinsert))
                             documented = 0;
                     }
                     if (documented == 0)
@@ -373,14 +373,14 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                     break;
 
-                case ESqlStatementType.sstInsert:
+                case ESqlStatementType.sstinsert:
                     child = new TInsertSqlStatement(EDbVendor.dbvdatabricks);
                     // The kind is written back explicitly, so the created object carries the kind
                     // from the lookup rather than any default of its class.
                     child.sqlstatementtype = gnewsqlstatementtype;
                     break;
         
-                case ESqlStatementType.sstDelete:
+                case ESqlStatementType.sstdelete:
                 {
                     int documented = 1;
                     // Outside the normal state, a delete directly after code 323 belongs to the
@@ -404,7 +404,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                     break;
 
-                case ESqlStatementType.sstAlterTable:
+                case ESqlStatementType.sstaltertable:
                     child = new TAlterTableStatement(EDbVendor.dbvdatabricks);
                     break;
         
@@ -428,15 +428,15 @@ namespace gudusoft.gsqlparser.sqlcmds
                     child = new TCommitStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstCreateFunction:
+                case ESqlStatementType.sstcreatefunction:
                     child = new TCreateFunctionStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstCreateRole:
+                case ESqlStatementType.sstcreaterole:
                     child = new TCreateRoleStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstCreateSchema:
+                case ESqlStatementType.sstcreateschema:
                     child = new TCreateSchemaSqlStatement(EDbVendor.dbvdatabricks);
                     break;
         
@@ -457,7 +457,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                     child = new TDropFunctionStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstHiveDropRole:
+                case ESqlStatementType.ssthiveDropRole:
                     child = new TDropRoleStmt(EDbVendor.dbvdatabricks);
                     break;
         
@@ -491,7 +491,7 @@ namespace gudusoft.gsqlparser.sqlcmds
         
                 // Set and reset share one class. Outside the normal state, they start a statement
                 // only when no statement is active, so they cannot split one that is open.
-                case ESqlStatementType.sstSetStmt:
+                case ESqlStatementType.sstsetstmt:
                 case ESqlStatementType.sstResetStmt:
                 {
                     int documented = 1;

@@ -76,7 +76,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			
 			// Multi-word create forms come before the two-word and single-word ones below.
 			addCmd(307, "global", "temporary", "table", ESqlStatementType.sstcreatetable);
-			addCmd(307, "large", "tablespace", ESqlStatementType.sstcreatetablespace);
+			addCmd(307, "large", "tablespace", ESqlStatementType.sstcreateTablespace);
 			addCmd(307, "database", "partition", "group", ESqlStatementType.sstcreatedbpartitiongroup);
 			addCmd(307, "distinct", "type", ESqlStatementType.sstcreatedistincttype);
 			addCmd(307, "function", "mapping", ESqlStatementType.sstcreatefunctionmapping);
@@ -110,7 +110,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "stogroup", ESqlStatementType.sstcreatestogroup); // CREATE STOGROUP ACCTSTOGROUP VOLUMES(STOGROUP01,STOGROUP02) VCAT PROD1SM; 
 			addCmd(307, "synonym", ESqlStatementType.sstcreatesynonym);			
 			addCmd(307, "table", ESqlStatementType.sstcreatetable);
-			addCmd(307, "tablespace", ESqlStatementType.sstcreatetablespace);
+			addCmd(307, "tablespace", ESqlStatementType.sstcreateTablespace);
 			addCmd(307, "transform", ESqlStatementType.sstcreatetransform);
 			addCmd(307, "trigger", ESqlStatementType.sstcreatetrigger);
 			addCmd(307, "type", ESqlStatementType.sstcreatetype);
@@ -134,7 +134,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(314, "view", ESqlStatementType.sstdropview);
 			// The bare code is the catch-all drop, reached after the index, table and view forms
 			// above.
-			addCmd(314, ESqlStatementType.sstdrop);
+			addCmd(314, ESqlStatementType.sstDrop);
 
 			addCmd(313, "declare", "section", ESqlStatementType.sstdb2enddeclaresection);
 			// The "immediate" form comes before the bare execute entry.
@@ -148,13 +148,13 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(485, "locator", ESqlStatementType.sstdb2freelocator);
 			addCmd(486, "diagnostics", ESqlStatementType.sstdb2getdiagnostics);
 			addCmd(441, ESqlStatementType.sstdb2goto);
-			addCmd(423, ESqlStatementType.sstgrant);
+			addCmd(423, ESqlStatementType.sstGrant);
 			addCmd(305, ESqlStatementType.sstdb2if);
 			addCmd(487, ESqlStatementType.sstdb2include);
 			addCmd(302, ESqlStatementType.sstinsert);
 			addCmd(488, ESqlStatementType.sstdb2iterate);
 			// 537 is also named in getToken1Str.
-			addCmd(537, "on", ESqlStatementType.sstdb2labelon);
+			addCmd(537, "on", ESqlStatementType.sstdb2labelOn);
 			addCmd(489, ESqlStatementType.sstdb2leave);
 			addCmd(473, "table", ESqlStatementType.sstlocktable);
 			addCmd(490, ESqlStatementType.sstdb2loop);
@@ -164,7 +164,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(492, "table", ESqlStatementType.sstdb2refreshtable);
 
 			// The savepoint form comes before the bare release entry.
-			addCmd(493, "savepoint", ESqlStatementType.sstreleasesavepoint);
+			addCmd(493, "savepoint", ESqlStatementType.sstReleaseSavepoint);
 			addCmd(493, ESqlStatementType.sstdb2release);
 
 			// The tablespace form comes before the bare rename entry.
@@ -174,7 +174,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(494, ESqlStatementType.sstdb2repeat);
 			addCmd(495, ESqlStatementType.sstdb2resignal);
 			addCmd(427, ESqlStatementType.sstdb2return);
-			addCmd(422, ESqlStatementType.sstrevoke);
+			addCmd(422, ESqlStatementType.sstRevoke);
 			addCmd(420, ESqlStatementType.sstrollback);
 			// 539 is also named in getToken1Str.
 			addCmd(539, ESqlStatementType.sstdb2runstats);
@@ -216,7 +216,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(424, ESqlStatementType.sstdb2truncate);
 
 			// The "command" form comes before the bare update entry.
-			addCmd(304, "command", ESqlStatementType.sstdb2updatecommand);
+			addCmd(304, "command", ESqlStatementType.sstdb2updateCommand);
 			addCmd(304, ESqlStatementType.sstupdate);
 			addCmd(460, ESqlStatementType.sstdb2while);
 			
@@ -617,7 +617,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateRoleStmt(this.vendor);
 						break;
                     }
-				case	ESqlStatementType.sstcreatetablespace:
+				case	ESqlStatementType.sstcreateTablespace:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateTablespaceStmt(this.vendor);
 					break;

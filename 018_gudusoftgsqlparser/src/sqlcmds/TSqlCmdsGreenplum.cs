@@ -27,130 +27,130 @@ namespace gudusoft.gsqlparser.sqlcmds
 		/// </summary>
 		protected internal override void initializeCommands()
 		{
-			addCmd(527, ESqlStatementType.hdu);
-			addCmd(426, "aggregate", ESqlStatementType.hdv);
-			addCmd(426, "conversion", ESqlStatementType.hdx);
-			addCmd(426, "database", ESqlStatementType.hdy);
-			addCmd(426, "domain", ESqlStatementType.hea);
-			addCmd(426, "external", "table", ESqlStatementType.htf);
-			addCmd(426, "filespace", ESqlStatementType.htg);
-			addCmd(426, "function", ESqlStatementType.hef);
-			addCmd(426, "group", ESqlStatementType.heg);
-			addCmd(426, "index", ESqlStatementType.heh);
-			addCmd(426, "language", ESqlStatementType.hei);
-			addCmd(426, "operator", "class", ESqlStatementType.hem);
-			addCmd(426, "operator", ESqlStatementType.hek);
-			addCmd(426, "protocol", ESqlStatementType.hth);
-			addCmd(426, "resource", "queue", ESqlStatementType.hti);
-			addCmd(426, "role", ESqlStatementType.hes);
-			addCmd(426, "schema", ESqlStatementType.hev);
-			addCmd(426, "sequence", ESqlStatementType.hew);
-			addCmd(426, "table", ESqlStatementType.fum);
-			addCmd(426, "tablespace", ESqlStatementType.hfc);
-			addCmd(426, "trigger", ESqlStatementType.hfh);
-			addCmd(426, "type", ESqlStatementType.hfi);
-			addCmd(426, "user", ESqlStatementType.hfj);
-			addCmd(551, ESqlStatementType.hfm);
+			addCmd(527, ESqlStatementType.sstpostgresqlabort);
+			addCmd(426, "aggregate", ESqlStatementType.sstpostgresqlAlterAggregate);
+			addCmd(426, "conversion", ESqlStatementType.sstpostgresqlAlterConversion);
+			addCmd(426, "database", ESqlStatementType.sstpostgresqlalterdatabase);
+			addCmd(426, "domain", ESqlStatementType.sstpostgresqlAlterDomain);
+			addCmd(426, "external", "table", ESqlStatementType.sstgreenplumAlterExternalTable);
+			addCmd(426, "filespace", ESqlStatementType.sstgreenplumAlterFilespace);
+			addCmd(426, "function", ESqlStatementType.sstpostgresqlAlterfunction);
+			addCmd(426, "group", ESqlStatementType.sstpostgresqlAlterGroup);
+			addCmd(426, "index", ESqlStatementType.sstpostgresqlAlterIndex);
+			addCmd(426, "language", ESqlStatementType.sstpostgresqlAlterLanguage);
+			addCmd(426, "operator", "class", ESqlStatementType.sstpostgresqlAlterOperatorClass);
+			addCmd(426, "operator", ESqlStatementType.sstpostgresqlAlterOperator);
+			addCmd(426, "protocol", ESqlStatementType.sstgreenplumAlterProtocol);
+			addCmd(426, "resource", "queue", ESqlStatementType.sstgreenplumAlterResourceQueue);
+			addCmd(426, "role", ESqlStatementType.sstpostgresqlAlterRole);
+			addCmd(426, "schema", ESqlStatementType.sstpostgresqlAlterSchema);
+			addCmd(426, "sequence", ESqlStatementType.sstpostgresqlAlterSequence);
+			addCmd(426, "table", ESqlStatementType.sstaltertable);
+			addCmd(426, "tablespace", ESqlStatementType.sstpostgresqlAlterTablespace);
+			addCmd(426, "trigger", ESqlStatementType.sstpostgresqlAlterTrigger);
+			addCmd(426, "type", ESqlStatementType.sstpostgresqlAlterType);
+			addCmd(426, "user", ESqlStatementType.sstpostgresqlAlterUser);
+			addCmd(551, ESqlStatementType.sstpostgresqlAnalyze);
 			// Two different first tokens map to the same statement type.
-			addCmd(465, ESqlStatementType.hfm);
-			addCmd(351, ESqlStatementType.hfn);
-			addCmd(468, ESqlStatementType.fwd);
-			addCmd(518, ESqlStatementType.hfo);
-			addCmd(429, ESqlStatementType.hfp);
-			addCmd(530, ESqlStatementType.hfq);
-			addCmd(469, "on", ESqlStatementType.hfr);
-			addCmd(419, ESqlStatementType.hfs);
-			addCmd(531, ESqlStatementType.hfu);
-			addCmd(307, "aggregate", ESqlStatementType.hfw);
-			addCmd(307, "cast", ESqlStatementType.hfy);
+			addCmd(465, ESqlStatementType.sstpostgresqlAnalyze);
+			addCmd(351, ESqlStatementType.sstpostgresqlBegin);
+			addCmd(468, ESqlStatementType.sstcall);
+			addCmd(518, ESqlStatementType.sstpostgresqlCheckpoint);
+			addCmd(429, ESqlStatementType.sstpostgresqlClose);
+			addCmd(530, ESqlStatementType.sstpostgresqlCluster);
+			addCmd(469, "on", ESqlStatementType.sstpostgresqlComment);
+			addCmd(419, ESqlStatementType.sstpostgresqlCommit);
+			addCmd(531, ESqlStatementType.sstpostgresqlCopy);
+			addCmd(307, "aggregate", ESqlStatementType.sstpostgresqlCreateAggregate);
+			addCmd(307, "cast", ESqlStatementType.sstpostgresqlCreateCast);
 			addCmd(307, "constraint", "trigger", ESqlStatementType.hwu);
-			addCmd(307, "conversion", ESqlStatementType.hga);
-			addCmd(307, "database", ESqlStatementType.hgb);
-			addCmd(307, "domain", ESqlStatementType.hgc);
+			addCmd(307, "conversion", ESqlStatementType.sstpostgresqlConversion);
+			addCmd(307, "database", ESqlStatementType.sstpostgresqlCreateDatabase);
+			addCmd(307, "domain", ESqlStatementType.sstpostgresqlCreateDomain);
 			addCmd(307, "extension", ESqlStatementType.hku);
 			// The web, temp/temporary, readable and writable spellings of external tables all map
 			// to htj, one entry per word order.
-			addCmd(307, "external", "web", "temporary", "table", ESqlStatementType.htj);
-			addCmd(307, "external", "web", "temp", "table", ESqlStatementType.htj);
-			addCmd(307, "external", "web", "table", ESqlStatementType.htj);
-			addCmd(307, "external", "temporary", "table", ESqlStatementType.htj);
-			addCmd(307, "external", "temp", "table", ESqlStatementType.htj);
-			addCmd(307, "external", "table", ESqlStatementType.htj);
-			addCmd(307, "filespace", ESqlStatementType.htk);
-			addCmd(307, "function", ESqlStatementType.hgg);
+			addCmd(307, "external", "web", "temporary", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "external", "web", "temp", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "external", "web", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "external", "temporary", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "external", "temp", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "external", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "filespace", ESqlStatementType.sstgreenplumCreateFilespace);
+			addCmd(307, "function", ESqlStatementType.sstpostgresqlCreateFunction);
 			// The global, local, temp and unlocked qualifiers all give the same create-table type,
 			// fuf.
-			addCmd(307, "global", "temporary", "table", ESqlStatementType.fuf);
-			addCmd(307, "global", "temp", "table", ESqlStatementType.fuf);
-			addCmd(307, "global", "unlocked", "table", ESqlStatementType.fuf);
-			addCmd(307, "group", ESqlStatementType.hgh);
-			addCmd(307, "index", ESqlStatementType.hgi);
-			addCmd(307, "language", ESqlStatementType.hgj);
-			addCmd(307, "local", "temporary", "table", ESqlStatementType.fuf);
-			addCmd(307, "local", "temp", "table", ESqlStatementType.fuf);
-			addCmd(307, "local", "unlocked", "table", ESqlStatementType.fuf);
-			addCmd(307, "materialized", "view", ESqlStatementType.hgk);
-			addCmd(307, "operator", ESqlStatementType.hgl);
-			addCmd(307, "or", "replace", "trusted", "language", ESqlStatementType.hgg);
-			addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.hhh);
-			addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.hhh);
-			addCmd(307, "or", "replace", "role ", ESqlStatementType.hgq);
-			addCmd(307, "or", "replace", "language", ESqlStatementType.hgj);
-			addCmd(307, "or", "replace", "function", ESqlStatementType.hgg);
-			addCmd(307, "or", "replace", "view", ESqlStatementType.hhh);
-			addCmd(307, "readable", "external", "web", "temporary", "table", ESqlStatementType.htj);
-			addCmd(307, "readable", "external", "web", "temp", "table", ESqlStatementType.htj);
-			addCmd(307, "readable", "external", "web", "table", ESqlStatementType.htj);
-			addCmd(307, "readable", "external", "temporary", "table", ESqlStatementType.htj);
-			addCmd(307, "readable", "external", "temp", "table", ESqlStatementType.htj);
-			addCmd(307, "readable", "external", "table", ESqlStatementType.htj);
-			addCmd(307, "resource", "queue", ESqlStatementType.htl);
-			addCmd(307, "role", ESqlStatementType.hgq);
-			addCmd(307, "rule", ESqlStatementType.hgr);
-			addCmd(307, "schema", ESqlStatementType.hgs);
-			addCmd(307, "sequence", ESqlStatementType.hgt);
-			addCmd(307, "table", ESqlStatementType.fuf);
-			addCmd(307, "tablespace", ESqlStatementType.hgx);
-			addCmd(307, "temporary", "sequence", ESqlStatementType.hgt);
-			addCmd(307, "temporary", "table", ESqlStatementType.fuf);
-			addCmd(307, "temporary", "view", ESqlStatementType.hhh);
-			addCmd(307, "temp", "sequence", ESqlStatementType.hgt);
-			addCmd(307, "temp", "table", ESqlStatementType.fuf);
-			addCmd(307, "temp", "view", ESqlStatementType.hhh);
+			addCmd(307, "global", "temporary", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "global", "temp", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "global", "unlocked", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "group", ESqlStatementType.sstpostgresqlCreateGroup);
+			addCmd(307, "index", ESqlStatementType.sstpostgresqlCreateIndex);
+			addCmd(307, "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+			addCmd(307, "local", "temporary", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "local", "temp", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "local", "unlocked", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "materialized", "view", ESqlStatementType.sstpostgresqlCreateMaterializedView);
+			addCmd(307, "operator", ESqlStatementType.sstpostgresqlCreateOperator);
+			addCmd(307, "or", "replace", "trusted", "language", ESqlStatementType.sstpostgresqlCreateFunction);
+			addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstpostgresqlCreateView);
+			addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstpostgresqlCreateView);
+			addCmd(307, "or", "replace", "role ", ESqlStatementType.sstpostgresqlCreateRole);
+			addCmd(307, "or", "replace", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+			addCmd(307, "or", "replace", "function", ESqlStatementType.sstpostgresqlCreateFunction);
+			addCmd(307, "or", "replace", "view", ESqlStatementType.sstpostgresqlCreateView);
+			addCmd(307, "readable", "external", "web", "temporary", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "readable", "external", "web", "temp", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "readable", "external", "web", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "readable", "external", "temporary", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "readable", "external", "temp", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "readable", "external", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "resource", "queue", ESqlStatementType.sstgreenplumCreateResourceQueue);
+			addCmd(307, "role", ESqlStatementType.sstpostgresqlCreateRole);
+			addCmd(307, "rule", ESqlStatementType.sstpostgresqlCreateRule);
+			addCmd(307, "schema", ESqlStatementType.sstpostgresqlCreateSchema);
+			addCmd(307, "sequence", ESqlStatementType.sstpostgresqlCreateSequence);
+			addCmd(307, "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "tablespace", ESqlStatementType.sstpostgresqlCreateTablespace);
+			addCmd(307, "temporary", "sequence", ESqlStatementType.sstpostgresqlCreateSequence);
+			addCmd(307, "temporary", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "temporary", "view", ESqlStatementType.sstpostgresqlCreateView);
+			addCmd(307, "temp", "sequence", ESqlStatementType.sstpostgresqlCreateSequence);
+			addCmd(307, "temp", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "temp", "view", ESqlStatementType.sstpostgresqlCreateView);
 			addCmd(307, "trigger", ESqlStatementType.hwu);
-			addCmd(307, "trusted", "language", ESqlStatementType.hgj);
-			addCmd(307, "type", ESqlStatementType.hhe);
-			addCmd(307, "unlocked", "table", ESqlStatementType.fuf);
-			addCmd(307, "user", ESqlStatementType.hhf);
-			addCmd(307, "view", ESqlStatementType.hhh);
-			addCmd(307, "unique", "index", ESqlStatementType.hgi);
-			addCmd(307, "writable", "external", "web", "temporary", "table", ESqlStatementType.htj);
-			addCmd(307, "writable", "external", "web", "temp", "table", ESqlStatementType.htj);
-			addCmd(307, "writable", "external", "web", "table", ESqlStatementType.htj);
-			addCmd(307, "writable", "external", "temporary", "table", ESqlStatementType.htj);
-			addCmd(307, "writable", "external", "temp", "table", ESqlStatementType.htj);
-			addCmd(307, "writable", "external", "table", ESqlStatementType.htj);
-			addCmd(435, ESqlStatementType.hhi);
-			addCmd(315, ESqlStatementType.hhj);
-			addCmd(303, ESqlStatementType.fuc);
-			addCmd(501, ESqlStatementType.hhl);
+			addCmd(307, "trusted", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+			addCmd(307, "type", ESqlStatementType.sstpostgresqlCreateType);
+			addCmd(307, "unlocked", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "user", ESqlStatementType.sstpostgresqlCreateUser);
+			addCmd(307, "view", ESqlStatementType.sstpostgresqlCreateView);
+			addCmd(307, "unique", "index", ESqlStatementType.sstpostgresqlCreateIndex);
+			addCmd(307, "writable", "external", "web", "temporary", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "writable", "external", "web", "temp", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "writable", "external", "web", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "writable", "external", "temporary", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "writable", "external", "temp", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(307, "writable", "external", "table", ESqlStatementType.sstgreenplumCreateExternalTable);
+			addCmd(435, ESqlStatementType.sstpostgresqlDeallocate);
+			addCmd(315, ESqlStatementType.sstpostgresqlDeclare);
+			addCmd(303, ESqlStatementType.sstdelete);
+			addCmd(501, ESqlStatementType.sstpostgresqlDo);
 			addCmd(314, "aggregate", ESqlStatementType.hhn);
 			addCmd(314, "cast", ESqlStatementType.hhp);
 			addCmd(314, "conversion", ESqlStatementType.hhr);
 			addCmd(314, "database", ESqlStatementType.hhs);
 			addCmd(314, "domain", ESqlStatementType.hht);
-			addCmd(314, "external", "web", "table", ESqlStatementType.htm);
-			addCmd(314, "external", "table", ESqlStatementType.htm);
-			addCmd(314, "filespace", ESqlStatementType.htn);
+			addCmd(314, "external", "web", "table", ESqlStatementType.sstgreenplumDropExternalTable);
+			addCmd(314, "external", "table", ESqlStatementType.sstgreenplumDropExternalTable);
+			addCmd(314, "filespace", ESqlStatementType.sstgreenplumDropFilespace);
 			addCmd(314, "function", ESqlStatementType.hhy);
 			addCmd(314, "group", ESqlStatementType.hhz);
-			addCmd(314, "index", ESqlStatementType.fus);
+			addCmd(314, "index", ESqlStatementType.sstdropindex);
 			addCmd(314, "language", ESqlStatementType.hia);
 			addCmd(314, "materialized", "view", ESqlStatementType.hib);
 			addCmd(314, "operator", ESqlStatementType.hic);
 			addCmd(314, "owned", ESqlStatementType.hif);
 			addCmd(314, "procedural", "language", ESqlStatementType.hia);
-			addCmd(314, "resource", "queue", ESqlStatementType.hto);
+			addCmd(314, "resource", "queue", ESqlStatementType.sstgreenplumDropResourceQueue);
 			addCmd(314, "role", ESqlStatementType.hij);
 			addCmd(314, "rule", ESqlStatementType.hil);
 			addCmd(314, "schema", ESqlStatementType.him);
@@ -164,9 +164,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(313, ESqlStatementType.hjd);
 			addCmd(440, ESqlStatementType.hjf);
 			addCmd(471, ESqlStatementType.hjg);
-			addCmd(334, ESqlStatementType.fwe);
+			addCmd(334, ESqlStatementType.sstFetchFrom);
 			addCmd(423, ESqlStatementType.hjh);
-			addCmd(302, ESqlStatementType.fue);
+			addCmd(302, ESqlStatementType.sstinsert);
 			addCmd(503, ESqlStatementType.hjl);
 			addCmd(473, ESqlStatementType.hjm);
 			addCmd(445, ESqlStatementType.hjn);
@@ -181,7 +181,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(422, ESqlStatementType.hjx);
 			addCmd(420, ESqlStatementType.hjy);
 			addCmd(421, ESqlStatementType.hkb);
-			addCmd(301, ESqlStatementType.fub);
+			addCmd(301, ESqlStatementType.sstselect);
 			addCmd(325, "session", "characteristics", "as", "transaction", ESqlStatementType.hkh);
 			addCmd(325, "session", "session", "authorization", ESqlStatementType.hkg);
 			addCmd(325, "session", "role", ESqlStatementType.hkf);
@@ -193,12 +193,12 @@ namespace gudusoft.gsqlparser.sqlcmds
 			// The bare form of 325 comes after every longer 325 phrase and is the fallback for
 			// them.
 			addCmd(325, ESqlStatementType.hkd);
-			addCmd(508, ESqlStatementType.htp);
-			addCmd(312, "transaction", ESqlStatementType.htq);
+			addCmd(508, ESqlStatementType.sstgreenplumShow);
+			addCmd(312, "transaction", ESqlStatementType.sstgreenplumStartTransaction);
 			addCmd(424, ESqlStatementType.hki);
-			addCmd(304, ESqlStatementType.fud);
-			addCmd(548, ESqlStatementType.htr);
-			addCmd(326, ESqlStatementType.ift);
+			addCmd(304, ESqlStatementType.sstupdate);
+			addCmd(548, ESqlStatementType.sstgreenplumVacuum);
+			addCmd(326, ESqlStatementType.sstValues);
 		}
 
 		/// <summary>
@@ -236,7 +236,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 		{
 			// Reset first, so a null return on the early exits never leaves the previous token's
 			// type behind.
-			gnewsqlstatementtype = ESqlStatementType.fua;
+			gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 			// Tokens with these codes, or of token type dqf, never start a statement.
 			if (pcst.tokencode == 258 || pcst.tokencode == 257 || pcst.tokencode == 259 || pcst.tokencode == 260 || pcst.tokentype == ETokenType.dqf)
 			{
@@ -356,11 +356,11 @@ namespace gudusoft.gsqlparser.sqlcmds
 							{
 								// After token 341, the select continues the current statement only
 								// if that statement is of type fuf or fug.
-								if (psstmt.sqlstatementtype == ESqlStatementType.fuf)
+								if (psstmt.sqlstatementtype == ESqlStatementType.sstcreatetable)
 								{
 									num2 = 0;
 								}
-								if (psstmt.sqlstatementtype == ESqlStatementType.fug)
+								if (psstmt.sqlstatementtype == ESqlStatementType.sstcreateview)
 								{
 									num2 = 0;
 								}
@@ -378,7 +378,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						}
 						// While the current statement is of type fue, no select inside it starts a
 						// new statement. psstmt may be null, so it is checked first.
-						if (psstmt != null && psstmt.sqlstatementtype == ESqlStatementType.fue)
+						if (psstmt != null && psstmt.sqlstatementtype == ESqlStatementType.sstinsert)
 						{
 							num2 = 0;
 						}
@@ -541,7 +541,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					break;
 				case 30:
 					result = new TPlsqlCreatePackage(this.vendor);
-					((TPlsqlCreatePackage)result).sqlstatementtype = ESqlStatementType.fxb;
+					((TPlsqlCreatePackage)result).sqlstatementtype = ESqlStatementType.sstplsql_createpackage;
 					break;
 				case 31:
 					result = new TPlsqlCreateType_Placeholder(this.vendor);
@@ -672,57 +672,57 @@ namespace gudusoft.gsqlparser.sqlcmds
 				ordinalMap = new int[ESqlStatementType.values().Length];
 				ESqlStatementType[] types = new ESqlStatementType[]
 				{
-					ESqlStatementType.fua,
-					ESqlStatementType.fub,
-					ESqlStatementType.fue,
-					ESqlStatementType.fud,
-					ESqlStatementType.fuc,
-					ESqlStatementType.fuy,
-					ESqlStatementType.ggo,
+					ESqlStatementType.sstinvalid,
+					ESqlStatementType.sstselect,
+					ESqlStatementType.sstinsert,
+					ESqlStatementType.sstupdate,
+					ESqlStatementType.sstdelete,
+					ESqlStatementType.sstmerge,
+					ESqlStatementType.sstoraclecommit,
 					ESqlStatementType.gjl,
 					ESqlStatementType.gjm,
 					ESqlStatementType.gjk,
 					ESqlStatementType.gjf,
-					ESqlStatementType.ggk,
+					ESqlStatementType.sstoracleanalyze,
 					ESqlStatementType.gjq,
-					ESqlStatementType.fuf,
-					ESqlStatementType.htj,
-					ESqlStatementType.ghw,
-					ESqlStatementType.fuj,
-					ESqlStatementType.ggy,
-					ESqlStatementType.ggs,
+					ESqlStatementType.sstcreatetable,
+					ESqlStatementType.sstgreenplumCreateExternalTable,
+					ESqlStatementType.sstoraclecreateview,
+					ESqlStatementType.sstcreatematerializedview,
+					ESqlStatementType.sstoraclecreateindex,
+					ESqlStatementType.sstoraclecreatedatabase,
 					ESqlStatementType.giw,
 					ESqlStatementType.gjc,
-					ESqlStatementType.gig,
-					ESqlStatementType.fum,
-					ESqlStatementType.gge,
-					ESqlStatementType.fwz,
-					ESqlStatementType.fxa,
-					ESqlStatementType.fxb,
-					ESqlStatementType.fxc,
+					ESqlStatementType.sstoracledropindex,
+					ESqlStatementType.sstaltertable,
+					ESqlStatementType.sstoraclealtersession,
+					ESqlStatementType.sstplsql_createprocedure,
+					ESqlStatementType.sstplsql_createfunction,
+					ESqlStatementType.sstplsql_createpackage,
+					ESqlStatementType.sstplsql_createtrigger,
 					ESqlStatementType.guf,
-					ESqlStatementType.ghg,
-					ESqlStatementType.fxe,
-					ESqlStatementType.ghu,
+					ESqlStatementType.sstoraclecreatepackagebody,
+					ESqlStatementType.sstplsql_createtype_placeholder,
+					ESqlStatementType.sstplsql_createtypebody,
 					ESqlStatementType.hzw,
-					ESqlStatementType.gho,
-					ESqlStatementType.ghq,
-					ESqlStatementType.ggv,
-					ESqlStatementType.hgi,
-					ESqlStatementType.hhh,
-					ESqlStatementType.hgg,
+					ESqlStatementType.sstoraclecreatesequence,
+					ESqlStatementType.sstoraclecreatesynonym,
+					ESqlStatementType.sstoraclecreatedirectory,
+					ESqlStatementType.sstpostgresqlCreateIndex,
+					ESqlStatementType.sstpostgresqlCreateView,
+					ESqlStatementType.sstpostgresqlCreateFunction,
 					ESqlStatementType.hwu,
 					ESqlStatementType.hjn,
 					ESqlStatementType.hki,
 					ESqlStatementType.hjf,
-					ESqlStatementType.ift,
-					ESqlStatementType.hhj,
+					ESqlStatementType.sstValues,
+					ESqlStatementType.sstpostgresqlDeclare,
 					ESqlStatementType.hkd,
 					ESqlStatementType.hku,
-					ESqlStatementType.fwd,
-					ESqlStatementType.hgs,
-					ESqlStatementType.hhl,
-					ESqlStatementType.hfr
+					ESqlStatementType.sstcall,
+					ESqlStatementType.sstpostgresqlCreateSchema,
+					ESqlStatementType.sstpostgresqlDo,
+					ESqlStatementType.sstpostgresqlComment
 				};
 				// Each type at array position i maps to case i + 1. The order of this array must
 				// match the case numbers in issql: fua is case 1, fuf and htj are cases 14 and 15,

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 	private ESqlStatementType gnewsqlstatementtype;
 	
 	public TSqlCmdsAthena() : base(EDbVendor.frp) {
-		gnewsqlstatementtype = ESqlStatementType.fua;
+		gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 	}
 	
 	/// <summary>
@@ -97,21 +97,21 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				{
 					result = new TDeleteSqlStatement(pdbvendor);
 					((TDeleteSqlStatement)result).isctequery = true;
-					gnewsqlstatementtype = ESqlStatementType.fuc;
+					gnewsqlstatementtype = ESqlStatementType.sstdelete;
 					break;
 				}
 				if (nestedParens == 0 && tsourcetoken.tokencode == 418)
 				{
 					result = new TMergeSqlStatement(pdbvendor);
 					((TMergeSqlStatement)result).isctequery = true;
-					gnewsqlstatementtype = ESqlStatementType.fuy;
+					gnewsqlstatementtype = ESqlStatementType.sstmerge;
 					break;
 				}
 				if (nestedParens == 0 && tsourcetoken.tokencode == 302)
 				{
 					result = new TInsertSqlStatement(pdbvendor);
 					((TInsertSqlStatement)result).isctequery = true;
-					gnewsqlstatementtype = ESqlStatementType.fue;
+					gnewsqlstatementtype = ESqlStatementType.sstinsert;
 					((TInsertSqlStatement)result).dummytag = 1;
 					// Marks everything from just after the insert keyword up to and including the
 					// first stop token. If there is no stop token, it marks to the end of the
@@ -147,14 +147,14 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				{
 					result = new TSelectSqlStatement(pdbvendor);
 					((TSelectSqlStatement)result).isctequery = true;
-					gnewsqlstatementtype = ESqlStatementType.fub;
+					gnewsqlstatementtype = ESqlStatementType.sstselect;
 					break;
 				}
 				if (nestedParens == 0 && tsourcetoken.tokencode == 301)
 				{
 					result = new TSelectSqlStatement(pdbvendor);
 					((TSelectSqlStatement)result).isctequery = true;
-					gnewsqlstatementtype = ESqlStatementType.fub;
+					gnewsqlstatementtype = ESqlStatementType.sstselect;
 					break;
 				}
 				if (nestedParens == 0 && tsourcetoken.tokencode == 304)
@@ -162,7 +162,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 					result = new TUpdateSqlStatement(pdbvendor);
 					((TUpdateSqlStatement)result).isctequery = true;
 					((TUpdateSqlStatement)result).dummytag = 1;
-					gnewsqlstatementtype = ESqlStatementType.fud;
+					gnewsqlstatementtype = ESqlStatementType.sstupdate;
 					break;
 				}
 				// Only for vendor fsb. A 302 token within 3 tokens turns this into an insert;
@@ -174,12 +174,12 @@ namespace gudusoft.gsqlparser.sqlcmds {
 					{
 						result = new TInsertSqlStatement(pdbvendor);
 						((TInsertSqlStatement)result).isctequery = true;
-						gnewsqlstatementtype = ESqlStatementType.fue;
+						gnewsqlstatementtype = ESqlStatementType.sstinsert;
 						break;
 					}
 					result = new TSelectSqlStatement(pdbvendor);
 					((TSelectSqlStatement)result).isctequery = true;
-					gnewsqlstatementtype = ESqlStatementType.hsy;
+					gnewsqlstatementtype = ESqlStatementType.ssthiveFromQuery;
 					break;
 				}
 			}
@@ -214,65 +214,65 @@ namespace gudusoft.gsqlparser.sqlcmds {
 	/// Registers token codes, optionally followed by words, against statement types.
 	/// </summary>
 	protected internal override void initializeCommands() {
-		addCmd(426, "database", ESqlStatementType.fun);
-		addCmd(426, "function", ESqlStatementType.hvd);
-		addCmd(426, "schema", ESqlStatementType.fun);
-		addCmd(426, "table", ESqlStatementType.fum);
-		addCmd(465, ESqlStatementType.iet);
-		addCmd(468, ESqlStatementType.fwd);
-		addCmd(419, ESqlStatementType.fxf);
-		addCmd(307, "database", ESqlStatementType.fuh);
+		addCmd(426, "database", ESqlStatementType.sstalterdatabase);
+		addCmd(426, "function", ESqlStatementType.sstalterfunction);
+		addCmd(426, "schema", ESqlStatementType.sstalterdatabase);
+		addCmd(426, "table", ESqlStatementType.sstaltertable);
+		addCmd(465, ESqlStatementType.sstAnalyzeTable);
+		addCmd(468, ESqlStatementType.sstcall);
+		addCmd(419, ESqlStatementType.sstcommit);
+		addCmd(307, "database", ESqlStatementType.sstcreatedatabase);
 		addCmd(307, "or", "replace", "function", ESqlStatementType.hwg);
 		addCmd(307, "temporary", "function", ESqlStatementType.hwg);
 		addCmd(307, "function", ESqlStatementType.hwg);
 		addCmd(307, "role", ESqlStatementType.hwp);
-		addCmd(307, "schema", ESqlStatementType.fuh);
-		addCmd(307, "external", "table", ESqlStatementType.fuf);
-		addCmd(307, "table", ESqlStatementType.fuf);
-		addCmd(307, "view", ESqlStatementType.fug);
-		addCmd(435, "prepare", ESqlStatementType.hhi);
-		addCmd(303, ESqlStatementType.fuc);
-		addCmd(482, ESqlStatementType.fva);
+		addCmd(307, "schema", ESqlStatementType.sstcreatedatabase);
+		addCmd(307, "external", "table", ESqlStatementType.sstcreatetable);
+		addCmd(307, "table", ESqlStatementType.sstcreatetable);
+		addCmd(307, "view", ESqlStatementType.sstcreateview);
+		addCmd(435, "prepare", ESqlStatementType.sstpostgresqlDeallocate);
+		addCmd(303, ESqlStatementType.sstdelete);
+		addCmd(482, ESqlStatementType.sstdescribe);
 		addCmd(314, "database", ESqlStatementType.hxg);
 		addCmd(314, "function", ESqlStatementType.hxi);
 		addCmd(314, "role", ESqlStatementType.hxp);
 		addCmd(314, "schema", ESqlStatementType.hxg);
-		addCmd(314, "table", ESqlStatementType.fuu);
-		addCmd(314, "view", ESqlStatementType.fut);
+		addCmd(314, "table", ESqlStatementType.sstdroptable);
+		addCmd(314, "view", ESqlStatementType.sstdropview);
 		addCmd(440, ESqlStatementType.hje);
-		addCmd(471, ESqlStatementType.fvw);
-		addCmd(423, ESqlStatementType.fvs);
-		addCmd(302, ESqlStatementType.fue);
-		addCmd(531, ESqlStatementType.ifv);
-		addCmd(491, ESqlStatementType.ibm);
-		addCmd(507, "session", ESqlStatementType.ifu);
-		addCmd(422, ESqlStatementType.fvt);
-		addCmd(420, ESqlStatementType.fxg);
-		addCmd(301, ESqlStatementType.fub);
+		addCmd(471, ESqlStatementType.sstExplain);
+		addCmd(423, ESqlStatementType.sstGrant);
+		addCmd(302, ESqlStatementType.sstinsert);
+		addCmd(531, ESqlStatementType.sstmsck);
+		addCmd(491, ESqlStatementType.sstprepare);
+		addCmd(507, "session", ESqlStatementType.sstResetSession);
+		addCmd(422, ESqlStatementType.sstRevoke);
+		addCmd(420, ESqlStatementType.sstrollback);
+		addCmd(301, ESqlStatementType.sstselect);
 		addCmd(325, "role", ESqlStatementType.hyn);
 		addCmd(325, "session", ESqlStatementType.hyn);
-		addCmd(508, "create", "function", ESqlStatementType.ibh);
-		addCmd(508, "create", "table", ESqlStatementType.ibh);
-		addCmd(508, "create", "view", ESqlStatementType.ibh);
-		addCmd(508, "current", "roles", ESqlStatementType.ibh);
-		addCmd(508, "role", "grants", ESqlStatementType.ibh);
-		addCmd(508, "catalogs", ESqlStatementType.ibh);
-		addCmd(508, "columns", ESqlStatementType.ibh);
-		addCmd(508, "databases", ESqlStatementType.ibh);
-		addCmd(508, "functions", ESqlStatementType.ibh);
-		addCmd(508, "grants", ESqlStatementType.ibh);
-		addCmd(508, "partitions", ESqlStatementType.ibh);
-		addCmd(508, "roles", ESqlStatementType.ibh);
-		addCmd(508, "schemas", ESqlStatementType.ibh);
-		addCmd(508, "session", ESqlStatementType.ibh);
-		addCmd(508, "stats", ESqlStatementType.ibh);
-		addCmd(508, "tables", ESqlStatementType.ibh);
-		addCmd(508, "tblproperties", ESqlStatementType.ibh);
-		addCmd(508, "views", ESqlStatementType.ibh);
-		addCmd(312, "transaction", ESqlStatementType.ibi);
+		addCmd(508, "create", "function", ESqlStatementType.sstShow);
+		addCmd(508, "create", "table", ESqlStatementType.sstShow);
+		addCmd(508, "create", "view", ESqlStatementType.sstShow);
+		addCmd(508, "current", "roles", ESqlStatementType.sstShow);
+		addCmd(508, "role", "grants", ESqlStatementType.sstShow);
+		addCmd(508, "catalogs", ESqlStatementType.sstShow);
+		addCmd(508, "columns", ESqlStatementType.sstShow);
+		addCmd(508, "databases", ESqlStatementType.sstShow);
+		addCmd(508, "functions", ESqlStatementType.sstShow);
+		addCmd(508, "grants", ESqlStatementType.sstShow);
+		addCmd(508, "partitions", ESqlStatementType.sstShow);
+		addCmd(508, "roles", ESqlStatementType.sstShow);
+		addCmd(508, "schemas", ESqlStatementType.sstShow);
+		addCmd(508, "session", ESqlStatementType.sstShow);
+		addCmd(508, "stats", ESqlStatementType.sstShow);
+		addCmd(508, "tables", ESqlStatementType.sstShow);
+		addCmd(508, "tblproperties", ESqlStatementType.sstShow);
+		addCmd(508, "views", ESqlStatementType.sstShow);
+		addCmd(312, "transaction", ESqlStatementType.sstStartTransaction);
 		addCmd(530, ESqlStatementType.hyw);
-		addCmd(458, ESqlStatementType.iej);
-		addCmd(326, ESqlStatementType.ift);
+		addCmd(458, ESqlStatementType.sstUse);
+		addCmd(326, ESqlStatementType.sstValues);
 	}
 	
 	/// <summary>
@@ -283,7 +283,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 	public override TCustomSqlStatement issql(TSourceToken token, EFindSqlStateType state, TCustomSqlStatement currentStatement) {
 		TCustomSqlStatement result = null;
 		// Reset so a type from an earlier call cannot carry over.
-		gnewsqlstatementtype = ESqlStatementType.fua;
+		gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 		// These codes and dqf tokens never start a statement.
 		if (token.tokencode == 258 || token.tokencode == 257 || token.tokencode == 259 || token.tokencode == 260 || token.tokentype == ETokenType.dqf)
 		{
@@ -316,12 +316,12 @@ namespace gudusoft.gsqlparser.sqlcmds {
 		TSourceToken tsourceToken = container.solidtokenbefore(posinlist);
 		// A 307 token with no registered match still counts as fug when a 310 token lies within 15
 		// tokens of it.
-		if (gnewsqlstatementtype == ESqlStatementType.fua && token.tokencode == 307)
+		if (gnewsqlstatementtype == ESqlStatementType.sstinvalid && token.tokencode == 307)
 		{
 			TSourceToken viewToken = token.container.searchToken(310, "", token, 15);
 			if (viewToken != null)
 			{
-				gnewsqlstatementtype = ESqlStatementType.fug;
+				gnewsqlstatementtype = ESqlStatementType.sstcreateview;
 			}
 		}
 		// caseIndex turns the type into a case number. Types not listed there map to 0 and reach
@@ -354,11 +354,11 @@ namespace gudusoft.gsqlparser.sqlcmds {
 					{
 						// Here 341 followed by a select keyword is treated as part of the current
 						// create statement.
-						if (currentStatement.sqlstatementtype == ESqlStatementType.fuf)
+						if (currentStatement.sqlstatementtype == ESqlStatementType.sstcreatetable)
 						{
 							isSelect = 0;
 						}
-						if (currentStatement.sqlstatementtype == ESqlStatementType.fug)
+						if (currentStatement.sqlstatementtype == ESqlStatementType.sstcreateview)
 						{
 							isSelect = 0;
 						}
@@ -372,7 +372,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 						}
 					}
 				}
-				if (TBaseType.assigned(currentStatement) && currentStatement.sqlstatementtype == ESqlStatementType.fue)
+				if (TBaseType.assigned(currentStatement) && currentStatement.sqlstatementtype == ESqlStatementType.sstinsert)
 				{
 					isSelect = 0;
 				}
@@ -545,44 +545,44 @@ namespace gudusoft.gsqlparser.sqlcmds {
 		{
 			// Sized to the whole enum. Entries left unset stay 0 and select default.
 			caseIndex = new int[ESqlStatementType.values().Length];
-			caseIndex[ESqlStatementType.fua.ordinal()] = 1;
-			caseIndex[ESqlStatementType.fub.ordinal()] = 2;
-			caseIndex[ESqlStatementType.fue.ordinal()] = 3;
-			caseIndex[ESqlStatementType.fuc.ordinal()] = 4;
-			caseIndex[ESqlStatementType.fum.ordinal()] = 5;
-			caseIndex[ESqlStatementType.hvd.ordinal()] = 6;
+			caseIndex[ESqlStatementType.sstinvalid.ordinal()] = 1;
+			caseIndex[ESqlStatementType.sstselect.ordinal()] = 2;
+			caseIndex[ESqlStatementType.sstinsert.ordinal()] = 3;
+			caseIndex[ESqlStatementType.sstdelete.ordinal()] = 4;
+			caseIndex[ESqlStatementType.sstaltertable.ordinal()] = 5;
+			caseIndex[ESqlStatementType.sstalterfunction.ordinal()] = 6;
 			caseIndex[ESqlStatementType.hzt.ordinal()] = 7;
-			caseIndex[ESqlStatementType.hsk.ordinal()] = 8;
-			caseIndex[ESqlStatementType.fwd.ordinal()] = 9;
-			caseIndex[ESqlStatementType.fxf.ordinal()] = 10;
+			caseIndex[ESqlStatementType.sstanalyzeTable.ordinal()] = 8;
+			caseIndex[ESqlStatementType.sstcall.ordinal()] = 9;
+			caseIndex[ESqlStatementType.sstcommit.ordinal()] = 10;
 			caseIndex[ESqlStatementType.hwg.ordinal()] = 11;
 			caseIndex[ESqlStatementType.hwp.ordinal()] = 12;
 			caseIndex[ESqlStatementType.hwr.ordinal()] = 13;
-			caseIndex[ESqlStatementType.fuf.ordinal()] = 14;
-			caseIndex[ESqlStatementType.fug.ordinal()] = 15;
-			caseIndex[ESqlStatementType.hhi.ordinal()] = 16;
-			caseIndex[ESqlStatementType.fva.ordinal()] = 17;
+			caseIndex[ESqlStatementType.sstcreatetable.ordinal()] = 14;
+			caseIndex[ESqlStatementType.sstcreateview.ordinal()] = 15;
+			caseIndex[ESqlStatementType.sstpostgresqlDeallocate.ordinal()] = 16;
+			caseIndex[ESqlStatementType.sstdescribe.ordinal()] = 17;
 			caseIndex[ESqlStatementType.hxi.ordinal()] = 18;
 			caseIndex[ESqlStatementType.hxp.ordinal()] = 19;
-			caseIndex[ESqlStatementType.fuv.ordinal()] = 20;
-			caseIndex[ESqlStatementType.fuu.ordinal()] = 21;
-			caseIndex[ESqlStatementType.fut.ordinal()] = 22;
+			caseIndex[ESqlStatementType.sstdropschema.ordinal()] = 20;
+			caseIndex[ESqlStatementType.sstdroptable.ordinal()] = 21;
+			caseIndex[ESqlStatementType.sstdropview.ordinal()] = 22;
 			caseIndex[ESqlStatementType.hje.ordinal()] = 23;
-			caseIndex[ESqlStatementType.fvw.ordinal()] = 24;
-			caseIndex[ESqlStatementType.fvs.ordinal()] = 25;
-			caseIndex[ESqlStatementType.ibm.ordinal()] = 26;
+			caseIndex[ESqlStatementType.sstExplain.ordinal()] = 24;
+			caseIndex[ESqlStatementType.sstGrant.ordinal()] = 25;
+			caseIndex[ESqlStatementType.sstprepare.ordinal()] = 26;
 			// Two types share the set handling: both map to the shared branch for cases 27 and 28.
 			caseIndex[ESqlStatementType.hyn.ordinal()] = 27;
-			caseIndex[ESqlStatementType.ifi.ordinal()] = 28;
-			caseIndex[ESqlStatementType.ibh.ordinal()] = 29;
-			caseIndex[ESqlStatementType.ibi.ordinal()] = 30;
-			caseIndex[ESqlStatementType.iej.ordinal()] = 31;
-			caseIndex[ESqlStatementType.ift.ordinal()] = 32;
-			caseIndex[ESqlStatementType.ifu.ordinal()] = 33;
+			caseIndex[ESqlStatementType.sstReset.ordinal()] = 28;
+			caseIndex[ESqlStatementType.sstShow.ordinal()] = 29;
+			caseIndex[ESqlStatementType.sstStartTransaction.ordinal()] = 30;
+			caseIndex[ESqlStatementType.sstUse.ordinal()] = 31;
+			caseIndex[ESqlStatementType.sstValues.ordinal()] = 32;
+			caseIndex[ESqlStatementType.sstResetSession.ordinal()] = 33;
 			caseIndex[ESqlStatementType.hyw.ordinal()] = 34;
-			caseIndex[ESqlStatementType.ifv.ordinal()] = 35;
-			caseIndex[ESqlStatementType.fuh.ordinal()] = 36;
-			caseIndex[ESqlStatementType.fun.ordinal()] = 37;
+			caseIndex[ESqlStatementType.sstmsck.ordinal()] = 35;
+			caseIndex[ESqlStatementType.sstcreatedatabase.ordinal()] = 36;
+			caseIndex[ESqlStatementType.sstalterdatabase.ordinal()] = 37;
 			caseIndex[ESqlStatementType.hxg.ordinal()] = 38;
 		}
 	}

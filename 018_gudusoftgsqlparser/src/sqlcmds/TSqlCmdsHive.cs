@@ -63,7 +63,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 		[LineNumberTableAttribute(new byte[] {159, 138, 162, 238, 61, 204})]
 		public TSqlCmdsHive() : base(gudusoft.gsqlparser.EDbVendor.fsb)
 		{
-			gnewsqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fua;
+			gnewsqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
 		}
 
 		/// <summary>
@@ -111,66 +111,66 @@ namespace gudusoft.gsqlparser.sqlcmds
 		[LineNumberTableAttribute(new byte[] {159, 131, 66, 118, 118, 118, 182, 182, 127, 1, 123, 123, 123, 123, 123, 123, 118, 118, 118, 118, 118, 118, 182, 177, 113, 177, 123, 123, 118, 118, 118, 118, 118, 182, 177, 182, 118, 177, 123, 118, 182, 177, 182, 182, 177, 177, 118, 177, 177, 177, 123, 118, 177, 182, 182, 177, 177, 115})]
 		protected internal override void initializeCommands()
 		{
-			addCmd(426, "database", ESqlStatementType.fun);
-			addCmd(426, "index", ESqlStatementType.fuo);
-			addCmd(426, "table", ESqlStatementType.fum);
-			addCmd(426, "view", ESqlStatementType.fur);
-			addCmd(465, "table", ESqlStatementType.hsk);
+			addCmd(426, "database", ESqlStatementType.sstalterdatabase);
+			addCmd(426, "index", ESqlStatementType.sstalterindex);
+			addCmd(426, "table", ESqlStatementType.sstaltertable);
+			addCmd(426, "view", ESqlStatementType.sstalterview);
+			addCmd(465, "table", ESqlStatementType.sstanalyzeTable);
 			// The three-keyword "or replace view" maps to the same type as plain "view" on the
 			// next lines, so both forms build the same statement object.
-			addCmd(307, "or", "replace", "view", ESqlStatementType.fug);
-			addCmd(307, "materialized", "view", ESqlStatementType.fuj);
-			addCmd(307, "external", "table", ESqlStatementType.fuf);
-			addCmd(307, "temporary", "function", ESqlStatementType.hsw);
+			addCmd(307, "or", "replace", "view", ESqlStatementType.sstcreateview);
+			addCmd(307, "materialized", "view", ESqlStatementType.sstcreatematerializedview);
+			addCmd(307, "external", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "temporary", "function", ESqlStatementType.ssthiveCreateFunction);
 			addCmd(307, "temporary", "macro", ESqlStatementType.ihg);
-			addCmd(307, "temporary", "table", ESqlStatementType.fuf);
-			addCmd(307, "transactional", "table", ESqlStatementType.fuf);
-			addCmd(307, "database", ESqlStatementType.fuh);
-			addCmd(307, "function", ESqlStatementType.hsw);
-			addCmd(307, "index", ESqlStatementType.fui);
-			addCmd(307, "role", ESqlStatementType.hsn);
-			addCmd(307, "schema", ESqlStatementType.fuh);
-			addCmd(307, "table", ESqlStatementType.fuf);
-			addCmd(307, "view", ESqlStatementType.fug);
-			addCmd(303, ESqlStatementType.fuc);
-			addCmd(529, ESqlStatementType.hsf);
-			addCmd(482, ESqlStatementType.hsf);
-			addCmd(314, "temporary", "function", ESqlStatementType.hsx);
+			addCmd(307, "temporary", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "transactional", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "database", ESqlStatementType.sstcreatedatabase);
+			addCmd(307, "function", ESqlStatementType.ssthiveCreateFunction);
+			addCmd(307, "index", ESqlStatementType.sstcreateindex);
+			addCmd(307, "role", ESqlStatementType.ssthiveCreateRole);
+			addCmd(307, "schema", ESqlStatementType.sstcreatedatabase);
+			addCmd(307, "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "view", ESqlStatementType.sstcreateview);
+			addCmd(303, ESqlStatementType.sstdelete);
+			addCmd(529, ESqlStatementType.ssthiveDesc);
+			addCmd(482, ESqlStatementType.ssthiveDesc);
+			addCmd(314, "temporary", "function", ESqlStatementType.ssthiveDropFunciton);
 			addCmd(314, "temporary", "macro", ESqlStatementType.ihh);
-			addCmd(314, "database", ESqlStatementType.hsd);
-			addCmd(314, "index", ESqlStatementType.fus);
-			addCmd(314, "role", ESqlStatementType.hso);
-			addCmd(314, "schema", ESqlStatementType.hsd);
-			addCmd(314, "table", ESqlStatementType.fuu);
-			addCmd(314, "view", ESqlStatementType.fut);
-			addCmd(471, ESqlStatementType.hry);
-			addCmd(531, "table", ESqlStatementType.hsa);
+			addCmd(314, "database", ESqlStatementType.ssthiveDropDatabase);
+			addCmd(314, "index", ESqlStatementType.sstdropindex);
+			addCmd(314, "role", ESqlStatementType.ssthiveDropRole);
+			addCmd(314, "schema", ESqlStatementType.ssthiveDropDatabase);
+			addCmd(314, "table", ESqlStatementType.sstdroptable);
+			addCmd(314, "view", ESqlStatementType.sstdropview);
+			addCmd(471, ESqlStatementType.ssthiveExplain);
+			addCmd(531, "table", ESqlStatementType.ssthiveExportTable);
 			// The sequence with "role" is listed before the bare 423 entry, so the more specific
 			// match sits ahead of the catch-all for the same leading token.
-			addCmd(423, "role", ESqlStatementType.hst);
-			addCmd(423, ESqlStatementType.hsp);
-			addCmd(532, "external", "table", ESqlStatementType.hsb);
-			addCmd(532, "from", ESqlStatementType.hsb);
-			addCmd(532, "table", ESqlStatementType.hsb);
-			addCmd(302, ESqlStatementType.fue);
-			addCmd(503, "data", ESqlStatementType.hrz);
-			addCmd(473, "table", ESqlStatementType.hsl);
-			addCmd(418, ESqlStatementType.fuy);
-			addCmd(530, ESqlStatementType.ifv);
-			addCmd(422, "role", ESqlStatementType.hsu);
-			addCmd(422, ESqlStatementType.hsq);
-			addCmd(301, ESqlStatementType.fub);
-			addCmd(325, ESqlStatementType.hsz);
+			addCmd(423, "role", ESqlStatementType.ssthiveGrantRole);
+			addCmd(423, ESqlStatementType.ssthiveGrant);
+			addCmd(532, "external", "table", ESqlStatementType.ssthiveImportTable);
+			addCmd(532, "from", ESqlStatementType.ssthiveImportTable);
+			addCmd(532, "table", ESqlStatementType.ssthiveImportTable);
+			addCmd(302, ESqlStatementType.sstinsert);
+			addCmd(503, "data", ESqlStatementType.ssthiveLoad);
+			addCmd(473, "table", ESqlStatementType.ssthiveLockTable);
+			addCmd(418, ESqlStatementType.sstmerge);
+			addCmd(530, ESqlStatementType.sstmsck);
+			addCmd(422, "role", ESqlStatementType.ssthiveRevokeRole);
+			addCmd(422, ESqlStatementType.ssthiveRevoke);
+			addCmd(301, ESqlStatementType.sstselect);
+			addCmd(325, ESqlStatementType.ssthiveSet);
 			// Order runs from most to least specific: "role grant", then "grant", then 508 alone
 			// as the catch-all.
-			addCmd(508, "role", "grant", ESqlStatementType.hss);
-			addCmd(508, "grant", ESqlStatementType.hsr);
-			addCmd(508, ESqlStatementType.hsi);
-			addCmd(424, "table", ESqlStatementType.fuz);
-			addCmd(510, "table", ESqlStatementType.hsm);
-			addCmd(304, ESqlStatementType.fud);
+			addCmd(508, "role", "grant", ESqlStatementType.ssthiveShowRoleGrants);
+			addCmd(508, "grant", ESqlStatementType.ssthiveShowGrants);
+			addCmd(508, ESqlStatementType.ssthiveShow);
+			addCmd(424, "table", ESqlStatementType.sstTruncate);
+			addCmd(510, "table", ESqlStatementType.ssthiveUnlockTable);
+			addCmd(304, ESqlStatementType.sstupdate);
 			addCmd(544, ESqlStatementType.hzc);
-			addCmd(458, ESqlStatementType.hsc);
+			addCmd(458, ESqlStatementType.ssthiveSwitchDatabase);
 		}
 
 		/// <summary>
@@ -181,7 +181,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 		public override gudusoft.gsqlparser.stmt.TCustomSqlStatement issql(gudusoft.gsqlparser.nodes.TSourceToken token, EFindSqlStateType state, gudusoft.gsqlparser.stmt.TCustomSqlStatement currentStatement)
 		{
             gudusoft.gsqlparser.stmt.TCustomSqlStatement st = null;
-			gnewsqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.fua;
+			gnewsqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
 			if (token.tokencode == 258 || token.tokencode == 257 || token.tokencode == 259 || token.tokencode == 260 || token.tokentype == gudusoft.gsqlparser.ETokenType.dqf)
 			{
 				return null;
@@ -262,7 +262,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					// Outside state fme, a select or insert token inside a statement of type hsy
 					// does not start a new statement; it is left as part of the current one and
 					// null is returned.
-					if (!(state == gudusoft.gsqlparser.EFindSqlStateType.fme) && !(currentObj == null) && currentObj.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hsy)
+					if (!(state == gudusoft.gsqlparser.EFindSqlStateType.fme) && !(currentObj == null) && currentObj.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.ssthiveFromQuery)
 					{
 						conditionResult = 0;
 					}
@@ -277,7 +277,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					int conditionResult2 = 1;
 					// Same rule as the select case: an insert token is absorbed when the current
 					// statement is of type hsy and the state is not fme.
-					if (!(state == gudusoft.gsqlparser.EFindSqlStateType.fme) && !(currentObj == null) && currentObj.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hsy)
+					if (!(state == gudusoft.gsqlparser.EFindSqlStateType.fme) && !(currentObj == null) && currentObj.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.ssthiveFromQuery)
 					{
 						conditionResult2 = 0;
 					}
@@ -481,50 +481,50 @@ namespace gudusoft.gsqlparser.sqlcmds
 				// Sized to the full enum so any ordinal can be used as an index; entries not set
 				// below stay 0 and fall to the default branch.
 				caseNumbers = new int[ESqlStatementType.values().Length];
-				caseNumbers[ESqlStatementType.fua.ordinal()] = 1;
-				caseNumbers[ESqlStatementType.fub.ordinal()] = 2;
-				caseNumbers[ESqlStatementType.fue.ordinal()] = 3;
-				caseNumbers[ESqlStatementType.fuz.ordinal()] = 4;
-				caseNumbers[ESqlStatementType.fun.ordinal()] = 5;
-				caseNumbers[ESqlStatementType.fuo.ordinal()] = 6;
-				caseNumbers[ESqlStatementType.fum.ordinal()] = 7;
-				caseNumbers[ESqlStatementType.fur.ordinal()] = 8;
-				caseNumbers[ESqlStatementType.hsk.ordinal()] = 9;
-				caseNumbers[ESqlStatementType.fuh.ordinal()] = 10;
-				caseNumbers[ESqlStatementType.fuf.ordinal()] = 11;
-				caseNumbers[ESqlStatementType.fui.ordinal()] = 12;
-				caseNumbers[ESqlStatementType.fug.ordinal()] = 13;
-				caseNumbers[ESqlStatementType.hsn.ordinal()] = 14;
-				caseNumbers[ESqlStatementType.hsw.ordinal()] = 15;
-				caseNumbers[ESqlStatementType.hsf.ordinal()] = 16;
-				caseNumbers[ESqlStatementType.hsd.ordinal()] = 17;
-				caseNumbers[ESqlStatementType.fus.ordinal()] = 18;
-				caseNumbers[ESqlStatementType.hso.ordinal()] = 19;
-				caseNumbers[ESqlStatementType.fuu.ordinal()] = 20;
-				caseNumbers[ESqlStatementType.hsx.ordinal()] = 21;
-				caseNumbers[ESqlStatementType.fut.ordinal()] = 22;
-				caseNumbers[ESqlStatementType.hry.ordinal()] = 23;
-				caseNumbers[ESqlStatementType.hsa.ordinal()] = 24;
-				caseNumbers[ESqlStatementType.hsp.ordinal()] = 25;
-				caseNumbers[ESqlStatementType.hst.ordinal()] = 26;
-				caseNumbers[ESqlStatementType.hsb.ordinal()] = 27;
-				caseNumbers[ESqlStatementType.hrz.ordinal()] = 28;
-				caseNumbers[ESqlStatementType.hsl.ordinal()] = 29;
-				caseNumbers[ESqlStatementType.ifv.ordinal()] = 30;
-				caseNumbers[ESqlStatementType.hsq.ordinal()] = 31;
-				caseNumbers[ESqlStatementType.hsu.ordinal()] = 32;
-				caseNumbers[ESqlStatementType.hsz.ordinal()] = 33;
-				caseNumbers[ESqlStatementType.hsi.ordinal()] = 34;
-				caseNumbers[ESqlStatementType.hsr.ordinal()] = 35;
-				caseNumbers[ESqlStatementType.hss.ordinal()] = 36;
-				caseNumbers[ESqlStatementType.hsm.ordinal()] = 37;
-				caseNumbers[ESqlStatementType.hsc.ordinal()] = 38;
-				caseNumbers[ESqlStatementType.fuy.ordinal()] = 39;
-				caseNumbers[ESqlStatementType.fud.ordinal()] = 40;
-				caseNumbers[ESqlStatementType.fuc.ordinal()] = 41;
+				caseNumbers[ESqlStatementType.sstinvalid.ordinal()] = 1;
+				caseNumbers[ESqlStatementType.sstselect.ordinal()] = 2;
+				caseNumbers[ESqlStatementType.sstinsert.ordinal()] = 3;
+				caseNumbers[ESqlStatementType.sstTruncate.ordinal()] = 4;
+				caseNumbers[ESqlStatementType.sstalterdatabase.ordinal()] = 5;
+				caseNumbers[ESqlStatementType.sstalterindex.ordinal()] = 6;
+				caseNumbers[ESqlStatementType.sstaltertable.ordinal()] = 7;
+				caseNumbers[ESqlStatementType.sstalterview.ordinal()] = 8;
+				caseNumbers[ESqlStatementType.sstanalyzeTable.ordinal()] = 9;
+				caseNumbers[ESqlStatementType.sstcreatedatabase.ordinal()] = 10;
+				caseNumbers[ESqlStatementType.sstcreatetable.ordinal()] = 11;
+				caseNumbers[ESqlStatementType.sstcreateindex.ordinal()] = 12;
+				caseNumbers[ESqlStatementType.sstcreateview.ordinal()] = 13;
+				caseNumbers[ESqlStatementType.ssthiveCreateRole.ordinal()] = 14;
+				caseNumbers[ESqlStatementType.ssthiveCreateFunction.ordinal()] = 15;
+				caseNumbers[ESqlStatementType.ssthiveDesc.ordinal()] = 16;
+				caseNumbers[ESqlStatementType.ssthiveDropDatabase.ordinal()] = 17;
+				caseNumbers[ESqlStatementType.sstdropindex.ordinal()] = 18;
+				caseNumbers[ESqlStatementType.ssthiveDropRole.ordinal()] = 19;
+				caseNumbers[ESqlStatementType.sstdroptable.ordinal()] = 20;
+				caseNumbers[ESqlStatementType.ssthiveDropFunciton.ordinal()] = 21;
+				caseNumbers[ESqlStatementType.sstdropview.ordinal()] = 22;
+				caseNumbers[ESqlStatementType.ssthiveExplain.ordinal()] = 23;
+				caseNumbers[ESqlStatementType.ssthiveExportTable.ordinal()] = 24;
+				caseNumbers[ESqlStatementType.ssthiveGrant.ordinal()] = 25;
+				caseNumbers[ESqlStatementType.ssthiveGrantRole.ordinal()] = 26;
+				caseNumbers[ESqlStatementType.ssthiveImportTable.ordinal()] = 27;
+				caseNumbers[ESqlStatementType.ssthiveLoad.ordinal()] = 28;
+				caseNumbers[ESqlStatementType.ssthiveLockTable.ordinal()] = 29;
+				caseNumbers[ESqlStatementType.sstmsck.ordinal()] = 30;
+				caseNumbers[ESqlStatementType.ssthiveRevoke.ordinal()] = 31;
+				caseNumbers[ESqlStatementType.ssthiveRevokeRole.ordinal()] = 32;
+				caseNumbers[ESqlStatementType.ssthiveSet.ordinal()] = 33;
+				caseNumbers[ESqlStatementType.ssthiveShow.ordinal()] = 34;
+				caseNumbers[ESqlStatementType.ssthiveShowGrants.ordinal()] = 35;
+				caseNumbers[ESqlStatementType.ssthiveShowRoleGrants.ordinal()] = 36;
+				caseNumbers[ESqlStatementType.ssthiveUnlockTable.ordinal()] = 37;
+				caseNumbers[ESqlStatementType.ssthiveSwitchDatabase.ordinal()] = 38;
+				caseNumbers[ESqlStatementType.sstmerge.ordinal()] = 39;
+				caseNumbers[ESqlStatementType.sstupdate.ordinal()] = 40;
+				caseNumbers[ESqlStatementType.sstdelete.ordinal()] = 41;
 				caseNumbers[ESqlStatementType.ihg.ordinal()] = 42;
 				caseNumbers[ESqlStatementType.ihh.ordinal()] = 43;
-				caseNumbers[ESqlStatementType.fuj.ordinal()] = 44;
+				caseNumbers[ESqlStatementType.sstcreatematerializedview.ordinal()] = 44;
 				caseNumbers[ESqlStatementType.hzc.ordinal()] = 45;
 			}
 		}

@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 		private ESqlStatementType gnewsqlstatementtype;
 		public TSqlCmdsInformix() : base(EDbVendor.fsd)
 		{
-			this.gnewsqlstatementtype = ESqlStatementType.fua;
+			this.gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 		}
 		/// <summary>
 		/// Gives the keyword text for token codes 532 to 537, which this dialect adds beyond the
@@ -68,175 +68,175 @@ namespace gudusoft.gsqlparser.sqlcmds
 		/// </summary>
 		protected internal override void initializeCommands()
 		{
-			this.addCmd(480, "collection", ESqlStatementType.hmh);
-			this.addCmd(480, "descriptor", ESqlStatementType.hmi);
-			this.addCmd(426, "access_method", ESqlStatementType.hmk);
-			this.addCmd(426, "fragment", ESqlStatementType.hml);
-			this.addCmd(426, "function", ESqlStatementType.hmm);
-			this.addCmd(426, "index", ESqlStatementType.hmn);
-			this.addCmd(426, "procedure", ESqlStatementType.hmo);
-			this.addCmd(426, "routine", ESqlStatementType.hmp);
-			this.addCmd(426, "security", "label", "component", ESqlStatementType.hmq);
-			this.addCmd(426, "sequence", ESqlStatementType.hmr);
-			this.addCmd(426, "table", ESqlStatementType.hms);
-			this.addCmd(426, "trusted", "context", ESqlStatementType.hmt);
-			this.addCmd(426, "user", ESqlStatementType.hmu);
-			this.addCmd(351, ESqlStatementType.hmv);
-			this.addCmd(429, "database", ESqlStatementType.hmx);
-			this.addCmd(429, ESqlStatementType.hmw);
-			this.addCmd(419, ESqlStatementType.hmy);
+			this.addCmd(480, "collection", ESqlStatementType.sstinformixAllocateCollection);
+			this.addCmd(480, "descriptor", ESqlStatementType.sstinformixAllocateDescriptor);
+			this.addCmd(426, "access_method", ESqlStatementType.sstinformixAlterAccess_Method);
+			this.addCmd(426, "fragment", ESqlStatementType.sstinformixAlterFragment);
+			this.addCmd(426, "function", ESqlStatementType.sstinformixAlterFunction);
+			this.addCmd(426, "index", ESqlStatementType.sstinformixAlterIndex);
+			this.addCmd(426, "procedure", ESqlStatementType.sstinformixAlterProcedure);
+			this.addCmd(426, "routine", ESqlStatementType.sstinformixAlterRoutine);
+			this.addCmd(426, "security", "label", "component", ESqlStatementType.sstinformixAlterSecurityLabelComponent);
+			this.addCmd(426, "sequence", ESqlStatementType.sstinformixAlterSequence);
+			this.addCmd(426, "table", ESqlStatementType.sstinformixAlterTable);
+			this.addCmd(426, "trusted", "context", ESqlStatementType.sstinformixAlterTrustedContext);
+			this.addCmd(426, "user", ESqlStatementType.sstinformixAlterUser);
+			this.addCmd(351, ESqlStatementType.sstinformixBegin);
+			this.addCmd(429, "database", ESqlStatementType.sstinformixCloseDatabase);
+			this.addCmd(429, ESqlStatementType.sstinformixClose);
+			this.addCmd(419, ESqlStatementType.sstinformixCommit);
 			// Codes 532 to 537 registered here must stay in step with the names returned by
 			// getToken1Str.
-			this.addCmd(537, ESqlStatementType.hmz);
-			this.addCmd(307, "access_method", ESqlStatementType.hna);
-			this.addCmd(307, "aggregate", ESqlStatementType.hnb);
-			this.addCmd(307, "cast", ESqlStatementType.hnc);
-			this.addCmd(307, "cluster", "index", ESqlStatementType.hnj);
-			this.addCmd(307, "database", ESqlStatementType.hnd);
-			this.addCmd(307, "dba", "function", ESqlStatementType.hnh);
-			this.addCmd(307, "dba", "procedure", ESqlStatementType.hnm);
-			this.addCmd(307, "default", "user", ESqlStatementType.hne);
+			this.addCmd(537, ESqlStatementType.sstinformixConnect);
+			this.addCmd(307, "access_method", ESqlStatementType.sstinformixCreateAccess_Method);
+			this.addCmd(307, "aggregate", ESqlStatementType.sstinformixCreateAggregate);
+			this.addCmd(307, "cast", ESqlStatementType.sstinformixCreateCast);
+			this.addCmd(307, "cluster", "index", ESqlStatementType.sstinformixCreateIndex);
+			this.addCmd(307, "database", ESqlStatementType.sstinformixCreateDatabase);
+			this.addCmd(307, "dba", "function", ESqlStatementType.sstinformixCreateFunction);
+			this.addCmd(307, "dba", "procedure", ESqlStatementType.sstinformixCreateProcedure);
+			this.addCmd(307, "default", "user", ESqlStatementType.sstinformixCreateDefaultUser);
 			// Several spellings, with or without distinct, unique or cluster, all map to hnj so
 			// that each one yields the same create index statement object.
-			this.addCmd(307, "distinct", "cluster", "index", ESqlStatementType.hnj);
-			this.addCmd(307, "distinct", "index", ESqlStatementType.hnj);
-			this.addCmd(307, "distinct", "type", ESqlStatementType.hnf);
-			this.addCmd(307, "external", "table", ESqlStatementType.hng);
-			this.addCmd(307, "function", "from", ESqlStatementType.hni);
-			this.addCmd(307, "function", ESqlStatementType.hnh);
-			this.addCmd(307, "index", ESqlStatementType.hnj);
-			this.addCmd(307, "opaque", "type", ESqlStatementType.hnk);
-			this.addCmd(307, "opclass", ESqlStatementType.hnl);
-			this.addCmd(307, "private", "synonym", ESqlStatementType.hnw);
-			this.addCmd(307, "procedure", "from", ESqlStatementType.hnn);
-			this.addCmd(307, "procedure", ESqlStatementType.hnm);
-			this.addCmd(307, "public", "synonym", ESqlStatementType.hnw);
+			this.addCmd(307, "distinct", "cluster", "index", ESqlStatementType.sstinformixCreateIndex);
+			this.addCmd(307, "distinct", "index", ESqlStatementType.sstinformixCreateIndex);
+			this.addCmd(307, "distinct", "type", ESqlStatementType.sstinformixCreateDistinctType);
+			this.addCmd(307, "external", "table", ESqlStatementType.sstinformixCreateExternalTable);
+			this.addCmd(307, "function", "from", ESqlStatementType.sstinformixCreateFunctionFrom);
+			this.addCmd(307, "function", ESqlStatementType.sstinformixCreateFunction);
+			this.addCmd(307, "index", ESqlStatementType.sstinformixCreateIndex);
+			this.addCmd(307, "opaque", "type", ESqlStatementType.sstinformixCreateOpaqueType);
+			this.addCmd(307, "opclass", ESqlStatementType.sstinformixCreateOpclass);
+			this.addCmd(307, "private", "synonym", ESqlStatementType.sstinformixCreateSynonym);
+			this.addCmd(307, "procedure", "from", ESqlStatementType.sstinformixCreateProcedureFrom);
+			this.addCmd(307, "procedure", ESqlStatementType.sstinformixCreateProcedure);
+			this.addCmd(307, "public", "synonym", ESqlStatementType.sstinformixCreateSynonym);
 			// raw, standard and plain table all map to fuf; issql turns fuf into a create table
 			// statement, and the select check tests fuf to tell a subquery inside create table
 			// from a new statement.
-			this.addCmd(307, "raw", "table", ESqlStatementType.fuf);
-			this.addCmd(307, "role", ESqlStatementType.hno);
-			this.addCmd(307, "routine", "from", ESqlStatementType.hnp);
-			this.addCmd(307, "row", "type", ESqlStatementType.hnq);
-			this.addCmd(307, "schema", ESqlStatementType.hnr);
-			this.addCmd(307, "security", "label", "component", ESqlStatementType.hnt);
-			this.addCmd(307, "security", "label", ESqlStatementType.hns);
-			this.addCmd(307, "security", "policy", ESqlStatementType.hnu);
-			this.addCmd(307, "sequence", ESqlStatementType.hnv);
-			this.addCmd(307, "standard", "table", ESqlStatementType.fuf);
-			this.addCmd(307, "synonym", ESqlStatementType.hnw);
-			this.addCmd(307, "table", ESqlStatementType.fuf);
-			this.addCmd(307, "temp", "table", ESqlStatementType.hnx);
+			this.addCmd(307, "raw", "table", ESqlStatementType.sstcreatetable);
+			this.addCmd(307, "role", ESqlStatementType.sstinformixCreateRole);
+			this.addCmd(307, "routine", "from", ESqlStatementType.sstinformixCreateRoutineFrom);
+			this.addCmd(307, "row", "type", ESqlStatementType.sstinformixCreateRowType);
+			this.addCmd(307, "schema", ESqlStatementType.sstinformixCreateSchema);
+			this.addCmd(307, "security", "label", "component", ESqlStatementType.sstinformixCreateSecurityLabelComponent);
+			this.addCmd(307, "security", "label", ESqlStatementType.sstinformixCreateSecurityLabel);
+			this.addCmd(307, "security", "policy", ESqlStatementType.sstinformixCreateSecurityPolicy);
+			this.addCmd(307, "sequence", ESqlStatementType.sstinformixCreateSequence);
+			this.addCmd(307, "standard", "table", ESqlStatementType.sstcreatetable);
+			this.addCmd(307, "synonym", ESqlStatementType.sstinformixCreateSynonym);
+			this.addCmd(307, "table", ESqlStatementType.sstcreatetable);
+			this.addCmd(307, "temp", "table", ESqlStatementType.sstinformixCreateTempTable);
 			this.addCmd(307, "trigger", ESqlStatementType.hwu);
-			this.addCmd(307, "trusted", "context", ESqlStatementType.hnz);
-			this.addCmd(307, "unique", "cluster", "index", ESqlStatementType.hnj);
-			this.addCmd(307, "unique", "index", ESqlStatementType.hnj);
-			this.addCmd(307, "user", ESqlStatementType.hoa);
-			this.addCmd(307, "view", ESqlStatementType.hob);
-			this.addCmd(307, "xadatasource", "type", ESqlStatementType.hod);
-			this.addCmd(307, "xadatasource", ESqlStatementType.hoc);
-			this.addCmd(435, "collection", ESqlStatementType.hof);
-			this.addCmd(435, "descriptor", ESqlStatementType.hog);
-			this.addCmd(435, "row", ESqlStatementType.hoh);
-			this.addCmd(315, ESqlStatementType.hoi);
-			this.addCmd(303, ESqlStatementType.fuc);
-			this.addCmd(482, "input", ESqlStatementType.hol);
-			this.addCmd(482, ESqlStatementType.hok);
-			this.addCmd(483, ESqlStatementType.hom);
-			this.addCmd(314, "access_method", ESqlStatementType.hon);
-			this.addCmd(314, "aggregate", ESqlStatementType.hoo);
-			this.addCmd(314, "cast", ESqlStatementType.hop);
+			this.addCmd(307, "trusted", "context", ESqlStatementType.sstinformixCreateTrustedContext);
+			this.addCmd(307, "unique", "cluster", "index", ESqlStatementType.sstinformixCreateIndex);
+			this.addCmd(307, "unique", "index", ESqlStatementType.sstinformixCreateIndex);
+			this.addCmd(307, "user", ESqlStatementType.sstinformixCreateUser);
+			this.addCmd(307, "view", ESqlStatementType.sstinformixCreateView);
+			this.addCmd(307, "xadatasource", "type", ESqlStatementType.sstinformixCreateXaDatasourceType);
+			this.addCmd(307, "xadatasource", ESqlStatementType.sstinformixCreateXaDatasource);
+			this.addCmd(435, "collection", ESqlStatementType.sstinformixDeallocateCollection);
+			this.addCmd(435, "descriptor", ESqlStatementType.sstinformixDeallocateDescriptor);
+			this.addCmd(435, "row", ESqlStatementType.sstinformixDeallocateRow);
+			this.addCmd(315, ESqlStatementType.sstinformixDeclare);
+			this.addCmd(303, ESqlStatementType.sstdelete);
+			this.addCmd(482, "input", ESqlStatementType.sstinformixDescribeInput);
+			this.addCmd(482, ESqlStatementType.sstinformixDescribe);
+			this.addCmd(483, ESqlStatementType.sstinformixDisconnect);
+			this.addCmd(314, "access_method", ESqlStatementType.sstinformixDropAccess_Method);
+			this.addCmd(314, "aggregate", ESqlStatementType.sstinformixDropAggregate);
+			this.addCmd(314, "cast", ESqlStatementType.sstinformixDropCast);
 			this.addCmd(314, "database", ESqlStatementType.hxg);
-			this.addCmd(314, "function", ESqlStatementType.hor);
-			this.addCmd(314, "index", ESqlStatementType.hos);
-			this.addCmd(314, "opclass", ESqlStatementType.hot);
-			this.addCmd(314, "procedure", ESqlStatementType.hou);
-			this.addCmd(314, "role", ESqlStatementType.hov);
-			this.addCmd(314, "routine", ESqlStatementType.how);
-			this.addCmd(314, "row", "type", ESqlStatementType.hox);
-			this.addCmd(314, "security", ESqlStatementType.hoy);
-			this.addCmd(314, "sequence", ESqlStatementType.hoz);
-			this.addCmd(314, "synonym", ESqlStatementType.hpa);
-			this.addCmd(314, "table", ESqlStatementType.hpb);
-			this.addCmd(314, "trigger", ESqlStatementType.hpc);
-			this.addCmd(314, "trusted", "context", ESqlStatementType.hpd);
-			this.addCmd(314, "type", ESqlStatementType.hpe);
-			this.addCmd(314, "user", ESqlStatementType.hpf);
-			this.addCmd(314, "view", ESqlStatementType.hpg);
-			this.addCmd(314, "xadatasource", "type", ESqlStatementType.hpi);
-			this.addCmd(314, "xadatasource", ESqlStatementType.hph);
-			this.addCmd(439, ESqlStatementType.hpj);
-			this.addCmd(440, "function", ESqlStatementType.hpk);
-			this.addCmd(440, "immediate", ESqlStatementType.hpl);
-			this.addCmd(440, "procedure", ESqlStatementType.hpm);
-			this.addCmd(440, ESqlStatementType.hpj);
-			this.addCmd(334, ESqlStatementType.hpn);
-			this.addCmd(484, ESqlStatementType.hpo);
-			this.addCmd(485, ESqlStatementType.hpp);
-			this.addCmd(486, "descriptor", ESqlStatementType.hpq);
-			this.addCmd(486, "diagnostics", ESqlStatementType.hpr);
-			this.addCmd(423, "fragment", ESqlStatementType.hpt);
-			this.addCmd(423, ESqlStatementType.hps);
-			this.addCmd(536, ESqlStatementType.hpu);
-			this.addCmd(302, ESqlStatementType.fue);
-			this.addCmd(503, ESqlStatementType.hpw);
-			this.addCmd(473, "table", ESqlStatementType.hpx);
-			this.addCmd(418, ESqlStatementType.fuy);
-			this.addCmd(443, ESqlStatementType.hpz);
-			this.addCmd(535, ESqlStatementType.hqa);
-			this.addCmd(491, ESqlStatementType.hqb);
-			this.addCmd(534, ESqlStatementType.hqc);
-			this.addCmd(493, "savepoint", ESqlStatementType.hqd);
-			this.addCmd(476, "column", ESqlStatementType.hqe);
-			this.addCmd(476, "database", ESqlStatementType.hqf);
-			this.addCmd(476, "index", ESqlStatementType.hqg);
-			this.addCmd(476, "security", ESqlStatementType.hqh);
-			this.addCmd(476, "sequence", ESqlStatementType.hqi);
-			this.addCmd(476, "table", ESqlStatementType.hqj);
-			this.addCmd(476, "trusted", "context", ESqlStatementType.hqk);
-			this.addCmd(476, "user", ESqlStatementType.hql);
-			this.addCmd(422, "fragment", ESqlStatementType.hqn);
-			this.addCmd(422, ESqlStatementType.hqm);
-			this.addCmd(420, "work", ESqlStatementType.hqo);
+			this.addCmd(314, "function", ESqlStatementType.sstinformixDropFunction);
+			this.addCmd(314, "index", ESqlStatementType.sstinformixDropIndex);
+			this.addCmd(314, "opclass", ESqlStatementType.sstinformixDropOpclass);
+			this.addCmd(314, "procedure", ESqlStatementType.sstinformixDropProcedure);
+			this.addCmd(314, "role", ESqlStatementType.sstinformixDropRole);
+			this.addCmd(314, "routine", ESqlStatementType.sstinformixDropRoutine);
+			this.addCmd(314, "row", "type", ESqlStatementType.sstinformixDropRowType);
+			this.addCmd(314, "security", ESqlStatementType.sstinformixDropSecurity);
+			this.addCmd(314, "sequence", ESqlStatementType.sstinformixDropSequence);
+			this.addCmd(314, "synonym", ESqlStatementType.sstinformixDropSynonym);
+			this.addCmd(314, "table", ESqlStatementType.sstinformixDropTable);
+			this.addCmd(314, "trigger", ESqlStatementType.sstinformixDropTrigger);
+			this.addCmd(314, "trusted", "context", ESqlStatementType.sstinformixDropTrustedContext);
+			this.addCmd(314, "type", ESqlStatementType.sstinformixDropType);
+			this.addCmd(314, "user", ESqlStatementType.sstinformixDropUser);
+			this.addCmd(314, "view", ESqlStatementType.sstinformixDropView);
+			this.addCmd(314, "xadatasource", "type", ESqlStatementType.sstinformixDropXaDatasourceType);
+			this.addCmd(314, "xadatasource", ESqlStatementType.sstinformixDropXaDatasource);
+			this.addCmd(439, ESqlStatementType.sstinformixExecute);
+			this.addCmd(440, "function", ESqlStatementType.sstinformixExecuteFunction);
+			this.addCmd(440, "immediate", ESqlStatementType.sstinformixExecuteImmediate);
+			this.addCmd(440, "procedure", ESqlStatementType.sstinformixExecuteProcedure);
+			this.addCmd(440, ESqlStatementType.sstinformixExecute);
+			this.addCmd(334, ESqlStatementType.sstinformixFetch);
+			this.addCmd(484, ESqlStatementType.sstinformixFlush);
+			this.addCmd(485, ESqlStatementType.sstinformixFree);
+			this.addCmd(486, "descriptor", ESqlStatementType.sstinformixGetDescriptor);
+			this.addCmd(486, "diagnostics", ESqlStatementType.sstinformixGetDiagnostics);
+			this.addCmd(423, "fragment", ESqlStatementType.sstinformixGrantFragment);
+			this.addCmd(423, ESqlStatementType.sstinformixGrant);
+			this.addCmd(536, ESqlStatementType.sstinformixInfo);
+			this.addCmd(302, ESqlStatementType.sstinsert);
+			this.addCmd(503, ESqlStatementType.sstinformixLoad);
+			this.addCmd(473, "table", ESqlStatementType.sstinformixLockTable);
+			this.addCmd(418, ESqlStatementType.sstmerge);
+			this.addCmd(443, ESqlStatementType.sstinformixOpen);
+			this.addCmd(535, ESqlStatementType.sstinformixOutput);
+			this.addCmd(491, ESqlStatementType.sstinformixPrepare);
+			this.addCmd(534, ESqlStatementType.sstinformixPut);
+			this.addCmd(493, "savepoint", ESqlStatementType.sstinformixReleaseSavepoint);
+			this.addCmd(476, "column", ESqlStatementType.sstinformixRenameColumn);
+			this.addCmd(476, "database", ESqlStatementType.sstinformixRenameDatabase);
+			this.addCmd(476, "index", ESqlStatementType.sstinformixRenameIndex);
+			this.addCmd(476, "security", ESqlStatementType.sstinformixRenameSecurity);
+			this.addCmd(476, "sequence", ESqlStatementType.sstinformixRenameSequence);
+			this.addCmd(476, "table", ESqlStatementType.sstinformixRenameTable);
+			this.addCmd(476, "trusted", "context", ESqlStatementType.sstinformixRenameTrustedContext);
+			this.addCmd(476, "user", ESqlStatementType.sstinformixRenameUser);
+			this.addCmd(422, "fragment", ESqlStatementType.sstinformixRevokeFragment);
+			this.addCmd(422, ESqlStatementType.sstinformixRevoke);
+			this.addCmd(420, "work", ESqlStatementType.sstinformixRollbackWork);
 			// Both "work" and the bare code map to hqo, so the optional word does not change the
 			// result.
-			this.addCmd(420, ESqlStatementType.hqo);
-			this.addCmd(444, "external", "directives", ESqlStatementType.hqp);
-			this.addCmd(421, ESqlStatementType.hqq);
-			this.addCmd(301, ESqlStatementType.fub);
-			this.addCmd(325, "autofree", ESqlStatementType.hqs);
-			this.addCmd(325, "collation", ESqlStatementType.hqt);
-			this.addCmd(325, "connection", ESqlStatementType.hqu);
-			this.addCmd(325, "constraints", ESqlStatementType.hqv);
-			this.addCmd(325, "database", "object", ESqlStatementType.hqw);
-			this.addCmd(325, "dataskip", ESqlStatementType.hqx);
-			this.addCmd(325, "debug", "file", ESqlStatementType.hqy);
-			this.addCmd(325, "defferred_prepare", ESqlStatementType.hqz);
-			this.addCmd(325, "descriptor", ESqlStatementType.hra);
-			this.addCmd(325, "encryption", "password", ESqlStatementType.hrb);
-			this.addCmd(325, "environment", ESqlStatementType.hrc);
-			this.addCmd(325, "explain", ESqlStatementType.hrd);
-			this.addCmd(325, "indexes", ESqlStatementType.hre);
-			this.addCmd(325, "isolation", ESqlStatementType.hrf);
-			this.addCmd(325, "lock", "mode", ESqlStatementType.hrg);
-			this.addCmd(325, "log", ESqlStatementType.hrh);
-			this.addCmd(325, "optimization", ESqlStatementType.hri);
-			this.addCmd(325, "pdqpriority", ESqlStatementType.hrj);
-			this.addCmd(325, "role", ESqlStatementType.hrk);
-			this.addCmd(325, "session", "authorization", ESqlStatementType.hrl);
-			this.addCmd(325, "statement", "cache", ESqlStatementType.hrm);
-			this.addCmd(325, "transaction", "mode", ESqlStatementType.hro);
-			this.addCmd(325, "transaction", ESqlStatementType.hrn);
-			this.addCmd(325, "triggers", ESqlStatementType.hrp);
-			this.addCmd(325, "user", "password", ESqlStatementType.hrq);
-			this.addCmd(312, "violations", "table", ESqlStatementType.hrr);
-			this.addCmd(509, "violations", "table", ESqlStatementType.hrs);
-			this.addCmd(424, ESqlStatementType.fuz);
-			this.addCmd(532, ESqlStatementType.hrt);
-			this.addCmd(510, "table", ESqlStatementType.hru);
-			this.addCmd(304, "statistics", ESqlStatementType.hrw);
-			this.addCmd(304, ESqlStatementType.fud);
-			this.addCmd(533, ESqlStatementType.hrx);
+			this.addCmd(420, ESqlStatementType.sstinformixRollbackWork);
+			this.addCmd(444, "external", "directives", ESqlStatementType.sstinformixSaveExternalDirectives);
+			this.addCmd(421, ESqlStatementType.sstinformixSavepoint);
+			this.addCmd(301, ESqlStatementType.sstselect);
+			this.addCmd(325, "autofree", ESqlStatementType.sstinformixSetAutofree);
+			this.addCmd(325, "collation", ESqlStatementType.sstinformixSetCollation);
+			this.addCmd(325, "connection", ESqlStatementType.sstinformixSetConnection);
+			this.addCmd(325, "constraints", ESqlStatementType.sstinformixSetConstraints);
+			this.addCmd(325, "database", "object", ESqlStatementType.sstinformixSetDatabaseObject);
+			this.addCmd(325, "dataskip", ESqlStatementType.sstinformixSetDataskip);
+			this.addCmd(325, "debug", "file", ESqlStatementType.sstinformixSetDebugFile);
+			this.addCmd(325, "defferred_prepare", ESqlStatementType.sstinformixSetDeferred_Prepare);
+			this.addCmd(325, "descriptor", ESqlStatementType.sstinformixSetDescriptor);
+			this.addCmd(325, "encryption", "password", ESqlStatementType.sstinformixSetEncryptionPassword);
+			this.addCmd(325, "environment", ESqlStatementType.sstinformixSetEnvironment);
+			this.addCmd(325, "explain", ESqlStatementType.sstinformixSetExplain);
+			this.addCmd(325, "indexes", ESqlStatementType.sstinformixSetIndexes);
+			this.addCmd(325, "isolation", ESqlStatementType.sstinformixSetIsolation);
+			this.addCmd(325, "lock", "mode", ESqlStatementType.sstinformixSetLockMode);
+			this.addCmd(325, "log", ESqlStatementType.sstinformixSetLog);
+			this.addCmd(325, "optimization", ESqlStatementType.sstinformixSetOptimization);
+			this.addCmd(325, "pdqpriority", ESqlStatementType.sstinformixSetPDQPriority);
+			this.addCmd(325, "role", ESqlStatementType.sstinformixSetRole);
+			this.addCmd(325, "session", "authorization", ESqlStatementType.sstinformixSetSessionAuthorization);
+			this.addCmd(325, "statement", "cache", ESqlStatementType.sstinformixSetStatementCache);
+			this.addCmd(325, "transaction", "mode", ESqlStatementType.sstinformixSetTransactionMode);
+			this.addCmd(325, "transaction", ESqlStatementType.sstinformixSetTransaction);
+			this.addCmd(325, "triggers", ESqlStatementType.sstinformixSetTriggers);
+			this.addCmd(325, "user", "password", ESqlStatementType.sstinformixSetUserPassword);
+			this.addCmd(312, "violations", "table", ESqlStatementType.sstinformixStartViolationsTable);
+			this.addCmd(509, "violations", "table", ESqlStatementType.sstinformixStopViolationsTable);
+			this.addCmd(424, ESqlStatementType.sstTruncate);
+			this.addCmd(532, ESqlStatementType.sstinformixUnload);
+			this.addCmd(510, "table", ESqlStatementType.sstinformixUnlockTable);
+			this.addCmd(304, "statistics", ESqlStatementType.sstinformixUpdateStatistics);
+			this.addCmd(304, ESqlStatementType.sstupdate);
+			this.addCmd(533, ESqlStatementType.sstinformixWhenever);
 		}
 		/// <summary>
 		/// Returns a new statement when pcst starts one, otherwise null. The checks before type
@@ -246,7 +246,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 		public override TCustomSqlStatement issql(TSourceToken pcst, EFindSqlStateType pstate, TCustomSqlStatement psqlstatement)
 		{
 			TCustomSqlStatement ret = null;
-			this.gnewsqlstatementtype = ESqlStatementType.fua;
+			this.gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 			// Tokens with codes 257 to 260 or of type dqf never start a statement, so null is
 			// returned and the type stays fua.
 			if (pcst.tokencode != 258 && pcst.tokencode != 257 && pcst.tokencode != 259 && pcst.tokencode != 260 && pcst.tokentype != ETokenType.dqf)
@@ -289,7 +289,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					// state only codes 270, 315, 351, 477, 478 and 479 open a block or routine,
 					// and each copies the new object's own statement type back into
 					// gnewsqlstatementtype.
-					case ESqlStatementType.fua:
+					case ESqlStatementType.sstinvalid:
 					{
 						ret = null;
 						if (pstate != EFindSqlStateType.fme)
@@ -345,7 +345,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 					// A select keyword outside fme state is taken as a new statement only when
 					// nothing before it marks it as part of the current statement.
-					case ESqlStatementType.fub:
+					case ESqlStatementType.sstselect:
 					{
 						int isSelect = 1;
 						if (pstate != EFindSqlStateType.fme)
@@ -394,11 +394,11 @@ namespace gudusoft.gsqlparser.sqlcmds
 														// a null check.
 														if (prevToken.tokencode == 341)
 														{
-															if (currentStatement.sqlstatementtype == ESqlStatementType.fuf)
+															if (currentStatement.sqlstatementtype == ESqlStatementType.sstcreatetable)
 															{
 																isSelect = 0;
 															}
-															if (currentStatement.sqlstatementtype == ESqlStatementType.fug)
+															if (currentStatement.sqlstatementtype == ESqlStatementType.sstcreateview)
 															{
 																isSelect = 0;
 															}
@@ -422,7 +422,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 							}
 							// A select inside a statement of type fue is always kept as part of it
 							// rather than starting a new statement.
-							if (currentStatement != null && currentStatement.sqlstatementtype == ESqlStatementType.fue)
+							if (currentStatement != null && currentStatement.sqlstatementtype == ESqlStatementType.sstinsert)
 							{
 								isSelect = 0;
 							}
@@ -434,14 +434,14 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TSelectSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.fue:
+					case ESqlStatementType.sstinsert:
 					{
 						int isInsert = 1;
 						// Inside a fuy statement, an insert preceded by code 348 belongs to that
 						// statement's clause and is not split off.
 						if (pstate != EFindSqlStateType.fme && currentStatement != null)
 						{
-							if (currentStatement.sqlstatementtype == ESqlStatementType.fuy)
+							if (currentStatement.sqlstatementtype == ESqlStatementType.sstmerge)
 							{
 								if (prevToken != null)
 								{
@@ -459,7 +459,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TInsertSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.fud:
+					case ESqlStatementType.sstupdate:
 					{
 						int isUpdate = 1;
 						// Update outside fme state is suppressed after codes 323 or 306, or after
@@ -495,7 +495,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 									}
 								}
 							}
-							if (currentStatement != null && currentStatement.sqlstatementtype == ESqlStatementType.fuy && prevToken != null && prevToken.tokencode == 348)
+							if (currentStatement != null && currentStatement.sqlstatementtype == ESqlStatementType.sstmerge && prevToken != null && prevToken.tokencode == 348)
 							{
 								isUpdate = 0;
 							}
@@ -510,7 +510,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						((TUpdateSqlStatement)ret).dummytag = 1;
 						break;
 					}
-					case ESqlStatementType.fuc:
+					case ESqlStatementType.sstdelete:
 					{
 						int isDelete = 1;
 						// Delete follows the update rules except that only code 323 blocks it, and
@@ -525,7 +525,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 									isDelete = 0;
 								}
 							}
-							if (currentStatement != null && currentStatement.sqlstatementtype == ESqlStatementType.fuy)
+							if (currentStatement != null && currentStatement.sqlstatementtype == ESqlStatementType.sstmerge)
 							{
 								if (prevToken != null)
 								{
@@ -543,7 +543,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TDeleteSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.fuy:
+					case ESqlStatementType.sstmerge:
 					{
 						// Merge, truncate and the unknown statement types copy
 						// gnewsqlstatementtype onto the new object so the exact registered type is
@@ -552,100 +552,100 @@ namespace gudusoft.gsqlparser.sqlcmds
 						((TMergeSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.hmy:
+					case ESqlStatementType.sstinformixCommit:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.hqq:
+					case ESqlStatementType.sstinformixSavepoint:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.hqm:
+					case ESqlStatementType.sstinformixRevoke:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.hps:
+					case ESqlStatementType.sstinformixGrant:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.fuz:
+					case ESqlStatementType.sstTruncate:
 					{
 						ret = new TTruncateStatement(this.vendor);
 						((TTruncateStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
 					// fuf and hnx (the temp table form) share the create table class.
-					case ESqlStatementType.fuf:
-					case ESqlStatementType.hnx:
+					case ESqlStatementType.sstcreatetable:
+					case ESqlStatementType.sstinformixCreateTempTable:
 					{
 						ret = new TCreateTableSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hob:
+					case ESqlStatementType.sstinformixCreateView:
 					{
 						ret = new TCreateViewSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hnj:
+					case ESqlStatementType.sstinformixCreateIndex:
 					{
 						ret = new TCreateIndexSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hnd:
+					case ESqlStatementType.sstinformixCreateDatabase:
 					{
 						ret = new TCreateDatabaseSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hpb:
+					case ESqlStatementType.sstinformixDropTable:
 					{
 						ret = new TDropTableSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hpg:
+					case ESqlStatementType.sstinformixDropView:
 					{
 						ret = new TDropViewSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hos:
+					case ESqlStatementType.sstinformixDropIndex:
 					{
 						ret = new TDropIndexSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hox:
+					case ESqlStatementType.sstinformixDropRowType:
 					{
 						ret = new stmt.informix.TInformixDropRowTypeStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hoz:
+					case ESqlStatementType.sstinformixDropSequence:
 					{
 						ret = new TDropSequenceStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hpa:
+					case ESqlStatementType.sstinformixDropSynonym:
 					{
 						ret = new TDropSynonymStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hms:
+					case ESqlStatementType.sstinformixAlterTable:
 					{
 						ret = new TAlterTableStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hnm:
+					case ESqlStatementType.sstinformixCreateProcedure:
 					{
 						ret = new stmt.informix.TInformixCreateProcedure(this.vendor);
 						((stmt.informix.TInformixCreateProcedure)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.hnh:
+					case ESqlStatementType.sstinformixCreateFunction:
 					{
 						ret = new stmt.informix.TInformixCreateFunction(this.vendor);
 						((stmt.informix.TInformixCreateFunction)ret).sqlstatementtype = this.gnewsqlstatementtype;
@@ -656,42 +656,42 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TCreateTriggerStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hpl:
+					case ESqlStatementType.sstinformixExecuteImmediate:
 					{
 						ret = new stmt.informix.TInformixExecuteImmediate(this.vendor);
 						break;
 					}
 					// hnv and hmr share the create sequence class.
-					case ESqlStatementType.hnv:
-					case ESqlStatementType.hmr:
+					case ESqlStatementType.sstinformixCreateSequence:
+					case ESqlStatementType.sstinformixAlterSequence:
 					{
 						ret = new TCreateSequenceStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hnw:
+					case ESqlStatementType.sstinformixCreateSynonym:
 					{
 						ret = new TCreateSynonymStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hpk:
+					case ESqlStatementType.sstinformixExecuteFunction:
 					{
 						ret = new stmt.informix.TInformixExecuteFunction(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hpm:
+					case ESqlStatementType.sstinformixExecuteProcedure:
 					{
 						ret = new stmt.informix.TInformixExecuteProcedure(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hnq:
+					case ESqlStatementType.sstinformixCreateRowType:
 					{
 						ret = new stmt.informix.TInformixCreateRowTypeStmt(this.vendor);
 						break;
 					}
 					// hqc and hpu start a statement only in fme state; elsewhere they yield null,
 					// so they are never split out of an enclosing statement.
-					case ESqlStatementType.hqc:
-					case ESqlStatementType.hpu:
+					case ESqlStatementType.sstinformixPut:
+					case ESqlStatementType.sstinformixInfo:
 					{
 						ret = null;
 						if (pstate != EFindSqlStateType.fme)
@@ -702,17 +702,17 @@ namespace gudusoft.gsqlparser.sqlcmds
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.hmn:
+					case ESqlStatementType.sstinformixAlterIndex:
 					{
 						ret = new TAlterIndexStmt(this.vendor);
 						break;
 					}
 					// Renames of column, table, sequence and index share one class; other rename
 					// forms fall to the default branch.
-					case ESqlStatementType.hqe:
-					case ESqlStatementType.hqj:
-					case ESqlStatementType.hqi:
-					case ESqlStatementType.hqg:
+					case ESqlStatementType.sstinformixRenameColumn:
+					case ESqlStatementType.sstinformixRenameTable:
+					case ESqlStatementType.sstinformixRenameSequence:
+					case ESqlStatementType.sstinformixRenameIndex:
 					{
 						ret = new TRenameStmt(this.vendor);
 						break;
@@ -722,7 +722,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TDropDatabaseStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hqo:
+					case ESqlStatementType.sstinformixRollbackWork:
 					{
 						ret = new stmt.mssql.TMssqlRollback(this.vendor);
 						break;

@@ -39,7 +39,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
         public TSqlCmdsMdx() : base(EDbVendor.fse) {
         }
         
-        private ESqlStatementType gnewsqlstatementtype = ESqlStatementType.fua;
+        private ESqlStatementType gnewsqlstatementtype = ESqlStatementType.sstinvalid;
         
         /// <summary>
         /// Used only when issql is in state fme and the token code is 311; it always returns a
@@ -126,7 +126,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
             TCustomSqlStatement stmt = null;
             // The field is reset first so a type left over from an earlier token cannot leak into
             // this lookup.
-            gnewsqlstatementtype = ESqlStatementType.fua;
+            gnewsqlstatementtype = ESqlStatementType.sstinvalid;
             // Tokens with these four codes, or of token type dqf, never start a statement, so null
             // is returned before any keyword lookup.
             if (token.tokencode == 258 || token.tokencode == 257 || token.tokencode == 259 || token.tokencode == 260 || token.tokentype == ETokenType.dqf) {
@@ -149,7 +149,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
             switch (gnewsqlstatementtype) {
             // Outside state fme an unlisted keyword gives null, meaning no new statement; inside
             // it, the token opens a TMdxExpression.
-            case ESqlStatementType.fua:
+            case ESqlStatementType.sstinvalid:
                 {
                     stmt = null;
                     if (state == EFindSqlStateType.fme) {
@@ -163,7 +163,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
                     // When the current statement is an fub that carries isctequery, a select
                     // keyword outside state fme belongs to it, so stmt stays null. Here
                     // currentStatement must be non-null, or this line throws.
-                    if (state != EFindSqlStateType.fme && ncsql.sqlstatementtype == ESqlStatementType.fub && ncsql.isctequery) {
+                    if (state != EFindSqlStateType.fme && ncsql.sqlstatementtype == ESqlStatementType.sstselect && ncsql.isctequery) {
                         driver = false;
                     }
                     if (driver) {

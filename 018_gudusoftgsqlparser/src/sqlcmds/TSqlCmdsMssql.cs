@@ -164,7 +164,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
         addCmd(tokenAlter, "role", ESqlStatementType.sstmssqlalterrole);
         addCmd(tokenAlter, "route", ESqlStatementType.sstmssqlalterroute);
         addCmd(tokenAlter, "schema", ESqlStatementType.sstmssqlalterschema);
-        addCmd(tokenAlter, "security", "policy", ESqlStatementType.sstmssqlaltersecuritypolicy);
+        addCmd(tokenAlter, "security", "policy", ESqlStatementType.sstmssqlAlterSecurityPolicy);
         addCmd(tokenAlter, "sequence", ESqlStatementType.sstaltersequence);
         addCmd(tokenAlter, "service", ESqlStatementType.sstmssqlalterservice);
         addCmd(tokenAlter, "service", "master", "key", ESqlStatementType.sstmssqlalterservicemasterkey);
@@ -244,7 +244,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
         addCmd(tokenCreate, "route", ESqlStatementType.sstmssqlcreateroute);
         addCmd(tokenCreate, "rule", ESqlStatementType.sstmssqlcreaterule);
         addCmd(tokenCreate, "schema", ESqlStatementType.sstmssqlcreateschema);
-        addCmd(tokenCreate, "security", "policy", ESqlStatementType.sstmssqlcreatesecuritypolicy);
+        addCmd(tokenCreate, "security", "policy", ESqlStatementType.sstmssqlCreateSecurityPolicy);
         addCmd(tokenCreate, "sequence", ESqlStatementType.sstcreatesequence);
         addCmd(tokenCreate, "service", ESqlStatementType.sstmssqlcreateservice);
         addCmd(tokenCreate, "statistics", ESqlStatementType.sstmssqlcreatestatistics);
@@ -296,7 +296,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
         addCmd(tokenDrop, "route", ESqlStatementType.sstmssqldroproute);
         addCmd(tokenDrop, "rule", ESqlStatementType.sstmssqldroprule);
         addCmd(tokenDrop, "schema", ESqlStatementType.sstmssqldropschema);
-        addCmd(tokenDrop, "security", "policy", ESqlStatementType.sstmssqldropsecuritypolicy);
+        addCmd(tokenDrop, "security", "policy", ESqlStatementType.sstmssqlDropSecurityPolicy);
         addCmd(tokenDrop, "sequence", ESqlStatementType.sstdropsequence);
         addCmd(tokenDrop, "service", ESqlStatementType.sstmssqldropservice);
         addCmd(tokenDrop, "signature", ESqlStatementType.sstmssqldropsignature);
@@ -322,7 +322,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
         addCmd(tokenFetch, ESqlStatementType.sstmssqlfetch);
         addCmd(tokenGo, ESqlStatementType.sstmssqlgo);
         addCmd(tokenGoto, ESqlStatementType.sstmssqlgoto);
-        addCmd(tokenGrant, ESqlStatementType.sstgrant);
+        addCmd(tokenGrant, ESqlStatementType.sstGrant);
         addCmd(tokenIf, ESqlStatementType.sstmssqlif);
         addCmd(tokenInsert, ESqlStatementType.sstinsert);
         addCmd(tokenInsert, "bulk", ESqlStatementType.sstmssqlinsertbulk);
@@ -353,7 +353,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
         addCmd(tokenRestore, "verifyonly", ESqlStatementType.sstmssqlrestoreverifyonly);
         addCmd(tokenReturn, ESqlStatementType.sstmssqlreturn);
         addCmd(tokenRevert, ESqlStatementType.sstmssqlrevert);
-        addCmd(tokenRevoke, ESqlStatementType.sstrevoke);
+        addCmd(tokenRevoke, ESqlStatementType.sstRevoke);
         addCmd(tokenRollback, ESqlStatementType.sstmssqlrollback);
         addCmd(tokenRollback, "tran", ESqlStatementType.sstmssqlrollback);
         addCmd(tokenRollback, "transaction", ESqlStatementType.sstmssqlrollback);
@@ -552,7 +552,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                         // An INSERT parent adds no veto of its own. Whether the SELECT is absorbed
                         // depends on the tokens already marked ignored when the INSERT was opened.
                         if (parent.sqlstatementtype == ESqlStatementType.sstinsert) {
-                        } else if (parent.sqlstatementtype == ESqlStatementType.sstgrant) {
+                        } else if (parent.sqlstatementtype == ESqlStatementType.sstGrant) {
                             if (dummy_token != null) {
                                 if (dummy_token.tokencode == tokenGrant) {
                                     dummyflag = 0;
@@ -587,7 +587,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                             && (dummy_token != null) && (dummy_token.tokencode == tokenBulk)) {
                         dummyflag = 0;
                     }
-                    if ((parent.sqlstatementtype == ESqlStatementType.sstgrant)
+                    if ((parent.sqlstatementtype == ESqlStatementType.sstGrant)
                             && (dummy_token != null)) {
                         if (dummy_token.tokencode == tokenGrant) {
                             dummyflag = 0;
@@ -690,7 +690,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                                 && (dummy_token != null) && (dummy_token.tokencode == tokenThen)) {
                             dummyflag = 0;
                         }
-                        if ((parent.sqlstatementtype == ESqlStatementType.sstgrant)
+                        if ((parent.sqlstatementtype == ESqlStatementType.sstGrant)
                                 && TBaseType.assigned(dummy_token)) {
                             if (dummy_token.tokencode == tokenGrant) {
                                 dummyflag = 0;
@@ -737,7 +737,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                                 && (dummy_token != null) && (dummy_token.tokencode == tokenThen)) {
                             dummyflag = 0;
                         }
-                        if ((parent.sqlstatementtype == ESqlStatementType.sstgrant)
+                        if ((parent.sqlstatementtype == ESqlStatementType.sstGrant)
                                 && TBaseType.assigned(dummy_token)) {
                             if (dummy_token.tokencode == tokenGrant) {
                                 dummyflag = 0;
@@ -810,7 +810,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                     if ((parent.sqlstatementtype == ESqlStatementType.sstdropprocedure)
                             || (parent.sqlstatementtype == ESqlStatementType.sstdropfunction)
                             || (parent.sqlstatementtype == ESqlStatementType.sstdroptrigger)
-                            || (parent.sqlstatementtype == ESqlStatementType.sstmssqldropsecuritypolicy)) {
+                            || (parent.sqlstatementtype == ESqlStatementType.sstmssqlDropSecurityPolicy)) {
                         ifflag = 0;
                     } else if ((parent.sqlstatementtype == ESqlStatementType.sstdroptable)
                             || (parent.sqlstatementtype == ESqlStatementType.sstdropview)
@@ -886,7 +886,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 if (dummyflag == 0) break;
                 sqlstatement_result = new TMssqlRevert(vendor);
                 break;
-            case ESqlStatementType.sstgrant:
+            case ESqlStatementType.sstGrant:
                 dummyflag = 1;
                 if ((state != EFindSqlStateType.stnormal)) {
                     // WITH GRANT OPTION inside a GRANT or REVOKE does not start a new GRANT.
@@ -925,7 +925,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 }
 
                 break;
-            case ESqlStatementType.sstrevoke:
+            case ESqlStatementType.sstRevoke:
                 dummyflag = 1;
                 if ((state != EFindSqlStateType.stnormal) && dummyflag != 0) {
                     if (TBaseType.assigned(parent) && parent.sqlstatementtype == ESqlStatementType.sstcreateschema) {
@@ -1178,7 +1178,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                             }
                         }
                     }
-                    if ((parent.sqlstatementtype == ESqlStatementType.sstgrant) && TBaseType.assigned(dummy_token)) {
+                    if ((parent.sqlstatementtype == ESqlStatementType.sstGrant) && TBaseType.assigned(dummy_token)) {
                         if (dummy_token.tokencode == tokenGrant) {
                             dummyflag = 0;
                         } else if (dummy_token.tokentype == ETokenType.ttcomma) {
@@ -1419,15 +1419,15 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TCreateMaterializedSqlStatement(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlcreatesecuritypolicy:
+            case ESqlStatementType.sstmssqlCreateSecurityPolicy:
                 sqlstatement_result = new TMssqlCreateSecurityPolicy(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlaltersecuritypolicy:
+            case ESqlStatementType.sstmssqlAlterSecurityPolicy:
                 sqlstatement_result = new TMssqlAlterSecurityPolicy(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqldropsecuritypolicy:
+            case ESqlStatementType.sstmssqlDropSecurityPolicy:
                 sqlstatement_result = new TMssqlDropSecurityPolicy(vendor);
                 break;
 

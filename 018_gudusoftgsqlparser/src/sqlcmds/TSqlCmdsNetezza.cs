@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 		{
 			// fua maps to case 1 in StatementTypeSwitch, which yields no statement. Until issql
 			// runs, the field therefore means "no new statement here".
-			gnewsqlstatementtype = ESqlStatementType.fua;
+			gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 		}
 
 		/// <summary>
@@ -59,7 +59,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 			addCmd(426, "history", ESqlStatementType.hkx);
 			addCmd(426, "schema", ESqlStatementType.hzt);
 			addCmd(426, "sequence", ESqlStatementType.hky);
-			addCmd(426, "session", ESqlStatementType.fup);
+			addCmd(426, "session", ESqlStatementType.sstaltersession);
 			addCmd(426, "synonym", ESqlStatementType.hkz);
 			addCmd(426, "table", ESqlStatementType.hla);
 			addCmd(426, "user", ESqlStatementType.hlb);
@@ -68,31 +68,31 @@ namespace gudusoft.gsqlparser.sqlcmds {
 			addCmd(426, "view", ESqlStatementType.hlc);
 			addCmd(426, "views", ESqlStatementType.hlc);
 			addCmd(351, ESqlStatementType.hld);
-			addCmd(468, ESqlStatementType.fwd);
+			addCmd(468, ESqlStatementType.sstcall);
 			addCmd(469, ESqlStatementType.hle);
 			addCmd(419, ESqlStatementType.hlf);
 			addCmd(530, ESqlStatementType.hlg);
 			// The "or replace" forms map to the same types as the plain forms further down: fuj,
 			// hwk and fug. This keeps both spellings on one statement class.
-			addCmd(307, "or", "replace", "materialized", "view", ESqlStatementType.fuj);
+			addCmd(307, "or", "replace", "materialized", "view", ESqlStatementType.sstcreatematerializedview);
 			addCmd(307, "or", "replace", "procedure", ESqlStatementType.hwk);
-			addCmd(307, "or", "replace", "view", ESqlStatementType.fug);
-			addCmd(307, "database", ESqlStatementType.fuh);
+			addCmd(307, "or", "replace", "view", ESqlStatementType.sstcreateview);
+			addCmd(307, "database", ESqlStatementType.sstcreatedatabase);
 			addCmd(307, "external", "table", ESqlStatementType.hlh);
 			addCmd(307, "group", ESqlStatementType.hli);
 			addCmd(307, "history", "configuration", ESqlStatementType.hlj);
-			addCmd(307, "materialized", "view", ESqlStatementType.fuj);
+			addCmd(307, "materialized", "view", ESqlStatementType.sstcreatematerializedview);
 			addCmd(307, "procedure", ESqlStatementType.hwk);
-			addCmd(307, "sequence", ESqlStatementType.fuk);
-			addCmd(307, "synonym", ESqlStatementType.ful);
+			addCmd(307, "sequence", ESqlStatementType.sstcreatesequence);
+			addCmd(307, "synonym", ESqlStatementType.sstcreatesynonym);
 			// "temp table", "temporary table" and plain "table" all map to fuf. They create the
 			// same TCreateTableSqlStatement.
-			addCmd(307, "temp", "table", ESqlStatementType.fuf);
-			addCmd(307, "temporary", "table", ESqlStatementType.fuf);
-			addCmd(307, "table", ESqlStatementType.fuf);
+			addCmd(307, "temp", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "temporary", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "user", ESqlStatementType.hlk);
-			addCmd(307, "view", ESqlStatementType.fug);
-			addCmd(303, ESqlStatementType.fuc);
+			addCmd(307, "view", ESqlStatementType.sstcreateview);
+			addCmd(303, ESqlStatementType.sstdelete);
 			addCmd(314, "connection", ESqlStatementType.hll);
 			addCmd(314, "database", ESqlStatementType.hxg);
 			addCmd(314, "group", ESqlStatementType.hln);
@@ -101,36 +101,36 @@ namespace gudusoft.gsqlparser.sqlcmds {
 			addCmd(314, "schema", ESqlStatementType.hmg);
 			addCmd(314, "sequence", ESqlStatementType.hlp);
 			addCmd(314, "session", ESqlStatementType.hlq);
-			addCmd(314, "synonym", ESqlStatementType.fux);
+			addCmd(314, "synonym", ESqlStatementType.sstdropsynonym);
 			addCmd(314, "table", ESqlStatementType.hls);
 			addCmd(314, "user", ESqlStatementType.hlt);
 			addCmd(314, "view", ESqlStatementType.hlu);
 			// Token codes 439 and 440 both map to gen, which issql turns into a
 			// TExecuteSqlStatement.
-			addCmd(439, ESqlStatementType.gen);
-			addCmd(440, ESqlStatementType.gen);
-			addCmd(471, ESqlStatementType.fvw);
+			addCmd(439, ESqlStatementType.sstexecutestmt);
+			addCmd(440, ESqlStatementType.sstexecutestmt);
+			addCmd(471, ESqlStatementType.sstExplain);
 			// "generate express statistics" and "generate statistics" share hlw, which creates
 			// TNetezzaGenerateStatistics.
 			addCmd(531, "express", "statistics", ESqlStatementType.hlw);
 			addCmd(531, "statistics", ESqlStatementType.hlw);
 			addCmd(423, ESqlStatementType.hlx);
 			addCmd(529, "table", ESqlStatementType.hly);
-			addCmd(302, ESqlStatementType.fue);
-			addCmd(473, "table", ESqlStatementType.fxj);
-			addCmd(418, ESqlStatementType.fuy);
+			addCmd(302, ESqlStatementType.sstinsert);
+			addCmd(473, "table", ESqlStatementType.sstlocktable);
+			addCmd(418, ESqlStatementType.sstmerge);
 			addCmd(507, ESqlStatementType.hlz);
 			addCmd(422, ESqlStatementType.hma);
 			addCmd(420, ESqlStatementType.hmb);
-			addCmd(301, ESqlStatementType.fub);
+			addCmd(301, ESqlStatementType.sstselect);
 			addCmd(325, "catalog", ESqlStatementType.hmd);
 			addCmd(325, "schema", ESqlStatementType.hme);
 			// This entry without a following word sits beside the "catalog" and "schema" forms for
 			// the same token code. It covers any other continuation.
 			addCmd(325, ESqlStatementType.hmc);
 			addCmd(508, ESqlStatementType.hmf);
-			addCmd(424, ESqlStatementType.fuz);
-			addCmd(304, ESqlStatementType.fud);
+			addCmd(424, ESqlStatementType.sstTruncate);
+			addCmd(304, ESqlStatementType.sstupdate);
 		}
 
 		/// <summary>
@@ -141,7 +141,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 			TCustomSqlStatement sqlStatement = null;
 			// Reset first, so the early returns below never leave the previous token's type in
 			// place.
-			this.gnewsqlstatementtype = ESqlStatementType.fua;
+			this.gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 			// Tokens with these codes, or of token type dqf, never start a statement. They are
 			// rejected before any lookup.
 			if (token.tokencode == 258 || token.tokencode == 257 || token.tokencode == 259 || token.tokencode == 260 || token.tokentype == ETokenType.dqf) {
@@ -209,11 +209,11 @@ namespace gudusoft.gsqlparser.sqlcmds {
 									// Token 341 blocks a new select only while a fuf or fug
 									// statement (create table or create view) is being built. In
 									// any other statement it does not block.
-									if (customsqlstatement.sqlstatementtype == ESqlStatementType.fuf) {
+									if (customsqlstatement.sqlstatementtype == ESqlStatementType.sstcreatetable) {
 										isSelect = false;
 									}
 
-									if (customsqlstatement.sqlstatementtype == ESqlStatementType.fug) {
+									if (customsqlstatement.sqlstatementtype == ESqlStatementType.sstcreateview) {
 										isSelect = false;
 									}
 								}
@@ -231,7 +231,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 
 							// A select met while a fue statement (insert) is being built is
 							// treated as part of that insert, not as a new statement.
-							if (customsqlstatement != null && customsqlstatement.sqlstatementtype == ESqlStatementType.fue) {
+							if (customsqlstatement != null && customsqlstatement.sqlstatementtype == ESqlStatementType.sstinsert) {
 								isSelect = false;
 							}
 						}
@@ -495,37 +495,37 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				try {
 					// Case 1 means "no statement". fua is also the reset value of
 					// gnewsqlstatementtype.
-					statementTypeMap[ESqlStatementType.fua.ordinal()] = 1;
+					statementTypeMap[ESqlStatementType.sstinvalid.ordinal()] = 1;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fub.ordinal()] = 2;
+					statementTypeMap[ESqlStatementType.sstselect.ordinal()] = 2;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fue.ordinal()] = 3;
+					statementTypeMap[ESqlStatementType.sstinsert.ordinal()] = 3;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fud.ordinal()] = 4;
+					statementTypeMap[ESqlStatementType.sstupdate.ordinal()] = 4;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuc.ordinal()] = 5;
+					statementTypeMap[ESqlStatementType.sstdelete.ordinal()] = 5;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuz.ordinal()] = 6;
+					statementTypeMap[ESqlStatementType.sstTruncate.ordinal()] = 6;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuf.ordinal()] = 7;
+					statementTypeMap[ESqlStatementType.sstcreatetable.ordinal()] = 7;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
@@ -535,37 +535,37 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fug.ordinal()] = 9;
+					statementTypeMap[ESqlStatementType.sstcreateview.ordinal()] = 9;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuj.ordinal()] = 10;
+					statementTypeMap[ESqlStatementType.sstcreatematerializedview.ordinal()] = 10;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuh.ordinal()] = 11;
+					statementTypeMap[ESqlStatementType.sstcreatedatabase.ordinal()] = 11;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuu.ordinal()] = 12;
+					statementTypeMap[ESqlStatementType.sstdroptable.ordinal()] = 12;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fut.ordinal()] = 13;
+					statementTypeMap[ESqlStatementType.sstdropview.ordinal()] = 13;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fum.ordinal()] = 14;
+					statementTypeMap[ESqlStatementType.sstaltertable.ordinal()] = 14;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fup.ordinal()] = 15;
+					statementTypeMap[ESqlStatementType.sstaltersession.ordinal()] = 15;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
@@ -625,7 +625,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuy.ordinal()] = 27;
+					statementTypeMap[ESqlStatementType.sstmerge.ordinal()] = 27;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
@@ -635,7 +635,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fux.ordinal()] = 29;
+					statementTypeMap[ESqlStatementType.sstdropsynonym.ordinal()] = 29;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
@@ -645,17 +645,17 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fwd.ordinal()] = 31;
+					statementTypeMap[ESqlStatementType.sstcall.ordinal()] = 31;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.ful.ordinal()] = 32;
+					statementTypeMap[ESqlStatementType.sstcreatesynonym.ordinal()] = 32;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fuk.ordinal()] = 33;
+					statementTypeMap[ESqlStatementType.sstcreatesequence.ordinal()] = 33;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
@@ -670,12 +670,12 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.gen.ordinal()] = 36;
+					statementTypeMap[ESqlStatementType.sstexecutestmt.ordinal()] = 36;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fxj.ordinal()] = 37;
+					statementTypeMap[ESqlStatementType.sstlocktable.ordinal()] = 37;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 
@@ -695,7 +695,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 				}
 
 				try {
-					statementTypeMap[ESqlStatementType.fvw.ordinal()] = 41;
+					statementTypeMap[ESqlStatementType.sstExplain.ordinal()] = 41;
 				} catch (java.lang.NoSuchFieldError) {
 				}
 

@@ -67,7 +67,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(426, "role", ESqlStatementType.sstmssqlalterrole);
             addCmd(426, "route", ESqlStatementType.sstmssqlalterroute);
             addCmd(426, "schema", ESqlStatementType.sstmssqlalterschema);
-            addCmd(426, "security", "policy", ESqlStatementType.sstmssqlaltersecuritypolicy);
+            addCmd(426, "security", "policy", ESqlStatementType.sstmssqlAlterSecurityPolicy);
             addCmd(426, "sequence", ESqlStatementType.sstaltersequence);
             addCmd(426, "service", ESqlStatementType.sstmssqlalterservice);
             addCmd(426, "service", "master", "key", ESqlStatementType.sstmssqlalterservicemasterkey);
@@ -154,7 +154,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(307, "route", ESqlStatementType.sstmssqlcreateroute);
             addCmd(307, "rule", ESqlStatementType.sstmssqlcreaterule);
             addCmd(307, "schema", ESqlStatementType.sstmssqlcreateschema);
-            addCmd(307, "security", "policy", ESqlStatementType.sstmssqlcreatesecuritypolicy);
+            addCmd(307, "security", "policy", ESqlStatementType.sstmssqlCreateSecurityPolicy);
             addCmd(307, "sequence", ESqlStatementType.sstcreatesequence);
             addCmd(307, "service", ESqlStatementType.sstmssqlcreateservice);
             addCmd(307, "statistics", ESqlStatementType.sstmssqlcreatestatistics);
@@ -208,7 +208,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(314, "route", ESqlStatementType.sstmssqldroproute);
             addCmd(314, "rule", ESqlStatementType.sstmssqldroprule);
             addCmd(314, "schema", ESqlStatementType.sstmssqldropschema);
-            addCmd(314, "security", "policy", ESqlStatementType.sstmssqldropsecuritypolicy);
+            addCmd(314, "security", "policy", ESqlStatementType.sstmssqlDropSecurityPolicy);
             addCmd(314, "sequence", ESqlStatementType.sstdropsequence);
             addCmd(314, "service", ESqlStatementType.sstmssqldropservice);
             addCmd(314, "signature", ESqlStatementType.sstmssqldropsignature);
@@ -681,7 +681,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         if ((pcurrentsql.sqlstatementtype == ESqlStatementType.sstdropprocedure)
                                 || (pcurrentsql.sqlstatementtype == ESqlStatementType.sstdropfunction)
                                 || (pcurrentsql.sqlstatementtype == ESqlStatementType.sstdroptrigger)
-                                || (pcurrentsql.sqlstatementtype == ESqlStatementType.sstmssqldropsecuritypolicy)) {
+                                || (pcurrentsql.sqlstatementtype == ESqlStatementType.sstmssqlDropSecurityPolicy)) {
                             ifIsStmt = 0;
                         } else if ((pcurrentsql.sqlstatementtype == ESqlStatementType.sstdropindex)
                                 || (pcurrentsql.sqlstatementtype == ESqlStatementType.sstdroptable)
@@ -1221,13 +1221,13 @@ namespace gudusoft.gsqlparser.sqlcmds
                 case ESqlStatementType.sstcreatematerializedview:
                     custsql = new TCreateMaterializedSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatesecuritypolicy:
+                case ESqlStatementType.sstmssqlCreateSecurityPolicy:
                     custsql = new TMssqlCreateSecurityPolicy(vendor);
                     break;
-                case ESqlStatementType.sstmssqlaltersecuritypolicy:
+                case ESqlStatementType.sstmssqlAlterSecurityPolicy:
                     custsql = new TMssqlAlterSecurityPolicy(vendor);
                     break;
-                case ESqlStatementType.sstmssqldropsecuritypolicy:
+                case ESqlStatementType.sstmssqlDropSecurityPolicy:
                     custsql = new TMssqlDropSecurityPolicy(vendor);
                     break;
                 case ESqlStatementType.sstmssqlalterpartitionfunction:

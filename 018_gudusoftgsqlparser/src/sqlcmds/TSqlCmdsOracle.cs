@@ -227,14 +227,14 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(TBaseType.rrw_alter, "indextype", ESqlStatementType.sstalterindextype);
             addCmd(TBaseType.rrw_alter, "java", ESqlStatementType.sstalterjava);
             addCmd(TBaseType.rrw_alter, "materialized", "view", "log", ESqlStatementType.sstaltermaterializedviewlog);
-            addCmd(TBaseType.rrw_alter, "materialized", "view", ESqlStatementType.sstaltermaterializedview);
+            addCmd(TBaseType.rrw_alter, "materialized", "view", ESqlStatementType.sstAlterMaterializedView);
             addCmd(TBaseType.rrw_alter, "operator", ESqlStatementType.sstalteroperator);
             addCmd(TBaseType.rrw_alter, "outline", ESqlStatementType.sstalteroutline);
-            addCmd(TBaseType.rrw_alter, "package", ESqlStatementType.sstalterpackage);
+            addCmd(TBaseType.rrw_alter, "package", ESqlStatementType.sstAlterPackage);
             addCmd(TBaseType.rrw_alter, "procedure", ESqlStatementType.sstalterprocedure);
-            addCmd(TBaseType.rrw_alter, "profile", ESqlStatementType.sstalterprofile);
+            addCmd(TBaseType.rrw_alter, "profile", ESqlStatementType.sstAlterProfile);
             addCmd(TBaseType.rrw_alter, "resource", "cost", ESqlStatementType.sstalterresourcecost);
-            addCmd(TBaseType.rrw_alter, "role", ESqlStatementType.sstalterrole);
+            addCmd(TBaseType.rrw_alter, "role", ESqlStatementType.sstAlterRole);
             addCmd(TBaseType.rrw_alter, "rollback", "segment", ESqlStatementType.sstalterrollbacksegment);
             addCmd(TBaseType.rrw_alter, "sequence", ESqlStatementType.sstaltersequence);
             addCmd(TBaseType.rrw_alter, "session", ESqlStatementType.sstaltersession);
@@ -273,7 +273,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(TBaseType.rrw_create, "index", ESqlStatementType.sstcreateindex);
             addCmd(TBaseType.rrw_create, "indextype", ESqlStatementType.sstcreateindextype);
             addCmd(TBaseType.rrw_create, "java", ESqlStatementType.sstcreatejava);
-            addCmd(TBaseType.rrw_create, "library", ESqlStatementType.sstcreatelibrary);
+            addCmd(TBaseType.rrw_create, "library", ESqlStatementType.sstCreateLibrary);
             addCmd(TBaseType.rrw_create, "materialized", "view", "log", ESqlStatementType.sstcreatematerializedviewlog);
             addCmd(TBaseType.rrw_create, "materialized", "view", ESqlStatementType.sstcreatematerializedview);
             addCmd(TBaseType.rrw_create, "noforce", "view", ESqlStatementType.sstcreateview);
@@ -298,7 +298,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(TBaseType.rrw_create, "or", "replace", "force", "editioning", "view", ESqlStatementType.sstcreateview);
             addCmd(TBaseType.rrw_create, "or", "replace", "force", "noneditionable", "view", ESqlStatementType.sstcreateview);
             addCmd(TBaseType.rrw_create, "or", "replace", "function", ESqlStatementType.sstcreatefunction);
-            addCmd(TBaseType.rrw_create, "or", "replace", "library", ESqlStatementType.sstcreatelibrary);
+            addCmd(TBaseType.rrw_create, "or", "replace", "library", ESqlStatementType.sstCreateLibrary);
             addCmd(TBaseType.rrw_create, "or", "replace", "noforce", "view", ESqlStatementType.sstcreateview);
             addCmd(TBaseType.rrw_create, "or", "replace", "noneditionable", "function", ESqlStatementType.sstcreatefunction);
             addCmd(TBaseType.rrw_create, "or", "replace", "noneditionable", "package", "body", ESqlStatementType.sstcreatepackagebody);
@@ -321,7 +321,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(TBaseType.rrw_create, "package", ESqlStatementType.sstcreatepackage);
             addCmd(TBaseType.rrw_create, "pfile", ESqlStatementType.sstcreatepfile);
             addCmd(TBaseType.rrw_create, "procedure", ESqlStatementType.sstcreateprocedure);
-            addCmd(TBaseType.rrw_create, "profile", ESqlStatementType.sstcreateprofile);
+            addCmd(TBaseType.rrw_create, "profile", ESqlStatementType.sstCreateProfile);
             addCmd(TBaseType.rrw_create, "public", "database", "link", ESqlStatementType.sstcreatedbink);
             addCmd(TBaseType.rrw_create, "public", "synonym", ESqlStatementType.sstcreatesynonym);
             addCmd(TBaseType.rrw_create, "restore", "point", ESqlStatementType.sstcreaterestorepoint);
@@ -359,14 +359,14 @@ namespace gudusoft.gsqlparser.sqlcmds
             addCmd(TBaseType.rrw_drop, "index", ESqlStatementType.sstdropindex);
             addCmd(TBaseType.rrw_drop, "indextype", ESqlStatementType.sstdropindextype);
             addCmd(TBaseType.rrw_drop, "java", ESqlStatementType.sstdropjava);
-            addCmd(TBaseType.rrw_drop, "library", ESqlStatementType.sstdroplibrary);
+            addCmd(TBaseType.rrw_drop, "library", ESqlStatementType.sstDropLibrary);
             addCmd(TBaseType.rrw_drop, "materialized", "view", "log", ESqlStatementType.sstdropmaterializedviewlog);
-            addCmd(TBaseType.rrw_drop, "materialized", "view", ESqlStatementType.sstdropmaterializedview);
+            addCmd(TBaseType.rrw_drop, "materialized", "view", ESqlStatementType.sstDropMaterializedView);
             addCmd(TBaseType.rrw_drop, "operator", ESqlStatementType.sstdropoperator);
             addCmd(TBaseType.rrw_drop, "outline", ESqlStatementType.sstdropoutline);
             addCmd(TBaseType.rrw_drop, "package", ESqlStatementType.sstdroppackage);
             addCmd(TBaseType.rrw_drop, "procedure", ESqlStatementType.sstdropprocedure);
-            addCmd(TBaseType.rrw_drop, "profile", ESqlStatementType.sstdropprofile);
+            addCmd(TBaseType.rrw_drop, "profile", ESqlStatementType.sstDropProfile);
             addCmd(TBaseType.rrw_drop, "public", "database", "link", ESqlStatementType.sstdropdatabaselink);
             addCmd(TBaseType.rrw_drop, "public", "synonym", ESqlStatementType.sstdropsynonym);
             addCmd(TBaseType.rrw_drop, "restore", "point", ESqlStatementType.sstdroprestorepoint);
@@ -385,17 +385,17 @@ namespace gudusoft.gsqlparser.sqlcmds
             // not taken as a procedure call.
             addCmd(440, "immediate", ESqlStatementType.sstexecuteimmediate);
             addCmd(440, ESqlStatementType.sstoracleexecuteprocedure);
-            addCmd(TBaseType.rrw_explain, "plan", ESqlStatementType.sstexplain);
+            addCmd(TBaseType.rrw_explain, "plan", ESqlStatementType.sstExplain);
             addCmd(472, "database", ESqlStatementType.sstflashbackdatabase);
             addCmd(472, "table", ESqlStatementType.sstflashbacktable);
-            addCmd(423, ESqlStatementType.sstgrant);
+            addCmd(423, ESqlStatementType.sstGrant);
             addCmd(TBaseType.rrw_insert, ESqlStatementType.sstinsert);
             addCmd(TBaseType.rexw_lock, "table", ESqlStatementType.sstlocktable);
             addCmd(TBaseType.rrw_merge, ESqlStatementType.sstmerge);
             addCmd(TBaseType.rexw_noaudit, ESqlStatementType.sstnoaudit);
             addCmd(475, ESqlStatementType.sstpurge);
             addCmd(476, ESqlStatementType.sstrename);
-            addCmd(TBaseType.rrw_revoke, ESqlStatementType.sstrevoke);
+            addCmd(TBaseType.rrw_revoke, ESqlStatementType.sstRevoke);
             addCmd(420, ESqlStatementType.sstrollback);
             addCmd(TBaseType.rrw_savepoint, ESqlStatementType.sstsavepoint);
             addCmd(TBaseType.rrw_select, ESqlStatementType.sstselect);
@@ -665,11 +665,11 @@ namespace gudusoft.gsqlparser.sqlcmds
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstrevoke:
+				case ESqlStatementType.sstRevoke:
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstgrant:
+				case ESqlStatementType.sstGrant:
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
@@ -763,10 +763,10 @@ namespace gudusoft.gsqlparser.sqlcmds
 				case ESqlStatementType.sstoracleexecuteprocedure:
 					lkb = new TOracleExecuteProcedure(vendor);
 					break;
-				case ESqlStatementType.sstexplain:
+				case ESqlStatementType.sstExplain:
 					lkb = new gudusoft.gsqlparser.stmt.TExplainPlan(vendor);
 					break;
-				case ESqlStatementType.sstcreatelibrary:
+				case ESqlStatementType.sstCreateLibrary:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TOracleCreateLibraryStmt(vendor);
 					break;
 				case ESqlStatementType.sstaltertrigger:
@@ -790,7 +790,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				case ESqlStatementType.sstcreatedbink:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateDatabaseLinkStmt(vendor);
 					break;
-				case ESqlStatementType.sstdropmaterializedview:
+				case ESqlStatementType.sstDropMaterializedView:
 					lkb = new gudusoft.gsqlparser.stmt.TDropMaterializedViewStmt(vendor);
 					break;
 				case ESqlStatementType.sstdropmaterializedviewlog:
@@ -802,7 +802,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				case ESqlStatementType.sstdropprocedure:
 					lkb = new gudusoft.gsqlparser.stmt.TDropProcedureStmt(vendor);
 					break;
-				case ESqlStatementType.sstaltermaterializedview:
+				case ESqlStatementType.sstAlterMaterializedView:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterMaterializedViewStmt(vendor);
 					break;
 				case ESqlStatementType.sstdroptrigger:

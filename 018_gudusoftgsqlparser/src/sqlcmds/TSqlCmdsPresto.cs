@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
         /// </summary>
         protected internal override void  initializeCommands() {
             addCmd(426, "function", ESqlStatementType.sstalterfunction);
-            addCmd(426, "schema", ESqlStatementType.sstalterschema);
+            addCmd(426, "schema", ESqlStatementType.sstAlterSchema);
             addCmd(426, "table", ESqlStatementType.sstaltertable);
             addCmd(465, ESqlStatementType.sstanalyze);
             addCmd(468, ESqlStatementType.sstcall);
@@ -55,34 +55,34 @@ namespace gudusoft.gsqlparser.sqlcmds {
             addCmd(314, "schema", ESqlStatementType.sstdropschema);
             addCmd(314, "table", ESqlStatementType.sstdroptable);
             addCmd(314, "view", ESqlStatementType.sstdropview);
-            addCmd(440, ESqlStatementType.sstexecute);
-            addCmd(471, ESqlStatementType.sstexplain);
-            addCmd(423, ESqlStatementType.sstgrant);
+            addCmd(440, ESqlStatementType.sstExecute);
+            addCmd(471, ESqlStatementType.sstExplain);
+            addCmd(423, ESqlStatementType.sstGrant);
             addCmd(302, ESqlStatementType.sstinsert);
             addCmd(491, ESqlStatementType.sstprepare);
-            addCmd(507, "session", ESqlStatementType.sstresetsession);
-            addCmd(422, ESqlStatementType.sstrevoke);
+            addCmd(507, "session", ESqlStatementType.sstResetSession);
+            addCmd(422, ESqlStatementType.sstRevoke);
             addCmd(420, ESqlStatementType.sstrollback);
             addCmd(301, ESqlStatementType.sstselect);
             addCmd(325, "role", ESqlStatementType.sstset);
             addCmd(325, "session", ESqlStatementType.sstset);
-            addCmd(508, "create", "function", ESqlStatementType.sstshow);
-            addCmd(508, "create", "table", ESqlStatementType.sstshow);
-            addCmd(508, "create", "view", ESqlStatementType.sstshow);
-            addCmd(508, "current", "roles", ESqlStatementType.sstshow);
-            addCmd(508, "role", "grants", ESqlStatementType.sstshow);
-            addCmd(508, "catalogs", ESqlStatementType.sstshow);
-            addCmd(508, "columns", ESqlStatementType.sstshow);
-            addCmd(508, "functions", ESqlStatementType.sstshow);
-            addCmd(508, "grants", ESqlStatementType.sstshow);
-            addCmd(508, "roles", ESqlStatementType.sstshow);
-            addCmd(508, "schemas", ESqlStatementType.sstshow);
-            addCmd(508, "session", ESqlStatementType.sstshow);
-            addCmd(508, "stats", ESqlStatementType.sstshow);
-            addCmd(508, "tables", ESqlStatementType.sstshow);
-            addCmd(312, "transaction", ESqlStatementType.sststarttransaction);
-            addCmd(458, ESqlStatementType.sstuse);
-            addCmd(326, ESqlStatementType.sstvalues);
+            addCmd(508, "create", "function", ESqlStatementType.sstShow);
+            addCmd(508, "create", "table", ESqlStatementType.sstShow);
+            addCmd(508, "create", "view", ESqlStatementType.sstShow);
+            addCmd(508, "current", "roles", ESqlStatementType.sstShow);
+            addCmd(508, "role", "grants", ESqlStatementType.sstShow);
+            addCmd(508, "catalogs", ESqlStatementType.sstShow);
+            addCmd(508, "columns", ESqlStatementType.sstShow);
+            addCmd(508, "functions", ESqlStatementType.sstShow);
+            addCmd(508, "grants", ESqlStatementType.sstShow);
+            addCmd(508, "roles", ESqlStatementType.sstShow);
+            addCmd(508, "schemas", ESqlStatementType.sstShow);
+            addCmd(508, "session", ESqlStatementType.sstShow);
+            addCmd(508, "stats", ESqlStatementType.sstShow);
+            addCmd(508, "tables", ESqlStatementType.sstShow);
+            addCmd(312, "transaction", ESqlStatementType.sstStartTransaction);
+            addCmd(458, ESqlStatementType.sstUse);
+            addCmd(326, ESqlStatementType.sstValues);
         }
         
         public TSqlCmdsPresto():base(EDbVendor.dbvpresto) {
@@ -252,7 +252,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
                 case ESqlStatementType.sstalterfunction:
                     ret = new TAlterFunctionStmt(vendor);
                     break;
-                case ESqlStatementType.sstalterschema:
+                case ESqlStatementType.sstAlterSchema:
                     ret = new TAlterSchemaStmt(vendor);
                     break;
                 case ESqlStatementType.sstanalyzetable:
@@ -303,13 +303,13 @@ namespace gudusoft.gsqlparser.sqlcmds {
                 case ESqlStatementType.sstdropview:
                     ret = new TDropViewSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstexecute:
+                case ESqlStatementType.sstExecute:
                     ret = new TExecuteSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstexplain:
+                case ESqlStatementType.sstExplain:
                     ret = new TExplainPlan(vendor);
                     break;
-                case ESqlStatementType.sstgrant:
+                case ESqlStatementType.sstGrant:
                     ret = new TGrantStmt(vendor);
                     break;
                 case ESqlStatementType.sstprepare:
@@ -330,21 +330,21 @@ namespace gudusoft.gsqlparser.sqlcmds {
                         ret = new TSetStmt(vendor);
                     }
                     break;
-                case ESqlStatementType.sstshow:
+                case ESqlStatementType.sstShow:
                     ret = new TShowStmt(vendor);
                     ret.sqlstatementtype = gnewsqlstatementtype;
                     break;
-                case ESqlStatementType.sststarttransaction:
+                case ESqlStatementType.sstStartTransaction:
                     ret = new TStartTransactionStmt(vendor);
                     break;
-                case ESqlStatementType.sstuse:
+                case ESqlStatementType.sstUse:
                     ret = new TUseDatabase(vendor);
                     break;
-                case ESqlStatementType.sstvalues:
+                case ESqlStatementType.sstValues:
                     // A leading VALUES is parsed with the select statement class.
                     ret = new TSelectSqlStatement(vendor);                    
                     break;
-                case ESqlStatementType.sstresetsession:
+                case ESqlStatementType.sstResetSession:
                     ret = new TResetSessionStmt(vendor);
                     break;
                 default:

@@ -25,85 +25,85 @@ namespace gudusoft.gsqlparser.sqlcmds
         {
             // Three entries map 527 to hts: alone, with "transaction" and with "work". The
             // optional word does not change the type.
-            this.addCmd(527, ESqlStatementType.hts);
-            this.addCmd(527, "transaction", ESqlStatementType.hts);
-            this.addCmd(527, "work", ESqlStatementType.hts);
-            this.addCmd(426, "database", ESqlStatementType.fun);
-            this.addCmd(426, "group", ESqlStatementType.htt);
-            this.addCmd(426, "schema", ESqlStatementType.htu);
-            this.addCmd(426, "table", ESqlStatementType.fum);
-            this.addCmd(426, "user", ESqlStatementType.htv);
+            this.addCmd(527, ESqlStatementType.sstredshiftAbort);
+            this.addCmd(527, "transaction", ESqlStatementType.sstredshiftAbort);
+            this.addCmd(527, "work", ESqlStatementType.sstredshiftAbort);
+            this.addCmd(426, "database", ESqlStatementType.sstalterdatabase);
+            this.addCmd(426, "group", ESqlStatementType.sstredshiftAlterGroup);
+            this.addCmd(426, "schema", ESqlStatementType.sstredshiftAlterSchema);
+            this.addCmd(426, "table", ESqlStatementType.sstaltertable);
+            this.addCmd(426, "user", ESqlStatementType.sstredshiftAlterUser);
             // The "Compression" entry is listed before the bare 465 entry. With the follow-up
             // word, 465 resolves to htx; without it, 465 resolves to htw.
-            this.addCmd(465, "Compression", ESqlStatementType.htx);
-            this.addCmd(465, ESqlStatementType.htw);
-            this.addCmd(351, ESqlStatementType.hty);
-            this.addCmd(468, ESqlStatementType.fwd);
-            this.addCmd(626, ESqlStatementType.htz);
-            this.addCmd(429, ESqlStatementType.hua);
-            this.addCmd(469, "on", ESqlStatementType.hub);
-            this.addCmd(419, ESqlStatementType.huc);
-            this.addCmd(531, ESqlStatementType.hud);
+            this.addCmd(465, "Compression", ESqlStatementType.sstredshiftAnalyzeCompression);
+            this.addCmd(465, ESqlStatementType.sstredshiftAnalyze);
+            this.addCmd(351, ESqlStatementType.sstredshiftBegin);
+            this.addCmd(468, ESqlStatementType.sstcall);
+            this.addCmd(626, ESqlStatementType.sstredshiftCancel);
+            this.addCmd(429, ESqlStatementType.sstredshiftClose);
+            this.addCmd(469, "on", ESqlStatementType.sstredshiftComment);
+            this.addCmd(419, ESqlStatementType.sstredshiftCommit);
+            this.addCmd(531, ESqlStatementType.sstredshiftCopy);
             // For 307, longer word sequences are listed ahead of the shorter ones that share their
             // leading words, for example "or replace materialized view" before "or replace view"
             // and "materialized view". Keep that order when adding entries.
-            this.addCmd(307, "or", "replace", "materialized", "view", ESqlStatementType.fuj);
+            this.addCmd(307, "or", "replace", "materialized", "view", ESqlStatementType.sstcreatematerializedview);
             // "local temporary table", "local temp table", "temporary table", "temp table", "local
             // table" and "external table" all resolve to fuf, the same CREATE TABLE type as plain
             // "table".
-            this.addCmd(307, "local", "temporary", "table", ESqlStatementType.fuf);
-            this.addCmd(307, "local", "temp", "table", ESqlStatementType.fuf);
+            this.addCmd(307, "local", "temporary", "table", ESqlStatementType.sstcreatetable);
+            this.addCmd(307, "local", "temp", "table", ESqlStatementType.sstcreatetable);
             this.addCmd(307, "or", "replace", "procedure", ESqlStatementType.hwk);
             this.addCmd(307, "or", "replace", "function", ESqlStatementType.hwg);
-            this.addCmd(307, "or", "replace", "view", ESqlStatementType.fug);
-            this.addCmd(307, "external", "schema", ESqlStatementType.huf);
-            this.addCmd(307, "external", "table", ESqlStatementType.fuf);
-            this.addCmd(307, "temporary", "table", ESqlStatementType.fuf);
-            this.addCmd(307, "temp", "table", ESqlStatementType.fuf);
-            this.addCmd(307, "local", "table", ESqlStatementType.fuf);
-            this.addCmd(307, "materialized", "view", ESqlStatementType.fuj);
-            this.addCmd(307, "database", ESqlStatementType.fuh);
+            this.addCmd(307, "or", "replace", "view", ESqlStatementType.sstcreateview);
+            this.addCmd(307, "external", "schema", ESqlStatementType.sstredshiftCreateSchema);
+            this.addCmd(307, "external", "table", ESqlStatementType.sstcreatetable);
+            this.addCmd(307, "temporary", "table", ESqlStatementType.sstcreatetable);
+            this.addCmd(307, "temp", "table", ESqlStatementType.sstcreatetable);
+            this.addCmd(307, "local", "table", ESqlStatementType.sstcreatetable);
+            this.addCmd(307, "materialized", "view", ESqlStatementType.sstcreatematerializedview);
+            this.addCmd(307, "database", ESqlStatementType.sstcreatedatabase);
             this.addCmd(307, "function", ESqlStatementType.hwg);
-            this.addCmd(307, "group", ESqlStatementType.hue);
+            this.addCmd(307, "group", ESqlStatementType.sstredshiftCreateGroup);
             this.addCmd(307, "procedure", ESqlStatementType.hwk);
-            this.addCmd(307, "schema", ESqlStatementType.huf);
-            this.addCmd(307, "table", ESqlStatementType.fuf);
-            this.addCmd(307, "user", ESqlStatementType.hug);
-            this.addCmd(307, "view", ESqlStatementType.fug);
-            this.addCmd(435, ESqlStatementType.huh);
-            this.addCmd(315, ESqlStatementType.hui);
-            this.addCmd(303, ESqlStatementType.fuc);
-            this.addCmd(314, "database", ESqlStatementType.huj);
-            this.addCmd(314, "group", ESqlStatementType.huk);
-            this.addCmd(314, "schema", ESqlStatementType.hul);
-            this.addCmd(314, "table", ESqlStatementType.fuu);
-            this.addCmd(314, "user", ESqlStatementType.hum);
-            this.addCmd(314, "view", ESqlStatementType.fut);
-            this.addCmd(313, ESqlStatementType.hun);
-            this.addCmd(440, ESqlStatementType.fvx);
-            this.addCmd(471, ESqlStatementType.fvw);
-            this.addCmd(334, ESqlStatementType.fwe);
-            this.addCmd(423, ESqlStatementType.fvs);
-            this.addCmd(302, "into", ESqlStatementType.fue);
-            this.addCmd(473, ESqlStatementType.huo);
-            this.addCmd(418, ESqlStatementType.fuy);
-            this.addCmd(491, ESqlStatementType.hup);
-            this.addCmd(507, ESqlStatementType.huq);
-            this.addCmd(422, ESqlStatementType.fvt);
-            this.addCmd(420, ESqlStatementType.hur);
-            this.addCmd(301, ESqlStatementType.fub);
+            this.addCmd(307, "schema", ESqlStatementType.sstredshiftCreateSchema);
+            this.addCmd(307, "table", ESqlStatementType.sstcreatetable);
+            this.addCmd(307, "user", ESqlStatementType.sstredshiftCreateUser);
+            this.addCmd(307, "view", ESqlStatementType.sstcreateview);
+            this.addCmd(435, ESqlStatementType.sstredshiftDeallocate);
+            this.addCmd(315, ESqlStatementType.sstredshiftDeclare);
+            this.addCmd(303, ESqlStatementType.sstdelete);
+            this.addCmd(314, "database", ESqlStatementType.sstredshiftDropDatabase);
+            this.addCmd(314, "group", ESqlStatementType.sstredshiftDropGroup);
+            this.addCmd(314, "schema", ESqlStatementType.sstredshiftDropSchema);
+            this.addCmd(314, "table", ESqlStatementType.sstdroptable);
+            this.addCmd(314, "user", ESqlStatementType.sstredshiftDropUser);
+            this.addCmd(314, "view", ESqlStatementType.sstdropview);
+            this.addCmd(313, ESqlStatementType.sstredshiftEnd);
+            this.addCmd(440, ESqlStatementType.sstExecutePreparedStmt);
+            this.addCmd(471, ESqlStatementType.sstExplain);
+            this.addCmd(334, ESqlStatementType.sstFetchFrom);
+            this.addCmd(423, ESqlStatementType.sstGrant);
+            this.addCmd(302, "into", ESqlStatementType.sstinsert);
+            this.addCmd(473, ESqlStatementType.sstredshiftLock);
+            this.addCmd(418, ESqlStatementType.sstmerge);
+            this.addCmd(491, ESqlStatementType.sstredshiftPrepare);
+            this.addCmd(507, ESqlStatementType.sstredshiftReset);
+            this.addCmd(422, ESqlStatementType.sstRevoke);
+            this.addCmd(420, ESqlStatementType.sstredshiftRollback);
+            this.addCmd(301, ESqlStatementType.sstselect);
             // Both "local Authorization" and "Authorization" resolve to hut. Bare 325 falls back
             // to hus, the SET statement.
-            this.addCmd(325, "local", "Authorization", ESqlStatementType.hut);
-            this.addCmd(325, "Characteristics", ESqlStatementType.huu);
-            this.addCmd(325, "Authorization", ESqlStatementType.hut);
-            this.addCmd(325, ESqlStatementType.hus);
-            this.addCmd(508, ESqlStatementType.huv);
-            this.addCmd(312, "Transaction", ESqlStatementType.ibi);
-            this.addCmd(424, ESqlStatementType.fuz);
-            this.addCmd(627, ESqlStatementType.hux);
-            this.addCmd(304, ESqlStatementType.fud);
-            this.addCmd(550, ESqlStatementType.huy);
+            this.addCmd(325, "local", "Authorization", ESqlStatementType.sstredshiftSetSessionAuthorization);
+            this.addCmd(325, "Characteristics", ESqlStatementType.sstredshiftSetSessionCharacteristics);
+            this.addCmd(325, "Authorization", ESqlStatementType.sstredshiftSetSessionAuthorization);
+            this.addCmd(325, ESqlStatementType.sstredshiftSet);
+            this.addCmd(508, ESqlStatementType.sstredshiftShow);
+            this.addCmd(312, "Transaction", ESqlStatementType.sstStartTransaction);
+            this.addCmd(424, ESqlStatementType.sstTruncate);
+            this.addCmd(627, ESqlStatementType.sstredshiftUnload);
+            this.addCmd(304, ESqlStatementType.sstupdate);
+            this.addCmd(550, ESqlStatementType.sstredshiftVacuum);
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             TCustomSqlStatement statement = null;
             // Reset first so that every early return below leaves the resolved type at fua, the
             // "no statement" value.
-            gnewsqlstatementtype = ESqlStatementType.fua;
+            gnewsqlstatementtype = ESqlStatementType.sstinvalid;
             // These four token codes and the dqf token type never begin a statement, so no keyword
             // lookup is done for them.
             if (token.tokencode == 258 || token.tokencode == 257 || token.tokencode == 259 ||
@@ -180,14 +180,14 @@ namespace gudusoft.gsqlparser.sqlcmds
             TSourceToken prevToken = container.solidtokenbefore(posinlist);
             switch (gnewsqlstatementtype)
             {
-                case ESqlStatementType.fua:
+                case ESqlStatementType.sstinvalid:
                 {
                     statement = null;
                     break;
                 }
                 // Token 301 is registered for fub, so this case decides whether a SELECT keyword
                 // opens a new statement or belongs to the statement being built.
-                case ESqlStatementType.fub:
+                case ESqlStatementType.sstselect:
                 {
                     int isSelect = 1;
                     // In state fme, a SELECT always starts a new statement. In any other state,
@@ -225,12 +225,12 @@ namespace gudusoft.gsqlparser.sqlcmds
                             }
                             else if (prevToken.tokencode == 341)
                             {
-                                if (current.sqlstatementtype == ESqlStatementType.fuf)
+                                if (current.sqlstatementtype == ESqlStatementType.sstcreatetable)
                                 {
                                     isSelect = 0;
                                 }
 
-                                if (current.sqlstatementtype == ESqlStatementType.fug)
+                                if (current.sqlstatementtype == ESqlStatementType.sstcreateview)
                                 {
                                     isSelect = 0;
                                 }
@@ -251,7 +251,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 
                         // A SELECT that follows an INSERT (fue) is taken as that INSERT's source
                         // rather than as a new statement.
-                        if (current != null && current.sqlstatementtype == ESqlStatementType.fue)
+                        if (current != null && current.sqlstatementtype == ESqlStatementType.sstinsert)
                         {
                             isSelect = 0;
                         }
@@ -267,12 +267,12 @@ namespace gudusoft.gsqlparser.sqlcmds
                     statement = new TSelectSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.fue:
+                case ESqlStatementType.sstinsert:
                 {
                     statement = new TInsertSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.fud:
+                case ESqlStatementType.sstupdate:
                 {
                     // An UPDATE keyword is suppressed when token 323 or 306 comes just before it,
                     // or when a dqr-type token follows it and the helper finds no 301/"(" after
@@ -313,7 +313,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                     ((TUpdateSqlStatement)statement).dummytag = 1;
                     break;
                 }
-                case ESqlStatementType.fuc:
+                case ESqlStatementType.sstdelete:
                 {
                     // A DELETE preceded by token 323 does not start a new statement. In state fme,
                     // it always does.
@@ -335,7 +335,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                     statement = new TDeleteSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.hts:
+                case ESqlStatementType.sstredshiftAbort:
                 {
                     // Codes 527 and 527+"transaction"/"work" all map to hts. The resolved type is
                     // copied onto the statement so it carries the type that was matched.
@@ -343,147 +343,147 @@ namespace gudusoft.gsqlparser.sqlcmds
                     ((TRedshiftAbort)statement).sqlstatementtype = gnewsqlstatementtype;
                     break;
                 }
-                case ESqlStatementType.fun:
+                case ESqlStatementType.sstalterdatabase:
                 {
                     statement = new TAlterDatabaseStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.htt:
+                case ESqlStatementType.sstredshiftAlterGroup:
                 {
                     statement = new TAlterGroup(vendor);
                     break;
                 }
-                case ESqlStatementType.htu:
+                case ESqlStatementType.sstredshiftAlterSchema:
                 {
                     statement = new TRedshiftAlterSchema(vendor);
                     break;
                 }
-                case ESqlStatementType.fum:
+                case ESqlStatementType.sstaltertable:
                 {
                     statement = new TAlterTableStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.htv:
+                case ESqlStatementType.sstredshiftAlterUser:
                 {
                     statement = new TRedshiftAlterUser(vendor);
                     break;
                 }
-                case ESqlStatementType.htw:
+                case ESqlStatementType.sstredshiftAnalyze:
                 {
                     statement = new TRedshiftAnalyze(vendor);
                     break;
                 }
-                case ESqlStatementType.htx:
+                case ESqlStatementType.sstredshiftAnalyzeCompression:
                 {
                     statement = new TRedshiftAnalyzeCompression((vendor));
                     break;
                 }
-                case ESqlStatementType.hty:
+                case ESqlStatementType.sstredshiftBegin:
                 {
                     statement = new TRedshiftBegin(vendor);
                     break;
                 }
-                case ESqlStatementType.htz:
+                case ESqlStatementType.sstredshiftCancel:
                 {
                     statement = new TRedshiftCancel(vendor);
                     break;
                 }
-                case ESqlStatementType.hua:
+                case ESqlStatementType.sstredshiftClose:
                 {
                     statement = new TCloseStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.hub:
+                case ESqlStatementType.sstredshiftComment:
                 {
                     statement = new TRedshiftComment(vendor);
                     break;
                 }
-                case ESqlStatementType.huc:
+                case ESqlStatementType.sstredshiftCommit:
                 {
                     statement = new TRedshiftCommit(vendor);
                     break;
                 }
-                case ESqlStatementType.hud:
+                case ESqlStatementType.sstredshiftCopy:
                 {
                     statement = new TRedshiftCopy(vendor);
                     break;
                 }
-                case ESqlStatementType.fuh:
+                case ESqlStatementType.sstcreatedatabase:
                 {
                     statement = new TCreateDatabaseSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.hue:
+                case ESqlStatementType.sstredshiftCreateGroup:
                 {
                     statement = new TCreateGroup(vendor);
                     break;
                 }
-                case ESqlStatementType.huf:
+                case ESqlStatementType.sstredshiftCreateSchema:
                 {
                     statement = new TCreateSchemaSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.fuf:
+                case ESqlStatementType.sstcreatetable:
                 {
                     statement = new TCreateTableSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.hug:
+                case ESqlStatementType.sstredshiftCreateUser:
                 {
                     statement = new TRedshiftCreateUser(vendor);
                     break;
                 }
-                case ESqlStatementType.fug:
+                case ESqlStatementType.sstcreateview:
                 {
                     statement = new TCreateViewSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.huh:
+                case ESqlStatementType.sstredshiftDeallocate:
                 {
                     statement = new TRedshiftDeallocate(vendor);
                     break;
                 }
-                case ESqlStatementType.hui:
+                case ESqlStatementType.sstredshiftDeclare:
                 {
                     statement = new TRedshiftDeclare(vendor);
                     break;
                 }
-                case ESqlStatementType.huj:
+                case ESqlStatementType.sstredshiftDropDatabase:
                 {
                     statement = new TDropDatabaseStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.huk:
+                case ESqlStatementType.sstredshiftDropGroup:
                 {
                     statement = new TDropGroup(vendor);
                     break;
                 }
-                case ESqlStatementType.hul:
+                case ESqlStatementType.sstredshiftDropSchema:
                 {
                     statement = new TRedshiftDropSchema(vendor);
                     break;
                 }
-                case ESqlStatementType.fuu:
+                case ESqlStatementType.sstdroptable:
                 {
                     statement = new TDropTableSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.hum:
+                case ESqlStatementType.sstredshiftDropUser:
                 {
                     statement = new TRedshiftDropUser(vendor);
                     break;
                 }
-                case ESqlStatementType.fut:
+                case ESqlStatementType.sstdropview:
                 {
                     statement = new TDropViewSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.hun:
+                case ESqlStatementType.sstredshiftEnd:
                 {
                     statement = new TRedshiftEnd(vendor);
                     break;
                 }
-                case ESqlStatementType.fvx:
+                case ESqlStatementType.sstExecutePreparedStmt:
                 {
                     // The static crr call is made before every EXECUTE statement object is
                     // created.
@@ -491,77 +491,77 @@ namespace gudusoft.gsqlparser.sqlcmds
                     statement = new TExecuteSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.fvw:
+                case ESqlStatementType.sstExplain:
                 {
                     statement = new TExplainPlan(vendor);
                     break;
                 }
-                case ESqlStatementType.fwe:
+                case ESqlStatementType.sstFetchFrom:
                 {
                     statement = new TFetchFromStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.fvs:
+                case ESqlStatementType.sstGrant:
                 {
                     statement = new TGrantStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.huo:
+                case ESqlStatementType.sstredshiftLock:
                 {
                     statement = new TLockTableStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.hup:
+                case ESqlStatementType.sstredshiftPrepare:
                 {
                     statement = new TRedshiftPrepare(vendor);
                     break;
                 }
-                case ESqlStatementType.huq:
+                case ESqlStatementType.sstredshiftReset:
                 {
                     statement = new TRedshiftReset(vendor);
                     break;
                 }
-                case ESqlStatementType.fvt:
+                case ESqlStatementType.sstRevoke:
                 {
                     statement = new TRevokeStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.hur:
+                case ESqlStatementType.sstredshiftRollback:
                 {
                     statement = new TRedshiftRollback(vendor);
                     break;
                 }
-                case ESqlStatementType.hus:
+                case ESqlStatementType.sstredshiftSet:
                 {
                     statement = new TSetStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.hut:
+                case ESqlStatementType.sstredshiftSetSessionAuthorization:
                 {
                     statement = new TRedshiftSessionAuthorization(vendor);
                     break;
                 }
-                case ESqlStatementType.huv:
+                case ESqlStatementType.sstredshiftShow:
                 {
                     statement = new TShowStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.ibi:
+                case ESqlStatementType.sstStartTransaction:
                 {
                     statement = new TStartTransactionStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.fuz:
+                case ESqlStatementType.sstTruncate:
                 {
                     statement = new TTruncateStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.hux:
+                case ESqlStatementType.sstredshiftUnload:
                 {
                     statement = new TUnloadStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.huy:
+                case ESqlStatementType.sstredshiftVacuum:
                 {
                     statement = new TRedshiftVacuum(vendor);
                     break;
@@ -576,17 +576,17 @@ namespace gudusoft.gsqlparser.sqlcmds
                     statement = new TCreateProcedureStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.fuj:
+                case ESqlStatementType.sstcreatematerializedview:
                 {
                     statement = new TCreateMaterializedSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.fwd:
+                case ESqlStatementType.sstcall:
                 {
                     statement = new TCallStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.fuy:
+                case ESqlStatementType.sstmerge:
                 {
                     statement = new TMergeSqlStatement(vendor);
                     break;

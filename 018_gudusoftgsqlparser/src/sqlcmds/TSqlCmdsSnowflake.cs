@@ -22,37 +22,37 @@ namespace gudusoft.gsqlparser.sqlcmds
 		protected internal override void initializeCommands()
 		{
 			addCmd(426, "external", "table", ESqlStatementType.sstaltertable);
-			addCmd(426, "account", ESqlStatementType.sstalteraccount);
+			addCmd(426, "account", ESqlStatementType.sstAlterAccount);
 			addCmd(426, "database", ESqlStatementType.sstalterdatabase);
-			addCmd(426, "file", "format", ESqlStatementType.sstalterfileformat);
+			addCmd(426, "file", "format", ESqlStatementType.sstAlterFileFormat);
 			addCmd(426, "function", ESqlStatementType.sstalterfunction);
-			addCmd(426, "materialized", "view", ESqlStatementType.sstalterMaterializedView);
-			addCmd(426, "network", "policy", ESqlStatementType.sstalternetworkpolicy);
-			addCmd(426, "pipe", ESqlStatementType.sstalterpipe);
-			addCmd(426, "resource", "monitor", ESqlStatementType.sstalterresourcemonitor);
-			addCmd(426, "role", ESqlStatementType.sstalterrole);
-			addCmd(426, "task", ESqlStatementType.sstaltertask);
-			addCmd(426, "schema", ESqlStatementType.sstalterschema);
+			addCmd(426, "materialized", "view", ESqlStatementType.sstAlterMaterializedView);
+			addCmd(426, "network", "policy", ESqlStatementType.sstAlterNetworkPolicy);
+			addCmd(426, "pipe", ESqlStatementType.sstAlterPipe);
+			addCmd(426, "resource", "monitor", ESqlStatementType.sstAlterResourceMonitor);
+			addCmd(426, "role", ESqlStatementType.sstAlterRole);
+			addCmd(426, "task", ESqlStatementType.sstAlterTask);
+			addCmd(426, "schema", ESqlStatementType.sstAlterSchema);
 			addCmd(426, "session", ESqlStatementType.sstaltersession);
 			addCmd(426, "sequence", ESqlStatementType.sstaltersequence);
 			addCmd(426, "share", ESqlStatementType.sstaltershare);
-			addCmd(426, "stage", ESqlStatementType.sstalterstage);
+			addCmd(426, "stage", ESqlStatementType.sstAlterStage);
 			addCmd(426, "table", ESqlStatementType.sstaltertable);
 			addCmd(426, "user", ESqlStatementType.sstalteruser);
 			addCmd(426, "view", ESqlStatementType.sstalterview);
-			addCmd(426, "warehouse", ESqlStatementType.sstalterwarehouse);
+			addCmd(426, "warehouse", ESqlStatementType.sstAlterWarehouse);
 			// Code 351 is registered three ways. With "work" or "transaction" after it, it is
 			// always a transaction. Bare, it becomes sstcommonblock, which issql resolves by
 			// lookahead.
-			addCmd(351, "work", ESqlStatementType.sstbegin);
-			addCmd(351, "transaction", ESqlStatementType.sstbegin);
+			addCmd(351, "work", ESqlStatementType.sstBegin);
+			addCmd(351, "transaction", ESqlStatementType.sstBegin);
 			addCmd(351, ESqlStatementType.sstcommonblock);
 			// 545 is the code issql assigns to a bare 351 once it has been judged a transaction.
-			addCmd(545, ESqlStatementType.sstbegin);
+			addCmd(545, ESqlStatementType.sstBegin);
 			addCmd(468, ESqlStatementType.sstcall);
 			addCmd(469, ESqlStatementType.sstcomment);
 			addCmd(419, ESqlStatementType.sstcommit);
-			addCmd(533, "into", ESqlStatementType.sstcopyinto);
+			addCmd(533, "into", ESqlStatementType.sstCopyInto);
 
 			// Each create phrase exists both with and without the "or replace" prefix. Add any new
 			// create form in both groups so both spellings resolve to the same type.
@@ -60,16 +60,16 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "or", "replace", "local", "temporary", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "or", "replace", "external", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "or", "replace", "dynamic", "table", ESqlStatementType.sstcreatetable);
-			addCmd(307, "or", "replace", "file", "format", ESqlStatementType.sstcreatefileformat);
+			addCmd(307, "or", "replace", "file", "format", ESqlStatementType.sstCreateFileFormat);
 			addCmd(307, "or", "replace", "force", "view", ESqlStatementType.sstcreateview);
 			addCmd(307, "or", "replace", "hybrid", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "or", "replace", "materialized", "view", ESqlStatementType.sstcreatematerializedview);
-			addCmd(307, "or", "replace", "network", "policy", ESqlStatementType.sstcreatenetworkpolicy);
+			addCmd(307, "or", "replace", "network", "policy", ESqlStatementType.sstCreateNetworkPolicy);
 			addCmd(307, "or", "replace", "recursive", "view", ESqlStatementType.sstcreateview);
-			addCmd(307, "or", "replace", "resource", "monitor", ESqlStatementType.sstcreateresourcemonitor);
+			addCmd(307, "or", "replace", "resource", "monitor", ESqlStatementType.sstCreateResourceMonitor);
 			addCmd(307, "or", "replace", "secure", "materialized", "view", ESqlStatementType.sstcreatematerializedview);
 			addCmd(307, "or", "replace", "secure", "view", ESqlStatementType.sstcreateview);
-			addCmd(307, "or", "replace", "temporary", "stage", ESqlStatementType.sstcreateStage);
+			addCmd(307, "or", "replace", "temporary", "stage", ESqlStatementType.sstCreateStage);
 			addCmd(307, "or", "replace", "temporary", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstcreateview);
 			addCmd(307, "or", "replace", "transient", "database", ESqlStatementType.sstcreatedatabase);
@@ -77,21 +77,21 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "or", "replace", "transient", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "or", "replace", "database", ESqlStatementType.sstcreatedatabase);
 			addCmd(307, "or", "replace", "function", ESqlStatementType.sstcreatefunction_snowflake);
-			addCmd(307, "or", "replace", "pipe", ESqlStatementType.sstcreatepipe);
+			addCmd(307, "or", "replace", "pipe", ESqlStatementType.sstCreatePipe);
 			addCmd(307, "or", "replace", "procedure", ESqlStatementType.sstcreateprocedure_snowflake);
 			addCmd(307, "or", "replace", "role", ESqlStatementType.sstcreaterole);
 			addCmd(307, "or", "replace", "schema", ESqlStatementType.sstcreateschema);
 			addCmd(307, "or", "replace", "sequence", ESqlStatementType.sstcreatesequence);
 			addCmd(307, "or", "replace", "share", ESqlStatementType.sstcreateshare);
-			addCmd(307, "or", "replace", "stage", ESqlStatementType.sstcreateStage);
-			addCmd(307, "or", "replace", "stream", ESqlStatementType.sstcreatestream);
+			addCmd(307, "or", "replace", "stage", ESqlStatementType.sstCreateStage);
+			addCmd(307, "or", "replace", "stream", ESqlStatementType.sstCreateStream);
 			addCmd(307, "or", "replace", "table", ESqlStatementType.sstcreatetable);
-			addCmd(307, "or", "replace", "task", ESqlStatementType.sstcreatetask);
+			addCmd(307, "or", "replace", "task", ESqlStatementType.sstCreateTask);
 			addCmd(307, "or", "replace", "temp", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstcreateview);
 			addCmd(307, "or", "replace", "user", ESqlStatementType.sstcreateuser);
 			addCmd(307, "or", "replace", "view", ESqlStatementType.sstcreateview);
-			addCmd(307, "or", "replace", "warehouse", ESqlStatementType.sstcreatewarehouse);
+			addCmd(307, "or", "replace", "warehouse", ESqlStatementType.sstCreateWarehouse);
 
 			addCmd(307, "global", "temporary", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "global", "temp", "table", ESqlStatementType.sstcreatetable);
@@ -99,18 +99,18 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "local", "temp", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "dynamic", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "external", "table", ESqlStatementType.sstcreatetable);
-			addCmd(307, "file", "format", ESqlStatementType.sstcreatefileformat);
+			addCmd(307, "file", "format", ESqlStatementType.sstCreateFileFormat);
 			addCmd(307, "global", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "hybrid", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "local", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "materialized", "view", ESqlStatementType.sstcreatematerializedview);
-			addCmd(307, "network", "policy", ESqlStatementType.sstcreatenetworkpolicy);
+			addCmd(307, "network", "policy", ESqlStatementType.sstCreateNetworkPolicy);
 			addCmd(307, "recursive", "view", ESqlStatementType.sstcreateview);
-			addCmd(307, "resource", "monitor", ESqlStatementType.sstcreateresourcemonitor);
+			addCmd(307, "resource", "monitor", ESqlStatementType.sstCreateResourceMonitor);
 			addCmd(307, "secure", "materialized", "view", ESqlStatementType.sstcreatematerializedview);
 			addCmd(307, "secure", "view", ESqlStatementType.sstcreateview);
 			addCmd(307, "temp", "table", ESqlStatementType.sstcreatetable);
-			addCmd(307, "temporary", "stage", ESqlStatementType.sstcreateStage);
+			addCmd(307, "temporary", "stage", ESqlStatementType.sstCreateStage);
 			addCmd(307, "temporary", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "transient", "dynamic", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "transient", "database", ESqlStatementType.sstcreatedatabase);
@@ -119,132 +119,132 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 			addCmd(307, "database", ESqlStatementType.sstcreatedatabase);
 			addCmd(307, "function", ESqlStatementType.sstcreatefunction_snowflake);
-			addCmd(307, "pipe", ESqlStatementType.sstcreatepipe);
+			addCmd(307, "pipe", ESqlStatementType.sstCreatePipe);
 			addCmd(307, "procedure", ESqlStatementType.sstcreateprocedure_snowflake);
 			addCmd(307, "role", ESqlStatementType.sstcreaterole);
 			addCmd(307, "schema", ESqlStatementType.sstcreateschema);
 			addCmd(307, "sequence", ESqlStatementType.sstcreatesequence);
 			addCmd(307, "share", ESqlStatementType.sstcreateshare);
-			addCmd(307, "stage", ESqlStatementType.sstcreateStage);
-			addCmd(307, "stream", ESqlStatementType.sstcreatestream);
+			addCmd(307, "stage", ESqlStatementType.sstCreateStage);
+			addCmd(307, "stream", ESqlStatementType.sstCreateStream);
 			addCmd(307, "table", ESqlStatementType.sstcreatetable);
-			addCmd(307, "task", ESqlStatementType.sstcreatetask);
+			addCmd(307, "task", ESqlStatementType.sstCreateTask);
 			addCmd(307, "user", ESqlStatementType.sstcreateuser);
 			addCmd(307, "view", ESqlStatementType.sstcreateview);
-			addCmd(307, "warehouse", ESqlStatementType.sstcreatewarehouse);
+			addCmd(307, "warehouse", ESqlStatementType.sstCreateWarehouse);
 
 			addCmd(303, ESqlStatementType.sstdelete);
 
 			// Multi-word describe phrases are registered for both desc codes, like the single-word
 			// ones below them.
-			addCmd(534, "file", "format", ESqlStatementType.sstdescfileformat);
-			addCmd(534, "network", "policy", ESqlStatementType.sstdescnetworkpolicy);
+			addCmd(534, "file", "format", ESqlStatementType.sstDescFileFormat);
+			addCmd(534, "network", "policy", ESqlStatementType.sstDescNetworkPolicy);
 
-			addCmd(482, "file", "format", ESqlStatementType.sstdescfileformat);
-			addCmd(482, "network", "policy", ESqlStatementType.sstdescnetworkpolicy);
+			addCmd(482, "file", "format", ESqlStatementType.sstDescFileFormat);
+			addCmd(482, "network", "policy", ESqlStatementType.sstDescNetworkPolicy);
 			// Only the 482 spelling accepts "user functions".
 			addCmd(482, "user", "functions", ESqlStatementType.sstdescfunction_snowflake);
 			addCmd(534, "function", ESqlStatementType.sstdescfunction_snowflake);
-			addCmd(534, "pipe", ESqlStatementType.sstdescpipe);
-			addCmd(534, "result", ESqlStatementType.sstdescresult);
-			addCmd(534, "share", ESqlStatementType.sstdescshare);
-			addCmd(534, "stage", ESqlStatementType.sstdescstage);
-			addCmd(534, "storage", ESqlStatementType.sstdescstorage);
-			addCmd(534, "table", ESqlStatementType.sstdesctable);
-			addCmd(534, "user", ESqlStatementType.sstdescuser);
-			addCmd(534, "view", ESqlStatementType.sstdescview);
+			addCmd(534, "pipe", ESqlStatementType.sstDescPipe);
+			addCmd(534, "result", ESqlStatementType.sstDescResult);
+			addCmd(534, "share", ESqlStatementType.sstDescShare);
+			addCmd(534, "stage", ESqlStatementType.sstDescStage);
+			addCmd(534, "storage", ESqlStatementType.sstDescStorage);
+			addCmd(534, "table", ESqlStatementType.sstDescTable);
+			addCmd(534, "user", ESqlStatementType.sstDescUser);
+			addCmd(534, "view", ESqlStatementType.sstDescView);
 			addCmd(482, "function", ESqlStatementType.sstdescfunction_snowflake);
-			addCmd(482, "pipe", ESqlStatementType.sstdescpipe);
-			addCmd(482, "result", ESqlStatementType.sstdescresult);
-			addCmd(482, "share", ESqlStatementType.sstdescshare);
-			addCmd(482, "stage", ESqlStatementType.sstdescstage);
-			addCmd(482, "storage", ESqlStatementType.sstdescstorage);
-			addCmd(482, "table", ESqlStatementType.sstdesctable);
-			addCmd(482, "user", ESqlStatementType.sstdescuser);
-			addCmd(482, "view", ESqlStatementType.sstdescview);
+			addCmd(482, "pipe", ESqlStatementType.sstDescPipe);
+			addCmd(482, "result", ESqlStatementType.sstDescResult);
+			addCmd(482, "share", ESqlStatementType.sstDescShare);
+			addCmd(482, "stage", ESqlStatementType.sstDescStage);
+			addCmd(482, "storage", ESqlStatementType.sstDescStorage);
+			addCmd(482, "table", ESqlStatementType.sstDescTable);
+			addCmd(482, "user", ESqlStatementType.sstDescUser);
+			addCmd(482, "view", ESqlStatementType.sstDescView);
 
-			addCmd(314, "file", "format", ESqlStatementType.sstdropfileformat);
-			addCmd(314, "materialized", "view", ESqlStatementType.sstdropmaterializedview);
-			addCmd(314, "network", "policy", ESqlStatementType.sstdropnetworkpolicy);
-			addCmd(314, "resource", "monitor", ESqlStatementType.sstdropresourcemonitor);
+			addCmd(314, "file", "format", ESqlStatementType.sstDropFileFormat);
+			addCmd(314, "materialized", "view", ESqlStatementType.sstDropMaterializedView);
+			addCmd(314, "network", "policy", ESqlStatementType.sstDropNetworkPolicy);
+			addCmd(314, "resource", "monitor", ESqlStatementType.sstDropResourceMonitor);
 			addCmd(314, "database", ESqlStatementType.sstdropdatabase);
 			addCmd(314, "function", ESqlStatementType.sstdropfunc);
-			addCmd(314, "pipe", ESqlStatementType.sstdroppipe);
+			addCmd(314, "pipe", ESqlStatementType.sstDropPipe);
 			addCmd(314, "procedure", ESqlStatementType.sstdropprocudure);
 			addCmd(314, "role", ESqlStatementType.sstdroprole);
 			addCmd(314, "schema", ESqlStatementType.sstdropschema);
 			addCmd(314, "share", ESqlStatementType.sstdropshare);
-			addCmd(314, "stage", ESqlStatementType.sstdropstage);
-			addCmd(314, "stream", ESqlStatementType.sstdropstream);
-			addCmd(314, "streamlit", ESqlStatementType.sstdropstreamlit);
+			addCmd(314, "stage", ESqlStatementType.sstDropStage);
+			addCmd(314, "stream", ESqlStatementType.sstDropStream);
+			addCmd(314, "streamlit", ESqlStatementType.sstDropStreamlit);
 			addCmd(314, "table", ESqlStatementType.sstdroptable);
 			addCmd(314, "user", ESqlStatementType.sstdropuser);
 			addCmd(314, "view", ESqlStatementType.sstdropview);
-			addCmd(314, "warehouse", ESqlStatementType.sstdropwarehouse);
+			addCmd(314, "warehouse", ESqlStatementType.sstDropWarehouse);
 
 			// Only "immediate" is registered after 440, so 440 alone resolves to nothing here.
 			addCmd(440, "immediate", ESqlStatementType.sstexecuteimmediate);
 
-			addCmd(486, ESqlStatementType.sstget);
+			addCmd(486, ESqlStatementType.sstGet);
 
-			addCmd(423, ESqlStatementType.sstgrant);
+			addCmd(423, ESqlStatementType.sstGrant);
 			addCmd(302, ESqlStatementType.sstinsert);
 
-			addCmd(530, ESqlStatementType.sstlist);
-			addCmd(535, ESqlStatementType.sstlist);
+			addCmd(530, ESqlStatementType.sstList);
+			addCmd(535, ESqlStatementType.sstList);
 			addCmd(418, ESqlStatementType.sstmerge);
 
 			addCmd(541, ESqlStatementType.sstpseudoexpr);
-			addCmd(536, ESqlStatementType.sstput);
-			addCmd(531, ESqlStatementType.sstremove);
+			addCmd(536, ESqlStatementType.sstPut);
+			addCmd(531, ESqlStatementType.sstRemove);
 
-			addCmd(422, ESqlStatementType.sstrevoke);
-			addCmd(537, ESqlStatementType.sstremove);
+			addCmd(422, ESqlStatementType.sstRevoke);
+			addCmd(537, ESqlStatementType.sstRemove);
 			addCmd(420, ESqlStatementType.sstrollback);
 			addCmd(301, ESqlStatementType.sstselect);
 			addCmd(325, ESqlStatementType.sstset);
-			addCmd(508, "terse", "databases", ESqlStatementType.sstshowdatabases);
-			addCmd(508, "terse", "streams", ESqlStatementType.sstshowstreams);
-			addCmd(508, "terse", "tasks", ESqlStatementType.sstshowtasks);
-			addCmd(508, "file", "formats", ESqlStatementType.sstshowfileformats);
-			addCmd(508, "network", "policies", ESqlStatementType.sstshownetworkpolicies);
-			addCmd(508, "resource", "monitors", ESqlStatementType.sstshowresourcemonitors);
-			addCmd(508, "user", "functions", ESqlStatementType.sstshowuserfunctions);
-			addCmd(508, "columns", ESqlStatementType.sstshowcolumns);
-			addCmd(508, "databases", ESqlStatementType.sstshowdatabases);
-			addCmd(508, "functions", ESqlStatementType.sstshowfunctions);
-			addCmd(508, "grants", ESqlStatementType.sstshowgrants);
-			addCmd(508, "locks", ESqlStatementType.sstshowlocks);
-			addCmd(508, "objects", ESqlStatementType.sstshowobjects);
-			addCmd(508, "parameters", ESqlStatementType.sstshowparameters);
-			addCmd(508, "pipes", ESqlStatementType.sstshowpipes);
-			addCmd(508, "procedures", ESqlStatementType.sstshowprocedures);
-			addCmd(508, "roles", ESqlStatementType.sstshowroles);
-			addCmd(508, "schemas", ESqlStatementType.sstshowschemas);
-			addCmd(508, "sequences", ESqlStatementType.sstshowsequences);
-			addCmd(508, "shares", ESqlStatementType.sstshowshares);
-			addCmd(508, "stages", ESqlStatementType.sstshowstages);
-			addCmd(508, "streams", ESqlStatementType.sstshowstreams);
-			addCmd(508, "tables", ESqlStatementType.sstshowtables);
-			addCmd(508, "tasks", ESqlStatementType.sstshowtasks);
-			addCmd(508, "transactions", ESqlStatementType.sstshowtransactions);
-			addCmd(508, "users", ESqlStatementType.sstshowusers);
-			addCmd(508, "variables", ESqlStatementType.sstshowvariables);
-			addCmd(508, "views", ESqlStatementType.sstshowviews);
-			addCmd(508, "warehouses", ESqlStatementType.sstshowwarehouses);
+			addCmd(508, "terse", "databases", ESqlStatementType.sstShowDatabases);
+			addCmd(508, "terse", "streams", ESqlStatementType.sstShowStreams);
+			addCmd(508, "terse", "tasks", ESqlStatementType.sstShowTasks);
+			addCmd(508, "file", "formats", ESqlStatementType.sstShowFileFormats);
+			addCmd(508, "network", "policies", ESqlStatementType.sstShowNetworkPolicies);
+			addCmd(508, "resource", "monitors", ESqlStatementType.sstShowResourceMonitors);
+			addCmd(508, "user", "functions", ESqlStatementType.sstShowUserFunctions);
+			addCmd(508, "columns", ESqlStatementType.sstShowColumns);
+			addCmd(508, "databases", ESqlStatementType.sstShowDatabases);
+			addCmd(508, "functions", ESqlStatementType.sstShowFunctions);
+			addCmd(508, "grants", ESqlStatementType.sstShowGrants);
+			addCmd(508, "locks", ESqlStatementType.sstShowLocks);
+			addCmd(508, "objects", ESqlStatementType.sstShowObjects);
+			addCmd(508, "parameters", ESqlStatementType.sstShowParameters);
+			addCmd(508, "pipes", ESqlStatementType.sstShowPipes);
+			addCmd(508, "procedures", ESqlStatementType.sstShowProcedures);
+			addCmd(508, "roles", ESqlStatementType.sstShowRoles);
+			addCmd(508, "schemas", ESqlStatementType.sstShowSchemas);
+			addCmd(508, "sequences", ESqlStatementType.sstShowSequences);
+			addCmd(508, "shares", ESqlStatementType.sstShowShares);
+			addCmd(508, "stages", ESqlStatementType.sstShowStages);
+			addCmd(508, "streams", ESqlStatementType.sstShowStreams);
+			addCmd(508, "tables", ESqlStatementType.sstShowTables);
+			addCmd(508, "tasks", ESqlStatementType.sstShowTasks);
+			addCmd(508, "transactions", ESqlStatementType.sstShowTransactions);
+			addCmd(508, "users", ESqlStatementType.sstShowUsers);
+			addCmd(508, "variables", ESqlStatementType.sstShowVariables);
+			addCmd(508, "views", ESqlStatementType.sstShowViews);
+			addCmd(508, "warehouses", ESqlStatementType.sstShowWarehouses);
 
 			// A 312 followed by "transaction" is treated the same as a begin.
-			addCmd(312, "transaction", ESqlStatementType.sstbegin);
-			addCmd(424, ESqlStatementType.ssttruncate);
-			addCmd(532, "database", ESqlStatementType.sstundropdatabase);
-			addCmd(532, "schema", ESqlStatementType.sstundropschema);
-			addCmd(532, "table", ESqlStatementType.sstundroptable);
+			addCmd(312, "transaction", ESqlStatementType.sstBegin);
+			addCmd(424, ESqlStatementType.sstTruncate);
+			addCmd(532, "database", ESqlStatementType.sstUndropDatabase);
+			addCmd(532, "schema", ESqlStatementType.sstUndropSchema);
+			addCmd(532, "table", ESqlStatementType.sstUndropTable);
 			addCmd(538, ESqlStatementType.sstunset);
 			addCmd(304, ESqlStatementType.sstupdate);
 			// "secondary roles" must resolve before the bare 458 entry, or every use statement
 			// would take the generic path.
-			addCmd(458, "secondary", "roles", ESqlStatementType.sstusesecondaryroles);
-			addCmd(458, ESqlStatementType.sstuse);
+			addCmd(458, "secondary", "roles", ESqlStatementType.sstUseSecondaryRoles);
+			addCmd(458, ESqlStatementType.sstUse);
 		}
 
 		/// <summary>
@@ -523,7 +523,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcopy:
+				case ESqlStatementType.sstCopy:
 					psql = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
@@ -542,7 +542,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstalteraccount:
+				case ESqlStatementType.sstAlterAccount:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterAccountStmt(vendor);
 					break;
 
@@ -550,7 +550,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TAlterDatabaseStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterfileformat:
+				case ESqlStatementType.sstAlterFileFormat:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterFileFormatStmt(vendor);
 					break;
 
@@ -558,23 +558,23 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TAlterFunctionStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalternetworkpolicy:
+				case ESqlStatementType.sstAlterNetworkPolicy:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterNetworkPolicyStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterpipe:
+				case ESqlStatementType.sstAlterPipe:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterPipeStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterresourcemonitor:
+				case ESqlStatementType.sstAlterResourceMonitor:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterResourceMonitorStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterrole:
+				case ESqlStatementType.sstAlterRole:
 					psql = new gudusoft.gsqlparser.stmt.TAlterRoleStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterschema:
+				case ESqlStatementType.sstAlterSchema:
 					psql = new gudusoft.gsqlparser.stmt.TAlterSchemaStmt(vendor);
 					break;
 
@@ -586,7 +586,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TAlterSessionStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstalterstage:
+				case ESqlStatementType.sstAlterStage:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterStageStmt(vendor);
 					break;
 
@@ -602,7 +602,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TAlterViewStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstalterwarehouse:
+				case ESqlStatementType.sstAlterWarehouse:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterWarehouseStmt(vendor);
 					break;
 
@@ -660,7 +660,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 					break;
 
-				case ESqlStatementType.sstbegin:
+				case ESqlStatementType.sstBegin:
 					psql = new gudusoft.gsqlparser.stmt.TBeginTran(vendor);
 					// Only a bare 351 is rewritten. The 351 "work" / "transaction" entries and 545
 					// itself already resolve to sstbegin and keep their code.
@@ -678,7 +678,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TCommitStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcopyinto:
+				case ESqlStatementType.sstCopyInto:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TSnowflakeCopyIntoStmt(vendor);
 					break;
 
@@ -686,7 +686,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatefileformat:
+				case ESqlStatementType.sstCreateFileFormat:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateFileFormatStmt(vendor);
 					break;
 
@@ -694,15 +694,15 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TCreateFunctionStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatenetworkpolicy:
+				case ESqlStatementType.sstCreateNetworkPolicy:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateNetworkPolicyStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatepipe:
+				case ESqlStatementType.sstCreatePipe:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreatePipeStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateresourcemonitor:
+				case ESqlStatementType.sstCreateResourceMonitor:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateResourceMonitorStmt(vendor);
 					break;
 
@@ -722,7 +722,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateShareStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateStage:
+				case ESqlStatementType.sstCreateStage:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateStageStmt(vendor);
 					break;
 
@@ -730,23 +730,23 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TCreateUserStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatewarehouse:
+				case ESqlStatementType.sstCreateWarehouse:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateWarehouseStmt(vendor);
 					break;
 
 				// All describe variants share one class. Unlike the show and undrop groups, the
 				// specific type is not copied onto the object here.
-				case ESqlStatementType.sstdescfileformat:
+				case ESqlStatementType.sstDescFileFormat:
 				case ESqlStatementType.sstdescfunction_snowflake:
-				case ESqlStatementType.sstdescnetworkpolicy:
-				case ESqlStatementType.sstdescpipe:
-				case ESqlStatementType.sstdescresult:
-				case ESqlStatementType.sstdescshare:
-				case ESqlStatementType.sstdescstage:
-				case ESqlStatementType.sstdesctable:
-				case ESqlStatementType.sstdescuser:
-				case ESqlStatementType.sstdescview:
-				case ESqlStatementType.sstdescstorage:
+				case ESqlStatementType.sstDescNetworkPolicy:
+				case ESqlStatementType.sstDescPipe:
+				case ESqlStatementType.sstDescResult:
+				case ESqlStatementType.sstDescShare:
+				case ESqlStatementType.sstDescStage:
+				case ESqlStatementType.sstDescTable:
+				case ESqlStatementType.sstDescUser:
+				case ESqlStatementType.sstDescView:
+				case ESqlStatementType.sstDescStorage:
 					psql = new gudusoft.gsqlparser.stmt.TDescribeStmt(vendor);
 					break;
 
@@ -758,22 +758,22 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TDropDatabaseStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropfileformat:
+				case ESqlStatementType.sstDropFileFormat:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstdropnetworkpolicy:
+				case ESqlStatementType.sstDropNetworkPolicy:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstdroppipe:
+				case ESqlStatementType.sstDropPipe:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstdropresourcemonitor:
+				case ESqlStatementType.sstDropResourceMonitor:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
@@ -791,7 +791,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstdropstage:
+				case ESqlStatementType.sstDropStage:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
@@ -808,32 +808,32 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstdropwarehouse:
+				case ESqlStatementType.sstDropWarehouse:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstget:
+				case ESqlStatementType.sstGet:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TGetStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstgrant:
+				case ESqlStatementType.sstGrant:
 					psql = new gudusoft.gsqlparser.stmt.TGrantStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstlist:
+				case ESqlStatementType.sstList:
 					psql = new gudusoft.gsqlparser.stmt.TListStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstput:
+				case ESqlStatementType.sstPut:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TPutStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstremove:
+				case ESqlStatementType.sstRemove:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TRemoveStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstrevoke:
+				case ESqlStatementType.sstRevoke:
 					psql = new gudusoft.gsqlparser.stmt.TRevokeStmt(vendor);
 					break;
 
@@ -845,31 +845,31 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TSetStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstshowcolumns:
-				case ESqlStatementType.sstshowdatabases:
-				case ESqlStatementType.sstshowfileformats:
-				case ESqlStatementType.sstshowfunctions:
-				case ESqlStatementType.sstshowgrants:
-				case ESqlStatementType.sstshownetworkpolicies:
-				case ESqlStatementType.sstshowobjects:
-				case ESqlStatementType.sstshowparameters:
-				case ESqlStatementType.sstshowpipes:
-				case ESqlStatementType.sstshowresourcemonitors:
-				case ESqlStatementType.sstshowroles:
-				case ESqlStatementType.sstshowschemas:
-				case ESqlStatementType.sstshowsequences:
-				case ESqlStatementType.sstshowshares:
-				case ESqlStatementType.sstshowstages:
-				case ESqlStatementType.sstshowtables:
-				case ESqlStatementType.sstshowtransactions:
-				case ESqlStatementType.sstshowuserfunctions:
-				case ESqlStatementType.sstshowusers:
-				case ESqlStatementType.sstshowvariables:
-				case ESqlStatementType.sstshowviews:
-				case ESqlStatementType.sstshowwarehouses:
-				case ESqlStatementType.sstshowprocedures:
-				case ESqlStatementType.sstshowtasks:
-				case ESqlStatementType.sstshowstreams:
+				case ESqlStatementType.sstShowColumns:
+				case ESqlStatementType.sstShowDatabases:
+				case ESqlStatementType.sstShowFileFormats:
+				case ESqlStatementType.sstShowFunctions:
+				case ESqlStatementType.sstShowGrants:
+				case ESqlStatementType.sstShowNetworkPolicies:
+				case ESqlStatementType.sstShowObjects:
+				case ESqlStatementType.sstShowParameters:
+				case ESqlStatementType.sstShowPipes:
+				case ESqlStatementType.sstShowResourceMonitors:
+				case ESqlStatementType.sstShowRoles:
+				case ESqlStatementType.sstShowSchemas:
+				case ESqlStatementType.sstShowSequences:
+				case ESqlStatementType.sstShowShares:
+				case ESqlStatementType.sstShowStages:
+				case ESqlStatementType.sstShowTables:
+				case ESqlStatementType.sstShowTransactions:
+				case ESqlStatementType.sstShowUserFunctions:
+				case ESqlStatementType.sstShowUsers:
+				case ESqlStatementType.sstShowVariables:
+				case ESqlStatementType.sstShowViews:
+				case ESqlStatementType.sstShowWarehouses:
+				case ESqlStatementType.sstShowProcedures:
+				case ESqlStatementType.sstShowTasks:
+				case ESqlStatementType.sstShowStreams:
 					psql = new gudusoft.gsqlparser.stmt.TShowStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TShowStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
@@ -878,9 +878,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TTruncateStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstundropdatabase:
-				case ESqlStatementType.sstundropschema:
-				case ESqlStatementType.sstundroptable:
+				case ESqlStatementType.sstUndropDatabase:
+				case ESqlStatementType.sstUndropSchema:
+				case ESqlStatementType.sstUndropTable:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TUndropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.snowflake.TUndropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
@@ -922,7 +922,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					((gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateFunction)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstcommenton:
+				case ESqlStatementType.sstCommentOn:
 					psql = new gudusoft.gsqlparser.stmt.TCommentOnSqlStmt(vendor);
 					break;
 
@@ -942,7 +942,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TCreateFunctionStmt(vendor);
 					break;
 
-				case ESqlStatementType.ssttruncate:
+				case ESqlStatementType.sstTruncate:
 					psql = new gudusoft.gsqlparser.stmt.TTruncateStatement(vendor);
 					break;
 
@@ -966,13 +966,13 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TCreateProcedureStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatestream:
+				case ESqlStatementType.sstCreateStream:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt(vendor);
 					break;
 
 				// The word after the use keyword picks the class. The comparison ignores case, and
 				// any other word, including a plain name, is taken as a schema.
-				case ESqlStatementType.sstuse:
+				case ESqlStatementType.sstUse:
 					TSourceToken tnexttoken = tklist.nextsolidtoken(pos,1,false);
 					if (tnexttoken != null )
 					{
@@ -1009,19 +1009,19 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TExecuteSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstaltertask:
+				case ESqlStatementType.sstAlterTask:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterTaskStmt(vendor);
 					break;
 				
-				case ESqlStatementType.sstcreatetask:
+				case ESqlStatementType.sstCreateTask:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateTaskStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterMaterializedView:
+				case ESqlStatementType.sstAlterMaterializedView:
 				    psql =	new gudusoft.gsqlparser.stmt.TAlterMaterializedViewStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropmaterializedview:
+				case ESqlStatementType.sstDropMaterializedView:
 					psql = new gudusoft.gsqlparser.stmt.TDropMaterializedViewStmt(vendor);
 					break;
 
@@ -1029,15 +1029,15 @@ namespace gudusoft.gsqlparser.sqlcmds
 					psql = new gudusoft.gsqlparser.stmt.TDropProcedureStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstusesecondaryroles:
+				case ESqlStatementType.sstUseSecondaryRoles:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TUseSecondaryRolesStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropstreamlit:
+				case ESqlStatementType.sstDropStreamlit:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropstream:
+				case ESqlStatementType.sstDropStream:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TDropStreamStmt(vendor);
 					break;
 

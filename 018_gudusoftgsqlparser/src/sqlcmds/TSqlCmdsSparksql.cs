@@ -22,76 +22,76 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
     /// </summary>
     protected internal override void initializeCommands()
     {
-        addCmd(428, "file", ESqlStatementType.ifk);
-        addCmd(428, "jar", ESqlStatementType.ifm);
-        addCmd(426, "database", ESqlStatementType.fun);
-        addCmd(426, "table", ESqlStatementType.fum);
-        addCmd(426, "view", ESqlStatementType.fur);
-        addCmd(465, "table", ESqlStatementType.hsk);
+        addCmd(428, "file", ESqlStatementType.sstAddFile);
+        addCmd(428, "jar", ESqlStatementType.sstAddJar);
+        addCmd(426, "database", ESqlStatementType.sstalterdatabase);
+        addCmd(426, "table", ESqlStatementType.sstaltertable);
+        addCmd(426, "view", ESqlStatementType.sstalterview);
+        addCmd(465, "table", ESqlStatementType.sstanalyzeTable);
         // The forms with and without "lazy" both give the same type, ieu.
-        addCmd(497, "lazy", "table", ESqlStatementType.ieu);
-        addCmd(497, "table", ESqlStatementType.ieu);
-        addCmd(520, "cache", ESqlStatementType.iew);
+        addCmd(497, "lazy", "table", ESqlStatementType.sstCacheTable);
+        addCmd(497, "table", ESqlStatementType.sstCacheTable);
+        addCmd(520, "cache", ESqlStatementType.sstClearCache);
         // Every "or replace"/"temporary"/"global" view form gives fug, and every function form
         // gives hwg. The type comes from the final noun, not from the modifiers.
-        addCmd(307, "or", "replace", "global", "temporary", "view", ESqlStatementType.fug);
+        addCmd(307, "or", "replace", "global", "temporary", "view", ESqlStatementType.sstcreateview);
         addCmd(307, "or", "replace", "temporary", "function", ESqlStatementType.hwg);
-        addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.fug);
+        addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstcreateview);
         addCmd(307, "or", "replace", "function", ESqlStatementType.hwg);
-        addCmd(307, "or", "replace", "view", ESqlStatementType.fug);
-        addCmd(307, "global", "temporary", "view", ESqlStatementType.fug);
-        addCmd(307, "external", "table", ESqlStatementType.fuf);
+        addCmd(307, "or", "replace", "view", ESqlStatementType.sstcreateview);
+        addCmd(307, "global", "temporary", "view", ESqlStatementType.sstcreateview);
+        addCmd(307, "external", "table", ESqlStatementType.sstcreatetable);
         addCmd(307, "temporary", "function", ESqlStatementType.hwg);
-        addCmd(307, "temporary", "view", ESqlStatementType.fug);
-        addCmd(307, "database", ESqlStatementType.fuh);
+        addCmd(307, "temporary", "view", ESqlStatementType.sstcreateview);
+        addCmd(307, "database", ESqlStatementType.sstcreatedatabase);
         addCmd(307, "function", ESqlStatementType.hwg);
-        addCmd(307, "table", ESqlStatementType.fuf);
-        addCmd(307, "view", ESqlStatementType.fug);
-        addCmd(530, "database", ESqlStatementType.ifa);
-        addCmd(530, "function", ESqlStatementType.ifc);
-        addCmd(530, "query", ESqlStatementType.ifd);
-        addCmd(530, "table", ESqlStatementType.ifb);
+        addCmd(307, "table", ESqlStatementType.sstcreatetable);
+        addCmd(307, "view", ESqlStatementType.sstcreateview);
+        addCmd(530, "database", ESqlStatementType.sstdescribeDatabase);
+        addCmd(530, "function", ESqlStatementType.sstdescribeFunction);
+        addCmd(530, "query", ESqlStatementType.sstdescribeQuery);
+        addCmd(530, "table", ESqlStatementType.sstdescribeTable);
         // A bare 530 gives the same type as 530 "table". A bare 482 gives fva instead. The switch
         // still turns all of these into a TDescribeStmt.
-        addCmd(530, ESqlStatementType.ifb);
-        addCmd(482, "database", ESqlStatementType.ifa);
-        addCmd(482, "function", ESqlStatementType.ifc);
-        addCmd(482, "query", ESqlStatementType.ifd);
-        addCmd(482, "table", ESqlStatementType.ifb);
-        addCmd(482, ESqlStatementType.fva);
+        addCmd(530, ESqlStatementType.sstdescribeTable);
+        addCmd(482, "database", ESqlStatementType.sstdescribeDatabase);
+        addCmd(482, "function", ESqlStatementType.sstdescribeFunction);
+        addCmd(482, "query", ESqlStatementType.sstdescribeQuery);
+        addCmd(482, "table", ESqlStatementType.sstdescribeTable);
+        addCmd(482, ESqlStatementType.sstdescribe);
         addCmd(314, "temporary", "function", ESqlStatementType.hxi);
         addCmd(314, "database", ESqlStatementType.hxg);
         addCmd(314, "function", ESqlStatementType.hxi);
         addCmd(314, "schema", ESqlStatementType.hxg);
-        addCmd(314, "table", ESqlStatementType.fuu);
-        addCmd(314, "view", ESqlStatementType.fut);
-        addCmd(471, ESqlStatementType.fvw);
-        addCmd(302, ESqlStatementType.fue);
-        addCmd(531, "file", ESqlStatementType.ifl);
-        addCmd(531, "jar", ESqlStatementType.ifn);
-        addCmd(503, "data", ESqlStatementType.gos);
-        addCmd(536, "repair", "table", ESqlStatementType.ifv);
-        addCmd(492, "function", ESqlStatementType.iez);
-        addCmd(492, "table", ESqlStatementType.iex);
-        addCmd(492, ESqlStatementType.iey);
+        addCmd(314, "table", ESqlStatementType.sstdroptable);
+        addCmd(314, "view", ESqlStatementType.sstdropview);
+        addCmd(471, ESqlStatementType.sstExplain);
+        addCmd(302, ESqlStatementType.sstinsert);
+        addCmd(531, "file", ESqlStatementType.sstListFile);
+        addCmd(531, "jar", ESqlStatementType.sstListJar);
+        addCmd(503, "data", ESqlStatementType.sstLoadData);
+        addCmd(536, "repair", "table", ESqlStatementType.sstmsck);
+        addCmd(492, "function", ESqlStatementType.sstRefreshFunction);
+        addCmd(492, "table", ESqlStatementType.sstRefreshTable);
+        addCmd(492, ESqlStatementType.sstRefresh);
         addCmd(506, "table", ESqlStatementType.hze);
-        addCmd(507, ESqlStatementType.ifi);
-        addCmd(301, ESqlStatementType.fub);
-        addCmd(325, "time", "zone", ESqlStatementType.ifj);
+        addCmd(507, ESqlStatementType.sstReset);
+        addCmd(301, ESqlStatementType.sstselect);
+        addCmd(325, "time", "zone", ESqlStatementType.sstSetTimeZone);
         addCmd(325, ESqlStatementType.hyn);
-        addCmd(508, "create", "table", ESqlStatementType.ife);
-        addCmd(508, "table", "extended", ESqlStatementType.ifg);
-        addCmd(508, "columns", ESqlStatementType.ide);
-        addCmd(508, "databases", ESqlStatementType.idf);
-        addCmd(508, "functions", ESqlStatementType.idh);
-        addCmd(508, "partitions", ESqlStatementType.iff);
-        addCmd(508, "tables", ESqlStatementType.idv);
-        addCmd(508, "tblproperties", ESqlStatementType.ifh);
-        addCmd(508, "user", ESqlStatementType.ied);
-        addCmd(508, "views", ESqlStatementType.ieb);
+        addCmd(508, "create", "table", ESqlStatementType.sstShowCreateTable);
+        addCmd(508, "table", "extended", ESqlStatementType.sstShowTableExtended);
+        addCmd(508, "columns", ESqlStatementType.sstShowColumns);
+        addCmd(508, "databases", ESqlStatementType.sstShowDatabases);
+        addCmd(508, "functions", ESqlStatementType.sstShowFunctions);
+        addCmd(508, "partitions", ESqlStatementType.sstShowPartitions);
+        addCmd(508, "tables", ESqlStatementType.sstShowTables);
+        addCmd(508, "tblproperties", ESqlStatementType.sstShowTblProperties);
+        addCmd(508, "user", ESqlStatementType.sstShowUser);
+        addCmd(508, "views", ESqlStatementType.sstShowViews);
         addCmd(424, "table", ESqlStatementType.hyu);
-        addCmd(529, "table", ESqlStatementType.iev);
-        addCmd(458, ESqlStatementType.iej);
+        addCmd(529, "table", ESqlStatementType.sstUnCacheTable);
+        addCmd(458, ESqlStatementType.sstUse);
     }
 
     /// <summary>
@@ -131,56 +131,56 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
             // The array is sized to every enum value, so the ordinal lookup in issql cannot go out
             // of range.
             caseIndex = new int[ESqlStatementType.values().Length];
-            caseIndex[ESqlStatementType.fua.ordinal()] = 1;
-            caseIndex[ESqlStatementType.fub.ordinal()] = 2;
-            caseIndex[ESqlStatementType.fue.ordinal()] = 3;
-            caseIndex[ESqlStatementType.fud.ordinal()] = 4;
-            caseIndex[ESqlStatementType.fuc.ordinal()] = 5;
-            caseIndex[ESqlStatementType.fuf.ordinal()] = 6;
-            caseIndex[ESqlStatementType.fug.ordinal()] = 7;
-            caseIndex[ESqlStatementType.fuh.ordinal()] = 8;
-            caseIndex[ESqlStatementType.fuu.ordinal()] = 9;
-            caseIndex[ESqlStatementType.fut.ordinal()] = 10;
-            caseIndex[ESqlStatementType.fum.ordinal()] = 11;
+            caseIndex[ESqlStatementType.sstinvalid.ordinal()] = 1;
+            caseIndex[ESqlStatementType.sstselect.ordinal()] = 2;
+            caseIndex[ESqlStatementType.sstinsert.ordinal()] = 3;
+            caseIndex[ESqlStatementType.sstupdate.ordinal()] = 4;
+            caseIndex[ESqlStatementType.sstdelete.ordinal()] = 5;
+            caseIndex[ESqlStatementType.sstcreatetable.ordinal()] = 6;
+            caseIndex[ESqlStatementType.sstcreateview.ordinal()] = 7;
+            caseIndex[ESqlStatementType.sstcreatedatabase.ordinal()] = 8;
+            caseIndex[ESqlStatementType.sstdroptable.ordinal()] = 9;
+            caseIndex[ESqlStatementType.sstdropview.ordinal()] = 10;
+            caseIndex[ESqlStatementType.sstaltertable.ordinal()] = 11;
             caseIndex[ESqlStatementType.hyn.ordinal()] = 12;
-            caseIndex[ESqlStatementType.ifi.ordinal()] = 13;
-            caseIndex[ESqlStatementType.ifj.ordinal()] = 14;
+            caseIndex[ESqlStatementType.sstReset.ordinal()] = 13;
+            caseIndex[ESqlStatementType.sstSetTimeZone.ordinal()] = 14;
             caseIndex[ESqlStatementType.hwg.ordinal()] = 15;
-            caseIndex[ESqlStatementType.fuz.ordinal()] = 16;
-            caseIndex[ESqlStatementType.fva.ordinal()] = 17;
-            caseIndex[ESqlStatementType.fvw.ordinal()] = 18;
-            caseIndex[ESqlStatementType.iej.ordinal()] = 19;
-            caseIndex[ESqlStatementType.gos.ordinal()] = 20;
-            caseIndex[ESqlStatementType.ide.ordinal()] = 21;
-            caseIndex[ESqlStatementType.ife.ordinal()] = 22;
-            caseIndex[ESqlStatementType.idf.ordinal()] = 23;
-            caseIndex[ESqlStatementType.idh.ordinal()] = 24;
-            caseIndex[ESqlStatementType.iff.ordinal()] = 25;
-            caseIndex[ESqlStatementType.ifg.ordinal()] = 26;
-            caseIndex[ESqlStatementType.idv.ordinal()] = 27;
-            caseIndex[ESqlStatementType.ifh.ordinal()] = 28;
-            caseIndex[ESqlStatementType.ieb.ordinal()] = 29;
-            caseIndex[ESqlStatementType.ied.ordinal()] = 30;
-            caseIndex[ESqlStatementType.fun.ordinal()] = 31;
-            caseIndex[ESqlStatementType.ifa.ordinal()] = 32;
-            caseIndex[ESqlStatementType.ifb.ordinal()] = 33;
-            caseIndex[ESqlStatementType.ifc.ordinal()] = 34;
-            caseIndex[ESqlStatementType.fur.ordinal()] = 35;
-            caseIndex[ESqlStatementType.ifk.ordinal()] = 36;
-            caseIndex[ESqlStatementType.ifm.ordinal()] = 37;
-            caseIndex[ESqlStatementType.ifl.ordinal()] = 38;
-            caseIndex[ESqlStatementType.ifn.ordinal()] = 39;
+            caseIndex[ESqlStatementType.sstTruncate.ordinal()] = 16;
+            caseIndex[ESqlStatementType.sstdescribe.ordinal()] = 17;
+            caseIndex[ESqlStatementType.sstExplain.ordinal()] = 18;
+            caseIndex[ESqlStatementType.sstUse.ordinal()] = 19;
+            caseIndex[ESqlStatementType.sstLoadData.ordinal()] = 20;
+            caseIndex[ESqlStatementType.sstShowColumns.ordinal()] = 21;
+            caseIndex[ESqlStatementType.sstShowCreateTable.ordinal()] = 22;
+            caseIndex[ESqlStatementType.sstShowDatabases.ordinal()] = 23;
+            caseIndex[ESqlStatementType.sstShowFunctions.ordinal()] = 24;
+            caseIndex[ESqlStatementType.sstShowPartitions.ordinal()] = 25;
+            caseIndex[ESqlStatementType.sstShowTableExtended.ordinal()] = 26;
+            caseIndex[ESqlStatementType.sstShowTables.ordinal()] = 27;
+            caseIndex[ESqlStatementType.sstShowTblProperties.ordinal()] = 28;
+            caseIndex[ESqlStatementType.sstShowViews.ordinal()] = 29;
+            caseIndex[ESqlStatementType.sstShowUser.ordinal()] = 30;
+            caseIndex[ESqlStatementType.sstalterdatabase.ordinal()] = 31;
+            caseIndex[ESqlStatementType.sstdescribeDatabase.ordinal()] = 32;
+            caseIndex[ESqlStatementType.sstdescribeTable.ordinal()] = 33;
+            caseIndex[ESqlStatementType.sstdescribeFunction.ordinal()] = 34;
+            caseIndex[ESqlStatementType.sstalterview.ordinal()] = 35;
+            caseIndex[ESqlStatementType.sstAddFile.ordinal()] = 36;
+            caseIndex[ESqlStatementType.sstAddJar.ordinal()] = 37;
+            caseIndex[ESqlStatementType.sstListFile.ordinal()] = 38;
+            caseIndex[ESqlStatementType.sstListJar.ordinal()] = 39;
             caseIndex[ESqlStatementType.hxg.ordinal()] = 40;
             caseIndex[ESqlStatementType.hxi.ordinal()] = 41;
             caseIndex[ESqlStatementType.hyu.ordinal()] = 42;
-            caseIndex[ESqlStatementType.ifv.ordinal()] = 43;
-            caseIndex[ESqlStatementType.hsk.ordinal()] = 44;
-            caseIndex[ESqlStatementType.ieu.ordinal()] = 45;
-            caseIndex[ESqlStatementType.iev.ordinal()] = 46;
-            caseIndex[ESqlStatementType.iew.ordinal()] = 47;
-            caseIndex[ESqlStatementType.iex.ordinal()] = 48;
-            caseIndex[ESqlStatementType.iez.ordinal()] = 49;
-            caseIndex[ESqlStatementType.iey.ordinal()] = 50;
+            caseIndex[ESqlStatementType.sstmsck.ordinal()] = 43;
+            caseIndex[ESqlStatementType.sstanalyzeTable.ordinal()] = 44;
+            caseIndex[ESqlStatementType.sstCacheTable.ordinal()] = 45;
+            caseIndex[ESqlStatementType.sstUnCacheTable.ordinal()] = 46;
+            caseIndex[ESqlStatementType.sstClearCache.ordinal()] = 47;
+            caseIndex[ESqlStatementType.sstRefreshTable.ordinal()] = 48;
+            caseIndex[ESqlStatementType.sstRefreshFunction.ordinal()] = 49;
+            caseIndex[ESqlStatementType.sstRefresh.ordinal()] = 50;
         }
     }
 
@@ -193,7 +193,7 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
     {
         TCustomSqlStatement result = null;
         // Reset to fua first, so an early return never leaves the previous call's type behind.
-        this.gnewsqlstatementtype = ESqlStatementType.fua;
+        this.gnewsqlstatementtype = ESqlStatementType.sstinvalid;
         // Tokens with these codes, or of type dqf, never start a statement.
         if (token.tokencode == 258 || token.tokencode == 257 || token.tokencode == 259 || token.tokencode == 260 || token.tokentype == ETokenType.dqf)
         {
@@ -230,12 +230,12 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
             TSourceToken prevToken = tokenList.solidtokenbefore(pos);
             // A 307 token that matches no registered sequence is still treated as a view
             // definition when an "AS" token appears within the next 15 tokens.
-            if (gnewsqlstatementtype == ESqlStatementType.fua && token.tokencode == 307)
+            if (gnewsqlstatementtype == ESqlStatementType.sstinvalid && token.tokencode == 307)
             {
                 TSourceToken asToken = token.container.searchToken(310, "AS", token, 15);
                 if (asToken != null)
                 {
-                    gnewsqlstatementtype = ESqlStatementType.fug;
+                    gnewsqlstatementtype = ESqlStatementType.sstcreateview;
                 }
             }
 
@@ -283,12 +283,12 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
                             {
                                 // prevStmt is dereferenced without a null check on this path, so
                                 // 341 reaching here assumes a current statement exists.
-                                if (prevStmt.sqlstatementtype == ESqlStatementType.fuf)
+                                if (prevStmt.sqlstatementtype == ESqlStatementType.sstcreatetable)
                                 {
                                     isSelect = false;
                                 }
 
-                                if (prevStmt.sqlstatementtype == ESqlStatementType.fug)
+                                if (prevStmt.sqlstatementtype == ESqlStatementType.sstcreateview)
                                 {
                                     isSelect = false;
                                 }
@@ -309,7 +309,7 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
                             }
                         }
 
-                        if (TBaseType.assigned(prevStmt) && prevStmt.sqlstatementtype == ESqlStatementType.fue)
+                        if (TBaseType.assigned(prevStmt) && prevStmt.sqlstatementtype == ESqlStatementType.sstinsert)
                         {
                             isSelect = false;
                         }

@@ -60,9 +60,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(426, "procedure", ESqlStatementType.sstalterprocedure);
 			addCmd(426, "queue", ESqlStatementType.sstalterqueue);
 			addCmd(426, "remote", "service", "binding", ESqlStatementType.sstalterremoteservicebinding);
-			addCmd(426, "role", ESqlStatementType.sstalterrole);
+			addCmd(426, "role", ESqlStatementType.sstAlterRole);
 			addCmd(426, "route", ESqlStatementType.sstalterroute);
-			addCmd(426, "schema", ESqlStatementType.sstalterschema);
+			addCmd(426, "schema", ESqlStatementType.sstAlterSchema);
 			addCmd(426, "service", ESqlStatementType.sstalterservice);
 			addCmd(426, "service", "master", "key", ESqlStatementType.sstalterservicemasterkey);
 			addCmd(426, "symmetric", "key", ESqlStatementType.sstaltersymmetrickey);
@@ -154,9 +154,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(435, ESqlStatementType.sstdeallocatecursor);
 			addCmd(315, ESqlStatementType.sstmssqldeclare);
 			addCmd(303, ESqlStatementType.sstdelete);
-			addCmd(303, "shared", "statistics", ESqlStatementType.sstsybasedeletestatistics);
-			addCmd(303, "statistics", ESqlStatementType.sstsybasedeletestatistics);
-			addCmd(436, ESqlStatementType.sstdeny);
+			addCmd(303, "shared", "statistics", ESqlStatementType.sstsybaseDeleteStatistics);
+			addCmd(303, "statistics", ESqlStatementType.sstsybaseDeleteStatistics);
+			addCmd(436, ESqlStatementType.sstDeny);
 			addCmd(437, "trigger", ESqlStatementType.sstmssqldisabletrigger);
 
 			addCmd(314, "aggregate", ESqlStatementType.sstdropaggregate);
@@ -257,7 +257,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 			addCmd(427, ESqlStatementType.sstmssqlreturn);
 			addCmd(517, ESqlStatementType.sstmssqlrevert);
-			addCmd(422, ESqlStatementType.sstrevoke);
+			addCmd(422, ESqlStatementType.sstRevoke);
 
 			// ROLLBACK has no "tran" check for dotag, so every ROLLBACK creates a statement.
 			addCmd(420, ESqlStatementType.sstrollback);
@@ -286,7 +286,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(459, ESqlStatementType.sstmssqlwaitfor);
 			addCmd(460, ESqlStatementType.sstmssqlwhile);
 			addCmd(311, "xmlnamespaces", ESqlStatementType.sstwithxmlnamespaces);
-			addCmd(461, ESqlStatementType.sstsybasewritetext);
+			addCmd(461, ESqlStatementType.sstsybaseWritetext);
 		}
 		
 		/// <summary>
@@ -471,7 +471,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 									}
 								}
 							}
-							else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstrevoke)
+							else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstRevoke)
 							{
 								if (lcprevst != null && lcprevst.tokencode == 422)
 								{
@@ -518,7 +518,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 								}
 							}
 						}
-						else if ( lcprevsql.sqlstatementtype == ESqlStatementType.sstrevoke &&
+						else if ( lcprevsql.sqlstatementtype == ESqlStatementType.sstRevoke &&
 							lcprevst != null && lcprevst.tokencode == 422 )
 						{
 							doinsert = 0;
@@ -630,7 +630,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 									}
 								}
 							}
-							else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstrevoke
+							else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstRevoke
 								&& TBaseType.assigned(lcprevst) && lcprevst.tokencode == 422)
 							{
 								doupdate = 0;
@@ -694,7 +694,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 									}
 								}
 							}
-							else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstrevoke
+							else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstRevoke
 								&& TBaseType.assigned(lcprevst) && lcprevst.tokencode == 422)
 							{
 								dodelete = 0;
@@ -1001,7 +1001,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 								}
 							}
 						}
-						else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstrevoke
+						else if (lcprevsql.sqlstatementtype == ESqlStatementType.sstRevoke
 							&& TBaseType.assigned(lcprevst) && lcprevst.tokencode == 422)
 						{
 							doexec = 0;
@@ -1135,10 +1135,10 @@ namespace gudusoft.gsqlparser.sqlcmds
 					lcparsetreenode = new TDisableEnableTriggerStmt(vendor );
 					((TDisableEnableTriggerStmt)lcparsetreenode).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstsybasewritetext:
+				case ESqlStatementType.sstsybaseWritetext:
 					lcparsetreenode = new TSybaseWritetext(vendor);
 					break;
-				case ESqlStatementType.sstsybasedeletestatistics:
+				case ESqlStatementType.sstsybaseDeleteStatistics:
 					lcparsetreenode = new TSybaseDeleteStatistics(vendor);
 					break;
 				case ESqlStatementType.sstcall:

@@ -31,255 +31,255 @@ namespace gudusoft.gsqlparser.sqlcmds
         {
             // An entry with no trailing words matches on the leading token alone.
             base.addCmd(527, ESqlStatementType.sstpostgresqlabort);
-            base.addCmd(426, "aggregate", ESqlStatementType.sstpostgresqlalteraggregate);
-            base.addCmd(426, "collation", ESqlStatementType.sstpostgresqlaltercollation);
-            base.addCmd(426, "conversion", ESqlStatementType.sstpostgresqlalterconversion);
+            base.addCmd(426, "aggregate", ESqlStatementType.sstpostgresqlAlterAggregate);
+            base.addCmd(426, "collation", ESqlStatementType.sstpostgresqlAlterCollation);
+            base.addCmd(426, "conversion", ESqlStatementType.sstpostgresqlAlterConversion);
             base.addCmd(426, "database", ESqlStatementType.sstpostgresqlalterdatabase);
-            base.addCmd(426, "default", "privileges", ESqlStatementType.sstpostgresqlalterdefaultprivileges);
-            base.addCmd(426, "domain", ESqlStatementType.sstpostgresqlalterdomain);
-            base.addCmd(426, "event", "trigger", ESqlStatementType.sstpostgresqlaltereventtrigger);
-            base.addCmd(426, "extension", ESqlStatementType.sstpostgresqlalterextension);
-            base.addCmd(426, "foreign", "data", "wrapper", ESqlStatementType.sstpostgresqlalterforeigndatawrapper);
-            base.addCmd(426, "foreign", "Table", ESqlStatementType.sstpostgresqlalterforeigntable);
-            base.addCmd(426, "function", ESqlStatementType.sstpostgresqlalterfunction);
-            base.addCmd(426, "group", ESqlStatementType.sstpostgresqlaltergroup);
-            base.addCmd(426, "index", ESqlStatementType.sstpostgresqlalterindex);
-            base.addCmd(426, "language", ESqlStatementType.sstpostgresqlalterlanguage);
-            base.addCmd(426, "large", "object", ESqlStatementType.sstpostgresqlalterlargeobject);
-            base.addCmd(426, "materialized", "view", ESqlStatementType.sstpostgresqlaltermaterializedview);
-            base.addCmd(426, "operator", ESqlStatementType.sstpostgresqlalteroperator);
-            base.addCmd(426, "operator", "class", ESqlStatementType.sstpostgresqlalteroperatorclass);
-            base.addCmd(426, "operator", "family", ESqlStatementType.sstpostgresqlalteroperatorfamily);
-            base.addCmd(426, "policy", ESqlStatementType.sstpostgresqlalterpolicy);
+            base.addCmd(426, "default", "privileges", ESqlStatementType.sstpostgresqlAlterDefaultPrivileges);
+            base.addCmd(426, "domain", ESqlStatementType.sstpostgresqlAlterDomain);
+            base.addCmd(426, "event", "trigger", ESqlStatementType.sstpostgresqlAlterEventTrigger);
+            base.addCmd(426, "extension", ESqlStatementType.sstpostgresqlAlterExtension);
+            base.addCmd(426, "foreign", "data", "wrapper", ESqlStatementType.sstpostgresqlAlterForeignDataWrapper);
+            base.addCmd(426, "foreign", "Table", ESqlStatementType.sstpostgresqlAlterForeignTable);
+            base.addCmd(426, "function", ESqlStatementType.sstpostgresqlAlterfunction);
+            base.addCmd(426, "group", ESqlStatementType.sstpostgresqlAlterGroup);
+            base.addCmd(426, "index", ESqlStatementType.sstpostgresqlAlterIndex);
+            base.addCmd(426, "language", ESqlStatementType.sstpostgresqlAlterLanguage);
+            base.addCmd(426, "large", "object", ESqlStatementType.sstpostgresqlAlterLargeObject);
+            base.addCmd(426, "materialized", "view", ESqlStatementType.sstpostgresqlAlterMaterializedView);
+            base.addCmd(426, "operator", ESqlStatementType.sstpostgresqlAlterOperator);
+            base.addCmd(426, "operator", "class", ESqlStatementType.sstpostgresqlAlterOperatorClass);
+            base.addCmd(426, "operator", "family", ESqlStatementType.sstpostgresqlAlterOperatorFamily);
+            base.addCmd(426, "policy", ESqlStatementType.sstpostgresqlAlterPolicy);
             // Entries that use different wording for the same statement map to one kind, so both
             // of these produce the same alter kind.
-            base.addCmd(426, "procedural", "language", ESqlStatementType.sstpostgresqlalterlanguage);
-            base.addCmd(426, "procedure", ESqlStatementType.sstpostgresqlalterprocedure);
-            base.addCmd(426, "publication", ESqlStatementType.sstpostgresqlalterpublication);
-            base.addCmd(426, "role", ESqlStatementType.sstpostgresqlalterrole);
-            base.addCmd(426, "routine", ESqlStatementType.sstpostgresqlalterroutine);
-            base.addCmd(426, "rule", ESqlStatementType.sstpostgresqlalterrule);
-            base.addCmd(426, "schema", ESqlStatementType.sstpostgresqlalterschema);
-            base.addCmd(426, "sequence", ESqlStatementType.sstpostgresqlaltersequence);
-            base.addCmd(426, "server", ESqlStatementType.sstpostgresqlalterserver);
-            base.addCmd(426, "statistics", ESqlStatementType.sstpostgresqlalterstatistics);
-            base.addCmd(426, "subscription", ESqlStatementType.sstpostgresqlaltersubscription);
-            base.addCmd(426, "system", ESqlStatementType.sstpostgresqlaltersystem);
+            base.addCmd(426, "procedural", "language", ESqlStatementType.sstpostgresqlAlterLanguage);
+            base.addCmd(426, "procedure", ESqlStatementType.sstpostgresqlAlterProcedure);
+            base.addCmd(426, "publication", ESqlStatementType.sstpostgresqlAlterPublication);
+            base.addCmd(426, "role", ESqlStatementType.sstpostgresqlAlterRole);
+            base.addCmd(426, "routine", ESqlStatementType.sstpostgresqlAlterRoutine);
+            base.addCmd(426, "rule", ESqlStatementType.sstpostgresqlAlterRule);
+            base.addCmd(426, "schema", ESqlStatementType.sstpostgresqlAlterSchema);
+            base.addCmd(426, "sequence", ESqlStatementType.sstpostgresqlAlterSequence);
+            base.addCmd(426, "server", ESqlStatementType.sstpostgresqlAlterServer);
+            base.addCmd(426, "statistics", ESqlStatementType.sstpostgresqlAlterStatistics);
+            base.addCmd(426, "subscription", ESqlStatementType.sstpostgresqlAlterSubscription);
+            base.addCmd(426, "system", ESqlStatementType.sstpostgresqlAlterSystem);
             // Only this ALTER entry maps to a generic kind, while the others map to the
             // dialect-specific ones. As a result ALTER TABLE reaches the alter-table branch of
             // issql.
             base.addCmd(426, "table", ESqlStatementType.sstaltertable);
-            base.addCmd(426, "tablespace", ESqlStatementType.sstpostgresqlaltertablespace);
-            base.addCmd(426, "text", "search", "configuration", ESqlStatementType.sstpostgresqlaltertextsearchconfiguration);
-            base.addCmd(426, "text", "search", "dictionary", ESqlStatementType.sstpostgresqlaltertextsearchdictionary);
-            base.addCmd(426, "text", "search", "parser", ESqlStatementType.sstpostgresqlaltertextsearchparser);
-            base.addCmd(426, "text", "search", "template", ESqlStatementType.sstpostgresqlaltertextsearchtemplate);
-            base.addCmd(426, "trigger", ESqlStatementType.sstpostgresqlaltertrigger);
-            base.addCmd(426, "type", ESqlStatementType.sstpostgresqlaltertype);
-            base.addCmd(426, "user", ESqlStatementType.sstpostgresqlalteruser);
-            base.addCmd(426, "user", "mapping", ESqlStatementType.sstpostgresqlalterusermapping);
-            base.addCmd(426, "view", ESqlStatementType.sstpostgresqlalterview);
-            base.addCmd(465, ESqlStatementType.sstpostgresqlanalyze);
-            base.addCmd(351, ESqlStatementType.sstpostgresqlbegin);
+            base.addCmd(426, "tablespace", ESqlStatementType.sstpostgresqlAlterTablespace);
+            base.addCmd(426, "text", "search", "configuration", ESqlStatementType.sstpostgresqlAlterTextSearchConfiguration);
+            base.addCmd(426, "text", "search", "dictionary", ESqlStatementType.sstpostgresqlAlterTextSearchDictionary);
+            base.addCmd(426, "text", "search", "parser", ESqlStatementType.sstpostgresqlAlterTextSearchParser);
+            base.addCmd(426, "text", "search", "template", ESqlStatementType.sstpostgresqlAlterTextSearchTemplate);
+            base.addCmd(426, "trigger", ESqlStatementType.sstpostgresqlAlterTrigger);
+            base.addCmd(426, "type", ESqlStatementType.sstpostgresqlAlterType);
+            base.addCmd(426, "user", ESqlStatementType.sstpostgresqlAlterUser);
+            base.addCmd(426, "user", "mapping", ESqlStatementType.sstpostgresqlAlterUserMapping);
+            base.addCmd(426, "view", ESqlStatementType.sstpostgresqlAlterView);
+            base.addCmd(465, ESqlStatementType.sstpostgresqlAnalyze);
+            base.addCmd(351, ESqlStatementType.sstpostgresqlBegin);
             base.addCmd(468, ESqlStatementType.sstcall);
-            base.addCmd(518, ESqlStatementType.sstpostgresqlcheckpoint);
-            base.addCmd(429, ESqlStatementType.sstpostgresqlclose);
-            base.addCmd(530, ESqlStatementType.sstpostgresqlcluster);
-            base.addCmd(469, ESqlStatementType.sstpostgresqlcomment);
-            base.addCmd(419, ESqlStatementType.sstpostgresqlcommit);
-            base.addCmd(419, "prepared", ESqlStatementType.sstpostgresqlcommitprepared);
-            base.addCmd(531, ESqlStatementType.sstpostgresqlcopy);
-            base.addCmd(307, "access", "method", ESqlStatementType.sstpostgresqlcreateaccessmethod);
-            base.addCmd(307, "aggregate", ESqlStatementType.sstpostgresqlcreateaggregate);
-            base.addCmd(307, "assertion", ESqlStatementType.sstpostgresqlcreateassertion);
-            base.addCmd(307, "cast", ESqlStatementType.sstpostgresqlcreatecast);
-            base.addCmd(307, "collation", ESqlStatementType.sstpostgresqlcreatecollation);
+            base.addCmd(518, ESqlStatementType.sstpostgresqlCheckpoint);
+            base.addCmd(429, ESqlStatementType.sstpostgresqlClose);
+            base.addCmd(530, ESqlStatementType.sstpostgresqlCluster);
+            base.addCmd(469, ESqlStatementType.sstpostgresqlComment);
+            base.addCmd(419, ESqlStatementType.sstpostgresqlCommit);
+            base.addCmd(419, "prepared", ESqlStatementType.sstpostgresqlCommitPrepared);
+            base.addCmd(531, ESqlStatementType.sstpostgresqlCopy);
+            base.addCmd(307, "access", "method", ESqlStatementType.sstpostgresqlCreateAccessMethod);
+            base.addCmd(307, "aggregate", ESqlStatementType.sstpostgresqlCreateAggregate);
+            base.addCmd(307, "assertion", ESqlStatementType.sstpostgresqlCreateAssertion);
+            base.addCmd(307, "cast", ESqlStatementType.sstpostgresqlCreateCast);
+            base.addCmd(307, "collation", ESqlStatementType.sstpostgresqlCreateCollation);
             base.addCmd(307, "constraint", "trigger", ESqlStatementType.sstcreatetrigger);
             base.addCmd(307, "conversion", ESqlStatementType.sstpostgresqlcreateconversion);
-            base.addCmd(307, "database", ESqlStatementType.sstpostgresqlcreatedatabase);
+            base.addCmd(307, "database", ESqlStatementType.sstpostgresqlCreateDatabase);
             base.addCmd(307, "default", "conversion", ESqlStatementType.sstpostgresqlcreateconversion);
-            base.addCmd(307, "domain", ESqlStatementType.sstpostgresqlcreatedomain);
-            base.addCmd(307, "event", "trigger", ESqlStatementType.sstpostgresqlcreateeventtrigger);
+            base.addCmd(307, "domain", ESqlStatementType.sstpostgresqlCreateDomain);
+            base.addCmd(307, "event", "trigger", ESqlStatementType.sstpostgresqlCreateEventTrigger);
             base.addCmd(307, "extension", ESqlStatementType.sstpostgresqlcreateextension);
-            base.addCmd(307, "foreign", "data", "wrapper", ESqlStatementType.sstpostgresqlcreateforeigndatawrapper);
-            base.addCmd(307, "foreign", "table", ESqlStatementType.sstpostgresqlcreateforeigntable);
-            base.addCmd(307, "function", ESqlStatementType.sstpostgresqlcreatefunction);
+            base.addCmd(307, "foreign", "data", "wrapper", ESqlStatementType.sstpostgresqlCreateForeignDataWrapper);
+            base.addCmd(307, "foreign", "table", ESqlStatementType.sstpostgresqlCreateForeignTable);
+            base.addCmd(307, "function", ESqlStatementType.sstpostgresqlCreateFunction);
             // All of these CREATE ... TABLE spellings, whatever modifier comes before TABLE,
             // resolve to the generic create-table kind and therefore produce
             // TCreateTableSqlStatement.
             base.addCmd(307, "global", "temp", "table", ESqlStatementType.sstcreatetable);
             base.addCmd(307, "global", "temporary", "table", ESqlStatementType.sstcreatetable);
             base.addCmd(307, "global", "unlocked", "table", ESqlStatementType.sstcreatetable);
-            base.addCmd(307, "group", ESqlStatementType.sstpostgresqlcreategroup);
-            base.addCmd(307, "index", ESqlStatementType.sstpostgresqlcreateindex);
-            base.addCmd(307, "language", ESqlStatementType.sstpostgresqlcreatelanguage);
+            base.addCmd(307, "group", ESqlStatementType.sstpostgresqlCreateGroup);
+            base.addCmd(307, "index", ESqlStatementType.sstpostgresqlCreateIndex);
+            base.addCmd(307, "language", ESqlStatementType.sstpostgresqlCreateLanguage);
             base.addCmd(307, "local", "temp", "table", ESqlStatementType.sstcreatetable);
             base.addCmd(307, "local", "temporary", "table", ESqlStatementType.sstcreatetable);
             base.addCmd(307, "local", "unlocked", "table", ESqlStatementType.sstcreatetable);
             base.addCmd(307, "materialized", "view", ESqlStatementType.sstcreatematerializedview);
-            base.addCmd(307, "operator", ESqlStatementType.sstpostgresqlcreateoperator);
-            base.addCmd(307, "operator", "class", ESqlStatementType.sstpostgresqlcreateoperatorclass);
+            base.addCmd(307, "operator", ESqlStatementType.sstpostgresqlCreateOperator);
+            base.addCmd(307, "operator", "class", ESqlStatementType.sstpostgresqlCreateOperatorClass);
             base.addCmd(307, "operator", "family", ESqlStatementType.sstpostgresqlcreateoperatorfamily);
             // The "or replace" forms list every variant explicitly. A sequence that is not
             // registered falls back to the shorter entries for the same leading code, or to
             // unknown if none match.
-            base.addCmd(307, "or", "replace", "function", ESqlStatementType.sstpostgresqlcreatefunction);
-            base.addCmd(307, "or", "replace", "language", ESqlStatementType.sstpostgresqlcreatelanguage);
-            base.addCmd(307, "or", "replace", "procedural", "language", ESqlStatementType.sstpostgresqlcreatelanguage);
+            base.addCmd(307, "or", "replace", "function", ESqlStatementType.sstpostgresqlCreateFunction);
+            base.addCmd(307, "or", "replace", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+            base.addCmd(307, "or", "replace", "procedural", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
             base.addCmd(307, "or", "replace", "procedure", ESqlStatementType.sstcreateprocedure);
-            base.addCmd(307, "or", "replace", "role ", ESqlStatementType.sstpostgresqlcreaterole);
-            base.addCmd(307, "or", "replace", "rule ", ESqlStatementType.sstpostgresqlcreaterule);
-            base.addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstpostgresqlcreateview);
-            base.addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstpostgresqlcreateview);
+            base.addCmd(307, "or", "replace", "role ", ESqlStatementType.sstpostgresqlCreateRole);
+            base.addCmd(307, "or", "replace", "rule ", ESqlStatementType.sstpostgresqlCreateRule);
+            base.addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstpostgresqlCreateView);
+            base.addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstpostgresqlCreateView);
             base.addCmd(307, "or", "replace", "trigger", ESqlStatementType.sstcreatetrigger);
-            base.addCmd(307, "or", "replace", "trusted", "language", ESqlStatementType.sstpostgresqlcreatelanguage);
-            base.addCmd(307, "or", "replace", "trusted", "procedural", "language", ESqlStatementType.sstpostgresqlcreatelanguage);
-            base.addCmd(307, "or", "replace", "view", ESqlStatementType.sstpostgresqlcreateview);
-            base.addCmd(307, "policy", ESqlStatementType.sstpostgresqlcreatepolicy);
-            base.addCmd(307, "procedural", "language", ESqlStatementType.sstpostgresqlcreatelanguage);
+            base.addCmd(307, "or", "replace", "trusted", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+            base.addCmd(307, "or", "replace", "trusted", "procedural", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+            base.addCmd(307, "or", "replace", "view", ESqlStatementType.sstpostgresqlCreateView);
+            base.addCmd(307, "policy", ESqlStatementType.sstpostgresqlCreatePolicy);
+            base.addCmd(307, "procedural", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
             base.addCmd(307, "procedure", ESqlStatementType.sstcreateprocedure);
-            base.addCmd(307, "publication", ESqlStatementType.sstpostgresqlcreatepublication);
-            base.addCmd(307, "recursive", "view", ESqlStatementType.sstpostgresqlcreateview);
-            base.addCmd(307, "role", ESqlStatementType.sstpostgresqlcreaterole);
-            base.addCmd(307, "rule", ESqlStatementType.sstpostgresqlcreaterule);
-            base.addCmd(307, "schema", ESqlStatementType.sstpostgresqlcreateschema);
-            base.addCmd(307, "sequence", ESqlStatementType.sstpostgresqlcreatesequence);
-            base.addCmd(307, "server", ESqlStatementType.sstpostgresqlcreateserver);
-            base.addCmd(307, "statistics", ESqlStatementType.sstpostgresqlcreatestatistics);
-            base.addCmd(307, "subscription", ESqlStatementType.sstpostgresqlcreatesubscription);
+            base.addCmd(307, "publication", ESqlStatementType.sstpostgresqlCreatePublication);
+            base.addCmd(307, "recursive", "view", ESqlStatementType.sstpostgresqlCreateView);
+            base.addCmd(307, "role", ESqlStatementType.sstpostgresqlCreateRole);
+            base.addCmd(307, "rule", ESqlStatementType.sstpostgresqlCreateRule);
+            base.addCmd(307, "schema", ESqlStatementType.sstpostgresqlCreateSchema);
+            base.addCmd(307, "sequence", ESqlStatementType.sstpostgresqlCreateSequence);
+            base.addCmd(307, "server", ESqlStatementType.sstpostgresqlCreateServer);
+            base.addCmd(307, "statistics", ESqlStatementType.sstpostgresqlCreateStatistics);
+            base.addCmd(307, "subscription", ESqlStatementType.sstpostgresqlCreateSubscription);
             base.addCmd(307, "table", ESqlStatementType.sstcreatetable);
-            base.addCmd(307, "tablespace", ESqlStatementType.sstpostgresqlcreatetablespace);
-            base.addCmd(307, "temp", "sequence", ESqlStatementType.sstpostgresqlcreatesequence);
+            base.addCmd(307, "tablespace", ESqlStatementType.sstpostgresqlCreateTablespace);
+            base.addCmd(307, "temp", "sequence", ESqlStatementType.sstpostgresqlCreateSequence);
             base.addCmd(307, "temp", "table", ESqlStatementType.sstcreatetable);
-            base.addCmd(307, "temp", "view", ESqlStatementType.sstpostgresqlcreateview);
-            base.addCmd(307, "temporary", "sequence", ESqlStatementType.sstpostgresqlcreatesequence);
+            base.addCmd(307, "temp", "view", ESqlStatementType.sstpostgresqlCreateView);
+            base.addCmd(307, "temporary", "sequence", ESqlStatementType.sstpostgresqlCreateSequence);
             base.addCmd(307, "temporary", "table", ESqlStatementType.sstcreatetable);
-            base.addCmd(307, "temporary", "view", ESqlStatementType.sstpostgresqlcreateview);
-            base.addCmd(307, "text", "search", "configuration", ESqlStatementType.sstpostgresqlcreatetextsearchconfiguration);
-            base.addCmd(307, "text", "search", "dictionary", ESqlStatementType.sstpostgresqlcreatetextsearchdictionary);
-            base.addCmd(307, "text", "search", "parser", ESqlStatementType.sstpostgresqlcreatetextsearchparser);
-            base.addCmd(307, "text", "search", "template", ESqlStatementType.sstpostgresqlcreatetextsearchtemplate);
-            base.addCmd(307, "transform", ESqlStatementType.sstpostgresqlcreatetransform);
+            base.addCmd(307, "temporary", "view", ESqlStatementType.sstpostgresqlCreateView);
+            base.addCmd(307, "text", "search", "configuration", ESqlStatementType.sstpostgresqlCreateTextSearchConfiguration);
+            base.addCmd(307, "text", "search", "dictionary", ESqlStatementType.sstpostgresqlCreateTextSearchDictionary);
+            base.addCmd(307, "text", "search", "parser", ESqlStatementType.sstpostgresqlCreateTextSearchParser);
+            base.addCmd(307, "text", "search", "template", ESqlStatementType.sstpostgresqlCreateTextSearchTemplate);
+            base.addCmd(307, "transform", ESqlStatementType.sstpostgresqlCreateTransform);
             base.addCmd(307, "trigger", ESqlStatementType.sstcreatetrigger);
-            base.addCmd(307, "trusted", "language", ESqlStatementType.sstpostgresqlcreatelanguage);
-            base.addCmd(307, "trusted", "procedural", "language", ESqlStatementType.sstpostgresqlcreatelanguage);
-            base.addCmd(307, "type", ESqlStatementType.sstpostgresqlcreatetype);
-            base.addCmd(307, "unique", "index", ESqlStatementType.sstpostgresqlcreateindex);
+            base.addCmd(307, "trusted", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+            base.addCmd(307, "trusted", "procedural", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
+            base.addCmd(307, "type", ESqlStatementType.sstpostgresqlCreateType);
+            base.addCmd(307, "unique", "index", ESqlStatementType.sstpostgresqlCreateIndex);
             base.addCmd(307, "unlocked", "table", ESqlStatementType.sstcreatetable);
-            base.addCmd(307, "unlogged", "sequence", ESqlStatementType.sstpostgresqlcreatesequence);
+            base.addCmd(307, "unlogged", "sequence", ESqlStatementType.sstpostgresqlCreateSequence);
             base.addCmd(307, "unlogged", "table", ESqlStatementType.sstcreatetable);
-            base.addCmd(307, "user", ESqlStatementType.sstpostgresqlcreateuser);
-            base.addCmd(307, "user", "mapping", ESqlStatementType.sstpostgresqlcreateusermapping);
-            base.addCmd(307, "view", ESqlStatementType.sstpostgresqlcreateview);
-            base.addCmd(435, ESqlStatementType.sstpostgresqldeallocate);
-            base.addCmd(315, ESqlStatementType.sstpostgresqldeclare);
+            base.addCmd(307, "user", ESqlStatementType.sstpostgresqlCreateUser);
+            base.addCmd(307, "user", "mapping", ESqlStatementType.sstpostgresqlCreateUserMapping);
+            base.addCmd(307, "view", ESqlStatementType.sstpostgresqlCreateView);
+            base.addCmd(435, ESqlStatementType.sstpostgresqlDeallocate);
+            base.addCmd(315, ESqlStatementType.sstpostgresqlDeclare);
             base.addCmd(303, ESqlStatementType.sstdelete);
-            base.addCmd(532, ESqlStatementType.sstpostgresqldiscard);
-            base.addCmd(501, ESqlStatementType.sstpostgresqldo);
-            base.addCmd(314, "access", "method", ESqlStatementType.sstpostgresqldropaccessmethod);
-            base.addCmd(314, "aggregate", ESqlStatementType.sstpostgresqldropaggregate);
-            base.addCmd(314, "assertion", ESqlStatementType.sstpostgresqldropassertion);
-            base.addCmd(314, "cast", ESqlStatementType.sstpostgresqldropcast);
-            base.addCmd(314, "collation", ESqlStatementType.sstpostgresqldropcollation);
-            base.addCmd(314, "conversion", ESqlStatementType.sstpostgresqldropconversion);
-            base.addCmd(314, "database", ESqlStatementType.sstpostgresqldropdatabase);
-            base.addCmd(314, "domain", ESqlStatementType.sstpostgresqldropdomain);
-            base.addCmd(314, "event", "trigger", ESqlStatementType.sstpostgresqldropeventtrigger);
-            base.addCmd(314, "extension", ESqlStatementType.sstpostgresqldropextension);
-            base.addCmd(314, "external", "table", ESqlStatementType.sstpostgresqldroptable);
-            base.addCmd(314, "foreign", "data", "wrapper", ESqlStatementType.sstpostgresqldropforeigndatawrapper);
-            base.addCmd(314, "foreign", "table", ESqlStatementType.sstpostgresqldropforeigntable);
-            base.addCmd(314, "function", ESqlStatementType.sstpostgresqldropfunction);
-            base.addCmd(314, "group", ESqlStatementType.sstpostgresqldropgroup);
+            base.addCmd(532, ESqlStatementType.sstpostgresqlDiscard);
+            base.addCmd(501, ESqlStatementType.sstpostgresqlDo);
+            base.addCmd(314, "access", "method", ESqlStatementType.sstpostgresqlDropAccessMethod);
+            base.addCmd(314, "aggregate", ESqlStatementType.sstpostgresqlDropAggregate);
+            base.addCmd(314, "assertion", ESqlStatementType.sstpostgresqlDropAssertion);
+            base.addCmd(314, "cast", ESqlStatementType.sstpostgresqlDropCast);
+            base.addCmd(314, "collation", ESqlStatementType.sstpostgresqlDropCollation);
+            base.addCmd(314, "conversion", ESqlStatementType.sstpostgresqlDropConversion);
+            base.addCmd(314, "database", ESqlStatementType.sstpostgresqlDropDatabase);
+            base.addCmd(314, "domain", ESqlStatementType.sstpostgresqlDropDomain);
+            base.addCmd(314, "event", "trigger", ESqlStatementType.sstpostgresqlDropEventTrigger);
+            base.addCmd(314, "extension", ESqlStatementType.sstpostgresqlDropExtension);
+            base.addCmd(314, "external", "table", ESqlStatementType.sstpostgresqlDropTable);
+            base.addCmd(314, "foreign", "data", "wrapper", ESqlStatementType.sstpostgresqlDropForeignDataWrapper);
+            base.addCmd(314, "foreign", "table", ESqlStatementType.sstpostgresqlDropForeignTable);
+            base.addCmd(314, "function", ESqlStatementType.sstpostgresqlDropFunction);
+            base.addCmd(314, "group", ESqlStatementType.sstpostgresqlDropGroup);
             base.addCmd(314, "index", ESqlStatementType.sstdropindex);
-            base.addCmd(314, "language", ESqlStatementType.sstpostgresqldroplanguage);
-            base.addCmd(314, "materialized", "view", ESqlStatementType.sstpostgresqldropmaterializedview);
-            base.addCmd(314, "operator", ESqlStatementType.sstpostgresqldropoperator);
-            base.addCmd(314, "operator", "class", ESqlStatementType.sstpostgresqldropoperatorclass);
-            base.addCmd(314, "operator", "family ", ESqlStatementType.sstpostgresqldropoperatorfamily);
-            base.addCmd(314, "owned", ESqlStatementType.sstpostgresqldropowned);
-            base.addCmd(314, "policy", ESqlStatementType.sstpostgresqldroppolicy);
-            base.addCmd(314, "procedural", "language", ESqlStatementType.sstpostgresqldroplanguage);
-            base.addCmd(314, "procedure", ESqlStatementType.sstpostgresqldropprocedure);
-            base.addCmd(314, "publication", ESqlStatementType.sstpostgresqldroppublication);
-            base.addCmd(314, "role", ESqlStatementType.sstpostgresqldroprole);
-            base.addCmd(314, "routine", ESqlStatementType.sstpostgresqldroproutine);
-            base.addCmd(314, "rule", ESqlStatementType.sstpostgresqldroprule);
-            base.addCmd(314, "schema", ESqlStatementType.sstpostgresqldropschema);
-            base.addCmd(314, "sequence", ESqlStatementType.sstpostgresqldropsequence);
-            base.addCmd(314, "server", ESqlStatementType.sstpostgresqldropserver);
-            base.addCmd(314, "statistics", ESqlStatementType.sstpostgresqldropstatistics);
-            base.addCmd(314, "subscription", ESqlStatementType.sstpostgresqldropsubscription);
-            base.addCmd(314, "table", ESqlStatementType.sstpostgresqldroptable);
-            base.addCmd(314, "tablespace", ESqlStatementType.sstpostgresqldroptablespace);
-            base.addCmd(314, "text", "search", "configuration", ESqlStatementType.sstpostgresqldroptextsearchconfiguration);
-            base.addCmd(314, "text", "search", "dictionary", ESqlStatementType.sstpostgresqldroptextsearchdictionary);
-            base.addCmd(314, "text", "search", "parser", ESqlStatementType.sstpostgresqldroptextsearchparser);
-            base.addCmd(314, "text", "search", "template", ESqlStatementType.sstpostgresqldroptextsearchtemplate);
-            base.addCmd(314, "transform", ESqlStatementType.sstpostgresqldroptransform);
-            base.addCmd(314, "trigger", ESqlStatementType.sstpostgresqldroptrigger);
-            base.addCmd(314, "type", ESqlStatementType.sstpostgresqldroptype);
-            base.addCmd(314, "user", ESqlStatementType.sstpostgresqldropuser);
-            base.addCmd(314, "user", "mapping", ESqlStatementType.sstpostgresqldropusermapping);
-            base.addCmd(314, "view", ESqlStatementType.sstpostgresqldropview);
-            base.addCmd(313, ESqlStatementType.sstpostgresqlend);
-            base.addCmd(440, ESqlStatementType.sstpostgresqlexecute);
-            base.addCmd(471, ESqlStatementType.sstpostgresqlexplain);
+            base.addCmd(314, "language", ESqlStatementType.sstpostgresqlDropLanguage);
+            base.addCmd(314, "materialized", "view", ESqlStatementType.sstpostgresqlDropMaterializedView);
+            base.addCmd(314, "operator", ESqlStatementType.sstpostgresqlDropOperator);
+            base.addCmd(314, "operator", "class", ESqlStatementType.sstpostgresqlDropOperatorClass);
+            base.addCmd(314, "operator", "family ", ESqlStatementType.sstpostgresqlDropOperatorFamily);
+            base.addCmd(314, "owned", ESqlStatementType.sstpostgresqlDropOwned);
+            base.addCmd(314, "policy", ESqlStatementType.sstpostgresqlDropPolicy);
+            base.addCmd(314, "procedural", "language", ESqlStatementType.sstpostgresqlDropLanguage);
+            base.addCmd(314, "procedure", ESqlStatementType.sstpostgresqlDropProcedure);
+            base.addCmd(314, "publication", ESqlStatementType.sstpostgresqlDropPublication);
+            base.addCmd(314, "role", ESqlStatementType.sstpostgresqlDropRole);
+            base.addCmd(314, "routine", ESqlStatementType.sstpostgresqlDropRoutine);
+            base.addCmd(314, "rule", ESqlStatementType.sstpostgresqlDropRule);
+            base.addCmd(314, "schema", ESqlStatementType.sstpostgresqlDropSchema);
+            base.addCmd(314, "sequence", ESqlStatementType.sstpostgresqlDropSequence);
+            base.addCmd(314, "server", ESqlStatementType.sstpostgresqlDropServer);
+            base.addCmd(314, "statistics", ESqlStatementType.sstpostgresqlDropStatistics);
+            base.addCmd(314, "subscription", ESqlStatementType.sstpostgresqlDropSubscription);
+            base.addCmd(314, "table", ESqlStatementType.sstpostgresqlDropTable);
+            base.addCmd(314, "tablespace", ESqlStatementType.sstpostgresqlDropTablespace);
+            base.addCmd(314, "text", "search", "configuration", ESqlStatementType.sstpostgresqlDropTextSearchConfiguration);
+            base.addCmd(314, "text", "search", "dictionary", ESqlStatementType.sstpostgresqlDropTextSearchDictionary);
+            base.addCmd(314, "text", "search", "parser", ESqlStatementType.sstpostgresqlDropTextSearchParser);
+            base.addCmd(314, "text", "search", "template", ESqlStatementType.sstpostgresqlDropTextSearchTemplate);
+            base.addCmd(314, "transform", ESqlStatementType.sstpostgresqlDropTransform);
+            base.addCmd(314, "trigger", ESqlStatementType.sstpostgresqlDropTrigger);
+            base.addCmd(314, "type", ESqlStatementType.sstpostgresqlDropType);
+            base.addCmd(314, "user", ESqlStatementType.sstpostgresqlDropUser);
+            base.addCmd(314, "user", "mapping", ESqlStatementType.sstpostgresqlDropUserMapping);
+            base.addCmd(314, "view", ESqlStatementType.sstpostgresqlDropView);
+            base.addCmd(313, ESqlStatementType.sstpostgresqlEnd);
+            base.addCmd(440, ESqlStatementType.sstpostgresqlExecute);
+            base.addCmd(471, ESqlStatementType.sstpostgresqlExplain);
             base.addCmd(334, ESqlStatementType.sstfetch);
-            base.addCmd(423, ESqlStatementType.sstpostgresqlgrant);
+            base.addCmd(423, ESqlStatementType.sstpostgresqlGrant);
             base.addCmd(557, "foreign", "schema", ESqlStatementType.sstpostgresqlimportforeignschema);
             base.addCmd(302, ESqlStatementType.sstinsert);
-            base.addCmd(533, ESqlStatementType.sstpostgresqllisten);
-            base.addCmd(503, ESqlStatementType.sstpostgresqlload);
-            base.addCmd(473, ESqlStatementType.sstpostgresqllock);
+            base.addCmd(533, ESqlStatementType.sstpostgresqlListen);
+            base.addCmd(503, ESqlStatementType.sstpostgresqlLoad);
+            base.addCmd(473, ESqlStatementType.sstpostgresqlLock);
             base.addCmd(418, ESqlStatementType.sstmerge);
-            base.addCmd(445, ESqlStatementType.sstpostgresqlmove);
-            base.addCmd(534, ESqlStatementType.sstpostgresqlnotify);
-            base.addCmd(549, ESqlStatementType.sstpostgresqlblock);
-            base.addCmd(491, ESqlStatementType.sstpostgresqlprepare);
+            base.addCmd(445, ESqlStatementType.sstpostgresqlMove);
+            base.addCmd(534, ESqlStatementType.sstpostgresqlNotify);
+            base.addCmd(549, ESqlStatementType.sstPostgresqlBlock);
+            base.addCmd(491, ESqlStatementType.sstpostgresqlPrepare);
             // PREPARE and PREPARE TRANSACTION share one leading code and are distinguished only by
             // the following word.
-            base.addCmd(491, "transaction", ESqlStatementType.sstpostgresqlpreparetransaction);
-            base.addCmd(535, "owned", ESqlStatementType.sstpostgresqlreassignowned);
-            base.addCmd(492, "materialized", "view", ESqlStatementType.sstpostgresqlrefreshmaterializedview);
-            base.addCmd(536, ESqlStatementType.sstreindex);
+            base.addCmd(491, "transaction", ESqlStatementType.sstpostgresqlPrepareTransaction);
+            base.addCmd(535, "owned", ESqlStatementType.sstpostgresqlReassignOwned);
+            base.addCmd(492, "materialized", "view", ESqlStatementType.sstpostgresqlRefreshMaterializedView);
+            base.addCmd(536, ESqlStatementType.sstReindex);
             base.addCmd(493, ESqlStatementType.sstpostgresqlrelease);
             // RELEASE with or without SAVEPOINT resolves to the same kind.
             base.addCmd(493, "savepoint", ESqlStatementType.sstpostgresqlrelease);
-            base.addCmd(507, ESqlStatementType.sstpostgresqlreset);
-            base.addCmd(422, ESqlStatementType.sstpostgresqlrevoke);
-            base.addCmd(420, ESqlStatementType.sstpostgresqlrollback);
-            base.addCmd(420, "prepared", ESqlStatementType.sstpostgresqlrollbackprepared);
+            base.addCmd(507, ESqlStatementType.sstpostgresqlReset);
+            base.addCmd(422, ESqlStatementType.sstpostgresqlRevoke);
+            base.addCmd(420, ESqlStatementType.sstpostgresqlRollback);
+            base.addCmd(420, "prepared", ESqlStatementType.sstpostgresqlRollbackPrepared);
             // ROLLBACK TO SAVEPOINT needs both following words in order. ROLLBACK TO alone does
             // not match this entry.
-            base.addCmd(420, "to", "savepoint", ESqlStatementType.sstpostgresqlrollbacktosavepoint);
-            base.addCmd(421, ESqlStatementType.sstpostgresqlsavepoint);
-            base.addCmd(537, "label", ESqlStatementType.sstpostgresqlsecuritylabel);
+            base.addCmd(420, "to", "savepoint", ESqlStatementType.sstpostgresqlRollbackToSavepoint);
+            base.addCmd(421, ESqlStatementType.sstpostgresqlSavepoint);
+            base.addCmd(537, "label", ESqlStatementType.sstpostgresqlSecurityLabel);
             base.addCmd(301, ESqlStatementType.sstselect);
-            base.addCmd(325, ESqlStatementType.sstpostgresqlset);
+            base.addCmd(325, ESqlStatementType.sstpostgresqlSet);
             // SET has several multi-word forms, all led by the same code. Several of them collapse
             // to the role, session-authorization or transaction kinds.
-            base.addCmd(325, "constraints", ESqlStatementType.sstpostgresqlsetconstraints);
-            base.addCmd(325, "local", "role", ESqlStatementType.sstpostgresqlsetrole);
-            base.addCmd(325, "local", "session", "authorization", ESqlStatementType.sstpostgresqlsetsessionauthorization);
-            base.addCmd(325, "role", ESqlStatementType.sstpostgresqlsetrole);
-            base.addCmd(325, "search_path", ESqlStatementType.sstpostgresqlsetsearchpath);
-            base.addCmd(325, "session", "authorization", ESqlStatementType.sstpostgresqlsetsessionauthorization);
-            base.addCmd(325, "session", "characteristics", "as", "transaction", ESqlStatementType.sstpostgresqlsettransaction);
-            base.addCmd(325, "session", "role", ESqlStatementType.sstpostgresqlsetrole);
-            base.addCmd(325, "session", "session", "authorization", ESqlStatementType.sstpostgresqlsetsessionauthorization);
-            base.addCmd(325, "transaction", ESqlStatementType.sstpostgresqlsettransaction);
-            base.addCmd(508, ESqlStatementType.sstpostgresqlshow);
+            base.addCmd(325, "constraints", ESqlStatementType.sstpostgresqlSetConstraints);
+            base.addCmd(325, "local", "role", ESqlStatementType.sstpostgresqlSetRole);
+            base.addCmd(325, "local", "session", "authorization", ESqlStatementType.sstpostgresqlSetSessionAuthorization);
+            base.addCmd(325, "role", ESqlStatementType.sstpostgresqlSetRole);
+            base.addCmd(325, "search_path", ESqlStatementType.sstpostgresqlSetSearchPath);
+            base.addCmd(325, "session", "authorization", ESqlStatementType.sstpostgresqlSetSessionAuthorization);
+            base.addCmd(325, "session", "characteristics", "as", "transaction", ESqlStatementType.sstpostgresqlSetTransaction);
+            base.addCmd(325, "session", "role", ESqlStatementType.sstpostgresqlSetRole);
+            base.addCmd(325, "session", "session", "authorization", ESqlStatementType.sstpostgresqlSetSessionAuthorization);
+            base.addCmd(325, "transaction", ESqlStatementType.sstpostgresqlSetTransaction);
+            base.addCmd(508, ESqlStatementType.sstpostgresqlShow);
             // SHOW SEARCH_PATH has its own kind and its own statement class. Every other SHOW
             // resolves to the plain show kind.
-            base.addCmd(508, "search_path", ESqlStatementType.sstpostgresqlshowsearchpath);
-            base.addCmd(312, "transaction", ESqlStatementType.sststarttransaction);
-            base.addCmd(308, ESqlStatementType.sstpostgresqltable);
-            base.addCmd(424, ESqlStatementType.sstpostgresqltruncate);
-            base.addCmd(538, ESqlStatementType.sstpostgresqlunlisten);
+            base.addCmd(508, "search_path", ESqlStatementType.sstpostgresqlShowSearchPath);
+            base.addCmd(312, "transaction", ESqlStatementType.sstStartTransaction);
+            base.addCmd(308, ESqlStatementType.sstPostgresqlTable);
+            base.addCmd(424, ESqlStatementType.sstpostgresqlTruncate);
+            base.addCmd(538, ESqlStatementType.sstpostgresqlUnlisten);
             base.addCmd(304, ESqlStatementType.sstupdate);
-            base.addCmd(550, ESqlStatementType.sstvacuum);
-            base.addCmd(326, ESqlStatementType.sstvalues);
+            base.addCmd(550, ESqlStatementType.sstVacuum);
+            base.addCmd(326, ESqlStatementType.sstValues);
         }
         
         /// <summary>
@@ -947,21 +947,21 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcreateindex.ordinal()] = 26;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCreateIndex.ordinal()] = 26;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcreateview.ordinal()] = 27;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCreateView.ordinal()] = 27;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcreatefunction.ordinal()] = 28;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCreateFunction.ordinal()] = 28;
                 }
                 catch (NoSuchFieldError)
                 {
@@ -975,49 +975,49 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlmove.ordinal()] = 30;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlMove.ordinal()] = 30;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqltruncate.ordinal()] = 31;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlTruncate.ordinal()] = 31;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlexecute.ordinal()] = 32;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlExecute.ordinal()] = 32;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldroptable.ordinal()] = 33;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropTable.ordinal()] = 33;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlblock.ordinal()] = 34;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstPostgresqlBlock.ordinal()] = 34;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstvacuum.ordinal()] = 35;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstVacuum.ordinal()] = 35;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstreindex.ordinal()] = 36;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstReindex.ordinal()] = 36;
                 }
                 catch (NoSuchFieldError)
                 {
@@ -1031,35 +1031,35 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcommit.ordinal()] = 38;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCommit.ordinal()] = 38;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcreateschema.ordinal()] = 39;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCreateSchema.ordinal()] = 39;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldropschema.ordinal()] = 40;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropSchema.ordinal()] = 40;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlshowsearchpath.ordinal()] = 41;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlShowSearchPath.ordinal()] = 41;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcopy.ordinal()] = 42;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCopy.ordinal()] = 42;
                 }
                 catch (NoSuchFieldError)
                 {
@@ -1073,35 +1073,35 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlalterschema.ordinal()] = 44;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlAlterSchema.ordinal()] = 44;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlalterfunction.ordinal()] = 45;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlAlterfunction.ordinal()] = 45;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sststarttransaction.ordinal()] = 46;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstStartTransaction.ordinal()] = 46;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcomment.ordinal()] = 47;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlComment.ordinal()] = 47;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlshow.ordinal()] = 48;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlShow.ordinal()] = 48;
                 }
                 catch (NoSuchFieldError)
                 {
@@ -1110,35 +1110,35 @@ namespace gudusoft.gsqlparser.sqlcmds
                 {
                     // Both search_path and plain SET go to the same case, which is shared by cases
                     // 49 and 50 in issql.
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlsetsearchpath.ordinal()] = 49;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlSetSearchPath.ordinal()] = 49;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlset.ordinal()] = 50;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlSet.ordinal()] = 50;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldropfunction.ordinal()] = 51;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropFunction.ordinal()] = 51;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldroptrigger.ordinal()] = 52;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropTrigger.ordinal()] = 52;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldropprocedure.ordinal()] = 53;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropProcedure.ordinal()] = 53;
                 }
                 catch (NoSuchFieldError)
                 {
@@ -1152,28 +1152,28 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldropsequence.ordinal()] = 55;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropSequence.ordinal()] = 55;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldropview.ordinal()] = 56;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropView.ordinal()] = 56;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcreatesequence.ordinal()] = 57;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCreateSequence.ordinal()] = 57;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcreatetype.ordinal()] = 58;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCreateType.ordinal()] = 58;
                 }
                 catch (NoSuchFieldError)
                 {
@@ -1187,56 +1187,56 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqltable.ordinal()] = 60;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstPostgresqlTable.ordinal()] = 60;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldropmaterializedview.ordinal()] = 61;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDropMaterializedView.ordinal()] = 61;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldo.ordinal()] = 62;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDo.ordinal()] = 62;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqldeclare.ordinal()] = 63;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlDeclare.ordinal()] = 63;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlexplain.ordinal()] = 64;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlExplain.ordinal()] = 64;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlcreaterole.ordinal()] = 65;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlCreateRole.ordinal()] = 65;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlalterrole.ordinal()] = 66;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlAlterRole.ordinal()] = 66;
                 }
                 catch (NoSuchFieldError)
                 {
                 }
                 try
                 {
-                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlalterindex.ordinal()] = 67;
+                    StatementTypeSwitch.ordinalMap[ESqlStatementType.sstpostgresqlAlterIndex.ordinal()] = 67;
                 }
                 catch (NoSuchFieldError)
                 {

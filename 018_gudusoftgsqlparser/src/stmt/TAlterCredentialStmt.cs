@@ -10,7 +10,7 @@ public class TAlterCredentialStmt : TCustomSqlStatement
 
 	public TAlterCredentialStmt(EDbVendor dbvendor) : base(dbvendor)
 	{
-		this.sqlstatementtype = ESqlStatementType.sstalterCredential;
+		this.sqlstatementtype = ESqlStatementType.sstaltercredential;
 	}
 
 

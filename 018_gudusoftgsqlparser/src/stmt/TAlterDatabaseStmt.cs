@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt
 
         public TAlterDatabaseStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            this.sqlstatementtype = ESqlStatementType.sstAlterDatabase;
+            this.sqlstatementtype = ESqlStatementType.sstalterdatabase;
         }
 
         public virtual gudusoft.gsqlparser.nodes.TObjectName getNewDatabaseName() => 

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt
     /// </summary>
     public class TAlterPackageStmt : TCustomSqlStatement
     {
-        private aw packageName;
+        private TObjectName packageName;
 
         public TAlterPackageStmt(EDbVendor dbvendor)
             : base(dbvendor)
@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt
             sqlstatementtype = ESqlStatementType.iho;
         }
 
-        public virtual aw getPackageName()
+        public virtual TObjectName getPackageName()
         {
             return packageName;
         }
@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser.stmt
 
             base.doParseStatement(psql);
             var tDummy = (TDummy)rootNode;
-            packageName = (aw)tDummy.node1;
+            packageName = (TObjectName)tDummy.node1;
             return 0;
         }
 

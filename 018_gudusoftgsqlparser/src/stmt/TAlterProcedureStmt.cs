@@ -44,9 +44,9 @@ namespace gudusoft.gsqlparser.stmt
 				return (AlterType) java.lang.Enum.valueOf((Class) typeof(AlterType), name);
 			}
 		}
-		internal gudusoft.gsqlparser.nodes.aw ownerName;
+		internal gudusoft.gsqlparser.nodes.TObjectName ownerName;
 		internal AlterType alterType;
-		internal gudusoft.gsqlparser.nodes.aw procedureName;
+		internal gudusoft.gsqlparser.nodes.TObjectName procedureName;
 		internal gudusoft.gsqlparser.nodes.TParameterDeclarationList argTypeList;
 		
 		public TAlterProcedureStmt(EDbVendor dbvendor):base(dbvendor)
@@ -54,7 +54,7 @@ namespace gudusoft.gsqlparser.stmt
 			sqlstatementtype = ESqlStatementType.sstalterprocedure;
 		}
 		
-		public virtual gudusoft.gsqlparser.nodes.aw getOwnerName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getOwnerName()
 		{
 			return ownerName;
 		}
@@ -66,7 +66,7 @@ namespace gudusoft.gsqlparser.stmt
 		
 		
 		
-		public virtual gudusoft.gsqlparser.nodes.aw getProcedureName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getProcedureName()
 		{
 			return procedureName;
 		}

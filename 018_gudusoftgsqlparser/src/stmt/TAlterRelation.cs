@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			this.alterTableOptionList = null;
 			this.tableElementList = null;
-			sqlstatementtype = ESqlStatementType.sstalterRelation;
+			sqlstatementtype = ESqlStatementType.sstAlterRelation;
 		}
 		internal virtual void  buildsql()
 		{

@@ -12,13 +12,13 @@ namespace gudusoft.gsqlparser.stmt
     /// </summary>
     public class TAlterRoleStmt : TCustomSqlStatement
     {
-        private aw roleName;
-        private aw newRoleName;
+        private TObjectName roleName;
+        private TObjectName newRoleName;
         private TAlterRoleSqlNode.EAlterRoleType alterType;
-        private aw roleSpecification;
-        private aw inDatabase;
+        private TObjectName roleSpecification;
+        private TObjectName inDatabase;
         private java.util.ArrayList roleOptions;
-        private aw parameterName;
+        private TObjectName parameterName;
         private TExpression parameterValue;
         private bool resetAll;
         public TAlterRoleStmt(EDbVendor dbvendor) : base(dbvendor)
@@ -31,12 +31,12 @@ namespace gudusoft.gsqlparser.stmt
             return alterType;
         }
 
-        public virtual aw getRoleSpecification()
+        public virtual TObjectName getRoleSpecification()
         {
             return roleSpecification;
         }
 
-        public virtual aw getInDatabase()
+        public virtual TObjectName getInDatabase()
         {
             return inDatabase;
         }
@@ -46,7 +46,7 @@ namespace gudusoft.gsqlparser.stmt
             return roleOptions;
         }
 
-        public virtual aw getParameterName()
+        public virtual TObjectName getParameterName()
         {
             return parameterName;
         }
@@ -61,12 +61,12 @@ namespace gudusoft.gsqlparser.stmt
             return resetAll;
         }
 
-        public virtual aw getRoleName()
+        public virtual TObjectName getRoleName()
         {
             return roleName;
         }
 
-        public virtual aw getNewRoleName()
+        public virtual TObjectName getNewRoleName()
         {
             return newRoleName;
         }
@@ -106,12 +106,12 @@ namespace gudusoft.gsqlparser.stmt
                 // Other vendors pass a generic node whose first child is the role name and second
                 // the new name; either may be absent, hence the null checks.
                 dummyNode = (TDummy)rootNode;
-                roleName = (aw)dummyNode.node1;
+                roleName = (TObjectName)dummyNode.node1;
                 if (roleName != null)
                 {
                     roleName.setDbObjectType(EDbObjectType.ced);
                 }
-                newRoleName = (aw)dummyNode.node2;
+                newRoleName = (TObjectName)dummyNode.node2;
                 if (newRoleName != null)
                 {
                     newRoleName.setDbObjectType(EDbObjectType.ced);

@@ -74,7 +74,7 @@ namespace gudusoft.gsqlparser.stmt
 		/// </param>
 		public TAlterSchemaStmt(EDbVendor dbvendor):base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstalterschema;
+			sqlstatementtype = ESqlStatementType.sstAlterSchema;
 		}
 		public virtual AlterType getAlterType()
 		{

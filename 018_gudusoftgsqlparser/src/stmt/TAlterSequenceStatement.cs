@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt
 		//     [ KEEP | NOKEEP ]
 		//     [ SCALE EXTEND | NOSCALE ]
 		//     [ SHARD EXTEND | NOSHARD ] ;	
-		private gudusoft.gsqlparser.nodes.aw sequenceName;
+		private gudusoft.gsqlparser.nodes.TObjectName sequenceName;
 		/// <summary>
 		/// Null until doParseStatement succeeds; callers of getOptions must handle null.
 		/// </summary>
@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.stmt
 		public TAlterSequenceStatement(EDbVendor dbvendor) : base(dbvendor)
 		{
 			options = null;
-			sqlstatementtype = ESqlStatementType.fwq;
+			sqlstatementtype = ESqlStatementType.sstaltersequence;
 		}
 
 		public virtual java.util.ArrayList getOptions()
@@ -50,7 +50,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getSequenceName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getSequenceName()
 		{
 			return sequenceName;
 		}

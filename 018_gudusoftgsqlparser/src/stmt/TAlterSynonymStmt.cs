@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser.stmt
 		public TAlterSynonymStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
 				
-			sqlstatementtype = ESqlStatementType.sstalterSynonym;
+			sqlstatementtype = ESqlStatementType.sstAlterSynonym;
 		}
 
 

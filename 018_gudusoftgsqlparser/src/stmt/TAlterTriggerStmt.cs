@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt
         public TAlterTriggerStmt(EDbVendor dbvendor)
             : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.sstAlterTrigger;
+            sqlstatementtype = ESqlStatementType.sstaltertrigger;
         }
         public virtual TObjectName getTriggerName()
         { return this.triggerName; }

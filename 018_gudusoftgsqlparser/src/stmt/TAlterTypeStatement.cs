@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt
 
         public TAlterTypeStatement(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.fwo;
+            sqlstatementtype = ESqlStatementType.sstaltertype;
         }
 
         internal virtual void buildsql()

@@ -13,16 +13,16 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			return comment;
 		}
-		public virtual void setOwnerName(gudusoft.gsqlparser.nodes.aw ownerName)
+		public virtual void setOwnerName(gudusoft.gsqlparser.nodes.TObjectName ownerName)
 		{
 			this.ownerName = ownerName;
 		}
-		public virtual gudusoft.gsqlparser.nodes.aw getOwnerName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getOwnerName()
 		{
 			return ownerName;
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getViewName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getViewName()
 		{
 			return viewName;
 		}
@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			return alterViewOption;
 		}
-		public virtual gudusoft.gsqlparser.nodes.aw getNewViewName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getNewViewName()
 		{
 			return newViewName;
 		}
@@ -47,12 +47,12 @@ namespace gudusoft.gsqlparser.stmt
 		/// returned here.
 		/// </summary>
 		private new System.String comment;
-		private gudusoft.gsqlparser.nodes.aw viewName;
+		private gudusoft.gsqlparser.nodes.TObjectName viewName;
 		private EAlterViewOption alterViewOption;
-		private gudusoft.gsqlparser.nodes.aw newViewName;
+		private gudusoft.gsqlparser.nodes.TObjectName newViewName;
 		private ArrayList partitionSpecs;
 		private TSelectSqlStatement selectSqlStatement;
-		private gudusoft.gsqlparser.nodes.aw ownerName;
+		private gudusoft.gsqlparser.nodes.TObjectName ownerName;
 		
 		public TAlterViewStatement(EDbVendor dbvendor):base(dbvendor)
 		{
@@ -128,7 +128,7 @@ namespace gudusoft.gsqlparser.stmt
 
 			v.postVisit(this);
 		}
-		virtual public void  setViewName(gudusoft.gsqlparser.nodes.aw viewName)
+		virtual public void  setViewName(gudusoft.gsqlparser.nodes.TObjectName viewName)
 		{
 			this.viewName = viewName;
 		}
@@ -136,7 +136,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			this.alterViewOption = alterViewOption;
 		}
-		virtual public void  setNewViewName(gudusoft.gsqlparser.nodes.aw newViewName)
+		virtual public void  setNewViewName(gudusoft.gsqlparser.nodes.TObjectName newViewName)
 		{
 			this.newViewName = newViewName;
 		}

@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.stmt
 		})]
 		public TAnalyzeStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.hsk;
+			this.sqlstatementtype = ESqlStatementType.sstanalyzeTable;
 		}
 
 		[LineNumberTable((ushort)27)]

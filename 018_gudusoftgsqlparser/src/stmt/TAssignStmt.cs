@@ -39,8 +39,8 @@ namespace gudusoft.gsqlparser.stmt
 		private AssignType assignType;
 		private gudusoft.gsqlparser.nodes.TSelectSqlNode queryNode;
 		private TSelectSqlStatement query;
-		internal gudusoft.gsqlparser.nodes.aw resultsetName;
-		internal gudusoft.gsqlparser.nodes.aw variableName;
+		internal gudusoft.gsqlparser.nodes.TObjectName resultsetName;
+		internal gudusoft.gsqlparser.nodes.TObjectName variableName;
 		internal gudusoft.gsqlparser.nodes.TExpression left;
 		internal gudusoft.gsqlparser.nodes.TExpression expression;
 		
@@ -57,14 +57,14 @@ namespace gudusoft.gsqlparser.stmt
 		}
 		
 		
-		public virtual gudusoft.gsqlparser.nodes.aw getResultsetName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getResultsetName()
 		{
 			return resultsetName;
 		}
 		
 		
 		
-		public virtual gudusoft.gsqlparser.nodes.aw getVariableName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getVariableName()
 		{
 			return variableName;
 		}
@@ -142,9 +142,9 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			// With two arguments a name node goes to variableName and an expression to left; any
 			// other type leaves both unset.
-			if (arg1 is gudusoft.gsqlparser.nodes.aw)
+			if (arg1 is gudusoft.gsqlparser.nodes.TObjectName)
 			{
-				variableName = (gudusoft.gsqlparser.nodes.aw) arg1;
+				variableName = (gudusoft.gsqlparser.nodes.TObjectName) arg1;
 			}
 			else if (arg1 is gudusoft.gsqlparser.nodes.TExpression)
 			{
@@ -160,20 +160,20 @@ namespace gudusoft.gsqlparser.stmt
 			assignType = (AssignType) arg1;
 			if (assignType == TAssignStmt.AssignType.variableAssignment)
 			{
-				variableName = (gudusoft.gsqlparser.nodes.aw) arg2;
+				variableName = (gudusoft.gsqlparser.nodes.TObjectName) arg2;
 				expression = (gudusoft.gsqlparser.nodes.TExpression) arg3;
 			}
 			else if (assignType == TAssignStmt.AssignType.cursorAssignment)
 			{
-				variableName = (gudusoft.gsqlparser.nodes.aw) arg2;
+				variableName = (gudusoft.gsqlparser.nodes.TObjectName) arg2;
 				// The select node is kept raw and turned into a statement only in
 				// doParseStatement.
 				queryNode = (gudusoft.gsqlparser.nodes.TSelectSqlNode) arg3;
 			}
 			else if (assignType == TAssignStmt.AssignType.resultsetAssignment)
 			{
-				variableName = (gudusoft.gsqlparser.nodes.aw) arg2;
-				resultsetName = (gudusoft.gsqlparser.nodes.aw) arg3;
+				variableName = (gudusoft.gsqlparser.nodes.TObjectName) arg2;
+				resultsetName = (gudusoft.gsqlparser.nodes.TObjectName) arg3;
 			}
 		}
 		

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt
 	/// </summary>
 	public class TBeginTran:TCustomSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw transactionName = null;
+		private gudusoft.gsqlparser.nodes.TObjectName transactionName = null;
 		private bool distributed = false;
 		private bool withMark = false;
 		private gudusoft.gsqlparser.nodes.TConstant withMarkDescription = null;
@@ -44,7 +44,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getTransactionName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getTransactionName()
 		{
 			return transactionName;
 		}
@@ -94,7 +94,7 @@ namespace gudusoft.gsqlparser.stmt
 			v.preVisit(this);
 			v.postVisit(this);
 		}
-		virtual public void  setTransactionName(gudusoft.gsqlparser.nodes.aw transactionName)
+		virtual public void  setTransactionName(gudusoft.gsqlparser.nodes.TObjectName transactionName)
 		{
 			this.transactionName = transactionName;
 		}

@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt
 	/// </summary>
 	public class TCloseStmt:TCustomSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw cursorName;
+		private gudusoft.gsqlparser.nodes.TObjectName cursorName;
 		
 		public TCloseStmt(EDbVendor dbvendor):base(dbvendor)
 		{
@@ -23,18 +23,18 @@ namespace gudusoft.gsqlparser.stmt
 		{
 		}
 		
-		public virtual gudusoft.gsqlparser.nodes.aw getCursorName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getCursorName()
 		{
 			return cursorName;
 		}
 		
 		/// <summary>
-		/// Takes the cursor name straight from the argument; anything other than an aw fails the
+		/// Takes the cursor name straight from the argument; anything other than an TObjectName fails the
 		/// cast.
 		/// </summary>
 		public override void  init(System.Object arg1)
 		{
-			cursorName = (gudusoft.gsqlparser.nodes.aw) arg1;
+			cursorName = (gudusoft.gsqlparser.nodes.TObjectName) arg1;
 		}
 		
 		internal virtual void  buildsql()
@@ -79,7 +79,7 @@ namespace gudusoft.gsqlparser.stmt
 			v.preVisit(this);
 			v.postVisit(this);
 		}
-		virtual public void  setCursorName(gudusoft.gsqlparser.nodes.aw cursorName)
+		virtual public void  setCursorName(gudusoft.gsqlparser.nodes.TObjectName cursorName)
 		{
 			this.cursorName = cursorName;
 		}

@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt
 	/// </summary>
 	public class TCommentOnSqlStmt : TCustomSqlStatement
 	{
-		private aw objectName;
+		private TObjectName objectName;
 		private TConstant message;
 		private EDbObjectType dbObjectType;
 		private int dbObjType;
@@ -96,7 +96,7 @@ namespace gudusoft.gsqlparser.stmt
 		}
 
 		[LineNumberTable((ushort)68)]
-		public virtual aw getObjectName()
+		public virtual TObjectName getObjectName()
 		{
 			return objectName;
 		}
@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser.stmt
 		}
 
 		[LineNumberTable(new byte[] {159, 121, 66, 104})]
-		public virtual void setObjectName(aw objectName)
+		public virtual void setObjectName(TObjectName objectName)
 		{
 			this.objectName = objectName;
 		}

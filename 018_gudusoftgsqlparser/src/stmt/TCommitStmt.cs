@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.stmt
 	{
 		public TCommitStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.fxf;
+			sqlstatementtype = ESqlStatementType.sstcommit;
 		}
 
         /// <summary>

@@ -128,7 +128,7 @@ public sealed class ECopyType : java.lang.Enum {
         236, 90, 108})]
         public TCopyStmt(EDbVendor dbvendor)
             : base(dbvendor) {
-            this.sqlstatementtype = ESqlStatementType.sstcopy;
+            this.sqlstatementtype = ESqlStatementType.sstCopy;
         }
 
         [IKVM.Attributes.LineNumberTable(new byte[]{

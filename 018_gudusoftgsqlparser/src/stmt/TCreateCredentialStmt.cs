@@ -5,7 +5,7 @@ namespace gudusoft.gsqlparser.stmt
 	/// </summary>
 	public class TCreateCredentialStmt:TCustomSqlStatement
 	{
-		internal gudusoft.gsqlparser.nodes.aw credentialName;
+		internal gudusoft.gsqlparser.nodes.TObjectName credentialName;
 		internal bool databaseScoped;
 		
 		public TCreateCredentialStmt(EDbVendor dbvendor):base(dbvendor)
@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt
 			sqlstatementtype = ESqlStatementType.sstcreatecredential;
 		}
 		
-		public virtual gudusoft.gsqlparser.nodes.aw getCredentialName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getCredentialName()
 		{
 			return credentialName;
 		}
@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.stmt
 			base.doParseStatement(psql);
 			gudusoft.gsqlparser.nodes.TDummy pNode = (gudusoft.gsqlparser.nodes.TDummy) rootNode;
 			// The first child of the dummy node is taken as the credential name.
-			credentialName = (gudusoft.gsqlparser.nodes.aw) pNode.node1;
+			credentialName = (gudusoft.gsqlparser.nodes.TObjectName) pNode.node1;
 			if (pNode.int1 == 2)
 				databaseScoped = true;
 			return 0;

@@ -7,16 +7,16 @@ namespace gudusoft.gsqlparser.stmt
 	/// </summary>
 	public class TCreateExtensionStmt : TCustomSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw schemaName;
+		private gudusoft.gsqlparser.nodes.TObjectName schemaName;
 
-		private gudusoft.gsqlparser.nodes.aw extensionName;
+		private gudusoft.gsqlparser.nodes.TObjectName extensionName;
 
-		public virtual gudusoft.gsqlparser.nodes.aw getSchemaName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getSchemaName()
 		{
 			return this.schemaName;
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getExtensionName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getExtensionName()
 		{
 			return this.extensionName;
 		}
@@ -41,8 +41,8 @@ namespace gudusoft.gsqlparser.stmt
 			{
 				base.doParseStatement(psql);
 				gudusoft.gsqlparser.nodes.TDummy tDummy = (gudusoft.gsqlparser.nodes.TDummy)this.rootNode;
-				this.extensionName = (gudusoft.gsqlparser.nodes.aw)tDummy.node1;
-				this.schemaName = (gudusoft.gsqlparser.nodes.aw)tDummy.node2;
+				this.extensionName = (gudusoft.gsqlparser.nodes.TObjectName)tDummy.node1;
+				this.schemaName = (gudusoft.gsqlparser.nodes.TObjectName)tDummy.node2;
 				result = 0;
 			}
 			return result;

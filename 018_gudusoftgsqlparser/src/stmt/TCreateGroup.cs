@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt
 
         public TCreateGroup(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hue;
+            sqlstatementtype = ESqlStatementType.sstredshiftCreateGroup;
         }
 
         public virtual TObjectName getGroupName()

@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser.stmt
 	{
 		private TExpression expr;
 
-		private gudusoft.gsqlparser.nodes.aw macroName;
+		private gudusoft.gsqlparser.nodes.TObjectName macroName;
 
 		public TCreateMacro(EDbVendor dbvendor) : base(dbvendor)
 		{
@@ -18,12 +18,12 @@ namespace gudusoft.gsqlparser.stmt
 			return this.expr;
 		}
 
-		public virtual void setMacroName(gudusoft.gsqlparser.nodes.aw macroName)
+		public virtual void setMacroName(gudusoft.gsqlparser.nodes.TObjectName macroName)
 		{
 			this.macroName = macroName;
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getMacroName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getMacroName()
 		{
 			return this.macroName;
 		}

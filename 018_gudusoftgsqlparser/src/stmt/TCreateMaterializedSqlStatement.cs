@@ -38,7 +38,7 @@ namespace gudusoft.gsqlparser.stmt
 			this.viewAliasClause = null;
 			this.forUpdate = false;
 			this.viewName = null;
-			this.sqlstatementtype = ESqlStatementType.sstCreateMaterializedView;
+			this.sqlstatementtype = ESqlStatementType.sstcreatematerializedview;
 		}
 
 		[Signature("(Ljava/util/List<Lgudusoft/gsqlparser/nodes/redshift/TRedshiftTableAttributes;>;)V")]

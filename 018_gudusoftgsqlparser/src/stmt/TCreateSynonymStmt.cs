@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.stmt
 			synonymName = null;
 			forName = null;
 			publicSynonym = false;
-			sqlstatementtype = ESqlStatementType.sstCreateSynonym;
+			sqlstatementtype = ESqlStatementType.sstcreatesynonym;
 		}
 
 		[LineNumberTable(22)]

@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt
 			: base(dbvendor)
 		{
 			this.tablespaceName = null;
-			this.sqlstatementtype = ESqlStatementType.sstcreatetablespace;
+			this.sqlstatementtype = ESqlStatementType.sstcreateTablespace;
 		}
 	
 		public virtual IDBObjName getTablespaceName()

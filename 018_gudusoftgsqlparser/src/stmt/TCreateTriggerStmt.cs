@@ -48,7 +48,7 @@ namespace gudusoft.gsqlparser.stmt
             onTable = null;
             triggerName = null;
             fireMode = 0;
-            sqlstatementtype = ESqlStatementType.sstCreateTrigger;
+            sqlstatementtype = ESqlStatementType.sstcreatetrigger;
         }
 
         public virtual void setTriggeringClause(TTriggeringClause triggeringClause)

@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			// userName starts out null and stays so until doParseStatement succeeds.
 			userName = null;
-			sqlstatementtype = ESqlStatementType.sstCreateUser;
+			sqlstatementtype = ESqlStatementType.sstcreateuser;
 		}
 
 		[LineNumberTable(22)]

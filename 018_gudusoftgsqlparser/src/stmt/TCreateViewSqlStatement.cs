@@ -17,9 +17,9 @@ private TSourceToken stReplace;
 private TObjectNameList viewAttributeList;
 private bool force;
 private bool noForce;
-private gudusoft.gsqlparser.nodes.aw rowTypeName;
+private gudusoft.gsqlparser.nodes.TObjectName rowTypeName;
 private TRestrictionClause restrictionClause;
-private gudusoft.gsqlparser.nodes.aw viewName;
+private gudusoft.gsqlparser.nodes.TObjectName viewName;
 public virtual TSelectSqlStatement getSubquery(){
 return subquery;
 }
@@ -35,12 +35,12 @@ force = false;
 noForce = false;
 restrictionClause = null;
 viewName = null;
-sqlstatementtype = ESqlStatementType.fug;
+sqlstatementtype = ESqlStatementType.sstcreateview;
 }
 public virtual ETableKind getTableKind(){
 return tableKind;
 }
-public virtual gudusoft.gsqlparser.nodes.aw getViewName(){
+public virtual gudusoft.gsqlparser.nodes.TObjectName getViewName(){
 return viewName;
 }
 public virtual TViewAliasClause getViewAliasClause(){
@@ -53,7 +53,7 @@ return secure;
 public virtual bool isRecursive(){
 return recursive;
 }
-public virtual gudusoft.gsqlparser.nodes.aw getComment(){
+public virtual gudusoft.gsqlparser.nodes.TObjectName getComment(){
 // Returns null when there is no comment clause or the clause carries no comment.
 if (commentClause == null) return null;if ((object)commentClause.getComment() == null) return null;return commentClause.getComment();
 }
@@ -87,16 +87,16 @@ this.stForce = stForce;
 public virtual void setStReplace(TSourceToken stReplace){
 this.stReplace = stReplace;
 }
-public virtual void setRowTypeName(gudusoft.gsqlparser.nodes.aw rowTypeName){
+public virtual void setRowTypeName(gudusoft.gsqlparser.nodes.TObjectName rowTypeName){
 this.rowTypeName = rowTypeName;
 }
 public virtual void setRestrictionClause(TRestrictionClause restrictionClause){
 this.restrictionClause = restrictionClause;
 }
-public virtual void setViewName(gudusoft.gsqlparser.nodes.aw viewName){
+public virtual void setViewName(gudusoft.gsqlparser.nodes.TObjectName viewName){
 this.viewName = viewName;
 }
-public virtual gudusoft.gsqlparser.nodes.aw getRowTypeName(){
+public virtual gudusoft.gsqlparser.nodes.TObjectName getRowTypeName(){
 return rowTypeName;
 }
 public virtual TSourceToken getStForce(){

@@ -4,7 +4,7 @@ public TCustomDropStatement( EDbVendor dbvendor ) :
 base(dbvendor) {
 // Defaults to none until a parser sets the RESTRICT or CASCADE kind.
 dropRestrictType = EKeyReferenceType.none;
-sqlstatementtype = ESqlStatementType.sstdrop;}
+sqlstatementtype = ESqlStatementType.sstDrop;}
 public virtual  EKeyReferenceType getDropRestrictType(  ){
 return dropRestrictType;
 }

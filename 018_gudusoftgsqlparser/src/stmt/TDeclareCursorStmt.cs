@@ -63,7 +63,7 @@ public class TDeclareCursorStmt : TCustomSqlStatement{
     TSelectSqlStatement subQuery;
 
     public TDeclareCursorStmt(EDbVendor dbvendor) : base(dbvendor){
-        sqlstatementtype = ESqlStatementType.sstdeclarecursor;
+        sqlstatementtype = ESqlStatementType.sstDeclareCursor;
     }
 
     public virtual TObjectName getCursorName(){

@@ -10,7 +10,7 @@ public class TDenyStmt : TCustomSqlStatement
 
 	public TDenyStmt(EDbVendor dbvendor) : base(dbvendor)
 	{
-		this.sqlstatementtype = ESqlStatementType.sstdeny;
+		this.sqlstatementtype = ESqlStatementType.sstDeny;
 	}
 
 	/// <summary>

@@ -27,7 +27,7 @@ namespace gudusoft.gsqlparser.stmt
 		public TDoExecuteBlockStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
 				
-			sqlstatementtype = ESqlStatementType.sstdoExecuteBlock;
+			sqlstatementtype = ESqlStatementType.sstDoExecuteBlock;
 		}
 
 		/// <summary>

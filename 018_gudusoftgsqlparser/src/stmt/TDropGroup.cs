@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt
 		})]
 		public TDropGroup(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstdropgroup;
+			this.sqlstatementtype = ESqlStatementType.sstDropGroup;
 		}
 
 		[IKVM.Attributes.LineNumberTable(16)]

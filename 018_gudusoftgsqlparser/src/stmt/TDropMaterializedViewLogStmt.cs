@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.stmt
 		
 		
 		public TDropMaterializedViewLogStmt( EDbVendor dbvendor ) :base(dbvendor){
-			sqlstatementtype = ESqlStatementType.gil;
+			sqlstatementtype = ESqlStatementType.sstoracledropmaterializedviewlog;
 		}
 
         public virtual TObjectName getTableName() {

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt
 		private TObjectName viewName;
 		public TDropMaterializedViewStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.gik;
+			sqlstatementtype = ESqlStatementType.sstoracledropmaterializedview;
 		}
 
 		public virtual TObjectName getViewName()

@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.stmt
 		public TDropProfileStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
 			profileNameList = null;
-			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstdropprofile;
+			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstDropProfile;
 		}
 
 		public virtual TObjectNameList getProfileNameList()

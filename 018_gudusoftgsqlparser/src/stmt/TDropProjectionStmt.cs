@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt
 		public TDropProjectionStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
 			projectionNameList = null;
-			sqlstatementtype = ESqlStatementType.sstdropprojection;
+			sqlstatementtype = ESqlStatementType.sstDropProjection;
 		}
 		
 		public virtual TObjectNameList getProjectionNameList()

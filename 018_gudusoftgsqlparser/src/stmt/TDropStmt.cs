@@ -7,17 +7,17 @@ namespace gudusoft.gsqlparser.stmt
     /// </summary>
     public class TDropStmt : TCustomSqlStatement
     {
-        private aw dbObjectName;
+        private TObjectName dbObjectName;
 
         private EDbObjectType dbObjectType;
 
         public TDropStmt(EDbVendor dbvendor)
             : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.iek;
+            sqlstatementtype = ESqlStatementType.sstDrop;
         }
 
-        public virtual aw getDbObjectName()
+        public virtual TObjectName getDbObjectName()
         {
             return dbObjectName;
         }
@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser.stmt
             TDummy tDummy = (TDummy)rootNode;
             if (tDummy.node1 != null)
             {
-                dbObjectName = (aw)tDummy.node1;
+                dbObjectName = (TObjectName)tDummy.node1;
             }
             else if (tDummy.objectNameList != null)
             {

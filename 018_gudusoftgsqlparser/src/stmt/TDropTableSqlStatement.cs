@@ -7,11 +7,11 @@ private bool cascade;
 private bool restrict;
 private bool ifExists;
 private ETableKind tableKind;
-private gudusoft.gsqlparser.nodes.aw tableName;
+private gudusoft.gsqlparser.nodes.TObjectName tableName;
 private TObjectNameList tableNameList;
 public TDropTableSqlStatement(EDbVendor dbvendor):base(dbvendor){
 tableNameList = null;
-sqlstatementtype = ESqlStatementType.fuu;
+sqlstatementtype = ESqlStatementType.sstdroptable;
 }
 internal virtual void buildsql(){
 }
@@ -75,7 +75,7 @@ else{
 }
 return 0;
 }
-public virtual gudusoft.gsqlparser.nodes.aw getTableName(){
+public virtual gudusoft.gsqlparser.nodes.TObjectName getTableName(){
 return tableName;
 }
 public virtual TObjectNameList getTableNameList(){
@@ -92,7 +92,7 @@ public override void acceptChildren(gudusoft.gsqlparser.nodes.TParseTreeVisitor 
 v.preVisit(this);
 v.postVisit(this);
 }
-public virtual void setTableName(gudusoft.gsqlparser.nodes.aw tableName){
+public virtual void setTableName(gudusoft.gsqlparser.nodes.TObjectName tableName){
 this.tableName = tableName;
 }
 public virtual void setTableNameList(TObjectNameList tableNameList){

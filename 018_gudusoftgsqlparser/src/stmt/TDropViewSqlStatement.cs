@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt {
         public TDropViewSqlStatement(EDbVendor dbvendor) : base(dbvendor) {
             viewName = null;
             viewNameList = null;
-            sqlstatementtype = ESqlStatementType.sstDropView;
+            sqlstatementtype = ESqlStatementType.sstdropview;
         }
 
         internal virtual void buildsql() {

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt
 	[System.ObsoleteAttribute]
 	public class TExecutePreparedStatement : TCustomSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw statementName;
+		private gudusoft.gsqlparser.nodes.TObjectName statementName;
 
 		private gudusoft.gsqlparser.nodes.TExpressionList parameters;
 
@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.stmt
 		})]
 		public TExecutePreparedStatement(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.fvx;
+			this.sqlstatementtype = ESqlStatementType.sstExecutePreparedStmt;
 		}
 
 		[LineNumberTable(new byte[]
@@ -74,7 +74,7 @@ namespace gudusoft.gsqlparser.stmt
 		}
 
 		[LineNumberTable((ushort)47)]
-		public virtual gudusoft.gsqlparser.nodes.aw getStatementName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getStatementName()
 		{
 			return this.statementName;
 		}
@@ -89,7 +89,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			159, 128, 66, 104
 		})]
-		public virtual void setStatementName(gudusoft.gsqlparser.nodes.aw statementName)
+		public virtual void setStatementName(gudusoft.gsqlparser.nodes.TObjectName statementName)
 		{
 			this.statementName = statementName;
 		}

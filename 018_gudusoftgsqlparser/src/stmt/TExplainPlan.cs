@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt
 		})]
 		public TExplainPlan(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.fvw;
+			this.sqlstatementtype = ESqlStatementType.sstExplain;
 		}
 
 		[LineNumberTable((ushort)12)]

@@ -2,14 +2,14 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser.stmt{public class TForStmt:TBlockSqlStatement
 {
-private gudusoft.gsqlparser.nodes.aw loopName;
-private gudusoft.gsqlparser.nodes.aw cursorName;
+private gudusoft.gsqlparser.nodes.TObjectName loopName;
+private gudusoft.gsqlparser.nodes.TObjectName cursorName;
 private TSelectSqlStatement subquery;
 public TForStmt(EDbVendor dbvendor):base(dbvendor){
 loopName = null;
 cursorName = null;
 subquery = null;
-sqlstatementtype = ESqlStatementType.fwn;
+sqlstatementtype = ESqlStatementType.sstForStmt;
 }
 internal virtual void buildsql(){
 }
@@ -20,10 +20,10 @@ return "";
 }
 internal virtual void iterate(TVisitorAbs pvisitor){
 }
-public virtual gudusoft.gsqlparser.nodes.aw getCursorName() {
+public virtual gudusoft.gsqlparser.nodes.TObjectName getCursorName() {
 return cursorName;
 }
-public virtual gudusoft.gsqlparser.nodes.aw getLoopName() {
+public virtual gudusoft.gsqlparser.nodes.TObjectName getLoopName() {
 return loopName;
 }
 public virtual TSelectSqlStatement getSubquery() {
@@ -71,10 +71,10 @@ if (subquery != null) subquery.accept(v);
 if (getBodyStatements().size() > 0) getBodyStatements().accept(v);
 v.postVisit(this);
 }
-public virtual void setLoopName(gudusoft.gsqlparser.nodes.aw loopName){
+public virtual void setLoopName(gudusoft.gsqlparser.nodes.TObjectName loopName){
 this.loopName = loopName;
 }
-public virtual void setCursorName(gudusoft.gsqlparser.nodes.aw cursorName){
+public virtual void setCursorName(gudusoft.gsqlparser.nodes.TObjectName cursorName){
 this.cursorName = cursorName;
 }
 public virtual void setSubquery(TSelectSqlStatement subquery){

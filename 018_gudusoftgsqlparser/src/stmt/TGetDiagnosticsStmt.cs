@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.stmt
 
 		public TGetDiagnosticsStmt(EDbVendor dbvendor):base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstGetDiagnostics;
+			sqlstatementtype = ESqlStatementType.sstgetdiagnostics;
 		}
 		
 		public override int doParseStatement(TCustomSqlStatement psql)

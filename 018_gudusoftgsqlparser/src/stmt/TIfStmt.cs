@@ -140,7 +140,7 @@ namespace gudusoft.gsqlparser.stmt
 			thenStatements = null;
 			elseStatements = null;
 			elseIfList = null;
-			sqlstatementtype = ESqlStatementType.fvk;
+			sqlstatementtype = ESqlStatementType.sst_ifstmt;
 		}
 
 		[LineNumberTable(new byte[] { 159, 139, 98, 110 })]

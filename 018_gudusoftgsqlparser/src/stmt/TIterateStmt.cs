@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt
 
         public TIterateStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.fwm;
+            sqlstatementtype = ESqlStatementType.sstIterate;
         }
 
         public override int doParseStatement(TCustomSqlStatement psql)

@@ -18,7 +18,7 @@ public class TLeaveStmt : global::gudusoft.gsqlparser.TCustomSqlStatement
 
 		public TLeaveStmt(global::gudusoft.gsqlparser.EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = global::gudusoft.gsqlparser.ESqlStatementType.sstleave;
+			sqlstatementtype = global::gudusoft.gsqlparser.ESqlStatementType.sstLeave;
 		}
 
 		public override int doParseStatement(global::gudusoft.gsqlparser.TCustomSqlStatement psql)

@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt
         public TLockTableStmt(EDbVendor dbvendor)
             : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.sstLockTable;
+            sqlstatementtype = ESqlStatementType.sstlocktable;
         }
         public virtual ArrayList getTableList()
         { return this.tableList; }

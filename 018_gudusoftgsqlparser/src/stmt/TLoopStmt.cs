@@ -20,8 +20,8 @@ namespace gudusoft.gsqlparser.stmt
         public const int cursor_for_loop = 4;
         private int kind;
         private TObjectNameList scalarVariables;
-        private aw indexName;
-        private aw recordName;
+        private TObjectName indexName;
+        private TObjectName recordName;
         private TStatementListSqlNode stmts;
         private TExpression lower_bound;
         private TExpression upper_bound;
@@ -29,7 +29,7 @@ namespace gudusoft.gsqlparser.stmt
         private TSelectSqlStatement subquery;
         private TSelectSqlNode selectSqlNode;
         private TExpressionList cursorParameterNames;
-        private aw cursorName;
+        private TObjectName cursorName;
         private TExpression condition;
         private TExpression executeExpr;
         private TExpressionList executeUsingVars;
@@ -85,7 +85,7 @@ namespace gudusoft.gsqlparser.stmt
             cursorParameterNames = null;
             cursorName = null;
             condition = null;
-            sqlstatementtype = ESqlStatementType.fvn;
+            sqlstatementtype = ESqlStatementType.sst_loopstmt;
         }
 
         /// <summary>
@@ -111,7 +111,7 @@ namespace gudusoft.gsqlparser.stmt
                 }
                 else
                 {
-                    indexName = (aw)arg2;
+                    indexName = (TObjectName)arg2;
                 }
             }
         }
@@ -131,12 +131,12 @@ namespace gudusoft.gsqlparser.stmt
             return scalarVariables;
         }
 
-        public virtual aw getIndexName()
+        public virtual TObjectName getIndexName()
         {
             return indexName;
         }
 
-        public virtual aw getRecordName()
+        public virtual TObjectName getRecordName()
         {
             return recordName;
         }
@@ -201,7 +201,7 @@ namespace gudusoft.gsqlparser.stmt
             // Runs the two-argument init first, so the body and the index or condition are set
             // before the cursor name.
             init(arg1, arg2);
-            cursorName = (aw)arg3;
+            cursorName = (TObjectName)arg3;
         }
 
         public override void init(object arg1, object arg2, object arg3, object arg4)
@@ -213,7 +213,7 @@ namespace gudusoft.gsqlparser.stmt
             upper_bound = (TExpression)arg4;
         }
 
-        public virtual aw getCursorName()
+        public virtual TObjectName getCursorName()
         {
             return cursorName;
         }
@@ -331,12 +331,12 @@ namespace gudusoft.gsqlparser.stmt
             return;
         }
 
-        public virtual void setIndexName(aw indexName)
+        public virtual void setIndexName(TObjectName indexName)
         {
             this.indexName = indexName;
         }
 
-        public virtual void setRecordName(aw recordName)
+        public virtual void setRecordName(TObjectName recordName)
         {
             this.recordName = recordName;
         }
@@ -351,7 +351,7 @@ namespace gudusoft.gsqlparser.stmt
             this.upper_bound = upper_bound;
         }
 
-        public virtual void setCursorName(aw cursorName)
+        public virtual void setCursorName(TObjectName cursorName)
         {
             this.cursorName = cursorName;
         }

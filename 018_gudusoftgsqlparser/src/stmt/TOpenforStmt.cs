@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt
 
 		private gudusoft.gsqlparser.nodes.TSelectSqlNode selectSqlNode;
 
-		private gudusoft.gsqlparser.nodes.aw cursorVariableName;
+		private gudusoft.gsqlparser.nodes.TObjectName cursorVariableName;
 
 		private gudusoft.gsqlparser.nodes.TExpression dynamic_string;
 
@@ -28,7 +28,7 @@ namespace gudusoft.gsqlparser.stmt
 			this.selectSqlNode = null;
 			this.cursorVariableName = null;
 			this.dynamic_string = null;
-			this.sqlstatementtype = (ESqlStatementType.fvo);
+			this.sqlstatementtype = (ESqlStatementType.sst_openforstmt);
 		}
 
 		/// <summary>
@@ -74,7 +74,7 @@ namespace gudusoft.gsqlparser.stmt
 		})]
 		public override void init(object arg1, object arg2)
 		{
-			this.cursorVariableName = (gudusoft.gsqlparser.nodes.aw)arg1;
+			this.cursorVariableName = (gudusoft.gsqlparser.nodes.TObjectName)arg1;
 			if (arg2 is TSelectSqlStatement)
 			{
 				this.subquery = (TSelectSqlStatement)arg2;
@@ -127,7 +127,7 @@ namespace gudusoft.gsqlparser.stmt
 		}
 
 		[LineNumberTable((ushort)79)]
-		public virtual gudusoft.gsqlparser.nodes.aw getCursorVariableName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getCursorVariableName()
 		{
 			return this.cursorVariableName;
 		}
@@ -177,7 +177,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			159, 115, 66, 104
 		})]
-		public virtual void setCursorVariableName(gudusoft.gsqlparser.nodes.aw cursorVariableName)
+		public virtual void setCursorVariableName(gudusoft.gsqlparser.nodes.TObjectName cursorVariableName)
 		{
 			this.cursorVariableName = cursorVariableName;
 		}

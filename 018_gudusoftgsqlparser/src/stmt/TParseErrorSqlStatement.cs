@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt
 
         public TParseErrorSqlStatement(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.fua;
+            sqlstatementtype = ESqlStatementType.sstinvalid;
         }
 
         public override int doParseStatement(TCustomSqlStatement psql)

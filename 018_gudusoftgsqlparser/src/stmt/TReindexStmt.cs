@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt
 
 		public TReindexStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstreindex;
+			sqlstatementtype = ESqlStatementType.sstReindex;
 		}
 
 		internal virtual void buildsql()

@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt {
 
         public TRenameStmt(EDbVendor dbvendor) : base(dbvendor) {
             this.objectType = EDbObjectType.table;
-            this.sqlstatementtype = ESqlStatementType.sstRename;
+            this.sqlstatementtype = ESqlStatementType.sstrename;
         }
         
         public virtual TObjectName getOldName() {

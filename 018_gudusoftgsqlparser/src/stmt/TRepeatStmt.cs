@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt
         public TRepeatStmt(EDbVendor dbvendor) : base(dbvendor)
         {
             condition = null;
-            sqlstatementtype = ESqlStatementType.fwf;
+            sqlstatementtype = ESqlStatementType.sstRepeat;
         }
 
         internal virtual void buildsql()

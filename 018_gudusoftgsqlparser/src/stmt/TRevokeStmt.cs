@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.stmt
 		public TRevokeStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
 				
-			sqlstatementtype = ESqlStatementType.sstrevoke;
+			sqlstatementtype = ESqlStatementType.sstRevoke;
 		}
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt
 
         public TShowProcedure(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.sstshowprocedure;
+            sqlstatementtype = ESqlStatementType.sstShowProcedure;
         }
 
         public virtual TProcedureName getProcedureName()

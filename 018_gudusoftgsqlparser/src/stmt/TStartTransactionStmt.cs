@@ -3,7 +3,7 @@ namespace gudusoft.gsqlparser.stmt {
 {
 
      public TStartTransactionStmt(EDbVendor dbvendor) : base(dbvendor){
-	     sqlstatementtype  = ESqlStatementType.ibi;
+	     sqlstatementtype  = ESqlStatementType.sstStartTransaction;
       }
 	  
           /// <summary>

@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser.stmt
         {
             procHandle = null;
             parameterDeclarations = null;
-            sqlstatementtype = ESqlStatementType.sstbegin;
+            sqlstatementtype = ESqlStatementType.sstBegin;
         }
 
         public virtual void setParameterDeclarations(TParameterDeclarationList parameterDeclarations)

@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			return objectType;
 		}
-		public virtual gudusoft.gsqlparser.nodes.aw getVariableName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getVariableName()
 		{
 			return variableName;
 		}
@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			return nameList;
 		}
-		private gudusoft.gsqlparser.nodes.aw variableName;
+		private gudusoft.gsqlparser.nodes.TObjectName variableName;
 		private gudusoft.gsqlparser.nodes.TObjectNameList nameList;
 		private EDbObjectType objectType;
 		

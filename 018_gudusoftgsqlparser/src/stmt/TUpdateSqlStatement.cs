@@ -39,7 +39,7 @@ namespace gudusoft.gsqlparser.stmt
             referenceJoins = null;
             orderByClause = null;
             limitClause = null;
-            sqlstatementtype = ESqlStatementType.fud;
+            sqlstatementtype = ESqlStatementType.sstupdate;
         }
 
         public virtual TInsertSqlStatement getInsertSqlStatement()

@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.stmt
             schemaName = null;
             databaseName = null;
             schemaFlag = false;
-            sqlstatementtype = ESqlStatementType.sstmssqlUse;
+            sqlstatementtype = ESqlStatementType.sstmssqluse;
         }
         public virtual TObjectName getDatabaseName()
         {

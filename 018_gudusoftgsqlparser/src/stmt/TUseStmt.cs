@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt
 	[Obsolete]
 	public class TUseStmt:TCustomSqlStatement
 	{
-		public virtual gudusoft.gsqlparser.nodes.aw getDbObjectName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getDbObjectName()
 		{
 			return dbObjectName;
 		}
@@ -16,13 +16,13 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			return dbObjectType;
 		}
-		private gudusoft.gsqlparser.nodes.aw dbObjectName;
+		private gudusoft.gsqlparser.nodes.TObjectName dbObjectName;
 		private EDbObjectType dbObjectType;
 		
 		public TUseStmt(EDbVendor dbvendor):base(dbvendor)
 		{
 			dbObjectName = null;
-			sqlstatementtype = ESqlStatementType.sstuse;
+			sqlstatementtype = ESqlStatementType.sstUse;
 		}
 		
 		public override int doParseStatement(TCustomSqlStatement psql)
@@ -36,7 +36,7 @@ namespace gudusoft.gsqlparser.stmt
 			base.doParseStatement(psql);
 			
 			
-			dbObjectName = (gudusoft.gsqlparser.nodes.aw) tp.node1;
+			dbObjectName = (gudusoft.gsqlparser.nodes.TObjectName) tp.node1;
 			dbObjectName.setDbObjectType(tp.objectType);
 			dbObjectType = tp.objectType;
 			
@@ -76,7 +76,7 @@ namespace gudusoft.gsqlparser.stmt
 			v.preVisit(this);
 			v.postVisit(this);
 		}
-		virtual public void  setDbObjectName(gudusoft.gsqlparser.nodes.aw dbObjectName)
+		virtual public void  setDbObjectName(gudusoft.gsqlparser.nodes.TObjectName dbObjectName)
 		{
 			this.dbObjectName = dbObjectName;
 		}

@@ -18,7 +18,7 @@ public class TVacuumStmt : TCustomSqlStatement {
      */
     public TVacuumStmt(EDbVendor dbvendor) : base(dbvendor) {
         tableName = null;
-        sqlstatementtype = ESqlStatementType.sstvacuum;
+        sqlstatementtype = ESqlStatementType.sstVacuum;
     }
 
     internal virtual void buildsql() {

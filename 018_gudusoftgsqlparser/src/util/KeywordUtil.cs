@@ -2,7 +2,7 @@ using System;
 
 namespace gudusoft.gsqlparser.util
 {
-	using aw = gudusoft.gsqlparser.nodes.aw;
+	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
 	using IKVM.Runtime;
 
 
@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.util
         /// Returns false when the node or its parser is null; otherwise checks the last part of the
         /// node's name against every known version of the parser's vendor.
         /// </summary>
-        public static bool isKeyword(aw @object)
+        public static bool isKeyword(TObjectName @object)
         {
             if (@object == null || @object.getGsqlparser() == null)
             {

@@ -80,7 +80,7 @@ namespace gudusoft.gsqlparser.nodes.functions
         public override void  init(System.Object arg1, System.Object arg2, System.Object arg3, object arg4)
 		{
 			functionType = EFunctionType.egr;
-            setFunctionName((gudusoft.gsqlparser.nodes.aw)arg1);
+            setFunctionName((gudusoft.gsqlparser.nodes.TObjectName)arg1);
 			argument = (TExpression) arg2;
 			orderBy = (TOrderBy) arg3;
 			limitExpr = (TExpression) arg4;

@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser.nodes.functions
 		
 		public override void  init(object arg1, object arg2, object arg3)
 		{
-			this.functionName = (gudusoft.gsqlparser.nodes.aw) ((gudusoft.gsqlparser.nodes.aw) arg1);
+			this.functionName = (gudusoft.gsqlparser.nodes.TObjectName) ((gudusoft.gsqlparser.nodes.TObjectName) arg1);
 			tableRef = (TFromTable) ((TFromTable) arg2);
 			// Options are kept as an untyped list; its elements are not checked here.
 			unpackOptions = (java.util.ArrayList) arg3;

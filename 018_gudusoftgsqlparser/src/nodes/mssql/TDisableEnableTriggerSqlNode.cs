@@ -7,10 +7,10 @@ namespace gudusoft.gsqlparser.nodes.mssql
     public class TDisableEnableTriggerSqlNode : global::gudusoft.gsqlparser.nodes.TParseTreeNode
     {
         private global::gudusoft.gsqlparser.ESqlStatementType sqlStatementType;
-        private global::gudusoft.gsqlparser.aw triggerName;
+        private global::gudusoft.gsqlparser.nodes.TObjectName triggerName;
 
         [global::IKVM.Attributes.LineNumberTableAttribute(21)]
-        public virtual global::gudusoft.gsqlparser.aw getTriggerName()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getTriggerName()
         {
             return this.triggerName;
         }
@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
             159, 136, 98, 109})]
         public override void init(object arg1)
         {
-            this.triggerName = (global::gudusoft.gsqlparser.aw)arg1;
+            this.triggerName = (global::gudusoft.gsqlparser.nodes.TObjectName)arg1;
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
     /// </summary>
     public class TMssqlRevertSqlNode : global::gudusoft.gsqlparser.nodes.TParseTreeNode
     {
-        private global::gudusoft.gsqlparser.aw cookie;
+        private global::gudusoft.gsqlparser.nodes.TObjectName cookie;
 
         [global::IKVM.Attributes.LineNumberTableAttribute(6)]
         public TMssqlRevertSqlNode() : 
@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(10)]
-        public virtual global::gudusoft.gsqlparser.aw getCookie()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getCookie()
         {
             return this.cookie;
         }
@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
         public override void init(object arg1)
         {
             // A cast, not a copy. Null is kept when no cookie was given.
-            this.cookie = (global::gudusoft.gsqlparser.aw)arg1;
+            this.cookie = (global::gudusoft.gsqlparser.nodes.TObjectName)arg1;
         }
     }
 }

@@ -6,8 +6,8 @@ namespace gudusoft.gsqlparser.nodes.mssql
     /// </summary>
     public class TPeriodForClause : global::gudusoft.gsqlparser.nodes.TParseTreeNode
     {
-        private global::gudusoft.gsqlparser.aw sysStartTimeObjectName;
-        private global::gudusoft.gsqlparser.aw sysEndTimeObjectName;
+        private global::gudusoft.gsqlparser.nodes.TObjectName sysStartTimeObjectName;
+        private global::gudusoft.gsqlparser.nodes.TObjectName sysEndTimeObjectName;
         [global::IKVM.Attributes.SignatureAttribute("Ljava/util/ArrayList<Lgudusoft/gsqlparser/nodes/TColumnDefinition;>;")]
         private global::java.util.ArrayList temporalColumnDefinitionList;
 
@@ -16,8 +16,8 @@ namespace gudusoft.gsqlparser.nodes.mssql
         public override void init(object arg1, object arg2)
         {
             // Order matters: arg1 is the start column and arg2 is the end column.
-            this.sysStartTimeObjectName = (global::gudusoft.gsqlparser.aw)arg1;
-            this.sysEndTimeObjectName = (global::gudusoft.gsqlparser.aw)arg2;
+            this.sysStartTimeObjectName = (global::gudusoft.gsqlparser.nodes.TObjectName)arg1;
+            this.sysEndTimeObjectName = (global::gudusoft.gsqlparser.nodes.TObjectName)arg2;
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(7)]
@@ -28,13 +28,13 @@ namespace gudusoft.gsqlparser.nodes.mssql
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(20)]
-        public virtual global::gudusoft.gsqlparser.aw getSysStartTimeObjectName()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getSysStartTimeObjectName()
         {
             return this.sysStartTimeObjectName;
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(24)]
-        public virtual global::gudusoft.gsqlparser.aw getSysEndTimeObjectName()
+        public virtual global::gudusoft.gsqlparser.nodes.TObjectName getSysEndTimeObjectName()
         {
             return this.sysEndTimeObjectName;
         }

@@ -6,20 +6,20 @@ namespace gudusoft.gsqlparser.nodes.mysql
 	/// </summary>
 	public class TDeallocatePrepareSqlNode:TParseTreeNode
 	{
-		private aw stmtName;
+		private TObjectName stmtName;
 		public TDeallocatePrepareSqlNode()
 		{
 		}
 		
-		public virtual aw getStmtName()
+		public virtual TObjectName getStmtName()
 		{
 			return stmtName;
 		}
 
 		public override void init(System.Object arg1)
 		{
-			// The argument must be an aw; anything else throws on the cast.
-			stmtName = (aw) arg1;
+			// The argument must be an TObjectName; anything else throws on the cast.
+			stmtName = (TObjectName) arg1;
 		}
 	}
 }

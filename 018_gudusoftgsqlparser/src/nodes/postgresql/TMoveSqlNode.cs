@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.nodes.postgresql
 	/// </summary>
 	public class TMoveSqlNode : TParseTreeNode
 	{
-		private aw cursorName;
+		private TObjectName cursorName;
 
 		private TConstant moveCount;
 
@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.nodes.postgresql
 		}
 
 		[LineNumberTable(15)]
-		public virtual aw getCursorName()
+		public virtual TObjectName getCursorName()
 		{
 			return cursorName;
 		}
@@ -39,9 +39,9 @@ namespace gudusoft.gsqlparser.nodes.postgresql
 		public override void init(object arg1)
 		{
 			// Any other argument type is ignored and leaves both fields unchanged.
-			if (arg1 is aw)
+			if (arg1 is TObjectName)
 			{
-				cursorName = (aw)arg1;
+				cursorName = (TObjectName)arg1;
 			}
 			else if (arg1 is TConstant)
 			{

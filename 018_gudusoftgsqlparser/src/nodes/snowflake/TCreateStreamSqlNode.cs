@@ -53,9 +53,9 @@ namespace gudusoft.gsqlparser.nodes.snowflake
 
 		private int append_only;
 
-		private aw streamName;
+		private TObjectName streamName;
 
-		private aw tableName;
+		private TObjectName tableName;
 
 		private TCreateStreamStmt.ECreateOnObjectType createOnObjectType;
 
@@ -88,13 +88,13 @@ namespace gudusoft.gsqlparser.nodes.snowflake
 		}
 
 		[LineNumberTable(39)]
-		public virtual aw getStreamName()
+		public virtual TObjectName getStreamName()
 		{
 			return this.streamName;
 		}
 
 		[LineNumberTable(35)]
-		public virtual aw getTableName()
+		public virtual TObjectName getTableName()
 		{
 			return this.tableName;
 		}
@@ -130,11 +130,11 @@ namespace gudusoft.gsqlparser.nodes.snowflake
 			// arg1, arg2 and arg3 must all be non-null. The ordinal lookup and both
 			// setDbObjectType calls dereference them.
 			this.createOnObjectType = (TCreateStreamStmt.ECreateOnObjectType)arg1;
-			this.streamName = (aw)arg2;
+			this.streamName = (TObjectName)arg2;
 			// The stream name is always tagged as cgs, whatever kind of object the stream is
 			// created on.
 			this.streamName.setDbObjectType(EDbObjectType.cgs);
-			this.tableName = (aw)arg3;
+			this.tableName = (TObjectName)arg3;
 
 			TCreateStreamStmt.ECreateOnObjectType ecreateOnObjectType = this.createOnObjectType;
 			int n = OrdinalSwitchMap.caseByOrdinal[ecreateOnObjectType.ordinal()];

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
     /// </summary>
     public class TCreateTaskSqlNode : TParseTreeNode
     {
-        private aw taskName;
+        private TObjectName taskName;
         private TStatementSqlNode sqlNode;
         [s("Ljava/util/ArrayList<Lgudusoft/gsqlparser/nodes/snowflake/TTaskOption;>;")]
         private java.util.ArrayList taskOptionList;
@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         [LineNumberTable(new byte[] { 159, 137, 130, 109 })]
         public override void init(object arg1)
         {
-            this.taskName = (aw)arg1;
+            this.taskName = (TObjectName)arg1;
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         }
 
         [LineNumberTable(18)]
-        public virtual aw getTaskName()
+        public virtual TObjectName getTaskName()
         {
             return this.taskName;
         }

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
     /// </summary>
     public class TStageReference : TParseTreeNode
     {
-        private aw stageName;
+        private TObjectName stageName;
         private TPathSqlNode stagePath;
         [s("Ljava/util/ArrayList<Lgudusoft/gsqlparser/nodes/TNameValuePair;>;")]
         private java.util.ArrayList stageParams;
@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         }
 
         [LineNumberTable(17)]
-        public virtual aw getStageName()
+        public virtual TObjectName getStageName()
         {
             return this.stageName;
         }
@@ -57,7 +57,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         [LineNumberTable(new byte[] { 159, 134, 98, 109 })]
         public override void init(object arg1)
         {
-            this.stageName = (aw)arg1;
+            this.stageName = (TObjectName)arg1;
         }
 
         /// <summary>
@@ -67,14 +67,14 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         [LineNumberTable(new byte[] { 159, 133, 66, 109, 109 })]
         public override void init(object arg1, object arg2)
         {
-            this.stageName = (aw)arg1;
+            this.stageName = (TObjectName)arg1;
             this.stagePath = (TPathSqlNode)arg2;
         }
 
         [LineNumberTable(new byte[] { 159, 132, 66, 109, 109, 109 })]
         public override void init(object arg1, object arg2, object arg3)
         {
-            this.stageName = (aw)arg1;
+            this.stageName = (TObjectName)arg1;
             this.stagePath = (TPathSqlNode)arg2;
             this.stageParams = (java.util.ArrayList)arg3;
         }

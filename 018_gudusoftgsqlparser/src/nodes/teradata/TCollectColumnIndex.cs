@@ -17,11 +17,11 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		private bool column;
 		private bool unique;
 		private bool all;
-		private gudusoft.gsqlparser.nodes.aw columnName;
-		private gudusoft.gsqlparser.nodes.aw indexName;
+		private gudusoft.gsqlparser.nodes.TObjectName columnName;
+		private gudusoft.gsqlparser.nodes.TObjectName indexName;
 		private TObjectNameList columnNameList;
-		private gudusoft.gsqlparser.nodes.aw orderByColumnName;
-		private gudusoft.gsqlparser.nodes.aw statisticsName;
+		private gudusoft.gsqlparser.nodes.TObjectName orderByColumnName;
+		private gudusoft.gsqlparser.nodes.TObjectName statisticsName;
 		public TCollectColumnIndex()
 		{
 			index = false;
@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			return all;
 		}
 		
-		virtual public void  setColumnName(gudusoft.gsqlparser.nodes.aw columnName)
+		virtual public void  setColumnName(gudusoft.gsqlparser.nodes.TObjectName columnName)
 		{
 			this.columnName = columnName;
 		}
@@ -50,7 +50,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			this.columnNameList = columnNameList;
 		}
 		
-		virtual public void  setIndexName(gudusoft.gsqlparser.nodes.aw indexName)
+		virtual public void  setIndexName(gudusoft.gsqlparser.nodes.TObjectName indexName)
 		{
 			this.indexName = indexName;
 		}
@@ -70,22 +70,22 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			this.unique = unique;
 		}
 		
-		virtual public void  setOrderByColumnName(gudusoft.gsqlparser.nodes.aw orderByColumnName)
+		virtual public void  setOrderByColumnName(gudusoft.gsqlparser.nodes.TObjectName orderByColumnName)
 		{
 			this.orderByColumnName = orderByColumnName;
 		}
 		
-		virtual public void  setStatisticsName(gudusoft.gsqlparser.nodes.aw statisticsName)
+		virtual public void  setStatisticsName(gudusoft.gsqlparser.nodes.TObjectName statisticsName)
 		{
 			this.statisticsName = statisticsName;
 		}
 		
-		virtual public gudusoft.gsqlparser.nodes.aw getColumnName()
+		virtual public gudusoft.gsqlparser.nodes.TObjectName getColumnName()
 		{
 			return columnName;
 		}
 		
-		virtual public gudusoft.gsqlparser.nodes.aw getIndexName()
+		virtual public gudusoft.gsqlparser.nodes.TObjectName getIndexName()
 		{
 			return indexName;
 		}
@@ -105,12 +105,12 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			return unique;
 		}
 		
-		virtual public gudusoft.gsqlparser.nodes.aw getOrderByColumnName()
+		virtual public gudusoft.gsqlparser.nodes.TObjectName getOrderByColumnName()
 		{
 			return orderByColumnName;
 		}
 		
-		virtual public gudusoft.gsqlparser.nodes.aw getStatisticsName()
+		virtual public gudusoft.gsqlparser.nodes.TObjectName getStatisticsName()
 		{
 			return statisticsName;
 		}

@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 	/// </summary>
 	public class TCollectFromOption : TParseTreeNode
 	{
-		virtual public gudusoft.gsqlparser.nodes.aw getColumnName()
+		virtual public gudusoft.gsqlparser.nodes.TObjectName getColumnName()
 		{
 			return columnName;
 		}
@@ -16,13 +16,13 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			return columnNameList;
 		}
 		
-		virtual public gudusoft.gsqlparser.nodes.aw getTableName()
+		virtual public gudusoft.gsqlparser.nodes.TObjectName getTableName()
 		{
 			return tableName;
 		}
 		
-		private gudusoft.gsqlparser.nodes.aw tableName;
-		private gudusoft.gsqlparser.nodes.aw columnName;
+		private gudusoft.gsqlparser.nodes.TObjectName tableName;
+		private gudusoft.gsqlparser.nodes.TObjectName columnName;
 		private TObjectNameList columnNameList;
 		public TCollectFromOption()
 		{
@@ -30,18 +30,18 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		
 		public override void  init(object arg1)
 		{
-			tableName = (gudusoft.gsqlparser.nodes.aw)((gudusoft.gsqlparser.nodes.aw) arg1);
+			tableName = (gudusoft.gsqlparser.nodes.TObjectName)((gudusoft.gsqlparser.nodes.TObjectName) arg1);
 		}
 		
 		/// <summary>
-		/// The second argument decides which field is filled: an aw goes to columnName, anything
+		/// The second argument decides which field is filled: an TObjectName goes to columnName, anything
 		/// else is cast to a list and throws if it is not one.
 		/// </summary>
 		public override void  init(object arg1, object arg2)
 		{
 			init(arg1);
-			if (arg2 is gudusoft.gsqlparser.nodes.aw)
-				columnName = (gudusoft.gsqlparser.nodes.aw) arg2;
+			if (arg2 is gudusoft.gsqlparser.nodes.TObjectName)
+				columnName = (gudusoft.gsqlparser.nodes.TObjectName) arg2;
 			else
 				columnNameList = (TObjectNameList) arg2;
 		}
@@ -61,12 +61,12 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			v.postVisit(this);
 		}
 		
-		virtual public void  setTableName(gudusoft.gsqlparser.nodes.aw tableName)
+		virtual public void  setTableName(gudusoft.gsqlparser.nodes.TObjectName tableName)
 		{
 			this.tableName = tableName;
 		}
 		
-		virtual public void setColumnName(gudusoft.gsqlparser.nodes.aw columnName)
+		virtual public void setColumnName(gudusoft.gsqlparser.nodes.TObjectName columnName)
 		{
 			this.columnName = columnName;
 		}

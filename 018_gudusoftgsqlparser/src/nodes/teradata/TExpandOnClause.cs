@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 
         private TExpression byIntervalLiteral;
 
-        private aw anchorName;
+        private TObjectName anchorName;
 
         private TConstant timeLiteral;
 
@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
             }
             else if (dummy.int1 == 2)
             {
-                anchorName = (aw)dummy.node1;
+                anchorName = (TObjectName)dummy.node1;
                 // A null node2 leaves any period expression set earlier in place.
                 if (dummy.node2 != null)
                 {
@@ -113,7 +113,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
         }
 
         [LineNumberTable(36)]
-        public virtual aw getAnchorName()
+        public virtual TObjectName getAnchorName()
         {
             return anchorName;
         }
@@ -156,7 +156,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
         }
 
         [LineNumberTable(new byte[] { 159, 118, 98, 104 })]
-        public virtual void setAnchorName(aw anchorName)
+        public virtual void setAnchorName(TObjectName anchorName)
         {
             this.anchorName = anchorName;
         }

@@ -202,7 +202,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			}
 		}
 		private gudusoft.gsqlparser.nodes.teradata.TIndexDefinition.EIndexType indexType;
-		private aw indexName;
+		private TObjectName indexName;
 		private bool unique;
 		private bool primary;
 		private bool all;
@@ -214,7 +214,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		/// doParse then does nothing.
 		/// </summary>
 		private gudusoft.gsqlparser.nodes.TExpressionList partitionExprList;
-		private aw orderColumnName;
+		private TObjectName orderColumnName;
 		public virtual void setAll(bool all)
 		{
 			this.all = all;
@@ -223,7 +223,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		{
 			this.unique = unique;
 		}
-		public virtual void setOrderColumnName(aw orderColumnName)
+		public virtual void setOrderColumnName(TObjectName orderColumnName)
 		{
 			this.orderColumnName = orderColumnName;
 		}
@@ -296,7 +296,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		public override void init(object arg1, object arg2, object arg3)
 		{
 			this.init(arg1, arg2);
-			this.indexName = (aw)arg3;
+			this.indexName = (TObjectName)arg3;
 		}
 		public virtual bool isAll()
 		{
@@ -306,11 +306,11 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		{
 			return this.indexColumns;
 		}
-		public virtual aw getIndexName()
+		public virtual TObjectName getIndexName()
 		{
 			return this.indexName;
 		}
-		public virtual aw getOrderColumnName()
+		public virtual TObjectName getOrderColumnName()
 		{
 			return this.orderColumnName;
 		}
@@ -340,7 +340,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			v.preVisit(this);
 			v.postVisit(this);
 		}
-		public virtual void setIndexName(aw indexName)
+		public virtual void setIndexName(TObjectName indexName)
 		{
 			this.indexName = indexName;
 		}

@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 	public class TSetSessionSqlNode : gudusoft.gsqlparser.nodes.TParseTreeNode
 	{
 		private gudusoft.gsqlparser.stmt.teradata.TTeradataSetSession.ESetSessionType setSessionType;
-		private aw databaseName;
+		private TObjectName databaseName;
 		public override void init(object arg1)
 		{
 			// arg1 must be an ESetSessionType; any other type makes the cast throw.
@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		{
 			return this.setSessionType;
 		}
-		public virtual aw getDatabaseName()
+		public virtual TObjectName getDatabaseName()
 		{
 			return this.databaseName;
 		}
@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 			this.init(arg1);
 			if (this.setSessionType == gudusoft.gsqlparser.stmt.teradata.TTeradataSetSession.ESetSessionType.itd)
 			{
-				this.databaseName = (aw)arg2;
+				this.databaseName = (TObjectName)arg2;
 			}
 		}
 	}

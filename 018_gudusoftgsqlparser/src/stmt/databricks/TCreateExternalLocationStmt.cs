@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.databricks {
         private string url;
         
         public TCreateExternalLocationStmt(EDbVendor dbvendor) : base(dbvendor) {
-            this.sqlstatementtype = ESqlStatementType.sstCreateExternalLocation;
+            this.sqlstatementtype = ESqlStatementType.sstCreateExternallocation;
         }
         
         public virtual string getUrl() {

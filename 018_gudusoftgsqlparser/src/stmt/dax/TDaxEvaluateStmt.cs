@@ -39,7 +39,7 @@ namespace gudusoft.gsqlparser.stmt.dax {
         
         public TDaxEvaluateStmt(EDbVendor dbvendor) : base(dbvendor) {
             this.startWithDefine = false;
-            this.sqlstatementtype = ESqlStatementType.sstDaxEvaluate;
+            this.sqlstatementtype = ESqlStatementType.sstdaxevaluate;
         }
         
         /// <summary>

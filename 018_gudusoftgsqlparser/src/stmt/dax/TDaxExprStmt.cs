@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt.dax
         public TDaxExprStmt(EDbVendor dbvendor)
             : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.sstDaxExpr;
+            sqlstatementtype = ESqlStatementType.sstdaxexpr;
         }
         public virtual TObjectName getVariableName()
         {

@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 		{
 			this.procedureName = null;
 			this.parameters = null;
-			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstDb2Call;
+			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstdb2call;
 		}
 
 		[LineNumberTable((ushort) 13)]

@@ -43,7 +43,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 			whenClauseItemList = null;
 			elseStatementList = null;
 
-			sqlstatementtype = ESqlStatementType.sstDb2Case;
+			sqlstatementtype = ESqlStatementType.sstdb2case;
 		}
 
 		internal override void  buildsql()

@@ -41,7 +41,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 			triggerName = null;
 			onTable = null;
 			whenExpr = null;
-			sqlstatementtype = ESqlStatementType.sstDb2CreateTrigger;
+			sqlstatementtype = ESqlStatementType.sstdb2createtrigger;
 		}
 
 		virtual internal  void  buildsql()

@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 			cursorName = null;
 			subquery = null;
 
-			sqlstatementtype = ESqlStatementType.sstDb2DeclareCursor;
+			sqlstatementtype = ESqlStatementType.sstdb2declarecursor;
 		}
 
 		internal override void  buildsql()

@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 			elseStmts = null;
 			elseIfList = null;
 
-			sqlstatementtype = ESqlStatementType.sstDb2If;
+			sqlstatementtype = ESqlStatementType.sstdb2if;
 		}
 
 		internal override void buildsql()

@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 		public TDb2IterateStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
 			this.labelName = null;
-			this.sqlstatementtype = ESqlStatementType.sstDb2Iterate;
+			this.sqlstatementtype = ESqlStatementType.sstdb2iterate;
 		}
 
 		[LineNumberTable((ushort) 15)]

@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 		{
 			labelName = null;
 
-			sqlstatementtype = ESqlStatementType.sstDb2Leave;
+			sqlstatementtype = ESqlStatementType.sstdb2leave;
 		}
 
 		/**

@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 	public class TDb2SetStmt : TCustomDb2Stmt
 	{
 		public TDb2SetStmt(EDbVendor dbvendor):base(dbvendor){
-			sqlstatementtype = ESqlStatementType.sstDb2Set;
+			sqlstatementtype = ESqlStatementType.sstdb2set;
 		}
 
 		/**

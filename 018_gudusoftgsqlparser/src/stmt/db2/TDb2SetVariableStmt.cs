@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt.db2
             : base(dbvendor)
         {
             exprList = null;
-            sqlstatementtype = ESqlStatementType.gso;
+            sqlstatementtype = ESqlStatementType.sstdb2set;
         }
 
         internal override void buildsql()

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt.db2
         public TDb2SqlVariableDeclaration(EDbVendor dbvendor) : base(dbvendor)
         {
             this.variables = null;
-            this.sqlstatementtype = ESqlStatementType.sstDb2SQLVariableDeclaration;
+            this.sqlstatementtype = ESqlStatementType.sstdb2sqlvariabledeclaration;
         }
 
         internal override void buildsql()

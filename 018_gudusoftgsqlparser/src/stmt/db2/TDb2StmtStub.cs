@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 
 		public TDb2StmtStub(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstDb2StmtStub;
+			sqlstatementtype = ESqlStatementType.sstdb2stmtstub;
 		}
 
 		virtual internal  void  buildsql()

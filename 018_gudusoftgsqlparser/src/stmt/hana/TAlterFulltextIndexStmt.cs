@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 
         public TAlterFulltextIndexStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hvc;
+            sqlstatementtype = ESqlStatementType.sstalterfulltextindex;
         }
 
         /// <summary>

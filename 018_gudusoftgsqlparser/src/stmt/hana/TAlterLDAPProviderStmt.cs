@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 
         public TAlterLDAPProviderStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hve;
+            sqlstatementtype = ESqlStatementType.sstalterldapprovider;
         }
 
         /// <summary>

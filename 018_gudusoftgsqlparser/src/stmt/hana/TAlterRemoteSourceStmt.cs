@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 
         public TAlterRemoteSourceStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hvi;
+            sqlstatementtype = ESqlStatementType.sstalterremotesource;
         }
 
         /// <summary>

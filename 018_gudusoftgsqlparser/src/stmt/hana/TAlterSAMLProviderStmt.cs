@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 
         public TAlterSAMLProviderStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hvj;
+            sqlstatementtype = ESqlStatementType.sstaltersamlprovider;
         }
 
         /// <summary>

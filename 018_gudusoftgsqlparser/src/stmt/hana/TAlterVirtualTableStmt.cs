@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 
         public TAlterVirtualTableStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hvq;
+            sqlstatementtype = ESqlStatementType.sstaltervirtualtable;
         }
 
         /// <summary>

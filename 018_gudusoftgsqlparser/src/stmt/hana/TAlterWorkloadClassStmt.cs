@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 
         public TAlterWorkloadClassStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hvr;
+            sqlstatementtype = ESqlStatementType.sstalterworkloadclass;
         }
 
         /// <summary>

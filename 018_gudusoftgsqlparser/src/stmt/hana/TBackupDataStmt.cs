@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 
         public TBackupDataStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hvx;
+            sqlstatementtype = ESqlStatementType.sstbackupdata;
         }
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt.hana
 			base(dbvendor)
 		{
 
-			sqlstatementtype = ESqlStatementType.sstcreateldapprovider;
+			sqlstatementtype = ESqlStatementType.sstcreateLDAPProvider;
 		}
 		
 

@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.stmt.hive {
             159, 137, 98, 106, 108
         })]
         public THiveGrantRole(EDbVendor dbvendor) : base(dbvendor) {
-            this.sqlstatementtype = ESqlStatementType.sstgrant;
+            this.sqlstatementtype = ESqlStatementType.sstGrant;
         }
 
         [LineNumberTable(26)]

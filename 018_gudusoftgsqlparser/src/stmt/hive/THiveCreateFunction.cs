@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.hive
 		public THiveCreateFunction(EDbVendor dbvendor) : base(dbvendor)
 		{
 			functionName = null;
-			sqlstatementtype = ESqlStatementType.sstHiveCreateFunction;
+			sqlstatementtype = ESqlStatementType.ssthiveCreateFunction;
 		}
 		public virtual TObjectName getAsName()
 		{

@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.stmt.hive
 		private TObjectName roleName;
 		public THiveCreateRole(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstHiveCreateRole;
+			sqlstatementtype = ESqlStatementType.ssthiveCreateRole;
 		}
 		public virtual TObjectName getRoleName()
 		{

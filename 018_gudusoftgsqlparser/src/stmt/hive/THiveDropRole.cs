@@ -16,7 +16,7 @@ public class THiveDropRole : TCustomSqlStatement
 
 	public THiveDropRole(EDbVendor dbvendor) : base(dbvendor)
 	{
-		sqlstatementtype = ESqlStatementType.sstHiveDropRole;
+		sqlstatementtype = ESqlStatementType.ssthiveDropRole;
 	}
 
 	public virtual TObjectName getRoleName()

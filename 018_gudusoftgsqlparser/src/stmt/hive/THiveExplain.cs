@@ -21,7 +21,7 @@ public class THiveExplain : TCustomSqlStatement
 
 	public THiveExplain(EDbVendor dbvendor) : base(dbvendor)
 	{
-		sqlstatementtype = ESqlStatementType.sstHiveExplain;
+		sqlstatementtype = ESqlStatementType.ssthiveExplain;
 	}
 
 	public override int doParseStatement(TCustomSqlStatement psql)

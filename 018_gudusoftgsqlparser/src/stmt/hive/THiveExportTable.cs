@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.stmt.hive
 		}
 		public THiveExportTable(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstHiveExportTable;
+			sqlstatementtype = ESqlStatementType.ssthiveExportTable;
 		}
 		public override int doParseStatement(TCustomSqlStatement psql)
 		{

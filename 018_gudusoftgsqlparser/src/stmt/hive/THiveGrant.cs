@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.hive
 		private TSourceToken tableToken;
 		public THiveGrant(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstHiveGrant;
+			sqlstatementtype = ESqlStatementType.ssthiveGrant;
 		}
 		public virtual TPTNodeList getPrincipals()
 		{

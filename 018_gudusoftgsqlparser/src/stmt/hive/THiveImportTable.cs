@@ -25,7 +25,7 @@ public class THiveImportTable : TCustomSqlStatement
 	{
 		// External stays false unless the parsed node reports it.
 		external = false;
-		sqlstatementtype = ESqlStatementType.sstHiveImportTable;
+		sqlstatementtype = ESqlStatementType.ssthiveImportTable;
 	}
 
 	public virtual bool isExternal()

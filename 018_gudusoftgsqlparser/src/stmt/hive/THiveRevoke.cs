@@ -23,7 +23,7 @@ public class THiveRevoke : TCustomSqlStatement
 
 	public THiveRevoke(EDbVendor dbvendor) : base(dbvendor)
 	{
-		sqlstatementtype = ESqlStatementType.sstHiveRevoke;
+		sqlstatementtype = ESqlStatementType.ssthiveRevoke;
 	}
 
 	public virtual TPTNodeList<THivePrincipalName> getPrincipals()

@@ -18,7 +18,7 @@ public class THiveRevokeRole : TCustomSqlStatement
 
 	public THiveRevokeRole(EDbVendor dbvendor) : base(dbvendor)
 	{
-		sqlstatementtype = ESqlStatementType.sstHiveRevokeRole;
+		sqlstatementtype = ESqlStatementType.ssthiveRevokeRole;
 	}
 
 	public virtual TObjectNameList getRoleList()

@@ -16,7 +16,7 @@ public class THiveSet : TCustomSqlStatement
 
 	public THiveSet(EDbVendor dbvendor) : base(dbvendor)
 	{
-		sqlstatementtype = ESqlStatementType.sstHiveSet;
+		sqlstatementtype = ESqlStatementType.ssthiveSet;
 	}
 
 	public virtual TExpression getExpr()

@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.stmt.hive
 		private EHiveDescOption showOptions;
 		public THiveShow(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstHiveShow;
+			sqlstatementtype = ESqlStatementType.ssthiveShow;
 		}
 		public virtual TObjectName getDbName()
 		{

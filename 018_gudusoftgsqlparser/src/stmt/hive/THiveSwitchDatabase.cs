@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.hive
 		private TObjectName dbName;
 		public THiveSwitchDatabase(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstHiveSwitchDatabase;
+			sqlstatementtype = ESqlStatementType.ssthiveSwitchDatabase;
 		}
 		public virtual TObjectName getDbName()
 		{

@@ -15,7 +15,7 @@ public class THiveUnlockTable : TCustomSqlStatement
 
 	public THiveUnlockTable(EDbVendor dbvendor) : base(dbvendor)
 	{
-		sqlstatementtype = ESqlStatementType.sstHiveUnlockTable;
+		sqlstatementtype = ESqlStatementType.ssthiveUnlockTable;
 	}
 
 	public override int doParseStatement(TCustomSqlStatement psql)

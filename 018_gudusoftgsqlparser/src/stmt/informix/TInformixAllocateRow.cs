@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.informix
 
 		public TInformixAllocateRow(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstInformixAllocateRow;
+			sqlstatementtype = ESqlStatementType.sstinformixAllocateRow;
 		}
 
 		public override int doParseStatement(TCustomSqlStatement psql)

@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.informix
     })]
         public TInformixAlterFragment(EDbVendor dbvendor) : base(dbvendor)
         {
-            this.sqlstatementtype = ESqlStatementType.sstinformixalterfragment;
+            this.sqlstatementtype = ESqlStatementType.sstinformixAlterFragment;
         }
 
         [LineNumberTable(new byte[] { 

@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.informix
         public TInformixCreateTrigger(EDbVendor dbvendor)
             : base(dbvendor)
         {
-            this.sqlstatementtype = ESqlStatementType.sstinformixcreatetrigger;
+            this.sqlstatementtype = ESqlStatementType.sstinformixCreateTrigger;
         }
 
         [LineNumberTable(new byte[] { 

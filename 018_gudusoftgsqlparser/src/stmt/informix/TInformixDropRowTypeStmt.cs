@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.informix
         public TInformixDropRowTypeStmt(EDbVendor dbvendor)
             : base(dbvendor)
         {
-            this.sqlstatementtype = ESqlStatementType.sstinformixdroprowtype;
+            this.sqlstatementtype = ESqlStatementType.sstinformixDropRowType;
         }
 
         [LineNumberTable(new byte[] { 

@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.informix
 	{
 		public TInformixExecuteFunction(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinformixexecutefunction;
+			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinformixExecuteFunction;
 		}
 
 		public override int doParseStatement(TCustomSqlStatement psql)

@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.informix
 
 		public TInformixExecuteImmediate(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstInformixExecuteImmediate;
+			sqlstatementtype = ESqlStatementType.sstinformixExecuteImmediate;
 		}
 
 		public override int doParseStatement(TCustomSqlStatement psql)

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.informix
 	{
 		public TInformixExecuteStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinformixexecute;
+			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinformixExecute;
 		}
 
 		public override int doParseStatement(TCustomSqlStatement psql)

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt.mssql {
 
 		public TMssqlClose(EDbVendor dbvendor) : base(dbvendor) {
 			cursorName = null;
-			sqlstatementtype = ESqlStatementType.sstmssqlClose;
+			sqlstatementtype = ESqlStatementType.sstmssqlclose;
 		}
 
 		internal virtual void buildsql() {

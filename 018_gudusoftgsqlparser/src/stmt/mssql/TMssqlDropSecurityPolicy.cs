@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.mssql
 
 		public TMssqlDropSecurityPolicy(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstmssqldropsecuritypolicy;
+			sqlstatementtype = ESqlStatementType.sstmssqlDropSecurityPolicy;
 		}
 
 		internal virtual void buildsql()

@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.stmt.mssql
         public TMssqlEndConversation(EDbVendor dbvendor) : base(dbvendor)
         {
             conversationHandle = null;
-            sqlstatementtype = ESqlStatementType.sstmssqlEndConversation;
+            sqlstatementtype = ESqlStatementType.sstmssqlendconversation;
         }
 
         internal virtual void buildsql()

@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.stmt.mssql {
 		private TObjectName cookie;
 
 		public TMssqlExecuteAs(EDbVendor dbvendor) : base(dbvendor) {
-			sqlstatementtype = ESqlStatementType.sstmssqlExecuteAs;
+			sqlstatementtype = ESqlStatementType.sstmssqlexecuteas;
 		}
 
 		internal virtual void buildsql() {

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.stmt.mssql {
 		public TMssqlFetch(EDbVendor dbvendor) : base(dbvendor) {
 			cursorName = null;
 			variableNames = null;
-			sqlstatementtype = ESqlStatementType.sstmssqlFetch;
+			sqlstatementtype = ESqlStatementType.sstmssqlfetch;
 		}
 
 		internal virtual void buildsql() {

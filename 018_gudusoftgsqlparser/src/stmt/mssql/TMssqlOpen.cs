@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt.mssql
         public TMssqlOpen(EDbVendor dbvendor) : base(dbvendor)
         {
             cursorName = null;
-            sqlstatementtype = ESqlStatementType.sstmssqlOpen;
+            sqlstatementtype = ESqlStatementType.sstmssqlopen;
         }
 
         private TObjectName cursorName;

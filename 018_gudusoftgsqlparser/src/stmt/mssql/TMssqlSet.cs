@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser.stmt.mssql {
 			xmlMethod = null;
 			subquery = null;
 			setType = 0;
-			sqlstatementtype = ESqlStatementType.sstmssqlSet;
+			sqlstatementtype = ESqlStatementType.sstmssqlset;
 		}
 
 		internal virtual void buildsql() {

@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 			expr = null;
 			whenClauseItemList = null;
 			defaultStatementList = null;
-			sqlstatementtype = ESqlStatementType.sstmysqlCase;
+			sqlstatementtype = ESqlStatementType.sstmysqlcase;
 		}
 
 		internal override void buildsql()

@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 		{
 			returnDataType = null;
 			functionName = null;
-			sqlstatementtype = ESqlStatementType.sstmysqlCreateFunction;
+			sqlstatementtype = ESqlStatementType.sstmysqlcreatefunction;
 		}
 
 		internal virtual void buildsql()

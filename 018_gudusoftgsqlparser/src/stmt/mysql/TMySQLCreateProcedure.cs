@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 			: base(dbvendor)
 		{
 			procedureName = null;
-			sqlstatementtype = ESqlStatementType.sstmysqlCreateProcedure;
+			sqlstatementtype = ESqlStatementType.sstmysqlcreateprocedure;
 		}
 
 		internal virtual void buildsql()

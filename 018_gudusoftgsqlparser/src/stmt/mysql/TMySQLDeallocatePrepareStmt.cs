@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
     /// </summary>
     public class TMySQLDeallocatePrepareStmt : TCustomMySQLStmt
     {
-        private aw stmtName;
+        private TObjectName stmtName;
 
         public TMySQLDeallocatePrepareStmt(EDbVendor dbvendor)
             : base(dbvendor)
@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
             return 0;
         }
 
-        public virtual aw getStmtName()
+        public virtual TObjectName getStmtName()
         {
             return stmtName;
         }

@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 		{
 			cursorName = null;
 			variableNames = null;
-			sqlstatementtype = ESqlStatementType.sstmysqlFetchCursor;
+			sqlstatementtype = ESqlStatementType.sstmysqlfetchcursor;
 		}
 
 		internal override void buildsql()

@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
             thenStmts = null;
             defaultStmts = null;
             elseIfList = null;
-			sqlstatementtype = ESqlStatementType.gol;
+			sqlstatementtype = ESqlStatementType.sstmysqlifstmt;
 		}
 		override internal void buildsql() {
 		}

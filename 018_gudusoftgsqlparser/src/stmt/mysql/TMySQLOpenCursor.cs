@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 		
 		public TMySQLOpenCursor( EDbVendor dbvendor ) :base(dbvendor){
 			cursorName = null;
-			sqlstatementtype = ESqlStatementType.goi;
+			sqlstatementtype = ESqlStatementType.sstmysqlopencursor;
 		}
 
 		override internal void buildsql(){}

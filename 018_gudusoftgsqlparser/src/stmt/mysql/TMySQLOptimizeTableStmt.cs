@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 
 			: base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstmysqlOptimizeTable;
+			sqlstatementtype = ESqlStatementType.sstmysqloptimizetable;
 		}
 
 		public virtual TObjectNameList getTableNameList()

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 		public TMySQLShowStmt(EDbVendor dbvendor)
 			: base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstmysqlShow;
+			sqlstatementtype = ESqlStatementType.sstmysqlshow;
 		}
 
 		public override int doParseStatement(TCustomSqlStatement psql)

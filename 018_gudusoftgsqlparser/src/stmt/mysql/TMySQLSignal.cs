@@ -36,7 +36,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
         /// so visitors see only the statement itself.
         /// </summary>
         public TMySQLSignal(EDbVendor dbvendor):base(dbvendor){
-            sqlstatementtype = ESqlStatementType.goq;
+            sqlstatementtype = ESqlStatementType.sstmysqlsignal;
         }
 
         override internal void buildsql(){} 

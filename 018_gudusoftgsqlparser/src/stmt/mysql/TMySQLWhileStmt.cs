@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 			: base(dbvendor)
 		{
 			condition = null;
-			sqlstatementtype = ESqlStatementType.sstmysqlWhile;
+			sqlstatementtype = ESqlStatementType.sstmysqlwhile;
 		}
 
 		internal virtual void buildsql()

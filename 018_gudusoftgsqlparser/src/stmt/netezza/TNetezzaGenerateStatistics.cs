@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.stmt.netezza
 		})]
 		public TNetezzaGenerateStatistics(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstNetezzaGenerateStatistics;
+			this.sqlstatementtype = ESqlStatementType.sstnetezzaGenerateStatistics;
 		}
 		
 		[LineNumberTable(24)]

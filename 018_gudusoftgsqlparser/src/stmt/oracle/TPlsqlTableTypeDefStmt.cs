@@ -32,7 +32,7 @@ namespace gudusoft.gsqlparser.stmt.oracle
 			// without first checking for null.
 			notNull = Boolean.valueOf(false);
 			indexByDataType = null;
-			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstplsql_tableTypeDef;
+			this.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstplsql_tabletypedef;
 		}
 
 		public TPlsqlTableTypeDefStmt() : this(gudusoft.gsqlparser.EDbVendor.dbvdefaultvalue)

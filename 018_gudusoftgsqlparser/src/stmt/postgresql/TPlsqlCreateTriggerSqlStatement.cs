@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt.postgresql
 		public TPlsqlCreateTriggerSqlStatement(EDbVendor dbvendor) : base(dbvendor)
 		{
 			onTable = null;
-			sqlstatementtype = ESqlStatementType.hhd;
+			sqlstatementtype = ESqlStatementType.sstpostgresqlCreateTrigger;
 		}
 
 		public virtual TFunctionCall getFunctionCall()

@@ -11,13 +11,13 @@ namespace gudusoft.gsqlparser.stmt.presto
     /// </summary>
     public class TResetSessionStmt : TCustomSqlStatement
     {
-        private aw sessionName;
+        private TObjectName sessionName;
         public TResetSessionStmt(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.ifu;
+            sqlstatementtype = ESqlStatementType.sstResetSession;
         }
 
-        public virtual aw getSessionName()
+        public virtual TObjectName getSessionName()
         {
             return sessionName;
         }
@@ -48,7 +48,7 @@ namespace gudusoft.gsqlparser.stmt.presto
             return;
         }
 
-        public virtual void setSessionName(aw sessionName)
+        public virtual void setSessionName(TObjectName sessionName)
         {
             this.sessionName = sessionName;
         }

@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 		
 		public TRedshiftAnalyze(EDbVendor dbvendor):base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstredshiftanalyze;
+			sqlstatementtype = ESqlStatementType.sstredshiftAnalyze;
 		}
 		
 		public override int doParseStatement(TCustomSqlStatement psql)

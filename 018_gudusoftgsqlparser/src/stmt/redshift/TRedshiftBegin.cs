@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
     {
         public TRedshiftBegin(EDbVendor dbvendor) : base(dbvendor)
         {
-			sqlstatementtype = ESqlStatementType.sstRedshiftBegin;
+			sqlstatementtype = ESqlStatementType.sstredshiftBegin;
 		}
 
         public override int doParseStatement(TCustomSqlStatement psql)

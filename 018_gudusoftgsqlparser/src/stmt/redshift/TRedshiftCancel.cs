@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.stmt.redshift {
         private String message;
 
 		public TRedshiftCancel(EDbVendor dbvendor) : base(dbvendor) {
-			sqlstatementtype = ESqlStatementType.sstRedshiftCancel;
+			sqlstatementtype = ESqlStatementType.sstredshiftCancel;
 		}
 
         public virtual String getProcessId() {

@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 		/// </param>
 		public TRedshiftClose(EDbVendor dbvendor):base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstredshiftclose;
+			sqlstatementtype = ESqlStatementType.sstredshiftClose;
 		}
 		
 		/// <seealso cref="AbstractSqlParser.doparse">

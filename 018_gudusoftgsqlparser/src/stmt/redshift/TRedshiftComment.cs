@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
         }
 
         public TRedshiftComment(EDbVendor dbvendor) : base(dbvendor) {
-			sqlstatementtype = ESqlStatementType.sstRedshiftComment;
+			sqlstatementtype = ESqlStatementType.sstredshiftComment;
 		}
         
         public override int doParseStatement(TCustomSqlStatement psql)

@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 		public TRedshiftCommit(EDbVendor dbvendor):base(dbvendor)
 		{
 			// Carries no fields; the statement type alone identifies COMMIT.
-			sqlstatementtype = ESqlStatementType.sstredshiftcommit;
+			sqlstatementtype = ESqlStatementType.sstredshiftCommit;
 		}
 		
 		/// <seealso cref="AbstractSqlParser.doparse">

@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.stmt.redshift {
         }
 
         public TRedshiftCopy(EDbVendor dbvendor) : base(dbvendor) {
-            sqlstatementtype = ESqlStatementType.sstRedshiftCopy;
+            sqlstatementtype = ESqlStatementType.sstredshiftCopy;
         }
 
         public virtual TAuthorizationClause getAuthorizationClause() {

@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
         }
 
         public TRedshiftCreateSchema(EDbVendor dbvendor) : base(dbvendor) {
-            sqlstatementtype = ESqlStatementType.sstRedshiftCreateSchema;
+            sqlstatementtype = ESqlStatementType.sstredshiftCreateSchema;
         }
 
         public override int doParseStatement(TCustomSqlStatement psql) {

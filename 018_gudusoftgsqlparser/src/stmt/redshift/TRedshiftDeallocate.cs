@@ -26,7 +26,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 		/// </param>
 		public TRedshiftDeallocate(EDbVendor dbvendor):base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstredshiftdeallocate;
+			sqlstatementtype = ESqlStatementType.sstredshiftDeallocate;
 		}
 		
 		/// <returns> the planName </returns>

@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 
 		public TRedshiftDropSchema(EDbVendor dbvendor) : base(dbvendor)
         {
-			sqlstatementtype = ESqlStatementType.sstRedshiftDropSchema;
+			sqlstatementtype = ESqlStatementType.sstredshiftDropSchema;
 		}
 
         public override int doParseStatement(TCustomSqlStatement psql)

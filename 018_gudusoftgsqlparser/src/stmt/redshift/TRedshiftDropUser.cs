@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 		/// </param>
 		public TRedshiftDropUser(EDbVendor dbvendor):base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstredshiftdropuser;
+			sqlstatementtype = ESqlStatementType.sstredshiftDropUser;
 		}
 		
 		/// <returns> the userNameList </returns>

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.redshift {
         }
 
         public TRedshiftLock(EDbVendor dbvendor) : base(dbvendor) {
-            sqlstatementtype = ESqlStatementType.sstRedshiftLock;
+            sqlstatementtype = ESqlStatementType.sstredshiftLock;
         }
 
         public override int doParseStatement(TCustomSqlStatement psql) {

@@ -50,7 +50,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 		/// </param>
 		public TRedshiftPrepare(EDbVendor dbvendor):base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstredshiftprepare;
+			sqlstatementtype = ESqlStatementType.sstredshiftPrepare;
 		}
 		
 		/// <seealso cref="AbstractSqlParser.doparse">

@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 		public TRedshiftRollback(EDbVendor dbvendor):base(dbvendor)
 		{
 			// WORK and TRANSACTION are not recorded; the statement type alone marks ROLLBACK.
-			sqlstatementtype = ESqlStatementType.sstredshiftrollback;
+			sqlstatementtype = ESqlStatementType.sstredshiftRollback;
 		}
 		
 		/// <seealso cref="AbstractSqlParser.doparse">

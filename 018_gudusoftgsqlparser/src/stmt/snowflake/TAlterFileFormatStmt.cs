@@ -17,7 +17,7 @@ public class TAlterFileFormatStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
 
   public TAlterFileFormatStmt( gudusoft.gsqlparser.EDbVendor dbvendor ): base ( dbvendor )
   {
-    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstalterfileformat;
+    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstAlterFileFormat;
   }
 
   public virtual  void setFileFormatName( gudusoft.gsqlparser.nodes.TObjectName fileFormatName ){

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 136, 98, 106, 108})]
 		public TAlterNetworkPolicyStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstalternetworkpolicy;
+			this.sqlstatementtype = ESqlStatementType.sstAlterNetworkPolicy;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 138, 66, 104})]

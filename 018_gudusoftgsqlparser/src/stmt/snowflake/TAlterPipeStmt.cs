@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 139, 130, 106, 108})]
 		public TAlterPipeStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstalterpipe;
+			this.sqlstatementtype = ESqlStatementType.sstAlterPipe;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 137, 98, 104})]

@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 136, 162, 106, 108})]
 		public TAlterTaskStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstaltertask;
+			this.sqlstatementtype = ESqlStatementType.sstAlterTask;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 138, 130, 104})]

@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 128, 66, 202, 236, 61, 108})]
 		public TCreateFileFormatStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstcreatefileformat;
+			this.sqlstatementtype = ESqlStatementType.sstCreateFileFormat;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(52)]

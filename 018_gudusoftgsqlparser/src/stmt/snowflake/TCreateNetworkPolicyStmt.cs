@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 136, 130, 106, 108})]
 		public TCreateNetworkPolicyStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstcreatenetworkpolicy;
+			this.sqlstatementtype = ESqlStatementType.sstCreateNetworkPolicy;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 138, 98, 104})]

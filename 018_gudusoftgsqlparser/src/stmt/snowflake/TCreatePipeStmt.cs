@@ -12,7 +12,7 @@ public class TCreatePipeStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
   
   public TCreatePipeStmt( gudusoft.gsqlparser.EDbVendor dbvendor ): base ( dbvendor )
   {
-    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstcreatepipe;
+    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstCreatePipe;
   }
 
   public virtual  void setPipeName( gudusoft.gsqlparser.nodes.TObjectName pipeName ){

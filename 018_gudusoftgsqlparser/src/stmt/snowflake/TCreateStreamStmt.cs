@@ -38,7 +38,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 133, 66, 234, 41, 236, 91, 104, 232, 60, 108})]
 		public TCreateStreamStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstcreatestream;
+			this.sqlstatementtype = ESqlStatementType.sstCreateStream;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(32)]

@@ -14,7 +14,7 @@ public class TCreateTaskStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
 
   public TCreateTaskStmt( gudusoft.gsqlparser.EDbVendor dbvendor ): base ( dbvendor )
   {
-    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstcreatetask;
+    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstCreateTask;
   }
 
   public virtual  gudusoft.gsqlparser.stmt.TCustomSqlStatement getSqlStatement( ){

@@ -11,7 +11,7 @@ public class TCreateWarehouseStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
   private gudusoft.gsqlparser.nodes.TObjectName warehouseName;
   public TCreateWarehouseStmt( gudusoft.gsqlparser.EDbVendor dbvendor ): base ( dbvendor )
   {
-    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstcreatewarehouse;
+    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstCreateWarehouse;
   }
 
   public virtual  void setWarehouseName( gudusoft.gsqlparser.nodes.TObjectName warehouseName ){

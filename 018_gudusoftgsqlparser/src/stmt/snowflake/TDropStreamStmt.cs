@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 	/// </summary>
 	public class TDropStreamStmt : TCustomSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw streamName;
+		private gudusoft.gsqlparser.nodes.TObjectName streamName;
 
 		private bool ifExists;
 
@@ -26,7 +26,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 			this.ifExists = false;
 			this.cascade = false;
 			this.restrict = false;
-			this.sqlstatementtype = ESqlStatementType.iel;
+			this.sqlstatementtype = ESqlStatementType.sstDropStream;
 		}
 
 		[LineNumberTable(new byte[]
@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 			// The base parse runs before the name is read from the TDummy's node1.
 			base.doParseStatement(psql);
 			gudusoft.gsqlparser.nodes.TDummy tdummy = (gudusoft.gsqlparser.nodes.TDummy)base.rootNode;
-			this.streamName = (gudusoft.gsqlparser.nodes.aw)tdummy.node1;
+			this.streamName = (gudusoft.gsqlparser.nodes.TObjectName)tdummy.node1;
 			// The name is tagged with the stream object type so later consumers treat it as a
 			// stream, not a table; a null node1 would throw here.
 			this.streamName.setDbObjectType(EDbObjectType.cgs);
@@ -50,7 +50,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		}
 
 		[LineNumberTable((ushort)36)]
-		public virtual gudusoft.gsqlparser.nodes.aw getStreamName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getStreamName()
 		{
 			return this.streamName;
 		}

@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 136, 98, 106, 108})]
 		public TPutStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstput;
+			this.sqlstatementtype = ESqlStatementType.sstPut;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(17)]

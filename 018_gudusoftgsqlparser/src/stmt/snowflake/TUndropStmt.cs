@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 	/// </summary>
 	public class TUndropStmt : TCustomSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw dbObjectName;
+		private gudusoft.gsqlparser.nodes.TObjectName dbObjectName;
 
 		[LineNumberTable(new byte[]
 		{
@@ -15,20 +15,20 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		})]
 		public TUndropStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.ieg;
+			this.sqlstatementtype = ESqlStatementType.sstUndropDatabase;
 		}
 
 		[LineNumberTable(new byte[]
 		{
 			159, 138, 66, 104
 		})]
-		public virtual void setDbObjectName(gudusoft.gsqlparser.nodes.aw dbObjectName)
+		public virtual void setDbObjectName(gudusoft.gsqlparser.nodes.TObjectName dbObjectName)
 		{
 			this.dbObjectName = dbObjectName;
 		}
 
 		[LineNumberTable((ushort)21)]
-		public virtual gudusoft.gsqlparser.nodes.aw getDbObjectName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getDbObjectName()
 		{
 			return this.dbObjectName;
 		}
@@ -47,7 +47,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 			// object type.
 			base.doParseStatement(psql);
 			gudusoft.gsqlparser.nodes.TDummy tdummy = (gudusoft.gsqlparser.nodes.TDummy)base.rootNode;
-			this.dbObjectName = (gudusoft.gsqlparser.nodes.aw)tdummy.node1;
+			this.dbObjectName = (gudusoft.gsqlparser.nodes.TObjectName)tdummy.node1;
 			return 0;
 		}
 

@@ -11,7 +11,7 @@ public class TUseRole : gudusoft.gsqlparser.stmt.TCustomSqlStatement
 
   public TUseRole( gudusoft.gsqlparser.EDbVendor dbvendor ): base ( dbvendor )
   {
-    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstuserole;
+    sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstUseRole;
   }
 
 

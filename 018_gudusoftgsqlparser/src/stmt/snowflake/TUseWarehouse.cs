@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.LineNumberTableAttribute(new byte[]{159, 137, 66, 106, 108})]
 		public TUseWarehouse(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.sstusewarehouse;
+			this.sqlstatementtype = ESqlStatementType.sstUseWarehouse;
 		}
 
 		[global::IKVM.Attributes.LineNumberTableAttribute(16)]

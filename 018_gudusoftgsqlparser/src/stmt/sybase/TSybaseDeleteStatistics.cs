@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.sybase
 
 		public TSybaseDeleteStatistics(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstSybaseDeleteStatistics;
+			sqlstatementtype = ESqlStatementType.sstsybaseDeleteStatistics;
 		}
 
 		public virtual TObjectNameList getColumnList()

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt.sybase
 	{
 		public TSybaseUpdateIndexStatistics(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.sstSybaseUpdateIndexStatistics;
+			sqlstatementtype = ESqlStatementType.sstsybaseupdateindexstatistics;
 		}
 
 		public override int doParseStatement(TCustomSqlStatement psql)

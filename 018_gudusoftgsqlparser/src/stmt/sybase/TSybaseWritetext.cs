@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.sybase
 	  
 
       public TSybaseWritetext(EDbVendor dbvendor):base(dbvendor){
-      	 sqlstatementtype = ESqlStatementType.sstsybasewritetext;
+      	 sqlstatementtype = ESqlStatementType.sstsybaseWritetext;
       }
       
 

@@ -11,22 +11,22 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// </summary>
     public class TAllocateStmt : TCustomSqlStatement
     {
-        private aw procedureName;
+        private TObjectName procedureName;
     
-        private aw cursorName;
+        private TObjectName cursorName;
     
         public TAllocateStmt(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hdt;
+            sqlstatementtype = ESqlStatementType.sstAllocate;
         }
         
-        public virtual aw getCursorName()
+        public virtual TObjectName getCursorName()
         {
             return cursorName;
         }
         
-        public virtual aw getProcedureName()
+        public virtual TObjectName getProcedureName()
         {
             return procedureName;
         }
@@ -40,8 +40,8 @@ namespace gudusoft.gsqlparser.stmt.teradata
             // The TDummy root holds the cursor name in node1 and the procedure name in node2;
             // swapping them would swap the getters.
             TDummy parseTreeNode = (TDummy) rootNode;
-            cursorName = (aw) parseTreeNode.node1;
-            procedureName = (aw) parseTreeNode.node2;
+            cursorName = (TObjectName) parseTreeNode.node1;
+            procedureName = (TObjectName) parseTreeNode.node2;
             return 0;
         }
         

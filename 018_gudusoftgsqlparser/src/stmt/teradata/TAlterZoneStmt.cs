@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// </summary>
     public class TAlterZoneStmt : TCustomSqlStatement
     {
-        private aw zoneName;
+        private TObjectName zoneName;
 
         public TAlterZoneStmt(EDbVendor dbvendor) : 
             base(dbvendor)
@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             sqlstatementtype = ESqlStatementType.gwi;
         }
 
-        public virtual aw getZoneName()
+        public virtual TObjectName getZoneName()
         {
             return zoneName;
         }
@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             // The zone name must be in node1 of a TDummy root; any other root type makes the cast
             // throw.
             TDummy parseTreeNode = (TDummy) rootNode;
-            zoneName = (aw) parseTreeNode.node1;
+            zoneName = (TObjectName) parseTreeNode.node1;
             return 0;
         }
         

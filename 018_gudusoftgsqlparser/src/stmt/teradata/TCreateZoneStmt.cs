@@ -10,15 +10,15 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// </summary>
     public class TCreateZoneStmt : TCustomSqlStatement
     {
-        private aw zoneName;
+        private TObjectName zoneName;
 
         public TCreateZoneStmt(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.gxs;
+            sqlstatementtype = ESqlStatementType.sstcreatezone;
         }
 
-        public virtual aw getZoneName()
+        public virtual TObjectName getZoneName()
         {
             return zoneName;
         }
@@ -32,7 +32,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             // Expects a TDummy root with the zone name in node1; any other root type makes the
             // cast throw.
             TDummy parseTreeNode = (TDummy) rootNode;
-            zoneName = (aw) parseTreeNode.node1;
+            zoneName = (TObjectName) parseTreeNode.node1;
             return 0;
         }
         

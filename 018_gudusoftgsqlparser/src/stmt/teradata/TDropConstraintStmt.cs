@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 	/// </summary>
 	public class TDropConstraintStmt : TCustomSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw constraintName;
+		private gudusoft.gsqlparser.nodes.TObjectName constraintName;
 
 		[LineNumberTable(new byte[]
 		{
@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		})]
 		public TDropConstraintStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			this.sqlstatementtype = ESqlStatementType.gyl;
+			this.sqlstatementtype = ESqlStatementType.sstteradatadropconstraint;
 		}
 
 		[LineNumberTable(new byte[]
@@ -32,12 +32,12 @@ namespace gudusoft.gsqlparser.stmt.teradata
 			// type makes the cast throw.
 			base.doParseStatement(psql);
 			gudusoft.gsqlparser.nodes.TDummy tdummy = (gudusoft.gsqlparser.nodes.TDummy)base.rootNode;
-			this.constraintName = (gudusoft.gsqlparser.nodes.aw)tdummy.node1;
+			this.constraintName = (gudusoft.gsqlparser.nodes.TObjectName)tdummy.node1;
 			return 0;
 		}
 
 		[LineNumberTable((ushort)15)]
-		public virtual gudusoft.gsqlparser.nodes.aw getConstraintName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getConstraintName()
 		{
 			return this.constraintName;
 		}

@@ -11,15 +11,15 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// </summary>
     public class THelpProcedure : TCustomSqlStatement
     {
-        private aw procedureName;
+        private TObjectName procedureName;
     
         public THelpProcedure(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hdr;
+            sqlstatementtype = ESqlStatementType.sstHelpProcedure;
         }
         
-        public virtual aw getProcedureName()
+        public virtual TObjectName getProcedureName()
         {
             return procedureName;
         }
@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             // Assumes the root is a TDummy whose node1 holds the procedure name; any other root
             // type makes the cast throw.
             TDummy parseTreeNode = (TDummy) rootNode;
-            procedureName = (aw) parseTreeNode.node1;
+            procedureName = (TObjectName) parseTreeNode.node1;
             return 0;
         }
         

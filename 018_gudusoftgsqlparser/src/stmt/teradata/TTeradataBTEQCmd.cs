@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.stmt.teradata {
         : base(dbvendor)      
         {
             
-          sqlstatementtype = ESqlStatementType.hdg;
+          sqlstatementtype = ESqlStatementType.sstteradataBTEQ;
           
         }
 
@@ -34,16 +34,16 @@ namespace gudusoft.gsqlparser.stmt.teradata {
             this.sqlFindStateType = sqlFindStateType;
             switch (sqlFindStateType) {
                 case EFindSqlStateType.fmo:
-                    sqlstatementtype = ESqlStatementType.hdg;
+                    sqlstatementtype = ESqlStatementType.sstteradataBTEQ;
                     break;
                 case EFindSqlStateType.fmp:
-                    sqlstatementtype = ESqlStatementType.hdl;
+                    sqlstatementtype = ESqlStatementType.sstteradaMultiLoad;
                     break;
                 case EFindSqlStateType.fmq:
-                    sqlstatementtype = ESqlStatementType.hdm;
+                    sqlstatementtype = ESqlStatementType.sstteradataFastExport;
                     break;
                 case EFindSqlStateType.fmr:
-                    sqlstatementtype = ESqlStatementType.hdn;
+                    sqlstatementtype = ESqlStatementType.sstteradataFastLoad;
                     break;
             }
         }

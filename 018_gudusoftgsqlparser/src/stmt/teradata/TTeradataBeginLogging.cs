@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataBeginLogging(gudusoft.gsqlparser.EDbVendor dbvendor)
             : base(dbvendor)
         {
-            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstteradataBeginLogging;
+            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstteradatabeginlogging;
         }
 
         /// <summary>

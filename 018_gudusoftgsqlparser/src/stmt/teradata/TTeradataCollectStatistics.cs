@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
     {
         private TTable table;
     
-        private aw tableName;
+        private TObjectName tableName;
     
         private ArrayList columnIndexList;
     
@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             sqlstatementtype = ESqlStatementType.gws;
         }
         
-        public virtual aw getTableName()
+        public virtual TObjectName getTableName()
         {
             return tableName;
         }
@@ -126,7 +126,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             this.table = table;
         }
         
-        public virtual void setTableName(aw tableName)
+        public virtual void setTableName(TObjectName tableName)
         {
             this.tableName = tableName;
         }

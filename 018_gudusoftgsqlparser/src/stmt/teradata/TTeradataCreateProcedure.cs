@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 	[System.ObsoleteAttribute]
 	public class TTeradataCreateProcedure : TStoredProcedureSqlStatement
 	{
-		private gudusoft.gsqlparser.nodes.aw procedureName;
+		private gudusoft.gsqlparser.nodes.TObjectName procedureName;
 
 		[LineNumberTable(new byte[]
 		{
@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		}
 
 		[LineNumberTable((ushort)31)]
-		public virtual gudusoft.gsqlparser.nodes.aw getProcedureName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getProcedureName()
 		{
 			return this.procedureName;
 		}
@@ -82,7 +82,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		{
 			159, 121, 66, 104
 		})]
-		public virtual void setProcedureName(gudusoft.gsqlparser.nodes.aw procedureName)
+		public virtual void setProcedureName(gudusoft.gsqlparser.nodes.TObjectName procedureName)
 		{
 			this.procedureName = procedureName;
 		}

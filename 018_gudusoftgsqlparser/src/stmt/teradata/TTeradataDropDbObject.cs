@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataDropDbObject(gudusoft.gsqlparser.EDbVendor dbvendor) : base(dbvendor
             )
         {
-            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstteradataDropDbObject;
+            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstteradatadropdbobject;
         }
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataEndLogging(gudusoft.gsqlparser.EDbVendor dbvendor)
             : base(dbvendor)
         {
-            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstteradataEndLogging;
+            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstteradataendlogging;
         }
 
         /// <summary>

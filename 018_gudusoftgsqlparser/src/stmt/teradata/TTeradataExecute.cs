@@ -23,7 +23,7 @@ namespace gudusoft.gsqlparser.stmt.teradata {
         public TTeradataExecute(EDbVendor dbvendor)       
         : base(dbvendor)      
         {
-          sqlstatementtype=ESqlStatementType.gyp;
+          sqlstatementtype=ESqlStatementType.sstteradataexecute;
           
         }
 

@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataFastExportCmd(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hdm;
+            sqlstatementtype = ESqlStatementType.sstteradataFastExport;
         }
         
         /// <summary>

@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataFastLoadCmd(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hdn;
+            sqlstatementtype = ESqlStatementType.sstteradataFastLoad;
         }
         
         /// <summary>

@@ -22,19 +22,19 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		/// <summary>
 		/// Both names are null until doParseStatement succeeds, unless set through the setters.
 		/// </summary>
-		private gudusoft.gsqlparser.nodes.aw db_or_user_name;
-		private gudusoft.gsqlparser.nodes.aw recipient_name;
+		private gudusoft.gsqlparser.nodes.TObjectName db_or_user_name;
+		private gudusoft.gsqlparser.nodes.TObjectName recipient_name;
 		public TTeradataGive(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.gyt;
+			sqlstatementtype = ESqlStatementType.sstteradatagive;
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getDb_or_user_name()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getDb_or_user_name()
 		{
 			return db_or_user_name;
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getRecipient_name()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getRecipient_name()
 		{
 			return recipient_name;
 		}
@@ -69,12 +69,12 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		/// Setters let callers replace the parsed names after parsing; a later doParseStatement
 		/// overwrites them.
 		/// </summary>
-		public virtual void setDb_or_user_name(gudusoft.gsqlparser.nodes.aw db_or_user_name)
+		public virtual void setDb_or_user_name(gudusoft.gsqlparser.nodes.TObjectName db_or_user_name)
 		{
 			this.db_or_user_name = db_or_user_name;
 		}
 
-		public virtual void setRecipient_name(gudusoft.gsqlparser.nodes.aw recipient_name)
+		public virtual void setRecipient_name(gudusoft.gsqlparser.nodes.TObjectName recipient_name)
 		{
 			this.recipient_name = recipient_name;
 		}

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataGrant(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.gyu;
+            sqlstatementtype = ESqlStatementType.sstteradatagrant;
         }
         
         /// <summary>

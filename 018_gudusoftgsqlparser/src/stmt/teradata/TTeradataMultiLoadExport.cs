@@ -72,7 +72,7 @@ namespace gudusoft.gsqlparser.stmt.teradata {
             // The raw text is stored before parsing, so it is set even when parse throws from the
             // constructor.
             this.command = exportCommand;
-          sqlstatementtype = ESqlStatementType.hdk;
+          sqlstatementtype = ESqlStatementType.sstteradataMultiLoadExport;
             parse(exportCommand);
         }
 

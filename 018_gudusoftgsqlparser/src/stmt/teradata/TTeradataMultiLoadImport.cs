@@ -68,7 +68,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataMultiLoadImport(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hdi;
+            sqlstatementtype = ESqlStatementType.sstteradataMultiLoadImport;
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.teradata {
         public TTeradataNotImplement(EDbVendor dbvendor)       
         : base(dbvendor)      
         {
-          sqlstatementtype=ESqlStatementType.hbf;
+          sqlstatementtype=ESqlStatementType.sstteradatanotimplement;
           
         }
 

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 	{
 		public TTeradataReleaseLockStmt(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.hdq;
+			sqlstatementtype = ESqlStatementType.sstteradatareleaseLock;
 		}
 
         /// <summary>

@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.teradata {
         public TTeradataRollback(EDbVendor dbvendor)       
         : base(dbvendor)      
         {
-          sqlstatementtype=ESqlStatementType.hag;
+          sqlstatementtype=ESqlStatementType.sstteradatarollback;
           
         }
 

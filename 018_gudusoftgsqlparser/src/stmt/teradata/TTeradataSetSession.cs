@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		/// Holds the parsed database name only when the session type is database; otherwise it
 		/// stays null.
 		/// </summary>
-		private gudusoft.gsqlparser.nodes.aw databaseName;
+		private gudusoft.gsqlparser.nodes.TObjectName databaseName;
 		private ESetSessionType setSessionType = ESetSessionType.unknown;
 		public enum ESetSessionType
 		{
@@ -16,10 +16,10 @@ namespace gudusoft.gsqlparser.stmt.teradata
 
 		public TTeradataSetSession(EDbVendor dbvendor) : base(dbvendor)
 		{
-			sqlstatementtype = ESqlStatementType.han;
+			sqlstatementtype = ESqlStatementType.sstteradatasetsession;
 		}
 
-		public virtual gudusoft.gsqlparser.nodes.aw getDatabaseName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getDatabaseName()
 		{
 			return databaseName;
 		}

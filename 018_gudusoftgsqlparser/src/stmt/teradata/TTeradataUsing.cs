@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataUsing(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.hdf;
+            sqlstatementtype = ESqlStatementType.sstteradatausing;
         }
         
         public virtual TCustomSqlStatement getSqlRequest()

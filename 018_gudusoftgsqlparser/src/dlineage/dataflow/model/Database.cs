@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 		/// The database name fills both name and database, schema is cleared, and the node is
 		/// flagged as a database.
 		/// </summary>
-		public Database(aw database) : base(database)
+		public Database(TObjectName database) : base(database)
 		{
 			this.name = database.toString();
 			this.schema = null;

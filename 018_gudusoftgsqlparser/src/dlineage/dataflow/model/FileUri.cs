@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			109, 127, 0, 127,
 			0
 		})]
-		public FileUri(Table file, gudusoft.gsqlparser.nodes.aw fileUri)
+		public FileUri(Table file, gudusoft.gsqlparser.nodes.TObjectName fileUri)
 			:base(file, fileUri)
 		{
 			name = fileUri.toString();

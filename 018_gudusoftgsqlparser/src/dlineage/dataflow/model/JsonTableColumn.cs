@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 		/// location.
 		/// </summary>
 		[global::IKVM.Attributes.LineNumberTable(new byte[] { 159, 140, 98, 107, 109, 109, 109 })]
-		public JsonTableColumn(global::gudusoft.gsqlparser.dlineage.dataflow.model.Table jsonTable, global::gudusoft.gsqlparser.nodes.aw location)
+		public JsonTableColumn(global::gudusoft.gsqlparser.dlineage.dataflow.model.Table jsonTable, global::gudusoft.gsqlparser.nodes.TObjectName location)
 			: base(jsonTable, location)
 		{
 			name = location.toString();

@@ -131,7 +131,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			159, 85, 98, 145, 148, 145, 148, 145,
 			148
 		})]
-		private gudusoft.gsqlparser.nodes.aw getPackageName()
+		private gudusoft.gsqlparser.nodes.TObjectName getPackageName()
 		{
 			// The Teradata check comes before the general stored-procedure check, so a Teradata
 			// create statement uses getProcedureName.
@@ -409,7 +409,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			this.procedureObject = procedure;
 			// Throws if the statement has no resolvable name, because the start token is read
 			// without a null check.
-			gudusoft.gsqlparser.nodes.aw packageName = getPackageName();
+			gudusoft.gsqlparser.nodes.TObjectName packageName = getPackageName();
 			gudusoft.gsqlparser.TSourceToken startToken = packageName.getStartToken();
 			gudusoft.gsqlparser.TSourceToken endToken = packageName.getEndToken();
 			long lineNo = startToken.lineNo;

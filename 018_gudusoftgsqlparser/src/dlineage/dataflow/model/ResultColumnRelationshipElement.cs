@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
     {
         private global::gudusoft.gsqlparser.dlineage.dataflow.model.ResultColumn column;
         
-        private gudusoft.gsqlparser.nodes.aw columnName;
+        private gudusoft.gsqlparser.nodes.TObjectName columnName;
         
         private global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause relationLocation;
         
@@ -52,7 +52,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             this.relationLocation = relationLocation;
         }
         
-        public virtual gudusoft.gsqlparser.nodes.aw getColumnName()
+        public virtual gudusoft.gsqlparser.nodes.TObjectName getColumnName()
         {
             return this.columnName;
         }
@@ -67,7 +67,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             return this.relationLocation;
         }
         
-        public ResultColumnRelationshipElement(global::gudusoft.gsqlparser.dlineage.dataflow.model.ResultColumn column, gudusoft.gsqlparser.nodes.aw columnName)
+        public ResultColumnRelationshipElement(global::gudusoft.gsqlparser.dlineage.dataflow.model.ResultColumn column, gudusoft.gsqlparser.nodes.TObjectName columnName)
         {
             this.starIndex = -1;
             this.transforms = new global::java.util.ArrayList();

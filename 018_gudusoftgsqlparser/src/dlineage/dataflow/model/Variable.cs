@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model;
 /// </summary>
 public class Variable : Table
 {
-    public Variable(aw cursorVariable)
+    public Variable(TObjectName cursorVariable)
         : base(cursorVariable)
     {
         setVariable(true);
@@ -21,7 +21,7 @@ public class Variable : Table
         setVariable(true);
     }
 
-    public Variable(TCustomSqlStatement stmt, aw cursorVariable)
+    public Variable(TCustomSqlStatement stmt, TObjectName cursorVariable)
         : base(stmt, cursorVariable)
     {
         setVariable(true);

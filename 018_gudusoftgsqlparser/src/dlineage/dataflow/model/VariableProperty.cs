@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model;
 /// </summary>
 public class VariableProperty : TableColumn
 {
-    public VariableProperty(Table variableTable, aw variableName, TDeclareVariable variable)
+    public VariableProperty(Table variableTable, TObjectName variableName, TDeclareVariable variable)
         : base(variableTable, variableName)
     {
         // Throws if the declaration has no default value, because the tokens are read without a

@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
         /// Returns the index of the last "as" token between the column start and its alias, or the
         /// alias start itself when no "as" is written; -1 when the column has no alias.
         /// </summary>
-        private int getEndPos(gudusoft.gsqlparser.nodes.bn c)
+        private int getEndPos(gudusoft.gsqlparser.nodes.TResultColumn c)
         {
             int endPos = -1;
             if (c.getAliasClause() == null)
@@ -65,7 +65,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
             {
                 return;
             }
-            gudusoft.gsqlparser.nodes.ad node3 = (gudusoft.gsqlparser.nodes.ad)node;
+            gudusoft.gsqlparser.nodes.TParseTreeNodeList node3 = (gudusoft.gsqlparser.nodes.TParseTreeNodeList)node;
             // First pass records each item's current column at its padding point and the largest
             // such column; the second pass pads every item up to that maximum.
             int maxSize = -1;
@@ -75,9 +75,9 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
                 gudusoft.gsqlparser.nodes.TParseTreeNode element = node3.getElement(i);
                 int startPos = element.getStartToken().posinlist;
                 int endPos = -1;
-                if (element is gudusoft.gsqlparser.nodes.bn)
+                if (element is gudusoft.gsqlparser.nodes.TResultColumn)
                 {
-                    endPos = getEndPos((gudusoft.gsqlparser.nodes.bn)element);
+                    endPos = getEndPos((gudusoft.gsqlparser.nodes.TResultColumn)element);
 
                     // Items without an alias take no part in the maximum and get no padding.
                     if (endPos == -1)
@@ -106,9 +106,9 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
                 gudusoft.gsqlparser.nodes.TParseTreeNode element = node3.getElement(j);
                 int startPos = element.getStartToken().posinlist;
                 int endPos = -1;
-                if (element is gudusoft.gsqlparser.nodes.bn)
+                if (element is gudusoft.gsqlparser.nodes.TResultColumn)
                 {
-                    endPos = getEndPos((gudusoft.gsqlparser.nodes.bn)element);
+                    endPos = getEndPos((gudusoft.gsqlparser.nodes.TResultColumn)element);
                     if (endPos == -1)
                         continue;
                 }

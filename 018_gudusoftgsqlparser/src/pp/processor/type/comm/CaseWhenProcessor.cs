@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
     [Signature("Lgudusoft/gsqlparser/pp/processor/type/comm/AbstractProcessor<Lgudusoft/gsqlparser/nodes/TParseTreeNodeList;>;")]
     public class CaseWhenProcessor : AbstractProcessor
     {
-        public virtual void process(gudusoft.gsqlparser.nodes.ad columns)
+        public virtual void process(gudusoft.gsqlparser.nodes.TParseTreeNodeList columns)
         {
             java.lang.Boolean alignWhen = (java.lang.Boolean)this.getParameter<java.lang.Boolean>();
             java.lang.Integer newline = (java.lang.Integer)this.getParameter<java.lang.Integer>();
@@ -26,8 +26,8 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public override void process(gudusoft.gsqlparser.nodes.TParseTreeNode tptn)
         {
-            // The cast to ad throws if the node is of another type.
-            this.process((gudusoft.gsqlparser.nodes.ad)tptn);
+            // The cast to TParseTreeNodeList throws if the node is of another type.
+            this.process((gudusoft.gsqlparser.nodes.TParseTreeNodeList)tptn);
         }
 
         public CaseWhenProcessor()

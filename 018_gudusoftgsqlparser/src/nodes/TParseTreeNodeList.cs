@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.nodes
 	{
 		"java.lang.Iterable"
 	})]
-	public class ad : TParseTreeNode, Iterable, System.Collections.IEnumerable
+	public class TParseTreeNodeList : TParseTreeNode, Iterable, System.Collections.IEnumerable
 	{
 		private bool listSeparatedByComma;
 
@@ -54,7 +54,7 @@ namespace gudusoft.gsqlparser.nodes
 			130,
 			117
 		})]
-		public virtual void addAll(ad sourceList)
+		public virtual void addAll(TParseTreeNodeList sourceList)
 		{
 			this.v.addAll(sourceList.v);
 		}
@@ -69,7 +69,7 @@ namespace gudusoft.gsqlparser.nodes
 		[global::IKVM.Attributes.Signature("()Ljava/util/Iterator<TT;>;")]
 		public virtual global::java.util.Iterator iterator()
 		{
-			return new ad.NodeSetIterator(this);
+			return new TParseTreeNodeList.NodeSetIterator(this);
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
@@ -365,7 +365,7 @@ namespace gudusoft.gsqlparser.nodes
 			232,
 			95
 		})]
-		public ad()
+		public TParseTreeNodeList()
 		{
 			this.listSeparatedByComma = true;
 			this.v = new global::java.util.ArrayList();
@@ -574,7 +574,7 @@ namespace gudusoft.gsqlparser.nodes
 			private int currentIndex;
 
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
-			internal ad list;
+			internal TParseTreeNodeList list;
 
 			[global::IKVM.Attributes.LineNumberTable(new byte[]
 			{
@@ -583,7 +583,7 @@ namespace gudusoft.gsqlparser.nodes
 				130,
 				112
 			})]
-			internal NodeSetIterator(ad tptnl)
+			internal NodeSetIterator(TParseTreeNodeList tptnl)
 			{
 				this.list = tptnl;
 				this.currentIndex = 0;

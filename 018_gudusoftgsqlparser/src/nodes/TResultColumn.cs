@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.nodes
 	/// One item of a select list or SET list, holding its expression and an optional alias clause;
 	/// instances sort by display name normalized under the node's vendor.
 	/// </summary>
-	public class bn : TNodeWithAliasClause, java.lang.Comparable, System.IComparable
+	public class TResultColumn : TNodeWithAliasClause, java.lang.Comparable, System.IComparable
 	{
 		private java.util.ArrayList aliasNameList;
 
@@ -73,7 +73,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// Matching is case-insensitive and ignores vendor rules; with no alias it compares against
 		/// an empty string.
 		/// </summary>
-		public virtual bool isMatchedUsingAlias(aw pColumn)
+		public virtual bool isMatchedUsingAlias(TObjectName pColumn)
 		{
 			int num = (java.lang.String.instancehelper_equalsIgnoreCase(pColumn.getColumnNameOnly(), getColumnAlias()) ? 1 : 0);
 			return num != 0;
@@ -122,7 +122,7 @@ namespace gudusoft.gsqlparser.nodes
 			return result;
 		}
 
-		public bn()
+		public TResultColumn()
 		{
 			aliasNameList = null;
 			dataTypeConversionList = null;
@@ -140,9 +140,9 @@ namespace gudusoft.gsqlparser.nodes
 		/// Returns null unless the expression is a plain object name, so callers must check before
 		/// use.
 		/// </summary>
-		public virtual aw getFieldAttr()
+		public virtual TObjectName getFieldAttr()
 		{
-			aw result = null;
+			TObjectName result = null;
 			if (expr.getExpressionType() == EExpressionType.simple_object_name_t)
 			{
 				result = expr.getObjectOperand();
@@ -231,7 +231,7 @@ namespace gudusoft.gsqlparser.nodes
 					// the general linking.
 					if (expr.getFunctionCall().getFunctionName().getPartToken() != null && psql.getTargetTable() != null)
 					{
-						aw oName = aw.createObjectName(psql.dbvendor, EDbObjectType.column, expr.getFunctionCall().getFunctionName().getPartToken());
+						TObjectName oName = TObjectName.createObjectName(psql.dbvendor, EDbObjectType.column, expr.getFunctionCall().getFunctionName().getPartToken());
 						psql.getTargetTable().getLinkedColumns().addObjectName(oName);
 						oName.setSourceTable(psql.getTargetTable());
 						oName.setValidate_column_status(5);
@@ -407,7 +407,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// With an alias, only the alias is compared; the plain column name is tried only when the
 		/// alias is empty.
 		/// </summary>
-		public virtual bool isMatchedWithResultColumn(EDbVendor dbVendor, aw pColumn)
+		public virtual bool isMatchedWithResultColumn(EDbVendor dbVendor, TObjectName pColumn)
 		{
 			int num = (gudusoft.gsqlparser.sqlenv.TSQLEnv.compareIdentifier(dbVendor, gudusoft.gsqlparser.sqlenv.ESQLDataObjectType.eDatabaseObject, pColumn.getColumnNameOnly(), getColumnAlias()) ? 1 : 0);
 			if (java.lang.String.instancehelper_length(getColumnAlias()) > 0 && num == 0)
@@ -480,9 +480,9 @@ namespace gudusoft.gsqlparser.nodes
 		{
 		}
 
-		public virtual aw getColumnFullname()
+		public virtual TObjectName getColumnFullname()
 		{
-			aw result = null;
+			TObjectName result = null;
 			EExpressionType expressionType = expr.getExpressionType();
 			if (expressionType == EExpressionType.sqlserver_proprietary_column_alias_t)
 			{
@@ -571,7 +571,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// </summary>
 		public virtual int compareTo(object o)
 		{
-			bn other = (bn)o;
+			TResultColumn other = (TResultColumn)o;
 			return java.lang.String.instancehelper_compareTo(gudusoft.gsqlparser.sqlenv.IdentifierService.normalizeStatic(dbvendor, gudusoft.gsqlparser.sqlenv.ESQLDataObjectType.eDatabaseObject, getDisplayName()), gudusoft.gsqlparser.sqlenv.IdentifierService.normalizeStatic(dbvendor, gudusoft.gsqlparser.sqlenv.ESQLDataObjectType.eDatabaseObject, other.getDisplayName()));
 		}
 

@@ -5,7 +5,7 @@ namespace gudusoft.gsqlparser.nodes
 	/// Parse-tree node for one ORDER BY item: the sort key expression plus its direction and null
 	/// placement.
 	/// </summary>
-	public class gg:TParseTreeNode
+	public class TOrderByItem:TParseTreeNode
 	{
 		private ENullOrder nullOrder;
 		
@@ -70,7 +70,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// Defaults mean no direction and no null ordering were given; sortType 0 matches that
 		/// unset state.
 		/// </summary>
-		public gg()
+		public TOrderByItem()
 		{
             nullOrder = ENullOrder.cax;
             sortOrder = ESortType.afc;
@@ -146,7 +146,7 @@ namespace gudusoft.gsqlparser.nodes
 					// check the alias in result set
 					for (int i = 0; i < psql.getResultColumnList().size(); i++)
 					{
-						gudusoft.gsqlparser.nodes.bn column = psql.getResultColumnList().getResultColumn(i);
+						gudusoft.gsqlparser.nodes.TResultColumn column = psql.getResultColumnList().getResultColumn(i);
 						// Matching ignores case, so ORDER BY Total resolves against an alias
 						// declared as total.
 						if (// is not null

@@ -13,13 +13,13 @@ namespace gudusoft.gsqlparser.nodes
 	/// same tokens are moved between slots when the kind is decided later, and the reads below
 	/// depend on which slots are filled.
 	/// </summary>
-	public class aw : TParseTreeNode, Cloneable
+	public class TObjectName : TParseTreeNode, Cloneable
 	{
 		private TExceptReplaceClause exceptReplaceClause;
 		private ETableKind tableKind;
 		internal TVariable linkedVariable;
 		private TAttributeNode sourceAttributeNode;
-		private aw parentObjectName;
+		private TObjectName parentObjectName;
 		private TPathSqlNode path;
 		private java.util.ArrayList sourceTableList = null;
 		private bool implicitSchema = false;
@@ -30,10 +30,10 @@ namespace gudusoft.gsqlparser.nodes
 		private bool orphanColumn;
 		private bool reservedKeyword;
 		private TColumnDefinition linkedColumnDef;
-		private aw @namespace;
+		private TObjectName @namespace;
 		private EQuoteType quoteType;
 		public int searchLevel;
-		private bn sourceColumn;
+		private TResultColumn sourceColumn;
 		private TTable sourceTable;
 		private int validate_column_status;
 		private bool expandStarColumns;
@@ -54,7 +54,7 @@ namespace gudusoft.gsqlparser.nodes
 		private TSourceToken propertyToken;
 		private TSourceToken methodToken;
 		private TSourceToken atsign;
-		private aw dblink;
+		private TObjectName dblink;
 		[NonSerialized]
 		private string normalizedServer;
 		[NonSerialized]
@@ -186,7 +186,7 @@ namespace gudusoft.gsqlparser.nodes
 						// null, methodToken stays null and the tag call throws.
 						case EDbObjectType.cdc:
 							parseColumnMethodName( );
-							partToken.setDbObjType( aw.ttobjColumn );
+							partToken.setDbObjType( TObjectName.ttobjColumn );
 							methodToken.setDbObjectType( EDbObjectType.cdc );
 							break;
 						case EDbObjectType.ccu:
@@ -274,11 +274,11 @@ namespace gudusoft.gsqlparser.nodes
 			setDbObjectTypeDirectly( EDbObjectType.ccq );
 		}
 
-		public static aw createObjectName( EDbVendor dbVendor,
+		public static TObjectName createObjectName( EDbVendor dbVendor,
 											 EDbObjectType dbObjectType,
 											 TSourceToken token1 )
 		{
-			return new aw( dbVendor, dbObjectType, token1 );
+			return new TObjectName( dbVendor, dbObjectType, token1 );
 		}
 
 		public virtual EDbObjectType getDbObjectType( )
@@ -384,7 +384,7 @@ namespace gudusoft.gsqlparser.nodes
 						// parseColumnMethodName would wipe partToken and methodToken.
 						if ( dbObjectType == EDbObjectType.cdc ) return;
 						parseColumnMethodName( );
-						partToken.setDbObjType( aw.ttobjColumn );
+						partToken.setDbObjType( TObjectName.ttobjColumn );
 						methodToken.setDbObjType( ttobjColumnMethod );
 						dbObjectType = EDbObjectType.cdc;
 						break;
@@ -442,12 +442,12 @@ namespace gudusoft.gsqlparser.nodes
 			return databaseToken;
 		}
 
-		public static aw createObjectName( EDbVendor dbVendor,
+		public static TObjectName createObjectName( EDbVendor dbVendor,
 											 EDbObjectType dbObjectType,
 													  TSourceToken token1,
 													  TSourceToken token2 )
 		{
-			return new aw( dbVendor, dbObjectType, token1, token2 );
+			return new TObjectName( dbVendor, dbObjectType, token1, token2 );
 		}
 
 		public virtual TSourceToken getSchemaToken( )
@@ -715,7 +715,7 @@ namespace gudusoft.gsqlparser.nodes
 			return found != 0 ? true : false;
 		}
 
-		public virtual void setSourceColumn( bn sourceColumn )
+		public virtual void setSourceColumn( TResultColumn sourceColumn )
 		{
 			this.sourceColumn = sourceColumn;
 			setDbObjectTypeDirectly( EDbObjectType.ccq );
@@ -753,7 +753,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// that lets setDbObjectType re-slot tokens later. resolveStatus starts at 1 and
 		/// numberOfPart at 1.
 		/// </summary>
-		public aw( )
+		public TObjectName( )
 		{
 			tableKind = ETableKind.fjs;
 			linkedVariable = null;
@@ -791,7 +791,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// </summary>
 		/// <param name="dbVendor"></param>
 		/// <param name="dbObjectType"></param>
-		private aw( EDbVendor dbVendor, EDbObjectType dbObjectType )
+		private TObjectName( EDbVendor dbVendor, EDbObjectType dbObjectType )
 		{
 			tableKind = ETableKind.fjs;
 			linkedVariable = null;
@@ -827,7 +827,7 @@ namespace gudusoft.gsqlparser.nodes
 			this.dbObjectType = dbObjectType;
 		}
 
-		private aw( EDbVendor dbVendor )
+		private TObjectName( EDbVendor dbVendor )
 		{
 			tableKind = ETableKind.fjs;
 			linkedVariable = null;
@@ -868,7 +868,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// <param name="dbVendor"></param>
 		/// <param name="dbObjectType"></param>
 		/// <param name="token"></param>
-		private aw( EDbVendor dbVendor, EDbObjectType dbObjectType, TSourceToken token )
+		private TObjectName( EDbVendor dbVendor, EDbObjectType dbObjectType, TSourceToken token )
 		{
 			tableKind = ETableKind.fjs;
 			linkedVariable = null;
@@ -938,7 +938,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// <param name="dbObjectType"></param>
 		/// <param name="token2"></param>
 		/// <param name="token1"></param>
-		private aw( EDbVendor dbVendor, EDbObjectType dbObjectType, TSourceToken token2, TSourceToken token1 )
+		private TObjectName( EDbVendor dbVendor, EDbObjectType dbObjectType, TSourceToken token2, TSourceToken token1 )
 			: this( dbVendor, dbObjectType, token1 )
 		{
 			numberOfPart = 2;
@@ -984,7 +984,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// <param name="token3"></param>
 		/// <param name="token2"></param>
 		/// <param name="token1"></param>
-		private aw( EDbVendor dbVendor,
+		private TObjectName( EDbVendor dbVendor,
 					 EDbObjectType dbObjectType,
 					 TSourceToken token3,
 					 TSourceToken token2,
@@ -1022,7 +1022,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// Four-token form. The extra leading token is the database for a column, the schema for a
 		/// column method, and the server for everything else.
 		/// </summary>
-		private aw( EDbVendor dbVendor,
+		private TObjectName( EDbVendor dbVendor,
 					 EDbObjectType dbObjectType,
 					 TSourceToken token4,
 					 TSourceToken token3,
@@ -1066,13 +1066,13 @@ namespace gudusoft.gsqlparser.nodes
 		/// <param name="pPartToken"></param>
 		/// <param name="dbObjectType"></param>
 		[Obsolete]
-		private aw( TSourceToken pObjectToken, TSourceToken pPartToken, EDbObjectType dbObjectType )
+		private TObjectName( TSourceToken pObjectToken, TSourceToken pPartToken, EDbObjectType dbObjectType )
 			: this( dbObjectType, pObjectToken, pPartToken )
 		{
 		}
 
 		[Obsolete]
-		private aw( TSourceToken token, EDbObjectType dbObjectType )
+		private TObjectName( TSourceToken token, EDbObjectType dbObjectType )
 			: this( dbObjectType, token )
 		{
 		}
@@ -1084,7 +1084,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// <param name="token2"></param>
 		/// <param name="token1"></param>
 		[Obsolete]
-		private aw( EDbObjectType dbObjectType, TSourceToken token2, TSourceToken token1 )
+		private TObjectName( EDbObjectType dbObjectType, TSourceToken token2, TSourceToken token1 )
 			: this( dbObjectType, token1 )
 		{
 			numberOfPart = 2;
@@ -1122,7 +1122,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// <param name="token2"></param>
 		/// <param name="token1"></param>
 		[Obsolete]
-		private aw( EDbObjectType dbObjectType, TSourceToken token3, TSourceToken token2, TSourceToken token1 )
+		private TObjectName( EDbObjectType dbObjectType, TSourceToken token3, TSourceToken token2, TSourceToken token1 )
 			: this( dbObjectType, token2, token1 )
 		{
 			numberOfPart = 3;
@@ -1153,7 +1153,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[Obsolete]
-		private aw( EDbObjectType dbObjectType, TSourceToken token4, TSourceToken token3, TSourceToken token2, TSourceToken token1 )
+		private TObjectName( EDbObjectType dbObjectType, TSourceToken token4, TSourceToken token3, TSourceToken token2, TSourceToken token1 )
 			: this( dbObjectType, token3, token2, token1 )
 		{
 			numberOfPart = 4;
@@ -1188,7 +1188,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// initWithOneToken, which also handles cel and cgq.
 		/// </summary>
 		[Obsolete]
-		private aw( EDbObjectType dbObjectType, TSourceToken token )
+		private TObjectName( EDbObjectType dbObjectType, TSourceToken token )
 		{
 			tableKind = ETableKind.fjs;
 			linkedVariable = null;
@@ -1222,11 +1222,11 @@ namespace gudusoft.gsqlparser.nodes
 			initWithOneToken( dbObjectType, token );
 		}
 
-		static aw( )
+		static TObjectName( )
 		{
 			// Reads the assertion setting through IKVM, because parseColumnName only checks its
 			// assertion when assertions are enabled.
-			assertionsDisabled = !ikvm.runtime.Util.getClassFromTypeHandle( typeof( aw ).TypeHandle ).desiredAssertionStatus( );
+			assertionsDisabled = !ikvm.runtime.Util.getClassFromTypeHandle( typeof( TObjectName ).TypeHandle ).desiredAssertionStatus( );
 		}
 		#endregion
 
@@ -1305,7 +1305,7 @@ namespace gudusoft.gsqlparser.nodes
 			this.dbObjectType = EDbObjectType.cdv;
 		}
 
-		public virtual bn getSourceColumn( )
+		public virtual TResultColumn getSourceColumn( )
 		{
 			return sourceColumn;
 		}
@@ -1521,7 +1521,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// toward the server. For example schema.t.c plus x gives db schema, schema t, object c,
 		/// part x. Only the end token moves, directly.
 		/// </summary>
-		public virtual void appendObjectName( aw objectName )
+		public virtual void appendObjectName( TObjectName objectName )
 		{
 			if ( databaseToken != null )
 			{
@@ -1554,7 +1554,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// <param name="dbObjectType"></param>
 		/// <param name="str"></param>
 		/// <returns></returns>
-		public static aw createObjectName( EDbVendor dbVendor,
+		public static TObjectName createObjectName( EDbVendor dbVendor,
 											 EDbObjectType dbObjectType, String str )
 		{
 			// Splits on dots and drops trailing empty pieces, so "a.b." counts as two parts. More
@@ -1566,24 +1566,24 @@ namespace gudusoft.gsqlparser.nodes
 			Array.Resize( ref tokens, count );
 			if ( tokens.Length == 1 )
 			{
-				return new aw( dbVendor, dbObjectType, new TSourceToken( tokens[0] ) );
+				return new TObjectName( dbVendor, dbObjectType, new TSourceToken( tokens[0] ) );
 			}
 			else if ( tokens.Length == 2 )
 			{
-				return new aw( dbVendor, dbObjectType, new TSourceToken( tokens[0] ), new TSourceToken( tokens[1] ) );
+				return new TObjectName( dbVendor, dbObjectType, new TSourceToken( tokens[0] ), new TSourceToken( tokens[1] ) );
 			}
 			else if ( tokens.Length == 3 )
-				return new aw( dbVendor, dbObjectType, new TSourceToken( tokens[0] ), new TSourceToken( tokens[1] ), new TSourceToken( tokens[2] ) );
+				return new TObjectName( dbVendor, dbObjectType, new TSourceToken( tokens[0] ), new TSourceToken( tokens[1] ), new TSourceToken( tokens[2] ) );
 			else if ( tokens.Length == 4 )
-				return new aw( dbVendor, dbObjectType, new TSourceToken( tokens[0] ),
+				return new TObjectName( dbVendor, dbObjectType, new TSourceToken( tokens[0] ),
 					new TSourceToken( tokens[1] ), new TSourceToken( tokens[2] ), new TSourceToken( tokens[3] ) );
 			else
-				return new aw( dbVendor, dbObjectType, new TSourceToken( str ) );
+				return new TObjectName( dbVendor, dbObjectType, new TSourceToken( str ) );
 		}
 
-		public static aw createObjectName( EDbVendor dbVendor, EDbObjectType dbObjectType )
+		public static TObjectName createObjectName( EDbVendor dbVendor, EDbObjectType dbObjectType )
 		{
-			return new aw( dbVendor, dbObjectType );
+			return new TObjectName( dbVendor, dbObjectType );
 		}
 
 		public virtual void setDbObjectTypeDirectly( EDbObjectType dbObjectType )
@@ -1599,13 +1599,13 @@ namespace gudusoft.gsqlparser.nodes
 		/// <summary>
 		/// Marks the dblink name with kind cgk before storing it. A null argument throws.
 		/// </summary>
-		public virtual void setDblink( aw dblink )
+		public virtual void setDblink( TObjectName dblink )
 		{
 			dblink.setDbObjectType( EDbObjectType.cgk );
 			this.dblink = dblink;
 		}
 
-		public virtual void setDblink( aw dblink, bool linkToDB )
+		public virtual void setDblink( TObjectName dblink, bool linkToDB )
 		{
 			setDblink( dblink );
 			if ( linkToDB )
@@ -1933,7 +1933,7 @@ namespace gudusoft.gsqlparser.nodes
 			this.tableKind = tableKind;
 		}
 
-		public virtual aw getDblink( )
+		public virtual TObjectName getDblink( )
 		{
 			return dblink;
 		}
@@ -1987,13 +1987,13 @@ namespace gudusoft.gsqlparser.nodes
 			this.sourceAttributeNode = sourceAttributeNode;
 		}
 
-		public static aw createObjectName( EDbVendor dbVendor,
+		public static TObjectName createObjectName( EDbVendor dbVendor,
 											 EDbObjectType dbObjectType,
 													  TSourceToken token1,
 													  TSourceToken token2,
 													  TSourceToken token3 )
 		{
-			return new aw( dbVendor, dbObjectType, token1, token2, token3 );
+			return new TObjectName( dbVendor, dbObjectType, token1, token2, token3 );
 		}
 
 		public virtual void setExceptReplaceClause( TExceptReplaceClause exceptReplaceClause )
@@ -2042,7 +2042,7 @@ namespace gudusoft.gsqlparser.nodes
 			java.util.Iterator iterator = columnsLinkedToStar.iterator( );
 			while ( iterator.hasNext( ) )
 			{
-				bn resultColumnObj = (bn) iterator.next( );
+				TResultColumn resultColumnObj = (TResultColumn) iterator.next( );
 				if ( resultColumnObj.getColumnAlias( ) != "" )
 				{
 					columnsLinkedToStarColumn.add( resultColumnObj.getColumnAlias( ) );
@@ -2055,7 +2055,7 @@ namespace gudusoft.gsqlparser.nodes
 			setDbObjectTypeDirectly( EDbObjectType.ccq );
 		}
 
-		public virtual void setParentObjectName( aw parentObjectName )
+		public virtual void setParentObjectName( TObjectName parentObjectName )
 		{
 			this.parentObjectName = parentObjectName;
 		}
@@ -2064,7 +2064,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// Joins the two names: this name's part becomes the object and the other name's part
 		/// becomes the part. Schema and database are left as they are.
 		/// </summary>
-		public virtual void mergeObjectName( aw objectName )
+		public virtual void mergeObjectName( TObjectName objectName )
 		{
 			objectToken = partToken;
 			partToken = objectName.getPartToken( );
@@ -2082,7 +2082,7 @@ namespace gudusoft.gsqlparser.nodes
 			return commentString;
 		}
 
-		public virtual void mergeObjectName( aw objectName, aw objectName2 )
+		public virtual void mergeObjectName( TObjectName objectName, TObjectName objectName2 )
 		{
 			schemaToken = partToken;
 			objectToken = objectName.getPartToken( );
@@ -2101,7 +2101,7 @@ namespace gudusoft.gsqlparser.nodes
 			this.linkedColumnDef = linkedColumnDef;
 		}
 
-		public virtual void setNamespace( aw @namespace )
+		public virtual void setNamespace( TObjectName @namespace )
 		{
 			this.@namespace = @namespace;
 		}
@@ -2110,9 +2110,9 @@ namespace gudusoft.gsqlparser.nodes
 		/// Shallow clone: only the kind, the vendor, the name tokens and numberOfPart are copied.
 		/// Links to tables, columns and status fields go back to the defaults.
 		/// </summary>
-		public virtual aw clone( )
+		public virtual TObjectName clone( )
 		{
-			aw objectName = new aw( );
+			TObjectName objectName = new TObjectName( );
 			objectName.dbObjectType = dbObjectType;
 			objectName.dbvendor = dbvendor;
 			if ( ( partToken != null ) )
@@ -2267,7 +2267,7 @@ namespace gudusoft.gsqlparser.nodes
 			}
 			objectType = ttobjColumn;
 			columnAttributes = new TObjectNameList( );
-			aw attribute = new aw( );
+			TObjectName attribute = new TObjectName( );
 			attribute.objectType = ttobjAttribute;
 			attribute.init( (Object) partToken );
 			attribute.setEndToken( rightparen );
@@ -2621,7 +2621,7 @@ namespace gudusoft.gsqlparser.nodes
 		private String ansiSchemaName;
 		private String ansiCatalogName;
 
-		public virtual aw getParentObjectName( )
+		public virtual TObjectName getParentObjectName( )
 		{
 			return parentObjectName;
 		}
@@ -2647,7 +2647,7 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			return linkedColumnDef;
 		}
-		public virtual aw getNamespace( )
+		public virtual TObjectName getNamespace( )
 		{
 			return @namespace;
 		}
@@ -2967,14 +2967,14 @@ namespace gudusoft.gsqlparser.nodes
 			return catalogName;
 		}
 
-		public static aw createObjectName( EDbVendor dbVendor,
+		public static TObjectName createObjectName( EDbVendor dbVendor,
 											 EDbObjectType dbObjectType,
 													  TSourceToken token1,
 													  TSourceToken token2,
 													  TSourceToken token3,
 													  TSourceToken token4 )
 		{
-			return new aw( dbVendor, dbObjectType, token1, token2, token3, token4 );
+			return new TObjectName( dbVendor, dbObjectType, token1, token2, token3, token4 );
 		}
 
 		#endregion
