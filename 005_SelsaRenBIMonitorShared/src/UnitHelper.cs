@@ -19,7 +19,7 @@ namespace SelsaRen.BIMonitor.Shared
             {
                 // Kilobyte and larger orders step by 1000, smaller ones by 1024. A value that is
                 // null or at most the step is only rounded, not converted.
-                if ((order >= UnitOrder.Kilobyte && value > 1000) || (order < UnitOrder.Kilobyte && value > 1024))
+                if ((order >= UnitOrder.KB && value > 1000) || (order < UnitOrder.KB && value > 1024))
                 {
                     return ConvertUnitInternal(order, value);
                 }
@@ -55,7 +55,7 @@ namespace SelsaRen.BIMonitor.Shared
             int newOrder = 0;
 
             int devide = 1024;
-            if (order >= UnitOrder.Kilobyte)
+            if (order >= UnitOrder.KB)
             {
                 devide = 1000;
             }

@@ -137,11 +137,11 @@ namespace SelsaRen.BIMonitor.Cache
 			// MonitoredObjectType.
 			var sources = BISourceDescs.Values.Where(s => (int)s.Type <= measurement.Type || s.Type == MonitoredObjectType.Global).ToList();
 
-			MonitorDeviceType deviceType = MonitorDeviceType.Unknown;
+			MonitorDeviceType deviceType = MonitorDeviceType.None;
 			if (measurement.HasMultipleInstances)
 			{
 				deviceType = SharedHelpers.GetDeviceType(measurement.Tag);
-				if (deviceType != MonitorDeviceType.Unknown)
+				if (deviceType != MonitorDeviceType.None)
 				{
 					var availableDevices = Devices.Values.Where(i => i.DeviceType == deviceType).Select(i => i.Id).ToList();
 					// Device sources are added only for System measurements whose device type is
@@ -164,7 +164,7 @@ namespace SelsaRen.BIMonitor.Cache
 												&& j.HasMultipleInstances == measurement.HasMultipleInstances
 												&& (measurement.Type == (int)MeasurementType.System
 														&& measurement.HasMultipleInstances
-															? deviceType == MonitorDeviceType.Unknown
+															? deviceType == MonitorDeviceType.None
 																? j.Tag == "Processor" || j.Tag == "Paging File"
 																: j.HasMultipleInstances
 																	&& j.Tag != "Processor"
@@ -591,7 +591,7 @@ namespace SelsaRen.BIMonitor.Cache
 				{
 					// For free space, only enabled partitions are used; the other Files
 					// measurements use logical disks whatever their enabled state.
-					return devices.Where(p => p.DeviceType == MonitorDeviceType.Partition && p.Enabled == true)
+					return devices.Where(p => p.DeviceType == MonitorDeviceType.LogicalDisk && p.Enabled == true)
 						.Select(x => new MeasurmentDevices(x.Id, x.DeviceName))
 						.ToArray();
 				}
@@ -603,7 +603,7 @@ namespace SelsaRen.BIMonitor.Cache
 
 			if (mm.Id == MeasurementGuid.SystemNetworkUtilization)
 				//Those are nic cards
-				return devices.Where(p => p.DeviceType == MonitorDeviceType.NetworkInterface)
+				return devices.Where(p => p.DeviceType == MonitorDeviceType.NetworkAdapter)
 					.Select(x => new MeasurmentDevices(x.Id, x.DeviceName))
 					.ToArray();
 

@@ -134,7 +134,7 @@ namespace SelsaRen.BIMonitor.Communication
                 // the method then returns Error even though the devices were already committed.
                 CacheManager.Instance.Services.Values.First(i => i.ParentId == machineId);
 
-                return new HubActionResult(HubActionResultCode.Ok);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
@@ -155,7 +155,7 @@ namespace SelsaRen.BIMonitor.Communication
             {
                 foreach (var device in enabledDevices)
                 {
-                    CacheManager.Instance.InsertInto(CacheManager.Instance.GetMissingConfigForSource(device.Id, MeasurementType.Performance, true, true));
+                    CacheManager.Instance.InsertInto(CacheManager.Instance.GetMissingConfigForSource(device.Id, MeasurementType.System, true, true));
                 }
             }
             if (!disabledDevices.IsNullOrEmpty())
@@ -173,7 +173,7 @@ namespace SelsaRen.BIMonitor.Communication
 
             if (service.IsAzureService)
             {
-                measurements = CacheManager.Instance.Measurments.Values.Where(p => p.Type == (int)MeasurementType.AzureService || p.Group == (int)MeasurementGroup.Replication || p.Group == (int)MeasurementGroup.AlwaysOn).ToList();
+                measurements = CacheManager.Instance.Measurments.Values.Where(p => p.Type == (int)MeasurementType.AzureAS || p.Group == (int)MeasurementGroup.Replication || p.Group == (int)MeasurementGroup.AlwaysOn).ToList();
                 // First throws if the ServiceAvailability measurement is missing from the cache.
                 // It is appended to both branches, so every service list carries it.
                 measurements.Add(CacheManager.Instance.Measurments.Values.Where(m => m.Id == MeasurementGuid.ServiceAvailability).First());
@@ -372,7 +372,7 @@ namespace SelsaRen.BIMonitor.Communication
             CacheManager.Instance.AddOrUpdate(annotation);
             MonitoringEngine.Instance.RefreshCache(false);
 
-            return new HubActionResult(HubActionResultCode.Ok);
+            return new HubActionResult(HubActionResultCode.OK);
         }
 
         public IEnumerable<MonitorAnnotationAttachment> GetAttachmentsByAnnotationId(Guid annotationId)
@@ -409,7 +409,7 @@ namespace SelsaRen.BIMonitor.Communication
             try
             {
                 MonitorDataManager.AddOrDeleteAttachments(attachmentsToAdd, attachmentsToDelete);
-                return new HubActionResult(HubActionResultCode.Ok);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception e)
             {

@@ -63,13 +63,13 @@ namespace SelsaRen.BIMonitor.Communication
                 // Success.
                 if (affectedRows != -1)
                 {
-                    return new HubActionResult(HubActionResultCode.Success);
+                    return new HubActionResult(HubActionResultCode.OK);
                 }
-                return new HubActionResult(HubActionResultCode.CrdError, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch
             {
-                return new HubActionResult(HubActionResultCode.CrdError, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
         }
 
@@ -165,7 +165,7 @@ namespace SelsaRen.BIMonitor.Communication
             try
             {
                 // CustomCounters has no measurement rows to look up, so its type is fixed here.
-                if (group == MeasurementGroup.CustomCounters)
+                if (group == MeasurementGroup.CustomMetrics)
                 {
                     return MeasurementType.Custom;
                 }

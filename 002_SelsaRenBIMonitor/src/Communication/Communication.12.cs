@@ -121,7 +121,7 @@ namespace SelsaRen.BIMonitor.Communication
             // and the largest group sets the figure. For example, 5 database services and 3 of
             // another type give 5, not 8.
             var _services = BIMonitorCache.Instance.Services.Values
-                .Where(s => s.ServiceType != ServiceType.ReportServer).GroupBy(o => o.ServiceType)
+                .Where(s => s.ServiceType != ServiceType.SSRS).GroupBy(o => o.ServiceType)
                 .Select(g => new { Count = g.Count() }).OrderByDescending(x => x.Count).FirstOrDefault();
 
             // This is null when no non-report-server service is cached, which means no licenses

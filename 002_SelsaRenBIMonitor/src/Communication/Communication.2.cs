@@ -83,14 +83,14 @@ namespace SelsaRen.BIMonitor.Communication
                 // instead of keeping stale cached values.
                 MonitoringEngine.Instance.RefreshCache(false);
 
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem updating monitor baseline values: {0}", ex.Message);
                 // Any exception becomes a Failed result that carries its message. Updates already
                 // applied before the failure are not undone here.
-                return new HubActionResult(HubActionResultCode.Failed, ex.Message);
+                return new HubActionResult(HubActionResultCode.Error, ex.Message);
             }
         }
 
@@ -109,13 +109,13 @@ namespace SelsaRen.BIMonitor.Communication
             // Checked from the largest span down, so 10080 or more gives weekly and never daily.
             if (numberOfMonitoredHours >= 10080)
             {
-                return BaselineCalculationType.WeeklyBasedBaseline;
+                return BaselineCalculationType.PerHourOfDayAndDayOfWeek;
             }
             if (numberOfMonitoredHours >= 1440)
             {
-                return BaselineCalculationType.DailyBasedBaseline;
+                return BaselineCalculationType.PerHourOfDay;
             }
-            return BaselineCalculationType.Hourly;
+            return BaselineCalculationType.OneBaseline;
 
         }
 
@@ -327,7 +327,7 @@ namespace SelsaRen.BIMonitor.Communication
         private void PopulateMissingValues(List<MonitorBaselineValue> baselineValues, BaselineCalculationType baselineCalculationType)
         {
             // Nothing to populate
-            if (baselineCalculationType == BaselineCalculationType.Hourly)
+            if (baselineCalculationType == BaselineCalculationType.OneBaseline)
             {
                 return;
             }
@@ -339,7 +339,7 @@ namespace SelsaRen.BIMonitor.Communication
             // pair is filled on its own.
             foreach (var group in baselineValues.GroupBy(bl => new { bl.SourceId, bl.MeasurementId }).Where(gr => gr.Key.SourceId != Guid.Empty).ToList())
             {
-                if (baselineCalculationType == BaselineCalculationType.DailyBasedBaseline)
+                if (baselineCalculationType == BaselineCalculationType.PerHourOfDay)
                 {
                     // A daily baseline has no weekday, so the day loop runs once and the new
                     // values get a null DayOfWeek. HourOfDay.Value throws if any value in the
@@ -350,7 +350,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                 foreach (int weekDay in weeklyBasedBaselineDays)
                 {
-                    if (baselineCalculationType == BaselineCalculationType.WeeklyBasedBaseline)
+                    if (baselineCalculationType == BaselineCalculationType.PerHourOfDayAndDayOfWeek)
                     {
                         // Weekly baselines are filled per weekday from 0 to 6, so up to 7 × 24 =
                         // 168 hours are possible.
@@ -366,7 +366,7 @@ namespace SelsaRen.BIMonitor.Communication
                             Id = Guid.NewGuid(),
                             SourceId = group.Key.SourceId,
                             MeasurementId = @group.Key.MeasurementId,
-                            DayOfWeek = baselineCalculationType == BaselineCalculationType.WeeklyBasedBaseline ? weekDay : (int?)null,
+                            DayOfWeek = baselineCalculationType == BaselineCalculationType.PerHourOfDayAndDayOfWeek ? weekDay : (int?)null,
                             HourOfDay = hour
                         };
 

@@ -80,7 +80,7 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache(false);
 
-                return new HubActionResult(HubActionResultCode.Success, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {
@@ -106,14 +106,14 @@ namespace SelsaRen.BIMonitor.Communication
                 // Log the action
                 Logger.Info("Alert measurement configs have been changed. Resetting the alert states and counters.");
 
-                return new HubActionResult(HubActionResultCode.Success, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem updating configuration: {0}", ex.Message);
                 // Unlike the other update methods, this one reports failure with the Failed code
                 // rather than Error.
-                return new HubActionResult(HubActionResultCode.Failed, ex.Message);
+                return new HubActionResult(HubActionResultCode.Error, ex.Message);
             }
         }
 
@@ -157,7 +157,7 @@ namespace SelsaRen.BIMonitor.Communication
                     return new HubActionResult(HubActionResultCode.DependentMetricUpdated, resultMessage);
                 }
 
-                return new HubActionResult(HubActionResultCode.Success, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {

@@ -88,7 +88,7 @@ namespace SelsaRen.BIMonitor.Communication
                 var res = PrepareServers(services, out var serversToAdd, out var databasesPerServer,
                     out var objectsPerServer, out var machines, out var devices, out var isNewMachinePerService);
 
-                if (res.ResultCode != HubActionResultCode.Ok)
+                if (res.ResultCode != HubActionResultCode.OK)
                 {
                     return res;
                 }
@@ -96,7 +96,7 @@ namespace SelsaRen.BIMonitor.Communication
                 // A non-Azure service with the SQL Server 2019 version value rejects the entire
                 // batch before anything is written.
                 var unsupportedVersionService = services.Where(s =>
-                    !s.IsAzureService && s.ServiceVersion == ServerVersionAsYear.SQLServer2019)
+                    !s.IsAzureService && s.ServiceVersion == ServerVersionAsYear.Version2019)
                     .FirstOrDefault();
 
                 if (unsupportedVersionService != null)
@@ -132,7 +132,7 @@ namespace SelsaRen.BIMonitor.Communication
                             AddDevicesAndConfigsAsync(machines[ind]);
                         }
 
-                        if (res.ResultCode != HubActionResultCode.Ok)
+                        if (res.ResultCode != HubActionResultCode.OK)
                         {
                             // Disposing the scope without Complete rolls back every insert made so
                             // far in this batch, including servers added in earlier iterations.
@@ -143,7 +143,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                     // When serversToAdd is empty, res still holds the Ok result from
                     // PrepareServers, so the scope completes with nothing written.
-                    if (res.ResultCode != HubActionResultCode.Ok)
+                    if (res.ResultCode != HubActionResultCode.OK)
                     {
                         ts.Dispose();
                         return res;
@@ -164,7 +164,7 @@ namespace SelsaRen.BIMonitor.Communication
                 // as an error only here, after the transaction.
                 if (services.Count() > 0)
                 {
-                    res = new HubActionResult(HubActionResultCode.Ok, services.ElementAt(0).UserEnteredServerFullName);
+                    res = new HubActionResult(HubActionResultCode.OK, services.ElementAt(0).UserEnteredServerFullName);
                 }
                 else
                 {
@@ -233,7 +233,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                 Logger.Info("Adding service", service.ServiceName);
                 BIMonitorCache.Instance.InsertInto(service);
-                if (service.ServiceType == ServiceType.Reporting || service.ServiceType == ServiceType.BISMMultidimensionalEdition)
+                if (service.ServiceType == ServiceType.SSAS || service.ServiceType == ServiceType.BISMMultidimensionalEdition)
                 {
                     Logger.Info("Adding databases");
                     // Each ToList makes a new list but reuses the same objects, so these
@@ -253,7 +253,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                 BIMonitorCache.Instance.BulkInsert(configs);
                 
-                if (service.ServiceType == ServiceType.Reporting || service.ServiceType == ServiceType.BISMMultidimensionalEdition)
+                if (service.ServiceType == ServiceType.SSAS || service.ServiceType == ServiceType.BISMMultidimensionalEdition)
                 {
                     Logger.Info("Adding service database configuration");
                     // Every database was set to Enabled above, so this filter keeps them all
@@ -262,7 +262,7 @@ namespace SelsaRen.BIMonitor.Communication
                     foreach (var d in filteredDatabases)
                     {
                         var missingDatabaseConfigs = BIMonitorCache.Instance
-                            .GetMissingConfigForSource(d.Id, MeasurementGroup.Service_Database,
+                            .GetMissingConfigForSource(d.Id, MeasurementGroup.Databases,
                                 true, false);
                         BIMonitorCache.Instance.InsertInto(missingDatabaseConfigs);
                     }
@@ -274,14 +274,14 @@ namespace SelsaRen.BIMonitor.Communication
                     foreach (var o in filteredObjects)
                     {
                         var missingObjectConfigs = BIMonitorCache.Instance
-                            .GetMissingConfigForSource(o.Id, MeasurementGroup.Service_Database_Object,
+                            .GetMissingConfigForSource(o.Id, MeasurementGroup.Objects,
                             true, false);
                         BIMonitorCache.Instance.InsertInto(missingObjectConfigs);
                     }
                 }
 
                 Logger.Info("Adding service succeed");
-                return new HubActionResult(HubActionResultCode.Ok, service.UserEnteredServerFullName);
+                return new HubActionResult(HubActionResultCode.OK, service.UserEnteredServerFullName);
             }
             catch (Exception ex)
             {
@@ -382,8 +382,8 @@ namespace SelsaRen.BIMonitor.Communication
                 // Integration Services also require the same version, so different versions on one
                 // server can each be added.
                 var existingServices = GetAllServers()
-                    .Where(s => (s.ServiceType != ServiceType.IntegrationServices && s.UserEnteredServerFullName.ToUpper() == serviceName.ToUpper() && s.ServiceType == service.ServiceType)
-                 || s.ServiceType == ServiceType.IntegrationServices && s.UserEnteredServerFullName.ToUpper() == serviceName.ToUpper() && s.ServiceType == service.ServiceType && s.ServiceVersion == service.ServiceVersion).Count() > 0;
+                    .Where(s => (s.ServiceType != ServiceType.SSIS && s.UserEnteredServerFullName.ToUpper() == serviceName.ToUpper() && s.ServiceType == service.ServiceType)
+                 || s.ServiceType == ServiceType.SSIS && s.UserEnteredServerFullName.ToUpper() == serviceName.ToUpper() && s.ServiceType == service.ServiceType && s.ServiceVersion == service.ServiceVersion).Count() > 0;
 
                 // Installation is checked only for reachable machines. Remote checks use the
                 // supplied credentials, with the password decrypted.
@@ -393,8 +393,8 @@ namespace SelsaRen.BIMonitor.Communication
                         :ServicesHelpers.HasService(serviceName, service.ServiceType, service.ServiceVersion)) // local machine
                     : true;
 
-                string serviceNameText = service.ServiceType == ServiceType.Reporting ? "analysis" :
-                    service.ServiceType == ServiceType.IntegrationServices ? "intergration" : "reporting";
+                string serviceNameText = service.ServiceType == ServiceType.SSAS ? "analysis" :
+                    service.ServiceType == ServiceType.SSIS ? "intergration" : "reporting";
                 string serviceFullNameText = $"SQL Server {serviceNameText} services";
 
                 if (existingServices)
@@ -409,7 +409,7 @@ namespace SelsaRen.BIMonitor.Communication
                     return new HubActionResult(HubActionResultCode.ValidationError, returnResult);
                 }
 
-                return new HubActionResult(HubActionResultCode.Ok, string.Empty);
+                return new HubActionResult(HubActionResultCode.OK, string.Empty);
             }
             catch (Exception ex)
             {
@@ -435,7 +435,7 @@ namespace SelsaRen.BIMonitor.Communication
                         return new HubActionResult(HubActionResultCode.Error, $"Connection to server {service.ServiceName} could not be established.\nServer does not exist or is not accessible or entered username or password is not correct");
                     }
 
-                    return new HubActionResult(HubActionResultCode.Ok, string.Empty);
+                    return new HubActionResult(HubActionResultCode.OK, string.Empty);
                 }
             }
             catch (Exception ex)
@@ -531,7 +531,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                 Logger.Info("Resolved machine name:{0} and ip:{1}", machineName, ip);
 
-                return new HubActionResult(HubActionResultCode.Ok, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {
@@ -615,7 +615,7 @@ namespace SelsaRen.BIMonitor.Communication
                     MonitorDataManager.DeleteMeasuredValuesBySource(sources);
                 });
 
-                res = new HubActionResult(HubActionResultCode.Ok, null);
+                res = new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {

@@ -257,12 +257,12 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllSources();
                 BIMonitorCache.Instance.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache(false);
-                return new HubActionResult(HubActionResultCode.Success, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception exc)
             {
                 Logger.Error("Problem when trying to update databases: {0}", exc.Message);
-                return new HubActionResult(HubActionResultCode.Fail, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", "update databases"));
+                return new HubActionResult(HubActionResultCode.Error, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", "update databases"));
             }
         }
 
@@ -388,7 +388,7 @@ namespace SelsaRen.BIMonitor.Communication
                 configs.Foreach(o => { o.Enabled = enabled; });
                 BIMonitorCache.Instance.Update(configs);
 
-                return new HubActionResult(HubActionResultCode.Success, "Success");
+                return new HubActionResult(HubActionResultCode.OK, "Success");
             }
             catch (Exception exc)
             {
@@ -412,12 +412,12 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.LogActivities.MarkDirty();
                 MonitoringEngine.Instance.RefreshCache(false);
 
-                return new HubActionResult(HubActionResultCode.Success, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception exc)
             {
                 Logger.Error("Problem when trying to add activity log: {0}", exc.Message);
-                return new HubActionResult(HubActionResultCode.Delete, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", "add activity log"));
+                return new HubActionResult(HubActionResultCode.Error, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", "add activity log"));
             }
         }
 

@@ -38,13 +38,13 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem adding maintenance period in MaintenancePeriod hub: {0}", ex.Message);
                 Logger.Exception(ex);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("add a maintenance period {0}", maintenancePeriod.MaintenancePeriodName)));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("add a maintenance period {0}", maintenancePeriod.MaintenancePeriodName)));
             }
         }
 
@@ -62,7 +62,7 @@ namespace SelsaRen.BIMonitor.Communication
                 var maintanance = BIMonitorCache.Instance.Maintanance.GetById(maintenancePeriodId);
                 if (maintanance == null)
                 {
-                    return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("Maintenance period doesn't exist in the database."));
+                    return new HubActionResult(HubActionResultCode.UnknownError, string.Format("Maintenance period doesn't exist in the database."));
                 }
 
                 // Deletes by the id from the cached record, which equals the requested id.
@@ -72,13 +72,13 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem deleting maintenance period in MaintenancePeriod hub: {0}", ex.Message);
                 Logger.Exception(ex);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("delete a maintenance period {0}", maintenancePeriodId)));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("delete a maintenance period {0}", maintenancePeriodId)));
             }
         }
 
@@ -114,7 +114,7 @@ namespace SelsaRen.BIMonitor.Communication
                 var actual = BIMonitorCache.Instance.Maintanance.GetById(maintenancePeriod.Id);
                 if (actual == null)
                 {
-                    return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("Maintenance period {0} doesn't exists in the database.", maintenancePeriod.MaintenancePeriodName));
+                    return new HubActionResult(HubActionResultCode.UnknownError, string.Format("Maintenance period {0} doesn't exists in the database.", maintenancePeriod.MaintenancePeriodName));
                 }
 
                 BIMonitorCache.Instance.Update(maintenancePeriod);
@@ -125,11 +125,11 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.Maintanance.MarkDirty();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception)
             {
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("modify a maintenance period {0}", maintenancePeriod.MaintenancePeriodName)));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("modify a maintenance period {0}", maintenancePeriod.MaintenancePeriodName)));
             }
         }
 
@@ -168,14 +168,14 @@ namespace SelsaRen.BIMonitor.Communication
                 // to the caller; exceptions are reported with their message instead.
                 if (TestAlertAction(alertAction, out res, paramValues, sourceId))
                 {
-                    return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                    return new HubActionResult(HubActionResultCode.OK);
                 }
                 
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("An error occurred while testing the alert action: {0}", res));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format("An error occurred while testing the alert action: {0}", res));
             }
             catch (Exception ex)
             {
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("An error occurred while testing the alert action: {0}", ex.Message));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format("An error occurred while testing the alert action: {0}", ex.Message));
             }
 
         }
@@ -237,13 +237,13 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem adding/updating profile : {0}", ex.Message);
                 Logger.Exception(ex);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("save action profile")));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("save action profile")));
             }
         }
 
@@ -259,7 +259,7 @@ namespace SelsaRen.BIMonitor.Communication
                 var profile = BIMonitorCache.Instance.AlertActionProfiles.GetById(profileId);
                 if (profile == null)
                 {
-                    return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, $"No alert action with id {profileId} is found");
+                    return new HubActionResult(HubActionResultCode.UnknownError, $"No alert action with id {profileId} is found");
                 }
 
                 // Config detach, action deletes and profile delete share one scope, so a failure
@@ -291,14 +291,14 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
 
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem deleting alert action profile: {0}", ex.Message);
                 Logger.Exception(ex);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_NO_RESULT, string.Format(Strings.UnexpectedProblemConsultLogFormat, string.Format("delete action profile")));
+                return new HubActionResult(HubActionResultCode.Error, string.Format(Strings.UnexpectedProblemConsultLogFormat, string.Format("delete action profile")));
             }
         }
 
@@ -338,7 +338,7 @@ namespace SelsaRen.BIMonitor.Communication
                     {
                         // New email actions start their schedule clock at the moment they are
                         // saved, so the first scheduled email is measured from creation time.
-                        if (ac.ActionType == AlertActionType.SEND_EMAIL)
+                        if (ac.ActionType == AlertActionType.SendEmail)
                         {
                             ac.LastEmailScheduledTime = DateTimeOffset.Now;
                         }
@@ -353,7 +353,7 @@ namespace SelsaRen.BIMonitor.Communication
                         // An update from the caller does not carry the stored
                         // LastEmailScheduledTime, so it is copied from the cached action to keep
                         // the email schedule from being reset or cleared.
-                        if (ac.ActionType == AlertActionType.SEND_EMAIL)
+                        if (ac.ActionType == AlertActionType.SendEmail)
                         {
                             // If the id is not in the cache, act is null and the next line throws;
                             // the enclosing transaction is then rolled back.
@@ -473,12 +473,12 @@ namespace SelsaRen.BIMonitor.Communication
                 var profile = BIMonitorCache.Instance.EmailProfiles.GetById(emailProfileId);
                 EmailSender.SendEmail(BIMonitorCache.Instance.SMTPSettings.GetById(profile.SmtpSettingsId), profile.ToAddress, profile.CcAddress, subject, body, reportNames);
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem with sending reports to email profile: {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, "Error while sending report");
+                return new HubActionResult(HubActionResultCode.UnknownError, "Error while sending report");
             }
         }
 
@@ -503,13 +503,13 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtySchedulers();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem adding/updating report schedular : {0}", ex.Message);
                 Logger.Exception(ex);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_NO_RESULT, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("save schedule report")));
+                return new HubActionResult(HubActionResultCode.Error, string.Format("There was an unexpected error when trying to {0}. Consult application log for details", string.Format("save schedule report")));
             }
         }
 
@@ -528,12 +528,12 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtySchedulers();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult (HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult (HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem Deleting report schedular : {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, ex.Message);
+                return new HubActionResult(HubActionResultCode.UnknownError, ex.Message);
             }
         }
         #endregion
@@ -561,12 +561,12 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.Reports.MarkDirty();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem Adding/updating Report : {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, ex.Message);
+                return new HubActionResult(HubActionResultCode.UnknownError, ex.Message);
             }
         }
 
@@ -584,12 +584,12 @@ namespace SelsaRen.BIMonitor.Communication
 
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.ACTION_SUCCESS);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem Deleting Custom report : {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.ACTION_FAILED_UNEXPECTED_ERROR, ex.Message);
+                return new HubActionResult(HubActionResultCode.UnknownError, ex.Message);
             }
         }
 

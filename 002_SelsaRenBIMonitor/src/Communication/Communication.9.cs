@@ -437,13 +437,13 @@ namespace SelsaRen.BIMonitor.Communication
                 IEnumerable<MonitorDevices> newDevices = SharedHelpers.QueryMachineDevice(machine);
                 // Only disks whose name contains ':' are enabled. For example, "C:" is enabled and
                 // a volume without a drive letter is not.
-                newDevices.Where(d => d.DeviceType == MonitorDeviceType.Disk).Foreach(disk => disk.Enabled = disk.DeviceName.Contains(":"));
+                newDevices.Where(d => d.DeviceType == MonitorDeviceType.LogicalDisk).Foreach(disk => disk.Enabled = disk.DeviceName.Contains(":"));
                 BIMonitorCache.Instance.InsertInto(newDevices);
 
                 Logger.Info("Adding machine configuration");
                 // Configs are generated for the machine together with its newly discovered
                 // devices.
-                IEnumerable<MonitorMeasurementConfig> missingConfig = BIMonitorCache.Instance.GetMissingConfigForSource(machine.Id, MeasurementType.Available, true, false, newDevices);
+                IEnumerable<MonitorMeasurementConfig> missingConfig = BIMonitorCache.Instance.GetMissingConfigForSource(machine.Id, MeasurementType.System, true, false, newDevices);
                 BIMonitorCache.Instance.BulkInsert(missingConfig);
 
                 // Sources and configs are marked dirty before the engine refresh so that the

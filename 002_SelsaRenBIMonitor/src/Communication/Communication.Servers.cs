@@ -168,7 +168,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Ok, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception x)
             {
@@ -232,7 +232,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                         // The availability result is checked only after the name is resolved, so
                         // the out values are assigned before an early return.
-                        if (builder.ResultCode != HubActionResultCode.Ok)
+                        if (builder.ResultCode != HubActionResultCode.OK)
                         {
                             return builder;
                         }
@@ -262,7 +262,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                     if (service.IsAzureService)
                     {
-                        existingInstance = BIMonitorCache.Instance.Services.Values.FirstOrDefault(x => x.ServiceName == service.ServiceName.ToUpper() && x.ServiceType == ServiceType.AzureAnalysisServer);
+                        existingInstance = BIMonitorCache.Instance.Services.Values.FirstOrDefault(x => x.ServiceName == service.ServiceName.ToUpper() && x.ServiceType == ServiceType.AzureAS);
                     }
                     else
                     {
@@ -272,10 +272,10 @@ namespace SelsaRen.BIMonitor.Communication
                         // it, within the same service type. Integration servers must also match on
                         // version, so different versions on one host may coexist.
                         existingInstance = BIMonitorCache.Instance.Services.Values.FirstOrDefault(x =>
-                            (x.ServiceType != ServiceType.IntegrationServer
+                            (x.ServiceType != ServiceType.SSIS
                             && (SharedHelpers.GetServerFullName(x) == fullName || x.UserEnteredServerFullName == userEntered)
                             && x.ServiceType == service.ServiceType)
-                            || (x.ServiceType == ServiceType.IntegrationServer
+                            || (x.ServiceType == ServiceType.SSIS
                             && (SharedHelpers.GetServerFullName(x) == fullName || x.UserEnteredServerFullName == userEntered)
                             && x.ServiceType == service.ServiceType
                             && x.ServiceVersion == service.ServiceVersion));
@@ -298,7 +298,7 @@ namespace SelsaRen.BIMonitor.Communication
                     IEnumerable<MonitorDatabase> databases = null;
 
                     List<MonitorObject> objects = new List<MonitorObject>();
-                    if (service.ServiceType == ServiceType.AnalysisServer || service.ServiceType == ServiceType.AzureAnalysisServer)
+                    if (service.ServiceType == ServiceType.SSAS || service.ServiceType == ServiceType.AzureAS)
                     {
                         Logger.Info("Opening new service connection...");
                         // Databases and objects are read only for Analysis Services (on-premises
@@ -371,7 +371,7 @@ namespace SelsaRen.BIMonitor.Communication
                     outMachines.Add(machine);
                     outDevices.Add(activeDevices);
                 }
-                return new HubActionResult(HubActionResultCode.Ok, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception x)
             {
@@ -411,7 +411,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Ok, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception x)
             {
@@ -433,7 +433,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Ok, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception x)
             {

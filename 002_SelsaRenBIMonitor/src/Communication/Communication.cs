@@ -388,7 +388,7 @@ namespace SelsaRen.BIMonitor.Communication
                 // kept per database; everything else is kept on the config's server.
                 switch (measurement.Type)
                 {
-                    case (int)MeasurementType.Performance:
+                    case (int)MeasurementType.System:
                         Guid serverId = bconfig.ServerId;
                         if (measurement.HasMultipleInstances)
                         {
@@ -401,7 +401,7 @@ namespace SelsaRen.BIMonitor.Communication
                         break;
 
                     default:
-                        if (measurement.Group == (int) MeasurementGroup.Database)
+                        if (measurement.Group == (int) MeasurementGroup.Databases)
                             sourceIds.AddRange(BIMonitorCache.Instance.Databases.GetAllByParent(bconfig.ServerId).Select(i => i.Id));
                         else
                             sourceIds.Add(bconfig.ServerId);
@@ -449,7 +449,7 @@ namespace SelsaRen.BIMonitor.Communication
                     MonitorBaselineConfig bconfig = new MonitorBaselineConfig()
                     {
                         Id = Guid.NewGuid(),
-                        ServerId = measurement.Type == (int)MeasurementType.Performance ?
+                        ServerId = measurement.Type == (int)MeasurementType.System ?
                                         server.ParentId : server.Id,
                         MeasurementId = measurement.Id,
                         FromDate = filter.StartDate,
@@ -484,7 +484,7 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllBaseline();
                 MonitoringEngine.Instance.RefreshCache(false);
 
-                return new HubActionResult(HubActionResultCode.NoError, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {

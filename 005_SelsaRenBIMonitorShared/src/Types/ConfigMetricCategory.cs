@@ -24,5 +24,9 @@ namespace SelsaRen.BIMonitor.Shared.Types
         /// The metric is a SSIS measurement
         /// </summary>
         SSIS = 3,
+        DBA = 4,
+        Security = 5,
+        SystemHealth = 6,
+        OtherMetrics = 7
     }
 }

@@ -27,6 +27,30 @@ namespace SelsaRen.BIMonitor.Shared.Types
         [Description("Azure analysis services")]
         AzureAS = 6,
         [Description("Custom")]
-        Custom = 7
+        Custom = 7,
+        Global = 8,
+        Queries = 9,
+        ReportTypes = 10,
+        SQLWatch = 11,
+        BackupStatus = 12,
+        ErrorLog = 13,
+        WindowsEventLogs = 14,
+        JobStatus = 15,
+        PerformanceCounters = 16,
+        AlwaysOn = 17,
+        BIAndIntegrationService = 18,
+        Basic = 19,
+        Cluster = 20,
+        General = 21,
+        Machine = 22,
+        Memory = 23,
+        OperatingSystem = 24,
+        SqlPerformance = 25,
+        SqlSever_2008R2 = 26,
+        SqlSever_2016_Azure = 27,
+        Storage = 28,
+        SystemConfiguration = 29,
+        Universal = 30,
+        Windows = 31
     }
 }

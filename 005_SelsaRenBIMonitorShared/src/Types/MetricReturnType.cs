@@ -23,6 +23,10 @@ namespace SelsaRen.BIMonitor.Shared.Types
         /// <summary>
         /// Used for metrics that records time required for procedure to complete
         /// </summary>
-        ExecutionTime
+        ExecutionTime,
+        Numeric,
+        Percentage,
+        Status,
+        Severity
     }
 }

@@ -52,6 +52,10 @@ namespace SelsaRen.BIMonitor.Shared.Types
         /// <summary>
         /// SQL Server Reporting Services
         /// </summary>
-        SSRS = 21
+        SSRS = 21,
+
+        Global = 22,
+
+        Unknown = -1
     };
 }

@@ -23,6 +23,8 @@ namespace SelsaRen.BIMonitor.Shared.Types
         [Description("Role")]
         Roles = 6,
         [Description("Assembly")]
-        Assemblies = 7
+        Assemblies = 7,
+        Database = 8,
+        Team = 9
     }
 }

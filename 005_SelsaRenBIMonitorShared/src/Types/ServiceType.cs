@@ -17,6 +17,14 @@ namespace SelsaRen.BIMonitor.Shared.Types
         SSAS = 2,
         SSIS = 3,
         SSRS = 4,
-        AzureAS = 5
+        AzureAS = 5,
+        AlwaysOn = 6,
+        Basic = 7,
+        BIAndIntegrationServices = 8,
+        SqlServer = 9,
+        SqlServer2008R2 = 10,
+        AzureSqlDb = 11,
+        Windows = 12,
+        BISMMultidimensionalEdition = 13
     }
 }

@@ -9,7 +9,12 @@ namespace SelsaRen.Monitoring.Shared.Classes
         Error,
         UnknownError,
         Warning,
-        Info
+        Info,
+        ValidationError,
+        PartialFail,
+        LogsNeedToBeDownloaded,
+        DependentMetricUpdated,
+        NotSupported
     }
 
     [Serializable]

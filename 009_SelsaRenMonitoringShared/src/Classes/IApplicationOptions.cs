@@ -6,7 +6,7 @@ namespace SelsaRen.Monitoring.Shared.Classes
 {
     public enum Theme:short
     {
-        Light, Dark
+        Light, Dark, Auto
     }
 
     public interface IApplicationOptions

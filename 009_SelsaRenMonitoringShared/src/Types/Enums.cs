@@ -9,7 +9,8 @@ namespace SelsaRen.Monitoring.Shared.Types
         ExecuteSql,
         ExecuteCommmand,
         SendSNMPTrap,
-        SendEmail
+        SendEmail,
+        File
     }
 
     [Serializable]
@@ -64,7 +65,13 @@ namespace SelsaRen.Monitoring.Shared.Types
         Service = 2,
         Databases = 2 | 4,
         Objects = 2+4+8,
-        Device = 32+1
+        Device = 32+1,
+        BI = 64,
+        SelectedMachines = 128,
+        SpecificDatabases = 256,
+        TimeBasedCharts = 512,
+        AllDistrubitionMetricsInOne = 1024,
+        BottomAndTopWithTable = 2048
     };
 
     [Serializable]
@@ -73,7 +80,8 @@ namespace SelsaRen.Monitoring.Shared.Types
         Daily,
         Weekly,
         Monthly,
-        None
+        None,
+        Hourly
     }
 
     [Serializable]
@@ -84,7 +92,10 @@ namespace SelsaRen.Monitoring.Shared.Types
         Long,
         String,
         DateTime,
-        Byte
+        Byte,
+        Bool,
+        PerSecond,
+        MinuteIncremental
     }
 
     [Serializable]
@@ -97,7 +108,9 @@ namespace SelsaRen.Monitoring.Shared.Types
         HasMultipleInstances = 0x4,
         IsStatusMetric = 0x8,
         IsSourceStatus = 0x10,
-        IsExecutionTime = 0x20
+        IsExecutionTime = 0x20,
+        Percentage = 0x40,
+        HexaToService = 0x80
     }
 
     [Serializable]
@@ -106,7 +119,8 @@ namespace SelsaRen.Monitoring.Shared.Types
         None,
         NetworkAdapter,
         PhysicalDisk,
-        LogicalDisk
+        LogicalDisk,
+        GpuDevice
     }
 
     [Serializable]
@@ -116,7 +130,8 @@ namespace SelsaRen.Monitoring.Shared.Types
         Line=1,
         Bar=2,
         Pie=4,
-        Table=8
+        Table=8,
+        Compare=16
     }
 
     [Serializable]
@@ -144,7 +159,8 @@ namespace SelsaRen.Monitoring.Shared.Types
         DisableOnce,
         Enable,
         Edit,
-        Remove
+        Remove,
+        EnableOnce
     }
 
     [Serializable]

@@ -238,7 +238,7 @@ Metric '{metric.Caption}'</br>
             }
             else
             {
-                if (type == ServiceType.AzureAnalysisService)
+                if (type == ServiceType.AzureAS)
                 {
                     return $"Azure analysis service {serverName}";
                 }
@@ -298,11 +298,11 @@ Metric '{metric.Caption}'</br>
                     var success = false;
                     string errors = null;
 
-                    if (action.ActionType == AlertActionType.Snmp)
+                    if (action.ActionType == AlertActionType.SendSNMPTrap)
                     {
                         success = ExecuteSnmpTrap(MonitoringEngine.Instance.Cache.SnmpSettings.FirstOrDefault(i => i.Key == action.SnmpSettingsId).Value, source, value, alert, metric);
                     }
-                    else if (action.ActionType == AlertActionType.File || action.ActionType == AlertActionType.Program)
+                    else if (action.ActionType == AlertActionType.File || action.ActionType == AlertActionType.ExecuteCommmand)
                     {
                         success = ExecuteAlertAction(source, paramValues, action, out errors);
                     }
@@ -415,7 +415,7 @@ Metric '{metric.Caption}'</br>
             var command = ReplaceCommand(action.ActionText, paramValues);
             
             errors = null;
-            return action.ActionType == AlertActionType.Program && ExecuteExternalProcess(command, out errors);
+            return action.ActionType == AlertActionType.ExecuteCommmand && ExecuteExternalProcess(command, out errors);
         }
 
         public override bool TestSnmpTrap(MonitorSnmpSettings snmpSettings)

@@ -300,7 +300,7 @@ namespace SelsaRen.BIMonitor.Communication.Classes
 			}
 
 			// The status flag takes precedence over the measurement type.
-			if (config.MeasurmentDesc.Flags.HasFlag(MeasurementFlags.Status))
+			if (config.MeasurmentDesc.Flags.HasFlag(MeasurementFlags.IsStatusMetric))
 			{
 				return new ServiceStatusMeasurement(config);
 			}
@@ -309,7 +309,7 @@ namespace SelsaRen.BIMonitor.Communication.Classes
 			{
 				case MeasurementType.SQLWatch:
 					return new SsasMeasurement(config);
-				case MeasurementType.Ssas:
+				case MeasurementType.SSAS:
 					// Only the triggered and performance SSAS groups use SsasMeasurement; any
 					// other Ssas group falls back to a performance counter.
 					if (config.MeasurmentDesc.Group == (int)MeasurementGroup.SSASTriggered ||
@@ -340,7 +340,7 @@ namespace SelsaRen.BIMonitor.Communication.Classes
 				SourceBase source = null;
 				switch (sourceConfig.Type)
 				{
-					case MonitoredObjectType.SqlServer:
+					case MonitoredObjectType.Device:
 						source = new DeviceSource(sourceConfig.Id);
 						break;
 

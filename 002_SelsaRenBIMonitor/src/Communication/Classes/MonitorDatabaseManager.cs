@@ -79,7 +79,7 @@ A.MeasurementId=@MeasurementId AND A.TimeRaised > @TimeRaised";
 				// the expiration date runs out 
 				var mServicesCount =
 					BIMonitorCache.Instance.Services.Values
-						.Where(s => s.ServiceType != ServiceType.AzureSql)
+						.Where(s => s.ServiceType != ServiceType.AzureSqlDb)
 						.GroupBy(o => o.ServiceType)
 						.Select(g => new { Count = g.Count() })
 						.OrderByDescending(x => x.Count)

@@ -260,7 +260,7 @@ namespace SelsaRen.BIMonitor.Crd.Api
                     // System metrics are raised on the host machine and its devices rather than on
                     // the service, so the sources are the parent machine and every device under
                     // it.
-                    if (type == MeasurementType.SystemMetrics)
+                    if (type == MeasurementType.System)
                     {
                         // The service must be in the cache; if it is not, FirstOrDefault returns
                         // null and this line throws, which the catch turns into an empty list.
@@ -1263,11 +1263,11 @@ namespace SelsaRen.BIMonitor.Crd.Api
                     // than the two tested below also uses it.
                     var calcFunction = "fnCalculateBaselinesForLessThan1DayRange";
 
-                    if (baselineCalculationType == BaselineCalculationType.MoreThan7DaysRange)
+                    if (baselineCalculationType == BaselineCalculationType.PerHourOfDayAndDayOfWeek)
                     {
                         calcFunction = "fnCalculateBaselinesForMoreThan7DaysRange";
                     }
-                    else if (baselineCalculationType == BaselineCalculationType.MoreThan1DayRange)
+                    else if (baselineCalculationType == BaselineCalculationType.PerHourOfDay)
                     {
                         calcFunction = "fnCalculateBaselinesForMoreThan1DayRange";
                     }

@@ -131,7 +131,7 @@ WHERE
             // for Integration services the SSIS version in parentheses. For example "SRV01\INST1"
             // or "SRV01 (2019)".
             return
-                $"{machine.MachineName}{(string.IsNullOrEmpty(serviceShortName) ? "" : "\\")}{serviceShortName}{(service.ServiceType == ServiceType.Integration ? $" ({service.ServiceVersion.GetSSISVersion().Trim()})" : string.Empty)}";
+                $"{machine.MachineName}{(string.IsNullOrEmpty(serviceShortName) ? "" : "\\")}{serviceShortName}{(service.ServiceType == ServiceType.SSIS ? $" ({service.ServiceVersion.GetSSISVersion().Trim()})" : string.Empty)}";
         }
 
         /// <summary>
@@ -284,13 +284,13 @@ WHERE
             switch (category)
             {
                 case NETWORK_INTERFACE_CATEGORY_NAME:
-                    return MonitorDeviceType.NetworkCard;
+                    return MonitorDeviceType.NetworkAdapter;
                 case PHYSICAL_DISK_CATEGORY_NAME:
                     return MonitorDeviceType.PhysicalDisk;
                 case LOGICAL_DISK_CATEGORY_NAME:
                     return MonitorDeviceType.LogicalDisk;
                 default:
-                    return MonitorDeviceType.Unknown;
+                    return MonitorDeviceType.None;
             }
         }
 

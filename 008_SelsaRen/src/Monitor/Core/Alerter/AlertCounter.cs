@@ -45,7 +45,7 @@ namespace SelsaRen.Monitor.Core.Alerter
         {
             // Any non-critical alert ends a tracked critical run and makes the whole sequence
             // count again.
-            if (m_conditional > 0 && severity != AlertSeverity.Critical)
+            if (m_conditional > 0 && severity != AlertSeverity.High)
                 m_conditional = 0;
 
             m_alertSequence.Add(severity);
@@ -65,7 +65,7 @@ namespace SelsaRen.Monitor.Core.Alerter
             m_conditional = 0;
             foreach (var severity in revseq)
             {
-                if (severity != AlertSeverity.Critical)
+                if (severity != AlertSeverity.High)
                 {
                     break;
                 }

@@ -34,7 +34,7 @@ namespace SelsaRen.Monitor.Core.Alerter
         internal const char OPERATOR_LESS_THAN = '<';
         private const int EMAIL_SENDER_INTERVAL = 1000;
 
-        private static List<AlertSeverity> s_severities = new List<AlertSeverity> { AlertSeverity.ExtremelyRed, AlertSeverity.Red, AlertSeverity.Yellow };
+        private static List<AlertSeverity> s_severities = new List<AlertSeverity> { AlertSeverity.High, AlertSeverity.Medium, AlertSeverity.Low };
         private ConcurrentDictionary<AlertKey, AlertCounter> m_alerts = new ConcurrentDictionary<AlertKey, AlertCounter>();
 
         private DateTimeOffset m_lastEmailTryTime = DateTimeOffset.MinValue;
@@ -226,7 +226,7 @@ namespace SelsaRen.Monitor.Core.Alerter
             }
 
             var emailAlertActions = configData
-                .Where(i => i.AlertAction.EmailFrequencyType == EmailFrequencyType.OneTime)
+                .Where(i => i.AlertAction.EmailFrequencyType == EmailFrequencyType.Delayed)
                 .Select(i => i.AlertAction).Distinct().ToList();
 
             if (!emailAlertActions.Any())
@@ -420,11 +420,11 @@ namespace SelsaRen.Monitor.Core.Alerter
             }
             switch (severity)
             {
-                case AlertSeverity.ExtremelyRed:
+                case AlertSeverity.High:
                     return config.AlertThresholdValueHigh;
-                case AlertSeverity.Red:
+                case AlertSeverity.Medium:
                     return config.AlertThresholdValueMedium;
-                case AlertSeverity.Yellow:
+                case AlertSeverity.Low:
                     return config.AlertThresholdValueLow;
             }
 
@@ -433,7 +433,7 @@ namespace SelsaRen.Monitor.Core.Alerter
 
         private static bool ValidateInstantEmailAlert(MonitorAlert newAlert, MonitorAlertAction alertAction)
         {
-            if (alertAction.EmailFrequencyType == EmailFrequencyType.OneTime)
+            if (alertAction.EmailFrequencyType == EmailFrequencyType.Delayed)
             {
                 return false;
             }
@@ -443,9 +443,9 @@ namespace SelsaRen.Monitor.Core.Alerter
                 return false;
             }
 
-            if (alertAction.EmailHighAlerts && newAlert.Severity == AlertSeverity.ExtremelyRed ||
-                alertAction.EmailMediumAlerts && newAlert.Severity == AlertSeverity.Red ||
-                alertAction.EmailLowAlerts && newAlert.Severity == AlertSeverity.Yellow)
+            if (alertAction.EmailHighAlerts && newAlert.Severity == AlertSeverity.High ||
+                alertAction.EmailMediumAlerts && newAlert.Severity == AlertSeverity.Medium ||
+                alertAction.EmailLowAlerts && newAlert.Severity == AlertSeverity.Low)
             {
                 return true;
             }
@@ -523,11 +523,11 @@ namespace SelsaRen.Monitor.Core.Alerter
                 ((result.Config.MeasurmentDesc.Id == SystemAvailability && result.Value == 1) ||
                 (result.Config.MeasurmentDesc.Id == ServiceAvailability  && result.Value == 1)))
             {
-                ProcessAlert(AlertSeverity.Yellow, result, resultKey);
+                ProcessAlert(AlertSeverity.Low, result, resultKey);
             }
             else
             {
-                ProcessAlert(AlertSeverity.ExtremelyRed, result, resultKey);
+                ProcessAlert(AlertSeverity.High, result, resultKey);
             }
 
             //Remove so its sent only once
@@ -586,7 +586,7 @@ namespace SelsaRen.Monitor.Core.Alerter
         {
             //Perform the alert triggers with alert profile from config if available
             List<MonitorAlertAction> actions = MonitoringEngine.Instance.Cache.AlertActions.Values
-                .Where(a => a.ProfileId == alertProfileID && a.Enabled && a.ActionType != AlertActionType.EMail)
+                .Where(a => a.ProfileId == alertProfileID && a.Enabled && a.ActionType != AlertActionType.SendEmail)
                 .OrderBy(a => a.OrderNumber)
                 .ToList();
 
@@ -605,7 +605,7 @@ namespace SelsaRen.Monitor.Core.Alerter
                 Value = ((SimpleResult)key.Result).Value,
                 Name = "",
                 Checked = false,
-                State = AlertState.NotAcknowledged,
+                State = AlertState.NotFixed,
                 Comment = null,
                 UserResolved = string.Empty,
                 TimeRaised = key.Result.MeasuredAt,
@@ -624,7 +624,7 @@ namespace SelsaRen.Monitor.Core.Alerter
                 var alertProfileID = (Guid)key.Result.Config.AlertActionProfileId;
 
                 List<MonitorAlertAction> emailAlertActions = MonitoringEngine.Instance.Cache.AlertActions.Values.Where(a =>
-                    a.ProfileId == alertProfileID && a.Enabled && a.ActionType == AlertActionType.EMail).ToList();
+                    a.ProfileId == alertProfileID && a.Enabled && a.ActionType == AlertActionType.SendEmail).ToList();
 
                 if (emailAlertActions.Any())
                 {
@@ -647,7 +647,7 @@ namespace SelsaRen.Monitor.Core.Alerter
                 var configData = MonitoringEngine.Instance.Cache.ConfigData;
 
                 var sourcesAndMetrics = configData
-                    .Where(c => c.AlertAction.EmailFrequencyType == EmailFrequencyType.OneTime &&
+                    .Where(c => c.AlertAction.EmailFrequencyType == EmailFrequencyType.Delayed &&
                                 c.AlertAction.Id == emailAlertAction.Id && c.Config.Config == false)
                     .Select(v => new Tuple<Guid, Guid>(v.Config.SourceId, v.Config.MeasurementId)).ToList();
 

@@ -254,7 +254,7 @@ namespace SelsaRen.Monitoring.Core.Cache
                 {
                     if (config.AlertActionProfileId.HasValue && config.AlertEnabled)
                     {
-                        var profiles = AlertActions.Values.Where(i => i.ProfileId == config.AlertActionProfileId && i.ActionType == AlertActionType.Email).ToList();
+                        var profiles = AlertActions.Values.Where(i => i.ProfileId == config.AlertActionProfileId && i.ActionType == AlertActionType.SendEmail).ToList();
 
                         if (profiles.Any() == true)
                         {

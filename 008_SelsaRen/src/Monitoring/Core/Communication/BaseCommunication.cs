@@ -27,7 +27,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         /// Checks if the Groups is added in database and if it isn't it adds the group
         /// </summary>
         /// <param name="groups"></param>
-        /// <returns><see cref="HubActionResult" />  with HubActionResultCode.Success or HubActionResultCode.UnexpectedError</returns>
+        /// <returns><see cref="HubActionResult" />  with HubActionResultCode.OK or HubActionResultCode.UnknownError</returns>
         public HubActionResult AddGroups(IEnumerable<MonitorGroup> groups)
         {
             try
@@ -71,12 +71,12 @@ namespace SelsaRen.Monitoring.Core.Communication
                 MonitoringEngine.Instance.Cache.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem when trying to add group: {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.UnexpectedError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "add group"));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "add group"));
             }
         }
 
@@ -131,14 +131,14 @@ namespace SelsaRen.Monitoring.Core.Communication
 
                 MonitoringEngine.Instance.Cache.CollectionDirty(cachedCollection);
                 MonitoringEngine.Instance.RefreshCache();
-                actionResult = new HubActionResult(HubActionResultCode.Success);
+                actionResult = new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 // The log text and returned message mention users whatever T is.
                 Logger.Error("Problem occurred while adding new user: {0}", ex.Message);
                 Logger.Exception(ex);
-                actionResult = new HubActionResult(HubActionResultCode.UnexpectedError, string.Format(Strings.UnexpectedProblemConsultLogFormat, string.Format("add new user")));
+                actionResult = new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, string.Format("add new user")));
             }
 
             return actionResult;
@@ -150,7 +150,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         /// <param name="snmp"></param>
         /// <returns>
         /// <ul>
-        /// <li>HubActionResultCode.Success - if the snmp profiles were modified successfully</li>
+        /// <li>HubActionResultCode.OK - if the snmp profiles were modified successfully</li>
         /// <li>HubActionResultCode.Error - with the error message of the exception</li>
         /// </ul>
         /// </returns>
@@ -164,7 +164,7 @@ namespace SelsaRen.Monitoring.Core.Communication
                 MonitoringEngine.Instance.Cache.SnmpSettings.MarkDirty();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception e)
             {
@@ -179,7 +179,7 @@ namespace SelsaRen.Monitoring.Core.Communication
             // repository.
             if (RepositoryAvaiable)
             {
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
 
             return new HubActionResult(HubActionResultCode.Error, null);
@@ -209,12 +209,12 @@ namespace SelsaRen.Monitoring.Core.Communication
                 MonitoringEngine.Instance.Cache.MarkDirtyAllSources();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Success, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem when trying to remove group: {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.UnexpectedError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "remove group"));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "remove group"));
             }
         }
 
@@ -224,7 +224,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         /// <param name="snmpId"></param>
         /// <returns>
         /// <ul>
-        /// <li>HubActionResultCode.Success - if the snmp profiles were modified successfully</li>
+        /// <li>HubActionResultCode.OK - if the snmp profiles were modified successfully</li>
         /// <li>HubActionResultCode.Error - with the error message of the exception</li>
         /// </ul>
         /// </returns>
@@ -251,7 +251,7 @@ namespace SelsaRen.Monitoring.Core.Communication
                 MonitoringEngine.Instance.Cache.SnmpSettings.MarkDirty();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception e)
             {
@@ -341,7 +341,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         public void PurgeDataFromDatabase(int numberOfDays)
         {
             // The result is built but never returned; callers only see that the method finished.
-            HubActionResult actionResult = new HubActionResult(HubActionResultCode.UnexpectedError, "Unknown error");
+            HubActionResult actionResult = new HubActionResult(HubActionResultCode.UnknownError, "Unknown error");
 
             try
             {
@@ -354,7 +354,7 @@ namespace SelsaRen.Monitoring.Core.Communication
                         MonitoringEngine.Instance.Alerter.ResetAlertCounter();
                     }
 
-                    actionResult = new HubActionResult(HubActionResultCode.Success, null);
+                    actionResult = new HubActionResult(HubActionResultCode.OK, null);
                 }
                 else
                 {
@@ -363,7 +363,7 @@ namespace SelsaRen.Monitoring.Core.Communication
             }
             catch (Exception)
             {
-                actionResult = new HubActionResult(HubActionResultCode.UnexpectedError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "purge data from database."));
+                actionResult = new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "purge data from database."));
             }
 
             finally
@@ -466,7 +466,7 @@ namespace SelsaRen.Monitoring.Core.Communication
             try
             {
                 EmailSender.SendTestMessage(smtpSettings, toAddress, ccAddress);
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
@@ -492,7 +492,7 @@ namespace SelsaRen.Monitoring.Core.Communication
                 // then names the profile. An exception is reported with its own text instead.
                 if (MonitoringEngine.Instance.Alerter.TestSnmpTrap(snmpSettings))
                 {
-                    return new HubActionResult(HubActionResultCode.Success, null);
+                    return new HubActionResult(HubActionResultCode.OK, null);
                 }
                 else
                 {
@@ -599,13 +599,13 @@ namespace SelsaRen.Monitoring.Core.Communication
 
                 MonitoringEngine.Instance.Cache.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache();
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem updating email profile and smtp settings in EmailSettings service: {0}", ex.Message);
                 Logger.Exception(ex);
-                return new HubActionResult(HubActionResultCode.UnexpectedError, string.Format(Strings.UnexpectedProblemConsultLogFormat, string.Format("update email profiles")));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, string.Format("update email profiles")));
             }
         }
 
@@ -614,7 +614,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         /// </summary>
         /// <param name="groups">The updated group.</param>
         /// <returns>
-        /// if success the method returns IHubActionResult with the action code HubActionResultCode.Success.
+        /// if success the method returns IHubActionResult with the action code HubActionResultCode.OK.
         /// </returns>
         public HubActionResult UpdateGroup(MonitorGroup groups)
         {
@@ -626,7 +626,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         /// </summary>
         /// <param name="groups">The updated groups.</param>
         /// <returns>
-        /// if success the method returns IHubActionResult with the action code HubActionResultCode.Success.
+        /// if success the method returns IHubActionResult with the action code HubActionResultCode.OK.
         /// </returns>
         public HubActionResult UpdateGroups(IEnumerable<MonitorGroup> groups)
         {
@@ -638,12 +638,12 @@ namespace SelsaRen.Monitoring.Core.Communication
                 MonitoringEngine.Instance.Cache.MarkDirtyAllSources();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem when trying to update group: {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.UnexpectedError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "update group"));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "update group"));
             }
         }
 
@@ -653,7 +653,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         /// <typeparam name="T">Type of source</typeparam>
         /// <param name="source">The updated source</param>
         /// <returns>
-        /// if success the method returns IHubActionResult with the action code HubActionResultCode.Success.
+        /// if success the method returns IHubActionResult with the action code HubActionResultCode.OK.
         /// </returns>
         public HubActionResult UpdateSource<T>(T source) where T : MonitorPoco<T>
         {
@@ -666,7 +666,7 @@ namespace SelsaRen.Monitoring.Core.Communication
         /// <typeparam name="T">Type of sources</typeparam>
         /// <param name="sources">The updated sources</param>
         /// <returns>
-        /// if success the method returns IHubActionResult with the action code HubActionResultCode.Success.
+        /// if success the method returns IHubActionResult with the action code HubActionResultCode.OK.
         /// </returns>
         public HubActionResult UpdateSources<T>(IEnumerable<T> sources) where T : MonitorPoco<T>
         {
@@ -676,12 +676,12 @@ namespace SelsaRen.Monitoring.Core.Communication
                 MonitoringEngine.Instance.Cache.MarkDirtyAllSources();
                 MonitoringEngine.Instance.RefreshCache();
 
-                return new HubActionResult(HubActionResultCode.Success, null);
+                return new HubActionResult(HubActionResultCode.OK, null);
             }
             catch (Exception ex)
             {
                 Logger.Error("Problem when trying to update sources: {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.UnexpectedError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "update sources"));
+                return new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "update sources"));
             }
         }
 

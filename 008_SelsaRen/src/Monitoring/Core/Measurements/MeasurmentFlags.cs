@@ -16,7 +16,8 @@ namespace SelsaRen.Monitoring.Core.Measurements
         HasMultipleInstances = 4,
         IsStatusMetric = 8,
         IsSourceStatus = 16,
-        IsExecutionTime = 32
+        IsExecutionTime = 32,
+        ChangedResult = 64
     }
 
     /// <summary>
