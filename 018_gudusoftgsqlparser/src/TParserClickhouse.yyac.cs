@@ -2,7 +2,7 @@ namespace gudusoft.gsqlparser
 {
 	using gudusoft.gsqlparser.nodes;
 
-	internal class TParserClickhouse : TCustomParser
+	internal partial class TParserClickhouse : TCustomParser
 	{
 		/// <summary>
 		/// Handles grammar rules 1121 to 1265. In each case yyv[yysp-k] is the k-th symbol counted

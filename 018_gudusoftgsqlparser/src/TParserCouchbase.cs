@@ -3,34 +3,6 @@ internal partial class TParserCouchbase : TCustomParser
 { 
 	public static void afa() { }
 	/// <summary>
-	/// These counts and the arrays below are static, so a single set is shared by every
-	/// TParserCouchbase instance. Replacing or changing one of them affects all parsers of this
-	/// type, including any that are already parsing.
-	/// </summary>
-	internal static int yynacts;
-	internal static int yyngotos;
-	internal static int yynstates;
-	internal static int yynrules;
-	/// <summary>
-	/// The arrays are declared here without being given any values. Reading them before they are
-	/// assigned fails with a NullReferenceException.
-	/// </summary>
-	internal static int[] yya_sym;
-	internal static int[] yya_act;
-	internal static int[] yyr_len;
-	internal static int[] yyr_sym;
-	internal static int[] yyg_sym;
-	internal static int[] yyg_act;
-	internal static int[] yyd;
-	internal static int[] yyal;
-	internal static int[] yyah;
-	internal static int[] yygl;
-	internal static int[] yygh;
-	/// <summary>
-	/// A static string that is shared in the same way as the tables above.
-	/// </summary>
-	internal static string table_file;
-	/// <summary>
 	/// The dialect is fixed to EDbVendor.frt through the base constructor, not taken from the
 	/// caller, so every instance of this parser uses that vendor setting.
 	/// </summary>

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser
 	using gudusoft.gsqlparser.nodes.mdx;
     using gudusoft.gsqlparser.compiler;
 	
-		internal class TParserDatabricks : TCustomParser
+		internal partial class TParserDatabricks : TCustomParser
 		{
 			/// <summary>
 			/// Runs the reduction action for grammar rules 1010 to 1128. On entry, yyv[yysp-0]

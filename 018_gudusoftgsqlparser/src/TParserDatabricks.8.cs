@@ -5,7 +5,7 @@ using gudusoft.gsqlparser.nodes;
 
 namespace gudusoft.gsqlparser
 {
-    internal class TParserDatabricks : TCustomParser
+    internal partial class TParserDatabricks : TCustomParser
     {
         /// <summary>
         /// Reduction actions for grammar rules 1419 through 1554. Each case builds the semantic

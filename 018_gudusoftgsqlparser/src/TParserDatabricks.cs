@@ -7,41 +7,6 @@ namespace gudusoft.gsqlparser
 	{
 		
 		/// <summary>
-		/// These parse tables are static, so every instance of this parser shares them. The counts
-		/// and arrays must stay consistent with each other.
-		/// </summary>
-		internal static int yynacts;
-		
-		internal static int yyngotos;
-		
-		internal static int yynstates;
-		
-		internal static int yynrules;
-		
-		internal static int[] yya_sym;
-		
-		internal static int[] yya_act;
-		
-		internal static int[] yyr_len;
-		
-		internal static int[] yyr_sym;
-		
-		internal static int[] yyg_sym;
-		
-		internal static int[] yyg_act;
-		
-		internal static int[] yyd;
-		
-		internal static int[] yyal;
-		
-		internal static int[] yyah;
-		
-		internal static int[] yygl;
-		
-		internal static int[] yygh;
-		
-		internal static string table_file;
-		/// <summary>
 		/// Returns the body of a quoted or dollar-quoted string literal token without its
 		/// delimiters. Which form applies is decided only by the first character of the token text.
 		/// </summary>

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser
 {
 
 
-	internal class TParserGaussDB : TCustomParser
+	internal partial class TParserGaussDB : TCustomParser
 	{
 	
 	

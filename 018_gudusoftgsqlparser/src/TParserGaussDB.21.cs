@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser
     /// the value stack yyv, with yysp at the top, and leaves the rule's result in yyval or, for the
     /// start rules, in rootNode.
     /// </summary>
-    internal class TParserGaussDB : TCustomParser{
+    internal partial class TParserGaussDB : TCustomParser{
 
         /// <summary>
         /// Runs the action for grammar rules 1 to 168, chosen by yyruleno. yyv[yysp - k] is the

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser
 /// unchanged. make_stmt reads tokens ahead to decide where a procedural or block statement's text
 /// ends.
 /// </summary>
-internal class TParserHana : TCustomParser
+internal partial class TParserHana : TCustomParser
   {
 	/// <summary>
 	/// These tables are static, so every instance of this parser reads the same ones.

@@ -8,41 +8,6 @@ namespace gudusoft.gsqlparser
 	internal partial class TParserHive:TCustomParser
 		{
 		/// <summary>
-		/// These counts and arrays are static, so every TParserHive instance reads the same shared
-		/// parse tables; they are filled outside this file.
-		/// </summary>
-		internal static int yynacts;
-		internal static int yyngotos;
-		internal static int yynstates;
-		internal static int yynrules;
-		/// <summary>
-		/// yya_sym and yya_act are read as parallel arrays, one symbol per action, and must keep
-		/// the same length.
-		/// </summary>
-		internal static int[] yya_sym;
-		internal static int[] yya_act;
-		/// <summary>
-		/// yyr_len and yyr_sym are also indexed per rule; for the rules handled here the action
-		/// uses only the last stacked value, whatever length yyr_len gives.
-		/// </summary>
-		internal static int[] yyr_len;
-		internal static int[] yyr_sym;
-		/// <summary>
-		/// yyg_sym and yyg_act pair up the same way for goto entries and must stay the same length.
-		/// </summary>
-		internal static int[] yyg_sym;
-		internal static int[] yyg_act;
-		internal static int[] yyd;
-		/// <summary>
-		/// yyal and yyah are read as a per-state low and high bound into the action arrays, and
-		/// yygl and yygh as the same kind of bounds into the goto arrays.
-		/// </summary>
-		internal static int[] yyal;
-		internal static int[] yyah;
-		internal static int[] yygl;
-		internal static int[] yygh;
-		internal static string table_file;
-		/// <summary>
 		/// Has an empty body, so calling it has no effect.
 		/// </summary>
 		public static void  cwk()

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser
 /// Semantic actions for a table-driven LR parser: the parse engine calls this after reducing a
 /// rule, and every case builds or passes on the value of that rule's left-hand side.
 /// </summary>
-internal class TParserImpala : TCustomParser {
+internal partial class TParserImpala : TCustomParser {
 
 
 	/// <summary>

@@ -6,38 +6,6 @@ namespace gudusoft.gsqlparser
 {
    	internal partial class TParserImpala:TCustomParser
    	{
-			internal static int yynacts;
-
-			internal static int yyngotos;
-
-			internal static int yynstates;
-
-			internal static int yynrules;
-
-
-			internal static int[] yya_sym;
-
-			internal static int[] yya_act;
-
-			internal static int[] yyr_len;
-
-			internal static int[] yyr_sym;
-
-			internal static int[] yyg_sym;
-
-			internal static int[] yyg_act;
-
-			internal static int[] yyd;
-
-			internal static int[] yyal;
-
-			internal static int[] yyah;
-
-			internal static int[] yygl;
-
-			internal static int[] yygh;
-
-			internal static string table_file;
 			internal TParserImpala(TSourceTokenList sourcetokens):base(EDbVendor.dbvimpala)
 			{
 				sourcetokenlist = sourcetokens;

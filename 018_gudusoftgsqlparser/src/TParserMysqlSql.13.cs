@@ -3,7 +3,7 @@ using gudusoft.gsqlparser.stmt;
 
 namespace gudusoft.gsqlparser
 {
-	internal class TParserMysqlSql : TCustomParser
+	internal partial class TParserMysqlSql : TCustomParser
 	{
 		/// <summary>
 		/// Runs the semantic action for one reduced grammar rule, with yyruleno between 1 and 177.

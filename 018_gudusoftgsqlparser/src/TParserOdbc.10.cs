@@ -43,7 +43,7 @@ namespace gudusoft.gsqlparser
 	/// offset yysp - k selects the symbol k places before the last one, so each offset has to match
 	/// the length and symbol order of the rule it serves.
 	/// </summary>
-	internal class TParserOdbc : TCustomParser
+	internal partial class TParserOdbc : TCustomParser
 	{
 
 		/// <summary>

@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser
 	/// Parser for the ODBC dialect. The action method below runs once for each grammar rule the
 	/// parser reduces, and it fills yyval with the result for the rule's left-hand side.
 	/// </summary>
-	internal class TParserOdbc : TCustomParser
+	internal partial class TParserOdbc : TCustomParser
 	{
 		#region yyaction
 		/// <summary>

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser
     /// Parser for the ODBC dialect; the members shown are the reduction actions run when a grammar
     /// rule of this range is reduced.
     /// </summary>
-    internal class TParserOdbc : TCustomParser
+    internal partial class TParserOdbc : TCustomParser
     {
         /// <summary>
         /// Runs the action for rules 608 through 724. yysp indexes the top of the value stack, so

@@ -5,7 +5,7 @@ namespace gudusoft.gsqlparser
 	/// rule into yyval from the right-hand-side values on the value stack, where yyv[yysp - 0] is
 	/// the last symbol of the rule and yyv[yysp - n] is n symbols before it.
 	/// </summary>
-	internal class TParserOpenedge : TCustomParser
+	internal partial class TParserOpenedge : TCustomParser
 	{
 		/// <summary>
 		/// Handles rule numbers 169 through 323 only. A rule number outside that range matches no

@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser
 	/// symbol and yyv[yysp - k] is k places before it, so a rule with n symbols starts at yyv[yysp
 	/// - (n - 1)].
 	/// </summary>
-	internal class TParserOracleSql : TCustomParser
+	internal partial class TParserOracleSql : TCustomParser
 	{
 		/// <summary>
 		/// Called once per reduction with the rule number. Rules not listed leave yyval untouched.

@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser
 	/// Parser subclass for the Presto dialect; the shown member holds the grammar actions for
 	/// reductions 872 to 985, which turn matched right-hand sides into parse-tree nodes.
 	/// </summary>
-	internal class TParserPresto : TCustomParser
+	internal partial class TParserPresto : TCustomParser
 	{
 		/// <summary>
 		/// Runs the semantic action for one reduced rule. yyv is the value stack and yysp its top,

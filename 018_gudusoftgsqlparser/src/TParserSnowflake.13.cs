@@ -3,7 +3,7 @@ using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
 
 namespace gudusoft.gsqlparser {
-internal class TParserSnowflake: TCustomParser
+internal partial class TParserSnowflake: TCustomParser
 {
     /// <summary>
     /// Reduction actions for grammar rules 1187 to 1343. Each case pops nothing itself and reads

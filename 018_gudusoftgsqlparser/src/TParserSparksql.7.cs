@@ -8,7 +8,7 @@ namespace  gudusoft.gsqlparser
     /// Spark SQL parser; this part holds the reduce actions that build expression, type and GROUP
     /// BY nodes.
     /// </summary>
-    internal class TParserSparksql : TCustomParser
+    internal partial class TParserSparksql : TCustomParser
     {
 		/// <summary>
 		/// Runs the semantic action for one reduced grammar rule numbered 964 to 1096. yyv is the

@@ -554,15 +554,15 @@ namespace gudusoft.gsqlparser {
 		} break;
 		case 2074: 
 		{
-			// Prefix form: TNode2 gets null for the left operand, so the span starts at the
+			// Prefix form: createNode gets null for the left operand, so the span starts at the
 			// operator token at yysp-1.
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dhi,yyv[yysp-1].yyTSourceToken,null,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dhi,yyv[yysp-1].yyTSourceToken,null,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2075: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dhj,yyv[yysp-1].yyTSourceToken,null,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dhj,yyv[yysp-1].yyTSourceToken,null,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
@@ -570,55 +570,55 @@ namespace gudusoft.gsqlparser {
 		{
 			// Infix form: the operator is at yysp-1 with one operand on each side. The span runs
 			// from the left operand to the right one.
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dfz,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dfz,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2077: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dga,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dga,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2078: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgb,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgb,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2079: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgc,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgc,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2080: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgh,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgh,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2081: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgd,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgd,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2082: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgs,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgs,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2083: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgm,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgm,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
 		case 2084: 
 		{
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgl,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgl,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
@@ -626,7 +626,7 @@ namespace gudusoft.gsqlparser {
 		{
 			// Same expression type as rule 2081, so only the stored operator token tells the two
 			// rules apart.
-			yyval.yyTParseTreeNode = nf.TNode2(ENodeType.awf,EExpressionType.dgd,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgd,yyv[yysp-1].yyTSourceToken,(TExpression)yyv[yysp-2].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		} break;
@@ -652,7 +652,7 @@ namespace gudusoft.gsqlparser {
 			tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			// The first item starts a new list; rule 2089 appends each later item to it.
-			yyval.yyTParseTreeNodeList = (TObjectNameList)nf.TNode1(ENodeType.axc,(TObjectName)tmpnode);
+			yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(),(TObjectName)tmpnode);
 		} break;
 		case 2089: 
 		{
@@ -683,7 +683,7 @@ namespace gudusoft.gsqlparser {
 			TObjectName tmpnode = nf.createObjectName(null,null, yyv[yysp-0].yyTSourceToken);
 			tmpnode.setStartToken(yyv[yysp-0].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
-			yyval.yyTParseTreeNode = nf.TNode1(ENodeType.bkx,tmpnode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.bkx.getId(),tmpnode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 		} break;
@@ -693,7 +693,7 @@ namespace gudusoft.gsqlparser {
 			TFunctionCall tmpnode = nf.createFunctionCall(EFunctionType.ebg,nf.createObjectName(null,null,yyv[yysp-2].yyTSourceToken));
 			tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
-			yyval.yyTParseTreeNode = nf.TNode1(ENodeType.bkx,tmpnode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.bkx.getId(),tmpnode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 		} break;
@@ -705,7 +705,7 @@ namespace gudusoft.gsqlparser {
 			((TFunctionCall)tmpnode).setArgs((TExpressionList)yyv[yysp-1].yyTParseTreeNodeList);
 			tmpnode.setStartToken(yyv[yysp-3].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-1].yyTParseTreeNodeList);
-			yyval.yyTParseTreeNode = nf.TNode1(ENodeType.bkx,tmpnode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.bkx.getId(),tmpnode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 		} break;
@@ -738,7 +738,7 @@ namespace gudusoft.gsqlparser {
 			// and yysp-1 around it. The outer expression runs on to yysp-0. For four symbols t0 x
 			// t2 t3, the interval node covers t0..t2 and the expression covers t0..t3.
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-2].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-2].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-3].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-1].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -751,7 +751,7 @@ namespace gudusoft.gsqlparser {
 			// Same shape with a longer tail: the interval node wraps yysp-5 and spans yysp-6 to
 			// yysp-4. The symbols from yysp-3 to yysp-0 fall only inside the outer expression's
 			// span.
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-5].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-5].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-6].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-4].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -761,7 +761,7 @@ namespace gudusoft.gsqlparser {
 		case 2100: 
 		{
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-7].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-7].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-8].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-6].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -771,7 +771,7 @@ namespace gudusoft.gsqlparser {
 		case 2101: 
 		{
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-4].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-4].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-5].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-3].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -781,7 +781,7 @@ namespace gudusoft.gsqlparser {
 		case 2102: 
 		{
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-7].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-7].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-8].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-6].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -791,7 +791,7 @@ namespace gudusoft.gsqlparser {
 		case 2103: 
 		{
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-9].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-9].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-10].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-8].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -801,7 +801,7 @@ namespace gudusoft.gsqlparser {
 		case 2104: 
 		{
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-7].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-7].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-8].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-6].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -811,7 +811,7 @@ namespace gudusoft.gsqlparser {
 		case 2105: 
 		{
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-10].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-10].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-11].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-9].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -821,7 +821,7 @@ namespace gudusoft.gsqlparser {
 		case 2106: 
 		{
 			yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dkc);
-			TParseTreeNode tmpnode = nf.TNode1(ENodeType.awn,yyv[yysp-12].yyTParseTreeNode);
+			TParseTreeNode tmpnode = nf.createNode(ENodeType.awn.getId(),yyv[yysp-12].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-13].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-11].yyTSourceToken);
 			((TExpression)yyval.yyTParseTreeNode).setIntervalExpr((TIntervalExpression)tmpnode);			
@@ -896,7 +896,7 @@ namespace gudusoft.gsqlparser {
 			tmpnode2.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			tmpnode2.setEndToken(yyv[yysp-2].yyTParseTreeNode);
 
-			TObjectAccess tmpnode = (TObjectAccess)nf.TNode2(ENodeType.awj,(TExpression)tmpnode2,yyv[yysp-0].yyArrayList);
+			TObjectAccess tmpnode = (TObjectAccess)nf.createNode(ENodeType.awj.getId(),(TExpression)tmpnode2,yyv[yysp-0].yyArrayList);
 			tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 			tmpnode.setEndToken(yyv[yysp-0].yyArrayList);
 

@@ -21,7 +21,7 @@ using System;
 using Object = java.lang.Object;
 
 
-    internal class TParserVertica : TCustomParser
+    internal partial class TParserVertica : TCustomParser
     {
       /// <summary>
       /// Runs the semantic action for grammar rules 426 to 561. yyv is the value stack and yysp

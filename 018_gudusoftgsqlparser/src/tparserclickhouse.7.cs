@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser
 	using ikvm.runtime;
 	using gudusoft.gsqlparser.nodes;
 
-	internal class TParserClickhouse : TCustomParser
+	internal partial class TParserClickhouse : TCustomParser
 	{
 		/// <summary>
 		/// Semantic actions for grammar rules 1757 to 1890. The parser calls this once per
