@@ -7,7 +7,6 @@ using System.Linq;
 using System.Text;
 using System.Threading.Tasks;
 using SelsaRen.Common.Logging;
-using SelsaRen.Monitor.Core.Classes;
 using SelsaRen.Monitoring.Core.Cache;
 using SelsaRen.Monitoring.Core.Classes;
 using SelsaRen.Monitoring.Core.Measurements;
