@@ -10,7 +10,7 @@ namespace SelsaRen.BIMonitor.Shared
     using System.Management;
     using SelsaRen.BIMonitor.Shared.Poco;
     using SelsaRen.BIMonitor.Shared;
-    using SelsaRen.BIMonitor.Shared.DotNet;
+    using SelsaRen.Monitoring.Core.Sql;
     using SelsaRen.BIMonitor.Shared.Classes;
     using SelsaRen.BIMonitor.Shared.Types;
     using SelsaRen.Monitoring.Shared.Classes;
