@@ -882,15 +882,15 @@ namespace gudusoft.gsqlparser
 				case 466: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_GroupByItem.Id, yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.StartToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.EndToken);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.getStartToken());
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.getEndToken());
 				}
 					break;
 				case 467: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_GroupByItem.Id, yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.StartToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.EndToken);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.getStartToken());
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.getEndToken());
 				}
 					break;
 				case 468: 
@@ -930,15 +930,15 @@ namespace gudusoft.gsqlparser
 				case 473: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_GroupingSetItem.Id, yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.StartToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.EndToken);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.getStartToken());
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.getEndToken());
 				}
 					break;
 				case 474: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_GroupingSetItem.Id, yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.StartToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.EndToken);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.getStartToken());
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.getEndToken());
 				}
 					break;
 				case 475: 
