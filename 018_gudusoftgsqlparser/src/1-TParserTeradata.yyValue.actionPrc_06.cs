@@ -6,25 +6,16 @@ using java.util;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.postgresql;
-using gudusoft.gsqlparser.nodes.msaccess;
 using gudusoft.gsqlparser.nodes.mdx;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.nodes.oracle;
-using gudusoft.gsqlparser.nodes.plsql;
 using gudusoft.gsqlparser.nodes.mysql;
 using gudusoft.gsqlparser.nodes.mssql;
-using gudusoft.gsqlparser.nodes.psql;
 using gudusoft.gsqlparser.nodes.netezza;
-using gudusoft.gsqlparser.nodes.uselect;
 using gudusoft.gsqlparser.nodes.hive;
-using gudusoft.gsqlparser.nodes.informix;
-using gudusoft.gsqlparser.nodes.openedge;
 using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.stmt.mysql;
 
-using gudusoft.gsqlparser.resources;
-using gudusoft.gsqlparser.resources.dbobjects;
 
 using compiler = gudusoft.gsqlparser.compiler;
 

@@ -3,7 +3,6 @@ using System.IO;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.mysql;
-using gudusoft.gsqlparser.nodes.informix;
 using gudusoft.gsqlparser.compiler;
 
 

@@ -1,5 +1,4 @@
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.db2;
 namespace gudusoft.gsqlparser
 {
     public partial class TParserAnsi : gudusoft.gsqlparser.TCustomParser

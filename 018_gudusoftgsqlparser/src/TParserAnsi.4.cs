@@ -1,7 +1,5 @@
 using System;
 
-using com.foundationdb.parser;
-using com.foundationdb.trace;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;

@@ -1,11 +1,7 @@
 namespace gudusoft.gsqlparser
 {
 	using gudusoft.gsqlparser.nodes;
-    using gudusoft.gsqlparser.tmssqlparser;
-	using gudusoft.gsqlparser.nodes.plsql;
     using gudusoft.gsqlparser.dlineage;
-    using gudusoft.gsqlparser.nodes.dlineage;
-    using gudusoft.gsqlparser.stmt.dlineage;
     using gudusoft.gsqlparser.util;
 	
 

@@ -2,7 +2,6 @@ namespace gudusoft.gsqlparser
 {
 	using System.Runtime.CompilerServices;
 	using gudusoft.gsqlparser.compiler;
-	using gudusoft.gsqlparser.kernel;
 	using gudusoft.gsqlparser.nodes;
 	using gudusoft.gsqlparser.stmt;
 	using ikvm.@internal;

@@ -48,38 +48,38 @@ namespace gudusoft.gsqlparser
 				case 164:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEventItem.Id, ESqlStatementType.end_ddl_trigger);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 165:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEventItem.Id, ESqlStatementType.begin_ddl_trigger);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 166:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEventItem.Id, ESqlStatementType.dml_trigger_operation);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 167:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEventItem.Id, ESqlStatementType.dml_trigger_operation, yyv[yysp - 0].yyTParseTreeNodeList);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					// The event list closes the item, so EndToken is taken from the node list and
 					// not from a token. The cast assumes the list is a TParseTreeNode.
-					yyval.yyTParseTreeNode.getEndToken() = (TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList;
+					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList);
 				}
 				break;
 				case 168:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEventItem.Id, ESqlStatementType.logon_trigger);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 169:
@@ -89,24 +89,24 @@ namespace gudusoft.gsqlparser
 					// forms apart by that value.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
 					((TDummy)yyval.yyTParseTreeNode).int1 = 3;
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 170:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
 					((TDummy)yyval.yyTParseTreeNode).int1 = 1;
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 171:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
 					((TDummy)yyval.yyTParseTreeNode).int1 = 2;
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 172:
@@ -126,29 +126,29 @@ namespace gudusoft.gsqlparser
 					// The node is built with its leading keyword token, at yysp - 1 or yysp - 2,
 					// and spans from that token to the last one.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id, yyv[yysp - 1].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 175:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id, yyv[yysp - 2].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 176:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id, yyv[yysp - 1].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 177:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id, yyv[yysp - 2].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 178:
@@ -196,43 +196,43 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createSimpleExpression((TConstant)yyv[yysp - 0].yyTParseTreeNode);
 					// The expression's span is set from the constant node. TParseTreeNode takes a
 					// node here in place of a source token.
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 187:
 				{
 					yyval.yyTParseTreeNode = nf.createSimpleExpression((TConstant)yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 188:
 				{
 					yyval.yyTParseTreeNode = nf.createSimpleExpression((TConstant)yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 189:
 				{
 					yyval.yyTParseTreeNode = nf.createSimpleExpression((TConstant)yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 190:
 				{
 					yyval.yyTParseTreeNode = nf.createSimpleExpression((TConstant)yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 191:
 				{
 					yyval.yyTParseTreeNode = nf.createSimpleExpression(yyv[yysp - 0].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 192:
@@ -274,8 +274,8 @@ namespace gudusoft.gsqlparser
 				case 199:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 200:
@@ -286,166 +286,166 @@ namespace gudusoft.gsqlparser
 				case 201:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 202:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 203:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 204:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 205:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 206:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 207:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 208:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 209:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					// EndToken is set twice and the later value wins, so the span ends at yysp -
 					// 0.
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 210:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 1].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					// Each assignment to EndToken overwrites the one before. The last one, the
 					// node list at yysp - 0, decides where the span ends.
-					yyval.yyTParseTreeNode.getEndToken() = (TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList;
+					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList);
 				}
 				break;
 				case 211:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = (TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList);
 				}
 				break;
 				case 212:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 213:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 214:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 215:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 216:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 217:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 218:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 4].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 219:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 3].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 220:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 221:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 222:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 223:
@@ -465,29 +465,29 @@ namespace gudusoft.gsqlparser
 				case 226:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 227:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 228:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 229:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 230:
@@ -522,211 +522,211 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
 					// These option forms differ only in how many symbols come before the closing
 					// node. StartToken reaches back yysp - (length - 1), from 5 up to 8.
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 6].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 236:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 237:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 238:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 239:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 6].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 240:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 6].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 241:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 6].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 242:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 8].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 243:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 8].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 244:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 245:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 246:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 7].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 247:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 7].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 248:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 7].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 249:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 250:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 6].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 251:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 252:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 253:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 254:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 255:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 6].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 256:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 8].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 257:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 8].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 258:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 7].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 259:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 7].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 260:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 7].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 261:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 7].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 262:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 5].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 263:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 264:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.Id);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 2].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 265:
@@ -761,8 +761,8 @@ namespace gudusoft.gsqlparser
 					// SQL expression. The name is at yysp - 6, the parameter list at yysp - 5, the
 					// return type at yysp - 3 and the options at yysp - 2. If the rule gains or
 					// loses a symbol, every one of these offsets shifts by the same amount.
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 10].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 270:
@@ -774,8 +774,8 @@ namespace gudusoft.gsqlparser
 					// This form has no trailing expression. The span therefore ends on the final
 					// token at yysp - 0, not on a node, and the other offsets sit one lower than
 					// in case 269.
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 9].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 271:
@@ -787,8 +787,8 @@ namespace gudusoft.gsqlparser
 					// This form has one more symbol before the body than case 269, so it starts at
 					// yysp - 11 and every offset is one higher. The node at yysp - 0 sets EndToken
 					// only and is not stored as the SQL expression.
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 11].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 272:
@@ -797,16 +797,16 @@ namespace gudusoft.gsqlparser
 					// the list, because the list only takes table elements. The wrapper has the
 					// same span as the column it wraps.
 					tmpnode = nf.createNode(ENodeType.T_TableElement.Id, yyv[yysp - 0].yyTParseTreeNode);
-					tmpnode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					tmpnode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					tmpnode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNodeList = (TTableElementList)nf.createNode(ENodeType.T_TableElementList.Id, (TTableElement)tmpnode);
 				}
 				break;
 				case 273:
 				{
 					tmpnode = nf.createNode(ENodeType.T_TableElement.Id, yyv[yysp - 0].yyTParseTreeNode);
-					tmpnode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					tmpnode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					tmpnode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					((TTableElementList)yyv[yysp - 2].yyTParseTreeNodeList).addTableElement((TTableElement)tmpnode);
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 				}
@@ -816,8 +816,8 @@ namespace gudusoft.gsqlparser
 					// The column node takes the name at yysp - 1, the type at yysp - 0, and null
 					// for its third argument. Its span runs from the name to the type.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnDefinition.Id, yyv[yysp - 1].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode, null);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTParseTreeNode;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 275:
@@ -861,14 +861,14 @@ namespace gudusoft.gsqlparser
 				{
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					((TParameterDeclaration)yyval.yyTParseTreeNode).setDefaultValue((TExpression)yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 283:
 				{
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					((TParameterDeclaration)yyval.yyTParseTreeNode).setDefaultValue((TExpression)yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 284:
@@ -902,15 +902,15 @@ namespace gudusoft.gsqlparser
 				case 289:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionOption.Id, yyv[yysp - 0].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 290:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionOption.Id, yyv[yysp - 1].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 291:
@@ -918,30 +918,30 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionOption.Id, yyv[yysp - 0].yyTParseTreeNode);
 					// The keyword token at yysp - 1 starts the span. The node passed to createNode
 					// and used for EndToken is the value at yysp - 0.
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 292:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionOption.Id, yyv[yysp - 1].yyTSourceToken);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 1].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 293:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionOption.Id, yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTParseTreeNode;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTParseTreeNode;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 				case 294:
 				{
 					// A string token becomes a string constant whose span is that single token.
 					yyval.yyTParseTreeNode = nf.createConstant(yyv[yysp - 0].yyTSourceToken, ENodeType.T_Constant_String);
-					yyval.yyTParseTreeNode.getStartToken() = yyv[yysp - 0].yyTSourceToken;
-					yyval.yyTParseTreeNode.getEndToken() = yyv[yysp - 0].yyTSourceToken;
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 				break;
 				case 295:

@@ -1,13 +1,9 @@
 using java.lang;
 namespace gudusoft.gsqlparser
 {
-    using EJoinType = gudusoft.gsqlparser.nodes.EJoinType;
     using EExpressionType = gudusoft.gsqlparser.nodes.EExpressionType;
-    using ELiteralType = gudusoft.gsqlparser.nodes.ELiteralType;
     using ENodeType = gudusoft.gsqlparser.nodes.ENodeType;
-    using ESortType = gudusoft.gsqlparser.nodes.ESortType;
     using gudusoft.gsqlparser.nodes;
-    using EParserState = gudusoft.gsqlparser.EParserState;
     using java.util;
     
     internal partial class TParserBigquery : TCustomParser

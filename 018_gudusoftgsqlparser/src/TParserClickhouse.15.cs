@@ -1,6 +1,5 @@
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.resources;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.oracle;

@@ -2,7 +2,6 @@ using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.dlineage;
 using gudusoft.gsqlparser.dlineage.dataflow.model;
-using gudusoft.gsqlparser.nodes.clickhouse;
 
 namespace gudusoft.gsqlparser
 {

@@ -2,7 +2,6 @@ using ikvm.runtime;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.couchbase;
 using gudusoft.gsqlparser.compiler;
-using gudusoft.gsqlparser.resources;
 namespace gudusoft.gsqlparser {
 internal partial class TParserCouchbase : TCustomParser {
     /// <summary>

@@ -116,77 +116,77 @@ namespace gudusoft.gsqlparser
 				case 434:
 					// A single-child rule: the new node wraps the only symbol and takes that
 					// symbol's span for both its start and its end.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 435:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 436:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 437:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 438:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 439:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 440:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 441:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 442:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 443:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 444:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 445:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 446:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 447:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 448:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -194,22 +194,22 @@ namespace gudusoft.gsqlparser
 					// Here the rule ends in a trailing token, for example a terminator. The node
 					// wraps the symbol before that token, but its end token is the trailing token
 					// itself, so the token counts as part of the span.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				case 450:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 451:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				case 452:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -219,19 +219,19 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				case 454:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmq.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmq.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					// The start is the leading keyword token at yysp - 1 rather than the wrapped
 					// node, so the keyword falls inside the span.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 455:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfm.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfm.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 456:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfm.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfm.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					// This case builds the same node kind as 455, but the span starts one symbol
 					// earlier, at the leading token at yysp - 3.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
@@ -240,12 +240,12 @@ namespace gudusoft.gsqlparser
 				case 457:
 					// The node is created with no children. Only its span is recorded here, from
 					// the token at yysp - 1 to the node at yysp - 0.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bnb.getId());
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bnb.getId());
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 458:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmy.getId());
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmy.getId());
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					// The end token comes from a node list, which is cast to TParseTreeNode. The
 					// same cast appears wherever a span ends on a list.
@@ -271,10 +271,10 @@ namespace gudusoft.gsqlparser
 					// The first item of the list creates the list. Later items reach it through
 					// case 462. The double cast through object is checked at run time and throws
 					// if the stack entry holds a different type.
-					yyval.yyTParseTreeNodeList = (TDummyList)(object)TParserDatabricks.nf.createNode(ENodeType.btm.getId(), (TDummy)(object)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = (TDummyList)(object)nf.createNode(ENodeType.btm.getId(), (TDummy)(object)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 464:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.btl.getId());
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId());
 					// The node has no children. It is used only to mark the span from yysp - 2 to
 					// yysp - 0.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -294,7 +294,7 @@ namespace gudusoft.gsqlparser
 				case 468:
 					// An identifier is wrapped as a simple expression. The expression's span
 					// equals the identifier's span.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -305,7 +305,7 @@ namespace gudusoft.gsqlparser
 					// IF statement. The condition, the THEN statements and the ELSE part are
 					// passed to the factory. The ELSIF list at yysp - 4 is attached separately,
 					// and it is null when there are no ELSIF branches (case 472).
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfp.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 5].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfp.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 5].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
 					((TIfStmt)yyval.yyTParseTreeNode).setElsifStmts((TStatementListSqlNode)yyv[yysp - 4].yyTParseTreeNodeList);
 					// The span runs from the IF keyword at yysp - 7 to the token at yysp - 1. The
 					// final symbol of the rule is left out of the span.
@@ -315,23 +315,20 @@ namespace gudusoft.gsqlparser
 				case 471:
 					// Each ELSIF branch becomes its own node. Its span runs from the ELSIF token
 					// to the end of the branch's statement list.
-					TParserDatabricks.tmpnode = TParserDatabricks.nf.createNode(ENodeType.bfq.getId(), yyv[yysp - 1].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNodeList);
-					// tmpnode is a static field, so every parser instance shares it. It is
-					// assigned and consumed within this same case and must not be relied on after
-					// the case ends.
-					TParserDatabricks.tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					TParserDatabricks.tmpnode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList);
+					tmpnode = nf.createNode(ENodeType.bfq.getId(), yyv[yysp - 1].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNodeList);
+					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					tmpnode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList);
 					// A null list means this is the first ELSIF branch. The list is created here,
 					// with the branch as its only element, instead of being appended to.
 					if (yyv[yysp - 3].yyTParseTreeNodeList == null)
 					{
 						// The branch node is wrapped in a statement node first, because the
 						// statement list holds only statement nodes.
-						yyval.yyTParseTreeNodeList = (TStatementListSqlNode)TParserDatabricks.nf.createNode(ENodeType.azl.getId(), (TStatementSqlNode)(TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), TParserDatabricks.tmpnode)));
+						yyval.yyTParseTreeNodeList = (TStatementListSqlNode)nf.createNode(ENodeType.azl.getId(), (TStatementSqlNode)(nf.createNode(ENodeType.ayb.getId(), tmpnode)));
 					}
 					else
 					{
-						((TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNodeList).addStatementSqlNode((TStatementSqlNode)(TParserDatabricks.nf.createNode(ENodeType.ayb.getId(), TParserDatabricks.tmpnode)));
+						((TStatementListSqlNode)yyv[yysp - 3].yyTParseTreeNodeList).addStatementSqlNode((TStatementSqlNode)(nf.createNode(ENodeType.ayb.getId(), tmpnode)));
 						// Later branches are appended to the existing list, in source order, and
 						// the same list object is passed up.
 						yyval.yyTParseTreeNodeList = yyv[yysp - 3].yyTParseTreeNodeList;
@@ -352,12 +349,12 @@ namespace gudusoft.gsqlparser
 				case 475:
 					// CASE statement, built in two layers. The inner node ends at the token at
 					// yysp - 2.
-					TParserDatabricks.tmpnode = TParserDatabricks.nf.createNode(ENodeType.awk.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
-					TParserDatabricks.tmpnode.setStartToken(yyv[yysp - 6].yyTSourceToken);
-					TParserDatabricks.tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					tmpnode = nf.createNode(ENodeType.awk.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
+					tmpnode.setStartToken(yyv[yysp - 6].yyTSourceToken);
+					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 					// The outer statement node wraps the inner one and ends one token later, at
 					// yysp - 1, so the two spans differ by that last token.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfy.getId(), TParserDatabricks.tmpnode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfy.getId(), tmpnode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					break;
@@ -373,12 +370,12 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNodeList = yyv[yysp - 1].yyTParseTreeNodeList;
 					break;
 				case 479:
-					yyval.yyTParseTreeNodeList = (TWhenClauseItemList)TParserDatabricks.nf.createNode(ENodeType.bat.getId(), (TWhenClauseItem)(object)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = (TWhenClauseItemList)nf.createNode(ENodeType.bat.getId(), (TWhenClauseItem)(object)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 480:
 					// A WHEN item holds its condition list and its statement list. Its span runs
 					// from the WHEN token to the end of the statement list.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bas.getId(), yyv[yysp - 2].yyTParseTreeNodeList, yyv[yysp - 0].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bas.getId(), yyv[yysp - 2].yyTParseTreeNodeList, yyv[yysp - 0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList);
 					break;
@@ -392,7 +389,7 @@ namespace gudusoft.gsqlparser
 					// Plain LOOP, kind 1. The optional label sits at yysp - 6 and is null when it
 					// is absent. The label name is the node1 of that entry. The end label at yysp
 					// - 1 is set even when it is null.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList);
 					if (yyv[yysp - 6].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 6].yyTParseTreeNode).node1);
@@ -414,7 +411,7 @@ namespace gudusoft.gsqlparser
 				case 485:
 					// WHILE-style loop, kind 2. The condition at yysp - 5 is passed along with the
 					// body.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 5].yyTParseTreeNode);
 					if (yyv[yysp - 7].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 7].yyTParseTreeNode).node1);
@@ -429,7 +426,7 @@ namespace gudusoft.gsqlparser
 				case 486:
 					// Query-driven loop, kind 4. The loop variable is at yysp - 8 and the SELECT
 					// at yysp - 6. The SELECT is attached after the node is built.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode);
 					if (yyv[yysp - 10].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 10].yyTParseTreeNode).node1);
@@ -445,7 +442,7 @@ namespace gudusoft.gsqlparser
 				case 487:
 					// Numeric range loop, kind 3. The loop variable, the lower bound and the upper
 					// bound are taken from yysp - 11, yysp - 9 and yysp - 7.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
@@ -461,7 +458,7 @@ namespace gudusoft.gsqlparser
 					// This is the same range loop as case 487 with one extra token before the
 					// bounds. So the variable sits at yysp - 12, the span starts one symbol
 					// earlier, and reverse is set to true.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 9].yyTParseTreeNode, yyv[yysp - 7].yyTParseTreeNode);
 					if (yyv[yysp - 14].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 14].yyTParseTreeNode).node1);
@@ -477,7 +474,7 @@ namespace gudusoft.gsqlparser
 				case 489:
 					// Cursor loop, kind 4. The cursor name is the plain token at yysp - 6, turned
 					// into an object name here.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 6].yyTSourceToken));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 8].yyTParseTreeNode, nf.createObjectNameWithPart(yyv[yysp - 6].yyTSourceToken));
 					if (yyv[yysp - 10].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 10].yyTParseTreeNode).node1);
@@ -492,7 +489,7 @@ namespace gudusoft.gsqlparser
 				case 490:
 					// This is the cursor loop of case 489 plus a parameter list at yysp - 7. Every
 					// offset moves back by three, compared with 489.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 9].yyTSourceToken));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode, nf.createObjectNameWithPart(yyv[yysp - 9].yyTSourceToken));
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
@@ -508,7 +505,7 @@ namespace gudusoft.gsqlparser
 				case 491:
 					// This is the cursor loop with parameters and two more leading symbols. The
 					// label is at yysp - 15 and the parameters at yysp - 9.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 13].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 11].yyTSourceToken));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 13].yyTParseTreeNode, nf.createObjectNameWithPart(yyv[yysp - 11].yyTSourceToken));
 					if (yyv[yysp - 15].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 15].yyTParseTreeNode).node1);
@@ -524,7 +521,7 @@ namespace gudusoft.gsqlparser
 				case 492:
 					// This is a cursor loop with no parameters and two more leading symbols than
 					// case 489.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 10].yyTParseTreeNode, TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 8].yyTSourceToken));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 10].yyTParseTreeNode, nf.createObjectNameWithPart(yyv[yysp - 8].yyTSourceToken));
 					if (yyv[yysp - 12].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 12].yyTParseTreeNode).node1);
@@ -539,7 +536,7 @@ namespace gudusoft.gsqlparser
 				case 493:
 					// Dynamic-query loop, kind 4. The query expression is at yysp - 6 and is
 					// stored as the execute expression.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 9].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 9].yyTParseTreeNode);
 					if (yyv[yysp - 11].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 11].yyTParseTreeNode).node1);
@@ -555,7 +552,7 @@ namespace gudusoft.gsqlparser
 				case 494:
 					// This is the dynamic-query loop of case 493 with a USING list. The expression
 					// moves to yysp - 8 and the USING variables are at yysp - 6.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfk.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 11].yyTParseTreeNode);
 					if (yyv[yysp - 13].yyTParseTreeNode != null)
 					{
 						((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 13].yyTParseTreeNode).node1);
@@ -586,12 +583,12 @@ namespace gudusoft.gsqlparser
 				case 499:
 					// A bare token becomes an object name, so a label can be handled as a name
 					// node.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
 					break;
 				case 500:
 					// FOREACH over an array. The loop variable is at yysp - 9 and the array
 					// expression at yysp - 5.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmu.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 9].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmu.getId(), yyv[yysp - 4].yyTParseTreeNodeList, yyv[yysp - 9].yyTParseTreeNode);
 					if (yyv[yysp - 11].yyTParseTreeNode != null)
 					{
 						((TForEachStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)(object)yyv[yysp - 11].yyTParseTreeNode).node1);
@@ -618,7 +615,7 @@ namespace gudusoft.gsqlparser
 				case 503:
 					// EXIT with an optional label at yysp - 1 and an optional condition at yysp -
 					// 0. Both may be null.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfn.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfn.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					if (yyv[yysp - 1].yyTParseTreeNode != null)
 					{
 						((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
@@ -640,37 +637,37 @@ namespace gudusoft.gsqlparser
 				case 506:
 					// RAISE forms. The token at yysp - 3 is passed to the factory, and the span
 					// starts at the token before it.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 3].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 3].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 507:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 3].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 3].yyTSourceToken);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setSqlState((TConstant)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 508:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 5].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 5].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setSqlState((TConstant)yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 509:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 2].yyTSourceToken);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setFormatString((TConstant)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 510:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 4].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 4].yyTSourceToken);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setFormatString((TConstant)yyv[yysp - 3].yyTParseTreeNode);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setExprList((TExpressionList)yyv[yysp - 1].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 511:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 4].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 4].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setFormatString((TConstant)yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
@@ -678,20 +675,20 @@ namespace gudusoft.gsqlparser
 				case 512:
 					// This form has both an argument list, at yysp - 3, and a trailing list at
 					// yysp - 1. Only the trailing list goes to the factory.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 6].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 6].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setFormatString((TConstant)yyv[yysp - 5].yyTParseTreeNode);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setExprList((TExpressionList)yyv[yysp - 3].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 513:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 2].yyTSourceToken);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 514:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 4].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId(), yyv[yysp - 4].yyTSourceToken, yyv[yysp - 1].yyTParseTreeNodeList);
 					((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
@@ -699,7 +696,7 @@ namespace gudusoft.gsqlparser
 				case 515:
 					// Bare RAISE: the node has no children, and its span is the single token at
 					// yysp - 1.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfr.getId());
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfr.getId());
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					break;
@@ -761,21 +758,21 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				case 534:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfz.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfz.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 535:
 					// The function call is first wrapped in a function-call expression, so that
 					// the outer node receives an expression rather than a call.
-					TParserDatabricks.tmpnode = TParserDatabricks.nf.createExpression(EExpressionType.dhw);
-					((TExpression)TParserDatabricks.tmpnode).setFunctionCall((TFunctionCall)yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfz.getId(), TParserDatabricks.tmpnode);
+					tmpnode = nf.createExpression(EExpressionType.dhw);
+					((TExpression)tmpnode).setFunctionCall((TFunctionCall)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfz.getId(), tmpnode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 536:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -791,91 +788,91 @@ namespace gudusoft.gsqlparser
 					// Cursor statements. The leading keyword token at the lowest offset is the
 					// start, and the span ends at the last meaningful operand, not at the final
 					// symbol.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 540:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 541:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 542:
 					// When the rule ends in a list, the list at yysp - 1 both supplies the
 					// children and marks the end of the span.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 543:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bmz.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 544:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfu.getId(), yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfu.getId(), yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 545:
 					// Here the span ends on the token at yysp - 1, not on the list at yysp - 2.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfu.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfu.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					break;
 				case 546:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 547:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 548:
 					// The node is given only two operands, but its span ends on the list at yysp -
 					// 1.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 549:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 550:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 551:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 7].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfj.getId(), yyv[yysp - 7].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 552:
 					// The span starts at yysp - 5, one symbol before the first operand at yysp -
 					// 3.
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bfw.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNodeList);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bfw.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNodeList);
 					break;
 				case 553:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bms.getId(), yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bms.getId(), yyv[yysp - 1].yyTParseTreeNode);
 					// The span starts at the token at yysp - 3, so the symbol at yysp - 2 is
 					// covered by the span but is not a child.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				case 554:
-					yyval.yyTParseTreeNode = TParserDatabricks.nf.createNode(ENodeType.bms.getId(), yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bms.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

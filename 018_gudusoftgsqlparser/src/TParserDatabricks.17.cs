@@ -1,6 +1,4 @@
 namespace gudusoft.gsqlparser {
-using nodes = gudusoft.gsqlparser.nodes;
-using stmt = gudusoft.gsqlparser.stmt;
 
 
 internal partial class TParserDatabricks : TCustomParser

@@ -1,4 +1,3 @@
-using gudusoft.gsqlparser.gLog;
 using gudusoft.gsqlparser.nodes;
 
 namespace gudusoft.gsqlparser

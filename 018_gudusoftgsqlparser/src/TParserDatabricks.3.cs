@@ -12,11 +12,8 @@ using gudusoft.gsqlparser.stmt.netezza;
 using gudusoft.gsqlparser.stmt.teradata;
 using gudusoft.gsqlparser.stmt.hive;
 using gudusoft.gsqlparser.stmt.couchbase;
-using gudusoft.gsqlparser.stmt.plsql;
-using gudusoft.gsqlparser.stmt.openedge;
 using gudusoft.gsqlparser.stmt.redshift;
 using gudusoft.gsqlparser.stmt.postgresql;
-using gudusoft.gsqlparser.stmt.pgwire;
 namespace gudusoft.gsqlparser
 {
     internal partial class TParserDatabricks : gudusoft.gsqlparser.TCustomParser {

@@ -1,9 +1,7 @@
 namespace gudusoft.gsqlparser {
     using System.Runtime.CompilerServices;
     using gudusoft.gsqlparser.nodes;
-    using gudusoft.gsqlparser.nodes.plsql;
     using gudusoft.gsqlparser.nodes.oracle;
-    using gudusoft.gsqlparser.nodes.Json;
     
     internal partial class TParserDatabricks : TCustomParser {
         

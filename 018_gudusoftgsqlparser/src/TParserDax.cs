@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.dax;
-using gudusoft.gsqlparser.nodes.udx;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.oracle;
 using gudusoft.gsqlparser.sqlenv;

@@ -1,6 +1,5 @@
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
-using gudusoft.gsqlparser.resolver2;
 using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.dlineage.dataflow.metadata;
 using gudusoft.gsqlparser;

@@ -4,7 +4,6 @@ using ikvm.runtime;
 using gudusoft.gsqlparser.nodes;
 using java.lang;
 using gudusoft.gsqlparser.stmt.db2;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.stmt.mssql;
 using gudusoft.gsqlparser.stmt;
 

@@ -1,6 +1,5 @@
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.stmt.db2;
 
 namespace gudusoft.gsqlparser

@@ -1,7 +1,6 @@
 namespace gudusoft.gsqlparser
 {
     using gudusoft.gsqlparser.nodes;
-    using gudusoft.gsqlparser.units;
 
     using IKVM.Attributes;
 

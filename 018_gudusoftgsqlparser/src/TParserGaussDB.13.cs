@@ -1,7 +1,6 @@
 using java.util;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.scanner;
 using gudusoft.gsqlparser.sqlcmds;
 using gudusoft.gsqlparser.stmt;
 namespace gudusoft.gsqlparser

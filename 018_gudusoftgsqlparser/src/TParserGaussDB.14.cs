@@ -1,8 +1,6 @@
 namespace gudusoft.gsqlparser
 {
 	using gudusoft.gsqlparser.nodes;
-	using gudusoft.gsqlparser.nodes.db2;
-	using gudusoft.gsqlparser.metadata;
 	
 	internal partial class TParserGaussDB : TCustomParser
 	{

@@ -3,7 +3,6 @@ using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.oracle;
-using gudusoft.gsqlparser.stmt.sqlpluscmd;
 using gudusoft.gsqlparser.stmt.teradata;
 using gudusoft.gsqlparser.stmt.db2;
 using gudusoft.gsqlparser.stmt.mssql;

@@ -2,7 +2,6 @@ using System;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.nodes.postgresql;
 using gudusoft.gsqlparser.nodes.mysql;

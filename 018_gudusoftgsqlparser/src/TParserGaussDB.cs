@@ -6,8 +6,6 @@ namespace gudusoft.gsqlparser
 
 #if !(CSHARP_2_0 || CSHARP_3_0)
 #endif
-    using EDbVendor = gudusoft.gsqlparser.EDbVendor;
-    using TSourceToken = gudusoft.gsqlparser.TSourceToken;
     internal partial class TParserGaussDB : TCustomParser
     {
         internal static int[] yya_sym = null;

@@ -1,8 +1,6 @@
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.postgre;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.stmt;
-using gudusoft.gsqlparser.stmt.postgre;
 using gudusoft.gsqlparser.nodes.mssql;
 
 

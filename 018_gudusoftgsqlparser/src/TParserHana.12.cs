@@ -1,5 +1,4 @@
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.ErrorList;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 

@@ -3,7 +3,6 @@ using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.nodes.hana;
 
 namespace gudusoft.gsqlparser
 {

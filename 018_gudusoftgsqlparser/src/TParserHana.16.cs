@@ -4,13 +4,11 @@ namespace gudusoft.gsqlparser
 {
     using System;
     using gudusoft.gsqlparser.nodes;
-    using gudusoft.gsqlparser.nodes.hana;
     
     using gudusoft.gsqlparser.stmt;
     using gudusoft.gsqlparser.stmt.hana;
     
     using gudusoft.gsqlparser.compiler;
-    using gudusoft.gsqlparser.nodes.sqlenv;
 	
 
 	//	TParserHana

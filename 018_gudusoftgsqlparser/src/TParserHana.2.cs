@@ -1,5 +1,4 @@
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.hana;
 
 namespace gudusoft.gsqlparser
 {

@@ -4,36 +4,21 @@ using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.nodes.mysql;
 using gudusoft.gsqlparser.compiler;
-using gudusoft.gsqlparser.resolver2;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.nodes.informix;
 using gudusoft.gsqlparser.nodes.mdx;
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.nodes.sybase;
-using gudusoft.gsqlparser.nodes.gaussdb;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.oracle;
 using gudusoft.gsqlparser.pp.para;
-using gudusoft.gsqlparser.scriptmerge;
 using gudusoft.gsqlparser.nodes.netezza;
-using gudusoft.gsqlparser.nodes.hana;
 using gudusoft.gsqlparser.nodes.hive;
 using gudusoft.gsqlparser.nodes.couchbase;
-using gudusoft.gsqlparser.nodes.greenplum;
 using gudusoft.gsqlparser.nodes.vertica;
 using gudusoft.gsqlparser.nodes.postgresql;
 using gudusoft.gsqlparser.nodes.snowflake;
-using gudusoft.gsqlparser.nodes.odbc;
 using gudusoft.gsqlparser.nodes.redshift;
-using gudusoft.gsqlparser.nodes.athena;
-using gudusoft.gsqlparser.nodes.exasol;
 using gudusoft.gsqlparser.nodes.dax;
-using gudusoft.gsqlparser.nodes.openedge;
-using gudusoft.gsqlparser.nodes.odata;
-using gudusoft.gsqlparser.nodes.iris;
-using gudusoft.gsqlparser.nodes.highgo;
-using gudusoft.gsqlparser.nodes.generaldb;
 
 namespace gudusoft.gsqlparser {
     internal partial class TParserHive : TCustomParser {

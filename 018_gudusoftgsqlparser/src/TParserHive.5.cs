@@ -1,6 +1,5 @@
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.resolver2;
 using gudusoft.gsqlparser.compiler;
 namespace gudusoft.gsqlparser
 {

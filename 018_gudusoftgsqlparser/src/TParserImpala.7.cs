@@ -3,7 +3,6 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.pp.para;
 using gudusoft.gsqlparser.pp.stmtformatter;
-using gudusoft.gsqlparser.pp.stmtformatter.styles;
 using gudusoft.gsqlparser.stmt.snowflake;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.compiler;
@@ -11,12 +10,8 @@ using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.resolver2.database;
-using gudusoft.gsqlparser.resolver2.model;
-using gudusoft.gsqlparser.resolver2.model.oracle;
 using gudusoft.gsqlparser.nodes.hive;
 using gudusoft.gsqlparser.util;
-using gudusoft.gsqlparser.nodes.impala;
 using gudusoft.gsqlparser.nodes.bigquery;
 
 namespace gudusoft.gsqlparser

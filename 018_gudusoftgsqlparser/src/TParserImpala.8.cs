@@ -1,10 +1,8 @@
 using ikvm.@internal;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.resolver2;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.hive;
-using gudusoft.gsqlparser.nodes.impala;
 namespace gudusoft.gsqlparser
 {
 /// <summary>

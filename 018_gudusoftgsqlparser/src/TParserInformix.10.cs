@@ -6,15 +6,11 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.compiler;
-using gudusoft.gsqlparser.varia;
 using gudusoft.gsqlparser.dlineage;
 using gudusoft.gsqlparser.dlineage.dataflow.@metadata;
 using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
 using gudusoft.gsqlparser.dlineage.dataflow.model;
 using gudusoft.gsqlparser.dlineage.dataflow.sqlenv;
-using gudusoft.gsqlparser.dlineage.dataflow.sqlenv.metadata;
-using gudusoft.gsqlparser.dataflowanalyzer;
-using gudusoft.gsqlparser.dlineage.util.sqlspace;
 namespace gudusoft.gsqlparser{
 internal partial class TParserInformix : TCustomParser {
 #pragma warning disable 1591

@@ -1,5 +1,4 @@
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.scanner;
 namespace gudusoft.gsqlparser {
     internal partial class TParserInformix : TCustomParser {
         /// <summary>

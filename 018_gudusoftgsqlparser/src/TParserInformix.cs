@@ -4,7 +4,6 @@ using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.mssql;
 using gudusoft.gsqlparser.compiler;
-using gudusoft.gsqlparser.compiler.informix;
 
 namespace gudusoft.gsqlparser
 {

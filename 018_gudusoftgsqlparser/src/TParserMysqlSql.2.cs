@@ -1,9 +1,7 @@
 using gudusoft.gsqlparser.nodes;
 
-using ExtensionMethods;
 using ns=gudusoft.gsqlparser.TCustomParser;
 
-using gudusoft.gsqlparser.ParserStatements;
 
 namespace gudusoft.gsqlparser
 {

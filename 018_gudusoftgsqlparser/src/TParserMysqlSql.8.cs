@@ -1,5 +1,4 @@
 using System.Collections;
-using gudusoft.gsqlparser.Units.Utils; 
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.nodes;
 

@@ -22,17 +22,14 @@ namespace gudusoft.gsqlparser {
 
 	using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
 
-	using gudusoft.gsqlparser.resolver2.model;
 
 	using gudusoft.gsqlparser.dlineage.dataflow.sqlenv;
 
 	using gudusoft.gsqlparser.dlineage.dataflow.metadata;
 
-	using gudusoft.gsqlparser.dlineage.util.sqlparser;
 
 	using gudusoft.gsqlparser.dlineage.util;
 
-	using gudusoft.gsqlparser.plsqlspec;
     internal partial class TParserMysqlSql
     {
         /// <summary>

@@ -1,4 +1,3 @@
-using gudusoft.gsqlparser.resources;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.netezza;
 

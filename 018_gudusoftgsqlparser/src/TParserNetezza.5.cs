@@ -1,7 +1,6 @@
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
-using gudusoft.gsqlparser.clause;
 using gudusoft.gsqlparser.stmt.netezza;
 namespace gudusoft.gsqlparser {
 	internal partial class TParserNetezza : TCustomParser

@@ -1,6 +1,4 @@
 using System.Runtime.CompilerServices;
-using k = gudusoft.gsqlparser.thetwo;
-using gudusoft.gsqlparser.resources;
 using java.io;
 using java.text;
 using java.util;

@@ -1,9 +1,7 @@
 namespace gudusoft.gsqlparser {
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.resources;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.mssql;
-using gudusoft.gsqlparser.stmt.mssql.foundation;
 using gudusoft.gsqlparser.nodes;
 using System.Runtime.CompilerServices;
 

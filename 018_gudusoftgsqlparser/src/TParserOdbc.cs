@@ -1,26 +1,17 @@
 namespace gudusoft.gsqlparser {
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
-using gudusoft.gsqlparser.nodes.db2;
 using System;
 using gudusoft.gsqlparser.nodes.mysql;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.nodes.hive;
-using gudusoft.gsqlparser.sqlenv.sqlserver;
-using gudusoft.gsqlparser.sqlenv.sqlserver.function;
 using gudusoft.gsqlparser.stmt.mssql;
 using gudusoft.gsqlparser.stmt;
-using gudusoft.gsqlparser.sqlenv.snowflake.function;
-using gudusoft.gsqlparser.sqlenv.mysql.function;
-using gudusoft.gsqlparser.nodes.informix;
 using gudusoft.gsqlparser.nodes.couchbase;
 using gudusoft.gsqlparser.nodes.redshift;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.sqlenv.dax.function;
 using gudusoft.gsqlparser.sqlenv;
-using gudusoft.gsqlparser.nodes.hana;
-using gudusoft.gsqlparser.nodes.odbc;
     internal partial class TParserOdbc : TCustomParser {
 
 

@@ -1,10 +1,6 @@
-using gudusoft.gsqlparser.delphi;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.suw;
 using gudusoft.gsqlparser.sqlenv;
-using gudusoft.gsqlparser.alter;
-using logging = gudusoft.gsqlparser.util.logging;
 
 namespace gudusoft.gsqlparser
 {

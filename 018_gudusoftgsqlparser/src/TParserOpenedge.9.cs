@@ -3,23 +3,12 @@ using System.Collections;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.netezza;
-using gudusoft.gsqlparser.nodes.rowpattern;
-using gudusoft.gsqlparser.nodes.sinterface;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.sqlcmds;
-using gudusoft.gsqlparser.sqlcmds.ora;
 using gudusoft.gsqlparser.resolver;    
 using gudusoft.gsqlparser.compiler;    
 using gudusoft.gsqlparser.dlineage.dataflow;
 using gudusoft.gsqlparser.dlineage.dataflow.model;
-using gudusoft.gsqlparser.dlineage.dataflow.model.mssql;
-using gudusoft.gsqlparser.dlineage.dataflow.model.netezza;
-using gudusoft.gsqlparser.dlineage.dataflow.model.teradata;
-using gudusoft.gsqlparser.dlineage.dataflow.model.hive;
-using gudusoft.gsqlparser.dlineage.dataflow.model.impala;
-using gudusoft.gsqlparser.dlineage.dataflow.model.db2;
-using gudusoft.gsqlparser.dlineage.dataflow.model.greenplum;
 
 namespace gudusoft.gsqlparser
 {

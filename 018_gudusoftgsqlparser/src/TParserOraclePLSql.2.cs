@@ -4,11 +4,9 @@ namespace gudusoft.gsqlparser {
 	using gudusoft.gsqlparser.nodes;
 	using gudusoft.gsqlparser.sqlenv;
 	using gudusoft.gsqlparser.stmt;
-	using gudusoft.gsqlparser.stmt.mssql.package;
 	using gudusoft.gsqlparser.stmt.mssql;
 	using gudusoft.gsqlparser.stmt.oracle;
 	using gudusoft.gsqlparser.stmt.teradata;
-	using gudusoft.gsqlparser.stmt.oracle.package;
 	internal partial class TParserOraclePLSql : TCustomParser {
 		/// <summary>
 		/// Runs the semantic action for grammar rules 978 to 1147 when the parser reduces one of

@@ -4,23 +4,16 @@ using System.Collections;
 namespace gudusoft.gsqlparser
 {
 	
-	using TDummyStmt = gudusoft.gsqlparser.stmt.TDummyStmt;
 	using TCreateTriggerSqlNode = gudusoft.gsqlparser.nodes.TCreateTriggerSqlNode;
 	using TCallSpec = gudusoft.gsqlparser.nodes.TCallSpec;
-	using TASTList = gudusoft.gsqlparser.nodes.TASTList;
-	using TCommonBlock = gudusoft.gsqlparser.nodes.TCommonBlock;
 	using TCreateFunctionSqlNode = gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode;
 	using TCreatePackageSqlNode = gudusoft.gsqlparser.nodes.TCreatePackageSqlNode;
 	using TDummy = gudusoft.gsqlparser.nodes.TDummy;
 	using TDummyList = gudusoft.gsqlparser.nodes.TDummyList;
 	using TExceptionClause = gudusoft.gsqlparser.nodes.TExceptionClause;
 	using TExpression = gudusoft.gsqlparser.nodes.TExpression;
-	using TForLoopStmt = gudusoft.gsqlparser.nodes.TForLoopStmt;
-	using TForeignKeyReferencesClause = gudusoft.gsqlparser.nodes.TForeignKeyReferencesClause;
-	using TInAndOutParam = gudusoft.gsqlparser.nodes.TInAndOutParam;
 	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
 	using TObjectNameList = gudusoft.gsqlparser.nodes.TObjectNameList;
-	using TOutParam = gudusoft.gsqlparser.nodes.TOutParam;
 	using TParameterDeclaration = gudusoft.gsqlparser.nodes.TParameterDeclaration;
 	using TParameterDeclarationList = gudusoft.gsqlparser.nodes.TParameterDeclarationList;
 	using TParseTreeNode = gudusoft.gsqlparser.nodes.TParseTreeNode;
@@ -34,8 +27,6 @@ namespace gudusoft.gsqlparser
 	using TTriggerReferencingClause = gudusoft.gsqlparser.nodes.TTriggerReferencingClause;
 	using TTriggeringClause = gudusoft.gsqlparser.nodes.TTriggeringClause;
 	using TTypeName = gudusoft.gsqlparser.nodes.TTypeName;
-	using TVariableDeclaration = gudusoft.gsqlparser.nodes.TVariableDeclaration;
-	using TVariableDeclarationList = gudusoft.gsqlparser.nodes.TVariableDeclarationList;
 	using TWhenClauseItem = gudusoft.gsqlparser.nodes.TWhenClauseItem;
 	using TWhenClauseItemList = gudusoft.gsqlparser.nodes.TWhenClauseItemList;
 	using TParallelEnableClause = gudusoft.gsqlparser.nodes.oracle.TParallelEnableClause;

@@ -1,7 +1,6 @@
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.sqlenv;
-using gudusoft.gsqlparser.sqlenv.constraint;
 using java.util;
 namespace gudusoft.gsqlparser
 {

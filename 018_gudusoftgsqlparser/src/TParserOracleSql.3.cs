@@ -1,35 +1,15 @@
 using System.Collections;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
-using gudusoft.gsqlparser.nodes.db2;
-using gudusoft.gsqlparser.nodes.db2.ddl;
 using gudusoft.gsqlparser.nodes.hive;
-using gudusoft.gsqlparser.nodes.hive.ddl;
-using gudusoft.gsqlparser.nodes.impala;
-using gudusoft.gsqlparser.nodes.impala.ddl;
-using gudusoft.gsqlparser.nodes.informix;
-using gudusoft.gsqlparser.nodes.informix.ddl;
-using gudusoft.gsqlparser.nodes.mssql.ddl;
-using gudusoft.gsqlparser.nodes.msaccess;
 using gudusoft.gsqlparser.nodes.mdx;
 using gudusoft.gsqlparser.nodes.mysql;
-using gudusoft.gsqlparser.nodes.mysql.ddl;
 using gudusoft.gsqlparser.nodes.netezza;
 using gudusoft.gsqlparser.nodes.oracle;
-using gudusoft.gsqlparser.nodes.report;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.nodes.teradata.ddl;
-using gudusoft.gsqlparser.nodes.hana;
-using gudusoft.gsqlparser.nodes.hana.ddl;
-using gudusoft.gsqlparser.nodes.postgres;
-using gudusoft.gsqlparser.nodes.postgres.ddl;
 using gudusoft.gsqlparser.nodes.redshift;
-using gudusoft.gsqlparser.nodes.redshift.ddl;
-using gudusoft.gsqlparser.nodes.gaussdb;
-using gudusoft.gsqlparser.nodes.gaussdb.ddl;
 using gudusoft.gsqlparser.nodes.couchbase;
 using gudusoft.gsqlparser.nodes.bigquery;
-using gudusoft.gsqlparser.nodes.bigquery.ddl;
 
 namespace gudusoft.gsqlparser
 {

@@ -4,7 +4,6 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.mssql;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.kw;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.sqlenv;
 namespace gudusoft.gsqlparser

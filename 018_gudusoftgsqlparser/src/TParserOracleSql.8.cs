@@ -6,7 +6,6 @@ using gudusoft.gsqlparser.pp.stmtformatter;
 using gudusoft.gsqlparser.pp.para.styleenums; 
 using gudusoft.gsqlparser.sqlenv; 
 using gudusoft.gsqlparser.util; 
-using gudusoft.gsqlparser.wheretreemodel; 
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.resolver;

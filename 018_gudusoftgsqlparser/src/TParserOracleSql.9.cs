@@ -6,10 +6,6 @@ namespace gudusoft.gsqlparser {
 	using gudusoft.gsqlparser.nodes.oracle;
 	using gudusoft.gsqlparser.stmt;
 	using gudusoft.gsqlparser.stmt.oracle;
-	using gudusoft.gsqlparser.dlineage.satellites;
-	using gudusoft.gsqlparser.dlineage.satellites.pattern;
-	using gudusoft.gsqlparser.sqlenv.constraint;
-	using gudusoft.gsqlparser.nodes.oracle.includeFunc;
 	using global::java.lang;
 
 	internal partial class TParserOracleSql : TCustomParser

@@ -1,13 +1,9 @@
 using System;
-using gudusoft.gsqlparser.cc;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.create;
 using gudusoft.gsqlparser.nodes.mssql;
-using gudusoft.gsqlparser.nodes.plsql;
 using gudusoft.gsqlparser.nodes.mysql;
 using gudusoft.gsqlparser.nodes.postgresql;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.compiler;
 namespace gudusoft.gsqlparser {
 //yyaction_1930_2138

@@ -5,12 +5,9 @@ using java.util;
 using java.util.function;
 using java.util.stream;
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.dlineage.dataflow.sqlenv.table;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.postgresql;
-using gudusoft.gsqlparser.sqlenv.bigquery;
-using gudusoft.gsqlparser.sqlenv.postgresql;
 using gudusoft.gsqlparser.stmt;
 namespace gudusoft.gsqlparser
 {

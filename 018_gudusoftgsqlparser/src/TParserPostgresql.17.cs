@@ -4,14 +4,12 @@ using java.io;
 
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.ora;
 using gudusoft.gsqlparser.stmt.teradata;
 using gudusoft.gsqlparser.stmt.db2;
 using gudusoft.gsqlparser.stmt.postgresql;
 using gudusoft.gsqlparser.stmt.oracle;
 using gudusoft.gsqlparser.stmt.mysql;
 using gudusoft.gsqlparser.stmt;
-using gudusoft.gsqlparser.stmt.sqlserver;
 
 namespace gudusoft.gsqlparser
 {

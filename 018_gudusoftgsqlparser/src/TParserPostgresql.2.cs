@@ -1,7 +1,5 @@
 using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser {
-	using KEYS = gudusoft.gsqlparser.TKeywordArray;
-	using scanner=gudusoft.gsqlparser.TTokenList;
 	using tnode=gudusoft.gsqlparser.TSourceToken;
 	partial class TParserPostgresql {
 		/// <summary>

@@ -5,7 +5,6 @@ namespace gudusoft.gsqlparser
     using System.Runtime.CompilerServices;
     using System.Diagnostics.CodeAnalysis;
     using gudusoft.gsqlparser.stmt;
-    using gudusoft.gsqlparser.stmt.pg;
 
     internal partial class TParserPostgresql : TCustomParser
     {

@@ -1,15 +1,10 @@
 namespace gudusoft.gsqlparser
 {
     using System.Text;
-    using gudusoft.gsqlparser.pp.para.compiler;
-    using gudusoft.gsqlparser.pp.para.raiserror;
-    using gudusoft.gsqlparser.pp.stmtparser;
     using gudusoft.gsqlparser.pp.para;
-    using gudusoft.gsqlparser.pp.para.tokenprocess;
     using gudusoft.gsqlparser.nodes;
     using gudusoft.gsqlparser.sqlenv;
     using gudusoft.gsqlparser.stmt;
-    using gudusoft.gsqlparser.nodes.plsql;
     using gudusoft.gsqlparser.util.json;
     using StringBuilder = System.Text.StringBuilder;
     using StringWriter = System.IO.StringWriter;

@@ -1,6 +1,5 @@
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.presto;
 
 namespace gudusoft.gsqlparser
 {

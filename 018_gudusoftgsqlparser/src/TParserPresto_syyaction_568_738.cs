@@ -4,21 +4,6 @@ namespace gudusoft.gsqlparser
 	using gudusoft.gsqlparser;
 	using gudusoft.gsqlparser.nodes;
 	using gudusoft.gsqlparser.sqlenv;
-	using gudusoft.gsqlparser.sqlenv.ora;
-	using gudusoft.gsqlparser.sqlenv.ms;
-	using gudusoft.gsqlparser.sqlenv.my;
-	using gudusoft.gsqlparser.sqlenv.udd;
-	using gudusoft.gsqlparser.sqlenv.ct;
-	using gudusoft.gsqlparser.sqlenv.db2;
-	using gudusoft.gsqlparser.sqlenv.and;
-	using gudusoft.gsqlparser.sqlenv.GenericTable;
-	using gudusoft.gsqlparser.sqlenv.hive;
-	using gudusoft.gsqlparser.sqlenv.hana;
-	using gudusoft.gsqlparser.sqlenv.teradata;
-	using gudusoft.gsqlparser.sqlenv.informix;
-	using gudusoft.gsqlparser.sqlenv.pg;
-	using gudusoft.gsqlparser.sqlenv.sf;
-	using gudusoft.gsqlparser.sqlenv.transact;
 	using java.util;
 	partial class TParserPresto : TCustomParser
 	{

@@ -4,7 +4,6 @@ using java.lang;
 
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.snowflake;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.nodes.redshift;
 
 namespace gudusoft.gsqlparser

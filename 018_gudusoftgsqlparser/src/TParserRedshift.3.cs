@@ -1,7 +1,5 @@
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
-using gudusoft.gsqlparser.nodes.rowpattern;
-using gudusoft.gsqlparser.stmt.rowpattern;
 
 namespace gudusoft.gsqlparser
 {

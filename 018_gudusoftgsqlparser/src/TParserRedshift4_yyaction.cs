@@ -1,12 +1,10 @@
 namespace gudusoft.gsqlparser
 {
     using gudusoft.gsqlparser.nodes;
-    using gudusoft.gsqlparser.nodes.db2;
     using gudusoft.gsqlparser.nodes.mssql;
     using gudusoft.gsqlparser.nodes.mysql;
     using gudusoft.gsqlparser.nodes.oracle;
     using gudusoft.gsqlparser.nodes.teradata;
-    using gudusoft.gsqlparser.nodes.transact;
 
     internal partial class TParserRedshift{
 	    /// <summary>

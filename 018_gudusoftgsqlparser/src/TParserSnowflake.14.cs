@@ -2,7 +2,6 @@ using System.Text;
 using System.IO;
 using System.Collections;
 using java.lang;
-using gudusoft.gsqlparser.lexer;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.snowflake;
 using ArrayList = System.Collections.ArrayList;

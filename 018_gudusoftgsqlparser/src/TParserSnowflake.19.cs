@@ -2,10 +2,7 @@ using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser
 {
 	using nodes = gudusoft.gsqlparser.nodes;
-	using TBaseException = gudusoft.gsqlparser.TBaseException;
 	using TLog = gudusoft.gsqlparser.TLog;
-	using TStringBuffer = gudusoft.gsqlparser.TStringBuffer;
-	using TUnsupportedSyntaxException = gudusoft.gsqlparser.TUnsupportedSyntaxException;
 	
 	internal partial class TParserSnowflake:TCustomParser
 	{

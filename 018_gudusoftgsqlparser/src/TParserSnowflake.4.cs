@@ -1,17 +1,11 @@
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.functions;
-using gudusoft.gsqlparser.nodes.plsql;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.nodes.mysql;
-using gudusoft.gsqlparser.nodes.derivation;
 using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.postgresql;
-using gudusoft.gsqlparser.nodes.greenplum;
 using gudusoft.gsqlparser.nodes.redshift;
 using gudusoft.gsqlparser.nodes.snowflake;
-using gudusoft.gsqlparser.nodes.plsql.exceptionhandling;
-using gudusoft.gsqlparser.nodes.mssql.exceptionhandling;
 
 namespace gudusoft.gsqlparser
 {

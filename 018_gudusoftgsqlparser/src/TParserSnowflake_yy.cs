@@ -2,7 +2,6 @@
 using System.Collections;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.db2;
 namespace gudusoft.gsqlparser
 {
         internal partial class TParserSnowflake : TCustomParser

@@ -1,11 +1,7 @@
 using System.Collections;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.resources;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes.mssql;
-using gudusoft.gsqlparser.nodes.report;
-using gudusoft.gsqlparser.nodes.sap;
-using gudusoft.gsqlparser.nodes.plsql;
 
 namespace gudusoft.gsqlparser
 {

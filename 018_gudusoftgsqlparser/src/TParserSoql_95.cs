@@ -6,9 +6,6 @@ namespace gudusoft.gsqlparser
     using gudusoft.gsqlparser.nodes.mssql;
     using gudusoft.gsqlparser.nodes.sybase;
     using gudusoft.gsqlparser.nodes.oracle;
-    using gudusoft.gsqlparser.nodes.informix;
-    using gudusoft.gsqlparser.nodes.db2;
-    using gudusoft.gsqlparser.nodes.report;
     using gudusoft.gsqlparser.compiler;
     using gudusoft.gsqlparser.stmt.mysql;
     using gudusoft.gsqlparser.stmt.mssql;
@@ -16,7 +13,6 @@ namespace gudusoft.gsqlparser
     using gudusoft.gsqlparser.stmt.db2;
     using gudusoft.gsqlparser.stmt.hive;
     using gudusoft.gsqlparser.util;
-    using gudusoft.gsqlparser.finiteautomachine;
 
     
 

@@ -12,18 +12,13 @@ namespace gudusoft.gsqlparser {
     using gudusoft.gsqlparser.stmt.mssql;
     using gudusoft.gsqlparser.stmt.oracle;
     using gudusoft.gsqlparser.sqlenv;
-    using gudusoft.gsqlparser.sqlenv.SqlEnvs;
-    using gudusoft.gsqlparser.sqlenv.metadataobject;
     using gudusoft.gsqlparser.nodes.hive;
     using gudusoft.gsqlparser.nodes.couchbase;
     using gudusoft.gsqlparser.nodes.mssql;
     using gudusoft.gsqlparser.nodes.mysql;
     using gudusoft.gsqlparser.nodes.teradata;
-    using gudusoft.gsqlparser.nodes.db2;
     using gudusoft.gsqlparser.nodes.sybase;
     using gudusoft.gsqlparser.nodes.netezza;
-    using gudusoft.gsqlparser.nodes.informix;
-    using gudusoft.gsqlparser.nodes.greenplum;
     using gudusoft.gsqlparser.nodes.redshift;
     using gudusoft.gsqlparser.nodes.vertica;
     using TExpressionTypes = gudusoft.gsqlparser.nodes.TExpression.TExpressionTypes;

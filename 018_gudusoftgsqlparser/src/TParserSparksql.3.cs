@@ -3,12 +3,7 @@
 namespace gudusoft.gsqlparser
 {
     using System;
-    using gudusoft.gsqlparser.Hintc;
-    using gudusoft.gsqlparser.Kinds;
-    using gudusoft.gsqlparser.Nodes;
-    using gudusoft.gsqlparser.sqlelement;
     using gudusoft.gsqlparser.sqlenv;
-    using gudusoft.gsqlparser.Stmt;
     using Type = java.lang.Class;
     using Exception = System.Exception;
     using IKVM.Attributes;

@@ -1,14 +1,10 @@
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mysql;
 using gudusoft.gsqlparser.resolver;
-using gudusoft.gsqlparser.intf;
 using gudusoft.gsqlparser.compiler;
-using gudusoft.gsqlparser.lexer;
-using gudusoft.gsqlparser.compiler.hive;
 using gudusoft.gsqlparser.nodes.hive;
 using gudusoft.gsqlparser.stmt.mssql;
 using gudusoft.gsqlparser.stmt.sparksql;
-using gudusoft.gsqlparser.nodes.sparksql;
 
 namespace gudusoft.gsqlparser{
    partial class TParserSparksql : TCustomParser

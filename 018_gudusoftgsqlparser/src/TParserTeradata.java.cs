@@ -3,14 +3,10 @@ using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.db2;
 using gudusoft.gsqlparser.stmt.informix;
 using gudusoft.gsqlparser.stmt.mssql;
-using gudusoft.gsqlparser.stmt.mssql.ssms;
-using gudusoft.gsqlparser.stmt.mssql.ssms._2012;
 using gudusoft.gsqlparser.stmt.mysql;
-using gudusoft.gsqlparser.stmt.mysql.ssms;
 using gudusoft.gsqlparser.stmt.oracle;
 using gudusoft.gsqlparser.stmt.sybase;
 using gudusoft.gsqlparser.stmt.teradata;
-using gudusoft.gsqlparser.stmt.teradata.ssms;
 
 namespace gudusoft.gsqlparser
 {

@@ -4,7 +4,6 @@ using pc = gudusoft.gsqlparser.TCustomParser;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.pp.para;
-using gudusoft.gsqlparser.sqlenv.displayStyle;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.stmt.mssql;

@@ -2,10 +2,6 @@
 namespace gudusoft.gsqlparser
 {
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.pp.para.fieldValue.search;
-using gudusoft.gsqlparser.pp.para.sn;
-using gudusoft.gsqlparser.pp.para.table;
-using gudusoft.gsqlparser.pp.para.table.pivoted;
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.mssql;
