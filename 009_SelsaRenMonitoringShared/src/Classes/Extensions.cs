@@ -82,7 +82,7 @@ namespace SelsaRen.Monitoring.Shared.Classes
 		/// </summary>
 		/// <param name="item1">Current item</param>
 		/// <param name="item2">New item</param>
-		public static dynamic Combine(dynamic item1, dynamic item2)
+		public static dynamic Combine(this object item1, dynamic item2)
 		{
 			IDictionary<string, object> combined = new ExpandoObject();
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using SelsaRen.BIMonitor.Core.Measurements;
 using SelsaRen.Monitoring.Core.Measurements;
 using SelsaRen.Monitoring.Core.Results;
+using PerformanceMeasurement = SelsaRen.BIMonitor.Core.Measurements.PerformanceMeasurement;
 
 namespace SelsaRen.Monitor.Core.Measurements
 {
