@@ -233,7 +233,7 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
                     if (item.ReportType == reportType)
                     {
                         XmlItem current = new XmlItem(item);
-                        if (item.ShowAsType == ReportShowAsType.TableView)
+                        if (item.ShowAsType == ReportShowAsType.Table)
                         {
                             Table table = new Table(item);
 
@@ -288,7 +288,7 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         {
             List<Guid> sourcesIds = ResolveItemSources(item);
 
-            if (item.ShowAsType == ReportShowAsType.TableView)
+            if (item.ShowAsType == ReportShowAsType.Table)
             {
                 return new Table(item)
                 {
@@ -335,11 +335,11 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         {
             switch (showAs)
             {
-                case ReportShowAsType.BarGraph:
+                case ReportShowAsType.Bar:
                     return ChartType.BarGraph;
-                case ReportShowAsType.PieChart:
+                case ReportShowAsType.Pie:
                     return ChartType.PieChart;
-                case ReportShowAsType.LineGraph:
+                case ReportShowAsType.Line:
                     return ChartType.LineGraph;
                 default:
                     return ChartType.BarGraph;
@@ -477,7 +477,7 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
 
             if (xmlItem is Table)
             {
-                item.ShowAsType = ReportShowAsType.TableView;
+                item.ShowAsType = ReportShowAsType.Table;
             }
             else
             {
@@ -497,13 +497,13 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
             switch (chartType)
             {
                 case ChartType.BarGraph:
-                    return ReportShowAsType.BarGraph;
+                    return ReportShowAsType.Bar;
                 case ChartType.PieChart:
-                    return ReportShowAsType.PieChart;
+                    return ReportShowAsType.Pie;
                 case ChartType.LineGraph:
-                    return ReportShowAsType.LineGraph;
+                    return ReportShowAsType.Line;
                 default:
-                    return ReportShowAsType.BarGraph;
+                    return ReportShowAsType.Bar;
             }
         }
 

@@ -60,9 +60,9 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         {
             switch (filterOptions)
             {
-                case FilterOptions.Server:
+                case FilterOptions.Service:
                     return "server";
-                case FilterOptions.Database:
+                case FilterOptions.Databases:
                     return "database";
                 default:
                     return string.Empty;
@@ -73,9 +73,9 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         {
             switch (filterOptions)
             {
-                case FilterOptions.Server:
+                case FilterOptions.Service:
                     return "{SelectedInstances}";
-                case FilterOptions.Database:
+                case FilterOptions.Databases:
                     return "{server.Children}";
                 default:
                     return string.Empty;
@@ -86,11 +86,11 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         {
             switch (filterOption)
             {
-                case FilterOptions.Server:
+                case FilterOptions.Service:
                     // The placeholders name the loop variable set by ResolveVar. The spaces around
                     // them are part of the title text.
                     return " {server.FullName} ";
-                case FilterOptions.Database:
+                case FilterOptions.Databases:
                     return " {database.Name} ";
                 default:
                     return string.Empty;
@@ -101,8 +101,8 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         {
             switch (filterOption)
             {
-                case FilterOptions.Server: return TitleType.h2;
-                case FilterOptions.Database: return TitleType.h4;
+                case FilterOptions.Service: return TitleType.h2;
+                case FilterOptions.Databases: return TitleType.h4;
                 default: return TitleType.h2;
             }
         }
@@ -122,14 +122,14 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
                     });
                     break;
 
-                case FilterOptions.Server:
+                case FilterOptions.Service:
                     Items.Add(new Title()
                     {
                         Value = "SQL Server",
                         Type = TitleType.h3
                     });
                     break;
-                case FilterOptions.Database:
+                case FilterOptions.Databases:
                     Items.Add(new Title()
                     {
                         Value = "Database",
