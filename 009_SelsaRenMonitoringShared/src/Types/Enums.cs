@@ -146,7 +146,8 @@ namespace SelsaRen.Monitoring.Shared.Types
     {
         Administrator,
         Reader,
-        PowerUser
+        PowerUser,
+        User
     }
 }
 

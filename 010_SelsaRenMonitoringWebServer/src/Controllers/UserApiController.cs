@@ -1,4 +1,5 @@
 using SelsaRen.Monitoring.Shared.Classes;
+using SelsaRen.Monitoring.Shared.Types;
 using SelsaRen.Monitoring.WebServer.Attributes;
 using SelsaRen.Monitoring.WebServer.Classes;
 using SelsaRen.Monitoring.WebServer.IManagers;
@@ -41,7 +42,7 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
         [Route("deleteUser")]
         public HttpResponseMessage DeleteUser([FromBody] MonitorUserViewModel user)
         {
-            if ((UserRoleEnum)user.Role == UserRoleEnum.Administrator)
+            if ((UserRole)user.Role == UserRole.Administrator)
             {
                 if (isPowerUser || isReader)
                 {
@@ -51,7 +52,7 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
 
             var response = _monitorUserManager.DeleteUser(user);
 
-            if (response.ResultCode == HubActionResultCode.Ok && TokenVerification.LoggedUsers.TryGetValue(user.Id, out var token))
+            if (response.ResultCode == HubActionResultCode.OK && TokenVerification.LoggedUsers.TryGetValue(user.Id, out var token))
             {
                 if (!TokenVerification.TokenBlackList.Contains(token))
                 {
@@ -69,7 +70,7 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
         [Route("updateUser")]
         public HttpResponseMessage EditUser([FromBody] MonitorUserViewModel user)
         {
-            if ((UserRoleEnum)user.Role == UserRoleEnum.Administrator)
+            if ((UserRole)user.Role == UserRole.Administrator)
             {
                 if (isPowerUser || isReader)
                 {
@@ -79,7 +80,7 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
 
             var response = _monitorUserManager.EditUser(user);
 
-            if (response.ResultCode == HubActionResultCode.Ok && TokenVerification.LoggedUsers.TryGetValue(user.Id, out var token))
+            if (response.ResultCode == HubActionResultCode.OK && TokenVerification.LoggedUsers.TryGetValue(user.Id, out var token))
             {
                 if (!TokenVerification.TokenBlackList.Contains(token))
                 {

@@ -1,5 +1,4 @@
 using SelsaRen.Activation;
-using SelsaRen.Monitoring.Core.Utility;
 using SelsaRen.Monitoring.Shared.Classes;
 using SelsaRen.Monitoring.WebServer.Model;
 using SelsaRen.Monitoring.WebServer.Model.Activation;

@@ -66,7 +66,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 var result = MonitoringEngine.Instance.Communication.AddGroups(new List<MonitorGroup>{group});
                 // The new Guid is placed in Result so callers can learn the id of the created
                 // group. SaveGroupingChanges relies on this to replace temporary ids.
-                if(result.ResultCode == HubActionResultCode.Success) result.Result = group.Id;
+                if(result.ResultCode == HubActionResultCode.OK) result.Result = group.Id;
                 return result;
             }
             catch (Exception e)
@@ -138,12 +138,12 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // The argument order is: profiles to save, profile ids to delete, SMTP settings to
                 // save, SMTP ids to delete. Only the first list is filled here.
                 var result = MonitoringEngine.Instance.Communication.UpdateEmailProfilesAndSmtpSettings(new List<MonitorEmailProfile>() { emailProfile }, new List<Guid>(), new List<MonitorSmtpSettings>(), new List<Guid>());
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                     return result;
                 else if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
                 // Any result code other than Success or Error becomes a generic Exception result.
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -173,11 +173,11 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 };
 
                 var result = MonitoringEngine.Instance.Communication.UpdateEmailProfilesAndSmtpSettings(new List<MonitorEmailProfile>(), new List<Guid>(), new List<MonitorSmtpSettings>() { smtp }, new List<Guid>());
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                     return result;
                 else if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -198,7 +198,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 var result = MonitoringEngine.Instance.Communication.AddOrUpdateSNMPProfile(snmpTrap);
 
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     // The Result returned by the hub is replaced with a fixed "Success" string for
                     // the client.
@@ -208,7 +208,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -638,7 +638,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // SelectedDay is passed unchanged as the number of days for the purge; this method
                 // does no range check.
                 MonitoringEngine.Instance.Communication.PurgeDataFromDatabase(model.SelectedDay);
-                return new HubActionResult(HubActionResultCode.Success, "Success");
+                return new HubActionResult(HubActionResultCode.OK, "Success");
             }
             catch (Exception e)
             {
@@ -659,11 +659,11 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                     return new HubActionResult(HubActionResultCode.Error, "Wrong email profile Id");
 
                 var result = MonitoringEngine.Instance.Communication.UpdateEmailProfilesAndSmtpSettings(new List<MonitorEmailProfile>(), new List<Guid>() { settings.Id }, new List<MonitorSmtpSettings>(), new List<Guid>());
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                     return result;
                 else if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -686,14 +686,14 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // An SMTP server that is still referenced by an email profile cannot be removed.
                 // This case is reported with the Exception code, not Error.
                 if(this.GetAllEmailProfiles().EmailProfiles.Any(x=>x.SmtpSettingsId == settings.Id))
-                    return new HubActionResult(HubActionResultCode.Exception, "The selected SMTP provider could not be deleted because it is assigned to other email profiles");
+                    return new HubActionResult(HubActionResultCode.Error, "The selected SMTP provider could not be deleted because it is assigned to other email profiles");
 
                 var result = MonitoringEngine.Instance.Communication.UpdateEmailProfilesAndSmtpSettings(new List<MonitorEmailProfile>(), new List<Guid>(), new List<MonitorSmtpSettings>(), new List<Guid>() { settings.Id });
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                     return result;
                 else if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -715,7 +715,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 var result = MonitoringEngine.Instance.Communication.DeleteSNMP(settings.Id);
 
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     result.Result = "Success";
                     return result;
@@ -723,7 +723,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -779,7 +779,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // A null model is rejected first; otherwise all three alert options are written
                 // together.
                 MonitoringEngine.Instance.Communication.SetAlertOptions(query.ForceCommentsOnResolve, query.GenerateReportOnResolve, query.EmailProfileId);
-                return new HubActionResult(HubActionResultCode.Success, "Success");
+                return new HubActionResult(HubActionResultCode.OK, "Success");
             }
             catch (Exception e)
             {
@@ -799,7 +799,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // With an empty list this Success is returned unchanged. Otherwise the method
                 // returns the result of the last change processed, and an id that fails to parse
                 // stops the whole batch.
-                HubActionResult result = new HubActionResult(HubActionResultCode.Success);
+                HubActionResult result = new HubActionResult(HubActionResultCode.OK);
 
                 foreach (var change in groupingChanges)
                 {
@@ -895,7 +895,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                     IdleTimeout = model.IdleTimeout
                 };
 
-                var result = new HubActionResult(HubActionResultCode.Success, "Success");
+                var result = new HubActionResult(HubActionResultCode.OK, "Success");
 
                 // An empty UserId is rejected before any lookup.
                 if (model.UserId == Guid.Empty)
@@ -936,7 +936,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 else
                     MonitoringEngine.Instance.Communication.SetServiceOptionsValues(model.SelectedDayAutomatic, null);
 
-                return new HubActionResult(HubActionResultCode.Success, "Success");
+                return new HubActionResult(HubActionResultCode.OK, "Success");
             }
             catch (Exception e)
             {
@@ -1006,7 +1006,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 };
 
                 var result = MonitoringEngine.Instance.Communication.TestSmtpSettings(smtp, settings.TestRecipient, "");
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     result.Result = string.Format(GuiStrings.TestMessageWasSent, settings.TestRecipient, Environment.NewLine);
                     return result;
@@ -1014,7 +1014,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -1041,7 +1041,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 var result = MonitoringEngine.Instance.Communication.TestSnmpTrap(snmpTrap);
 
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     result.Result = "Success";
                     return result;
@@ -1049,7 +1049,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -1106,11 +1106,11 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // The same call serves both create and update. The Id decides whether a record is
                 // replaced.
                 var result = MonitoringEngine.Instance.Communication.UpdateEmailProfilesAndSmtpSettings(new List<MonitorEmailProfile>() { emailProfile }, new List<Guid>(), new List<MonitorSmtpSettings>(), new List<Guid>());
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                     return result;
                 else if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -1143,11 +1143,11 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 };
 
                 var result = MonitoringEngine.Instance.Communication.UpdateEmailProfilesAndSmtpSettings(new List<MonitorEmailProfile>(), new List<Guid>(), new List<MonitorSmtpSettings>() { smtp }, new List<Guid>());
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                     return result;
                 else if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -1172,7 +1172,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 var result = MonitoringEngine.Instance.Communication.AddOrUpdateSNMPProfile(snmpTrap);
 
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     result.Result = "Success";
                     return result;
@@ -1180,7 +1180,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                return new HubActionResult(HubActionResultCode.Exception, "Unknown server error.");
+                return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
             {
@@ -1232,7 +1232,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                             // Stop before deleting any group if the servers could not be moved
                             // away.
-                            if (result.ResultCode != HubActionResultCode.Success)
+                            if (result.ResultCode != HubActionResultCode.OK)
                                 throw new Exception(string.Format("Error in update servers - {0}", result.Result));
                         }
                     }

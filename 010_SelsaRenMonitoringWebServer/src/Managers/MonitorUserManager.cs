@@ -44,7 +44,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 
                 var result = MonitoringEngine.Instance.Communication.AddOrUpdate(monitorUser);
 
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     return result;
                 }
@@ -54,7 +54,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 }
                 else
                 {
-                    return new HubActionResult(HubActionResultCode.Failed, "Unknown server error.");
+                    return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
                 }
             }
             catch (Exception ex)
@@ -85,7 +85,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 var result = MonitoringEngine.Instance.Communication.Remove<MonitorUser>(userViewModel.Id);
 
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     return result;
                 }
@@ -95,7 +95,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 }
                 else
                 {
-                    return new HubActionResult(HubActionResultCode.Failed, "Unknown server error.");
+                    return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
                 }
             }
             catch (Exception ex)
@@ -161,7 +161,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
 
                 var result = MonitoringEngine.Instance.Communication.AddOrUpdate(user);
 
-                if (result.ResultCode == HubActionResultCode.Success)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     return result;
                 }
@@ -171,7 +171,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 }
                 else
                 {
-                    return new HubActionResult(HubActionResultCode.Failed, "Unknown server error.");
+                    return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
                 }
             }
             catch (Exception ex)

@@ -70,23 +70,23 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // without a check.
                 if (query.ActivationCode.IsNullOrEmpty())
                 {
-                    return new HubActionResult(HubActionResultCode.OperationFailed, "Activation code required");
+                    return new HubActionResult(HubActionResultCode.Error, "Activation code required");
                 }
 
                 if (Activate.Manually(MonitoringEngine.Instance.ActivationManager, query.ActivationKey, query.ActivationCode))
                 {
-                    return new HubActionResult(HubActionResultCode.Ok, "Success");
+                    return new HubActionResult(HubActionResultCode.OK, "Success");
                 }
                 else
                 {
-                    return new HubActionResult(HubActionResultCode.OperationFailed, Activate.LastActivationReason);
+                    return new HubActionResult(HubActionResultCode.Error, Activate.LastActivationReason);
                 }
             }
             catch
             {
                 // Any exception, including a NullReferenceException from a null query, is returned
                 // as a failed result carrying LastActivationReason.
-                return new HubActionResult(HubActionResultCode.OperationFailed, Activate.LastActivationReason);
+                return new HubActionResult(HubActionResultCode.Error, Activate.LastActivationReason);
             }
         }
 
@@ -97,23 +97,23 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 // Online activation requires only the key; any ActivationCode sent is ignored.
                 if (query.ActivationKey.IsNullOrEmpty())
                 {
-                    return new HubActionResult(HubActionResultCode.OperationFailed, "Activation key required");
+                    return new HubActionResult(HubActionResultCode.Error, "Activation key required");
                 }
 
                 if (Activate.Automatically(MonitoringEngine.Instance.ActivationManager, query.ActivationKey))
                 {
-                    return new HubActionResult(HubActionResultCode.Ok, "Success");
+                    return new HubActionResult(HubActionResultCode.OK, "Success");
                 }
                 else
                 {
-                    return new HubActionResult(HubActionResultCode.OperationFailed, Activate.LastActivationReason);
+                    return new HubActionResult(HubActionResultCode.Error, Activate.LastActivationReason);
                 }
             }
             catch
             {
                 // Failures are reported the same way as in ManualActivation, so nothing propagates
                 // to the caller.
-                return new HubActionResult(HubActionResultCode.OperationFailed, Activate.LastActivationReason);
+                return new HubActionResult(HubActionResultCode.Error, Activate.LastActivationReason);
             }
         }
     }

@@ -10,7 +10,7 @@ namespace SelsaRen.Monitoring.WebServer.Options
     /// <summary>
     /// Converts user option objects to and from XML using XmlSerializer.
     /// </summary>
-    public class OptionsSerializer
+    public static class OptionsSerializer
     {
         /// <summary>
         ///     Deserialize an XML with a specified type.
@@ -24,7 +24,7 @@ namespace SelsaRen.Monitoring.WebServer.Options
         /// <returns>
         ///     Null or an instance of deserialized type.
         /// </returns>
-        public static T Deserialize<T>(string xml)
+        public static T Deserialize<T>(this string xml)
         {
             var result = default(T);
 

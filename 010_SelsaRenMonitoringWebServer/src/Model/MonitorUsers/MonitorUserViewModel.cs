@@ -1,4 +1,5 @@
 using System;
+using SelsaRen.Monitoring.Shared.Types;
 
 namespace SelsaRen.Monitoring.WebServer.Model.MonitorUsers
 {
@@ -19,7 +20,7 @@ namespace SelsaRen.Monitoring.WebServer.Model.MonitorUsers
         public string OldPassword { get; set; }
         public string ParentUser { get; set; }
         public string Password { get; set; }
-        public Role Role { get; set; }
+        public UserRole Role { get; set; }
         public bool SortedBySeverity { get; set; }
         public Theme ThemeId { get; set; }
         public string Username { get; set; }
