@@ -18,16 +18,16 @@ namespace SelsaRen.BusinessLayer.Helpers
         public static HubActionResult IfStatusOkAddSuccess(this HubActionResult actionResult)
         {
             // Only successful results are overwritten; error results keep their message.
-            if (actionResult.ResultCode == HubActionResultCode.Success)
+            if (actionResult.ResultCode == HubActionResultCode.OK)
                 actionResult.Result = PublicConsts.Success;
             return actionResult;
         }
 
         public static void IfStatusOkAddToResult(this HubActionResult actionResult, object obj)
         {
-            if (actionResult.ResultCode == HubActionResultCode.Success)
+            if (actionResult.ResultCode == HubActionResultCode.OK)
                 actionResult.Result = obj;
         }
-        public static HubActionResult UnknownErrorAction() => new HubActionResult(HubActionResultCode.UnknownServerError, GuiStrings.HubActionResultHelperUnknownErrorActionUnknownServerError);
+        public static HubActionResult UnknownErrorAction() => new HubActionResult(HubActionResultCode.UnknownError, GuiStrings.HubActionResultHelperUnknownErrorActionUnknownServerError);
     }
 }

@@ -34,7 +34,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // updated actions" and "no deleted actions".
                 var actions = AddAlertActions(query.AlertActionGridList, profile.Id);
                 HubActionResult response = Communication.Instance.AddOrUpdateAlertActionProfile(profile, actions, null, null);
-                if (response.ResultCode != HubActionResultCode.Ok)
+                if (response.ResultCode != HubActionResultCode.OK)
                 {
                     // Failed hub results are logged with their result text and returned unchanged,
                     // so the caller sees the hub's own code.
@@ -109,7 +109,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 HubActionResult response = Communication.Instance.DeleteAlertActionProfile(profileId);
 
-                if (response.ResultCode != HubActionResultCode.Ok)
+                if (response.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Delete(Info.Alert_action, response.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return response;
@@ -148,7 +148,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 var updatedActions = EditAlertActions(query.UpdateActionList);
 
                 HubActionResult response = Communication.Instance.AddOrUpdateAlertActionProfile(profile, addedActions, updatedActions, query.DeleteActionList);
-                if (response.ResultCode != HubActionResultCode.Ok)
+                if (response.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Edit(Info.Alert_action, response.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return response;

@@ -759,7 +759,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 if (MonitorOptions.Instance.ForceCommentsOnResolve && alert.Comment.IsNullOrEmpty())
                 {
-                    return new HubActionResult(HubActionResultCode.InternalError, GuiStrings.ErrorForceCommentsIsOn);
+                    return new HubActionResult(HubActionResultCode.UnknownError, GuiStrings.ErrorForceCommentsIsOn);
                 }
 
                 if (Communication.Instance.ResolveSelectedAlerts(alert))
@@ -767,12 +767,12 @@ namespace SelsaRen.BusinessLayer.Managers
                     return AlertResolveSuccess();
                 }
 
-                return new HubActionResult(HubActionResultCode.InternalError);
+                return new HubActionResult(HubActionResultCode.UnknownError);
             }
             catch (Exception ex)
             {
                 Logger.Error("Error while resolving alert: {0}", ex.Message);
-                return new HubActionResult(HubActionResultCode.InternalError, ex.Message);
+                return new HubActionResult(HubActionResultCode.UnknownError, ex.Message);
             }
         }
 
@@ -850,7 +850,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     return result;
                 }
 
-                return new HubActionResult(HubActionResultCode.InternalError);
+                return new HubActionResult(HubActionResultCode.UnknownError);
             }
             catch (Exception ex)
             {
@@ -891,10 +891,10 @@ namespace SelsaRen.BusinessLayer.Managers
                 alert.Comment = alertDetailsViewModel.Comment;
                 if (Communication.Instance.SaveComment(alert))
                 {
-                    return new HubActionResult(HubActionResultCode.Success);
+                    return new HubActionResult(HubActionResultCode.OK);
                 }
 
-                return new HubActionResult(HubActionResultCode.InternalError);
+                return new HubActionResult(HubActionResultCode.UnknownError);
             }
             catch (Exception ex)
             {
@@ -1107,7 +1107,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 path = GenerateReportOnResolve();
             }
 
-            return new HubActionResult(HubActionResultCode.Success, path);
+            return new HubActionResult(HubActionResultCode.OK, path);
         }
 
         /// <summary>

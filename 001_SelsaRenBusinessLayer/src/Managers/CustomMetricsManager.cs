@@ -352,7 +352,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     .AddOrUpdateCustomMeasurement(measurement,
                         enabledInstances, true, customMeasurement);
 
-                if (actionResult.ResultCode != HubActionResultCode.Ok)
+                if (actionResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Add(Info.Custom_metric,
                         actionResult.GetHubActionResultString().GetTextDetails(),
@@ -572,7 +572,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     .AddOrUpdateCustomMeasurement(metric,
                         enabledInstances, true, customMeasurement);
 
-                if (actionResult.ResultCode != HubActionResultCode.Ok)
+                if (actionResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Edit(Info.Custom_metric,
                         actionResult.GetHubActionResultString().GetTextDetails(),
@@ -606,7 +606,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 HubActionResult actionResult = Communication.Instance.DeleteCustomMeasurement(measurement.MetricId);
 
-                if (actionResult.ResultCode != HubActionResultCode.Ok)
+                if (actionResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Delete(Info.Custom_metric,
                         actionResult.GetHubActionResultString().GetTextDetails(),
@@ -752,7 +752,7 @@ namespace SelsaRen.BusinessLayer.Managers
         /// </summary>
         public HubActionResult ExportCustomMetric(CustomMetricViewModel query)
         {
-            HubActionResult actionResult = new HubActionResult(HubActionResultCode.Ok);
+            HubActionResult actionResult = new HubActionResult(HubActionResultCode.OK);
 
             try
             {
@@ -829,7 +829,7 @@ namespace SelsaRen.BusinessLayer.Managers
         {
             try
             {
-                HubActionResult actionResult = new HubActionResult(HubActionResultCode.Ok);
+                HubActionResult actionResult = new HubActionResult(HubActionResultCode.OK);
 
                 MonitorMeasurementCollection measurements = new MonitorMeasurementCollection();
 
@@ -884,7 +884,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     }
                 }
 
-                return new HubActionResult(HubActionResultCode.Ok, overrideExisting);
+                return new HubActionResult(HubActionResultCode.OK, overrideExisting);
             }
             catch (Exception e)
             {
@@ -903,7 +903,7 @@ namespace SelsaRen.BusinessLayer.Managers
             bool overrideExisting = profiles.Count() > 0 ? bool.Parse(profiles.ElementAt(profiles.Count() - 1)) : true;
             profiles = profiles.Take(profiles.Count() - 1).ToArray();
 
-            HubActionResult actionResult = new HubActionResult(HubActionResultCode.Ok);
+            HubActionResult actionResult = new HubActionResult(HubActionResultCode.OK);
 
             try
             {
@@ -981,7 +981,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                     // Stops at the first failing metric; metrics earlier in the list stay
                     // imported.
-                    if (hubActionResult.ResultCode != HubActionResultCode.Ok)
+                    if (hubActionResult.ResultCode != HubActionResultCode.OK)
                     {
                         return hubActionResult;
                     }

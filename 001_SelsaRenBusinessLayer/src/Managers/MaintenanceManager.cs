@@ -29,7 +29,7 @@ namespace SelsaRen.BusinessLayer.Managers
             try
             {
                 var validateResult = ValidateMaintenancePeriodData(serverMaintenance);
-                if(validateResult.ResultCode != HubActionResultCode.Ok)
+                if(validateResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Add(Info.Maintenance, validateResult.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return validateResult;
@@ -56,7 +56,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 MonitorMaintenancePeriod monitorMaintenance = mapFromServerMaintenanceToMaintenancePeriod(serverMaintenance);
                 var result = Communication.Instance.AddMaintenancePeriod(monitorMaintenance);
-                if(result.ResultCode != HubActionResultCode.Ok)
+                if(result.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Add(Info.Maintenance, result.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return result;
@@ -83,7 +83,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 MonitorMaintenancePeriod monitorMaintenance = maintenanceId.GetOldMaintenancePeriod();
 
                 var result = Communication.Instance.DeleteMaintenancePeriod(maintenanceId);
-                if(result.ResultCode != HubActionResultCode.Ok)
+                if(result.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Delete(Info.Maintenance, result.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return result;
@@ -431,7 +431,7 @@ namespace SelsaRen.BusinessLayer.Managers
             try
             {
                 var validateResult = ValidateMaintenancePeriodData(serverMaintenance);
-                if(validateResult.ResultCode != HubActionResultCode.Ok)
+                if(validateResult.ResultCode != HubActionResultCode.OK)
                 {
                     return validateResult;
                 }
@@ -470,7 +470,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 }
 
                 var result = Communication.Instance.UpdateMaintenancePeriod(monitorMaintenance);
-                if(result.ResultCode != HubActionResultCode.Ok)
+                if(result.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Edit(Info.Maintenance, result.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return result;
@@ -493,7 +493,7 @@ namespace SelsaRen.BusinessLayer.Managers
         /// </summary>
         private HubActionResult ValidateMaintenancePeriodData(ServerMaintenance maintenanceData)
         {
-            var hubActionResult = new HubActionResult(HubActionResultCode.Ok, "");
+            var hubActionResult = new HubActionResult(HubActionResultCode.OK, "");
 
             if (string.IsNullOrWhiteSpace(maintenanceData.MaintenancePeriodName))
             {

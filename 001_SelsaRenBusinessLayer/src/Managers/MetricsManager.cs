@@ -49,7 +49,7 @@ namespace SelsaRen.BusinessLayer.Managers
                                                              measurement.Group == (int)MeasurementGroup.Windows ||
                                                              measurement.Group == (int)MeasurementGroup.Linux)
             {
-                return new SelsaRen.Monitoring.Shared.Classes.HubActionResult(HubActionResultCode.Ok, true);
+                return new SelsaRen.Monitoring.Shared.Classes.HubActionResult(HubActionResultCode.OK, true);
             }
 
             MonitorMeasurementConfig monitorMeasurementConfig =
@@ -74,7 +74,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 servers.AddRange(Communication.Communication.Instance.GetServersByGroupId(group.Id));
             }
 
-            return new SelsaRen.Monitoring.Shared.Classes.HubActionResult(HubActionResultCode.Ok, CheckMetricExists(measurement, servers));
+            return new SelsaRen.Monitoring.Shared.Classes.HubActionResult(HubActionResultCode.OK, CheckMetricExists(measurement, servers));
         }
 
         public bool CheckMetricExists(MonitorMeasurement metric, List<MonitorService> services)
@@ -757,7 +757,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // Exactly one of group or service is non-null here. When serverId is given,
                 // groupId is ignored.
                 HubActionResult hubActionResult = Communication.Communication.Instance.RestoreDefaultConfiguration(group, service);
-                if (hubActionResult.ResultCode != HubActionResultCode.Ok)
+                if (hubActionResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Edit(Info.Metric, hubActionResult.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return hubActionResult;
@@ -788,7 +788,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // if that save does not return Ok.
                 HubActionResult hubResult =
                     UpdateMetricConfiguration(baseLineConfigViewModel.MetricConfig);
-                if (hubResult.ResultCode != HubActionResultCode.Ok)
+                if (hubResult.ResultCode != HubActionResultCode.OK)
                 {
                     return hubResult;
                 }
@@ -823,7 +823,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 }
 
                 hubResult = Communication.Communication.Instance.UpdateBaselineValues(updatedBaselineValues);
-                if (hubResult.ResultCode != HubActionResultCode.Ok)
+                if (hubResult.ResultCode != HubActionResultCode.OK)
                 {
                     return hubResult;
                 }
@@ -875,7 +875,7 @@ namespace SelsaRen.BusinessLayer.Managers
                             measurements,
                             new DateFilter(from, to));
 
-                if (hubResult.ResultCode != HubActionResultCode.Ok)
+                if (hubResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Calculate(Info.Baselines, hubResult.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return hubResult;
@@ -935,7 +935,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 HubActionResult hubResult =
                     Communication.Communication.Instance.UpdateDatabases(service.Id, monitorDatabases);
-                if (hubResult.ResultCode != HubActionResultCode.Ok)
+                if (hubResult.ResultCode != HubActionResultCode.OK)
                 {
                     return hubResult;
                 }
@@ -988,7 +988,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 HubActionResult hubResult = Communication.Communication.Instance.UpdateDevices(service.ParentId,
                     monitorDevices);
-                if (hubResult.ResultCode != HubActionResultCode.Ok)
+                if (hubResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Edit(Info.Devices, hubResult.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return hubResult;
@@ -1061,7 +1061,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 // PartialFail is logged as a successful edit together with the hub's result text;
                 // only other non-Ok codes are logged as failed.
-                if (hubActionResult.ResultCode != HubActionResultCode.Ok &&
+                if (hubActionResult.ResultCode != HubActionResultCode.OK &&
                     hubActionResult.ResultCode != HubActionResultCode.PartialFail)
                 {
                     ActivityLogger.Edit(Info.Metric, hubActionResult.GetHubActionResultString().GetTextDetails(),
@@ -1102,7 +1102,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 HubActionResult hubActionResult = Communication.Communication.Instance
                     .UpdateObjectsForServer(serviceId, enabled);
 
-                if (hubActionResult.ResultCode != HubActionResultCode.Ok)
+                if (hubActionResult.ResultCode != HubActionResultCode.OK)
                 {
                     return hubActionResult;
                 }
@@ -1363,7 +1363,7 @@ namespace SelsaRen.BusinessLayer.Managers
             // No metric config in the request means nothing to change, so Ok is returned.
             if (metricConfigModel == null)
             {
-                return new HubActionResult(HubActionResultCode.Ok);
+                return new HubActionResult(HubActionResultCode.OK);
             }
 
             MonitorMeasurementConfig monitorBaselineConfig =

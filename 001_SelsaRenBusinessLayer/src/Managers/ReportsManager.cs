@@ -429,7 +429,7 @@ namespace SelsaRen.BusinessLayer.Managers
 				var subject = "SelsaRen BI Monitor report";
 				SendReportsToMail(model.EmailProfileId, new List<string> { reportName }, subject, body);
 
-				return HubActionResultHelper.IfStatusOkAddSuccess(new HubActionResult(HubActionResultCode.Ok));
+				return HubActionResultHelper.IfStatusOkAddSuccess(new HubActionResult(HubActionResultCode.OK));
 			}
 			catch (Exception ex)
 			{
@@ -515,7 +515,7 @@ namespace SelsaRen.BusinessLayer.Managers
 				};
 
 				var result = SelsaRen.BIMonitor.Communication.Communication.Instance.AddOrUpdateCustomReport(report);
-				if (result.ResultCode == HubActionResultCode.Ok)
+				if (result.ResultCode == HubActionResultCode.OK)
 				{
 					if (editReport)
 					{
@@ -555,7 +555,7 @@ namespace SelsaRen.BusinessLayer.Managers
 				// The name is read before deletion because the report no longer exists afterwards.
 				var report = SelsaRen.BIMonitor.Communication.Communication.Instance.GetById<MonitorReport>(reportId).Name;
 				var result = SelsaRen.BIMonitor.Communication.Communication.Instance.DeleteCustomReport(reportId);
-				if (result.ResultCode == HubActionResultCode.Ok)
+				if (result.ResultCode == HubActionResultCode.OK)
 					ActivityLogger.Delete(Info.Report, report.GetDeleteDetails(), Status.Success);
 				else
 					ActivityLogger.Add(Info.Report, (string)result.Result, Status.Failed);
@@ -666,7 +666,7 @@ namespace SelsaRen.BusinessLayer.Managers
 			{
 				var hubActionResult = ValidateReportScheduleData(model);
 				var isUpdate = true;
-				if (hubActionResult.ResultCode != HubActionResultCode.Ok)
+				if (hubActionResult.ResultCode != HubActionResultCode.OK)
 				{
 					return hubActionResult;
 				}
@@ -677,7 +677,7 @@ namespace SelsaRen.BusinessLayer.Managers
 					isUpdate = false;
 					model.Id = Guid.NewGuid();
 				}
-				hubActionResult = new HubActionResult(HubActionResultCode.Ok);
+				hubActionResult = new HubActionResult(HubActionResultCode.OK);
 				var monitorScheduler = new MonitorScheduler
 				{
 					Id = model.Id.Value,
@@ -687,7 +687,7 @@ namespace SelsaRen.BusinessLayer.Managers
 				var oldMonitorScheduler = SelsaRen.BIMonitor.Communication.Communication.Instance.GetById<MonitorScheduler>(model.Id.Value);
 				hubActionResult = SelsaRen.BIMonitor.Communication.Communication.Instance.AddOrUpdateReportSchedule(monitorScheduler);
 
-				if (hubActionResult.ResultCode == HubActionResultCode.Ok)
+				if (hubActionResult.ResultCode == HubActionResultCode.OK)
 				{
 					if (isUpdate)
 						ActivityLogger.Edit(Info.Report_Schedule, monitorScheduler.GetUpdateReportScheduleDetails(oldMonitorScheduler), Status.Success);
@@ -705,7 +705,7 @@ namespace SelsaRen.BusinessLayer.Managers
 		}
 		private HubActionResult ValidateReportScheduleData(ScheduleReportsModel model)
 		{
-			var hubActionResult = new HubActionResult(HubActionResultCode.Ok, String.Empty);
+			var hubActionResult = new HubActionResult(HubActionResultCode.OK, String.Empty);
 			if (string.IsNullOrWhiteSpace(model.Name))
 			{
 				return HubActionResult.Error(SelsaRen.BIMonitor.BusinessLayer.Properties.GuiStrings.NameIsRequired);

@@ -360,7 +360,7 @@ namespace SelsaRen.BusinessLayer.Managers
             try
             {
                 Communication.Instance.GetById<MonitorService>(serverId);
-                return new HubActionResult(HubActionResultCode.Success);
+                return new HubActionResult(HubActionResultCode.OK);
             }
             catch (Exception exception)
             {
@@ -373,7 +373,7 @@ namespace SelsaRen.BusinessLayer.Managers
         {
             try
             {
-                var result = new HubActionResult(HubActionResultCode.Success);
+                var result = new HubActionResult(HubActionResultCode.OK);
 
                 if (model.Id == Guid.Empty)
                 {
@@ -391,7 +391,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     result = Communication.Instance.ModifyServer(item);
 
                     // The change is logged only when the server update reports success.
-                    if (result.ResultCode == HubActionResultCode.Success)
+                    if (result.ResultCode == HubActionResultCode.OK)
                     {
                         ActivityLogger.Edit(Info.Service_Monitoring, ActivityLoggerExtensions.GetUpdateDetailsGeneral<MonitorService>(item, monitorServiceClone), Status.Success);
                     }

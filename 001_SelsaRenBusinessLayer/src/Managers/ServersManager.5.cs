@@ -114,7 +114,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // A user who is not in the list gets a success result and nothing is written back.
                 if (!notifyUsers.Contains(model.User))
                 {
-                    return new HubActionResult(HubActionResultCode.Successful, "nothing changed");
+                    return new HubActionResult(HubActionResultCode.OK, "nothing changed");
                 }
                 // Only the first occurrence is removed, so a user listed twice stays notified.
                 notifyUsers.Remove(model.User);

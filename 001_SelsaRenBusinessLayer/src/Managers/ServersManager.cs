@@ -43,7 +43,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // Only the name is checked. Other fields are passed on to the hub as they are.
                 if (addServiceModel.ServiceName.IsNullOrEmpty())
                 {
-                    return new HubActionResult(HubActionResultCode.BadRequest,
+                    return new HubActionResult(HubActionResultCode.Error,
                         GuiStrings.ServerNameIsRequired);
                 }
                 // Azure names are used whole and the machine name stays empty. Other names are
@@ -71,7 +71,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // Only failures are written to the activity log. A successful check does not
                 // record an action.
                 var result = Communication.Instance.CheckForExistingAndInstalledServices(service);
-                if (result.ResultCode != HubActionResultCode.Ok)
+                if (result.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Add(Info.Service, result.GetHubActionResultString().GetTextDetails(), Status.Failed);
                 }
@@ -80,7 +80,7 @@ namespace SelsaRen.BusinessLayer.Managers
             catch (Exception e)
             {
                 Logger.Error("Error while getting SQL Server services: {0}", e.Message);
-                return new HubActionResult(HubActionResultCode.ServerError, e.Message);
+                return new HubActionResult(HubActionResultCode.UnknownError, e.Message);
             }
         }
 
@@ -92,7 +92,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // validation, so nothing is logged for the refusal.
                 if(DllActivationManager<BIMonitor2018ActivationManager>.Instance.State == ActivationState.TrialExpired)
                 {
-                    return new HubActionResult(HubActionResultCode.ServerError, "The trial period has expired");
+                    return new HubActionResult(HubActionResultCode.UnknownError, "The trial period has expired");
                 }
 
                 if (string.IsNullOrEmpty(model.ServiceName))
@@ -151,7 +151,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // The list holds only this one service. The second argument is passed as true.
                 var result = Communication.Instance.AddServices(new List<MonitorService> {service}, true);
 
-                if (result.ResultCode == HubActionResultCode.Ok)
+                if (result.ResultCode == HubActionResultCode.OK)
                 {
                     // Adds the service type to the success message so that the activity log shows
                     // it.
@@ -160,12 +160,12 @@ namespace SelsaRen.BusinessLayer.Managers
                         Status.Success);
                     return HubActionResultHelper.IfStatusOkAddSuccess(result);
                 }
-                if (result.ResultCode == HubActionResultCode.BadRequest)
+                if (result.ResultCode == HubActionResultCode.Error)
                 {
                     ActivityLogger.Add(Info.Service, result.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return HubActionResultHelper.InfoAction(result.Result.ToString());
                 }
-                if (result.ResultCode == HubActionResultCode.ServerError)
+                if (result.ResultCode == HubActionResultCode.UnknownError)
                 {
                     ActivityLogger.Add(Info.Service, result.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return HubActionResultHelper.ErrorAction(result.Result.ToString());
@@ -214,12 +214,12 @@ namespace SelsaRen.BusinessLayer.Managers
                 var namesOfDeletingServers = serversIdList.GetServersName();
                 var hubActionResult = Communication.Instance.DeleteServer(serversIdList);
 
-                if (hubActionResult.ResultCode == HubActionResultCode.Ok)
+                if (hubActionResult.ResultCode == HubActionResultCode.OK)
                 {
                     ActivityLogger.Remove(Info.Service, namesOfDeletingServers.GetDeleteServerDetails(),
                         Status.Success);
                 }
-                if (hubActionResult.ResultCode != HubActionResultCode.Ok)
+                if (hubActionResult.ResultCode != HubActionResultCode.OK)
                 {
                     ActivityLogger.Remove(Info.Service, hubActionResult.GetHubActionResultString().GetTextDetails(),
                         Status.Failed);
@@ -374,12 +374,12 @@ namespace SelsaRen.BusinessLayer.Managers
                 // calling user.
                 var identity = WindowsIdentity.GetCurrent().Name;
                
-                return new HubActionResult(HubActionResultCode.Ok, identity);
+                return new HubActionResult(HubActionResultCode.OK, identity);
             }
             catch (Exception e)
             {
                 Logger.Error(e.Message);
-                return new HubActionResult(HubActionResultCode.ServerError, e.Message);
+                return new HubActionResult(HubActionResultCode.UnknownError, e.Message);
             }
         }
 
