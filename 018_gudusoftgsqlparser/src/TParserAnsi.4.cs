@@ -101,7 +101,7 @@ public partial class TParserAnsi : TCustomParser {
              // cursor form adds symbols between the keyword and the body. The body and statement
              // list stay at yysp-5 and yysp-3 in every FOR variant.
              yyval.yyTParseTreeNode = nf.createNode(ENodeType.blh.getId(),yyv[yysp-10].yyTParseTreeNode,yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNodeList);
-             ((TForSqlNode)yyval.yyTParseTreeNode).setCursorName((IParentCursor )yyv[yysp-8].yyTParseTreeNode);
+             ((TForSqlNode)yyval.yyTParseTreeNode).setCursorName((TObjectName)yyv[yysp-8].yyTParseTreeNode);
              yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
              yyval.yyTParseTreeNode.setStartToken(yyv[yysp-12].yyTSourceToken);
              yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
@@ -110,7 +110,7 @@ public partial class TParserAnsi : TCustomParser {
 	  }
 	case 1493 : {  
              yyval.yyTParseTreeNode = nf.createNode(ENodeType.blh.getId(),yyv[yysp-12].yyTParseTreeNode,yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNodeList);
-             ((TForSqlNode)yyval.yyTParseTreeNode).setCursorName((IParentCursor )yyv[yysp-10].yyTParseTreeNode);
+             ((TForSqlNode)yyval.yyTParseTreeNode).setCursorName((TObjectName)yyv[yysp-10].yyTParseTreeNode);
              yyval.yyTParseTreeNode.setStartToken(yyv[yysp-13].yyTSourceToken);
              yyval.yyTParseTreeNode.setStartToken(yyv[yysp-14].yyTSourceToken);
              yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
@@ -121,7 +121,7 @@ public partial class TParserAnsi : TCustomParser {
              // In this variant the same symbol at yysp-7 is passed as the loop argument and then
              // stored as the cursor name.
              yyval.yyTParseTreeNode = nf.createNode(ENodeType.blh.getId(),yyv[yysp-7].yyTParseTreeNode,yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNodeList);
-             ((TForSqlNode)yyval.yyTParseTreeNode).setCursorName((IParentCursor )yyv[yysp-7].yyTParseTreeNode);
+             ((TForSqlNode)yyval.yyTParseTreeNode).setCursorName((TObjectName)yyv[yysp-7].yyTParseTreeNode);
              yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
              yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
              yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);

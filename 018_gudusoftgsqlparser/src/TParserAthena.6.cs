@@ -459,7 +459,7 @@ namespace gudusoft.gsqlparser
 					
 				case 1183: 
 					 {
-						((PTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TAttributeOption>) yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 						break;
 					}
@@ -600,7 +600,7 @@ namespace gudusoft.gsqlparser
 						((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 						((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3].yyTParseTreeNode);
 						((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2].yyTParseTreeNodeList);
-						((TConstraint) yyval.yyTParseTreeNode).setKeyActions((PTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+						((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 4].yyTSourceToken);
 						// Each setEndToken call overwrites the last, so the constraint ends at the
 						// last symbol whose setter accepts it. The earlier calls only take effect
@@ -914,7 +914,7 @@ namespace gudusoft.gsqlparser
 						((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 						((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 4].yyTParseTreeNode);
 						((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 3].yyTParseTreeNodeList);
-						((TConstraint) yyval.yyTParseTreeNode).setKeyActions((PTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+						((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 1].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 10].yyTSourceToken);
 						// Same overwrite chain as the column-level reference constraint. The key
 						// actions at yysp - 1 and the symbol at yysp - 0 come last, so they decide
@@ -935,7 +935,7 @@ namespace gudusoft.gsqlparser
 						((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 						((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 5].yyTParseTreeNode);
 						((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 4].yyTParseTreeNodeList);
-						((TConstraint) yyval.yyTParseTreeNode).setKeyActions((PTNodeList) yyv[yysp - 2].yyTParseTreeNode);
+						((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 11].yyTSourceToken);
 						// Unlike the rule above, this variant ends on a closing token at yysp - 0,
 						// so a single end assignment is enough.
@@ -1024,7 +1024,7 @@ namespace gudusoft.gsqlparser
 						// The two key actions are put into one list in source order, first yysp -
 						// 1 and then yysp - 0. No check rejects two actions of the same kind.
 						tmpnode = nf.createPTNodeList((TKeyAction) yyv[yysp - 1].yyTParseTreeNode);
-						((PTNodeList) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = tmpnode;
 						break;
 					}
@@ -1033,7 +1033,7 @@ namespace gudusoft.gsqlparser
 					 {
 						// Same as the rule above, for the other order of the two action clauses.
 						tmpnode = nf.createPTNodeList((TKeyAction) yyv[yysp - 1].yyTParseTreeNode);
-						((PTNodeList) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = tmpnode;
 						break;
 					}

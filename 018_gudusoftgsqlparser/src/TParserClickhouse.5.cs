@@ -615,7 +615,7 @@ namespace gudusoft.gsqlparser
 				break;
 			case 2168: 
 				
-					((TParseTreeList) (yyv[yysp - 1].yyTParseTreeNode)).addNode(((TIndices) (yyv[yysp - 0].yyTParseTreeNode)));
+					((TPTNodeList<TIndices>) (yyv[yysp - 1].yyTParseTreeNode)).addNode(((TIndices) (yyv[yysp - 0].yyTParseTreeNode)));
 					// Left-recursive append. The existing list object at yysp - 1 is changed in
 					// place and passed up, so no new list is created per element.
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;

@@ -659,7 +659,7 @@ namespace gudusoft.gsqlparser
                 break;
                 case 958:
                 {
-                        ((gudusoft.gsqlparser.nodes.TParseTreeList)yyv[yysp-1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TLockingClause)yyv[yysp-0].yyTParseTreeNode);
+                        ((TPTNodeList<gudusoft.gsqlparser.nodes.TLockingClause>)yyv[yysp-1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TLockingClause)yyv[yysp-0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
                 }
                 break;

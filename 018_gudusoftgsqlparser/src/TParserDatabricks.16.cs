@@ -455,7 +455,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 6].yyTParseTreeNode);
 						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 5].yyTParseTreeNodeList);
 						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setSqlExpression((TExpression) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 						// Appends in place; unlike rule 393, the statement is not checked for
@@ -472,7 +472,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 5].yyTParseTreeNode);
 						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 4].yyTParseTreeNodeList);
 						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 2].yyTParseTreeNode);
-						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 1].yyTParseTreeNode);
+						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						
@@ -484,7 +484,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 7].yyTParseTreeNode);
 						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 6].yyTParseTreeNodeList);
 						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 4].yyTParseTreeNode);
-						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 3].yyTParseTreeNode);
+						((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 3].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						
@@ -609,7 +609,7 @@ namespace gudusoft.gsqlparser
 				
 				case 365: 
 					{
-						((TCreateFunctionOptionList) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						break;
 					}
@@ -704,7 +704,7 @@ namespace gudusoft.gsqlparser
 				
 				case 378: 
 					{
-						((TCreateFunctionOptionList) yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TDummy>) yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						break;
 					}

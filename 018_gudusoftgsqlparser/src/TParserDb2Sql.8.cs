@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser
 			  ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.reference  );
 			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (TReferencedObjectName)yyv[yysp-3].yyTParseTreeNode );
 			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList( (TObjectNameList)yyv[yysp-2].yyTParseTreeNode ); 
-			  ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp-0].yyTParseTreeNode);
+			  ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 			  // The end token is set four times in a row; each call overwrites the previous one,
 			  // so the final span ends at the key-action list, yyv[yysp-0].
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken); 
@@ -37,7 +37,7 @@ namespace gudusoft.gsqlparser
 			  ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.reference  );
 			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (TReferencedObjectName)yyv[yysp-4].yyTParseTreeNode );
 			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList( (TObjectNameList)yyv[yysp-3].yyTParseTreeNode );
-			  ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp-1].yyTParseTreeNode);
+			  ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-1].yyTParseTreeNode);
 			  // Compared with rule 810, every operand here is one slot further from the top,
 			  // because this rule has one more trailing symbol; the span ends on that symbol,
 			  // yyv[yysp-0].
@@ -60,12 +60,12 @@ namespace gudusoft.gsqlparser
 			  // A pair of actions is reduced from two single actions, not from an existing list,
 			  // so a list made here holds exactly two elements in source order.
 			  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-			  ((TKeyActionList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+			  ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode = tmpnode; 
 			  break;
 		case  816 : 
 			  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-			  ((TKeyActionList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+			  ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode = tmpnode; 
 			  break;
 		case  817 : 

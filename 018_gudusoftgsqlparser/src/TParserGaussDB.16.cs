@@ -635,7 +635,7 @@ namespace gudusoft.gsqlparser
                         // be null on its own.
                         if (yyv[yysp - 5].yyTParseTreeNode != null) {
                             if (((TDummy)yyv[yysp - 5].yyTParseTreeNode).node1 != null) {
-                                ((TBlockSqlNode)yyval.yyTParseTreeNode).setLabelName((IWord)(((TDummy)((TDummy)yyv[yysp - 5].yyTParseTreeNode).node1).node1));
+                                ((TBlockSqlNode)yyval.yyTParseTreeNode).setLabelName((TObjectName)(((TDummy)((TDummy)yyv[yysp - 5].yyTParseTreeNode).node1).node1));
                             }
                             if (((TDummy)yyv[yysp - 5].yyTParseTreeNode).list1 != null) {
                                 ((TBlockSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((TStatementListSqlNode)((TDummy)yyv[yysp - 5].yyTParseTreeNode).list1);
@@ -646,7 +646,7 @@ namespace gudusoft.gsqlparser
                         if (yyv[yysp - 2].yyTParseTreeNode != null) {
                             ((TBlockSqlNode)yyval.yyTParseTreeNode).setExceptionClause((TExceptionClause)yyv[yysp - 2].yyTParseTreeNode);
                         }
-                        ((TBlockSqlNode)yyval.yyTParseTreeNode).setEndlabelName((IWord)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TBlockSqlNode)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                         // The second setStartToken overrides the first only when the label/declare
                         // node at yysp - 5 is present. Otherwise the block starts at the keyword
@@ -668,13 +668,13 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_BlockSqlNode.getId(), null);
                         if (yyv[yysp - 3].yyTParseTreeNode != null) {
                             if (((TDummy)yyv[yysp - 3].yyTParseTreeNode).node1 != null) {
-                                ((TBlockSqlNode)yyval.yyTParseTreeNode).setLabelName((IWord)(((TDummy)((TDummy)yyv[yysp - 3].yyTParseTreeNode).node1).node1));
+                                ((TBlockSqlNode)yyval.yyTParseTreeNode).setLabelName((TObjectName)(((TDummy)((TDummy)yyv[yysp - 3].yyTParseTreeNode).node1).node1));
                             }
                             if (((TDummy)yyv[yysp - 3].yyTParseTreeNode).list1 != null) {
                                 ((TBlockSqlNode)yyval.yyTParseTreeNode).setDeclareStmts((TStatementListSqlNode)((TDummy)yyv[yysp - 3].yyTParseTreeNode).list1);
                             }
                         }
-                        ((TBlockSqlNode)yyval.yyTParseTreeNode).setEndlabelName((IWord)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TBlockSqlNode)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                         // As in 876, the label/declare node overrides the keyword start only when
                         // it is non-null.
@@ -803,7 +803,7 @@ namespace gudusoft.gsqlparser
                         else {
                             ((TVarDeclStmt)tmpnode).setDeclareType(EDeclareType.constant);
                         }
-                        ((TVarDeclStmt)tmpnode).setCollateName((IWord)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TVarDeclStmt)tmpnode).setCollateName((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
                         ((TVarDeclStmt)tmpnode).setDefaultValue((TExpression)yyv[yysp - 0].yyTParseTreeNode);
                         // The collate name and default value are optional. Each setEndToken call
                         // pushes the end only as far as the last part that is actually present.
@@ -833,7 +833,7 @@ namespace gudusoft.gsqlparser
                         else {
                             ((TVarDeclStmt)tmpnode).setDeclareType(EDeclareType.constant);
                         }
-                        ((TVarDeclStmt)tmpnode).setCollateName((IWord)yyv[yysp - 3].yyTParseTreeNode);
+                        ((TVarDeclStmt)tmpnode).setCollateName((TObjectName)yyv[yysp - 3].yyTParseTreeNode);
                         tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
                         // This is the token before the final expression, and it is kept as the end
                         // if the expression node is null.
@@ -852,7 +852,7 @@ namespace gudusoft.gsqlparser
                         // between them take part in the extent and nothing else.
                         tmpnode = nf.createNode(ENodeType.T_VarDeclStmt.getId(), yyv[yysp - 4].yyTParseTreeNode);
                         ((TVarDeclStmt)tmpnode).setDeclareType(EDeclareType.alias);
-                        ((TVarDeclStmt)tmpnode).setAliasItem((IWord)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TVarDeclStmt)tmpnode).setAliasItem((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
                         tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                         tmpnode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_StatementSqlNode.getId(), tmpnode);
@@ -866,7 +866,7 @@ namespace gudusoft.gsqlparser
                         // The node at yysp - 1 is passed to the factory as the cursor's query
                         // part, and the trailing token at yysp - 0 closes the extent.
                         tmpnode = nf.createNode(ENodeType.T_CursorDeclStmt.getId(), yyv[yysp - 1].yyTParseTreeNode);
-                        ((TCursorDeclStmt)tmpnode).setCursorName((IWord)yyv[yysp - 6].yyTParseTreeNode);
+                        ((TCursorDeclStmt)tmpnode).setCursorName((TObjectName)yyv[yysp - 6].yyTParseTreeNode);
                         ((TCursorDeclStmt)tmpnode).setCursorParameterDeclarations((TParameterDeclarationList)yyv[yysp - 3].yyTParseTreeNodeList);
                         ((TCursorDeclStmt)tmpnode).setKind(1);
                         tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
@@ -880,7 +880,7 @@ namespace gudusoft.gsqlparser
                 case 891:
                     {
                         tmpnode = nf.createNode(ENodeType.T_CursorDeclStmt.getId(), yyv[yysp - 1].yyTParseTreeNode);
-                        ((TCursorDeclStmt)tmpnode).setCursorName((IWord)yyv[yysp - 3].yyTParseTreeNode);
+                        ((TCursorDeclStmt)tmpnode).setCursorName((TObjectName)yyv[yysp - 3].yyTParseTreeNode);
                         ((TCursorDeclStmt)tmpnode).setKind(1);
                         // Here the extent starts at the keyword token at yysp - 4, not at the name
                         // as in rule 890.

@@ -254,7 +254,7 @@ namespace gudusoft.gsqlparser
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
                         (IAttributes) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbo);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setStorageName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setStorageName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -307,7 +307,7 @@ namespace gudusoft.gsqlparser
                     // they are unwrapped here rather than passed through directly.
                     if (yyv[yysp - 1].yyTParseTreeNode != null)
                     {
-                        ((TAlterTableOption) yyval.yyTParseTreeNode).setNewCollation((IAttributes) ((TDummy) yyv[yysp - 1]
+                        ((TAlterTableOption) yyval.yyTParseTreeNode).setNewCollation((TObjectName) ((TDummy) yyv[yysp - 1]
                             .yyTParseTreeNode).node1);
                     }
                     if (yyv[yysp - 0].yyTParseTreeNode != null)
@@ -328,7 +328,7 @@ namespace gudusoft.gsqlparser
                 case 1295:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jev);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setNewTableName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setNewTableName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -409,7 +409,7 @@ namespace gudusoft.gsqlparser
                 case 1303:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgs);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -425,7 +425,7 @@ namespace gudusoft.gsqlparser
                 case 1305:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgu);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -434,7 +434,7 @@ namespace gudusoft.gsqlparser
                 case 1306:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgv);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -443,7 +443,7 @@ namespace gudusoft.gsqlparser
                 case 1307:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgw);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -466,7 +466,7 @@ namespace gudusoft.gsqlparser
                 case 1310:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgz);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setTriggerName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -489,7 +489,7 @@ namespace gudusoft.gsqlparser
                 case 1313:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhc);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -498,7 +498,7 @@ namespace gudusoft.gsqlparser
                 case 1314:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhd);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -507,7 +507,7 @@ namespace gudusoft.gsqlparser
                 case 1315:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhe);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -516,7 +516,7 @@ namespace gudusoft.gsqlparser
                 case 1316:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhf);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setRuleName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -525,7 +525,7 @@ namespace gudusoft.gsqlparser
                 case 1317:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhg);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setParentTable((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setParentTable((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -534,7 +534,7 @@ namespace gudusoft.gsqlparser
                 case 1318:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhh);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setParentTable((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setParentTable((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -543,7 +543,7 @@ namespace gudusoft.gsqlparser
                 case 1319:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhi);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setAnyTypeName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setAnyTypeName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -559,7 +559,7 @@ namespace gudusoft.gsqlparser
                 case 1321:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhk);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setNewOwnerName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setNewOwnerName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -568,7 +568,7 @@ namespace gudusoft.gsqlparser
                 case 1322:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jhl);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setNewTablespaceName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setNewTablespaceName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -741,7 +741,7 @@ namespace gudusoft.gsqlparser
                     // attached to it. The span is then widened to start at the keyword two slots
                     // down. The body must already be a TConstraint, or the cast fails at runtime.
                     yyval.yyTParseTreeNode = yyv[yysp - 0].yyTParseTreeNode;
-                    ((TConstraint) yyval.yyTParseTreeNode).setConstraintName((IAttributes) yyv[yysp - 1]
+                    ((TConstraint) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -951,7 +951,7 @@ namespace gudusoft.gsqlparser
                     // the constraint. The column list comes from the list slot, not the node slot.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId());
                     ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
-                    ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((IAttributes) yyv[yysp - 3]
+                    ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3]
                         .yyTParseTreeNode);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2]
                         .yyTParseTreeNodeList);
@@ -991,7 +991,7 @@ namespace gudusoft.gsqlparser
                 case 1381:
                 {
                     yyval.yyTParseTreeNode = yyv[yysp - 0].yyTParseTreeNode;
-                    ((TConstraint) yyval.yyTParseTreeNode).setConstraintName((IAttributes) yyv[yysp - 1]
+                    ((TConstraint) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -1006,7 +1006,7 @@ namespace gudusoft.gsqlparser
                 case 1383:
                 {
                     yyval.yyTParseTreeNode = yyv[yysp - 0].yyTParseTreeNode;
-                    ((TConstraint) yyval.yyTParseTreeNode).setConstraintName((IAttributes) yyv[yysp - 1]
+                    ((TConstraint) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

@@ -84,7 +84,7 @@ namespace gudusoft.gsqlparser {
                     break;
                 case 869: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bml.getId());
-                        ((gudusoft.gsqlparser.nodes.TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((gudusoft.gsqlparser.nodes.TParseTreeList)yyv[yysp - 0].yyTParseTreeNode);
+                        ((gudusoft.gsqlparser.nodes.TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
                     }
 
                     break;
@@ -106,7 +106,7 @@ namespace gudusoft.gsqlparser {
                 // same list object up, instead of copying it. Element order therefore follows
                 // source order.
                 case 872: {
-                        ((gudusoft.gsqlparser.nodes.TParseTreeList)yyv[yysp - 2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList<gudusoft.gsqlparser.nodes.TWindowDef>)yyv[yysp - 2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     }
 
@@ -867,7 +867,7 @@ namespace gudusoft.gsqlparser {
 
                     break;
                 case 976: {
-                        ((gudusoft.gsqlparser.nodes.TParseTreeList)yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TLockingClause)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList<gudusoft.gsqlparser.nodes.TLockingClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TLockingClause)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     }
 

@@ -26,7 +26,7 @@ namespace gudusoft.gsqlparser
                             ((TConstraint)(yyval.yyTParseTreeNode)).setConstraint_type(EConstraintType.foreignkey);
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedObject(((TObjectName)yyv[yysp - 2].yyTParseTreeNode));
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedColumnList(((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode));
-                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TConstraint_keyActionsList)yyv[yysp - 0].yyTParseTreeNode));
+                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode));
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         }
@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser
                             yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
                             ((TConstraint)(yyval.yyTParseTreeNode)).setConstraint_type(EConstraintType.references);
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedObject(((TObjectName)yyv[yysp - 1].yyTParseTreeNode));
-                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TConstraint_keyActionsList)yyv[yysp - 0].yyTParseTreeNode));
+                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode));
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         }
@@ -74,7 +74,7 @@ namespace gudusoft.gsqlparser
                             ((TConstraint)(yyval.yyTParseTreeNode)).setConstraint_type(EConstraintType.references);
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedObject(((TObjectName)yyv[yysp - 2].yyTParseTreeNode));
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedColumnList(((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode));
-                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TConstraint_keyActionsList)yyv[yysp - 0].yyTParseTreeNode));
+                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode));
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         }
@@ -418,7 +418,7 @@ namespace gudusoft.gsqlparser
                             ((TConstraint)(yyval.yyTParseTreeNode)).setConstraint_type(EConstraintType.references);
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedObject(((TObjectName)yyv[yysp - 2].yyTParseTreeNode));
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedColumnList(((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode));
-                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TConstraint_keyActionsList)yyv[yysp - 0].yyTParseTreeNode));
+                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode));
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
                             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         }
@@ -430,7 +430,7 @@ namespace gudusoft.gsqlparser
                             yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId(), ((TParseTreeNodeList)yyv[yysp - 4].yyTParseTreeNodeList));
                             ((TConstraint)(yyval.yyTParseTreeNode)).setConstraint_type(EConstraintType.references);
                             ((TConstraint)(yyval.yyTParseTreeNode)).setReferencedObject(((TObjectName)yyv[yysp - 1].yyTParseTreeNode));
-                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TConstraint_keyActionsList)yyv[yysp - 0].yyTParseTreeNode));
+                            ((TConstraint)(yyval.yyTParseTreeNode)).setKeyActions(((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode));
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
                             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         }
@@ -461,7 +461,7 @@ namespace gudusoft.gsqlparser
                             // Starts a key-action list from the action at yysp - 1 and then
                             // appends the one at yysp - 0. This keeps source order in the list.
                             tmpnode = nf.createPTNodeList(((TKeyAction)yyv[yysp - 1].yyTParseTreeNode));
-                            ((TConstraint_keyActionsList)tmpnode).addNode(((TKeyAction)yyv[yysp - 0].yyTParseTreeNode));
+                            ((TPTNodeList<TKeyAction>)tmpnode).addNode(((TKeyAction)yyv[yysp - 0].yyTParseTreeNode));
                             yyval.yyTParseTreeNode = tmpnode;
                         }
                         break;

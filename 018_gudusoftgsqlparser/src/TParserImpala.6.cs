@@ -662,7 +662,7 @@ namespace gudusoft.gsqlparser
 					break;
 
 				case 334: 
-					((PTNodeList) (yyv[yysp - 2].yyTParseTreeNode)).addNode(((THivePrivilegeDef) (yyv[yysp - 0].yyTParseTreeNode)));
+					((TPTNodeList<THivePrivilegeDef>) (yyv[yysp - 2].yyTParseTreeNode)).addNode(((THivePrivilegeDef) (yyv[yysp - 0].yyTParseTreeNode)));
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 
@@ -722,7 +722,7 @@ namespace gudusoft.gsqlparser
 					break;
 
 				case 347: 
-					((PTNodeList) (yyv[yysp - 2].yyTParseTreeNode)).addNode(((THivePrincipalName) (yyv[yysp - 0].yyTParseTreeNode)));
+					((TPTNodeList<THivePrincipalName>) (yyv[yysp - 2].yyTParseTreeNode)).addNode(((THivePrincipalName) (yyv[yysp - 0].yyTParseTreeNode)));
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 

@@ -102,7 +102,7 @@ internal partial class TParserInformix : TCustomParser
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
                 ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
-                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp - 0].yyTParseTreeNode);
+                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -115,7 +115,7 @@ internal partial class TParserInformix : TCustomParser
                 ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 2].yyTParseTreeNode);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode);
-                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp - 0].yyTParseTreeNode);
+                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -134,7 +134,7 @@ internal partial class TParserInformix : TCustomParser
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
                 ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
-                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp - 0].yyTParseTreeNode);
+                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -154,7 +154,7 @@ internal partial class TParserInformix : TCustomParser
                 ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 2].yyTParseTreeNode);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode);
-                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp - 0].yyTParseTreeNode);
+                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -322,7 +322,7 @@ internal partial class TParserInformix : TCustomParser
                 ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 2].yyTParseTreeNode);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode);
-                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp - 0].yyTParseTreeNode);
+                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -331,7 +331,7 @@ internal partial class TParserInformix : TCustomParser
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId(), yyv[yysp - 4].yyTParseTreeNodeList);
                 ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
                 ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
-                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp - 0].yyTParseTreeNode);
+                ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;

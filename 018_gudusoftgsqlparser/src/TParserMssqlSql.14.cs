@@ -980,7 +980,7 @@ namespace gudusoft.gsqlparser
 					// part is empty. The replication flag is true only when the optional node at
 					// yysp - 2 exists, and the body statement list at yysp - 0 is also the end
 					// token.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 4].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 4].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList); 
 					break;
@@ -990,7 +990,7 @@ namespace gudusoft.gsqlparser
 				{
 					// Like rule 731, with a parameter list directly after the name at yysp - 4, so
 					// every later offset moves back by one.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 5].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 4].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 5].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 4].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList); 
 					break;
@@ -1000,7 +1000,7 @@ namespace gudusoft.gsqlparser
 				{
 					// The parameter list is at yysp - 5, two places after the name, which leaves
 					// one symbol between the name and the parameters and one after them.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 7].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 5].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 7].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 5].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList); 
 					break;
@@ -1008,7 +1008,7 @@ namespace gudusoft.gsqlparser
 				
 				case 734: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 6].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 6].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList); 
 					break;
@@ -1016,7 +1016,7 @@ namespace gudusoft.gsqlparser
 				
 				case 735: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 7].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 4].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 7].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 4].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList); 
 					break;
@@ -1026,7 +1026,7 @@ namespace gudusoft.gsqlparser
 				{
 					// The longest form: the name at yysp - 9 and the parameters at yysp - 5, with
 					// the start keyword eleven symbols back.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 9].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 5].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 9].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 5].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList); 
 					break;
@@ -1034,7 +1034,7 @@ namespace gudusoft.gsqlparser
 				
 				case 737: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 6].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 6].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 2].yyTParseTreeNode == null?false:true);	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode) (yyv[yysp - 0].yyTParseTreeNodeList));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList); 
 					break;
@@ -1044,7 +1044,7 @@ namespace gudusoft.gsqlparser
 				{
 					// Form with no body statements. setStmts is not called, and the span ends on
 					// the last token at yysp - 0.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 2].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 1].yyTParseTreeNode == null?false:true);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 3].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 2].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 1].yyTParseTreeNode == null?false:true);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken); 
 					break;
@@ -1054,7 +1054,7 @@ namespace gudusoft.gsqlparser
 				{
 					// Bodyless form that has parameters; the parameters sit right after the name
 					// at yysp - 4.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 4].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 3].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList) (yyv[yysp - 2].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 1].yyTParseTreeNode == null?false:true);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.createProcedureSqlNode.getId(), (Object) (yyv[yysp - 4].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) (yyv[yysp - 3].yyTParseTreeNodeList));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>) (yyv[yysp - 2].yyTParseTreeNode));	((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setForReplication(yyv[yysp - 1].yyTParseTreeNode == null?false:true);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken); 
 					break;

@@ -715,7 +715,7 @@ namespace gudusoft.gsqlparser
 				    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs);
 				    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 				    ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
-				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionDeleteOrUpdateList)yyv[yysp-0].yyTParseTreeNode);
+				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-2].yyTSourceToken);
 				    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -727,7 +727,7 @@ namespace gudusoft.gsqlparser
 				    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 				    ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 				    ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList(((TDummy)yyv[yysp-1].yyTParseTreeNode).objectNameList);
-				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionDeleteOrUpdateList)yyv[yysp-0].yyTParseTreeNode);
+				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-3].yyTSourceToken);
 				    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 				}
@@ -748,7 +748,7 @@ namespace gudusoft.gsqlparser
 				    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs);
 				    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 				    ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
-				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionDeleteOrUpdateList)yyv[yysp-0].yyTParseTreeNode);
+				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-4].yyTSourceToken);
 				    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 				}
@@ -769,7 +769,7 @@ namespace gudusoft.gsqlparser
 				    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 				    ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 				    ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList(((TDummy)yyv[yysp-1].yyTParseTreeNode).objectNameList);
-				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionDeleteOrUpdateList)yyv[yysp-0].yyTParseTreeNode);
+				    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-5].yyTSourceToken);
 				    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 				}

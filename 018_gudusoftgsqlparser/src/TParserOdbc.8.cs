@@ -483,13 +483,13 @@ namespace gudusoft.gsqlparser
                 break;
             case 674: 
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 4].yyTParseTreeNode);
-                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TParseTreeList)yyv[yysp - 1].yyTParseTreeNode));
+                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(((TSourceToken)yyv[yysp - 0].yyTSourceToken));
                 break;
             case 675: 
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode);
-                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TParseTreeList)yyv[yysp - 1].yyTParseTreeNode));
+                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(((TSourceToken)yyv[yysp - 0].yyTSourceToken));
                 break;
@@ -537,7 +537,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList(((TColumnWithSortOrder)yyv[yysp - 0].yyTParseTreeNode));
                 break;
             case 684: 
-                ((TParseTreeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp - 0].yyTParseTreeNode);
+                ((TPTNodeList<TColumnWithSortOrder>)yyv[yysp - 2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 685: 
@@ -635,7 +635,7 @@ namespace gudusoft.gsqlparser
                 // Merge node built from the target, the source and the join condition. The
                 // statement starts at the token ten places back, which comes before these parts.
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(), yyv[yysp - 7].yyTParseTreeNode, ((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNode), ((TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode));
-                ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses(((TParseTreeList)yyv[yysp - 2].yyTParseTreeNode));
+                ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses(((TPTNodeList<TMergeWhenClause>)yyv[yysp - 2].yyTParseTreeNode));
                 ((TMergeSqlNode)yyval.yyTParseTreeNode).setOutputClause(((TOutputClause)yyv[yysp - 1].yyTParseTreeNode));
                 ((TMergeSqlNode)yyval.yyTParseTreeNode).setOptionClause(((TOptionClause)yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(((TSourceToken)yyv[yysp - 10].yyTSourceToken));
@@ -658,13 +658,13 @@ namespace gudusoft.gsqlparser
                 break;
             case 709: 
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 4].yyTParseTreeNode);
-                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TParseTreeList)yyv[yysp - 1].yyTParseTreeNode));
+                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(((TSourceToken)yyv[yysp - 0].yyTSourceToken));
                 break;
             case 710: 
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode, ((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode));
-                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TParseTreeList)yyv[yysp - 2].yyTParseTreeNode));
+                ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TPTNodeList<TTableHint>)yyv[yysp - 2].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
@@ -686,11 +686,11 @@ namespace gudusoft.gsqlparser
             // same token is set as its AS token. The start and end come from the last symbol
             // instead. Keep the offsets in step with the grammar if the rule changes.
             case 715: 
-                ((TParseTreeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+                ((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                 break;
             case 716: 
-                ((TParseTreeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+                ((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                 break;
             case 717: 

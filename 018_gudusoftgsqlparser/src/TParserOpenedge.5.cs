@@ -63,7 +63,7 @@ break;
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TTable) yyv[yysp-2].yyTParseTreeNode);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList) yyv[yysp-1].yyTParseTreeNode);
-((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TKeyActionList) yyv[yysp-0].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 break;
@@ -72,7 +72,7 @@ break;
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbs.getId(), yyv[yysp-4].yyTParseTreeNodeList);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TTable) yyv[yysp-1].yyTParseTreeNode);
-((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TKeyActionList) yyv[yysp-0].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 break;
@@ -111,13 +111,13 @@ break;
                     // yysp-0, is added after it, so the list keeps the order they appear in the
                     // source.
                     tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-1].yyTParseTreeNode);
-((gudusoft.gsqlparser.nodes.TKeyActionList) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-0].yyTParseTreeNode);
+((TPTNodeList<gudusoft.gsqlparser.nodes.TKeyAction>) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode = tmpnode;
 break;
 
                 case 1224: 
                     tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-1].yyTParseTreeNode);
-((gudusoft.gsqlparser.nodes.TKeyActionList) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-0].yyTParseTreeNode);
+((TPTNodeList<gudusoft.gsqlparser.nodes.TKeyAction>) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode = tmpnode;
 break;
 

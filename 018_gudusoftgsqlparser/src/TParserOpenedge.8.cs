@@ -552,7 +552,7 @@ namespace gudusoft.gsqlparser
                 case 803:
                     {
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(), yyv[yysp - 3].yyTParseTreeNode);
-                        ((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TTableHintList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -611,7 +611,7 @@ namespace gudusoft.gsqlparser
                 // Appends a hint that follows a separator at yysp - 1.
                 case 811:
                     {
-                        ((TTableHintList)yyv[yysp - 2].yyTParseTreeNode).addNode((TTableHint)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList<TTableHint>)yyv[yysp - 2].yyTParseTreeNode).addNode((TTableHint)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     }
                     break;
@@ -619,7 +619,7 @@ namespace gudusoft.gsqlparser
                 // spellings give the same list.
                 case 812:
                     {
-                        ((TTableHintList)yyv[yysp - 1].yyTParseTreeNode).addNode((TTableHint)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode).addNode((TTableHint)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     }
                     break;

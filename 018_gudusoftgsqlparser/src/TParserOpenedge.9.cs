@@ -440,7 +440,7 @@ namespace gudusoft.gsqlparser
 					// optional symbol at yysp-2 produced a node. Its empty alternative reduces to
 					// null.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-4].yyTParseTreeNode);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-3].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-3].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-2].yyTParseTreeNode == null ? false : true);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode)yyv[yysp-0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
@@ -455,7 +455,7 @@ namespace gudusoft.gsqlparser
 					// field, which 553/554 fill.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-5].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-4].yyTParseTreeNodeList);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-3].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-3].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-2].yyTParseTreeNode == null ? false : true);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode)yyv[yysp-0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
@@ -469,7 +469,7 @@ namespace gudusoft.gsqlparser
 					// options. The name is at yysp-7 and the start at yysp-9.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-7].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-5].yyTParseTreeNodeList);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-3].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-3].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-2].yyTParseTreeNode == null ? false : true);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode)yyv[yysp-0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
@@ -482,7 +482,7 @@ namespace gudusoft.gsqlparser
 					// The name is three symbols before the options, and the start is two symbols
 					// before the name. There are no parameters in this form.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-6].yyTParseTreeNode);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-3].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-3].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-2].yyTParseTreeNode == null ? false : true);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode)yyv[yysp-0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
@@ -494,7 +494,7 @@ namespace gudusoft.gsqlparser
                 {
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-7].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-4].yyTParseTreeNodeList);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-3].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-3].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-2].yyTParseTreeNode == null ? false : true);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode)yyv[yysp-0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
@@ -506,7 +506,7 @@ namespace gudusoft.gsqlparser
                 {
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-9].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-5].yyTParseTreeNodeList);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-3].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-3].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-2].yyTParseTreeNode == null ? false : true);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode)yyv[yysp-0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
@@ -517,7 +517,7 @@ namespace gudusoft.gsqlparser
                 
                 {
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-6].yyTParseTreeNode);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-3].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-3].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-2].yyTParseTreeNode == null ? false : true);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts((TStatementListSqlNode)yyv[yysp-0].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
@@ -530,7 +530,7 @@ namespace gudusoft.gsqlparser
 					// No statement list: the rule ends on a token, which becomes the end. The
 					// replication flag shifts to yysp-1.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-3].yyTParseTreeNode);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-1].yyTParseTreeNode == null ? false : true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);	
@@ -541,7 +541,7 @@ namespace gudusoft.gsqlparser
                 {
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-4].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-3].yyTParseTreeNodeList);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-1].yyTParseTreeNode == null ? false : true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);	
@@ -554,7 +554,7 @@ namespace gudusoft.gsqlparser
 					// at yysp-0, so the span ends on that node and not on a list.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-7].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-6].yyTParseTreeNodeList);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-5].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-5].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-4].yyTParseTreeNode == null ? false : true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -564,7 +564,7 @@ namespace gudusoft.gsqlparser
                 
                 {
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode, yyv[yysp-6].yyTParseTreeNode);
-						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-5].yyTParseTreeNode);
+						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-5].yyTParseTreeNode);
 						((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication( yyv[yysp-4].yyTParseTreeNode == null ? false : true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -888,7 +888,7 @@ namespace gudusoft.gsqlparser
                 case 571: 
                 
                 {
-					((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode).addNode((TProcedureOption)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList<TProcedureOption>)yyv[yysp-2].yyTParseTreeNode).addNode((TProcedureOption)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 				}
                 break;

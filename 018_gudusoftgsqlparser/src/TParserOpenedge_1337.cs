@@ -1024,7 +1024,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1448: 
 				{
-					((PTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TIndices>) yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				}

@@ -696,7 +696,7 @@ namespace gudusoft.gsqlparser
                 {yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId());
 									((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 									((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
-									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-1].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
@@ -707,7 +707,7 @@ namespace gudusoft.gsqlparser
 									((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 									((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 									((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList( (TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
-									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 									}
@@ -727,7 +727,7 @@ namespace gudusoft.gsqlparser
                 {yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId());
 									((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 									((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
-									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 									}
@@ -746,7 +746,7 @@ namespace gudusoft.gsqlparser
 									((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 									((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 									((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList( (TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
-									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+									((TConstraint)yyval.yyTParseTreeNode).setKeyActions( (TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 									}

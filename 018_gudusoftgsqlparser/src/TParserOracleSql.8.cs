@@ -1032,7 +1032,7 @@ namespace gudusoft.gsqlparser {
    break;
   case 914: 
 {
-				((PTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode( (TOracleCreateMvRefreshOption)yyv[yysp-0].yyTParseTreeNode );
+				((TPTNodeList<TOracleCreateMvRefreshOption>)yyv[yysp-1].yyTParseTreeNode).addNode( (TOracleCreateMvRefreshOption)yyv[yysp-0].yyTParseTreeNode );
 				yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 				
    }

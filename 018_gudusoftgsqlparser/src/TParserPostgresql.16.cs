@@ -255,9 +255,9 @@ internal partial class TParserPostgresql : TCustomParser
 					        // from their fixed offsets.
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(),yyv[yysp-8].yyTParseTreeNode);
 					        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-7].yyTParseTreeNodeList);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-6].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-6].yyTParseTreeNode);
 							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-3].yyTParseTreeNode);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							// The start is the first keyword, eleven symbols back. setEndToken is
 							// called three times in a row, so later calls can override earlier
 							// ones, and the last symbol sets the end when it carries a token. The
@@ -277,9 +277,9 @@ internal partial class TParserPostgresql : TCustomParser
 					        // setBlcok.
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(),yyv[yysp-6].yyTParseTreeNode);
 					        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-5].yyTParseTreeNodeList);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-4].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-4].yyTParseTreeNode);
 							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionBody((TConstant)yyv[yysp-2].yyTParseTreeNode);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -293,8 +293,8 @@ internal partial class TParserPostgresql : TCustomParser
 					        // the span records where it is.
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(),yyv[yysp-7].yyTParseTreeNode);
 					        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-6].yyTParseTreeNodeList);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-5].yyTParseTreeNode);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-5].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -319,9 +319,9 @@ internal partial class TParserPostgresql : TCustomParser
 				  {
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(),yyv[yysp-5].yyTParseTreeNode);
 					        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-4].yyTParseTreeNodeList);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-3].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-3].yyTParseTreeNode);
 							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-2].yyTParseTreeNode);
-							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -337,9 +337,9 @@ internal partial class TParserPostgresql : TCustomParser
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(),yyv[yysp-9].yyTParseTreeNode);
 					        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-8].yyTParseTreeNodeList);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-7].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-6].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-6].yyTParseTreeNode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-3].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-12].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -352,7 +352,7 @@ internal partial class TParserPostgresql : TCustomParser
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(),yyv[yysp-9].yyTParseTreeNode);
 					        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-8].yyTParseTreeNodeList);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-7].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-6].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-6].yyTParseTreeNode);
 							// The body at yysp-3 is a single statement and not a block, so it is
 							// wrapped in a StatementSqlNode whose span equals that statement, then
 							// attached with setStmt.
@@ -360,7 +360,7 @@ internal partial class TParserPostgresql : TCustomParser
 							tmpnode.setStartToken(yyv[yysp-3].yyTParseTreeNode);
 							tmpnode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setStmt((TStatementSqlNode)tmpnode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-12].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -373,8 +373,8 @@ internal partial class TParserPostgresql : TCustomParser
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(),yyv[yysp-8].yyTParseTreeNode);
 					        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-7].yyTParseTreeNodeList);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-6].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-5].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-5].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							// Only the trailing symbols are used as end candidates. If both of
 							// them are null, the end token set by the factory remains.
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
@@ -389,9 +389,9 @@ internal partial class TParserPostgresql : TCustomParser
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(),yyv[yysp-7].yyTParseTreeNode);
 					        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-6].yyTParseTreeNodeList);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-5].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-4].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-4].yyTParseTreeNode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionBody((TConstant)yyv[yysp-2].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							// The body here is a string constant, ten symbols after the first
 							// keyword.
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
@@ -406,9 +406,9 @@ internal partial class TParserPostgresql : TCustomParser
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(),yyv[yysp-10].yyTParseTreeNode);
 					        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-9].yyTParseTreeNodeList);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-8].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-7].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-7].yyTParseTreeNode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionBody((TConstant)yyv[yysp-5].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							// This is a string-constant body with more symbols before it, which
 							// leaves the constant at yysp-5 and the start token at yysp-13.
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-13].yyTSourceToken);
@@ -431,7 +431,7 @@ internal partial class TParserPostgresql : TCustomParser
 							tmpnode.setEndToken(yyv[yysp-6].yyTSourceToken);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable((TDummy)tmpnode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-3].yyTParseTreeNode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							// The start is fifteen symbols back because the table-return clause
 							// adds about three symbols before the body.
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-15].yyTSourceToken);
@@ -458,7 +458,7 @@ internal partial class TParserPostgresql : TCustomParser
 							tmpnode.setStartToken(yyv[yysp-3].yyTParseTreeNode);
 							tmpnode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setStmt((TStatementSqlNode)tmpnode);
-							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode);
+							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-15].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -600,7 +600,7 @@ internal partial class TParserPostgresql : TCustomParser
 		  
 			case 502:
 				  {
-					    ((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode).addNode(
+					    ((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode).addNode(
 					        (TCreateFunctionOption)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 				  }
@@ -669,7 +669,7 @@ internal partial class TParserPostgresql : TCustomParser
 		  
 			case 512:
 				  {
-						((TFunctionOptionList)yyv[yysp-1].yyTParseTreeNode).addNode(
+						((TPTNodeList<TDummy>)yyv[yysp-1].yyTParseTreeNode).addNode(
 						    (TDummy)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 				  }

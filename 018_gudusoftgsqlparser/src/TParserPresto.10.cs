@@ -27,7 +27,7 @@ namespace gudusoft.gsqlparser
    yyval.yyTParseTreeNode = nf.createNode( ENodeType.bfn.getId() , yyv[yysp-0].yyTParseTreeNode );
    // The label is optional, so the cast and setter run only when that symbol produced a node.
    if (yyv[yysp-1].yyTParseTreeNode != null)
-   {((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((IExpression)yyv[yysp-1].yyTParseTreeNode);}
+   {((TExitStmt)yyval.yyTParseTreeNode).setExitlabelName((TObjectName)yyv[yysp-1].yyTParseTreeNode);}
       yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
    // The end token is set three times, each call from a later symbol. Keep this order so the
@@ -99,14 +99,14 @@ namespace gudusoft.gsqlparser
    break;
   	case 429:{
    yyval.yyTParseTreeNode = nf.createNode( ENodeType.bfr.getId() , yyv[yysp-2].yyTSourceToken);
-          ((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((IExpression)yyv[yysp-1].yyTParseTreeNode);
+          ((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
       yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
     yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 }
    break;
   	case 430:{
    yyval.yyTParseTreeNode = nf.createNode( ENodeType.bfr.getId() , yyv[yysp-4].yyTSourceToken, yyv[yysp-1].yyTParseTreeNodeList );
-          ((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((IExpression)yyv[yysp-3].yyTParseTreeNode);
+          ((TRaiseStmt)yyval.yyTParseTreeNode).setConditionName((TObjectName)yyv[yysp-3].yyTParseTreeNode);
       yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
     yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-1].yyTParseTreeNodeList);
 }

@@ -583,7 +583,7 @@ namespace gudusoft.gsqlparser
 				break;
 			  case 929:
 
-				((PTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
+				((TPTNodeList<TLockingClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 
 				break;
 			  case 930:

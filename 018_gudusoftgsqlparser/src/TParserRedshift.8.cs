@@ -534,7 +534,7 @@ using gudusoft.gsqlparser.nodes.redshift;
                        ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
                        ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-3].yyTParseTreeNode);
                        ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-2].yyTParseTreeNodeList);
-                       ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActionList)yyv[yysp-0].yyTParseTreeNode);
+                       ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
                        yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
                        yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
                        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-2].yyTParseTreeNodeList);

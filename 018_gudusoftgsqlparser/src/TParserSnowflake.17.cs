@@ -229,7 +229,7 @@ namespace gudusoft.gsqlparser
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 8].yyTParseTreeNodeList);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 6].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 3].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
 					// The end token is taken from the block node, because the rule ends with the
@@ -246,7 +246,7 @@ namespace gudusoft.gsqlparser
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 10].yyTParseTreeNodeList);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 8].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 5].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 4].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 4].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 14].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -261,7 +261,7 @@ namespace gudusoft.gsqlparser
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 9].yyTParseTreeNodeList);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 7].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 4].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 3].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -278,7 +278,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setEndToken(yyv[yysp - 9].yyTSourceToken);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) tmpnode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 3].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode) yyv[yysp - 0].yyTParseTreeNode);
 					// This rule has 16 symbols, so the statement starts at yysp - 15.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 15].yyTSourceToken);
@@ -297,7 +297,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setEndToken(yyv[yysp - 11].yyTSourceToken);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) tmpnode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 5].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 4].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 4].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 17].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -314,7 +314,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setEndToken(yyv[yysp - 10].yyTSourceToken);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) tmpnode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 4].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 3].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 16].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -326,7 +326,7 @@ namespace gudusoft.gsqlparser
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 8].yyTParseTreeNodeList);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 6].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 3].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionBody((TConstant) yyv[yysp - 0].yyTParseTreeNode);
 					// The body is stored as a constant through setFunctionBody, not as a parsed
 					// block. The statement ends on that constant.
@@ -346,7 +346,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setEndToken(yyv[yysp - 9].yyTSourceToken);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) tmpnode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setProcedureLanguage((TConstant) yyv[yysp - 3].yyTParseTreeNode);
-					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionBody((TConstant) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 15].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -361,7 +361,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), (object) yyv[yysp - 6].yyTParseTreeNode);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 5].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 3].yyTParseTreeNode);
-					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionBody((TConstant) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -373,7 +373,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), (object) yyv[yysp - 8].yyTParseTreeNode);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 7].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 5].yyTParseTreeNode);
-					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 4].yyTParseTreeNode);
+					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 4].yyTParseTreeNode);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode) yyv[yysp - 1].yyTParseTreeNode);
 					// The block sits one symbol before the end, so the span closes on the token at
 					// yysp - 0.
@@ -387,7 +387,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), (object) yyv[yysp - 7].yyTParseTreeNode);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList) yyv[yysp - 6].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnDataType((TTypeName) yyv[yysp - 4].yyTParseTreeNode);
-					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 3].yyTParseTreeNode);
+					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -405,7 +405,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 3].yyTSourceToken);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnTable((TDummy) tmpnode);
-					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionBody((TConstant) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -423,7 +423,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 5].yyTSourceToken);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnTable((TDummy) tmpnode);
-					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 4].yyTParseTreeNode);
+					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 4].yyTParseTreeNode);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 14].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -441,7 +441,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 4].yyTSourceToken);
 					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setReturnTable((TDummy) tmpnode);
-					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TCreateFunctionOptionList) yyv[yysp - 3].yyTParseTreeNode);
+					((TCreateFunctionSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -471,7 +471,7 @@ namespace gudusoft.gsqlparser
 				
 				case 665: 
 				{
-					((TCreateFunctionOptionList) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				}
@@ -669,7 +669,7 @@ namespace gudusoft.gsqlparser
 				
 				case 690: 
 				{
-					((TCreateFunctionOptionList) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				}

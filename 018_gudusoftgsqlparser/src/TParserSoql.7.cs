@@ -789,7 +789,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -803,7 +803,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList(((TDummy)yyv[yysp-1].yyTParseTreeNode).objectNameList);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -826,7 +826,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					// The start at yysp-4 includes two leading keywords before the referenced
 					// object.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
@@ -853,7 +853,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList(((TDummy)yyv[yysp-1].yyTParseTreeNode).objectNameList);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -1165,7 +1165,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList(((TDummy)yyv[yysp-1].yyTParseTreeNode).objectNameList);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -1177,7 +1177,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(TParseTreeNodeList)yyv[yysp-4].yyTParseTreeNodeList);
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TKeyActions)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);

@@ -469,7 +469,7 @@ namespace gudusoft.gsqlparser
 
 				case 1154: 
 				{
-					((PTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TUnpivotInClauseItem>)yyv[yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				}
@@ -536,7 +536,7 @@ namespace gudusoft.gsqlparser
 
 				case 1162: 
 				{
-					((PTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TConstant)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TConstant>)yyv[yysp - 2].yyTParseTreeNode).addNode((TConstant)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				}

@@ -122,7 +122,7 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.teradataDefaultTranIsolationlevelReplicationAck);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TNodeList)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
@@ -139,7 +139,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.teradataDefaultTranIsolationlevelReplicationAck);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TNodeList)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -167,7 +167,7 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TNodeList)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -194,7 +194,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TNodeList)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -456,7 +456,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TNodeList)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -469,7 +469,7 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId(),yyv[yysp-5].yyTParseTreeNodeList);
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TNodeList)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -495,7 +495,7 @@ namespace gudusoft.gsqlparser
 				// This builds a fresh two-element list from the action pair, which means a rule
 				// accepts at most two key actions, in source order.
 				tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-				((TNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+				((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = tmpnode; 
 			   
 			   break;
@@ -503,7 +503,7 @@ namespace gudusoft.gsqlparser
 			case 1680:
 			{
 				tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-				((TNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+				((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = tmpnode; 
 			   
 			   break;
@@ -951,7 +951,7 @@ namespace gudusoft.gsqlparser
 			// This appends to the list from yysp-1 in place and passes the same list object up, so
 			// the list grows left to right without being copied.
 			case 1731:
-			{  ((TNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TDummy)yyv[yysp-0].yyTParseTreeNode);
+			{  ((TPTNodeList<TDummy>)yyv[yysp-1].yyTParseTreeNode).addNode((TDummy)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 					
 				break;
