@@ -58,7 +58,7 @@ namespace gudusoft.gsqlparser
                     break;
 				
                 case 676: 
-                    ((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TMergeWhenClause>) yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause) yyv[yysp - 0].yyTParseTreeNode);
                     // The list is grown in place and handed up as the result, so this is a
                     // left-recursive list. No new list is made, and every earlier reduction shares
                     // the same object. The cast on the added item throws if the grammar ever
@@ -263,7 +263,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3].yyTParseTreeNode);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2].yyTParseTreeNode);
-                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 0].yyTParseTreeNode);
                     // The calls run from the leftmost component to the rightmost, so the last
                     // call, on yysp - 0, is made last. Keep this order so that the rightmost
                     // component decides the end.
@@ -279,7 +279,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 4].yyTParseTreeNode);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 3].yyTParseTreeNode);
-                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
@@ -808,7 +808,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3].yyTParseTreeNode);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2].yyTParseTreeNode);
-                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 0].yyTParseTreeNode);
                     // The start is ten symbols back and covers the whole clause. The end calls
                     // below follow the same leftmost-to-rightmost order as in rule 702.
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -825,7 +825,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 4].yyTParseTreeNode);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 3].yyTParseTreeNode);
-                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
@@ -850,13 +850,13 @@ namespace gudusoft.gsqlparser
                     // Exactly two actions go into the list, in source order. No rule here builds a
                     // longer key-action list.
                     tmpnode = nf.createPTNodeList((TKeyAction) yyv[yysp - 1].yyTParseTreeNode);
-                    ((TPTNodeList) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = tmpnode;
                     break;
 				
                 case 792: 
                     tmpnode = nf.createPTNodeList((TKeyAction) yyv[yysp - 1].yyTParseTreeNode);
-                    ((TPTNodeList) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = tmpnode;
                     break;
 				

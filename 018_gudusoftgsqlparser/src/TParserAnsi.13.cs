@@ -478,7 +478,7 @@ namespace gudusoft.gsqlparser
 			case 200: 
 			//#line 1022 "ansi.y"
 			{
-				((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TConnectByClause)yyv[yysp-0].yyTParseTreeNode);
+				((TPTNodeList<TConnectByClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TConnectByClause)yyv[yysp-0].yyTParseTreeNode);
 				// The list grows in place and is passed up unchanged.
 				yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 			}

@@ -755,7 +755,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.Id, yyv[yysp - 6].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 5].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 3].yyTParseTreeNode);
-					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setSqlExpression((TExpression)yyv[yysp - 0].yyTParseTreeNode);
 					// The function node starts eleven symbols back at yysp - 10 and ends at the
 					// SQL expression. The name is at yysp - 6, the parameter list at yysp - 5, the
@@ -770,7 +770,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.Id, yyv[yysp - 5].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 4].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 2].yyTParseTreeNode);
-					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
 					// This form has no trailing expression. The span therefore ends on the final
 					// token at yysp - 0, not on a node, and the other offsets sit one lower than
 					// in case 269.
@@ -783,7 +783,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.Id, yyv[yysp - 7].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 4].yyTParseTreeNode);
-					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 3].yyTParseTreeNode);
 					// This form has one more symbol before the body than case 269, so it starts at
 					// yysp - 11 and every offset is one higher. The node at yysp - 0 sets EndToken
 					// only and is not stored as the SQL expression.
@@ -895,7 +895,7 @@ namespace gudusoft.gsqlparser
 				break;
 				case 288:
 				{
-					((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 				break;
@@ -967,7 +967,7 @@ namespace gudusoft.gsqlparser
 				break;
 				case 299:
 				{
-					((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TDummy>)yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 				break;

@@ -329,7 +329,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createPTNodeList((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 66:
-					((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<THiveKeyValueProperty>)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				case 67:

@@ -318,7 +318,7 @@ namespace gudusoft.gsqlparser
                 }
                 
                 case 1029:  {
-                    ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+                    ((TPTNodeList<TAttributeOption>)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
                     break;
                 }

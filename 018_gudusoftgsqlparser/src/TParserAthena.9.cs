@@ -256,7 +256,7 @@ namespace gudusoft.gsqlparser
 				case 757: 
 					// line 3500 "ParserAthena.y"
 					
-					((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TWindowDef>) yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				
@@ -1107,7 +1107,7 @@ namespace gudusoft.gsqlparser
 				case 870: 
 					// line 4117 "ParserAthena.y"
 					
-					((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TLockingClause>) yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				

@@ -207,7 +207,7 @@ namespace gudusoft.gsqlparser
                 case 313: 
                     
                     {
-                            ((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem) yyv[yysp - 0].yyTParseTreeNode);
+                            ((TPTNodeList<TUnpivotInClauseItem>) yyv[yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem) yyv[yysp - 0].yyTParseTreeNode);
                             yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                         
                         
@@ -361,7 +361,7 @@ namespace gudusoft.gsqlparser
                 case 326: 
                     
                     {
-                            ((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TConstant) yyv[yysp - 0].yyTParseTreeNode);
+                            ((TPTNodeList<TConstant>) yyv[yysp - 2].yyTParseTreeNode).addNode((TConstant) yyv[yysp - 0].yyTParseTreeNode);
                             yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                         
                         
@@ -1523,7 +1523,7 @@ namespace gudusoft.gsqlparser
                             // taken from every second symbol. The WHEN clauses are attached
                             // separately.
                             yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_MergeSqlNode.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-                            ((TMergeSqlNode) yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+                            ((TMergeSqlNode) yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>) yyv[yysp - 0].yyTParseTreeNode);
                             // The statement starts at yyv[yysp - 7] and ends at the last WHEN
                             // clause, so its span covers the whole list of WHEN clauses.
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
@@ -1585,7 +1585,7 @@ namespace gudusoft.gsqlparser
                 case 428: 
                     
                     {
-                            ((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause) yyv[yysp - 0].yyTParseTreeNode);
+                            ((TPTNodeList<TMergeWhenClause>) yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause) yyv[yysp - 0].yyTParseTreeNode);
                             yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                         
                         
@@ -1596,7 +1596,7 @@ namespace gudusoft.gsqlparser
                 case 429: 
                     
                     {
-                            ((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause) yyv[yysp - 0].yyTParseTreeNode);
+                            ((TPTNodeList<TMergeWhenClause>) yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause) yyv[yysp - 0].yyTParseTreeNode);
                             yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                         
                         

@@ -400,7 +400,7 @@ namespace gudusoft.gsqlparser
                 
                 case 1671: 
                 {
-                    ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TAttributeOption>)yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     break;
                 }
@@ -545,7 +545,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 3].yyTParseTreeNode);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList);
-                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     // The end is set once for each trailing child, from left to right, and the
                     // last call wins. Earlier calls only have an effect if setEndToken ignores a
@@ -799,7 +799,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreignKey);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 4].yyTParseTreeNode);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 3].yyTParseTreeNodeList);
-                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
                     // The end is set in order over the trailing optional parts, as in rule 1688.
                     // The last symbol that is present decides the end.
@@ -890,7 +890,7 @@ namespace gudusoft.gsqlparser
                     // Two actions in sequence, in either order, become a two-element list that
                     // keeps the source order. At most two actions are built here.
                     tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp - 1].yyTParseTreeNode);
-                    ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = tmpnode;
                     break;
                 }
@@ -898,7 +898,7 @@ namespace gudusoft.gsqlparser
                 case 1724: 
                 {
                     tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp - 1].yyTParseTreeNode);
-                    ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = tmpnode;
                     break;
                 }
@@ -1076,7 +1076,7 @@ namespace gudusoft.gsqlparser
                     tmpnode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
-                    ((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+                    ((TPTNodeList<TIndices>)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
                     break;
                 }
                 
@@ -1088,7 +1088,7 @@ namespace gudusoft.gsqlparser
                     tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
-                    ((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+                    ((TPTNodeList<TIndices>)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
                     break;
                 }
                 

@@ -324,7 +324,7 @@ namespace gudusoft.gsqlparser
 				// place.
 				case 1206: yyval.yyTParseTreeNode = nf.createPTNodeList((TLockingClause) yyv[yysp-0].yyTParseTreeNode);
 								 break;
-				case 1207: ((TPTNodeList) yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
+				case 1207: ((TPTNodeList<TLockingClause>) yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 								 break;
 				// NOWAIT is optional. A null token means it was absent, and only a present token
 				// sets it to true. The end is first set to the table list and then to the NOWAIT

@@ -127,7 +127,7 @@ internal partial class TParserCouchbase:TCustomParser
  		   yyval.yyTParseTreeNode = nf.createPTNodeList((TPair)yyv[yysp-0].yyTParseTreeNode);
  		break;
        case 	553:
- 		  ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TPair)yyv[yysp-0].yyTParseTreeNode);  yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
+ 		  ((TPTNodeList<TPair>)yyv[yysp-2].yyTParseTreeNode).addNode((TPair)yyv[yysp-0].yyTParseTreeNode);  yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
  		break;
        case 	554:
  		  yyval.yyTParseTreeNode = 

@@ -444,7 +444,7 @@ namespace gudusoft.gsqlparser
 						} break;
 			
 			case 72:  {
-							((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addElement((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
+							((TPTNodeList<TParseTreeNode>) yyv[yysp - 2].yyTParseTreeNode).addElement((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 							yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 						} break;
 			
@@ -566,7 +566,7 @@ namespace gudusoft.gsqlparser
 							yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_GroupBy.getId(), yyv[yysp - 1].yyTParseTreeNodeList,(TParseTreeNode) null);
 							((TGroupBy) yyval.yyTParseTreeNode).setGROUP((TSourceToken) yyv[yysp - 3].yyTSourceToken); 
 							((TGroupBy) yyval.yyTParseTreeNode).setBY((TSourceToken) yyv[yysp - 2].yyTSourceToken); 
-							((TGroupBy) yyval.yyTParseTreeNode).setBindings((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);	
+							((TGroupBy) yyval.yyTParseTreeNode).setBindings((TPTNodeList<TBinding>) yyv[yysp - 0].yyTParseTreeNode);	
 							yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 3].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken((gudusoft.gsqlparser.nodes.TGroupByItemList) yyv[yysp - 1].yyTParseTreeNodeList);
 							yyval.yyTParseTreeNode.setEndToken((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
@@ -579,7 +579,7 @@ namespace gudusoft.gsqlparser
 							yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_GroupBy.getId(), yyv[yysp - 3].yyTParseTreeNodeList,yyv[yysp - 0].yyTParseTreeNode);
 							((TGroupBy) yyval.yyTParseTreeNode).setGROUP((TSourceToken) yyv[yysp - 5].yyTSourceToken); 
 							((TGroupBy) yyval.yyTParseTreeNode).setBY((TSourceToken) yyv[yysp - 4].yyTSourceToken); 
-							((TGroupBy) yyval.yyTParseTreeNode).setBindings((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 2].yyTParseTreeNode); 
+							((TGroupBy) yyval.yyTParseTreeNode).setBindings((TPTNodeList<TBinding>) yyv[yysp - 2].yyTParseTreeNode); 
 							((TGroupBy) yyval.yyTParseTreeNode).setHAVING((TSourceToken) yyv[yysp - 1].yyTSourceToken); 
 							yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 5].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);

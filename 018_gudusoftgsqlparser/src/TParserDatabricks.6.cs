@@ -368,7 +368,7 @@ namespace gudusoft.gsqlparser
 				// created here, earlier elements are lost.
 				case 1715:
 				{
-					((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList<gudusoft.gsqlparser.nodes.TIndices>)yyv[yysp-1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 					break;
 				}

@@ -826,7 +826,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) (object) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
 					((TConstraint) (object) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) (object) yyv[yysp - 3].yyTParseTreeNode);
 					((TConstraint) (object) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) (object) yyv[yysp - 2].yyTParseTreeNodeList);
-					((TConstraint) (object) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) (object) yyv[yysp - 0].yyTParseTreeNode);
+					((TConstraint) (object) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) (object) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 2].yyTParseTreeNodeList);

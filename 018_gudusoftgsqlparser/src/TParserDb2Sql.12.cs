@@ -333,7 +333,7 @@ namespace gudusoft.gsqlparser
  yyval.yyTParseTreeNode = nf.createPTNodeList((TConnectByClause)yyv[yysp-0].yyTParseTreeNode);
 				  break;
 			  case 216:
- ((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TConnectByClause)yyv[yysp-0].yyTParseTreeNode);
+ ((TPTNodeList<TConnectByClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TConnectByClause)yyv[yysp-0].yyTParseTreeNode);
 				 yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 				  break;
 			  case 217:

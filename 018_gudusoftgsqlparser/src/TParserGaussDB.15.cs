@@ -1154,7 +1154,7 @@ namespace gudusoft.gsqlparser
 		  			((TFunctionCall)tmpnode).setArgs((TExpressionList)yyv[yysp-1].yyTParseTreeNode);
 		  			tmpnode.setStartToken(yyv[yysp-3].yyTSourceToken);
 		  			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
-		  			((TPTNodeList)yyv[yysp-5].yyTParseTreeNode).addNode((TFunctionCall)tmpnode);
+		  			((TPTNodeList<TFunctionCall>)yyv[yysp-5].yyTParseTreeNode).addNode((TFunctionCall)tmpnode);
 		  			yyval.yyTParseTreeNode = yyv[yysp-5].yyTParseTreeNode;
 		  		
 					break;
@@ -1177,7 +1177,7 @@ namespace gudusoft.gsqlparser
 		  			TParseTreeNode tmpnode = nf.createFunctionCall(EFunctionType.ebg, nf.createObjectName(null,null,yyv[yysp-2].yyTSourceToken));
 		  			tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 		  			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
-		  			((TPTNodeList)yyv[yysp-4].yyTParseTreeNode).addNode((TFunctionCall)tmpnode);
+		  			((TPTNodeList<TFunctionCall>)yyv[yysp-4].yyTParseTreeNode).addNode((TFunctionCall)tmpnode);
 		  			yyval.yyTParseTreeNode = yyv[yysp-4].yyTParseTreeNode;
 		  		
 					break;

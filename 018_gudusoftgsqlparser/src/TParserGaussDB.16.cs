@@ -140,9 +140,9 @@ namespace gudusoft.gsqlparser
                         // replaces it). When the trailing options are absent, null is stored.
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(), yyv[yysp - 8].yyTParseTreeNode);
                         ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 7].yyTParseTreeNodeList);
-                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 6].yyTParseTreeNode);
+                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 6].yyTParseTreeNode);
                         ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp - 3].yyTParseTreeNode);
-                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         // The start is taken from a node here and not from a token, unlike the
                         // function rules that follow.
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTParseTreeNode);
@@ -160,9 +160,9 @@ namespace gudusoft.gsqlparser
                         // through setFunctionBody.
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(), yyv[yysp - 6].yyTParseTreeNode);
                         ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 5].yyTParseTreeNodeList);
-                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 4].yyTParseTreeNode);
+                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 4].yyTParseTreeNode);
                         ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionBody((TConstant)yyv[yysp - 2].yyTParseTreeNode);
-                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -176,8 +176,8 @@ namespace gudusoft.gsqlparser
                         // position.
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode);
                         ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
-                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 5].yyTParseTreeNode);
-                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 5].yyTParseTreeNode);
+                        ((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -192,9 +192,9 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 9].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 8].yyTParseTreeNodeList);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 7].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 6].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 6].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp - 3].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -208,9 +208,9 @@ namespace gudusoft.gsqlparser
                         // read.
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 9].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 7].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 6].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 6].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp - 3].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -223,14 +223,14 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 9].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 8].yyTParseTreeNodeList);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 7].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 6].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 6].yyTParseTreeNode);
                         // The single statement body is wrapped in a TStatementSqlNode that has the
                         // same extent, and setStmt receives that wrapper.
                         tmpnode = nf.createNode(ENodeType.T_StatementSqlNode.getId(), yyv[yysp - 3].yyTParseTreeNode);
                         tmpnode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
                         tmpnode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setStmt((TStatementSqlNode)tmpnode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -245,8 +245,8 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 8].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 7].yyTParseTreeNodeList);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 6].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 5].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 5].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -258,9 +258,9 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 5].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 4].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 4].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionBody((TConstant)yyv[yysp - 2].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -282,7 +282,7 @@ namespace gudusoft.gsqlparser
                         tmpnode.setEndToken(yyv[yysp - 6].yyTSourceToken);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable((TDummy)tmpnode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp - 3].yyTParseTreeNode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 15].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -305,7 +305,7 @@ namespace gudusoft.gsqlparser
                         tmpnode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
                         tmpnode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setStmt((TStatementSqlNode)tmpnode);
-                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                        ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 15].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -472,7 +472,7 @@ namespace gudusoft.gsqlparser
 
                 case 855:
                     {
-                        ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                         break;
                     }
@@ -556,7 +556,7 @@ namespace gudusoft.gsqlparser
 
                 case 866:
                     {
-                        ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList<TDummy>)yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                         break;
                     }

@@ -261,7 +261,7 @@ namespace gudusoft.gsqlparser
                 
                 case 2726: 
                 {
-                    ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TIndices>)yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
                     // The same list object is passed up, so it builds in place and is never
                     // copied.
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;

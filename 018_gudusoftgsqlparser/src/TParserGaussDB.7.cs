@@ -727,7 +727,7 @@ namespace gudusoft.gsqlparser
 
                 case 2206:
                     {
-                        ((TPTNodeList)this.yyv[this.yysp - 2].yyTParseTreeNode).addNode((TAttributeOption)this.yyv[this.yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList<TAttributeOption>)this.yyv[this.yysp - 2].yyTParseTreeNode).addNode((TAttributeOption)this.yyv[this.yysp - 0].yyTParseTreeNode);
                         this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 2].yyTParseTreeNode;
                         break;
                     }
@@ -869,7 +869,7 @@ namespace gudusoft.gsqlparser
                         ((TConstraint)this.yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
                         ((TConstraint)this.yyval.yyTParseTreeNode).setReferencedObject((TObjectName)this.yyv[this.yysp - 3].yyTParseTreeNode);
                         ((TConstraint)this.yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)this.yyv[this.yysp - 2].yyTParseTreeNodeList);
-                        ((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)this.yyv[this.yysp - 0].yyTParseTreeNode);
+                        ((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)this.yyv[this.yysp - 0].yyTParseTreeNode);
                         this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
                         // setEndToken is called once for each trailing symbol, left to right, so
                         // the rightmost one is applied last.
@@ -1158,7 +1158,7 @@ namespace gudusoft.gsqlparser
                         ((TConstraint)this.yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
                         ((TConstraint)this.yyval.yyTParseTreeNode).setReferencedObject((TObjectName)this.yyv[this.yysp - 4].yyTParseTreeNode);
                         ((TConstraint)this.yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)this.yyv[this.yysp - 3].yyTParseTreeNodeList);
-                        ((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)this.yyv[this.yysp - 1].yyTParseTreeNode);
+                        ((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)this.yyv[this.yysp - 1].yyTParseTreeNode);
                         this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 10].yyTSourceToken);
                         // The end is set from each trailing symbol at offsets 4 down to 0, in
                         // turn. The rightmost is applied last.

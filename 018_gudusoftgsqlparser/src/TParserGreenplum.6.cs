@@ -820,7 +820,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 1359:
                 {
-                    ((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TAttributeOption>) yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 }
                     break;
@@ -955,7 +955,7 @@ namespace gudusoft.gsqlparser
                         .yyTParseTreeNode);
                     ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2]
                         .yyTParseTreeNodeList);
-                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     // The end is pushed forward over each part of the referential clause in order,
                     // so the last part that is present decides where the node ends. Optional parts

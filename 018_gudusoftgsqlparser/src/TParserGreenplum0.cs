@@ -406,7 +406,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1680:  
 					{
-						((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TIndices>) yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						break;
 					}

@@ -88,7 +88,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = null;
                     break;
                 case 818:
-                    ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TProcedureOption)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode).addNode((TProcedureOption)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     break;
                 case 819:

@@ -706,7 +706,7 @@ namespace gudusoft.gsqlparser
                 #endregion 1175
                 #region 1176
                 case 1176: 
-                    ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp-0].yyTParseTreeNode);
+                    ((TPTNodeList<TColumnWithSortOrder>)yyv[yysp-2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp-0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
                     break;
                 #endregion 1176
@@ -851,7 +851,7 @@ namespace gudusoft.gsqlparser
                     // condition at yysp-1 and the when-clause list last. The span starts at the
                     // token at yysp-7.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.TMergeSqlNode.getId(), (TFromTable)(yyv[yysp-5].yyTParseTreeNode), (TParseTreeNode)(yyv[yysp-3].yyTParseTreeNode), (TExpression)(yyv[yysp-1].yyTParseTreeNode));
-                    ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)(yyv[yysp-0].yyTParseTreeNode));
+                    ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)(yyv[yysp-0].yyTParseTreeNode));
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
                     break;
@@ -896,13 +896,13 @@ namespace gudusoft.gsqlparser
                 #endregion 1203
                 #region 1204
                 case 1204: 
-                    ((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
+                    ((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
                     break;
                 #endregion 1204
                 #region 1205
                 case 1205: 
-                    ((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
+                    ((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
                     break;
                 #endregion 1205

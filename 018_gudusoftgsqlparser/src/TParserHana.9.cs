@@ -728,13 +728,13 @@ namespace gudusoft.gsqlparser
           #endregion
           #region Case 1049
           case  1049 : 
-              ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TTableHint)yyv[yysp-0].yyTParseTreeNode);
+              ((TPTNodeList<TTableHint>)yyv[yysp-2].yyTParseTreeNode).addNode((TTableHint)yyv[yysp-0].yyTParseTreeNode);
 	yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
     break;
           #endregion
           #region Case 1050
           case  1050 : 
-            		((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TTableHint)yyv[yysp-0].yyTParseTreeNode);
+            		((TPTNodeList<TTableHint>)yyv[yysp-1].yyTParseTreeNode).addNode((TTableHint)yyv[yysp-0].yyTParseTreeNode);
 		yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 		break;
           #endregion
@@ -1008,7 +1008,7 @@ namespace gudusoft.gsqlparser
           #endregion
           #region Case 1088
           case  1088 : 
-              ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)yyv[yysp-0].yyTParseTreeNode);
+              ((TPTNodeList<TUnpivotInClauseItem>)yyv[yysp-2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)yyv[yysp-0].yyTParseTreeNode);
 	yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
     break;
           #endregion

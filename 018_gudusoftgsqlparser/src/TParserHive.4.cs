@@ -152,7 +152,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createPTNodeList((THiveHintItem)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 799:
-                    ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveHintItem)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<THiveHintItem>)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveHintItem)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     break;
                 case 800:
@@ -329,7 +329,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createPTNodeList((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 824:
-                    ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TWindowDef>)yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     break;
                 case 825:

@@ -313,7 +313,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList((THivePrivilegeDef)yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 559: 
-                ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((THivePrivilegeDef)yyv[yysp - 0].yyTParseTreeNode);
+                ((TPTNodeList<THivePrivilegeDef>)yyv[yysp - 2].yyTParseTreeNode).addNode((THivePrivilegeDef)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 560: 
@@ -359,7 +359,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList((THivePrincipalName)yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 572: 
-                ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((THivePrincipalName)yyv[yysp - 0].yyTParseTreeNode);
+                ((TPTNodeList<THivePrincipalName>)yyv[yysp - 2].yyTParseTreeNode).addNode((THivePrincipalName)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 573: 
@@ -602,14 +602,14 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 624: 
-                ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
+                ((TPTNodeList<THiveKeyValueProperty>)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 625: 
                 yyval.yyTParseTreeNode = nf.createPTNodeList((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
                 break;
             case 626: 
-                ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
+                ((TPTNodeList<THiveKeyValueProperty>)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 627: 

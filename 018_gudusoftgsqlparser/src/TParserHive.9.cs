@@ -390,7 +390,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 244:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)yyv[yysp].yyTParseTreeNode);
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTParseTreeNode);
 					break;
@@ -415,7 +415,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 252:
 				case 253:
-					((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp].yyTParseTreeNode);
+					((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				case 254:

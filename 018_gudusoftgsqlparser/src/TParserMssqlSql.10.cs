@@ -372,7 +372,7 @@ yyval.yyTParseTreeNode = nf.createPTNodeList(((TUnpivotInClauseItem) yyv[yysp - 
 		
 			case 1170: 
 		{
-((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode(((TUnpivotInClauseItem) yyv[yysp - 0].yyTParseTreeNode));
+((TPTNodeList<TUnpivotInClauseItem>) yyv[yysp - 2].yyTParseTreeNode).addNode(((TUnpivotInClauseItem) yyv[yysp - 0].yyTParseTreeNode));
 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 			break;
 		}

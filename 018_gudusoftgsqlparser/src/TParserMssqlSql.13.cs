@@ -301,7 +301,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = null;
 					break;
 				case 775:
-					((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TProcedureOption)yyv[yysp].yyTParseTreeNode);
+					((TPTNodeList<TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode).addNode((TProcedureOption)yyv[yysp].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				case 776:

@@ -119,7 +119,7 @@ namespace gudusoft.gsqlparser
 				((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 				((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[(yysp - 2)].yyTParseTreeNode);
 				((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList(((TDummy) yyv[(yysp - 1)].yyTParseTreeNode).objectNameList);
-				((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[(yysp - 0)].yyTParseTreeNode);
+				((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[(yysp - 0)].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken((yyv[(yysp - 8)].yyTSourceToken));
 				yyval.yyTParseTreeNode.setEndToken((yyv[(yysp - 0)].yyTParseTreeNode));
 				break;
@@ -127,7 +127,7 @@ namespace gudusoft.gsqlparser
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId(), yyv[(yysp - 4)].yyTParseTreeNodeList);
 				((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 				((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[(yysp - 1)].yyTParseTreeNode);
-				((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[(yysp - 0)].yyTParseTreeNode);
+				((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[(yysp - 0)].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken((yyv[(yysp - 7)].yyTSourceToken));
 				yyval.yyTParseTreeNode.setEndToken((yyv[(yysp - 0)].yyTParseTreeNode));
 				break;
@@ -250,14 +250,14 @@ namespace gudusoft.gsqlparser
 				// Two key actions give a list of two, in source order: the earlier action first,
 				// then the later one appended.
 				tmpnode = nf.createPTNodeList((TKeyAction) (yyv[(yysp - 1)].yyTParseTreeNode));
-				((TPTNodeList) tmpnode).addNode((TKeyAction) (yyv[(yysp - 0)].yyTParseTreeNode));
+				((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) (yyv[(yysp - 0)].yyTParseTreeNode));
 				yyval.yyTParseTreeNode = tmpnode;
 				yyval.yyTParseTreeNode.setStartToken((yyv[(yysp - 1)].yyTParseTreeNode));
 				yyval.yyTParseTreeNode.setEndToken((yyv[(yysp - 0)].yyTParseTreeNode));
 				break;
 			case 1641: 
 				tmpnode = nf.createPTNodeList((TKeyAction) (yyv[(yysp - 1)].yyTParseTreeNode));
-				((TPTNodeList) tmpnode).addNode((TKeyAction) (yyv[(yysp - 0)].yyTParseTreeNode));
+				((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) (yyv[(yysp - 0)].yyTParseTreeNode));
 				yyval.yyTParseTreeNode = tmpnode;
 				yyval.yyTParseTreeNode.setStartToken((yyv[(yysp - 1)].yyTParseTreeNode));
 				yyval.yyTParseTreeNode.setEndToken((yyv[(yysp - 0)].yyTParseTreeNode));

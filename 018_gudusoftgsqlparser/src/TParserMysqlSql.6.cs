@@ -168,7 +168,7 @@ internal virtual void yyaction_953_1065(int yyruleno)
             // A two-element list is built: the action at yysp - 1 goes first and the one at yysp -
             // 0 second, keeping source order. Both symbols must be TKeyAction or the cast throws.
             tmpnode = nf.createPTNodeList(((TKeyAction) yyv[yysp - 1].yyTParseTreeNode));
-            ((TPTNodeList) tmpnode).addNode(((TKeyAction) yyv[yysp - 0].yyTParseTreeNode));
+            ((TPTNodeList<TKeyAction>) tmpnode).addNode(((TKeyAction) yyv[yysp - 0].yyTParseTreeNode));
             yyval.yyTParseTreeNode = tmpnode;
             break;
         }
@@ -177,7 +177,7 @@ internal virtual void yyaction_953_1065(int yyruleno)
     case 966: 
     {
             {
-                tmpnode = nf.createPTNodeList(((TKeyAction) yyv[yysp - 1].yyTParseTreeNode)); ((TPTNodeList) tmpnode).addNode(((TKeyAction) yyv[yysp - 0].yyTParseTreeNode));
+                tmpnode = nf.createPTNodeList(((TKeyAction) yyv[yysp - 1].yyTParseTreeNode)); ((TPTNodeList<TKeyAction>) tmpnode).addNode(((TKeyAction) yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode = tmpnode; 
             };
             break;

@@ -120,7 +120,7 @@ using gudusoft.gsqlparser.nodes.mysql;
             case 850:  yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.AlterTableOption.getId(), EAlterTableOptionType.AddIndex, yyv[yysp - 2].yyTParseTreeNode);
  ((TAlterTableOption) yyval.yyTParseTreeNode).setMySQLIndexTypeToken(yyv[yysp - 7].yyTSourceToken);
  ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 5].yyTParseTreeNode);
- ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+ ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList<TMySQLIndexOption>) yyv[yysp - 0].yyTParseTreeNode);
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
  // The token just before the index option list is recorded first. If the option list reduced to
  // null, as in cases 896 and 903, the end stays on that token.
@@ -130,7 +130,7 @@ using gudusoft.gsqlparser.nodes.mysql;
             case 851:  yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.AlterTableOption.getId(), EAlterTableOptionType.AddIndex, yyv[yysp - 2].yyTParseTreeNode);
  ((TAlterTableOption) yyval.yyTParseTreeNode).setMySQLIndexTypeToken(yyv[yysp - 7].yyTSourceToken);
  ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 5].yyTParseTreeNode);
- ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+ ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList<TMySQLIndexOption>) yyv[yysp - 0].yyTParseTreeNode);
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -147,7 +147,7 @@ using gudusoft.gsqlparser.nodes.mysql;
             break;
             case 854:  yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.AlterTableOption.getId(), EAlterTableOptionType.AddUniqueKey, yyv[yysp - 2].yyTParseTreeNode);
  ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 5].yyTParseTreeNode);
- ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+ ((TAlterTableOption) yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList<TMySQLIndexOption>) yyv[yysp - 0].yyTParseTreeNode);
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -460,7 +460,7 @@ using gudusoft.gsqlparser.nodes.mysql;
             // end of the span.
             case 917:  yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.Constraint.getId());
  ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.NotNull);
- ((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+ ((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>) yyv[yysp - 0].yyTParseTreeNode);
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
     
@@ -473,7 +473,7 @@ using gudusoft.gsqlparser.nodes.mysql;
             break;
             case 919:  yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.Constraint.getId());
  ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.Null);
- ((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+ ((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>) yyv[yysp - 0].yyTParseTreeNode);
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
     
@@ -507,7 +507,7 @@ using gudusoft.gsqlparser.nodes.mysql;
             break;
             case 924:  yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.Constraint.getId());
  ((TConstraint) yyval.yyTParseTreeNode).setDefaultExpression((TExpression) yyv[yysp - 1].yyTParseTreeNode);
- ((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+ ((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>) yyv[yysp - 0].yyTParseTreeNode);
  ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.DefaultValue);
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -517,7 +517,7 @@ using gudusoft.gsqlparser.nodes.mysql;
  ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.Reference);
  ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3].yyTParseTreeNode);
  ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2].yyTParseTreeNode);
- ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+ ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 1].yyTParseTreeNode);
  // The same left-to-right fallback chain as in the ALTER TABLE foreign key is used here, so the
  // span ends at the last clause that is present.
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
@@ -634,7 +634,7 @@ using gudusoft.gsqlparser.nodes.mysql;
  ((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.ForeignKey);
  ((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 4].yyTParseTreeNode);
  ((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 3].yyTParseTreeNode);
- ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode);
+ ((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 2].yyTParseTreeNode);
  // The chain starts at the referenced object, yyv[yysp - 4], rather than at the start token. A
  // bare FOREIGN KEY (...) REFERENCES t still ends at t when every later clause is empty.
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);

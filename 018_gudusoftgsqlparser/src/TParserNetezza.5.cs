@@ -709,7 +709,7 @@ namespace gudusoft.gsqlparser {
 				
 				case 1314: 
 				{
-					((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TIndices>) yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices) yyv[yysp - 0].yyTParseTreeNode);
 					// The existing list object is reused rather than copied, so everything holding
 					// it sees the appended element.
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;

@@ -312,7 +312,7 @@ namespace gudusoft.gsqlparser
 		    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
 		    ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-3].yyTParseTreeNode);
 		    ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-2].yyTParseTreeNodeList);
-		    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+		    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 		    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
  // The end token is set once per trailing symbol, and the order matters. Optional trailing parts
@@ -509,7 +509,7 @@ namespace gudusoft.gsqlparser
 		    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 		    ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-4].yyTParseTreeNode);
 		    ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);
-		    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+		    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-1].yyTParseTreeNode);
 		    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-4].yyTParseTreeNode);
  yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-3].yyTParseTreeNodeList);
@@ -577,13 +577,13 @@ namespace gudusoft.gsqlparser
 		    // When both actions appear, they are stored in source order: the left symbol first,
 		    // then the right.
 		    tmpnode= nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-		    ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+		    ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 		    yyval.yyTParseTreeNode = tmpnode;
 		}break;
                 case  1070 : 
 		{
 		    tmpnode= nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-		    ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+		    ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 		    yyval.yyTParseTreeNode = tmpnode;
 		}break;
                 case  1071 : 
@@ -850,7 +850,7 @@ namespace gudusoft.gsqlparser
 		    // Each further bracket pair is appended to the list built so far, so a
 		    // multi-dimensional type keeps its dimensions left to right.
 		    yyval.yyTParseTreeNode =yyv[yysp-2].yyTParseTreeNode;
-		    ((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+		    ((TPTNodeList<TIndices>)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
 		}
 		break;
                 case  1106 : 
@@ -859,7 +859,7 @@ namespace gudusoft.gsqlparser
 		    tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
  tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 		    yyval.yyTParseTreeNode = yyv[yysp-3].yyTParseTreeNode;
-		    ((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+		    ((TPTNodeList<TIndices>)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
 		}
 		break;
                 case  1107 : 

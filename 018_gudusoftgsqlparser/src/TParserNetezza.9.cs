@@ -429,7 +429,7 @@ namespace gudusoft.gsqlparser
   					break;
    				  }
    			  	case 667 : 
-  				  { ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
+  				  { ((TPTNodeList<TWindowDef>)yyv[yysp-2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 				  yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode; 
   					break;
    				  }

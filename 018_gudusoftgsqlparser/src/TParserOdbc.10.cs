@@ -287,7 +287,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 392: 
 				{
-					((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TQueryHint) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TQueryHint>) yyv[yysp - 2].yyTParseTreeNode).addNode((TQueryHint) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 				}
 					break;
@@ -706,7 +706,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 439: 
 				{
-					((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TComputeClauseItem) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TComputeClauseItem>) yyv[yysp - 1].yyTParseTreeNode).addNode((TComputeClauseItem) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 					break;
@@ -738,7 +738,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 444: 
 				{
-					((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TComputeExpr>) yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 				}
 					break;

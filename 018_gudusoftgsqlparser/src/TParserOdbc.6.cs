@@ -167,7 +167,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TableConstraint.getId());
 						((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
-						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 						// The key actions at yysp - 0 come after the referenced object, so this
@@ -184,7 +184,7 @@ namespace gudusoft.gsqlparser
 						((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 2].yyTParseTreeNode);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode);
-						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
@@ -208,7 +208,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TableConstraint.getId());
 						((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
-						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
@@ -231,7 +231,7 @@ namespace gudusoft.gsqlparser
 						((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 2].yyTParseTreeNode);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode);
-						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
@@ -496,7 +496,7 @@ namespace gudusoft.gsqlparser
 						((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 2].yyTParseTreeNode);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 1].yyTParseTreeNode);
-						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
@@ -507,7 +507,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TableConstraint.getId(), yyv[yysp - 4].yyTParseTreeNodeList);
 						((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 						((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 1].yyTParseTreeNode);
-						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+						((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
@@ -553,7 +553,7 @@ namespace gudusoft.gsqlparser
 						// kept in source order. This gives at most two key actions per list, and
 						// the second one does not replace the first.
 						tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp - 1].yyTParseTreeNode);
-						((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = tmpnode;
 						break;
 					}
@@ -561,7 +561,7 @@ namespace gudusoft.gsqlparser
 				case 902: 
 				{
 						tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp - 1].yyTParseTreeNode);
-						((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = tmpnode;
 						break;
 					}

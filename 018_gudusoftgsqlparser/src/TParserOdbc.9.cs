@@ -357,19 +357,19 @@ using System.Runtime.CompilerServices;
 					// node field because the hint-list rules build it as a node list through
 					// createPTNodeList, not in the list field.
 					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 5].yyTParseTreeNode);
-					((TFromTable)this.yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)this.yyv[this.yysp - 1].yyTParseTreeNode);
+					((TFromTable)this.yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)this.yyv[this.yysp - 1].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 5].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
 				case 551:
 					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 4].yyTParseTreeNode);
-					((TFromTable)this.yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)this.yyv[this.yysp - 1].yyTParseTreeNode);
+					((TFromTable)this.yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)this.yyv[this.yysp - 1].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
 				case 552:
 					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 3].yyTParseTreeNode);
-					((TFromTable)this.yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)this.yyv[this.yysp - 1].yyTParseTreeNode);
+					((TFromTable)this.yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)this.yyv[this.yysp - 1].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 3].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -405,12 +405,12 @@ using System.Runtime.CompilerServices;
 					break;
 				// Hint joined with a separator, which shifts the list to yysp - 2.
 				case 558:
-					((TPTNodeList)this.yyv[this.yysp - 2].yyTParseTreeNode).addNode((TTableHint)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TTableHint>)this.yyv[this.yysp - 2].yyTParseTreeNode).addNode((TTableHint)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 2].yyTParseTreeNode;
 					break;
 				// Hint with no separator between hints, so the list sits at yysp - 1.
 				case 559:
-					((TPTNodeList)this.yyv[this.yysp - 1].yyTParseTreeNode).addNode((TTableHint)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TTableHint>)this.yyv[this.yysp - 1].yyTParseTreeNode).addNode((TTableHint)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 1].yyTParseTreeNode;
 					break;
 				case 560:
@@ -630,7 +630,7 @@ using System.Runtime.CompilerServices;
 					this.yyval.yyTParseTreeNode = nf.createPTNodeList((TUnpivotInClauseItem)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					break;
 				case 592:
-					((TPTNodeList)this.yyv[this.yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TUnpivotInClauseItem>)this.yyv[this.yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 2].yyTParseTreeNode;
 					break;
 				case 593:

@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser {
 		  
 			  	case 975:  
 			{ 
-					((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)
+					((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)
 						   yyv[yysp-0].yyTParseTreeNode);
 					// The branch is appended to the existing list and that list is passed up
 					// unchanged.
@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser {
 		  
 			  	case 976:  
 			{ 
-					((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)
+					((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)
 						yyv[yysp-0].yyTParseTreeNode);
 					// This is the same append as the case above.
 					yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;

@@ -663,7 +663,7 @@ namespace gudusoft.gsqlparser
 					((gudusoft.gsqlparser.nodes.TFunctionCall) tmpnode).setArgs((gudusoft.gsqlparser.nodes.TExpressionList) yyv[yysp - 1].yyTParseTreeNode);
 					tmpnode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-					((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 5].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TFunctionCall) tmpnode);
+					((TPTNodeList<gudusoft.gsqlparser.nodes.TFunctionCall>) yyv[yysp - 5].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TFunctionCall) tmpnode);
 					yyval.yyTParseTreeNode = yyv[yysp - 5].yyTParseTreeNode;
 					break;
 				}
@@ -684,7 +684,7 @@ namespace gudusoft.gsqlparser
 					tmpnode = nf.createFunctionCall(gudusoft.gsqlparser.EFunctionType.ebg, nf.createObjectName(null, null, yyv[yysp - 2].yyTSourceToken));
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-					((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 4].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TFunctionCall) tmpnode);
+					((TPTNodeList<gudusoft.gsqlparser.nodes.TFunctionCall>) yyv[yysp - 4].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TFunctionCall) tmpnode);
 					yyval.yyTParseTreeNode = yyv[yysp - 4].yyTParseTreeNode;
 					break;
 				}

@@ -520,7 +520,7 @@ namespace gudusoft.gsqlparser {
 				// subquery. The else keyword slot at yysp-3 is not stored.
 				case 485: 
   {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_InsertSqlNode.getId());
-			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-6].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-5].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertConditions(((TPTNodeList)yyv[yysp-4].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setElseIntoValues(((TPTNodeList)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-6].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
+			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-6].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-5].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertConditions(((TPTNodeList)yyv[yysp-4].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setElseIntoValues(((TPTNodeList<TInsertIntoValue>)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-6].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					break;
 				
 				case 486: 
@@ -606,7 +606,7 @@ namespace gudusoft.gsqlparser {
 					break;
 				
 				case 502: 
-  {((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode(((TInsertCondition)yyv[yysp-0].yyTParseTreeNode));yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;;}
+  {((TPTNodeList<TInsertCondition>)yyv[yysp-1].yyTParseTreeNode).addNode(((TInsertCondition)yyv[yysp-0].yyTParseTreeNode));yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;;}
 					break;
 				
 				// The WHEN keyword at yysp-3 starts the span, and the condition at yysp-2 becomes
@@ -623,7 +623,7 @@ namespace gudusoft.gsqlparser {
 					break;
 				
 				case 505: 
-  {((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode(((TInsertIntoValue)yyv[yysp-0].yyTParseTreeNode));yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;;}
+  {((TPTNodeList<TInsertIntoValue>)yyv[yysp-1].yyTParseTreeNode).addNode(((TInsertIntoValue)yyv[yysp-0].yyTParseTreeNode));yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;;}
 					break;
 				
 				// The span starts at the INTO token. The end first goes to the target, then to the

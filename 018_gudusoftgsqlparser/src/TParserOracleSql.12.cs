@@ -166,7 +166,7 @@ namespace gudusoft.gsqlparser {
                 }
                 case 168:
                 {
-                    ((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TConnectByClause) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TConnectByClause>) yyv[yysp - 1].yyTParseTreeNode).addNode((TConnectByClause) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     break;
                 }

@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 1329:
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Merge.getId(), yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
-                    ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                    ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode);
                     ((TMergeSqlNode)yyval.yyTParseTreeNode).setErrorLoggingClause((TErrorLoggingClause)yyv[yysp - 0].yyTParseTreeNode);
                     // Start is the source token ten positions back, so this rule has eleven
                     // symbols; the MERGE node's children sit at offsets 8, 6 and 3. Changing the
@@ -130,11 +130,11 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createPTNodeList((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1343:
-                    ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     break;
                 case 1344:
-                    ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     break;
                 case 1345:
@@ -278,7 +278,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 3].yyTParseTreeNode);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 2].yyTParseTreeNode);
-                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     // Successive setEndToken calls leave the end on the last non-empty element.
                     // This works as long as null arguments are ignored, because the column list,
@@ -447,7 +447,7 @@ namespace gudusoft.gsqlparser
                     ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp - 3].yyTParseTreeNode);
                     ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp - 2].yyTParseTreeNode);
-                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp - 0].yyTParseTreeNode);
                     // As in rule 1367, the end settles on the last element present. It relies on
                     // null being ignored for the absent optional parts.
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -482,12 +482,12 @@ namespace gudusoft.gsqlparser
                     // reverse. A fresh two-item list is built, so no more than two actions are
                     // collected by these rules.
                     tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp - 1].yyTParseTreeNode);
-                    ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = tmpnode;
                     break;
                 case 1404:
                     tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp - 1].yyTParseTreeNode);
-                    ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = tmpnode;
                     break;
                 case 1405:

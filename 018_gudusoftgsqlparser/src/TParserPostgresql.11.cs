@@ -442,7 +442,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createPTNodeList((TLockingClause)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1207:
-                    ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TLockingClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     break;
                 case 1208:

@@ -296,7 +296,7 @@ namespace gudusoft.gsqlparser
 				case 1671:
 					{
 								
-								((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+								((TPTNodeList<TAttributeOption>)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
 								yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 						   }
 					break;
@@ -411,7 +411,7 @@ namespace gudusoft.gsqlparser
 								((TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.reference);
 								((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-3].yyTParseTreeNode);
 								((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-2].yyTParseTreeNodeList);
-								((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+								((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 								// The end token is set several times in a row. If a later optional
 								// symbol is null, the earlier call has already given a usable end,
 								// so the order of these calls matters.
@@ -614,7 +614,7 @@ namespace gudusoft.gsqlparser
 								((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 								((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-4].yyTParseTreeNode);
 								((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);
-								((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+								((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-1].yyTParseTreeNode);
 								yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 								// This chain of setEndToken calls lets the last symbol that is
 								// present decide where the span ends.
@@ -685,14 +685,14 @@ namespace gudusoft.gsqlparser
 								// Two key actions given in either order become a list of two, kept
 								// in source order.
 								tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-								((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+								((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 								yyval.yyTParseTreeNode = tmpnode;
 						   }
 					break;
 				case 1724:
 					{
 								tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-								((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+								((TPTNodeList<TKeyAction>)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 								yyval.yyTParseTreeNode = tmpnode;
 						   }
 					break;
@@ -836,7 +836,7 @@ namespace gudusoft.gsqlparser
 								// The bracket pair is appended to the list on the left, so
 								// dimensions stay in source order, for example two for int[][].
 								yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
-								((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+								((TPTNodeList<TIndices>)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
 						}
 					break;
 				case 1742:
@@ -847,7 +847,7 @@ namespace gudusoft.gsqlparser
 								tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 								tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 								yyval.yyTParseTreeNode = yyv[yysp-3].yyTParseTreeNode;
-								((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+								((TPTNodeList<TIndices>)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
 						}
 					break;
 				case 1743:

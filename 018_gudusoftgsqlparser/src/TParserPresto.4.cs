@@ -465,7 +465,7 @@ namespace gudusoft.gsqlparser{
 	// Appends to the existing list and passes the same object up, which keeps steps in source
 	// order without copying.
 	case 1455: {
-		((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TIndices)yyv[yysp-0].yyTParseTreeNode);
+		((TPTNodeList<TIndices>)yyv[yysp-1].yyTParseTreeNode).addNode((TIndices)yyv[yysp-0].yyTParseTreeNode);
 		yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 		break;
 	}

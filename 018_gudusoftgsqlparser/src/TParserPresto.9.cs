@@ -173,7 +173,7 @@ namespace gudusoft.gsqlparser
 					// Left-recursive list growth: the existing list is extended in place and
 					// passed up. Items are therefore kept in source order.
 					case 749: 
-						((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TWindowDef>) yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 						break;
 					
@@ -876,7 +876,7 @@ namespace gudusoft.gsqlparser
 					// A list of locking clauses with no separators, so the new item is at yysp - 1
 					// plus one.
 					case 864: 
-						((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList<TLockingClause>) yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						break;
 					

@@ -881,7 +881,7 @@ namespace gudusoft.gsqlparser
 				(TDummy) yyv[yysp - 0].yyTParseTreeNode);
 				break;
 			case 527:
-				((TPTNodeList) 
+				((TPTNodeList<TDummy>) 
 				yyv[yysp - 1].yyTParseTreeNode).
 				addNode(
 				(TDummy) yyv[yysp - 0].yyTParseTreeNode);

@@ -99,7 +99,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)this.yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
 					((TConstraint)this.yyval.yyTParseTreeNode).setReferencedObject((TObjectName)this.yyv[this.yysp - 3].yyTParseTreeNode);
 					((TConstraint)this.yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)this.yyv[this.yysp - 2].yyTParseTreeNodeList);
-					((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					// The end is offered symbol by symbol from yysp - 3 to yysp - 0 in source
 					// order, so the rightmost one is offered last.
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 4].yyTSourceToken);
@@ -355,7 +355,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)this.yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreignKey);
 					((TConstraint)this.yyval.yyTParseTreeNode).setReferencedObject((TObjectName)this.yyv[this.yysp - 4].yyTParseTreeNode);
 					((TConstraint)this.yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)this.yyv[this.yysp - 3].yyTParseTreeNodeList);
-					((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)this.yyv[this.yysp - 1].yyTParseTreeNode);
+					((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)this.yyv[this.yysp - 1].yyTParseTreeNode);
 					// Each setEndToken call offers the next trailing symbol in source order,
 					// ending with the rightmost at yysp - 0. Keep the calls in this left-to-right
 					// order so the rightmost symbol is always the last one offered.
@@ -376,7 +376,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)this.yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreignKey);
 					((TConstraint)this.yyval.yyTParseTreeNode).setReferencedObject((TObjectName)this.yyv[this.yysp - 5].yyTParseTreeNode);
 					((TConstraint)this.yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)this.yyv[this.yysp - 4].yyTParseTreeNodeList);
-					((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)this.yyv[this.yysp - 2].yyTParseTreeNode);
+					((TConstraint)this.yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)this.yyv[this.yysp - 2].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 11].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -447,7 +447,7 @@ namespace gudusoft.gsqlparser
 					// yysp - 1 first and yysp - 0 second. tmpnode is scratch shared by several
 					// cases and is only read within the case that just set it.
 					this.tmpnode = this.nf.createPTNodeList((TKeyAction)this.yyv[this.yysp - 1].yyTParseTreeNode);
-					((TPTNodeList)this.tmpnode).addNode((TKeyAction)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TKeyAction>)this.tmpnode).addNode((TKeyAction)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode = this.tmpnode;
 					break;
 				}
@@ -455,7 +455,7 @@ namespace gudusoft.gsqlparser
 				case 1417:
 				{
 					this.tmpnode = this.nf.createPTNodeList((TKeyAction)this.yyv[this.yysp - 1].yyTParseTreeNode);
-					((TPTNodeList)this.tmpnode).addNode((TKeyAction)this.yyv[this.yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TKeyAction>)this.tmpnode).addNode((TKeyAction)this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode = this.tmpnode;
 					break;
 				}
@@ -697,7 +697,7 @@ namespace gudusoft.gsqlparser
 					this.tmpnode.setStartToken(this.yyv[this.yysp - 1].yyTSourceToken);
 					this.tmpnode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 2].yyTParseTreeNode;
-					((TPTNodeList)this.yyval.yyTParseTreeNode).addNode((TIndices)this.tmpnode);
+					((TPTNodeList<TIndices>)this.yyval.yyTParseTreeNode).addNode((TIndices)this.tmpnode);
 					break;
 				}
 
@@ -709,7 +709,7 @@ namespace gudusoft.gsqlparser
 					this.tmpnode.setStartToken(this.yyv[this.yysp - 2].yyTSourceToken);
 					this.tmpnode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 3].yyTParseTreeNode;
-					((TPTNodeList)this.yyval.yyTParseTreeNode).addNode((TIndices)this.tmpnode);
+					((TPTNodeList<TIndices>)this.yyval.yyTParseTreeNode).addNode((TIndices)this.tmpnode);
 					break;
 				}
 

@@ -188,7 +188,7 @@ namespace gudusoft.gsqlparser
 				}
 				case 985:
 				{
-					((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TUnpivotInClauseItem>)yyv[yysp - 2].yyTParseTreeNode).addNode((TUnpivotInClauseItem)yyv[yysp - 0].yyTParseTreeNode);
 					// The same list object is passed up, so items stay in source order.
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
@@ -267,7 +267,7 @@ namespace gudusoft.gsqlparser
 				}
 				case 995:
 				{
-					((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TConstant)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TConstant>)yyv[yysp - 2].yyTParseTreeNode).addNode((TConstant)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				}

@@ -245,7 +245,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1503: 
-					 ((TPTNodeList) (yyv[yysp - 2].yyTParseTreeNode)).addNode((TUnpivotInClauseItem) (yyv[yysp - 0].yyTParseTreeNode));
+					 ((TPTNodeList<TUnpivotInClauseItem>) (yyv[yysp - 2].yyTParseTreeNode)).addNode((TUnpivotInClauseItem) (yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				
@@ -684,7 +684,7 @@ namespace gudusoft.gsqlparser
 					// it stays at whatever the node holds by default.
 					if (yyv[yysp - 1].yyTParseTreeNode != null)
 					{
-						(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setElseIntoValues((TPTNodeList) (yyv[yysp - 1].yyTParseTreeNode));
+						(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setElseIntoValues((TPTNodeList<TInsertIntoValue>) (yyv[yysp - 1].yyTParseTreeNode));
 					}
 					tmpnode = nf.createNode(ENodeType.btl.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					(((TDummy) (tmpnode))).int1 = 2;
@@ -697,7 +697,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1567: 
-					 ((TPTNodeList) (yyv[yysp - 1].yyTParseTreeNode)).addNode((TInsertCondition) (yyv[yysp - 0].yyTParseTreeNode));
+					 ((TPTNodeList<TInsertCondition>) (yyv[yysp - 1].yyTParseTreeNode)).addNode((TInsertCondition) (yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				
@@ -733,7 +733,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1575: 
-					 ((TPTNodeList) (yyv[yysp - 1].yyTParseTreeNode)).addNode((TInsertIntoValue) (yyv[yysp - 0].yyTParseTreeNode));
+					 ((TPTNodeList<TInsertIntoValue>) (yyv[yysp - 1].yyTParseTreeNode)).addNode((TInsertIntoValue) (yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				

@@ -569,7 +569,7 @@ namespace gudusoft.gsqlparser
 			}
 			case 2308:
 			{
-						((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TIndices) yyv[yysp-0].yyTParseTreeNode);
+						((TPTNodeList<TIndices>)yyv[yysp-1].yyTParseTreeNode).addNode((TIndices) yyv[yysp-0].yyTParseTreeNode);
 						// The same list object is reused and returned, so appending does not copy
 						// the list.
 						yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;

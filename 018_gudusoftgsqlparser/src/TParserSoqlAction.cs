@@ -207,7 +207,7 @@ using System.Runtime.Remoting;
 				case 891 : 
 					
 					{
-						((TPTNodeList) yyv[yysp-2].yyTParseTreeNode).addNode((TTableHint) yyv[yysp-0].yyTParseTreeNode);
+						((TPTNodeList<TTableHint>) yyv[yysp-2].yyTParseTreeNode).addNode((TTableHint) yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 					}
 					break;
@@ -215,7 +215,7 @@ using System.Runtime.Remoting;
 				case 892 : 
 					
 					{
-						((TPTNodeList) yyv[yysp-1].yyTParseTreeNode).addNode((TTableHint) yyv[yysp-0].yyTParseTreeNode);
+						((TPTNodeList<TTableHint>) yyv[yysp-1].yyTParseTreeNode).addNode((TTableHint) yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 					}
 					break;
@@ -718,7 +718,7 @@ using System.Runtime.Remoting;
 				case 945:
 					
 					{
-						((TPTNodeList) yyv[yysp-2].yyTParseTreeNode).addNode((TUnpivotInClauseItem) yyv[yysp-0].yyTParseTreeNode);
+						((TPTNodeList<TUnpivotInClauseItem>) yyv[yysp-2].yyTParseTreeNode).addNode((TUnpivotInClauseItem) yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 					}
 					break;

@@ -379,7 +379,7 @@ namespace gudusoft.gsqlparser
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterTableOption.getId(), EAlterTableOptionType.addIndex, yyv[yysp-2].yyTParseTreeNode);
 				((TAlterTableOption)yyval.yyTParseTreeNode).setMySQLIndexTypeToken(yyv[yysp-7].yyTSourceToken);
 				((TAlterTableOption)yyval.yyTParseTreeNode).setConstraintName((TObjectName)yyv[yysp-5].yyTParseTreeNode);
-				((TAlterTableOption)yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+				((TAlterTableOption)yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList<TMySQLIndexOption>)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -390,7 +390,7 @@ namespace gudusoft.gsqlparser
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterTableOption.getId(), EAlterTableOptionType.addIndex, yyv[yysp-2].yyTParseTreeNode);
 				((TAlterTableOption)yyval.yyTParseTreeNode).setMySQLIndexTypeToken(yyv[yysp-7].yyTSourceToken);
 				((TAlterTableOption)yyval.yyTParseTreeNode).setConstraintName((TObjectName)yyv[yysp-5].yyTParseTreeNode);
-				((TAlterTableOption)yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+				((TAlterTableOption)yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList<TMySQLIndexOption>)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -422,7 +422,7 @@ namespace gudusoft.gsqlparser
 				// the closing token, then from the options.
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterTableOption.getId(), EAlterTableOptionType.addPrimaryKey, yyv[yysp-2].yyTParseTreeNode);
 				((TAlterTableOption)yyval.yyTParseTreeNode).setConstraintName((TObjectName)yyv[yysp-5].yyTParseTreeNode);
-				((TAlterTableOption)yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+				((TAlterTableOption)yyval.yyTParseTreeNode).setIndexOptionList((TPTNodeList<TMySQLIndexOption>)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -789,7 +789,7 @@ namespace gudusoft.gsqlparser
 				// node.
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
 				((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.notnull);
-				((TConstraint)yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+				((TConstraint)yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			}
@@ -806,7 +806,7 @@ namespace gudusoft.gsqlparser
 			{
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
 				((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.nullable);
-				((TConstraint)yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+				((TConstraint)yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>)yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			}
@@ -851,7 +851,7 @@ namespace gudusoft.gsqlparser
 				// node.
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
 				((TConstraint)yyval.yyTParseTreeNode).setDefaultExpression((TExpression)yyv[yysp-1].yyTParseTreeNode);
-				((TConstraint)yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+				((TConstraint)yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>)yyv[yysp-0].yyTParseTreeNode);
 				((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.default_value);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -866,7 +866,7 @@ namespace gudusoft.gsqlparser
 				((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
 				((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-3].yyTParseTreeNode);
 				((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-2].yyTParseTreeNode);
-				((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+				((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTParseTreeNode);
@@ -997,7 +997,7 @@ namespace gudusoft.gsqlparser
 				((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 				((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-4].yyTParseTreeNode);
 				((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-3].yyTParseTreeNode);
-				((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
+				((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-4].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTParseTreeNode);

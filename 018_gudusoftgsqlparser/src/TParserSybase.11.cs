@@ -296,7 +296,7 @@ internal partial class TParserSybase : TCustomParser
        yyval.yyTParseTreeNode =  nf.createPTNodeList((gudusoft.gsqlparser.nodes.TComputeClauseItem)yyv[yysp-0].yyTParseTreeNode);
    break;
   case 644 : 
-       ((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp-1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TComputeClauseItem) yyv[yysp-0].yyTParseTreeNode);
+       ((TPTNodeList<gudusoft.gsqlparser.nodes.TComputeClauseItem>) yyv[yysp-1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TComputeClauseItem) yyv[yysp-0].yyTParseTreeNode);
    yyval.yyTParseTreeNode =  yyv[yysp-1].yyTParseTreeNode;
    break;
   case 645 : 
@@ -321,7 +321,7 @@ internal partial class TParserSybase : TCustomParser
        yyval.yyTParseTreeNode =  nf.createPTNodeList((gudusoft.gsqlparser.nodes.TComputeExpr)yyv[yysp-0].yyTParseTreeNode);
    break;
   case 649 : 
-       ((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp-2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TComputeExpr) yyv[yysp-0].yyTParseTreeNode);
+       ((TPTNodeList<gudusoft.gsqlparser.nodes.TComputeExpr>) yyv[yysp-2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TComputeExpr) yyv[yysp-0].yyTParseTreeNode);
    yyval.yyTParseTreeNode =  yyv[yysp-2].yyTParseTreeNode;
    break;
   case 650 : 

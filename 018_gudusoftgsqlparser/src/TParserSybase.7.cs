@@ -147,7 +147,7 @@ namespace gudusoft.gsqlparser
 					// Two items that appear in sequence become a new two-element list, in source
 					// order.
 					tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp-1].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TPTNodeList)tmpnode).addNode((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList<gudusoft.gsqlparser.nodes.TDummy>)tmpnode).addNode((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode= tmpnode ;          
 	  
 					break;
@@ -635,7 +635,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode);   
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode);   
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);   
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);      
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);      
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);      
@@ -649,7 +649,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-2].yyTParseTreeNode);   
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-1].yyTParseTreeNode);   
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode);   
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);   
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);      
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);      
 	  
@@ -670,7 +670,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode);   
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode);   
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);   
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);      
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);      
 	  
@@ -691,7 +691,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-2].yyTParseTreeNode);   
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-1].yyTParseTreeNode);   
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode);   
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);   
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);      
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);      
 	  
@@ -925,7 +925,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-2].yyTParseTreeNode);   
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-1].yyTParseTreeNode);   
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode);   
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);   
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);      
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);      
 	  
@@ -935,7 +935,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId(),yyv[yysp-4].yyTParseTreeNodeList);
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-1].yyTParseTreeNode);   
-					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode);   
+					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);   
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);      
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);      
 	  
@@ -976,14 +976,14 @@ namespace gudusoft.gsqlparser
 	  
 					// Two key actions in sequence become a new two-element list, in source order.
 					tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TPTNodeList)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList<gudusoft.gsqlparser.nodes.TKeyAction>)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode= tmpnode ;          
 	  
 					break;
 				case 1203:
 	  
 					tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TPTNodeList)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList<gudusoft.gsqlparser.nodes.TKeyAction>)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode= tmpnode ;          
 	  
 					break;

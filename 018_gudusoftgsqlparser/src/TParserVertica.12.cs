@@ -389,7 +389,7 @@ namespace gudusoft.gsqlparser
                 // to the factory, which is where case 353 reads it from.
                 case 331: 
                 {
-                    ((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode)
+                    ((TPTNodeList<TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode)
                         .addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode);
                     // Starts a statement list only if the first statement produced a node.
                     // Otherwise it yields null, and case 358 copes with that.
@@ -506,7 +506,7 @@ namespace gudusoft.gsqlparser
                 case 343: 
                 {
 
-                    ((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TDummy>) yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     break;
                 }

@@ -433,7 +433,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createPTNodeList((TIndices)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1468:
-                    ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList<TIndices>)yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     break;
                 case 1469:

@@ -152,7 +152,7 @@ namespace gudusoft.gsqlparser
 					 yyval.yyTParseTreeNode = nf.createPTNodeList((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 						break;
 			case 748 : // window_definition_list_rule ::= window_definition_list_rule comma_op window_definition_rule 
-					 ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
+					 ((TPTNodeList<TWindowDef>)yyv[yysp-2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 						break;
 			case 749 : //  window_definition_rule ::= window_name_rule AS window_specification_rule 
 					  // The definition built by the window specification is reused as is, and the
@@ -679,7 +679,7 @@ namespace gudusoft.gsqlparser
 					 yyval.yyTParseTreeNode = nf.createPTNodeList((TLockingClause)yyv[yysp-0].yyTParseTreeNode);
 						break;
 			case 848 : // lock_clause_list_rule ::= lock_clause_list_rule lock_clause 
-					 ((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
+					 ((TPTNodeList<TLockingClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 						break;
 			case 849 :
 					  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_LockingClause.getId(),yyv[yysp-1].yyTParseTreeNodeList);

@@ -107,7 +107,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1143: 
 				{
-					((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TAttributeOption>) yyv[yysp - 2].yyTParseTreeNode).addNode((TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				}
@@ -243,7 +243,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.references);
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3].yyTParseTreeNode);
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2].yyTParseTreeNodeList);
-					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 0].yyTParseTreeNode);
 					// Ends are applied in order from the referenced table to the key actions. If
 					// the optional column list or key actions reduced to null, the end token is
 					// left at the last part that was present.
@@ -505,7 +505,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 4].yyTParseTreeNode);
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 3].yyTParseTreeNodeList);
-					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 1].yyTParseTreeNode);
 					// Fully named foreign key: the column list is at yysp-7 and the start keyword
 					// at yysp-10. The offsets count every symbol of the rule, including the
 					// optional ones, even when those reduce to null.
@@ -524,7 +524,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.foreign_key);
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 5].yyTParseTreeNode);
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 4].yyTParseTreeNodeList);
-					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode);
+					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 2].yyTParseTreeNode);
 					// This variant has one more trailing symbol than case 1193. It ends on a
 					// closing token, so a single end call is enough and every offset shifts by
 					// one.
@@ -600,7 +600,7 @@ namespace gudusoft.gsqlparser
 				case 1204: 
 				{
 					tmpnode = nf.createPTNodeList((TKeyAction) yyv[yysp - 1].yyTParseTreeNode);
-					((TPTNodeList) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = tmpnode;
 					break;
 				}
@@ -608,7 +608,7 @@ namespace gudusoft.gsqlparser
 				case 1205: 
 				{
 					tmpnode = nf.createPTNodeList((TKeyAction) yyv[yysp - 1].yyTParseTreeNode);
-					((TPTNodeList) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TKeyAction>) tmpnode).addNode((TKeyAction) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = tmpnode;
 					break;
 				}
@@ -727,7 +727,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
-					((TPTNodeList) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
+					((TPTNodeList<TIndices>) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
 					break;
 				}
 				
@@ -737,7 +737,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
-					((TPTNodeList) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
+					((TPTNodeList<TIndices>) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
 					break;
 				}
 				
