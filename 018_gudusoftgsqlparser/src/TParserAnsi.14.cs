@@ -421,7 +421,7 @@ namespace gudusoft.gsqlparser
 	   }
 	   else if (yyruleno >= 407)
 	   {
-		  yyaction_407_539(yyruleno);
+		  // yyaction_407_539 is absent from the first commit: these rules run no action
 	   }
 	   else if (yyruleno >= 294)
 	   {

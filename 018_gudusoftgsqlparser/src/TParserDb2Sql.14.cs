@@ -329,7 +329,7 @@ namespace gudusoft.gsqlparser
             else if (yyruleno >= 810)
                 this.yyaction_810_932(yyruleno);
             else if (yyruleno >= 682)
-                this.yyaction_682_809(yyruleno);
+                { } // yyaction_682_809 is absent from the first commit: these rules run no action
             else if (yyruleno >= 545)
                 this.yyaction_545_681(yyruleno);
             else if (yyruleno >= 414)

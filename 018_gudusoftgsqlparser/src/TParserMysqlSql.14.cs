@@ -374,11 +374,11 @@ namespace gudusoft.gsqlparser
 		/// </summary>
 		internal override void yyaction(int yyruleno)
 		{
-			// The top branch has no upper bound, so any rule number of 2136 or more goes to the
+			// The top branch has no upper bound, so any rule number of 2136 or more would go to the
 			// last handler.
 			if (yyruleno >= 2136)
 			{
-				this.yyaction_2136_2252(yyruleno);
+				{ } // yyaction_2136_2252 is absent from the first commit: these rules run no action
 			}
 			else if (yyruleno >= 1886)
 			{

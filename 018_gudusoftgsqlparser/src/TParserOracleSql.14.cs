@@ -374,7 +374,7 @@ namespace gudusoft.gsqlparser
 			else if (yyruleno >= 401)
 				yyaction_401_518(yyruleno);
 			else if (yyruleno >= 269)
-				yyaction_269_400(yyruleno);
+				{ } // yyaction_269_400 is absent from the first commit: these rules run no action
 			else if (yyruleno >= 153)
 				yyaction_153_268(yyruleno);
 			else if (yyruleno >= 1)

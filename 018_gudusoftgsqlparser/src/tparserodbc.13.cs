@@ -273,7 +273,7 @@ namespace gudusoft.gsqlparser
         /// <summary>
         /// Sends each rule number to the handler that owns its range. The checks go from the
         /// highest lower bound down, so each test only needs a lower bound. For example, rule 1500
-        /// fails 1877 and 1627, passes 1378, and goes to yyaction_1378_1626. Rule numbers below 1
+        /// fails 1877 and 1627, passes 1378, and runs no action (yyaction_1378_1626 is absent). Rule numbers below 1
         /// match no branch and do nothing.
         /// </summary>
         internal override void yyaction(int yyruleno)
@@ -289,7 +289,7 @@ namespace gudusoft.gsqlparser
                 else
                 {
                     if (yyruleno >= 1378)
-                        yyaction_1378_1626(yyruleno);
+                        { } // yyaction_1378_1626 is absent from the first commit: these rules run no action
                     else
                     {
                         if (yyruleno >= 1233)
