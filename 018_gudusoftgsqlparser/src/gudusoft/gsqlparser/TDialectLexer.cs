@@ -60,8 +60,8 @@ namespace gudusoft.gsqlparser
 
 		/// <summary>
 		/// When not 0, the dollar quote that opens the body of a function, procedure or DO block is
-		/// returned with this code, the body is scanned as tokens and the same quote closes it with
-		/// this code again.
+		/// returned with this code, the body up to the same quote follows as one string constant,
+		/// and that quote is returned with this code again.
 		/// </summary>
 		protected internal int functionDelimiterCode;
 
@@ -108,6 +108,7 @@ namespace gudusoft.gsqlparser
 		private readonly List<string> operators = new List<string>(baseOperators);
 
 		private bool atLineStart;
+		private bool functionBodyScanned;
 		private int jdbcEscapeDepth;
 
 		protected TDialectLexer(EDbVendor vendor)
@@ -182,6 +183,7 @@ namespace gudusoft.gsqlparser
 			jdbcEscapeDepth = 0;
 			isReadyForFunctionBody = false;
 			isInFunctionBody = false;
+			functionBodyScanned = false;
 			functionBodyDelimiterIndex = -1;
 			functionBodyDelimiter.clear();
 			dolqstart = "";
@@ -191,14 +193,27 @@ namespace gudusoft.gsqlparser
 		{
 			yytextlen = 0;
 			yylvalstr = null;
-			char c = readc();
-			if (c == '\0' && endOfInput)
+			int code;
+			if (isInFunctionBody && !functionBodyScanned)
 			{
-				yylvalstr = "";
-				returni(0);
-				return 0;
+				functionBodyScanned = true;
+				functionbody();
 			}
-			int code = scan(c);
+			if (yytextlen > 0)
+			{
+				code = sconst;
+			}
+			else
+			{
+				char c = readc();
+				if (c == '\0' && endOfInput)
+				{
+					yylvalstr = "";
+					returni(0);
+					return 0;
+				}
+				code = scan(c);
+			}
 			yylvalstr = getyytext();
 			// A token that ends a line reads the start of the next one, so the next token is given
 			// the next line and its first column.
@@ -688,6 +703,7 @@ namespace gudusoft.gsqlparser
 					functionBodyDelimiter.remove(functionBodyDelimiterIndex);
 					functionBodyDelimiterIndex--;
 					isInFunctionBody = false;
+					functionBodyScanned = false;
 					isReadyForFunctionBody = false;
 					return functionDelimiterCode;
 				}
@@ -716,6 +732,28 @@ namespace gudusoft.gsqlparser
 			}
 			dolqstart = tag;
 			return sconst;
+		}
+
+		/// <summary>The text of a function body, up to the dollar quote that opened it.</summary>
+		private void functionbody()
+		{
+			string tag = (string)functionBodyDelimiter.get(functionBodyDelimiterIndex);
+			int matched = 0;
+			while (true)
+			{
+				char c = readc();
+				if (c == '\0' && endOfInput)
+				{
+					break;
+				}
+				matched = (c == tag[matched]) ? matched + 1 : (c == tag[0] ? 1 : 0);
+				if (matched == tag.Length)
+				{
+					yyless(yytextlen - tag.Length);
+					break;
+				}
+			}
+			dolqstart = tag;
 		}
 
 		private int number(char first)
