@@ -930,7 +930,7 @@ namespace gudusoft.gsqlparser
 									// identical layout: the name at yysp-5, the expression at
 									// yysp-3 and the type at yysp-1.
 									yyval.yyTParseTreeNode =  nf.createFunctionCall(EFunctionType.ebk,nf.createObjectName(null,null, yyv[yysp-5].yyTSourceToken));
-									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionType.functionType_cast); 
+									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionCall.fntCast); 
 									((TFunctionCall)yyval.yyTParseTreeNode).setExpr1((TExpression)yyv[yysp-3].yyTParseTreeNode);
 									((TFunctionCall)yyval.yyTParseTreeNode).setTypename((TTypeName)yyv[yysp-1].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
@@ -941,7 +941,7 @@ namespace gudusoft.gsqlparser
 				case  1900: 
 					{										
 									yyval.yyTParseTreeNode =  nf.createFunctionCall(EFunctionType.ebk,nf.createObjectName(null,null, yyv[yysp-5].yyTSourceToken));
-									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionType.functionType_cast); 
+									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionCall.fntCast); 
 									((TFunctionCall)yyval.yyTParseTreeNode).setExpr1((TExpression)yyv[yysp-3].yyTParseTreeNode);
 									((TFunctionCall)yyval.yyTParseTreeNode).setTypename((TTypeName)yyv[yysp-1].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
@@ -952,7 +952,7 @@ namespace gudusoft.gsqlparser
 				case  1901: 
 					{
 									yyval.yyTParseTreeNode 				= nf.createFunctionCall(EFunctionType.ebm,nf.createObjectName(null,null, yyv[yysp-3].yyTSourceToken));
-									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionType.functionType_extract); 
+									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionCall.fntExtract); 
 									// A null at yysp-1 means the optional part inside the
 									// parentheses was empty. The call is then left with only its
 									// name and function type.
@@ -971,7 +971,7 @@ namespace gudusoft.gsqlparser
 										}
 										else if (((TDummy)yyv[yysp-1].yyTParseTreeNode).int1 == 2)
 										{
-											((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionType.functionType_extractXML); 
+											((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionCall.fntExtractXML); 
 											((TFunctionCall)yyval.yyTParseTreeNode).setExtractXMLArg((TExpressionList)((TDummy)yyv[yysp-1].yyTParseTreeNode).node1);
 										}
 	
@@ -1022,7 +1022,7 @@ namespace gudusoft.gsqlparser
 				case  1906: 
 					{
 									yyval.yyTParseTreeNode 				= nf.createFunctionCall(EFunctionType.ebj,nf.createObjectName(null,null, yyv[yysp-3].yyTSourceToken));
-									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionType.functionType_trim); 
+									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionCall.fntTrim); 
 									((TFunctionCall)yyval.yyTParseTreeNode).setTrimArgument((TTrimArgument)yyv[yysp-1].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);

@@ -392,7 +392,7 @@ case 1241:
 #line 8092 "Db2Sql.y"
 	{
 			    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ParameterDeclaration.getId(),yyv[yysp-2].yyTParseTreeNode,yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
-			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(EParameterType.t_in);
+			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setParameterMode(EParameterMode.@in);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 		     	yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 			  }
@@ -403,7 +403,7 @@ case 1242:
 #line 8098 "Db2Sql.y"
 	{
 			    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ParameterDeclaration.getId(),yyv[yysp-2].yyTParseTreeNode,yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
-			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(EParameterType.t_out);
+			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setParameterMode(EParameterMode.@out);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 		     	yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 			  }
@@ -414,7 +414,7 @@ case 1243:
 #line 8104 "Db2Sql.y"
 	{
 			    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ParameterDeclaration.getId(),yyv[yysp-2].yyTParseTreeNode,yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
-			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(EParameterType.t_inout);
+			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setParameterMode(EParameterMode.inout);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 		     	yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 			  }
@@ -426,7 +426,7 @@ case 1244:
 #line 8110 "Db2Sql.y"
 	{
 			    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ParameterDeclaration.getId(),yyv[yysp-3].yyTParseTreeNode,yyv[yysp-2].yyTParseTreeNode,null);
-			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(EParameterType.t_noType);
+			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setParameterMode(EParameterMode.notSpecified);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTParseTreeNode);
 		     	yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			  }
@@ -448,7 +448,7 @@ case 1246:
 #line 8121 "Db2Sql.y"
 	{
 			    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ParameterDeclaration.getId(),null,yyv[yysp-2].yyTParseTreeNode,null);
-			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(EParameterType.t_noType);
+			    ((TParameterDeclaration)yyval.yyTParseTreeNode).setParameterMode(EParameterMode.notSpecified);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 		     	yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			  }

@@ -522,7 +522,7 @@ namespace gudusoft.gsqlparser
                     // CAST records the expression and the target type separately, not as an
                     // argument list. The start is the CAST keyword five back.
                     yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.cast_t, nf.createObjectName(null, null, yyv[yysp - 5].yyTSourceToken));
-                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionType.cast_t);
+                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionCall.fntCast);
                     (yyval.yyTParseTreeNode as TFunctionCall).setExpr1((TExpression)yyv[yysp - 3].yyTParseTreeNode);
                     (yyval.yyTParseTreeNode as TFunctionCall).setTypename((TTypeName)yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -530,7 +530,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 2294:
                     yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.extract_t, nf.createObjectName(null, null, yyv[yysp - 3].yyTSourceToken));
-                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionType.extract_t);
+                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionCall.fntExtract);
 
                     // The extract body is optional. When it is null, the call has only its name
                     // and span.
@@ -578,7 +578,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 2298:
                     yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.treat_t, nf.createObjectName(null, null, yyv[yysp - 5].yyTSourceToken));
-                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionType.treat_t);
+                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionCall.fntTreat);
                     (yyval.yyTParseTreeNode as TFunctionCall).setExpr1((TExpression)yyv[yysp - 3].yyTParseTreeNode);
                     (yyval.yyTParseTreeNode as TFunctionCall).setTypename((TTypeName)yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -586,7 +586,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 2299:
                     yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.trim_t, nf.createObjectName(null, null, yyv[yysp - 3].yyTSourceToken));
-                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionType.trim_t);
+                    (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionCall.fntTrim);
                     (yyval.yyTParseTreeNode as TFunctionCall).setTrimArgument((TTrimArgument)yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);

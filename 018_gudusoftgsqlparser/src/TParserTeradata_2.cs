@@ -5,6 +5,8 @@ internal partial class TParserTeradata : TCustomParser {
 
   internal partial class ht : java.lang.Object {
 
+    internal static int[] fmc;
+
     /// <summary>
     /// This static constructor fills fmc once, before ht is first used. After that the table is
     /// only read, so the parser can turn a statement kind into a small case number with one array
