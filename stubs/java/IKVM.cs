@@ -23,6 +23,7 @@ namespace IKVM.Attributes
     {
         public ModifiersAttribute(Modifiers modifiers) { Modifiers = modifiers; }
         public ModifiersAttribute(Modifiers modifiers, bool isEnum) { Modifiers = modifiers; IsEnum = isEnum; }
+        public ModifiersAttribute(int modifiers) { Modifiers = (Modifiers)modifiers; }
         public Modifiers Modifiers { get; }
         public bool IsEnum { get; }
     }
@@ -114,7 +115,7 @@ namespace IKVM.Runtime
     /// <summary>The java.lang.Class of T, as a class literal (<c>T.class</c>) gives it.</summary>
     public static class ClassLiteral<T>
     {
-        public static java.lang.Class Value => java.lang.Class.forType(typeof(T));
+        public static java.lang.Class Value => java.lang.Class.forType(typeof(T) == typeof(java.lang.String) ? typeof(string) : typeof(T));
     }
 
     public static class ByteCodeHelper

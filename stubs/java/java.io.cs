@@ -356,7 +356,7 @@ namespace java.io
             while ((n = read(buf, 0, buf.Length)) > 0) { w.write(buf, 0, n); total += n; }
             return total;
         }
-        internal TextReader ToTextReader() => this is TextReaderBacked t ? t.reader : new ReaderAdapter(this);
+        public TextReader ToTextReader() => this is TextReaderBacked t ? t.reader : new ReaderAdapter(this);
 
         private sealed class ReaderAdapter : TextReader
         {

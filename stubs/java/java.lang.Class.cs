@@ -20,6 +20,7 @@ namespace java.lang
         public static Class forType(Type t) => t == null ? null : classes.GetOrAdd(t, x => new Class(x));
         public Type ToType() => type;
         public static implicit operator Type(Class c) => c?.type;
+        public static implicit operator Class(Type t) => forType(t);
 
         public static Class forName(string name) => forName(name, true, null);
         public static Class forName(string name, bool initialize, ClassLoader loader)
@@ -106,6 +107,41 @@ namespace java.lang
         {
             if (o != null && !isInstance(o)) throw new ClassCastException("Cannot cast " + Class.forType(o.GetType()).getName() + " to " + getName());
             return o;
+        }
+
+        private const BindingFlags Declared = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
+        private const BindingFlags PublicAll = BindingFlags.Public | BindingFlags.Instance | BindingFlags.Static | BindingFlags.FlattenHierarchy;
+        public bool isMemberClass() => type.IsNested;
+        public java.lang.reflect.Method[] getDeclaredMethods() => Array.ConvertAll(Array.FindAll(type.GetMethods(Declared), m => !m.IsSpecialName), m => new java.lang.reflect.Method(m));
+        public java.lang.reflect.Method[] getMethods() => Array.ConvertAll(Array.FindAll(type.GetMethods(PublicAll), m => !m.IsSpecialName), m => new java.lang.reflect.Method(m));
+        public java.lang.reflect.Field[] getDeclaredFields() => Array.ConvertAll(type.GetFields(Declared), f => new java.lang.reflect.Field(f));
+        public java.lang.reflect.Field[] getFields() => Array.ConvertAll(type.GetFields(PublicAll), f => new java.lang.reflect.Field(f));
+        public java.lang.reflect.Method getMethod(string name, params Class[] parameterTypes) => FindMethod(type.GetMethods(PublicAll), name, parameterTypes);
+        public java.lang.reflect.Method getDeclaredMethod(string name, params Class[] parameterTypes) => FindMethod(type.GetMethods(Declared), name, parameterTypes);
+        private java.lang.reflect.Method FindMethod(MethodInfo[] ms, string name, Class[] ps)
+        {
+            foreach (var m in ms)
+            {
+                if (m.Name != name) continue;
+                var mp = m.GetParameters();
+                if (mp.Length != (ps?.Length ?? 0)) continue;
+                bool ok = true;
+                for (int i = 0; i < mp.Length && ok; i++) ok = mp[i].ParameterType == ps[i].type;
+                if (ok) return new java.lang.reflect.Method(m);
+            }
+            throw new NoSuchMethodException(getName() + "." + name);
+        }
+        public java.lang.reflect.Field getDeclaredField(string name)
+        {
+            var f = type.GetField(name, Declared);
+            if (f == null) throw new NoSuchFieldException(name);
+            return new java.lang.reflect.Field(f);
+        }
+        public java.lang.reflect.Field getField(string name)
+        {
+            var f = type.GetField(name, PublicAll);
+            if (f == null) throw new NoSuchFieldException(name);
+            return new java.lang.reflect.Field(f);
         }
 
         public object newInstance()

@@ -245,6 +245,9 @@ namespace java.lang
         public override bool equals(object o) => o is Boolean b && b.value == value;
         public override int hashCode() => hashCode(value);
         public override string toString() => toString(value);
+        public static implicit operator bool(Boolean b) => b.value;
+        public static implicit operator Boolean(bool b) => valueOf(b);
+        public static implicit operator Boolean(bool? b) => b == null ? null : valueOf(b.Value);
     }
 
     [Serializable]

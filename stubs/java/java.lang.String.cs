@@ -7,8 +7,10 @@ using global::System.Text;
 
 namespace java.lang
 {
-    public static class String
+    /// <summary>Java's String methods over .NET strings (a Java string is a .NET string; this class only holds the helpers).</summary>
+    public sealed class String
     {
+        private String() { }
         public static readonly java.util.Comparator CASE_INSENSITIVE_ORDER = new CaseInsensitiveComparator();
 
         private sealed class CaseInsensitiveComparator : Object, java.util.Comparator

@@ -188,10 +188,11 @@ namespace java.lang
     /// <summary>Java's Cloneable: a marker that a class allows clone().</summary>
     public struct Cloneable
     {
-        private object obj;
+        /// <summary>The object this ghost reference stands for (the bridge's own field name).</summary>
+        public object __n419d09ce27d40ccf8a2fb2a7;
         public interface __Interface { }
-        public static Cloneable Cast(object o) => new Cloneable { obj = o };
-        public object ToObject() => obj;
+        public static Cloneable Cast(object o) => new Cloneable { __n419d09ce27d40ccf8a2fb2a7 = o };
+        public object ToObject() => __n419d09ce27d40ccf8a2fb2a7;
     }
 
     public sealed class Void : Object { private Void() { } public static readonly Class TYPE = Class.forType(typeof(void)); }

@@ -238,7 +238,7 @@ namespace java.lang.reflect
     public class Method : JObject
     {
         private readonly MethodInfo m;
-        internal Method(MethodInfo m) { this.m = m; }
+        public Method(MethodInfo m) { this.m = m; }
         public string getName() => m.Name;
         public Class getReturnType() => Class.forType(m.ReturnType);
         public Class[] getParameterTypes() => global::System.Array.ConvertAll(m.GetParameters(), p => Class.forType(p.ParameterType));
@@ -246,6 +246,7 @@ namespace java.lang.reflect
         public Class getDeclaringClass() => Class.forType(m.DeclaringType);
         public int getModifiers() => (m.IsPublic ? Modifier.PUBLIC : 0) | (m.IsPrivate ? Modifier.PRIVATE : 0) | (m.IsStatic ? Modifier.STATIC : 0) | (m.IsAbstract ? Modifier.ABSTRACT : 0);
         public void setAccessible(bool b) { }
+        public MethodInfo ToMethodInfo() => m;
         public object invoke(object target, params object[] args)
         {
             try { return m.Invoke(target, args); }
@@ -257,7 +258,7 @@ namespace java.lang.reflect
     public class Field : JObject
     {
         private readonly FieldInfo f;
-        internal Field(FieldInfo f) { this.f = f; }
+        public Field(FieldInfo f) { this.f = f; }
         public string getName() => f.Name;
         public Class getType() => Class.forType(f.FieldType);
         public Class getDeclaringClass() => Class.forType(f.DeclaringType);

@@ -51,6 +51,7 @@ namespace java.sql
         void setQueryTimeout(int seconds);
         void setFetchSize(int rows);
         void setMaxRows(int max);
+        Connection getConnection();
     }
 
     public interface PreparedStatement : Statement
@@ -148,6 +149,9 @@ namespace java.sql
         public static void registerDriver(Driver d) { lock (drivers) drivers.add(d); }
         public static void deregisterDriver(Driver d) { lock (drivers) drivers.remove(d); }
         public static Connection getConnection(string url) => getConnection(url, new java.util.Properties());
+        public static Connection getConnection(string url, ikvm.@internal.CallerID callerID) => getConnection(url);
+        public static Connection getConnection(string url, java.util.Properties info, ikvm.@internal.CallerID callerID) => getConnection(url, info);
+        public static Connection getConnection(string url, string user, string password, ikvm.@internal.CallerID callerID) => getConnection(url, user, password);
         public static Connection getConnection(string url, string user, string password)
         {
             var p = new java.util.Properties();

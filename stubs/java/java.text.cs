@@ -117,19 +117,29 @@ namespace java.text
         protected override string FormatNumber(double d) => base.FormatNumber(d * 100) + "%";
     }
 
+    public abstract class DateFormat : Format
+    {
+        public const int FULL = 0, LONG = 1, MEDIUM = 2, SHORT = 3, DEFAULT = 2;
+        /// <summary>The date style's pattern for the default (US) locale.</summary>
+        public static DateFormat getDateInstance(int style) => new SimpleDateFormat(style == SHORT ? "M/d/yy" : style == MEDIUM ? "MMM d, yyyy" : style == LONG ? "MMMM d, yyyy" : "EEEE, MMMM d, yyyy");
+        public static DateFormat getDateInstance() => getDateInstance(DEFAULT);
+        public static DateFormat getDateTimeInstance() => new SimpleDateFormat("MMM d, yyyy h:mm:ss a");
+        public string format(java.util.Date d) => Format1(d);
+        public abstract java.util.Date parse(string s);
+    }
+
     /// <summary>Java date patterns (yyyy, MM, dd, HH, mm, ss, SSS, EEE, a, z) over DateTime.</summary>
-    public class SimpleDateFormat : Format
+    public class SimpleDateFormat : DateFormat
     {
         private readonly string pattern;
         public SimpleDateFormat(string pattern) { this.pattern = pattern; }
         public SimpleDateFormat(string pattern, java.util.Locale l) { this.pattern = pattern; }
-        public string format(java.util.Date d) => Format1(d);
         internal override string Format1(object o)
         {
             DateTime t = o is java.util.Date d ? d.ToDateTime() : o is Number n ? new java.util.Date(n.longValue()).ToDateTime() : throw new IllegalArgumentException("Cannot format given Object as a Date");
             return t.ToString(NetPattern(), CultureInfo.InvariantCulture);
         }
-        public java.util.Date parse(string s)
+        public override java.util.Date parse(string s)
         {
             if (DateTime.TryParseExact(s, NetPattern(), CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime t))
                 return new java.util.Date((t.ToUniversalTime().Ticks - 621355968000000000L) / 10000L);

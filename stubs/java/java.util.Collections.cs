@@ -229,9 +229,17 @@ namespace java.util
 
     /// <summary>A resizable array list, over a .NET List.</summary>
     [Serializable]
-    public class ArrayList : AbstractList, RandomAccess, Cloneable.__Interface
+    public class ArrayList : AbstractList, RandomAccess, Cloneable.__Interface, global::System.Runtime.Serialization.ISerializable
     {
         internal List<object> items;
+        protected ArrayList(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            items = new List<object>((object[])info.GetValue("elementData", typeof(object[])));
+        }
+        public virtual void GetObjectData(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context)
+        {
+            info.AddValue("elementData", items.ToArray());
+        }
         public ArrayList() { items = new List<object>(); }
         public ArrayList(int capacity)
         {

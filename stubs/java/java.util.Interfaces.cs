@@ -208,6 +208,7 @@ namespace java.util
     public interface Comparator
     {
         int compare(object a, object b);
+        bool equals(object obj);
 
         public static class __DefaultMethods
         {

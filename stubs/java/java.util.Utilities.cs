@@ -433,6 +433,61 @@ namespace java.util
     }
 }
 
+namespace java.util
+{
+    /// <summary>A calendar over the local time zone, with Java's field numbers.</summary>
+    public class Calendar : JObject, Cloneable.__Interface
+    {
+        public const int ERA = 0, YEAR = 1, MONTH = 2, WEEK_OF_YEAR = 3, DATE = 5, DAY_OF_MONTH = 5, DAY_OF_YEAR = 6, DAY_OF_WEEK = 7,
+            AM_PM = 9, HOUR = 10, HOUR_OF_DAY = 11, MINUTE = 12, SECOND = 13, MILLISECOND = 14;
+        private DateTime t;
+        protected Calendar() { t = DateTime.Now; }
+        public static Calendar getInstance() => new Calendar();
+        public static Calendar getInstance(Locale l) => new Calendar();
+        public int get(int field)
+        {
+            switch (field)
+            {
+                case YEAR: return t.Year;
+                case MONTH: return t.Month - 1;
+                case DAY_OF_MONTH: return t.Day;
+                case DAY_OF_YEAR: return t.DayOfYear;
+                case DAY_OF_WEEK: return (int)t.DayOfWeek + 1;
+                case AM_PM: return t.Hour < 12 ? 0 : 1;
+                case HOUR: return t.Hour % 12;
+                case HOUR_OF_DAY: return t.Hour;
+                case MINUTE: return t.Minute;
+                case SECOND: return t.Second;
+                case MILLISECOND: return t.Millisecond;
+            }
+            throw new ArrayIndexOutOfBoundsException(field);
+        }
+        public void set(int field, int value) => add(field, value - get(field));
+        public void set(int year, int month, int date) { t = new DateTime(1, 1, 1, t.Hour, t.Minute, t.Second, t.Millisecond).AddYears(year - 1).AddMonths(month).AddDays(date - 1); }
+        public void add(int field, int amount)
+        {
+            switch (field)
+            {
+                case YEAR: t = t.AddYears(amount); break;
+                case MONTH: t = t.AddMonths(amount); break;
+                case DAY_OF_MONTH: case DAY_OF_YEAR: case DAY_OF_WEEK: t = t.AddDays(amount); break;
+                case HOUR: case HOUR_OF_DAY: t = t.AddHours(amount); break;
+                case MINUTE: t = t.AddMinutes(amount); break;
+                case SECOND: t = t.AddSeconds(amount); break;
+                case MILLISECOND: t = t.AddMilliseconds(amount); break;
+                default: throw new ArrayIndexOutOfBoundsException(field);
+            }
+        }
+        public Date getTime() => new Date(getTimeInMillis());
+        public void setTime(Date d) { t = d.ToDateTime(); }
+        public long getTimeInMillis() => (t.ToUniversalTime().Ticks - 621355968000000000L) / 10000L;
+        public void setTimeInMillis(long ms) { t = new Date(ms).ToDateTime(); }
+        public bool before(object o) => o is Calendar c && t < c.t;
+        public bool after(object o) => o is Calendar c && t > c.t;
+        public virtual object clone() => MemberwiseClone();
+    }
+}
+
 namespace java.util.stream
 {
     /// <summary>A sequential stream over a snapshot of the elements.</summary>
@@ -458,6 +513,30 @@ namespace java.util.stream
         public Optional findAny() => findFirst();
         public object[] toArray() => global::System.Linq.Enumerable.ToArray(items);
         public object collect(Collector c) => c.Collect(items);
+        public IntStream mapToInt(java.util.function.ToIntFunction f) => new IntStream(System.Linq.Enumerable.Select(items, o => f.applyAsInt(o)));
+        public Iterator iterator() => new ArrayList(Arrays.asList(toArray())).iterator();
+        public void close() { }
+    }
+
+    /// <summary>A sequential stream of ints.</summary>
+    public class IntStream : JObject
+    {
+        private readonly IEnumerable<int> items;
+        internal IntStream(IEnumerable<int> items) { this.items = items; }
+        public int sum() => System.Linq.Enumerable.Sum(items);
+        public long count() => System.Linq.Enumerable.LongCount(items);
+        public int[] toArray() => System.Linq.Enumerable.ToArray(items);
+        public OptionalInt max() { bool any = false; int m = 0; foreach (int i in items) { if (!any || i > m) m = i; any = true; } return new OptionalInt(any, m); }
+        public OptionalInt min() { bool any = false; int m = 0; foreach (int i in items) { if (!any || i < m) m = i; any = true; } return new OptionalInt(any, m); }
+    }
+
+    public sealed class OptionalInt : JObject
+    {
+        private readonly bool present; private readonly int value;
+        internal OptionalInt(bool present, int value) { this.present = present; this.value = value; }
+        public bool isPresent() => present;
+        public int getAsInt() => present ? value : throw new NoSuchElementException("No value present");
+        public int orElse(int other) => present ? value : other;
     }
 
     public class Collector : JObject

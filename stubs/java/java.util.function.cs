@@ -55,6 +55,16 @@ namespace java.util.function
     public interface BiConsumer
     {
         void accept(object t, object u);
+        public static class __DefaultMethods
+        {
+            public static BiConsumer andThen(BiConsumer c, BiConsumer after) => new Both(c, after);
+            private sealed class Both : Object, BiConsumer
+            {
+                private readonly BiConsumer a, b;
+                internal Both(BiConsumer a, BiConsumer b) { this.a = a; this.b = b; }
+                public void accept(object t, object u) { a.accept(t, u); b.accept(t, u); }
+            }
+        }
     }
     public interface Supplier
     {
