@@ -42,7 +42,7 @@ namespace IKVM.Attributes
     {
         public HideFromJavaAttribute() { }
         public HideFromJavaAttribute(HideFromJavaFlags flags) { Flags = flags; }
-        public HideFromJavaFlags Flags { get; } = HideFromJavaFlags.All;
+        public HideFromJavaFlags Flags { get; set; } = HideFromJavaFlags.All;
     }
 
     [AttributeUsage(AttributeTargets.All)]

@@ -247,6 +247,20 @@ namespace java.lang.reflect
         public int getModifiers() => (m.IsPublic ? Modifier.PUBLIC : 0) | (m.IsPrivate ? Modifier.PRIVATE : 0) | (m.IsStatic ? Modifier.STATIC : 0) | (m.IsAbstract ? Modifier.ABSTRACT : 0);
         public void setAccessible(bool b) { }
         public MethodInfo ToMethodInfo() => m;
+        /// <summary>The annotation of the given type on this method: the attribute that the annotation
+        /// interface names in its AnnotationAttribute (or one that implements the interface).</summary>
+        public object getAnnotation(Class annotationClass)
+        {
+            Type iface = annotationClass.ToType();
+            string attrName = iface.GetCustomAttribute<IKVM.Attributes.AnnotationAttributeAttribute>(false)?.AttributeType;
+            foreach (object a in m.GetCustomAttributes(true))
+            {
+                if (iface.IsInstanceOfType(a)) return a;
+                if (attrName != null && a.GetType().FullName == attrName.Replace('$', '+')) return a;
+            }
+            return null;
+        }
+        public bool isAnnotationPresent(Class annotationClass) => getAnnotation(annotationClass) != null;
         public object invoke(object target, params object[] args)
         {
             try { return m.Invoke(target, args); }

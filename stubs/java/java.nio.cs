@@ -94,6 +94,33 @@ namespace java.nio.channels
     {
         private readonly FileStream fs;
         internal FileChannel(FileStream fs) { this.fs = fs; }
+        public static FileChannel open(java.nio.file.Path path, params java.nio.file.OpenOption[] options)
+        {
+            bool write = Array.IndexOf(options, java.nio.file.StandardOpenOption.WRITE) >= 0 || Array.IndexOf(options, java.nio.file.StandardOpenOption.APPEND) >= 0;
+            bool create = Array.IndexOf(options, java.nio.file.StandardOpenOption.CREATE) >= 0;
+            try
+            {
+                return new FileChannel(new FileStream(path.toString(), create ? FileMode.OpenOrCreate : FileMode.Open, write ? FileAccess.ReadWrite : FileAccess.Read, FileShare.ReadWrite));
+            }
+            catch (FileNotFoundException) { throw new java.nio.file.NoSuchFileException(path.toString()); }
+            catch (DirectoryNotFoundException) { throw new java.nio.file.NoSuchFileException(path.toString()); }
+            catch (global::System.IO.IOException e) { throw new java.io.IOException(e.Message, e); }
+        }
+        /// <summary>Reads into the buffer's remaining space; -1 at end of file.</summary>
+        public int read(java.nio.ByteBuffer dst)
+        {
+            int n = fs.Read(dst.array(), dst.position(), dst.remaining());
+            if (n <= 0) return dst.remaining() == 0 ? 0 : -1;
+            dst.position(dst.position() + n);
+            return n;
+        }
+        public int write(java.nio.ByteBuffer src)
+        {
+            int n = src.remaining();
+            fs.Write(src.array(), src.position(), n);
+            src.position(src.position() + n);
+            return n;
+        }
         public long size() => fs.Length;
         public long position() => fs.Position;
         public long transferTo(long position, long count, FileChannel target)
