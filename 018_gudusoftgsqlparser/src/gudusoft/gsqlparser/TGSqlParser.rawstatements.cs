@@ -13,6 +13,55 @@ namespace gudusoft.gsqlparser
 	public partial class TGSqlParser : java.lang.Object
 	{
 		/// <summary>
+		/// The case of the constructor's switch for each vendor (by ordinal), which picks the
+		/// vendor's lexer and parser. 0, for a vendor with no case of its own, takes the default
+		/// (SQL Server's).
+		/// </summary>
+		internal class DbVendorSwitchMap
+		{
+			internal static int[] caseNumbers;
+
+			static DbVendorSwitchMap()
+			{
+				caseNumbers = new int[EDbVendor.values().Length];
+				caseNumbers[EDbVendor.dbvmssql.ordinal()] = 1;
+				caseNumbers[EDbVendor.dbvazuresql.ordinal()] = 2;
+				caseNumbers[EDbVendor.dbvaccess.ordinal()] = 3;
+				caseNumbers[EDbVendor.dbvsybase.ordinal()] = 4;
+				caseNumbers[EDbVendor.dbvinformix.ordinal()] = 5;
+				caseNumbers[EDbVendor.dbvoracle.ordinal()] = 6;
+				caseNumbers[EDbVendor.dbvdb2.ordinal()] = 7;
+				caseNumbers[EDbVendor.dbvmysql.ordinal()] = 8;
+				caseNumbers[EDbVendor.dbvteradata.ordinal()] = 9;
+				caseNumbers[EDbVendor.dbvpostgresql.ordinal()] = 10;
+				caseNumbers[EDbVendor.dbvredshift.ordinal()] = 11;
+				caseNumbers[EDbVendor.dbvgreenplum.ordinal()] = 12;
+				caseNumbers[EDbVendor.dbvmdx.ordinal()] = 13;
+				caseNumbers[EDbVendor.dbvnetezza.ordinal()] = 14;
+				caseNumbers[EDbVendor.dbvhive.ordinal()] = 15;
+				caseNumbers[EDbVendor.dbvimpala.ordinal()] = 16;
+				caseNumbers[EDbVendor.dbvhana.ordinal()] = 17;
+				caseNumbers[EDbVendor.dbvdax.ordinal()] = 18;
+				caseNumbers[EDbVendor.dbvodbc.ordinal()] = 19;
+				caseNumbers[EDbVendor.dbvvertica.ordinal()] = 20;
+				caseNumbers[EDbVendor.dbvopenedge.ordinal()] = 21;
+				caseNumbers[EDbVendor.dbvcouchbase.ordinal()] = 22;
+				caseNumbers[EDbVendor.dbvsnowflake.ordinal()] = 23;
+				caseNumbers[EDbVendor.dbvbigquery.ordinal()] = 24;
+				caseNumbers[EDbVendor.dbvclickhouse.ordinal()] = 25;
+				caseNumbers[EDbVendor.dbvansi.ordinal()] = 26;
+				caseNumbers[EDbVendor.dbvgeneric.ordinal()] = 27;
+				caseNumbers[EDbVendor.dbvsoql.ordinal()] = 28;
+				caseNumbers[EDbVendor.dbvsparksql.ordinal()] = 29;
+				caseNumbers[EDbVendor.dbvathena.ordinal()] = 30;
+				caseNumbers[EDbVendor.dbvpresto.ordinal()] = 31;
+				caseNumbers[EDbVendor.dbvtrino.ordinal()] = 32;
+				caseNumbers[EDbVendor.dbvdatabricks.ordinal()] = 33;
+				caseNumbers[EDbVendor.dbvgaussdb.ordinal()] = 34;
+			}
+		}
+
+		/// <summary>
 		/// Hands the lexer the text to read: the file named by sqlfilename, else the stream given to
 		/// setSqlInputStream, else sqltext. A byte order mark chooses the charset of a file or stream,
 		/// else the one given to setSqlCharset is used. The token list, statements and errors of an
