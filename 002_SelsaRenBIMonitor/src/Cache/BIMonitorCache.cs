@@ -359,7 +359,7 @@ namespace SelsaRen.BIMonitor.Cache
 			return allMissingConfigs;
 		}
 
-		public IEnumerable<MonitorMeasurementConfig> GetMissingConfigForSource(Guid sourceId, MeasurementGroup group, bool forceEnabled, bool isDeviceConfig = false, IEnumerable<MonitorDevices> devices = null, bool isGroupConfig = false)
+		public IEnumerable<MonitorMeasurementConfig> GetMissingConfigForSource(Guid sourceId, MeasurementGroup group, bool forceEnabled = true, bool isDeviceConfig = false, IEnumerable<MonitorDevices> devices = null, bool isGroupConfig = false)
 		{
 			Guid parentId = GetParentId(sourceId, true);
 

@@ -1,7 +1,5 @@
 using SelsaRen.BIMonitor.Cache;
 using SelsaRen.BIMonitor.Crd.Api;
-using SelsaRen.BIMonitor.Database;
-using SelsaRen.BIMonitor.Helpers;
 using SelsaRen.BIMonitor.Shared;
 using SelsaRen.BIMonitor.Shared.Classes;
 using SelsaRen.BIMonitor.Shared.Poco;

@@ -1,16 +1,11 @@
 #region 'Using' Directives
 
 using SelsaRen.BIMonitor.Cache;
-using SelsaRen.BIMonitor.Core.Countries;
-using SelsaRen.BIMonitor.Core.User;
 using SelsaRen.BIMonitor.Crd;
 using SelsaRen.BIMonitor.Crd.Api;
 using SelsaRen.BIMonitor.Shared.Poco;
 using SelsaRen.BIMonitor.Shared.Types;
-using SelsaRen.Common.Shared.Enums;
-using SelsaRen.Common.Shared.Interfaces;
 using SelsaRen.Common.Logging;
-using SelsaRen.Monitoring.Core.Caching.CacheImplementations;
 using SelsaRen.Monitoring.Core.Communication;
 using SelsaRen.Monitoring.Shared.Poco;
 using MonitorMeasurementConfig = SelsaRen.Monitoring.Shared.Poco.MonitorMeasurementConfig;
@@ -24,30 +19,10 @@ using System.DirectoryServices.AccountManagement;
 using System.Linq;
 using System.Net.Sockets;
 using SelsaRen.BIMonitor.Shared.Interfaces;
-using SelsaRen.BIMonitor.Shared.Extensions;
-using SelsaRen.BIMonitor.Shared.Caching;
-using SelsaRen.Monitoring.Shared.Caching;
-using SelsaRen.BIMonitor.Core.Database;
-using SelsaRen.BIMonitor.Core.Service;
-using SelsaRen.BIMonitor.Core.Enums;
-using SelsaRen.BIMonitor.Crd.Api.Resources;
-using SelsaRen.BIMonitor.Communication.Resources;
-using SelsaRen.BIMonitor.Core.Object.Implementations;
-using SelsaRen.BIMonitor.Core.SensorConfig;
-using SelsaRen.BIMonitor.Core.Tree;
 using BIMonitorCache = SelsaRen.BIMonitor.Cache.BIMonitorCache;
-using SelsaRen.BIMonitor.Core.ConfigurationSupport;
-using SelsaRen.BIMonitor.Shared.Caching.CacheImplementations;
-using SelsaRen.Monitoring.Shared.Enums;
-using SelsaRen.Monitoring.Shared.Configuration;
 using SelsaRen.Monitoring.Core.Classes;
 using SelsaRen.BIMonitor.Shared.Classes;
-using SelsaRen.BIMonitor.Shared.Extensions.Data;
-using Objsys.Asn1.Runtime;
 using GroupingTreeItem = SelsaRen.Monitoring.Core.Classes.GroupingTreeItem;
-using SelsaRen.BIMonitor.Core.Object;
-using SelsaRen.BIMonitor.Core.Sensor;
-using SelsaRen.Monitoring.Core.Sensor;
 
 #endregion
 

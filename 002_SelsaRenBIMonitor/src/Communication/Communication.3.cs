@@ -6,18 +6,13 @@ using SelsaRen.BIMonitor.Crd.Api;
 using SelsaRen.BIMonitor.Shared;
 using SelsaRen.BIMonitor.Shared.Poco;
 using SelsaRen.BIMonitor.Shared.Types;
-using SelsaRen.BIMonitor.Shared.Types.Monitor.Config;
 using SelsaRen.BIMonitor.Shared;
-using SelsaRen.BIMonitor.Types.Monitor.Config;
 using SelsaRen.Common.Logging;
 using SelsaRen.Monitoring.Core.Cache;
 using SelsaRen.Monitoring.Core.Communication;
 using SelsaRen.Monitoring.Shared.Poco;
 using SelsaRen.Monitoring.Shared.Types;
-using SelsaRen.Monitoring.Shared.Types.Enums;
-using SelsaRen.Monitoring.Shared.Types.Monitor.Config;
 using SelsaRen.Monitoring.SNMP;
-using SelsaRen.Monitoring.Types.Monitor.Config;
 
 namespace SelsaRen.BIMonitor.Communication
 {
@@ -73,8 +68,8 @@ namespace SelsaRen.BIMonitor.Communication
                     AlertThresholdValueHigh = currentServiceConfig.AlertThresholdValueHigh,
                     Period = currentServiceConfig.Period,
                     Enabled = enableConfig ? currentServiceConfig.Enabled : false,
-                    Config = measurement.Group == (int)MonitorGroupEnum.ExtendedPerformanceMetricCounters ||
-                             measurement.Group == (int)MonitorGroupEnum.ExtendedApplicationLogCounters,
+                    Config = measurement.Group == (int)MeasurementGroup.ExtendedPerformanceMetricCounters ||
+                             measurement.Group == (int)MeasurementGroup.ExtendedApplicationLogCounters,
                     AlertActionProfileId = null,
                     AlertUsingBaselines = currentServiceConfig.AlertUsingBaselines
                 };
@@ -139,7 +134,7 @@ namespace SelsaRen.BIMonitor.Communication
                  i => (
                          (i.SourceId == sourceId) ||
                          (i.Config == false && i.SourceId == parentId) ||
-                         (i.Config == true && i.SourceId == parentId && measurements.Single((j => j.Id == i.MeasurementId)).Type == (int)MonitorMeasurementTypeEnum.Category)
+                         (i.Config == true && i.SourceId == parentId && measurements.Single((j => j.Id == i.MeasurementId)).Type == (int)MeasurementType.Category)
                      )).ToList();
                 List<Guid> categoryids = measurements.Where(x => category.Contains((MeasurementType)x.Type)).Select(x => x.Id).ToList();
 
@@ -249,7 +244,7 @@ namespace SelsaRen.BIMonitor.Communication
                     result.AddRange(configs.Where((i =>
                                     (i.SourceId == sourceId) ||
                                     (i.Config == false && i.SourceId == parentId) ||
-                                    (i.Config == true && i.SourceId == parentId && measurements.Single((j => j.Id == i.MeasurementId)).Type == (int)MonitorMeasurementTypeEnum.Category)
+                                    (i.Config == true && i.SourceId == parentId && measurements.Single((j => j.Id == i.MeasurementId)).Type == (int)MeasurementType.Category)
                                  )));
                 }
                 return result;
@@ -299,7 +294,7 @@ namespace SelsaRen.BIMonitor.Communication
                     BIMonitorCache.Instance.Measurments.GetById(childConfig.MeasurementId);
                 //there is change only on measurement that is enabled.
                 if (configChangedValues.Where(i => i.Item1 == nameof(MonitorMeasurementConfig.Enabled) && ((bool)i.Item2)).Count() > 0
-                    && (currentMeasurement.Type != (int)MonitorMeasurementTypeEnum.Category) && (currentMeasurement.Type != (int)MonitorMeasurementTypeEnum.Baseline))
+                    && (currentMeasurement.Type != (int)MeasurementType.Category) && (currentMeasurement.Type != (int)MeasurementType.Baseline))
                 {
                     MonitorService serviceOfMeasurement = BIMonitorCache.Instance.Services.GetById(childConfig.SourceId);
                     if (serviceOfMeasurement != null)

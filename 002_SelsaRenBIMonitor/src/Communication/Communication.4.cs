@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SelsaRen.BIMonitor.Cache;
-using SelsaRen.BIMonitor.Monitoring.Business;
-using SelsaRen.BIMonitor.Monitoring.Business.Helpers;
 using SelsaRen.BIMonitor.Shared.Poco;
 using SelsaRen.Common.Logging;
 using SelsaRen.Monitoring.Core.Cache;
@@ -14,7 +12,6 @@ using SelsaRen.Monitoring.Shared.Poco;
 using System.Net;
 using System.Net.Sockets;
 using SelsaRen.Activation;
-using SelsaRen.BIMonitor.Communication.HelperClasses;
 using SelsaRen.BIMonitor.Crd.Api;
 
 namespace SelsaRen.BIMonitor.Communication

@@ -12,8 +12,6 @@ using SelsaRen.Monitoring.Core.Sql;
 using System.Data.SqlClient;
 using System.Transactions;
 using SelsaRen.Monitoring.Core.Cache;
-using SelsaRen.BIMonitor.Core.Repository.Api;
-using SelsaRen.BIMonitor.Shared.Constants;
 using SelsaRen.Common.Logging;
 using SelsaRen.Monitoring.Core.Classes;
 using SelsaRen.Monitoring.Shared.Classes;
@@ -22,7 +20,6 @@ using SelsaRen.Monitoring.Shared.Types;
 using Dapper;
 using SelsaRen.Activation;
 using SelsaRen.Activation.ActivationManagers;
-using SelsaRen.BIMonitor.Core.Exceptions;
 using SelsaRen.BIMonitor.Crd.Api;
 using System.Net;
 using System.Threading.Tasks;
@@ -32,16 +29,11 @@ using System.DirectoryServices.AccountManagement;
 using SelsaRen.Monitoring.Shared;
 using HubActionResult = SelsaRen.Monitoring.Shared.Classes.HubActionResult;
 using HubActionResultCode = SelsaRen.Monitoring.Shared.Classes.HubActionResultCode;
-using SelsaRen.Monitoring.SNMP.Classes;
 
 namespace SelsaRen.BIMonitor.Communication
 {
-    public class Communication : BaseCommunication
+    public partial class Communication : BaseCommunication
     {
-        #region Fields
-
-        public static Communication Instance { get; } = new Communication();
-        #endregion
 
         /// <summary>
         /// Returns the source ids of every service whose parent is groupId, plus those found by

@@ -14,17 +14,6 @@ namespace SelsaRen.BIMonitor.Communication
 {
     public partial class Communication : BaseCommunication
     {
-        /// <summary>
-        /// Set privately in this class and unset in the code shown, so callers must wait until it
-        /// is assigned elsewhere in the class.
-        /// </summary>
-        public static Communication Instance
-        {
-            get;
-            private set;
-        }
-
-
         public List<object[]> FetchData(string sqlQuery, Dictionary<string, object> reportParameters, bool addHeaderRow)
         {
             return MonitorDataManager.FetchData(sqlQuery, reportParameters, addHeaderRow);

@@ -137,7 +137,7 @@ namespace SelsaRen.BIMonitor.Communication
                         // The databases are inserted before their configs so that each config
                         // created for db.Id refers to a source already in the cache.
                         BIMonitorCache.Instance.InsertInto(dbsToAdd);
-                        dbsToAdd.ToList().ForEach(db => { BIMonitorCache.Instance.InsertInto(BIMonitorCache.Instance.GetMissingConfigForSource(db.Id, MeasurementGroup.DatabasePerformance)); });
+                        dbsToAdd.ToList().ForEach(db => { BIMonitorCache.Instance.InsertInto(BIMonitorCache.Instance.GetMissingConfigForSource(db.Id, MeasurementGroup.Databases)); });
                         scope.Complete();
                     }
 
@@ -336,7 +336,7 @@ namespace SelsaRen.BIMonitor.Communication
                         // Each new object gets the default ObjectPerformance config inside the
                         // same scope, so an object is never kept in the cache without its metric
                         // settings.
-                        objectsToAdd.ToList().ForEach(o => { BIMonitorCache.Instance.InsertInto(BIMonitorCache.Instance.GetMissingConfigForSource(o.Id, MeasurementGroup.ObjectPerformance)); });
+                        objectsToAdd.ToList().ForEach(o => { BIMonitorCache.Instance.InsertInto(BIMonitorCache.Instance.GetMissingConfigForSource(o.Id, MeasurementGroup.Objects)); });
                         scope.Complete();
                     }
 

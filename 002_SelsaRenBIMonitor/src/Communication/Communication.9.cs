@@ -375,7 +375,7 @@ namespace SelsaRen.BIMonitor.Communication
                     var service = BIMonitorCache.Instance.Services.GetById(source);
 
                     // When no service matches the id, the Azure flag defaults to false.
-                    string machine = sourceDesc.ResolveSourceName(fullname, showServerName, service?.IsAzureService ?? false);
+                    string machine = sourceDesc.ResolveSourceName(!fullname, showServerName, service?.IsAzureService ?? false);
                     result.Add(sourceDesc.Id, machine);
                 });
                 return result;

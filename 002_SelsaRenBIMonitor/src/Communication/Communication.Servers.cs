@@ -64,7 +64,7 @@ namespace SelsaRen.BIMonitor.Communication
 
             foreach (var baselineConfig in baselineCoonfigDatas)
             {
-                BIMonitorCache.Instance.Delete(baselineConfig.Id);
+                BIMonitorCache.Instance.Delete<MonitorBaselineConfig>(baselineConfig.Id);
             }
 
             
@@ -339,7 +339,7 @@ namespace SelsaRen.BIMonitor.Communication
                         else
                         {
                             string version = GetServiceVersion(service);
-                            service.ServiceVersion = version.ServiceVersion();
+                            service.ServiceVersion = ServicesHelpers.ServiceVersion(version);
                         }
                     }
 

@@ -128,7 +128,6 @@ namespace SelsaRen.BIMonitor.Shared.Types
         DatabaseAgent = 89,
         DatabaseCacheMemory = 90,
         DatabaseEngine = 91,
-        DatabasePerformance = 92,
         DatabaseProcessing = 93,
         Files = 94,
         IntegrationServices = 95,
@@ -142,7 +141,6 @@ namespace SelsaRen.BIMonitor.Shared.Types
         MultidimensionalModels = 103,
         OSResourceUsage = 104,
         OSResources = 105,
-        ObjectPerformance = 106,
         OperatingSystem = 107,
         Packages = 108,
         Pdf = 109,
@@ -173,6 +171,8 @@ namespace SelsaRen.BIMonitor.Shared.Types
         StorageEngineQueryCacheHits = 134,
         StorageSpace = 135,
         TabularModels = 136,
-        Windows = 137
+        Windows = 137,
+        ExtendedPerformanceMetricCounters = 138,
+        ExtendedApplicationLogCounters = 139
     }
 }

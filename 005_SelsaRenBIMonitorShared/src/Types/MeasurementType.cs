@@ -51,6 +51,8 @@ namespace SelsaRen.BIMonitor.Shared.Types
         Storage = 28,
         SystemConfiguration = 29,
         Universal = 30,
-        Windows = 31
+        Windows = 31,
+        Category = 32,
+        Baseline = 33
     }
 }

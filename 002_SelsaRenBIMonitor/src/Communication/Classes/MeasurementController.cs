@@ -16,6 +16,7 @@ using SelsaRen.Monitoring.Core.Sources;
 using SelsaRen.Monitoring.Core.Wmi;
 using SelsaRen.Monitoring.Shared.Classes;
 using SelsaRen.Monitoring.Shared.Poco;
+using PerformanceMeasurement = SelsaRen.BIMonitor.Core.Measurements.PerformanceMeasurement;
 
 namespace SelsaRen.BIMonitor.Communication.Classes
 {
@@ -263,11 +264,11 @@ namespace SelsaRen.BIMonitor.Communication.Classes
 				Description = measurement.Description,
 				Id = measurement.Id,
 				Name = measurement.Name,
-				ReturnType = measurement.ReturnType,
+				ReturnType = (MeasurementReturnType)measurement.ReturnType,
 				Tag = measurement.Tag,
 				Type = measurement.Type,
 				UnitOfMeasurment = measurement.UnitOfMeasurement,
-				Flags = measurement.Settings,
+				Flags = (MeasurementFlags)measurement.Settings,
 				IsCustom = measurement.IsCustom,
 				Group = measurement.Group
 			};

@@ -1,4 +1,3 @@
-using SelsaRen.BIMonitor.Core.Classes;
 using SelsaRen.BIMonitor.Shared.Classes;
 using SelsaRen.BIMonitor.Shared.Poco;
 using SelsaRen.BIMonitor.Shared.Types;

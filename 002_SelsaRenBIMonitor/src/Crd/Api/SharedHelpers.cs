@@ -9,6 +9,7 @@ using System.Data.SqlClient;
 using System.Linq;
 using System.Xml;
 using SelsaRen.BIMonitor.Core.Connections;
+using SsasConnection = SelsaRen.BIMonitor.Communication.Classes.SsasConnection;
 using SelsaRen.BIMonitor.Shared.Classes;
 using SelsaRen.BIMonitor.Shared.Classes;
 using SelsaRen.BIMonitor.Shared.Poco;
@@ -96,7 +97,7 @@ WHERE
         /// Gets server full name from server
         /// </summary>
         /// <param name="service">Server object to get name from</param>
-        public static string GetServerFullName(MonitorService service)
+        public static string GetServerFullName(this MonitorService service)
         {
             if (service == null)
             {
@@ -654,7 +655,7 @@ WHERE
         /// <param name="silent">True to suppress logging messages, false to log error messages in the log</param>
         /// <param name="timeout"></param>
         /// <param name="open"></param>
-        public static SsasConnection GetOpenServiceConnection(MonitorService service,string database, bool silent = false,
+        public static SsasConnection GetOpenServiceConnection(MonitorService service,string database = null, bool silent = false,
             int timeout = 0, bool open = true)
         {
             // ErrorMessage is a shared static, so concurrent callers overwrite one another. It

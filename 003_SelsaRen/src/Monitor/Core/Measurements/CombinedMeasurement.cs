@@ -74,7 +74,7 @@ namespace SelsaRen.Monitor.Core.Measurements
                 var currentConfig = CloneConfig(measurementDesc);
                 // Descriptions flagged as changed results are read as availability; all others are
                 // read as performance counters.
-                if (measurementDesc.Flags.HasFlag(MeasurementFlags.ChangedResult))
+                if (measurementDesc.Flags.HasFlag(MeasurementFlags.IsStatusMetric))
                 {
                     measurement = new ServiceStatusMeasurement(currentConfig);
                 }

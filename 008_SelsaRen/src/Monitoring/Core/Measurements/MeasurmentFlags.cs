@@ -16,8 +16,7 @@ namespace SelsaRen.Monitoring.Core.Measurements
         HasMultipleInstances = 4,
         IsStatusMetric = 8,
         IsSourceStatus = 16,
-        IsExecutionTime = 32,
-        ChangedResult = 64
+        IsExecutionTime = 32
     }
 
     /// <summary>
