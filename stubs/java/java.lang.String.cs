@@ -322,6 +322,9 @@ namespace java.lang
                 case sbyte sbv: s = radix == 16 ? ((byte)sbv).ToString("x") : Convert.ToString((byte)sbv, 8); break;
                 case short shv: s = radix == 16 ? shv.ToString("x") : Convert.ToString(shv, 8); break;
                 case java.math.BigInteger bi: s = bi.toString(radix); break;
+                case java.lang.Byte jb: s = radix == 16 ? ((byte)jb.intValue()).ToString("x") : Convert.ToString((byte)jb.intValue(), 8); break;
+                case java.lang.Short js: s = radix == 16 ? ((ushort)js.intValue()).ToString("x") : Convert.ToString((short)js.intValue(), 8); break;
+                case java.lang.Integer ji: s = radix == 16 ? ji.intValue().ToString("x") : Convert.ToString(ji.intValue(), 8); break;
                 case Number n: s = radix == 16 ? n.longValue().ToString("x") : Convert.ToString(n.longValue(), 8); break;
                 default: throw new java.util.IllegalFormatConversionException(radix == 16 ? 'x' : 'o', arg.GetType());
             }
