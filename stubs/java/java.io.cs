@@ -386,9 +386,10 @@ namespace java.io
 
     public class InputStreamReader : TextReaderBacked
     {
-        public InputStreamReader(InputStream input) : base(new StreamReader(input.ToStream(), IO.Default, false)) { }
-        public InputStreamReader(InputStream input, string charsetName) : base(new StreamReader(input.ToStream(), IO.Charset(charsetName), false)) { }
-        public InputStreamReader(InputStream input, java.nio.charset.Charset cs) : base(new StreamReader(input.ToStream(), cs.encoding, false)) { }
+        public InputStreamReader(InputStream input) : base(new StreamReader(NotNull(input).ToStream(), IO.Default, false)) { }
+        public InputStreamReader(InputStream input, string charsetName) : base(new StreamReader(NotNull(input).ToStream(), IO.Charset(charsetName), false)) { }
+        public InputStreamReader(InputStream input, java.nio.charset.Charset cs) : base(new StreamReader(NotNull(input).ToStream(), cs.encoding, false)) { }
+        private static InputStream NotNull(InputStream i) => i ?? throw new NullPointerException();
         public string getEncoding() => "UTF8";
     }
 
@@ -423,7 +424,7 @@ namespace java.io
         private int markPos = -1;
         private bool skipLF;
         public BufferedReader(Reader input) : this(input, 8192) { }
-        public BufferedReader(Reader input, int size) { inner = input; buf = new char[global::System.Math.Max(size, 16)]; }
+        public BufferedReader(Reader input, int size) { inner = input ?? throw new NullPointerException(); buf = new char[global::System.Math.Max(size, 16)]; }
 
         private bool Fill()
         {
