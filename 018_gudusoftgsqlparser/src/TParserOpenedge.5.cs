@@ -1,6 +1,7 @@
 using java.util;
 using java.lang;
 
+using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser
 {
     internal partial class TParserOpenedge : TCustomParser

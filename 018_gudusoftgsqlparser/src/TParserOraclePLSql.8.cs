@@ -1,3 +1,4 @@
+using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser
 {
 	internal partial class TParserOraclePLSql : gudusoft.gsqlparser.TCustomParser

@@ -5,6 +5,7 @@
 
 
 
+using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser {
 internal partial class TParserSnowflake : TCustomParser
 {
