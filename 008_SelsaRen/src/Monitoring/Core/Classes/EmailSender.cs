@@ -108,8 +108,15 @@ namespace SelsaRen.Monitoring.Core.Classes
 			// Timeout is in milliseconds: 100000 ms is 100 seconds per Send.
 			client.Timeout = 100000;
 			client.DeliveryMethod = SmtpDeliveryMethod.Network;
-			client.ServicePoint.MaxIdleTime = 2;
-			client.ServicePoint.ConnectionLimit = 1;
+			try
+			{
+				client.ServicePoint.MaxIdleTime = 2;
+				client.ServicePoint.ConnectionLimit = 1;
+			}
+			catch (NotImplementedException)
+			{
+				// Mono's SmtpClient has no ServicePoint; it opens a new connection for every Send.
+			}
 
 			return client;
 		}
