@@ -273,7 +273,7 @@ namespace java.lang
             while (t.BaseType != null && t.BaseType != typeof(Enum)) t = t.BaseType;
             return Class.forType(t);
         }
-        protected sealed override object clone() => throw new CloneNotSupportedException();
+        public sealed override object clone() => throw new CloneNotSupportedException();
 
         public static Enum valueOf(Class enumType, string name)
         {

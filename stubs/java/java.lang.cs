@@ -16,7 +16,7 @@ namespace java.lang
         public virtual int hashCode() => RuntimeHelpers.GetHashCode(this);
         public virtual string toString() => getClass().getName() + "@" + Integer.toHexString(hashCode());
         public Class getClass() => Class.forType(GetType());
-        protected virtual object clone() => MemberwiseClone();
+        public virtual object clone() => this is Cloneable.__Interface || this is ICloneable ? MemberwiseClone() : throw new CloneNotSupportedException(getClass().getName());
         public void notify() { global::System.Threading.Monitor.Pulse(this); }
         public void notifyAll() { global::System.Threading.Monitor.PulseAll(this); }
         public void wait() { global::System.Threading.Monitor.Wait(this); }

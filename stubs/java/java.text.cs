@@ -33,7 +33,7 @@ namespace java.text
         public int compare(object a, object b) => compare((string)a, (string)b);
         public bool equals(string a, string b) => compare(a, b) == 0;
         public CollationKey getCollationKey(string s) => new CollationKey(this, s);
-        public virtual object clone() => MemberwiseClone();
+        public override object clone() => MemberwiseClone();
     }
 
     public sealed class CollationKey : JObject, Comparable

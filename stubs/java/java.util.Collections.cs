@@ -304,7 +304,7 @@ namespace java.util
         }
         public void ensureCapacity(int n) { if (items.Capacity < n) items.Capacity = n; }
         public void trimToSize() { items.TrimExcess(); }
-        public virtual object clone() { var c = (ArrayList)MemberwiseClone(); c.items = new List<object>(items); c.modCount = 0; return c; }
+        public override object clone() { var c = (ArrayList)MemberwiseClone(); c.items = new List<object>(items); c.modCount = 0; return c; }
         private void Range(int index) { if (index < 0 || index >= items.Count) throw new IndexOutOfBoundsException("Index: " + index + ", Size: " + items.Count); }
     }
 
@@ -809,7 +809,7 @@ namespace java.util
         public override Set keySet() => new NodeView(this, 1);
         public override Collection values() => new NodeView(this, 2);
 
-        public virtual object clone()
+        public override object clone()
         {
             var c = (HashMap)MemberwiseClone();
             c.table = null; c.count = 0; c.modCount = 0;
@@ -958,7 +958,7 @@ namespace java.util
         public override bool add(object o) => map.put(o, PRESENT) == null;
         public override bool remove(object o) => map.RemoveNode(o) != null;
         public override void clear() => map.clear();
-        public virtual object clone() { var c = (HashSet)MemberwiseClone(); c.map = (HashMap)map.clone(); return c; }
+        public override object clone() { var c = (HashSet)MemberwiseClone(); c.map = (HashMap)map.clone(); return c; }
     }
 
     [Serializable]
@@ -1048,7 +1048,7 @@ namespace java.util
             m.putAll(this);
             return m;
         }
-        public virtual object clone() { var c = (TreeMap)MemberwiseClone(); c.entries = new List<HashMap.Node>(); foreach (var e in entries) c.entries.Add(new HashMap.Node(0, e.key, e.value)); return c; }
+        public override object clone() { var c = (TreeMap)MemberwiseClone(); c.entries = new List<HashMap.Node>(); foreach (var e in entries) c.entries.Add(new HashMap.Node(0, e.key, e.value)); return c; }
 
         private sealed class EntryView : AbstractSet
         {
@@ -1144,7 +1144,7 @@ namespace java.util
         public object pollLast() => map.pollLastEntry()?.getKey();
         public NavigableSet descendingSet() => map.descendingKeySet();
         public Iterator descendingIterator() => map.descendingKeySet().iterator();
-        public virtual object clone() { var c = (TreeSet)MemberwiseClone(); c.map = (TreeMap)map.clone(); return c; }
+        public override object clone() { var c = (TreeSet)MemberwiseClone(); c.map = (TreeMap)map.clone(); return c; }
     }
 
     /// <summary>A map keyed by the constants of one Java enum, iterated in ordinal order.</summary>
@@ -1170,7 +1170,7 @@ namespace java.util
         public override Set entrySet() => map.entrySet();
         public override Set keySet() => map.keySet();
         public override Collection values() => map.values();
-        public virtual object clone() { var c = (EnumMap)MemberwiseClone(); c.map = (TreeMap)map.clone(); return c; }
+        public override object clone() { var c = (EnumMap)MemberwiseClone(); c.map = (TreeMap)map.clone(); return c; }
     }
 
     /// <summary>A set of constants of one Java enum, iterated in ordinal order.</summary>
@@ -1225,7 +1225,7 @@ namespace java.util
         public override bool remove(object o) => o is java.lang.Enum && set.remove(o);
         public override void clear() => set.clear();
         public override Iterator iterator() => set.iterator();
-        public virtual object clone() { var c = (EnumSet)MemberwiseClone(); c.set = (TreeSet)set.clone(); return c; }
+        public override object clone() { var c = (EnumSet)MemberwiseClone(); c.set = (TreeSet)set.clone(); return c; }
     }
 
     /// <summary>A map that compares keys by reference.</summary>

@@ -484,7 +484,7 @@ namespace java.util
         public void setTimeInMillis(long ms) { t = new Date(ms).ToDateTime(); }
         public bool before(object o) => o is Calendar c && t < c.t;
         public bool after(object o) => o is Calendar c && t > c.t;
-        public virtual object clone() => MemberwiseClone();
+        public override object clone() => MemberwiseClone();
     }
 }
 
