@@ -1,13 +1,11 @@
 namespace ServerComponent.Worker.DiApi
 {
-    using Boyum.Logging;
+    using Elderix.Logging;
     using Interface;
     using Model;
-    using ServerComponent.Shared.Components.Database;
     using ServerComponent.Shared.Interface;
     using ServerComponent.Shared.Model;
     using ServerComponent.Worker.DiApi.Control;
-    using Shared.Model.MessageBoard;
 
     using System;
     using System.CodeDom;

@@ -16,7 +16,7 @@ namespace ServerComponent.Worker.DiApi.Control
         {
             switch (connectionInformation.FactoryType)
             {
-                case FactoryType.SqlServer:
+                case FactoryType.Tsql:
                     return GetTSqlDataLayer(connectionInformation);
                 case FactoryType.Hana:
                     return GetHanaDataLayer(connectionInformation);

@@ -171,7 +171,7 @@ namespace ServerComponent.Worker.DiApi.Control
                 }
                 finally
                 {
-                    Marshal.FinalReleaseComObject(_company);
+                    if (Marshal.IsComObject(_company)) Marshal.FinalReleaseComObject(_company);
                     _company = null;
                 }
             }
@@ -229,7 +229,7 @@ namespace ServerComponent.Worker.DiApi.Control
                     }
                     finally
                     {
-                        Marshal.FinalReleaseComObject(_company);
+                        if (Marshal.IsComObject(_company)) Marshal.FinalReleaseComObject(_company);
                         _company = null;
                     }
                 }
@@ -504,14 +504,14 @@ namespace ServerComponent.Worker.DiApi.Control
                     }
                     finally
                     {
-                        Marshal.FinalReleaseComObject(contactEmployees);
+                        if (Marshal.IsComObject(contactEmployees)) Marshal.FinalReleaseComObject(contactEmployees);
                     }
                 }
                 finally
                 {
                     if (businessPartners != null)
                     {
-                        Marshal.FinalReleaseComObject(businessPartners);
+                        if (Marshal.IsComObject(businessPartners)) Marshal.FinalReleaseComObject(businessPartners);
                     }
 
                     GC.Collect();
@@ -610,14 +610,14 @@ namespace ServerComponent.Worker.DiApi.Control
                     }
                     finally
                     {
-                        Marshal.FinalReleaseComObject(contacts);
+                        if (Marshal.IsComObject(contacts)) Marshal.FinalReleaseComObject(contacts);
                     }
                 }
                 finally
                 {
                     if (businessPartner != null)
                     {
-                        Marshal.FinalReleaseComObject(businessPartner);
+                        if (Marshal.IsComObject(businessPartner)) Marshal.FinalReleaseComObject(businessPartner);
                     }
 
                     GC.Collect();
@@ -714,14 +714,14 @@ namespace ServerComponent.Worker.DiApi.Control
                     }
                     finally
                     {
-                        Marshal.FinalReleaseComObject(contactEmployees);
+                        if (Marshal.IsComObject(contactEmployees)) Marshal.FinalReleaseComObject(contactEmployees);
                     }
                 }
                 finally
                 {
                     if (businessPartners != null)
                     {
-                        Marshal.FinalReleaseComObject(businessPartners);
+                        if (Marshal.IsComObject(businessPartners)) Marshal.FinalReleaseComObject(businessPartners);
                     }
 
                     GC.Collect();
@@ -787,7 +787,7 @@ namespace ServerComponent.Worker.DiApi.Control
 
                         switch (updateRequest.Type)
                         {
-                            case UdfType.Alpha:
+                            case UdfType.AlphaRegular:
                             case UdfType.Alpha_Link:
                                 bpFields.Item(formattedAlias).Value = updateRequest.Value.ToString();
                                 break;
@@ -799,7 +799,7 @@ namespace ServerComponent.Worker.DiApi.Control
                                 // anything is saved.
                                 bpFields.Item(formattedAlias).Value = Convert.ToInt32(updateRequest.Value, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                                 break;
-                            case UdfType.Float:
+                            case UdfType.Floating:
                                 bpFields.Item(formattedAlias).Value = Convert.ToDouble(updateRequest.Value, CultureInfo.InvariantCulture).ToString(CultureInfo.InvariantCulture);
                                 break;
                             case UdfType.Date:
@@ -822,7 +822,7 @@ namespace ServerComponent.Worker.DiApi.Control
                 {
                     if (businessPartner != null)
                     {
-                        Marshal.FinalReleaseComObject(businessPartner);
+                        if (Marshal.IsComObject(businessPartner)) Marshal.FinalReleaseComObject(businessPartner);
                     }
 
                     GC.Collect();
@@ -886,7 +886,7 @@ namespace ServerComponent.Worker.DiApi.Control
                 {
                     if (userTableMd != null)
                     {
-                        Marshal.FinalReleaseComObject(userTableMd);
+                        if (Marshal.IsComObject(userTableMd)) Marshal.FinalReleaseComObject(userTableMd);
                     }
 
                     GC.Collect();
@@ -1009,7 +1009,7 @@ namespace ServerComponent.Worker.DiApi.Control
                 {
                     if (userFieldsMd != null)
                     {
-                        Marshal.FinalReleaseComObject(userFieldsMd);
+                        if (Marshal.IsComObject(userFieldsMd)) Marshal.FinalReleaseComObject(userFieldsMd);
                     }
 
                     GC.Collect();
@@ -1319,7 +1319,7 @@ namespace ServerComponent.Worker.DiApi.Control
                 {
                     if (ei != null)
                     {
-                        Marshal.FinalReleaseComObject(ei);
+                        if (Marshal.IsComObject(ei)) Marshal.FinalReleaseComObject(ei);
                     }
 
                     GC.Collect();
@@ -1404,7 +1404,7 @@ namespace ServerComponent.Worker.DiApi.Control
                 {
                     if (ei != null)
                     {
-                        Marshal.FinalReleaseComObject(ei);
+                        if (Marshal.IsComObject(ei)) Marshal.FinalReleaseComObject(ei);
                     }
 
                     GC.Collect();

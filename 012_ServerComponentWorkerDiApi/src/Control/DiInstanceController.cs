@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 using System.Threading;
-using Boyum.Logging;
+using Elderix.Logging;
 using ServerComponent.Shared.Interface;
 using SBO.DataAccess;
 using ServerComponent.Shared.Control;

@@ -1,6 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using Boyum.Logging;
+using Elderix.Logging;
 using ServerComponent.Shared.Control;
 using ServerComponent.Shared.Model;
 

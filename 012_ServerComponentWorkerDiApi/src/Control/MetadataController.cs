@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using Boyum.Logging;
+using Elderix.Logging;
 using ServerComponent.Shared.Control;
 using ServerComponent.Shared.Model;
 using ServerComponent.Worker.DiApi.Model;

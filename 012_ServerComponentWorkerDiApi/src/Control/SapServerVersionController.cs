@@ -41,7 +41,7 @@ namespace ServerComponent.Worker.DiApi.Control
         {
             switch (factoryType)
             {
-                case FactoryType.MsSqlServer:
+                case FactoryType.Tsql:
                     return instance.GetValueAsInteger("SELECT Version FROM [SBO-COMMON].dbo.SINF");
 
                 case FactoryType.Hana:

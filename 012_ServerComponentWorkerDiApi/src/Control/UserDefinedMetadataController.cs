@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Boyum.Utilities;
+using Elderix.Utilities;
 using ServerComponent.Shared.Control;
 using ServerComponent.Shared.Interface;
 using ServerComponent.Worker.DiApi.Model;

@@ -45,7 +45,7 @@ namespace ServerComponent.Wizard.Control
                 {
                     // Releases the probe object at once so the COM server is not held until
                     // finalization.
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(company);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(company)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(company);
                 }
             }
         }
@@ -134,7 +134,7 @@ namespace ServerComponent.Wizard.Control
 
                     if (company != null)
                     {
-                        System.Runtime.InteropServices.Marshal.FinalReleaseComObject(company);
+                        if (System.Runtime.InteropServices.Marshal.IsComObject(company)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(company);
                     }
                 }
 

@@ -10,7 +10,7 @@ namespace ServerComponent.Worker.DiApi.Control.AutoNumberingControllers {
             switch (type) {
                 case DocumentType.Customer:
                     return "C";
-                case DocumentType.Supplier:
+                case DocumentType.Vendor:
                     return "S";
                 default:
                     throw new ArgumentOutOfRangeException("type");

@@ -1,7 +1,7 @@
 using System;
 using SAPbobsCOM;
 using Common.Model;
-using Boyum.Logging;
+using Elderix.Logging;
 
 namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
 {

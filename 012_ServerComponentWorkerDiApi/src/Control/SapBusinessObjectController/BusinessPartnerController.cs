@@ -231,7 +231,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
                 {
                 if (businessPartner != null)
                     {
-                    Marshal.FinalReleaseComObject(businessPartner);
+                    if (Marshal.IsComObject(businessPartner)) Marshal.FinalReleaseComObject(businessPartner);
                     }
                 GC.Collect();
                 }
@@ -409,7 +409,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
                                 contactEmployees.Gender = BoGenderTypes.gt_Female;
                                 break;
 
-                            case Gender.Unspecified:
+                            case Gender.None:
                                 contactEmployees.Gender = BoGenderTypes.gt_Undefined;
                                 break;
                             }
@@ -434,7 +434,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
                 {
                 if (businessPartner != null)
                     {
-                    Marshal.FinalReleaseComObject(businessPartner);
+                    if (Marshal.IsComObject(businessPartner)) Marshal.FinalReleaseComObject(businessPartner);
                     }
                 GC.Collect();
                 }

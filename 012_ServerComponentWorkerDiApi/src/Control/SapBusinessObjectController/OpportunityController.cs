@@ -284,7 +284,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
                 {
                     // Each DI object is released right away and a collection is forced. The COM
                     // object then does not outlive this step, even when the step fails.
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(salesOpportunities)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
                 }
                 GC.Collect();
             }
@@ -351,7 +351,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
             {
                 if (salesOpportunities != null)
                 {
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(salesOpportunities)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
                 }
                 GC.Collect();
             }
@@ -389,7 +389,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
             {
                 if (salesOpportunities != null)
                 {
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(salesOpportunities)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
                 }
                 GC.Collect();
             }
@@ -486,7 +486,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
             {
                 if (salesOpportunities != null)
                 {
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(salesOpportunities)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
                 }
                 GC.Collect();
             }
@@ -682,7 +682,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
             {
                 if (salesOpportunities != null)
                 {
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(salesOpportunities)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
                 }
                 GC.Collect();
             }
@@ -727,7 +727,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
             {
                 if (salesOpportunities != null)
                 {
-                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(salesOpportunities)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(salesOpportunities);
                 }
                 GC.Collect();
             }

@@ -70,7 +70,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController {
                 return _company.GetNewObjectKey();
             } finally {
                 if (businessObject != null)
-                    Marshal.FinalReleaseComObject(businessObject);
+                    if (Marshal.IsComObject(businessObject)) Marshal.FinalReleaseComObject(businessObject);
                 GC.Collect();
             }
         }
@@ -171,7 +171,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController {
                 }
             } finally {
                 if (serviceCall != null)
-                    Marshal.FinalReleaseComObject(serviceCall);
+                    if (Marshal.IsComObject(serviceCall)) Marshal.FinalReleaseComObject(serviceCall);
                 GC.Collect();
             }
         }
