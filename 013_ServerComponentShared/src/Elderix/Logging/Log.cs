@@ -5,9 +5,10 @@ namespace Elderix.Logging
 	using System.Reflection;
 
 	/// <summary>
-	/// Appends entries to the default log file: one line each, with time and entry type. Until a
-	/// program sets DefaultLogFile, entries go to Logs\&lt;entry assembly&gt;.log beside the program.
-	/// Writing never throws, so logging in an error handler cannot raise a second error.
+	/// Appends entries to the default log file: one line each, with time and entry type. The file
+	/// is Logs\&lt;program&gt;.log in the folder of the program's assembly (also when a host such as
+	/// mono-service runs it). Writing never throws, so logging
+	/// in an error handler cannot raise a second error.
 	/// </summary>
 	public static class Log
 	{
@@ -17,8 +18,7 @@ namespace Elderix.Logging
 
 		public static string DefaultLogFile
 		{
-			get { return _defaultLogFile ?? (_defaultLogFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logs", GetProgramName() + ".log")); }
-			set { _defaultLogFile = value; }
+			get { return _defaultLogFile ?? (_defaultLogFile = GetProgramLogFile()); }
 		}
 
 		public static void WriteDefaultLogEntry(string message)
@@ -43,10 +43,12 @@ namespace Elderix.Logging
 			}
 		}
 
-		private static string GetProgramName()
+		private static string GetProgramLogFile()
 		{
-			Assembly entry = Assembly.GetEntryAssembly();
-			return entry != null ? entry.GetName().Name : AppDomain.CurrentDomain.FriendlyName;
+			Assembly program = Assembly.GetEntryAssembly();
+			string folder = program != null ? Path.GetDirectoryName(program.Location) : AppDomain.CurrentDomain.BaseDirectory;
+			string name = program != null ? program.GetName().Name : AppDomain.CurrentDomain.FriendlyName;
+			return Path.Combine(folder, "Logs", name + ".log");
 		}
 	}
 }

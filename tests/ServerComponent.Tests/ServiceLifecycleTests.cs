@@ -1,0 +1,120 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.ServiceModel;
+using System.Text;
+using System.Threading;
+using ServerComponent.Wizard.Control;
+using ServerComponent.Worker.DiApi;
+using Xunit;
+
+namespace ServerComponent.Tests
+{
+    /// <summary>
+    /// The built service and worker, copied into a folder of their own as they are installed, run
+    /// as README.md starts them (b1connector.sh, the worker's message loop on Xvfb).
+    /// </summary>
+    public class ServiceLifecycleTests
+    {
+        [Fact]
+        public void TheServiceRunsTheWorkerAndEndsWithCode10WhenTheWizardAsksForAReload()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "ServerComponent.Tests." + Guid.NewGuid().ToString("N"));
+            string bin = Path.Combine(FindRepository(), "bin");
+            string serviceFolder = Copy(Path.Combine(bin, "ServerComponent.Service", "net48"), Path.Combine(root, "ServerComponent.Service"));
+            Copy(Path.Combine(bin, "ServerComponent.Worker.DiApi", "net48"), Path.Combine(root, "ServerComponent.Worker.DiApi"));
+
+            var output = new StringBuilder();
+            var start = new ProcessStartInfo("xvfb-run", "-a sh \"" + Path.Combine(serviceFolder, "b1connector.sh") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            using (var service = Process.Start(start))
+            {
+                service.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
+                service.ErrorDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
+                service.BeginOutputReadLine();
+                service.BeginErrorReadLine();
+                try
+                {
+                    var factory = new ChannelFactory<IDiService>(new NetNamedPipeBinding(NetNamedPipeSecurityMode.None) { TransferMode = TransferMode.Streamed }, "net.pipe://localhost/CRMForOutlookDiService");
+                    string ping = null;
+                    bool ready = false;
+                    for (var waited = Stopwatch.StartNew(); !ready && waited.Elapsed < TimeSpan.FromSeconds(60) && !service.HasExited; Thread.Sleep(500))
+                    {
+                        try
+                        {
+                            ping = factory.CreateChannel().Ping();
+                            ready = factory.CreateChannel().IsReadyForDiCalls();
+                        }
+                        catch (Exception e) when (e is CommunicationException || e is IOException)
+                        {
+                        }
+                    }
+                    Assert.True(ready, "The worker did not get ready: " + output);
+                    Assert.Equal("Online", ping);
+
+                    PipeController.ReloadServerSettings();
+
+                    Assert.True(service.WaitForExit(30000), "The service did not end: " + output);
+                    Assert.Equal(10, service.ExitCode);
+                }
+                finally
+                {
+                    EndService(serviceFolder, service);
+                    Directory.Delete(root, true);
+                }
+            }
+        }
+
+        private static string FindRepository()
+        {
+            var folder = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!File.Exists(Path.Combine(folder.FullName, "All.sln")))
+            {
+                folder = folder.Parent;
+            }
+            return folder.FullName;
+        }
+
+        private static string Copy(string from, string to)
+        {
+            Directory.CreateDirectory(to);
+            foreach (string file in Directory.GetFiles(from))
+            {
+                string name = Path.GetFileName(file);
+                if (name.EndsWith(".dll") || name.EndsWith(".exe") || name.EndsWith(".config") || name.EndsWith(".sh"))
+                {
+                    File.Copy(file, Path.Combine(to, name));
+                }
+            }
+            return to;
+        }
+
+        /// <summary>
+        /// When the service is still running, ends it (mono-service keeps its process id in
+        /// B1Connector.lock) and the xvfb-run that this test started.
+        /// </summary>
+        private static void EndService(string serviceFolder, Process service)
+        {
+            string lockFile = Path.Combine(serviceFolder, "B1Connector.lock");
+            if (!service.HasExited && File.Exists(lockFile))
+            {
+                try
+                {
+                    Process.GetProcessById(int.Parse(File.ReadAllText(lockFile).Trim())).Kill();
+                }
+                catch (ArgumentException)
+                {
+                }
+            }
+            if (!service.WaitForExit(10000))
+            {
+                service.Kill();
+            }
+        }
+    }
+}
