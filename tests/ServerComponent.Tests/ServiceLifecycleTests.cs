@@ -40,6 +40,11 @@ namespace ServerComponent.Tests
                 service.BeginErrorReadLine();
                 try
                 {
+                    // Clients wait for the worker's host, the one that takes the pipe's address.
+                    for (var waited = Stopwatch.StartNew(); !Printed(output, "Pipe binding online!") && waited.Elapsed < TimeSpan.FromSeconds(60) && !service.HasExited; Thread.Sleep(200))
+                    {
+                    }
+
                     var factory = new ChannelFactory<IDiService>(new NetNamedPipeBinding(NetNamedPipeSecurityMode.None) { TransferMode = TransferMode.Streamed }, "net.pipe://localhost/CRMForOutlookDiService");
                     string ping = null;
                     bool ready = false;
@@ -67,6 +72,14 @@ namespace ServerComponent.Tests
                     EndService(serviceFolder, service);
                     Directory.Delete(root, true);
                 }
+            }
+        }
+
+        private static bool Printed(StringBuilder output, string text)
+        {
+            lock (output)
+            {
+                return output.ToString().Contains(text);
             }
         }
 
