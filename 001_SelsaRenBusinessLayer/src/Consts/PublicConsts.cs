@@ -19,6 +19,11 @@ namespace SelsaRen.BusinessLayer.Consts
         /// Status text compared by callers, so its spelling must stay the same.
         /// </summary>
         public static string Success = "Success";
+        /// <summary>
+        /// Authentication types of server credentials, as AuthenticationType numbers them.
+        /// </summary>
+        public const int WindowsAuthentication = 0;
+        public const int SQLAuthentication = 1;
         public static int MesurementMaxLevelValue = 6;
         /// <summary>
         /// Small positive floor for a logarithmic axis, since a log scale cannot show zero or

@@ -293,7 +293,7 @@ namespace SelsaRen.BusinessLayer.Extensions
                         // When emails are sent as alerts are raised, the chosen severities are
                         // logged. For other frequency types the period in minutes is logged
                         // instead.
-                        if (alert.EmailFrequencyType == EmailFrequencyType.SendWhenAlertIsRaised)
+                        if (alert.EmailFrequencyType == EmailFrequencyType.Instant)
                         {
                             var severity = new System.Collections.Generic.List<string>();
 
@@ -1768,49 +1768,49 @@ namespace SelsaRen.BusinessLayer.Extensions
                     metricsStr, serviceStr, alertSeverityStr, alerStateStr);
 
                 var time = "";
-                if (model.FrequencyType == Monitoring.Shared.Types.FrequencyType.Day)
+                if (model.FrequencyType == Monitoring.Shared.Types.FrequencyType.Daily)
                 {
                     // Example: FrequencyInterval 2 gives "Occurs every 2 days." Any frequency type
                     // that is not handled leaves time empty, and the result ends with a space.
                     time = string.Format("Occurs every {0} days.", model.FrequencyInterval);
                 }
-                else if (model.FrequencyType == Monitoring.Shared.Types.FrequencyType.Week)
+                else if (model.FrequencyType == Monitoring.Shared.Types.FrequencyType.Weekly)
                 {
                     List<string> weekDay = new List<string>();
                     // Days are listed Sunday first, whatever order the flags were set in.
-                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Su))
+                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Sunday))
                     {
                         weekDay.Add("Sunday");
                     }
-                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Mo))
+                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Monday))
                     {
                         weekDay.Add("Monday");
                     }
-                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Tu))
+                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Tuesday))
                     {
                         weekDay.Add("Tuesday");
                     }
-                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.We))
+                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Wednesday))
                     {
                         weekDay.Add("Wednesday");
                     }
-                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Th))
+                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Thursday))
                     {
                         weekDay.Add("Thursday");
                     }
-                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Fr))
+                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Friday))
                     {
                         weekDay.Add("Friday");
                     }
-                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Sa))
+                    if (model.WeekDays.HasFlag(Monitoring.Shared.Types.DaysOfWeek.Saturday))
                     {
                         weekDay.Add("Saturday");
                     }
                     time = string.Format("Occurs every {0} week(s) on {1}.", model.FrequencyInterval, string.Join(", ", weekDay));
                 }
-                else if (model.FrequencyType == Monitoring.Shared.Types.FrequencyType.Month)
+                else if (model.FrequencyType == Monitoring.Shared.Types.FrequencyType.Monthly)
                 {
-                    if (model.MonthlyType == SelsaRen.Monitor.Web.Model.PresentationModel.Server.MonthlyType.DayOfWeek)
+                    if (model.MonthlyType == SelsaRen.Monitor.Web.Model.PresentationModel.Server.MonthlyType.OnWeekDay)
                     {
                         time = string.Format("Occurs every {0} month(s) on {1}. day.", model.FrequencyInterval, model.DayOfMonth);
                     }

@@ -164,13 +164,13 @@ namespace SelsaRen.BusinessLayer.Extensions
             // The highest severity with any alerts wins, regardless of how many lower-severity
             // alerts exist.
             if (alert.HighAlerts > 0)
-                return WarningLevel.Critical;
+                return WarningLevel.High;
             if (alert.MediumAlerts > 0)
                 return WarningLevel.Medium;
             if (alert.LowAlerts > 0)
                 return WarningLevel.Low;
 
-            return WarningLevel.None;
+            return WarningLevel.Ok;
         }
         
         /// <summary>
@@ -179,7 +179,7 @@ namespace SelsaRen.BusinessLayer.Extensions
         /// <param name="alert">Observed monitor alert summary.</param>
         /// <param name="isPanelView">A Flag indicating whether panel view is active.</param>
         /// <returns>Battery alert level.</returns>
-        public static int GetLevelValue(this MonitorAlertSummary alert, bool isPanelView)
+        public static int GetLevelValue(this MonitorAlertSummary alert, bool isPanelView = false)
         {
             // Without alerts the level stays at the maximum, so a full bar means no alerts.
             int levelValue = 0;
@@ -228,13 +228,13 @@ namespace SelsaRen.BusinessLayer.Extensions
         public static WarningLevel GetWarningLevel(this AlertSummaryViewModel alert)
         {
             if (alert.HighAlerts > 0)
-                return WarningLevel.Critical;
+                return WarningLevel.High;
             if (alert.MediumAlerts > 0)
                 return WarningLevel.Medium;
             if (alert.LowAlerts > 0)
                 return WarningLevel.Low;
 
-            return WarningLevel.None;
+            return WarningLevel.Ok;
         }
 
         /// <summary>
@@ -243,7 +243,7 @@ namespace SelsaRen.BusinessLayer.Extensions
         /// <param name="alert">Observed alert summary view model.</param>
         /// <param name="isPanelView">A Flag indicating whether panel view is active.</param>
         /// <returns>Battery alert level.</returns>
-        public static int GetLevelValue(this AlertSummaryViewModel alert, bool isPanelView)
+        public static int GetLevelValue(this AlertSummaryViewModel alert, bool isPanelView = false)
         {
             // Same rules as the alert summary overload; both must be kept in step so views agree.
             int levelValue = 0;

@@ -67,7 +67,7 @@ namespace SelsaRen.BusinessLayer.Extensions
             if (server.Enabled & isMaintenance)
                 return ServiceStatusEnum.Maintenance;
             if (!server.Enabled)
-                return ServiceStatusEnum.Disabled;
+                return ServiceStatusEnum.MonitoringDisabled;
 
             MonitorMeasuredValue available =
                 Communication.Instance.GetLastMeasuredValueForMeasurement(server.Id, MeasurementGuid.ServiceAvailability);
@@ -82,20 +82,20 @@ namespace SelsaRen.BusinessLayer.Extensions
                 // Both readings must exist with a value, otherwise the status cannot be evaluated.
                 if (available == null || !available.Value.HasValue ||
                     remote == null || !remote.Value.HasValue)
-                    return ServiceStatusEnum.NotEvaluated;
+                    return ServiceStatusEnum.NA;
 
                 // A parent reading of 0 taken after the service's own reading means the service is
                 // reported offline even if its last reading said available.
                 if (remote.MeasuredAt > available.MeasuredAt && remote != null && remote.Value.HasValue &&
                     Convert.ToInt32(remote.Value.Value) == 0)
-                    return ServiceStatusEnum.Offline;
+                    return ServiceStatusEnum.NotRunning;
             }
 
             if (available == null || !available.Value.HasValue)
-                return ServiceStatusEnum.NotEvaluated;
+                return ServiceStatusEnum.NA;
 
             // Only an availability of exactly 1 counts as online; any other value is offline.
-            return Convert.ToInt32(available.Value.Value) == 1 ? ServiceStatusEnum.Online : ServiceStatusEnum.Offline;
+            return Convert.ToInt32(available.Value.Value) == 1 ? ServiceStatusEnum.Running : ServiceStatusEnum.NotRunning;
         }
 
         /// <summary>
@@ -189,11 +189,11 @@ namespace SelsaRen.BusinessLayer.Extensions
             // Service types not listed here produce an empty description.
             switch (service.ServiceType)
             {
-                case ServiceType.AnalysisServices:
+                case ServiceType.SSAS:
                     return "SQL Server analysis services";
-                case ServiceType.IntegrationServices:
+                case ServiceType.SSIS:
                     return "SQL Server integration services";
-                case ServiceType.ReportServices:
+                case ServiceType.SSRS:
                     return "SQL Server reporting services";
                 case ServiceType.AzureAS:
                     return "Azure analysis services";

@@ -6,14 +6,14 @@ using System;
 
 namespace SelsaRen.BusinessLayer.Helpers
 {
-    public class AlertHelpers
+    public static class AlertHelpers
     {
 
         /// <summary>
         /// Unrecognised text, including null, maps to NotResolved, so the mapping is not reversible
         /// for arbitrary input.
         /// </summary>
-        public static AlertState GetAlertStateByString(string state)
+        public static AlertState GetAlertStateByString(this string state)
         {
             switch (state)
             {
@@ -33,10 +33,10 @@ namespace SelsaRen.BusinessLayer.Helpers
                     }
                 case "Not resolved":
                     {
-                        return AlertState.NotResolved;
+                        return AlertState.NotFixed;
                     }
                 default:
-                    return AlertState.NotResolved;
+                    return AlertState.NotFixed;
             }
         }
 
@@ -60,7 +60,7 @@ namespace SelsaRen.BusinessLayer.Helpers
                     {
                         return "Known issue";
                     }
-                case AlertState.NotResolved:
+                case AlertState.NotFixed:
                     {
                         return "Not resolved";
                     }
@@ -69,7 +69,7 @@ namespace SelsaRen.BusinessLayer.Helpers
             }
         }
 
-        public bool IsAlertBelongToType(MonitorAlertView alert, SubsystemEnum subsystemType)
+        public static bool IsAlertBelongToType(MonitorAlertView alert, SubsystemEnum subsystemType)
         {
             var measurement = Communication.Instance.GetById<MonitorMeasurement>(alert.MeasurementId);
             // Compares the measurement type and the subsystem enum by their integer values, so

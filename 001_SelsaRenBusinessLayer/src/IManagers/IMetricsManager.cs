@@ -5,6 +5,7 @@ using SelsaRen.Monitor.Web.Model.PresentationModel.Server;
 using SelsaRen.BusinessLayer.Response;
 using SelsaRen.Monitoring.Shared.Classes;
 using SelsaRen.Monitoring.Shared.Poco;
+using MonitorObject = SelsaRen.Monitor.Web.Model.PresentationModel.Server.MonitorObject;
 using System;
 using System.Collections.Generic;
 

@@ -148,7 +148,7 @@ namespace SelsaRen.BusinessLayer.Managers
                         {
                             Date = x.MeasuredAt.LocalDateTime,
                             Value = isLogarithmicAxis && value == 0 ? PublicConsts.LogAxisMinValue : value,
-                            AlertSeverity = x.MeasuredAt == alert.TimeRaised ? alert.Severity : AlertSeverity.Clear
+                            AlertSeverity = x.MeasuredAt == alert.TimeRaised ? alert.Severity : AlertSeverity.None
                         };
                         return chartValue;
                     }).ToList(),
@@ -319,7 +319,7 @@ namespace SelsaRen.BusinessLayer.Managers
             var alert = alerts.Where(a => a.Value == mv.Value && a.TimeRaised == mv.MeasuredAt).FirstOrDefault();
             if (alert == null)
             {
-                return AlertSeverity.Clear;
+                return AlertSeverity.None;
             }
 
             return alert.Severity;
@@ -351,13 +351,13 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 // SystemConfiguration service types are swapped for IntegrationServices here,
                 // because SystemConfiguration is already in the list.
-                servers.Select(s => (MeasurementType)s.ServiceType).Distinct().Foreach(t => types.Add(t == MeasurementType.SystemConfiguration ? MeasurementType.IntegrationServices : t));
+                servers.Select(s => (MeasurementType)s.ServiceType).Distinct().Foreach(t => types.Add(t == MeasurementType.SystemConfiguration ? MeasurementType.SSIS : t));
             }
 
             if (query.ServerId != null)
             {
                 var server = Communication.Instance.GetById<MonitorService>(new Guid(query.ServerId.ToString()));
-                types.Add(server.ServiceType == ServiceType.IntegrationServices ? MeasurementType.IntegrationServices : (MeasurementType)server.ServiceType);
+                types.Add(server.ServiceType == ServiceType.SSIS ? MeasurementType.SSIS : (MeasurementType)server.ServiceType);
             }
 
             Communication.Instance.GetAll<MonitorMeasurement>().Where(m => types.Contains((MeasurementType)m.Type))
@@ -786,7 +786,7 @@ namespace SelsaRen.BusinessLayer.Managers
             var alerts = new List<MonitorAlert>();
 
             var alertStates = new List<int>();
-            alertStates.Add((int)AlertState.Open);
+            alertStates.Add((int)AlertState.NotFixed);
 
             var severities = new List<int>();
             // If no severity is checked, an empty severity list is passed to the lookup.
@@ -870,14 +870,14 @@ namespace SelsaRen.BusinessLayer.Managers
                 return MeasurementType.SqlPerformance;
             }
 
-            if (subsystemType.Equals(ServiceType.ReportingServices))
+            if (subsystemType.Equals(ServiceType.SSRS))
             {
-                return MeasurementType.ReportingServices;
+                return MeasurementType.SSRS;
             }
 
-            if (subsystemType.Equals(ServiceType.AnalysisServices))
+            if (subsystemType.Equals(ServiceType.SSAS))
             {
-                return MeasurementType.AnalysisServices;
+                return MeasurementType.SSAS;
             }
 
             return MeasurementType.Unknown;

@@ -272,7 +272,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 {
                     Id = id,
                     Type = query.Category,
-                    Group = (int)MeasurementGroup.Custom,
+                    Group = (int)MeasurementGroup.CustomMetrics,
                     Name = query.Metric,
                     Caption = query.MetricName,
                     Description = query.Description,
@@ -286,7 +286,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     AlertThresholdValueMedium = query.TriggerAlerts ? query.AlertThresholdValueMedium : null,
                     AlertThresholdValueHigh = query.TriggerAlerts ? query.AlertThresholdValueHigh : null,
                     DefaultPeriod = query.Period,
-                    ReturnType = MeasurementReturnType.Numeric,
+                    ReturnType = MeasurementReturnType.Double,
                     Settings = CalculateMeasurementsSettings(query),
                     IsCustom = true,
                     UsePercentScale = query.UsePersentScale,
@@ -427,7 +427,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 }
             }
 
-            return MeasurementGroup.Custom;
+            return MeasurementGroup.CustomMetrics;
         }
 
         private string GetType(MeasurementType type, string tag)
@@ -650,12 +650,12 @@ namespace SelsaRen.BusinessLayer.Managers
 
             if (metric.MetricReturnType == 3)
             {
-                return MeasurementSettings.StatusMeasurement;
+                return MeasurementSettings.IsStatusMetric;
             }
 
             if (HasMultipleInstances(metric))
             {
-                return MeasurementSettings.MultipleInstances;
+                return MeasurementSettings.HasMultipleInstances;
             }
 
             return MeasurementSettings.None;
@@ -760,7 +760,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 {
                     Id = Guid.NewGuid(),
                     Type = query.Category,
-                    Group = (int)MeasurementGroup.Custom,
+                    Group = (int)MeasurementGroup.CustomMetrics,
                     Name = query.Category == (int) SelsaRen.BIMonitor.Shared.Types.MeasurementType.System ? query.Metric : query.MetricName.Replace(" ", string.Empty),
                     Caption = query.MetricName,
                     Description = query.Description,
@@ -774,7 +774,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     AlertThresholdValueMedium = query.TriggerAlerts ? query.AlertThresholdValueMedium : null,
                     AlertThresholdValueHigh = query.TriggerAlerts ? query.AlertThresholdValueHigh : null,
                     DefaultPeriod = query.Period,
-                    ReturnType = MeasurementReturnType.Numeric,
+                    ReturnType = MeasurementReturnType.Double,
                     Settings = CalculateMeasurementsSettings(query),
                     IsCustom = true,
                     UsePercentScale = query.UsePersentScale,
@@ -1031,7 +1031,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 return MetricReturnType.Status;
             }
 
-            if (settings == MeasurementSettings.StatusMeasurement)
+            if (settings == MeasurementSettings.IsStatusMetric)
             {
                 return MetricReturnType.Severity;
             }

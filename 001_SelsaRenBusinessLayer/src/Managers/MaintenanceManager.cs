@@ -40,7 +40,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // date gives an end of 02:00 the next day. This runs after validation, so a
                 // reversed pair has already been rejected there and this branch only matters when
                 // validation lets such a pair through.
-                if (serverMaintenance.ScheduleType == ScheduleType.Daily && serverMaintenance.IsEndDateEnabled)
+                if (serverMaintenance.ScheduleType == ScheduleType.Recurring && serverMaintenance.IsEndDateEnabled)
                 {
                     if ((serverMaintenance.EndTime - serverMaintenance.StartTime).TotalMilliseconds < 0)
                     {
@@ -113,11 +113,11 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 // Any MaintenanceDisabling other than Monitoring or Alerting leaves the prefix
                 // empty, so the text then starts with ". ".
-                if(serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.Monitoring)
+                if(serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.DisableMonitoring)
                 {
                     disabling = GuiStrings.DisablesServerMonitoring;
                 }
-                else if(serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.Alerting)
+                else if(serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.DisableAlerting)
                 {
                     disabling = GuiStrings.DisablesServerAlerts;
                 }
@@ -181,7 +181,7 @@ namespace SelsaRen.BusinessLayer.Managers
             }
             else if(serverMaintenance.FrequencyType == FrequencyType.Monthly)
             {
-                if(serverMaintenance.MonthlyType == MonthlyType.DayOfWeekOfMonth)
+                if(serverMaintenance.MonthlyType == MonthlyType.OnWeekDay)
                 {
                     string month = "month";
                     if(serverMaintenance.FrequencyInterval != 1)
@@ -270,8 +270,8 @@ namespace SelsaRen.BusinessLayer.Managers
                 FrequencyInterval = monitorMaintenancePeriod.FrequencyInterval,
                 MaintenanceDisabling =
                     monitorMaintenancePeriod.IsAlertingDisabled
-                        ? MaintenanceDisabling.Alerting
-                        : MaintenanceDisabling.Monitoring,
+                        ? MaintenanceDisabling.DisableAlerting
+                        : MaintenanceDisabling.DisableMonitoring,
                 SourceId = monitorMaintenancePeriod.SourceId,
                 MaintenancePeriodName = monitorMaintenancePeriod.MaintenancePeriodName,
                 WeekDays = monitorMaintenancePeriod.WeekDays,
@@ -281,7 +281,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 EndDateTime = monitorMaintenancePeriod.EndDateTime == DateTimeOffset.MinValue ? serverMachineTime.AddHours(1) : monitorMaintenancePeriod.EndDateTime,
                 ScheduleType = monitorMaintenancePeriod.ScheduleType,
                 DayOfMonth = monitorMaintenancePeriod.DayOfMonth,
-                MonthlyType = (monitorMaintenancePeriod.DayOfWeekOfMonth != null) || (monitorMaintenancePeriod.WeekOfMonth != null) ? MonthlyType.DayOfWeekOfMonth : MonthlyType.Daily,
+                MonthlyType = (monitorMaintenancePeriod.DayOfWeekOfMonth != null) || (monitorMaintenancePeriod.WeekOfMonth != null) ? MonthlyType.OnWeekDay : MonthlyType.OnMonthDay,
                 DayOfWeekOfMonth = monitorMaintenancePeriod.DayOfWeekOfMonth != null ? (DayOfWeek)monitorMaintenancePeriod.DayOfWeekOfMonth : default(DayOfWeek),
                 WeekOfMonth = monitorMaintenancePeriod.WeekOfMonth != null ? (WeekOfMonth)monitorMaintenancePeriod.WeekOfMonth : default(WeekOfMonth),
                 IsEndDateEnabled = IsEndDateEnabled,
@@ -309,8 +309,8 @@ namespace SelsaRen.BusinessLayer.Managers
             maintenance.Description = serverMaintenance.Description;
             maintenance.MaintenancePeriodName = serverMaintenance.MaintenancePeriodName;
             maintenance.FrequencyType = serverMaintenance.FrequencyType;
-            maintenance.IsAlertingDisabled = serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.Alerting;
-            maintenance.IsMonitoringDisabled = serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.Monitoring;
+            maintenance.IsAlertingDisabled = serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.DisableAlerting;
+            maintenance.IsMonitoringDisabled = serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.DisableMonitoring;
             maintenance.ScheduleType = serverMaintenance.ScheduleType;
             maintenance.SourceId = serverMaintenance.SourceId;
 
@@ -345,12 +345,12 @@ namespace SelsaRen.BusinessLayer.Managers
                     break;
                 case FrequencyType.Monthly:
                     maintenancePeriod.FrequencyInterval = serverMaintenance.FrequencyInterval;
-                    if(serverMaintenance.MonthlyType == MonthlyType.Daily)
+                    if(serverMaintenance.MonthlyType == MonthlyType.OnMonthDay)
                     {
                         maintenancePeriod.DayOfMonth = serverMaintenance.DayOfMonth;
                     }
 
-                    if(serverMaintenance.MonthlyType == MonthlyType.DayOfWeekOfMonth)
+                    if(serverMaintenance.MonthlyType == MonthlyType.OnWeekDay)
                     {
                         // Values equal to the enum default are stored as null. On read, null for
                         // both makes the schedule by day number instead.
@@ -436,7 +436,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     return validateResult;
                 }
 
-                if (serverMaintenance.ScheduleType == ScheduleType.Daily && serverMaintenance.IsEndDateEnabled)
+                if (serverMaintenance.ScheduleType == ScheduleType.Recurring && serverMaintenance.IsEndDateEnabled)
                 {
                     if ((serverMaintenance.EndTime - serverMaintenance.StartTime).TotalMilliseconds < 0)
                     {
@@ -504,7 +504,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
             // The weekday rule applies only to recurring weekly schedules, since a weekly schedule
             // with no days selected would never occur.
-            if (maintenanceData.ScheduleType == ScheduleType.Daily && maintenanceData.FrequencyType == FrequencyType.Weekly && maintenanceData.WeekDays == DaysOfWeek.None)
+            if (maintenanceData.ScheduleType == ScheduleType.Recurring && maintenanceData.FrequencyType == FrequencyType.Weekly && maintenanceData.WeekDays == DaysOfWeek.None)
             {
                 hubActionResult.ResultCode = HubActionResultCode.Error;
                 hubActionResult.Result = GuiStrings.WeekDayNotSelectedError;
@@ -514,7 +514,7 @@ namespace SelsaRen.BusinessLayer.Managers
             // Equal start and end are accepted. For recurring schedules the order is checked only
             // when an end date is enabled.
             if (maintenanceData.ScheduleType == ScheduleType.Once && maintenanceData.StartDateTime > maintenanceData.EndDateTime
-                    || maintenanceData.ScheduleType == ScheduleType.Daily && maintenanceData.IsEndDateEnabled && maintenanceData.StartTime > maintenanceData.EndTime)
+                    || maintenanceData.ScheduleType == ScheduleType.Recurring && maintenanceData.IsEndDateEnabled && maintenanceData.StartTime > maintenanceData.EndTime)
             {
                 hubActionResult.ResultCode = HubActionResultCode.Error;
                 hubActionResult.Result = GuiStrings.StartingAndEndingDateTimeError;

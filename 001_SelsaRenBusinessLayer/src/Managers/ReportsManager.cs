@@ -22,6 +22,7 @@ using SelsaRen.Monitor.Web.Model.PresentationModel.Metrics;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Reports;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Reports.OldCustomReportModels;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Server;
+using MonitorObject = SelsaRen.Monitor.Web.Model.PresentationModel.Server.MonitorObject;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Values;
 using SelsaRen.Monitoring.Shared.Types;
 using Newtonsoft.Json;
@@ -682,7 +683,7 @@ namespace SelsaRen.BusinessLayer.Managers
 				{
 					Id = model.Id.Value,
 					ScheduledObject = FileSystem.ToXmlString(model),
-					Type = MonitorSchedularTypes.Report
+					Type = MonitorSchedularTypes.Reports
 				};
 				var oldMonitorScheduler = SelsaRen.BIMonitor.Communication.Communication.Instance.GetById<MonitorScheduler>(model.Id.Value);
 				hubActionResult = SelsaRen.BIMonitor.Communication.Communication.Instance.AddOrUpdateReportSchedule(monitorScheduler);

@@ -22,6 +22,7 @@ using SelsaRen.BIMonitor.Crd.Api;
 using SelsaRen.BIMonitor.Cache;
 using SelsaRen.BIMonitor.Shared.Classes;
 using SelsaRen.BIMonitor.Shared.Poco;
+using MonitorObject = SelsaRen.BIMonitor.Shared.Poco.MonitorObject;
 using SelsaRen.Common.Logging;
 using SelsaRen.Monitoring.Shared.Classes;
 
@@ -291,7 +292,7 @@ namespace SelsaRen.BusinessLayer.Managers
         {
             try
             {
-                var objects = Communication.Instance.GetAllObjectsForService(serviceId);
+                var objects = Communication.Instance.GetAllObjectsForService(serviceId, false);
 
                 // Monitoring counts as enabled when the service has no objects at all, or when at
                 // least one object is enabled; it is false only when objects exist and all are

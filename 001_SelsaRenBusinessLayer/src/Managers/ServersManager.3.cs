@@ -319,7 +319,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     return true;
                 }
 
-                if (item.ServerStatus == ServerGroup.ServiceStatusEnum.Offline && !model.OfflineServersShown)
+                if (item.ServerStatus == SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.ServiceStatusEnum.NotRunning && !model.OfflineServersShown)
                 {
                     return true;
                 }

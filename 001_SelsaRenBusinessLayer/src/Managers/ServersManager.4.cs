@@ -6,24 +6,17 @@ using SelsaRen.BusinessLayer.ActivityLogging;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Annotations;
 using SelsaRen.BusinessLayer.Helpers;
 using SelsaRen.BusinessLayer.Consts;
-using SelsaRen.Monitor.Web.Model.PresentationModel.CollectionSetSchedule;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ConfigurationWizard;
-using SelsaRen.Monitor.Web.Model.PresentationModel.CustomCollectionSet;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Server;
 using SelsaRen.Monitoring.Shared.Classes;
 using SelsaRen.Monitoring.Shared.Poco;
-using SelsaRen.Monitoring.WebServer.Models;
 using SelsaRen.BusinessLayer.Extensions;
 using SelsaRen.BIMonitor.BusinessLayer.Properties;
 using SelsaRen.BIMonitor.Cache;
 using SelsaRen.BIMonitor.Communication;
 using SelsaRen.BIMonitor.Shared.Poco;
-using SelsaRen.BIMonitor.Web.Model.PresentationModel.SqlAgentJobs;
+using SelsaRen.BIMonitor.Shared.Types;
 using SelsaRen.Common.Logging;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ApplicationSettings;
 using SelsaRen.Monitoring.Core.Communication;
-using SelsaRen.BusinessLayer.Localization;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServersGroups;
 
 namespace SelsaRen.BusinessLayer.Managers
 {

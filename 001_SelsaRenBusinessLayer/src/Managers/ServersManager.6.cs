@@ -28,7 +28,7 @@ namespace SelsaRen.BusinessLayer.Managers
         /// </summary>
         private static AlertSummaryViewModel GetOtherGroupAlert(MonitorService service, MeasurementGroup group)
         {
-            var otherGroups = Communication.Instance.GetMeasurementGroupByType(MeasurementType.Performance).ToList();
+            var otherGroups = Communication.Instance.GetMeasurementGroupByType(MeasurementType.PerformanceCounters).ToList();
 
             // The check before RemoveAll is not required for correctness. RemoveAll also deletes
             // any duplicate entries for the group.
@@ -45,7 +45,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
             var summary = new AlertSummaryViewModel
             {
-                Group = MeasurementGroup.None
+                Group = MeasurementGroup.Unknown
             };
 
             foreach (var alert in alerts)
@@ -102,7 +102,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     // SSAS service with more than one ranked group sets it, and later SSAS
                     // services show that same group plus the sum of all other performance groups,
                     // so their panels line up.
-                    var lastMissingSSASgroup = MeasurementGroup.None;
+                    var lastMissingSSASgroup = MeasurementGroup.Unknown;
                     foreach (var service in services)
                     {
                         var sumAlertSummary = alertSummaries.SumAlertSummary(service);
@@ -129,7 +129,7 @@ namespace SelsaRen.BusinessLayer.Managers
                             // gave a single group, computes its own ranking. If the ranking has
                             // one group or fewer, it falls back to the fixed memory and
                             // memory-data groups and leaves lastMissingSSASgroup as None.
-                            if (lastMissingSSASgroup == MeasurementGroup.None)
+                            if (lastMissingSSASgroup == MeasurementGroup.Unknown)
                             {
                                 var mostImportantGroup = GetMostImportantGroups(service);
                                 if (mostImportantGroup.Count() > 1)
@@ -165,7 +165,7 @@ namespace SelsaRen.BusinessLayer.Managers
                         {
                             serviceInfo.SSISserviceInfo = new SsisServiceInformation()
                             {
-                                Pipeline = GetGroupAlert(service, MeasurementGroup.SSISPipeline),
+                                Pipeline = GetGroupAlert(service, MeasurementGroup.Pipeline),
                                 Service = GetGroupAlert(service, MeasurementGroup.SSISService)
                             };
                             baseServiceInformation.Add(serviceInfo);
@@ -176,11 +176,11 @@ namespace SelsaRen.BusinessLayer.Managers
                             // example, High 1+2 gives 3.
                             var reportingServicesWebService = new AlertSummaryViewModel();
                             var reportingServices = GetGroupAlert(service, MeasurementGroup.SSRSReportingServices);
-                            var webService = GetGroupAlert(service, MeasurementGroup.SSRSWebService);
+                            var webService = GetGroupAlert(service, MeasurementGroup.WebService);
                             reportingServicesWebService.HighAlerts = reportingServices.HighAlerts + webService.HighAlerts;
                             reportingServicesWebService.MediumAlerts = reportingServices.MediumAlerts + webService.MediumAlerts;
                             reportingServicesWebService.LowAlerts = reportingServices.LowAlerts + webService.LowAlerts;
-                            reportingServicesWebService.Group = MeasurementGroup.None;
+                            reportingServicesWebService.Group = MeasurementGroup.Unknown;
 
                             serviceInfo.SSRSserviceInfo = new SsrsServiceInformation()
                             {
@@ -197,7 +197,7 @@ namespace SelsaRen.BusinessLayer.Managers
                              analysisServices.HighAlerts = azureAnalysisServices.HighAlerts + azureAnalysis.HighAlerts;
                             analysisServices.MediumAlerts = azureAnalysisServices.MediumAlerts + azureAnalysis.MediumAlerts;
                             analysisServices.LowAlerts = azureAnalysisServices.LowAlerts + azureAnalysis.LowAlerts;
-                            analysisServices.Group = MeasurementGroup.None;
+                            analysisServices.Group = MeasurementGroup.Unknown;
 
                             serviceInfo.AzureAsServiceInfo = new SsasAzureServiceInformation()
                             {
@@ -344,7 +344,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 {
                     includedMetrics = MeasurementGuid.SsrsMetrics;
                 }
-                if (serviceType == ServiceType.Azure)
+                if (serviceType == ServiceType.AzureAS)
                 {
                     includedMetrics = MeasurementGuid.AzureMetrics;
                 }
@@ -401,13 +401,13 @@ namespace SelsaRen.BusinessLayer.Managers
             {
                 case ObjectType.Database: return "SSAS.svg";
 
-                case ObjectType.DataSource: return "ExternalDataSource.svg";
+                case ObjectType.DataSources: return "ExternalDataSource.svg";
 
-                case ObjectType.DataSourceView: return "DataSourceView.svg";
+                case ObjectType.DataSourceViews: return "DataSourceView.svg";
 
-                case ObjectType.Dimension: return "Dimension.svg";
+                case ObjectType.Dimensions: return "Dimension.svg";
 
-                case ObjectType.MingStructure: return "DataMiningStructure.svg";
+                case ObjectType.MiningStructures: return "DataMiningStructure.svg";
 
                 case ObjectType.Team: return "Team.svg";
             }

@@ -8,87 +8,24 @@ using SelsaRen.BIMonitor.Crd.Api;
 using SelsaRen.BIMonitor.Shared.Classes;
 using SelsaRen.BIMonitor.Shared.Poco;
 using SelsaRen.BIMonitor.Shared.Types;
-using SelsaRen.BIMonitor.Shared.Types.BaseLine;
-using SelsaRen.BIMonitor.Web.Model.PresentationModel.BaseLine;
 using SelsaRen.BusinessLayer.Extensions;
 using SelsaRen.Monitoring.Core.Communication;
 using SelsaRen.Monitoring.Shared.Classes;
 using SelsaRen.Monitoring.Shared.Poco;
 using SelsaRen.BIMonitor.BusinessLayer.Helpers;
-using SelsaRen.BusinessLayer.Classes;
 using SelsaRen.BusinessLayer.Helpers;
 using SelsaRen.BusinessLayer.IManagers;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Activity.LongRunningQuery;
-using SelsaRen.Monitor.Web.Model.PresentationModel.MetricSettings;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Activity;
 using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Sidebar;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Subsystem;
-using SelsaRen.BIMonitor.Shared.Poco.BaseLine;
-using SelsaRen.Monitoring.Shared.Poco.Alert;
-using SelsaRen.BIMonitor.Web.Model.PresentationModel.Blocking.Blockers;
-using SelsaRen.Monitor.Web.Model.PresentationModel.HighCPUOperations;
-using SelsaRen.Monitor.Web.Model.PresentationModel.HighIOOperations;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Blocking.SessionsPerDatabase;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Servers.BlockedSessions;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Servers.CPU;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Servers.I_O;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Servers.Memory;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Servers.Network;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Servers.SQLJobs;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Utilities;
-using SelsaRen.BIMonitor.Shared.Classes.Filters;
 using SelsaRen.Monitoring.Shared;
-using SelsaRen.Monitoring.Shared.Measurement.Measurement;
-using SelsaRen.Monitoring.Shared.Poco.ViewModel;
 using System.Threading;
-using AlertViewModel = SelsaRen.Monitoring.Shared.Poco.ViewModel.AlertViewModel;
-using SelsaRen.BIMonitor.BusinessLayer.Configuration;
-using SelsaRen.BIMonitor.Communication.Classes.Flow;
-using SelsaRen.BIMonitor.Web.Model.PresentationModel.Shared.Servers;
-using SelsaRen.BusinessLayer.Classes.Strings;
-using SelsaRen.BusinessLayer.Config;
 using SelsaRen.BusinessLayer.Extensions;
-using SelsaRen.Common.Shared.Extensions;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Config;
 using SelsaRen.Monitoring.WebServer;
-using SelsaRen.Monitoring.WebServer.Model.I_O;
-using SelsaRen.Monitoring.Shared.Classes.Filters;
-using Group = SelsaRen.Monitor.Web.Model.PresentationModel.Groups.Group;
-using SortOrder = SelsaRen.Monitor.Web.Model.PresentationModel.Jobs.SortOrder;
-using SelsaRen.BIMonitor.Shared.Communication;
-using SelsaRen.Monitor.Web.Model.PresentationModel.HighMemory;
-using SelsaRen.Monitor.Web.Model.PresentationModel.HighMemory.MetricSelection;
-using SelsaRen.Monitor.Web.Model.PresentationModel.MetricSettings;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.Alerts;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.BlockedSessions;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.Blocking;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.CmsSummary;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.CPU;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.I_O;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.LongRunningQueries;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.Memory;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.Network;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.PerformanceSummary;
-using SelsaRen.Monitor.Web.Model.PresentationModel.ServerGroup.Servers.SQLJobs;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Settings.Services.Connection;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Utilities;
-using SelsaRen.BIMonitor.Shared.Classes.Filters;
 using SelsaRen.Monitoring.Shared;
-using SelsaRen.Monitoring.Shared.Measurement;
-using SelsaRen.Monitoring.Shared.Measurement.Measurement;
-using SelsaRen.Monitoring.Shared.Poco.ViewModel;
 using System.Threading;
-using SelsaRen.BIMonitor.BusinessLayer.Log;
-using SelsaRen.BIMonitor.Shared.Poco.BaseLine;
 using SelsaRen.Monitoring.Shared.Poco;
-using SelsaRen.Monitoring.Shared.Poco.Alert;
-using SelsaRen.BIMonitor.Communication.Configuration;
-using SelsaRen.BusinessLayer.Classes.Strings;
 using SelsaRen.BusinessLayer.Extensions;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Groups;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Settings.Email;
-using SelsaRen.Monitor.Web.Model.PresentationModel.Subsystem.FileSystem;
 using SelsaRen.Monitoring.WebServer;
 using SelsaRen.BIMonitor.BusinessLayer.Properties;
 using SelsaRen.BIMonitor.Shared.Types;
@@ -125,8 +62,8 @@ namespace SelsaRen.BusinessLayer.Managers
             // Any value other than RUNNING counts as not running, so the two slices always add up
             // to the number of samples. For example, 96 samples with 90 RUNNING give slices of 90
             // and 6.
-            var pointOnline = dataSource.Where(x => x.Value == Helper.GetIntValue(ServiceAvailability.RUNNING)).ToList();
-            var pointOffline = dataSource.Where(x => x.Value != Helper.GetIntValue(ServiceAvailability.RUNNING)).ToList();            
+            var pointOnline = dataSource.Where(x => x.Value == Helper.GetIntValue(ServiceAvailability.Running)).ToList();
+            var pointOffline = dataSource.Where(x => x.Value != Helper.GetIntValue(ServiceAvailability.Running)).ToList();            
 
 
             return new List<PieChartData>()
@@ -306,7 +243,7 @@ namespace SelsaRen.BusinessLayer.Managers
             // For Analysis Services, detailed measurement groups fold into a general one so they
             // show up as a single subsystem row. For example, QueryActivity and ProcessingActivity
             // both become one ProcessingGeneral row.
-            if (service.ServiceType == ServiceType.MicrosoftAnalysisServices)
+            if (service.ServiceType == ServiceType.SSAS)
             {
                 secondGroupsArrays = sourceGroup.GroupBy(x =>
                 {
@@ -365,7 +302,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 // alert counts shown in the blocks are left as they are.
                 if (subsystem == SubsystemEnum.Objects)
                 {
-                    var objs = Communication.Instance.GetAllObjectsForService(service.Id);
+                    var objs = Communication.Instance.GetAllObjectsForService(service.Id, false);
                     mesure.LevelValue = objs.Where(o => o.Enabled).Count() > 0 ? mesure.LevelValue : 0;
                 }
                 // Same rule for databases: with no enabled database, the level value is 0.
@@ -451,10 +388,10 @@ namespace SelsaRen.BusinessLayer.Managers
             // Only values equal to ONLINE or OFFLINE are counted, so any other stored value is in
             // neither slice and the two slices can total less than the sample count.
             var pointOnline =
-                dataSource.Where(x => x.Value == Helper.GetIntValue(SystemAvailability.ONLINE)).ToList();
+                dataSource.Where(x => x.Value == Helper.GetIntValue(SystemAvailability.Accessible)).ToList();
 
             var pointOffline =
-                dataSource.Where(x => x.Value == Helper.GetIntValue(SystemAvailability.OFFLINE)).ToList();
+                dataSource.Where(x => x.Value == Helper.GetIntValue(SystemAvailability.NotAccessible)).ToList();
 
             return new List<PieChartData>()
             {
@@ -483,15 +420,15 @@ namespace SelsaRen.BusinessLayer.Managers
             {
                 case ServiceType.SqlServer2008R2:
                     return MeasurementType.SqlSever_2008R2;
-                case ServiceType.MicrosoftAnalysisServices:
-                    return MeasurementType.AnalysisService_Analysis;
-                case ServiceType.MicrosoftIntegrationServices:
-                    return MeasurementType.IntegrationService_Integration;
+                case ServiceType.SSAS:
+                    return MeasurementType.SSAS;
+                case ServiceType.SSIS:
+                    return MeasurementType.SSIS;
                 case ServiceType.AzureSqlDb:
                     return MeasurementType.SqlSever_2016_Azure;
                 // Any service type not listed uses the Analysis Services measurement groups.
                 default:
-                    return MeasurementType.AnalysisService_Analysis;
+                    return MeasurementType.SSAS;
             }
         }
     }

@@ -104,7 +104,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 // The version must be read from the name before it is shortened below, because the
                 // shortening removes the part that holds the version.
-                if (model.ServiceType == ServiceType.IntegrationService &&
+                if (model.ServiceType == ServiceType.SSIS &&
                     model.ServiceName.Contains("SQL Server Integration Services"))
                 {
                     // Takes at most the last five characters, for example "2019)" from a name
@@ -144,7 +144,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     Encrypted = model.EncryptedConnection,
                     ServiceVersion = ServicesHelpers.ServiceVersion(model.ServiceVersion),
                     Enabled = true,
-                    NTAuthenticationType = (model.AuthenticationType == SelsaRen.Monitor.Web.Model.PresentationModel.Service.AuthenticationType.Windows),
+                    NTAuthenticationType = (model.AuthenticationType == SelsaRen.Monitor.Web.Model.PresentationModel.Service.AuthenticationType.NtAuthentication),
                     ServiceType = model.ServiceType
                 };
 
@@ -277,7 +277,7 @@ namespace SelsaRen.BusinessLayer.Managers
                             case MeasurementGroup.AnalysisServices:
                                 measurementGroups.Add((int) MeasurementGroup.MultidimensionalModels);
                                 measurementGroups.Add((int) MeasurementGroup.TabularModels);
-                                measurementGroups.Add((int) MeasurementGroup.Connections);
+                                measurementGroups.Add((int) MeasurementGroup.Connection);
                                 break;
                             case MeasurementGroup.DatabaseEngine:
                                 measurementGroups.Add((int) MeasurementGroup.Databases);

@@ -10,7 +10,7 @@ namespace SelsaRen.BIMonitor.Shared.Poco
     /// </summary>
     [Serializable]
     [DataContract]
-    public sealed class MonitorService : MonitorPoco<MonitorService>, IEnabled, IParent, IName
+    public sealed class MonitorService : MonitorPoco<MonitorService>, IEnabled, IParent, IName, IGroup
     {
         /// <summary>
         /// Table name under which service records are stored.

@@ -173,6 +173,10 @@ namespace SelsaRen.BIMonitor.Shared.Types
         TabularModels = 136,
         Windows = 137,
         ExtendedPerformanceMetricCounters = 138,
-        ExtendedApplicationLogCounters = 139
+        ExtendedApplicationLogCounters = 139,
+        AzureASMemory = 140,
+        AzureASProcessing = 141,
+        AzureASThreads = 142,
+        AzureASConnections = 143
     }
 }

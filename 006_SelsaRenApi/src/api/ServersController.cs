@@ -12,7 +12,6 @@ using System;
 using System.Net.Http;
 using System.Web.Http;
 using System.Net;
-using SelsaRen.BIMonitor.Shared.Enums;
 using SelsaRen.BIMonitor.Web.Model.PresentationModel.Metrics;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Machines;
 using SelsaRen.Monitor.Web.Model.PresentationModel.Metrics;

@@ -120,5 +120,16 @@ namespace SelsaRen.Monitoring.Shared.Poco
         [DataMember]
         [Updatable]
         public Guid SourceId { get; set; }
+
+        /// <summary>
+        /// The config's id where a list of configs names it so; not a column.
+        /// </summary>
+        public Guid ConfigId => Id;
+
+        /// <summary>
+        /// Alert state and alert count of the config where a query returns them; not columns.
+        /// </summary>
+        public int State { get; set; }
+        public int Alerts { get; set; }
     }
 }

@@ -7,6 +7,7 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
     {
         public int Id { get; set; }
         public string Name { get; set; }
+        public string ParentName { get; set; }
         public bool IsSingleResource { get; set; }
         public bool IsSingleSource { get; set; }
     }
