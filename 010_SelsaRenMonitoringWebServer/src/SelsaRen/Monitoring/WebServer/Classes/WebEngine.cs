@@ -4,6 +4,7 @@ using System.Threading.Tasks;
 using Microsoft.Owin;
 using Microsoft.Owin.Hosting;
 using Microsoft.Owin.Security.OAuth;
+using Newtonsoft.Json.Serialization;
 using Owin;
 using SelsaRen.Common.Logging;
 using SelsaRen.Monitoring.WebServer.Attributes;
@@ -78,6 +79,9 @@ namespace SelsaRen.Monitoring.WebServer.Classes
             app.UseOAuthBearerAuthentication(new OAuthBearerAuthenticationOptions());
 
             var config = RouteConfig.RegisterRoutes();
+            // The models marked [Serializable] (also stored as XML) travel as their properties,
+            // not as their fields.
+            config.Formatters.JsonFormatter.SerializerSettings.ContractResolver = new DefaultContractResolver();
             config.Filters.Add(new VerifyTokenAttribute());
             app.UseNinjectMiddleware(NinjectConfig.CreateKernel).UseNinjectWebApi(config);
 
