@@ -242,11 +242,11 @@ namespace gudusoft.gsqlparser
                     }
                 }
 
-                switch (sqlstatetype)
+                switch ((EFindSqlStateType.__Enum)sqlstatetype.ordinal())
                 {
                     // Once an unrecognised token opens an invalid statement, everything up to and
                     // including the next semicolon is swallowed into it.
-                    case EFindSqlStateType.sterror:
+                    case EFindSqlStateType.__Enum.sterror:
                         if (rsc.tokentype == ETokenType.ttsemicolon)
                         {
                             gcurrentsqlstatement.sourcetokenlist.add(rsc);
@@ -259,7 +259,7 @@ namespace gudusoft.gsqlparser
                         }
 
                         break;
-                    case EFindSqlStateType.stnormal:
+                    case EFindSqlStateType.__Enum.stnormal:
                         // Codes 257 to 260 and stray semicolons are attached to the preceding
                         // statement rather than starting a new one. Before any statement exists,
                         // they are dropped from statement lists.
@@ -307,15 +307,15 @@ namespace gudusoft.gsqlparser
 
                                     gcurrentsqlstatement.addtokentolist(rsc);
 
-                                    switch (gcurrentsqlstatement.sqlstatementtype)
+                                    switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
                                     {
-                                        case ESqlStatementType.sstplsql_createprocedure:
+                                        case ESqlStatementType.__Enum.sstplsql_createprocedure:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.procedure;
                                             break;
-                                        case ESqlStatementType.sstplsql_createfunction:
+                                        case ESqlStatementType.__Enum.sstplsql_createfunction:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.function;
                                             break;
-                                        case ESqlStatementType.sstplsql_createpackage:
+                                        case ESqlStatementType.__Enum.sstplsql_createpackage:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.package_spec;
                                             // CREATE PACKAGE becomes a package body when token 526
                                             // appears within the next five tokens.
@@ -324,7 +324,7 @@ namespace gudusoft.gsqlparser
                                                 stored_procedure_kind[stored_procedure_level] = stored_procedure_type.package_body;
                                             }
                                             break;
-                                        case ESqlStatementType.sstplsql_block:
+                                        case ESqlStatementType.__Enum.sstplsql_block:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.block_with_declare;
                                             // An anonymous block that starts with 351 itself goes
                                             // straight into the body state. Otherwise it waits in
@@ -334,13 +334,13 @@ namespace gudusoft.gsqlparser
                                                 stored_procedure_kind[stored_procedure_level] = stored_procedure_type.block_with_begin;
                                             }
                                             break;
-                                        case ESqlStatementType.sstplsql_createtrigger:
+                                        case ESqlStatementType.__Enum.sstplsql_createtrigger:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.create_trigger;
                                             break;
-                                        case ESqlStatementType.sstoraclecreatelibrary:
+                                        case ESqlStatementType.__Enum.sstoraclecreatelibrary:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.create_library;
                                             break;
-                                        case ESqlStatementType.sstplsql_createtype_placeholder:
+                                        case ESqlStatementType.__Enum.sstplsql_createtype_placeholder:
                                             // This statement is tracked like ordinary SQL and ends
                                             // at the first semicolon.
                                             sqlstatetype = EFindSqlStateType.stsql;
@@ -435,7 +435,7 @@ namespace gudusoft.gsqlparser
                             }
                         }
                         break;
-                    case EFindSqlStateType.stsqlplus:
+                    case EFindSqlStateType.__Enum.stsqlplus:
                         // insqlpluscmd is presumably set by the lexer for the whole command line.
                         // The first token outside the command is still added before the statement
                         // is emitted.
@@ -450,7 +450,7 @@ namespace gudusoft.gsqlparser
                             doongetrawsqlstatementevent(gcurrentsqlstatement);
                         }
                         break;
-                    case EFindSqlStateType.stsql:
+                    case EFindSqlStateType.__Enum.stsql:
                         if (rsc.tokentype == ETokenType.ttsemicolon)
                         {
                             sqlstatetype = EFindSqlStateType.stnormal;
@@ -519,16 +519,16 @@ namespace gudusoft.gsqlparser
 
                         }
                         break;
-                    case EFindSqlStateType.ststoredprocedure:
+                    case EFindSqlStateType.__Enum.ststoredprocedure:
                         // Once the unit has reached bodyend, tokens are added only by the branches
                         // below. This lets the closing "/" or "." form its own SQL*Plus statement.
                         if (stored_procedure_state[stored_procedure_level] != stored_procedure_status.bodyend)
                         {
                             gcurrentsqlstatement.addtokentolist(rsc);
                         }
-                        switch (stored_procedure_state[stored_procedure_level])
+                        switch ((stored_procedure_status.__Enum)stored_procedure_state[stored_procedure_level].ordinal())
                         {
-                            case stored_procedure_status.cursor_declare:
+                            case stored_procedure_status.__Enum.cursor_declare:
                                 // A cursor declaration at a nested level ends at its semicolon and
                                 // returns to the enclosing level. The level is clamped at 0.
                                 if (rsc.tokencode == ';')
@@ -540,7 +540,7 @@ namespace gudusoft.gsqlparser
                                     }
                                 }
                                 break;
-                            case stored_procedure_status.start:
+                            case stored_procedure_status.__Enum.start:
                                 // Code 341 or 525 is taken as IS/AS. Triggers and members of a
                                 // package specification ignore it, because it does not open a body
                                 // for them.
@@ -666,7 +666,7 @@ namespace gudusoft.gsqlparser
                                 }
                                 break;
 
-                            case stored_procedure_status.is_as:
+                            case stored_procedure_status.__Enum.is_as:
                                 if ((rsc.tokencode == 477) || (rsc.tokencode == 478))
                                 {
                                     // Every nested procedure or function pushes a new level.
@@ -720,7 +720,7 @@ namespace gudusoft.gsqlparser
                                     nested_level[stored_procedure_level] = nested_level[stored_procedure_level] + 1;
                                 }
                                 break;
-                            case stored_procedure_status.body:
+                            case stored_procedure_status.__Enum.body:
                                 if (rsc.tokencode == 351)
                                 {
                                     nested_level[stored_procedure_level] = nested_level[stored_procedure_level] + 1;
@@ -786,7 +786,7 @@ namespace gudusoft.gsqlparser
 
                                 }
                                 break;
-                            case stored_procedure_status.bodyend:
+                            case stored_procedure_status.__Enum.bodyend:
                                 if ((rsc.tokentype == ETokenType.ttslash) && (rsc.tokencode == 273))
                                 {
                                     rsc.tokenstatus = ETokenStatus.tsignorecase;
@@ -893,7 +893,7 @@ namespace gudusoft.gsqlparser
                                     gcurrentsqlstatement.addtokentolist(rsc);
                                 }
                                 break;
-                            case stored_procedure_status.end:
+                            case stored_procedure_status.__Enum.end:
                                 break;
 
 

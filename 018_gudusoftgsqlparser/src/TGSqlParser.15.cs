@@ -182,9 +182,9 @@ namespace gudusoft.gsqlparser
 					token.tokencode = 558;
 				}
 
-				switch (state)
+				switch ((EFindSqlStateType.__Enum)state.ordinal())
 				{
-					case EFindSqlStateType.sterror:
+					case EFindSqlStateType.__Enum.sterror:
 						if (token.tokentype == ETokenType.ttsemicolon)
 						{
 							gcurrentsqlstatement.sourcetokenlist.add(token);
@@ -197,7 +197,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 
-					case EFindSqlStateType.stnormal:
+					case EFindSqlStateType.__Enum.stnormal:
 						// Comments, blank tokens and stray semicolons between statements are
 						// attached to the previous statement, or dropped when no statement has
 						// started yet.
@@ -231,16 +231,16 @@ namespace gudusoft.gsqlparser
 									nestedLevel = 0;
 									state = EFindSqlStateType.ststoredprocedure;
 									gcurrentsqlstatement.addtokentolist(token);
-									switch (gcurrentsqlstatement.sqlstatementtype)
+									switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
 									{
-										case ESqlStatementType.sstcreateprocedure:
-										case ESqlStatementType.sstplsql_createprocedure:
+										case ESqlStatementType.__Enum.sstcreateprocedure:
+										case ESqlStatementType.__Enum.sstplsql_createprocedure:
 											procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.procedure;
 											break;
-										case ESqlStatementType.sstcreatefunction:
+										case ESqlStatementType.__Enum.sstcreatefunction:
 											procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.function;
 											break;
-										case ESqlStatementType.sstplsql_createpackage:
+										case ESqlStatementType.__Enum.sstplsql_createpackage:
 											procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.package_spec;
 											// A package counts as a package body when code 526
 											// appears within the next five tokens; otherwise it is
@@ -250,23 +250,23 @@ namespace gudusoft.gsqlparser
 												procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.package_body;
 											}
 											break;
-										case ESqlStatementType.sstplsql_block:
+										case ESqlStatementType.__Enum.sstplsql_block:
 											procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.block_with_declare;
 											if (token.tokencode == 351)
 											{
 												procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.block_with_begin;
 											}
 											break;
-										case ESqlStatementType.sstcreatetrigger:
+										case ESqlStatementType.__Enum.sstcreatetrigger:
 											procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.create_trigger;
 											break;
-										case ESqlStatementType.sstoraclecreatelibrary:
+										case ESqlStatementType.__Enum.sstoraclecreatelibrary:
 											procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.create_library;
 											break;
 										// A task statement leaves the stored procedure state at
 										// once. Its block body, if any, is picked up in the stsql
 										// state.
-										case ESqlStatementType.sstCreateTask:
+										case ESqlStatementType.__Enum.sstCreateTask:
 											state = EFindSqlStateType.stsql;
 											break;
 										default:
@@ -348,7 +348,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 
-					case EFindSqlStateType.stsqlplus:
+					case EFindSqlStateType.__Enum.stsqlplus:
 						if (token.insqlpluscmd)
 						{
 							gcurrentsqlstatement.addtokentolist(token);
@@ -361,7 +361,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 
-					case EFindSqlStateType.stsql:
+					case EFindSqlStateType.__Enum.stsql:
 						if (gcurrentsqlstatement is TRoutine)
 						{
 							// Inside a routine, each dollar delimiter flips inDollarBody. A body
@@ -419,7 +419,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 
-					case EFindSqlStateType.ststoredprocedure:
+					case EFindSqlStateType.__Enum.ststoredprocedure:
 						// Once the outermost body has ended, tokens are added by the bodyend
 						// branch itself. Skipping them here keeps them from being added twice.
 						if (procedureStatuses[nestedLevel] != TGSqlParser.stored_procedure_status.bodyend)
@@ -427,9 +427,9 @@ namespace gudusoft.gsqlparser
 							gcurrentsqlstatement.addtokentolist(token);
 						}
 
-						switch (procedureStatuses[nestedLevel])
+						switch ((TGSqlParser.stored_procedure_status.__Enum)procedureStatuses[nestedLevel].ordinal())
 						{
-							case TGSqlParser.stored_procedure_status.start:
+							case TGSqlParser.stored_procedure_status.__Enum.start:
 								if (token.tokencode == 341 || token.tokencode == 525)
 								{
 									if (procedureTypes[nestedLevel] != TGSqlParser.stored_procedure_type.create_trigger
@@ -539,7 +539,7 @@ namespace gudusoft.gsqlparser
 								}
 								break;
 
-							case TGSqlParser.stored_procedure_status.is_as:
+							case TGSqlParser.stored_procedure_status.__Enum.is_as:
 								if (token.tokencode == 477 || token.tokencode == 478)
 								{
 									nestedLevel++;
@@ -586,7 +586,7 @@ namespace gudusoft.gsqlparser
 								}
 								break;
 
-							case TGSqlParser.stored_procedure_status.body:
+							case TGSqlParser.stored_procedure_status.__Enum.body:
 								if (token.tokencode == 351)
 								{
 									blockLevels[nestedLevel]++;
@@ -658,7 +658,7 @@ namespace gudusoft.gsqlparser
 								}
 								break;
 
-							case TGSqlParser.stored_procedure_status.bodyend:
+							case TGSqlParser.stored_procedure_status.__Enum.bodyend:
 								if (token.tokentype == ETokenType.ttslash && token.tokencode == 273)
 								{
 									token.tokenstatus = ETokenStatus.tsignoredbygetrawstatement;

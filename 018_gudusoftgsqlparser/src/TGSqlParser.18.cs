@@ -111,9 +111,9 @@ namespace gudusoft.gsqlparser
                     }
                 }
 
-                switch (tokenstatus)
+                switch ((EFindSqlStateType.__Enum)tokenstatus.ordinal())
                 {
-                    case EFindSqlStateType.sterror:
+                    case EFindSqlStateType.__Enum.sterror:
                         // In error mode, tokens are added straight to the source token list rather
                         // than through addtokentolist. The only way out is a semicolon.
                         if (token.tokentype == ETokenType.ttsemicolon)
@@ -128,7 +128,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.stnormal:
+                    case EFindSqlStateType.__Enum.stnormal:
                         // Comments, whitespace and stray semicolons between statements are
                         // attached to the previous statement if there is one. If there is none
                         // yet, they are dropped.
@@ -206,7 +206,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.stsqlplus:
+                    case EFindSqlStateType.__Enum.stsqlplus:
                         if (token.tokencode == TBaseType.lexnewline)
                         {
                             tokenstatus = EFindSqlStateType.stnormal;
@@ -219,7 +219,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.stsql:
+                    case EFindSqlStateType.__Enum.stsql:
                         // A semicolon does not end a delimiter statement, because that semicolon
                         // may be the new delimiter itself. Such a statement ends at the newline
                         // below instead.
@@ -278,7 +278,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.ststoredprocedure:
+                    case EFindSqlStateType.__Enum.ststoredprocedure:
                         if (continuous_token > 0)
                         {
                             // The custom-delimiter checks only apply once continuous_token is set,
@@ -439,9 +439,9 @@ namespace gudusoft.gsqlparser
                 token = sourcetokenlist.get(i);
                 sourcetokenlist.curpos = i;
 
-                switch (tokenstatus)
+                switch ((EFindSqlStateType.__Enum)tokenstatus.ordinal())
                 {
-                    case EFindSqlStateType.sterror:
+                    case EFindSqlStateType.__Enum.sterror:
 
                         if (token.tokentype == ETokenType.ttsemicolon)
                         {
@@ -455,7 +455,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.stnormal:
+                    case EFindSqlStateType.__Enum.stnormal:
                         if ((token.tokencode == TBaseType.cmtdoublehyphen)
                                 || (token.tokencode == TBaseType.cmtslashstar)
                                 || (token.tokencode == TBaseType.lexspace)
@@ -527,7 +527,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.stsql:
+                    case EFindSqlStateType.__Enum.stsql:
                         if (token.tokentype == ETokenType.ttsemicolon)
                         {
                             tokenstatus = EFindSqlStateType.stnormal;
@@ -552,7 +552,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.ststoredprocedure:
+                    case EFindSqlStateType.__Enum.ststoredprocedure:
                         if (token.tokencode == 351)
                         {
                             blockCount++;
@@ -732,9 +732,9 @@ namespace gudusoft.gsqlparser
                     }
                 }
 
-                switch (tokenstatus)
+                switch ((EFindSqlStateType.__Enum)tokenstatus.ordinal())
                 {
-                    case EFindSqlStateType.sterror:
+                    case EFindSqlStateType.__Enum.sterror:
 
                         if (token.tokentype == ETokenType.ttsemicolon)
                         {
@@ -748,7 +748,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.stnormal:
+                    case EFindSqlStateType.__Enum.stnormal:
                         if ((token.tokencode == TBaseType.cmtdoublehyphen)
                                 || (token.tokencode == TBaseType.cmtslashstar)
                                 || (token.tokencode == TBaseType.lexspace)
@@ -811,7 +811,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.stsql:
+                    case EFindSqlStateType.__Enum.stsql:
                         if (token.tokentype == ETokenType.ttsemicolon)
                         {
                             tokenstatus = EFindSqlStateType.stnormal;
@@ -834,7 +834,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
 
-                    case EFindSqlStateType.ststoredprocedure:
+                    case EFindSqlStateType.__Enum.ststoredprocedure:
                         if (token.tokencode == 351)
                         {
                             blockCount++;

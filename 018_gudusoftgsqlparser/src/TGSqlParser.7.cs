@@ -308,9 +308,9 @@ namespace gudusoft.gsqlparser
 						else
 						{
 							TCustomSqlStatement nextStatement = sqlcmds.issql(token, state, gcurrentsqlstatement);
-							switch (state)
+							switch ((EFindSqlStateType.__Enum)state.ordinal())
 							{
-							case EFindSqlStateType.fme:
+							case EFindSqlStateType.__Enum.fme:
 								if (TBaseType.assigned(nextStatement))
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
@@ -332,7 +332,7 @@ namespace gudusoft.gsqlparser
 									}
 								}
 								break;
-							case EFindSqlStateType.fmg:
+							case EFindSqlStateType.__Enum.fmg:
 								// In fmg, codes 257 to 260 and dqf tokens never start a statement.
 								// A dqf that directly follows another dqf is retyped to dpv/258,
 								// so a run of them is not read as several terminators.
@@ -353,24 +353,24 @@ namespace gudusoft.gsqlparser
 									gcurrentsqlstatement = nextStatement;
 									if (TBaseType.assigned(gcurrentsqlstatement))
 									{
-										switch (gcurrentsqlstatement.sqlstatementtype)
+										switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
 										{
-										case ESqlStatementType.sstmssqlgo:
-										case ESqlStatementType.sstmssqlrestore:
-										case ESqlStatementType.sstmssqlrevoke:
-										case ESqlStatementType.sstmssqlgrant:
-										case ESqlStatementType.sstmssqladdsignature:
-										case ESqlStatementType.sstmssqlalterasymmetrickey:
+										case ESqlStatementType.__Enum.sstmssqlgo:
+										case ESqlStatementType.__Enum.sstmssqlrestore:
+										case ESqlStatementType.__Enum.sstmssqlrevoke:
+										case ESqlStatementType.__Enum.sstmssqlgrant:
+										case ESqlStatementType.__Enum.sstmssqladdsignature:
+										case ESqlStatementType.__Enum.sstmssqlalterasymmetrickey:
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmh;
 											break;
-										case ESqlStatementType.sstmssqlreadtext:
-										case ESqlStatementType.sstmssqltruncatetable:
+										case ESqlStatementType.__Enum.sstmssqlreadtext:
+										case ESqlStatementType.__Enum.sstmssqltruncatetable:
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmk;
 											tryLevel = 0;
 											break;
-										case ESqlStatementType.sstmssqlaltercertificate:
+										case ESqlStatementType.__Enum.sstmssqlaltercertificate:
 											gcurrentsqlstatement.addtokentolist(token);
 											doongetrawsqlstatementevent(gcurrentsqlstatement);
 											state = EFindSqlStateType.fme;
@@ -430,7 +430,7 @@ namespace gudusoft.gsqlparser
 									}
 								}
 								break;
-							case EFindSqlStateType.fml:
+							case EFindSqlStateType.__Enum.fml:
 								if (TBaseType.assigned(nextStatement))
 								{
 									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
@@ -523,7 +523,7 @@ namespace gudusoft.gsqlparser
 									}
 									break;
 								}
-							case EFindSqlStateType.fmk:
+							case EFindSqlStateType.__Enum.fmk:
 								if (TBaseType.assigned(nextStatement))
 								{
 									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
@@ -565,7 +565,7 @@ namespace gudusoft.gsqlparser
 									tryLevel += -1;
 								}
 								break;
-							case EFindSqlStateType.fmm:
+							case EFindSqlStateType.__Enum.fmm:
 								if (TBaseType.assigned(nextStatement) && nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
@@ -584,7 +584,7 @@ namespace gudusoft.gsqlparser
 									state = EFindSqlStateType.fme;
 								}
 								break;
-							case EFindSqlStateType.fmj:
+							case EFindSqlStateType.__Enum.fmj:
 								// In fmj a dqf token normally closes the statement and is stored
 								// as semicolonended. For fxs, if the next solid token is 349, the
 								// semicolon is kept inside and the statement stays open.
@@ -631,10 +631,10 @@ namespace gudusoft.gsqlparser
 										// take any start while dummytag is 1, or an fxs start
 										// followed by 571. fyi takes gem, and fyj takes
 										// everything.
-										switch (gcurrentsqlstatement.sqlstatementtype)
+										switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
 										{
-										case ESqlStatementType.sstmssqlalterauthorization:
-										case ESqlStatementType.sstmssqlalterassembly:
+										case ESqlStatementType.__Enum.sstmssqlalterauthorization:
+										case ESqlStatementType.__Enum.sstmssqlalterassembly:
 											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegincatch || nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegintry)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
@@ -668,7 +668,7 @@ namespace gudusoft.gsqlparser
 												continue;
 											}
 											break;
-										case ESqlStatementType.sstmssqlaltercredential:
+										case ESqlStatementType.__Enum.sstmssqlaltercredential:
 											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlexec)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
@@ -676,7 +676,7 @@ namespace gudusoft.gsqlparser
 												continue;
 											}
 											break;
-										case ESqlStatementType.sstmssqlalterdatabase:
+										case ESqlStatementType.__Enum.sstmssqlalterdatabase:
 											gcurrentsqlstatement.addtokentolist(token);
 											nextStatement = null;
 											continue;
@@ -684,22 +684,22 @@ namespace gudusoft.gsqlparser
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);
-										switch (gcurrentsqlstatement.sqlstatementtype)
+										switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
 										{
-										case ESqlStatementType.sstmssqlgo:
-										case ESqlStatementType.sstmssqlrestore:
-										case ESqlStatementType.sstmssqlrevoke:
-										case ESqlStatementType.sstmssqlgrant:
-										case ESqlStatementType.sstmssqladdsignature:
-										case ESqlStatementType.sstmssqlalterasymmetrickey:
+										case ESqlStatementType.__Enum.sstmssqlgo:
+										case ESqlStatementType.__Enum.sstmssqlrestore:
+										case ESqlStatementType.__Enum.sstmssqlrevoke:
+										case ESqlStatementType.__Enum.sstmssqlgrant:
+										case ESqlStatementType.__Enum.sstmssqladdsignature:
+										case ESqlStatementType.__Enum.sstmssqlalterasymmetrickey:
 											state = EFindSqlStateType.fmh;
 											break;
-										case ESqlStatementType.sstmssqlreadtext:
-										case ESqlStatementType.sstmssqltruncatetable:
+										case ESqlStatementType.__Enum.sstmssqlreadtext:
+										case ESqlStatementType.__Enum.sstmssqltruncatetable:
 											state = EFindSqlStateType.fmk;
 											tryLevel = 0;
 											break;
-										case ESqlStatementType.sstmssqlaltercertificate:
+										case ESqlStatementType.__Enum.sstmssqlaltercertificate:
 											state = EFindSqlStateType.fme;
 											break;
 										default:
@@ -781,7 +781,7 @@ namespace gudusoft.gsqlparser
 							// fmh waits for a 351 to enter block mode. A gdu start moves to fmm,
 							// and any other start except fxu moves to fml. In both cases the token
 							// joins the current statement instead of starting a new one.
-							case EFindSqlStateType.fmh:
+							case EFindSqlStateType.__Enum.fmh:
 								if (TBaseType.assigned(nextStatement))
 								{
 									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
@@ -819,24 +819,24 @@ namespace gudusoft.gsqlparser
 								}
 								state = EFindSqlStateType.fmj;
 								break;
-							case EFindSqlStateType.fmi:
+							case EFindSqlStateType.__Enum.fmi:
 								if (TBaseType.assigned(nextStatement))
 								{
-									switch (nextStatement.sqlstatementtype)
+									switch ((ESqlStatementType.__Enum)nextStatement.sqlstatementtype.ordinal())
 									{
-									case ESqlStatementType.sstmssqlaltercertificate:
+									case ESqlStatementType.__Enum.sstmssqlaltercertificate:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										state = EFindSqlStateType.fme;
 										break;
-									case ESqlStatementType.sstmssqlgo:
-									case ESqlStatementType.sstmssqlrestore:
-									case ESqlStatementType.sstmssqlrevoke:
-									case ESqlStatementType.sstmssqlgrant:
-									case ESqlStatementType.sstmssqladdsignature:
-									case ESqlStatementType.sstmssqlalterasymmetrickey:
+									case ESqlStatementType.__Enum.sstmssqlgo:
+									case ESqlStatementType.__Enum.sstmssqlrestore:
+									case ESqlStatementType.__Enum.sstmssqlrevoke:
+									case ESqlStatementType.__Enum.sstmssqlgrant:
+									case ESqlStatementType.__Enum.sstmssqladdsignature:
+									case ESqlStatementType.__Enum.sstmssqlalterasymmetrickey:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);
@@ -846,8 +846,8 @@ namespace gudusoft.gsqlparser
 									// semicolon is the previous solid token and a 313 token lies
 									// two solid tokens back. Otherwise the token stays in the
 									// unknown statement.
-									case ESqlStatementType.sstmssqlalterpartitionscheme:
-									case ESqlStatementType.sstmssqlalterqueue:
+									case ESqlStatementType.__Enum.sstmssqlalterpartitionscheme:
+									case ESqlStatementType.__Enum.sstmssqlalterqueue:
 										int startsNewStatement = 0;
 										TSourceToken prevSemicolon = token.searchToken(59, -1);
 										if (prevSemicolon != null)
@@ -870,9 +870,9 @@ namespace gudusoft.gsqlparser
 											nextStatement = null;
 										}
 										break;
-									case ESqlStatementType.sstmssqlalterremoteservicebinding:
-									case ESqlStatementType.sstmssqlalterrole:
-									case ESqlStatementType.sstmssqlalterroute:
+									case ESqlStatementType.__Enum.sstmssqlalterremoteservicebinding:
+									case ESqlStatementType.__Enum.sstmssqlalterrole:
+									case ESqlStatementType.__Enum.sstmssqlalterroute:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);

@@ -1549,11 +1549,11 @@ for ( int pos = 0; pos < this.tables.size( ); pos++ )
 
 { TTable table = (TTable)this.tables.getTable( pos );
 
-switch ( table.getTableType( ) )
+switch ( (ETableSource.__Enum)table.getTableType( ).ordinal() )
 
-{ case ETableSource.objectname: break;
+{ case ETableSource.__Enum.objectname: break;
 
-case ETableSource.subquery:
+case ETableSource.__Enum.subquery:
 
 TSelectSqlStatement subSelect = table.getSubquery( );
 

@@ -107,156 +107,156 @@ namespace gudusoft.gsqlparser
 		private TGSqlParser getParser(EDbVendor dbVendor)
 		{
 			TGSqlParser parser = null;
-			switch (dbVendor)
+			switch ((gudusoft.gsqlparser.EDbVendor.__Enum)dbVendor.ordinal())
 			{
 				// The SQL Server, Access, Azure SQL, ANSI, generic and default branches all share
 				// one parser field. That parser is built with whichever of these vendors asks
 				// first and keeps that vendor for later callers of the others.
-				case gudusoft.gsqlparser.EDbVendor.dbvmssql :
-				case gudusoft.gsqlparser.EDbVendor.dbvaccess :
-				case gudusoft.gsqlparser.EDbVendor.dbvazuresql :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvmssql :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvaccess :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvazuresql :
 					if (gSQLServerParer == null)
 						gSQLServerParer = new TGSqlParser(dbVendor);
 					parser = gSQLServerParer;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvsybase :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvsybase :
 					if (gSybaseParser == null)
 						gSybaseParser = new TGSqlParser(dbVendor);
 					parser = gSybaseParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvinformix :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvinformix :
 					if (gInformixParser == null)
 						gInformixParser = new TGSqlParser(dbVendor);
 					parser = gInformixParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvoracle :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvoracle :
 					if (gOracleParser == null)
 						gOracleParser = new TGSqlParser(dbVendor);
 					parser = gOracleParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvdb2 :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvdb2 :
 					if (gDb2Parser == null)
 						gDb2Parser = new TGSqlParser(dbVendor);
 					parser = gDb2Parser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvmysql :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvmysql :
 					if (gMySQLParser == null)
 						gMySQLParser = new TGSqlParser(dbVendor);
 					parser = gMySQLParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvteradata :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvteradata :
 					if (gTeradataParser == null)
 						gTeradataParser = new TGSqlParser(dbVendor);
 					parser = gTeradataParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvpostgresql :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvpostgresql :
 					if (gPostgresParser == null)
 						gPostgresParser = new TGSqlParser(dbVendor);
 					parser = gPostgresParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvredshift :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvredshift :
 					if (gRedshiftParser == null)
 						gRedshiftParser = new TGSqlParser(dbVendor);
 					parser = gRedshiftParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvgreenplum :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvgreenplum :
 					if (gGreenplumParser == null)
 						gGreenplumParser = new TGSqlParser(dbVendor);
 					parser = gGreenplumParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvmdx :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvmdx :
 					if (gMdxParser == null)
 						gMdxParser = new TGSqlParser(dbVendor);
 					parser = gMdxParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvnetezza :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvnetezza :
 					if (gNetezzaParser == null)
 						gNetezzaParser = new TGSqlParser(dbVendor);
 					parser = gNetezzaParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvhive :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvhive :
 					if (gHiveParser == null)
 						gHiveParser = new TGSqlParser(dbVendor);
 					parser = gHiveParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvimpala :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvimpala :
 					if (gImpalaParser == null)
 						gImpalaParser = new TGSqlParser(dbVendor);
 					parser = gImpalaParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvhana :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvhana :
 					if (gHanaParser == null)
 						gHanaParser = new TGSqlParser(dbVendor);
 					parser = gHanaParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvdax :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvdax :
 					if (gDaxParser == null)
 						gDaxParser = new TGSqlParser(dbVendor);
 					parser = gDaxParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvodbc :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvodbc :
 					if (gOdbcParser == null)
 						gOdbcParser = new TGSqlParser(dbVendor);
 					parser = gOdbcParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvvertica :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvvertica :
 					if (gVerticalParser == null)
 						gVerticalParser = new TGSqlParser(dbVendor);
 					parser = gVerticalParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvopenedge :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvopenedge :
 					if (gOpenedgeParser == null)
 						gOpenedgeParser = new TGSqlParser(dbVendor);
 					parser = gOpenedgeParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvcouchbase :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvcouchbase :
 					if (gCouchbaseParser == null)
 						gCouchbaseParser = new TGSqlParser(dbVendor);
 					parser = gCouchbaseParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvsnowflake :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvsnowflake :
 					if (gSnowflakeParser == null)
 						gSnowflakeParser = new TGSqlParser(dbVendor);
 					parser = gSnowflakeParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvbigquery :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvbigquery :
 					if (gBigqueryParser == null)
 						gBigqueryParser = new TGSqlParser(dbVendor);
 					parser = gBigqueryParser;
 					break;
 				// ANSI and generic reuse the shared SQL Server field, not a field of their own.
-				case gudusoft.gsqlparser.EDbVendor.dbvansi :
-				case gudusoft.gsqlparser.EDbVendor.dbvgeneric :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvansi :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvgeneric :
 					if (gSQLServerParer == null)
 						gSQLServerParer = new TGSqlParser(dbVendor);
 					parser = gSQLServerParer;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvsoql :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvsoql :
 					if (gSoqlParser == null)
 						gSoqlParser = new TGSqlParser(dbVendor);
 					parser = gSoqlParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvsparksql :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvsparksql :
 					if (gSparksqlParser == null)
 						gSparksqlParser = new TGSqlParser(dbVendor);
 					parser = gSparksqlParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvathena :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvathena :
 					if (gAthenaParser == null)
 						gAthenaParser = new TGSqlParser(dbVendor);
 					parser = gAthenaParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvpresto :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvpresto :
 					if (gPrestoParser == null)
 						gPrestoParser = new TGSqlParser(dbVendor);
 					parser = gPrestoParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvtrino :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvtrino :
 					if (gTrinoParser == null)
 						gTrinoParser = new TGSqlParser(dbVendor);
 					parser = gTrinoParser;
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvgaussdb :
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvgaussdb :
 					if (gGaussDBParser == null)
 						gGaussDBParser = new TGSqlParser(dbVendor);
 					parser = gGaussDBParser;

@@ -65,12 +65,12 @@ namespace gudusoft.gsqlparser
 			// starts a new statement or belongs to the one being built.
 			TSourceToken st    = psrclist.solidtokenbefore( index );
 
-			switch ( gnewsqlstatementtype ){
+			switch ( (ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal() ){
 
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 							lcsqlstatement = null;
 							break;
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 							bool lbValidSelect = true;
 							// Outside the normal state a select keyword is often nested. It is
 							// rejected after a left parenthesis or after tokens 342, 354, 353, 352
@@ -128,11 +128,11 @@ namespace gudusoft.gsqlparser
 							}
 							break;
 
-				case ESqlStatementType.sstinsert: {
+				case ESqlStatementType.__Enum.sstinsert: {
 							lcsqlstatement = new TInsertSqlStatement( pdbvendor );
 							break;
 						}
-				case ESqlStatementType.sstupdate: {
+				case ESqlStatementType.__Enum.sstupdate: {
 							// when need look ahead to tell if it's a invalid update or not, like oracle stupdate_or_select
 							bool lbValidUpdate = true;
 							// Outside the normal state an update after token 323 or 306 is taken
@@ -173,7 +173,7 @@ namespace gudusoft.gsqlparser
 
 							break;
 						}
-				case ESqlStatementType.sstdelete: {
+				case ESqlStatementType.__Enum.sstdelete: {
 							bool lbValidDelete = true;
 							// Outside the normal state a delete after token 323 continues the
 							// current statement.
@@ -193,58 +193,58 @@ namespace gudusoft.gsqlparser
 
 							break;
 						}
-						case ESqlStatementType.sstTruncate:
+						case ESqlStatementType.__Enum.sstTruncate:
 							lcsqlstatement = new TTruncateStatement( pdbvendor );
 							// The found type is copied onto the truncate object.
 							lcsqlstatement.sqlstatementtype = gnewsqlstatementtype;
 							break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 						lcsqlstatement = new TCreateTableSqlStatement( pdbvendor );
 						break;
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 						lcsqlstatement = new TCreateViewSqlStatement( pdbvendor );
 						break;
-				case ESqlStatementType.sstcreatematerializedview:
+				case ESqlStatementType.__Enum.sstcreatematerializedview:
 						lcsqlstatement = new TCreateMaterializedSqlStatement( pdbvendor );
 						break;
-				case ESqlStatementType.sstcreatedatabase:
+				case ESqlStatementType.__Enum.sstcreatedatabase:
 						lcsqlstatement = new TCreateDatabaseSqlStatement( pdbvendor );
 						break;
 
-				case ESqlStatementType.sstdroptable:
+				case ESqlStatementType.__Enum.sstdroptable:
 						lcsqlstatement = new TDropTableSqlStatement( pdbvendor );
 						break;
-				case ESqlStatementType.sstdropview:
+				case ESqlStatementType.__Enum.sstdropview:
 						lcsqlstatement = new TDropViewSqlStatement( pdbvendor );
 						break;
 
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 						lcsqlstatement = new TAlterTableStatement( pdbvendor );
 						break;
 
-						case ESqlStatementType.sstaltersession:
+						case ESqlStatementType.__Enum.sstaltersession:
 						lcsqlstatement = new TAlterSessionStatement( pdbvendor );
 						break;
 
 				// The vendor-specific alter table and create external table types reuse the
 				// generic statement classes; the object keeps its own type, not the Netezza one.
-				case ESqlStatementType.sstnetezzaAlterTable:
+				case ESqlStatementType.__Enum.sstnetezzaAlterTable:
 							lcsqlstatement = new TAlterTableStatement( pdbvendor );
 							break;
 
-				case ESqlStatementType.sstnetezzaCreateExternalTable:
+				case ESqlStatementType.__Enum.sstnetezzaCreateExternalTable:
 							lcsqlstatement = new TCreateTableSqlStatement( pdbvendor );
 							break;
 
-				case ESqlStatementType.sstnetezzaGroomTable:
+				case ESqlStatementType.__Enum.sstnetezzaGroomTable:
 							lcsqlstatement = new gudusoft.gsqlparser.stmt.netezza.TNetezzaGroomTable( pdbvendor );
 							break;
 
-				case ESqlStatementType.sstnetezzaGenerateStatistics:
+				case ESqlStatementType.__Enum.sstnetezzaGenerateStatistics:
 							lcsqlstatement = new gudusoft.gsqlparser.stmt.netezza.TNetezzaGenerateStatistics(pdbvendor ) ;
 							break;
 
-				case ESqlStatementType.sstnetezzaDropSchema:
+				case ESqlStatementType.__Enum.sstnetezzaDropSchema:
 							lcsqlstatement = new TDropSchemaSqlStatement(pdbvendor) ;
 							break;
 
@@ -316,12 +316,12 @@ namespace gudusoft.gsqlparser
 			// normal state.
 			TSourceToken st    = psrclist.solidtokenbefore( index );
 
-			switch ( gnewsqlstatementtype ){
+			switch ( (ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal() ){
 
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 							lcsqlstatement = null;
 							break;
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 							bool lbValidSelect = true;
 							// Same rejection rules as in isnetezza: a nested select after a
 							// parenthesis or tokens 342, 354, 353, 352, 427, or after 341 inside a
@@ -375,11 +375,11 @@ namespace gudusoft.gsqlparser
 							}
 							break;
 
-				case ESqlStatementType.sstinsert: {
+				case ESqlStatementType.__Enum.sstinsert: {
 							lcsqlstatement = new TInsertSqlStatement( pdbvendor );
 							break;
 						}
-				case ESqlStatementType.sstupdate: {
+				case ESqlStatementType.__Enum.sstupdate: {
 							// when need look ahead to tell if it's a invalid update or not, like oracle stupdate_or_select
 							bool lbValidUpdate = true;
 							// An update after token 323 or 306, or one followed by a parenthesis
@@ -416,7 +416,7 @@ namespace gudusoft.gsqlparser
 
 							break;
 						}
-				case ESqlStatementType.sstdelete: {
+				case ESqlStatementType.__Enum.sstdelete: {
 							bool lbValidDelete = true;
 							// A delete after token 323 continues the current statement outside the
 							// normal state.
@@ -437,141 +437,141 @@ namespace gudusoft.gsqlparser
 							break;
 						}
 
-				case ESqlStatementType.sstredshiftAbort:
+				case ESqlStatementType.__Enum.sstredshiftAbort:
                     lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftAbort( pdbvendor );
 							// Only the abort case copies the found type onto its object.
 							lcsqlstatement.sqlstatementtype = gnewsqlstatementtype;
 							break;
-                case ESqlStatementType.sstalterdatabase:
+                case ESqlStatementType.__Enum.sstalterdatabase:
                     lcsqlstatement = new gudusoft.gsqlparser.stmt.TAlterDatabaseStmt( pdbvendor );
                     break;
-                case ESqlStatementType.sstredshiftAlterGroup:
+                case ESqlStatementType.__Enum.sstredshiftAlterGroup:
                     lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftAlterGroup( pdbvendor );
                     break;
-				case ESqlStatementType.sstredshiftAlterSchema:
+				case ESqlStatementType.__Enum.sstredshiftAlterSchema:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftAlterSchema( pdbvendor );
 				       break;
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TAlterTableStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftAlterUser:
+				case ESqlStatementType.__Enum.sstredshiftAlterUser:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftAlterUser( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftAnalyze:
+				case ESqlStatementType.__Enum.sstredshiftAnalyze:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftAnalyze( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftAnalyzeCompression:
+				case ESqlStatementType.__Enum.sstredshiftAnalyzeCompression:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftAnalyzeCompression( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftBegin:
+				case ESqlStatementType.__Enum.sstredshiftBegin:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftBegin( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftCancel:
+				case ESqlStatementType.__Enum.sstredshiftCancel:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftCancel( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftClose:
+				case ESqlStatementType.__Enum.sstredshiftClose:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftClose( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftComment:
+				case ESqlStatementType.__Enum.sstredshiftComment:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftComment( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftCommit:
+				case ESqlStatementType.__Enum.sstredshiftCommit:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftCommit( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftCopy:
+				case ESqlStatementType.__Enum.sstredshiftCopy:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftCopy( pdbvendor );
 				       break;
-				case ESqlStatementType.sstcreatedatabase:
+				case ESqlStatementType.__Enum.sstcreatedatabase:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftCreateGroup:
+				case ESqlStatementType.__Enum.sstredshiftCreateGroup:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftCreateGroup( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftCreateSchema:
+				case ESqlStatementType.__Enum.sstredshiftCreateSchema:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftCreateSchema( pdbvendor );
 				       break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftCreateUser:
+				case ESqlStatementType.__Enum.sstredshiftCreateUser:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftCreateUser( pdbvendor );
 				       break;
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftDeallocate:
+				case ESqlStatementType.__Enum.sstredshiftDeallocate:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftDeallocate( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftDeclare:
+				case ESqlStatementType.__Enum.sstredshiftDeclare:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftDeclare( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftDropDatabase:
+				case ESqlStatementType.__Enum.sstredshiftDropDatabase:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftDropDatabase( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftDropGroup:
+				case ESqlStatementType.__Enum.sstredshiftDropGroup:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftDropGroup( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftDropSchema:
+				case ESqlStatementType.__Enum.sstredshiftDropSchema:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftDropSchema( pdbvendor );
 				       break;
-				case ESqlStatementType.sstdroptable:
+				case ESqlStatementType.__Enum.sstdroptable:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftDropUser:
+				case ESqlStatementType.__Enum.sstredshiftDropUser:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftDropUser( pdbvendor );
 				       break;
-				case ESqlStatementType.sstdropview:
+				case ESqlStatementType.__Enum.sstdropview:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftEnd:
+				case ESqlStatementType.__Enum.sstredshiftEnd:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftEnd( pdbvendor );
 				       break;
-				case ESqlStatementType.sstExecutePreparedStmt:
+				case ESqlStatementType.__Enum.sstExecutePreparedStmt:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TExecutePreparedStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstExplain:
+				case ESqlStatementType.__Enum.sstExplain:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TExplainPlan( pdbvendor );
 				       break;
-				case ESqlStatementType.sstFetchFrom:
+				case ESqlStatementType.__Enum.sstFetchFrom:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TFetchFromStmt( pdbvendor );
 				       break;
-				case ESqlStatementType.sstGrant:
+				case ESqlStatementType.__Enum.sstGrant:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TGrantStmt( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftLock:
+				case ESqlStatementType.__Enum.sstredshiftLock:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftLock( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftPrepare:
+				case ESqlStatementType.__Enum.sstredshiftPrepare:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftPrepare( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftReset:
+				case ESqlStatementType.__Enum.sstredshiftReset:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftReset( pdbvendor );
 				       break;
-				case ESqlStatementType.sstRevoke:
+				case ESqlStatementType.__Enum.sstRevoke:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TRevokeStmt( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftRollback:
+				case ESqlStatementType.__Enum.sstredshiftRollback:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftRollback( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftSet:
+				case ESqlStatementType.__Enum.sstredshiftSet:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftSet( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftSetSessionAuthorization:
+				case ESqlStatementType.__Enum.sstredshiftSetSessionAuthorization:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftSessionAuthorization( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftShow:
+				case ESqlStatementType.__Enum.sstredshiftShow:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftShow( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftStartTransaction:
+				case ESqlStatementType.__Enum.sstredshiftStartTransaction:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftStartTransaction( pdbvendor );
 				       break;
-				case ESqlStatementType.sstTruncate:
+				case ESqlStatementType.__Enum.sstTruncate:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.TTruncateStatement( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftUnload:
+				case ESqlStatementType.__Enum.sstredshiftUnload:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftUnload( pdbvendor );
 				       break;
-				case ESqlStatementType.sstredshiftVacuum:
+				case ESqlStatementType.__Enum.sstredshiftVacuum:
 				       lcsqlstatement = new gudusoft.gsqlparser.stmt.redshift.TRedshiftVacuum( pdbvendor );
 				       break;
 

@@ -75,11 +75,11 @@ namespace gudusoft.gsqlparser
 			// The token before the keyword decides subquery versus new statement. It is null at
 			// the start of the list.
 			TSourceToken st_beforekeyword = lcTokenList.solidtokenbefore( lcpos );
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
 				// Keywords that the lookup does not recognise can still open blocks or routines,
 				// but only in the normal state, when they cannot belong to an open statement.
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 					rst = null;
 					if (pstate == EFindSqlStateType.stnormal)
 					{
@@ -117,7 +117,7 @@ namespace gudusoft.gsqlparser
 						}
 					}
 					break;
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 					bool lcliTrue = true;
 					// In the normal state, no statement is open yet, so a SELECT always starts a
 					// new one. Only in other states does the token before SELECT decide whether it
@@ -193,7 +193,7 @@ namespace gudusoft.gsqlparser
 						rst = new gudusoft.gsqlparser.stmt.TSelectSqlStatement( pdbvendor );
 					}
 					break;
-				case ESqlStatementType.sstinsert:
+				case ESqlStatementType.__Enum.sstinsert:
 					int lcilinsert = 1;
 
 					if ( lcilinsert != 0 )
@@ -201,7 +201,7 @@ namespace gudusoft.gsqlparser
 						rst = new gudusoft.gsqlparser.stmt.TInsertSqlStatement( pdbvendor );
 					}
 					break;
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					{
 						bool lcliTrue1 = true;
 						if ( pstate != EFindSqlStateType.stnormal )
@@ -248,7 +248,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 					}
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					{
 						bool lcliTrue2 = true;
 						if ( pstate != EFindSqlStateType.stnormal )
@@ -272,142 +272,142 @@ namespace gudusoft.gsqlparser
 						}
 					}
 					break;
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					rst = new gudusoft.gsqlparser.stmt.TMergeSqlStatement( pdbvendor );
 					// The lookup result is stored on the object so the exact recognised type is
 					// preserved, even where the constructor could set a more general one.
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclecommit:
+				case ESqlStatementType.__Enum.sstoraclecommit:
 					// These commands are kept as unknown statements that carry only their type.
 					// Their text is kept whole rather than parsed in detail.
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclerollback:
+				case ESqlStatementType.__Enum.sstoraclerollback:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclesavepoint:
+				case ESqlStatementType.__Enum.sstoraclesavepoint:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclerevoke:
+				case ESqlStatementType.__Enum.sstoraclerevoke:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclegrant:
+				case ESqlStatementType.__Enum.sstoraclegrant:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoracleanalyze:
+				case ESqlStatementType.__Enum.sstoracleanalyze:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoracletruncate:
+				case ESqlStatementType.__Enum.sstoracletruncate:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 					rst = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreateview:
+				case ESqlStatementType.__Enum.sstoraclecreateview:
 					rst = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstcreatematerializedview:
+				case ESqlStatementType.__Enum.sstcreatematerializedview:
 					rst = new gudusoft.gsqlparser.stmt.TCreateMaterializedSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreateindex:
+				case ESqlStatementType.__Enum.sstoraclecreateindex:
 					rst = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatedatabase:
+				case ESqlStatementType.__Enum.sstoraclecreatedatabase:
 					rst = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoracledroptable:
+				case ESqlStatementType.__Enum.sstoracledroptable:
 					rst = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoracledropview:
+				case ESqlStatementType.__Enum.sstoracledropview:
 					rst = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoracledropindex:
+				case ESqlStatementType.__Enum.sstoracledropindex:
 					rst = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 					rst = new gudusoft.gsqlparser.stmt.TAlterTableStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclealtersession:
+				case ESqlStatementType.__Enum.sstoraclealtersession:
 					rst = new gudusoft.gsqlparser.stmt.TAlterSessionStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstplsql_createprocedure:
+				case ESqlStatementType.__Enum.sstplsql_createprocedure:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateProcedure( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createfunction:
+				case ESqlStatementType.__Enum.sstplsql_createfunction:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateFunction( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createpackage:
+				case ESqlStatementType.__Enum.sstplsql_createpackage:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createtrigger:
+				case ESqlStatementType.__Enum.sstplsql_createtrigger:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateTrigger( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_execimmestmt:
+				case ESqlStatementType.__Enum.sstplsql_execimmestmt:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlExecImmeStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatepackagebody:
+				case ESqlStatementType.__Enum.sstoraclecreatepackagebody:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage( pdbvendor );
 					// A package body is given the plain create-package statement type, so later
 					// steps treat a body and its spec as the same kind of statement.
 					rst.sqlstatementtype = ESqlStatementType.sstplsql_createpackage; ;
 					break;
-				case ESqlStatementType.sstplsql_createtype_placeholder:
+				case ESqlStatementType.__Enum.sstplsql_createtype_placeholder:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateType_Placeholder( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createtypebody:
+				case ESqlStatementType.__Enum.sstplsql_createtypebody:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateTypeBody( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclecomment:
+				case ESqlStatementType.__Enum.sstoraclecomment:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TOracleCommentOnSqlStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatesequence:
+				case ESqlStatementType.__Enum.sstoraclecreatesequence:
 					rst = new gudusoft.gsqlparser.stmt.TCreateSequenceStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatesynonym:
+				case ESqlStatementType.__Enum.sstoraclecreatesynonym:
 					rst = new gudusoft.gsqlparser.stmt.TCreateSynonymStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatedirectory:
+				case ESqlStatementType.__Enum.sstoraclecreatedirectory:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TOracleCreateDirectoryStmt( pdbvendor );
 					break;
 				//---------------postgresql--------------------
-				case ESqlStatementType.sstpostgresqlCreateIndex:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateIndex:
 					rst = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstpostgresqlCreateView:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateView:
 					rst = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstpostgresqlCreateFunction:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateFunction:
 					rst = new gudusoft.gsqlparser.stmt.postgresql.TPostgresqlCreateFunction(pdbvendor);
 					break;
-				case ESqlStatementType.sstpostgresqlCreateTrigger:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateTrigger:
 					rst = new gudusoft.gsqlparser.stmt.postgresql.TPlsqlCreateTriggerSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstpostgresqlMove:
+				case ESqlStatementType.__Enum.sstpostgresqlMove:
 					// These statement objects are tied to the PostgreSQL vendor whatever pdbvendor
 					// is passed.
 					rst = new gudusoft.gsqlparser.stmt.postgresql.TMoveStmt( EDbVendor.dbvpostgresql );
 					break;
-				case ESqlStatementType.sstpostgresqlTruncate:
+				case ESqlStatementType.__Enum.sstpostgresqlTruncate:
 					rst = new gudusoft.gsqlparser.stmt.TTruncateStatement( EDbVendor.dbvpostgresql );
 					break;
-				case ESqlStatementType.sstpostgresqlExecute:
+				case ESqlStatementType.__Enum.sstpostgresqlExecute:
 					rst = new gudusoft.gsqlparser.stmt.TExecutePreparedStatement( EDbVendor.dbvpostgresql );
 					break;
-				case ESqlStatementType.sstpostgresqlDropTable:
+				case ESqlStatementType.__Enum.sstpostgresqlDropTable:
 					rst = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement( EDbVendor.dbvpostgresql );
 					break;
 				// Any recognised type without a dedicated class becomes an unknown statement, so a
@@ -474,9 +474,9 @@ namespace gudusoft.gsqlparser
 
 
 			TSourceToken st_beforekeyword = lcTokenList.solidtokenbefore( lcpos );
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 					rst = null;
 					if (pstate == EFindSqlStateType.stnormal)
 					{
@@ -512,7 +512,7 @@ namespace gudusoft.gsqlparser
 						}
 					}
 					break;
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 					bool lcliTrue = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -582,7 +582,7 @@ namespace gudusoft.gsqlparser
 						rst = new gudusoft.gsqlparser.stmt.TSelectSqlStatement( pdbvendor );
 					}
 					break;
-				case ESqlStatementType.sstinsert:
+				case ESqlStatementType.__Enum.sstinsert:
 					int lcilinsert = 1;
 
 					if ( lcilinsert != 0 )
@@ -590,7 +590,7 @@ namespace gudusoft.gsqlparser
 						rst = new gudusoft.gsqlparser.stmt.TInsertSqlStatement( pdbvendor );
 					}
 					break;
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					{
 						bool lcliTrue1 = true;
 						if ( pstate != EFindSqlStateType.stnormal )
@@ -628,7 +628,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 					}
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					{
 						bool lcliTrue2 = true;
 						if ( pstate != EFindSqlStateType.stnormal )
@@ -648,140 +648,140 @@ namespace gudusoft.gsqlparser
 						}
 					}
 					break;
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					rst = new gudusoft.gsqlparser.stmt.TMergeSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclecommit:
+				case ESqlStatementType.__Enum.sstoraclecommit:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclerollback:
+				case ESqlStatementType.__Enum.sstoraclerollback:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclesavepoint:
+				case ESqlStatementType.__Enum.sstoraclesavepoint:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclerevoke:
+				case ESqlStatementType.__Enum.sstoraclerevoke:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclegrant:
+				case ESqlStatementType.__Enum.sstoraclegrant:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoracleanalyze:
+				case ESqlStatementType.__Enum.sstoracleanalyze:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoracletruncate:
+				case ESqlStatementType.__Enum.sstoracletruncate:
 					rst = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 					rst = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreateview:
+				case ESqlStatementType.__Enum.sstoraclecreateview:
 					rst = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstcreatematerializedview:
+				case ESqlStatementType.__Enum.sstcreatematerializedview:
 					rst = new gudusoft.gsqlparser.stmt.TCreateMaterializedSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreateindex:
+				case ESqlStatementType.__Enum.sstoraclecreateindex:
 					rst = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatedatabase:
+				case ESqlStatementType.__Enum.sstoraclecreatedatabase:
 					rst = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoracledroptable:
+				case ESqlStatementType.__Enum.sstoracledroptable:
 					rst = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoracledropview:
+				case ESqlStatementType.__Enum.sstoracledropview:
 					rst = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoracledropindex:
+				case ESqlStatementType.__Enum.sstoracledropindex:
 					rst = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 					rst = new gudusoft.gsqlparser.stmt.TAlterTableStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclealtersession:
+				case ESqlStatementType.__Enum.sstoraclealtersession:
 					rst = new gudusoft.gsqlparser.stmt.TAlterSessionStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstplsql_createprocedure:
+				case ESqlStatementType.__Enum.sstplsql_createprocedure:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateProcedure( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createfunction:
+				case ESqlStatementType.__Enum.sstplsql_createfunction:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateFunction( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createpackage:
+				case ESqlStatementType.__Enum.sstplsql_createpackage:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createtrigger:
+				case ESqlStatementType.__Enum.sstplsql_createtrigger:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateTrigger( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_execimmestmt:
+				case ESqlStatementType.__Enum.sstplsql_execimmestmt:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlExecImmeStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatepackagebody:
+				case ESqlStatementType.__Enum.sstoraclecreatepackagebody:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage( pdbvendor );
 					// A package body is stored with the create-package type, as in the PostgreSQL
 					// path.
 					rst.sqlstatementtype = ESqlStatementType.sstplsql_createpackage; ;
 					break;
-				case ESqlStatementType.sstplsql_createtype_placeholder:
+				case ESqlStatementType.__Enum.sstplsql_createtype_placeholder:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateType_Placeholder( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createtypebody:
+				case ESqlStatementType.__Enum.sstplsql_createtypebody:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateTypeBody( pdbvendor );
 					rst.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclecomment:
+				case ESqlStatementType.__Enum.sstoraclecomment:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TOracleCommentOnSqlStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatesequence:
+				case ESqlStatementType.__Enum.sstoraclecreatesequence:
 					rst = new gudusoft.gsqlparser.stmt.TCreateSequenceStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatesynonym:
+				case ESqlStatementType.__Enum.sstoraclecreatesynonym:
 					rst = new gudusoft.gsqlparser.stmt.TCreateSynonymStmt( pdbvendor );
 					break;
-				case ESqlStatementType.sstoraclecreatedirectory:
+				case ESqlStatementType.__Enum.sstoraclecreatedirectory:
 					rst = new gudusoft.gsqlparser.stmt.oracle.TOracleCreateDirectoryStmt( pdbvendor );
 					break;
 				//---------------greenplum--------------------
-				case ESqlStatementType.sstpostgresqlCreateIndex:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateIndex:
 					rst = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstpostgresqlCreateView:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateView:
 					rst = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstpostgresqlCreateFunction:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateFunction:
 					rst = new gudusoft.gsqlparser.stmt.postgresql.TPostgresqlCreateFunction(pdbvendor);
 					break;
-				case ESqlStatementType.sstpostgresqlCreateTrigger:
+				case ESqlStatementType.__Enum.sstpostgresqlCreateTrigger:
 					rst = new gudusoft.gsqlparser.stmt.postgresql.TPlsqlCreateTriggerSqlStatement( pdbvendor );
 					break;
-				case ESqlStatementType.sstpostgresqlMove:
+				case ESqlStatementType.__Enum.sstpostgresqlMove:
 					// These statement objects are tied to the Greenplum vendor whatever pdbvendor
 					// is passed.
 					rst = new gudusoft.gsqlparser.stmt.postgresql.TMoveStmt( EDbVendor.dbvgreenplum );
 					break;
-				case ESqlStatementType.sstpostgresqlTruncate:
+				case ESqlStatementType.__Enum.sstpostgresqlTruncate:
 					rst = new gudusoft.gsqlparser.stmt.TTruncateStatement( EDbVendor.dbvgreenplum );
 					break;
-				case ESqlStatementType.sstpostgresqlExecute:
+				case ESqlStatementType.__Enum.sstpostgresqlExecute:
 					rst = new gudusoft.gsqlparser.stmt.TExecutePreparedStatement( EDbVendor.dbvgreenplum );
 					break;
 				// A top-level VALUES list is parsed as a select statement, since it produces rows
 				// the way a query does.
-				case ESqlStatementType.sstpostgresqlValues:
+				case ESqlStatementType.__Enum.sstpostgresqlValues:
 					rst = new gudusoft.gsqlparser.stmt.TSelectSqlStatement( EDbVendor.dbvgreenplum );
 					break;
 

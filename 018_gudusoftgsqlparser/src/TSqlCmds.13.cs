@@ -61,13 +61,13 @@ namespace gudusoft.gsqlparser
 			// This is the previous solid token. It is null when pcst is the first solid token, so
 			// every use below checks for null.
 			lcprevst = psourcetoken.solidtokenbefore(i);
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
 				// If no command is recognised, a block, procedure, function or package can still
 				// start here, but only in normal state. gnewsqlstatementtype is taken from the new
 				// object so callers never see sstinvalid next to a non-null result. Outside normal
 				// state the result stays null.
-				case ESqlStatementType.sstinvalid :
+				case ESqlStatementType.__Enum.sstinvalid :
                     lcstatement = null;
                     if (pstate == EFindSqlStateType.stnormal) {
                         if (pcst.tokencode == 270) {
@@ -108,7 +108,7 @@ namespace gudusoft.gsqlparser
 				// In normal state a select always starts a new statement. In other states it is
 				// treated as part of the current statement when it follows a left parenthesis or
 				// one of the listed token codes.
-				case ESqlStatementType.sstselect :
+				case ESqlStatementType.__Enum.sstselect :
 					bool nIsStartOfSelect;
 					nIsStartOfSelect = true;
 					if (pstate != EFindSqlStateType.stnormal)
@@ -181,7 +181,7 @@ namespace gudusoft.gsqlparser
 						lcstatement = new TSelectSqlStatement(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstinsert :
+				case ESqlStatementType.__Enum.sstinsert :
 					// In this method an insert always starts a new statement, regardless of state
 					// or the previous token.
 					int nIsStartOfInsert;
@@ -195,7 +195,7 @@ namespace gudusoft.gsqlparser
 				// inside the current statement after token 323 or 306. It also stays inside when
 				// it is followed by "(" and solidtokenafterpos finds no token 301 after that
 				// parenthesis.
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 				bool nIsStartOfUpdate;
 				nIsStartOfUpdate = true;
 				if (pstate != EFindSqlStateType.stnormal)
@@ -235,7 +235,7 @@ namespace gudusoft.gsqlparser
 				break;
 				// Outside normal state, a delete preceded by token 323 belongs to the current
 				// statement.
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					bool nIsStartOfDelete;
 					nIsStartOfDelete = true;
 					if (pstate != EFindSqlStateType.stnormal)
@@ -254,140 +254,140 @@ namespace gudusoft.gsqlparser
 						lcstatement = new TDeleteSqlStatement(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					lcstatement = new TMergeSqlStatement(pdbvendor);
 					// For these kinds the detected type is copied onto the object, so it carries
 					// the exact type from findoraclecmd rather than the class default.
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclecommit :
+				case ESqlStatementType.__Enum.sstoraclecommit :
 					// Commit, rollback, savepoint, grant, revoke and analyze share the
 					// unknown-statement class. They differ only by the type copied onto the
 					// object.
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclerollback :
+				case ESqlStatementType.__Enum.sstoraclerollback :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclesavepoint :
+				case ESqlStatementType.__Enum.sstoraclesavepoint :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclerevoke :
+				case ESqlStatementType.__Enum.sstoraclerevoke :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclegrant :
+				case ESqlStatementType.__Enum.sstoraclegrant :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoracleanalyze :
+				case ESqlStatementType.__Enum.sstoracleanalyze :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstTruncate :
+				case ESqlStatementType.__Enum.sstTruncate :
 					lcstatement = new TTruncateStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				// No type is assigned for these DDL kinds, so the object keeps whatever type its
 				// own class sets.
-				case ESqlStatementType.sstcreatetable :
+				case ESqlStatementType.__Enum.sstcreatetable :
 					lcstatement = new TCreateTableSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreateview :
+				case ESqlStatementType.__Enum.sstoraclecreateview :
 					lcstatement = new TCreateViewSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstcreatematerializedview :
+				case ESqlStatementType.__Enum.sstcreatematerializedview :
 					lcstatement = new TCreateMaterializedSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreateindex :
+				case ESqlStatementType.__Enum.sstoraclecreateindex :
 					lcstatement = new TCreateIndexSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreatedatabase :
+				case ESqlStatementType.__Enum.sstoraclecreatedatabase :
 					lcstatement = new TCreateDatabaseSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoracledroptable :
+				case ESqlStatementType.__Enum.sstoracledroptable :
 					lcstatement = new TDropTableSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoracledropview :
+				case ESqlStatementType.__Enum.sstoracledropview :
 					lcstatement = new TDropViewSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoracledropindex :
+				case ESqlStatementType.__Enum.sstoracledropindex :
 					lcstatement = new TDropIndexSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstaltertable :
+				case ESqlStatementType.__Enum.sstaltertable :
 					lcstatement = new TAlterTableStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclealtersession :
+				case ESqlStatementType.__Enum.sstoraclealtersession :
 					lcstatement = new TAlterSessionStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstplsql_createprocedure :
+				case ESqlStatementType.__Enum.sstplsql_createprocedure :
 					lcstatement = new TPlsqlCreateProcedure(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createfunction :
+				case ESqlStatementType.__Enum.sstplsql_createfunction :
 					lcstatement = new TPlsqlCreateFunction(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createpackage :
+				case ESqlStatementType.__Enum.sstplsql_createpackage :
 					lcstatement = new TPlsqlCreatePackage(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createtrigger :
+				case ESqlStatementType.__Enum.sstplsql_createtrigger :
 					lcstatement = new TPlsqlCreateTrigger(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_execimmestmt :
+				case ESqlStatementType.__Enum.sstplsql_execimmestmt :
 					lcstatement = new TPlsqlExecImmeStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreatepackagebody :
+				case ESqlStatementType.__Enum.sstoraclecreatepackagebody :
 					// A package body is built as a package object and relabelled
 					// sstplsql_createpackage. Callers therefore see the package type here, not the
 					// body type, while gnewsqlstatementtype still holds the body type.
 					lcstatement = new TPlsqlCreatePackage(pdbvendor);
 					lcstatement.sqlstatementtype = ESqlStatementType.sstplsql_createpackage;
 					break;
-				case ESqlStatementType.sstplsql_createtype_placeholder :
+				case ESqlStatementType.__Enum.sstplsql_createtype_placeholder :
 					lcstatement = new TPlsqlCreateType_Placeholder(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstplsql_createtypebody :
+				case ESqlStatementType.__Enum.sstplsql_createtypebody :
 					lcstatement = new TPlsqlCreateTypeBody(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclecomment :
+				case ESqlStatementType.__Enum.sstoraclecomment :
 					lcstatement = new TOracleCommentOnSqlStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreatesequence :
+				case ESqlStatementType.__Enum.sstoraclecreatesequence :
 					lcstatement = new TCreateSequenceStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreatesynonym :
+				case ESqlStatementType.__Enum.sstoraclecreatesynonym :
 					lcstatement = new TCreateSynonymStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreatedirectory :
+				case ESqlStatementType.__Enum.sstoraclecreatedirectory :
 					lcstatement = new TOracleCreateDirectoryStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstoracleexecuteprocedure :
+				case ESqlStatementType.__Enum.sstoracleexecuteprocedure :
 					lcstatement = new TOracleExecuteProcedure(pdbvendor);
 					break;
-				case ESqlStatementType.sstExplain :
+				case ESqlStatementType.__Enum.sstExplain :
 					lcstatement = new TExplainPlan(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecreatelibrary :
+				case ESqlStatementType.__Enum.sstoraclecreatelibrary :
 					lcstatement = new TOracleCreateLibraryStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstaltertrigger :
+				case ESqlStatementType.__Enum.sstaltertrigger :
 					lcstatement = new TAlterTriggerStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstoracledropsequence :
+				case ESqlStatementType.__Enum.sstoracledropsequence :
 					lcstatement = new TDropSequenceStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclecall :
+				case ESqlStatementType.__Enum.sstoraclecall :
 					lcstatement = new TCallStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstoraclealterview :
+				case ESqlStatementType.__Enum.sstoraclealterview :
 					lcstatement = new TAlterViewStatement(pdbvendor);
 					break;
 				// Any recognised type without a dedicated class still yields a statement: an
@@ -448,11 +448,11 @@ namespace gudusoft.gsqlparser
 			gnewsqlstatementtype = findinformixcmd(pcst);
 			TSourceToken lcprevst;
 			lcprevst = psourcetoken.solidtokenbefore(i);
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
 				// Only in normal state can these token codes start a block or routine.
 				// gnewsqlstatementtype is updated from the created object.
-				case ESqlStatementType.sstinvalid :
+				case ESqlStatementType.__Enum.sstinvalid :
                     lcstatement = null;
                     if (pstate == EFindSqlStateType.stnormal) {
                         if (pcst.tokencode == 270) {
@@ -492,7 +492,7 @@ namespace gudusoft.gsqlparser
 					break;
 				// Same suppression rules as for Oracle: outside normal state, the previous token
 				// or a current insert keeps the select inside the current statement.
-				case ESqlStatementType.sstselect :
+				case ESqlStatementType.__Enum.sstselect :
 					bool nIsStartOfSelect;
 					nIsStartOfSelect = true;
 					if (pstate != EFindSqlStateType.stnormal)
@@ -562,7 +562,7 @@ namespace gudusoft.gsqlparser
 						lcstatement = new TSelectSqlStatement(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstinsert :
+				case ESqlStatementType.__Enum.sstinsert :
 					// Unlike the Oracle path, insert here can be suppressed. Outside normal state,
 					// an insert directly after token 348 while the current statement is a merge
 					// stays inside that merge.
@@ -585,7 +585,7 @@ namespace gudusoft.gsqlparser
 					break;
 				// Update is suppressed after 323 or 306, before "(" that has no token 301 after
 				// it, or after 348 inside a merge. This applies only outside normal state.
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					bool nIsStartOfUpdate;
 					nIsStartOfUpdate = true;
 					if (pstate != EFindSqlStateType.stnormal)
@@ -632,7 +632,7 @@ namespace gudusoft.gsqlparser
 					break;
 				// Delete is suppressed after 323, or after 348 inside a merge, and only outside
 				// normal state.
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					bool nIsStartOfDelete;
 					nIsStartOfDelete = true;
 					if (pstate != EFindSqlStateType.stnormal)
@@ -658,101 +658,101 @@ namespace gudusoft.gsqlparser
 						lcstatement = new TDeleteSqlStatement(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					lcstatement = new TMergeSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstinformixCommit :
+				case ESqlStatementType.__Enum.sstinformixCommit :
 					// These transaction and permission kinds share the unknown-statement class and
 					// are told apart only by the copied type.
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstinformixSavepoint :
+				case ESqlStatementType.__Enum.sstinformixSavepoint :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstinformixRevoke :
+				case ESqlStatementType.__Enum.sstinformixRevoke :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstinformixGrant :
+				case ESqlStatementType.__Enum.sstinformixGrant :
 					lcstatement = new TUnknownSqlStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstTruncate :
+				case ESqlStatementType.__Enum.sstTruncate :
 					lcstatement = new TTruncateStatement(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatetable :
+				case ESqlStatementType.__Enum.sstcreatetable :
 				// A temp table uses the same class as a normal create table. The type is not
 				// overwritten, so the object reports its class default.
-				case ESqlStatementType.sstinformixCreateTempTable :
+				case ESqlStatementType.__Enum.sstinformixCreateTempTable :
 					lcstatement = new TCreateTableSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixCreateView :
+				case ESqlStatementType.__Enum.sstinformixCreateView :
 					lcstatement = new TCreateViewSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixCreateIndex :
+				case ESqlStatementType.__Enum.sstinformixCreateIndex :
 					lcstatement = new TCreateIndexSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixCreateDatabase :
+				case ESqlStatementType.__Enum.sstinformixCreateDatabase :
 					lcstatement = new TCreateDatabaseSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixDropTable :
+				case ESqlStatementType.__Enum.sstinformixDropTable :
 					lcstatement = new TDropTableSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixDropView :
+				case ESqlStatementType.__Enum.sstinformixDropView :
 					lcstatement = new TDropViewSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixDropIndex :
+				case ESqlStatementType.__Enum.sstinformixDropIndex :
 					lcstatement = new TDropIndexSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixDropRowType :
+				case ESqlStatementType.__Enum.sstinformixDropRowType :
 					lcstatement = new TInformixDropRowTypeStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixDropSequence :
+				case ESqlStatementType.__Enum.sstinformixDropSequence :
 					lcstatement = new TDropSequenceStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixDropSynonym :
+				case ESqlStatementType.__Enum.sstinformixDropSynonym :
 					lcstatement = new TDropSynonymStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixAlterTable :
+				case ESqlStatementType.__Enum.sstinformixAlterTable :
 					lcstatement = new TAlterTableStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixCreateProcedure :
+				case ESqlStatementType.__Enum.sstinformixCreateProcedure :
 					lcstatement = new TInformixCreateProcedure(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstinformixCreateFunction :
+				case ESqlStatementType.__Enum.sstinformixCreateFunction :
 					lcstatement = new TInformixCreateFunction(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstinformixCreateTrigger :
+				case ESqlStatementType.__Enum.sstinformixCreateTrigger :
 					lcstatement = new TInformixCreateTrigger(pdbvendor);
 					lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstinformixExecuteImmediate :
+				case ESqlStatementType.__Enum.sstinformixExecuteImmediate :
 					lcstatement = new TInformixExecuteImmediate(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixCreateSequence :
+				case ESqlStatementType.__Enum.sstinformixCreateSequence :
 				// Alter sequence is built with the create-sequence class.
-				case ESqlStatementType.sstinformixAlterSequence :
+				case ESqlStatementType.__Enum.sstinformixAlterSequence :
 					lcstatement = new TCreateSequenceStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixCreateSynonym :
+				case ESqlStatementType.__Enum.sstinformixCreateSynonym :
 					lcstatement = new TCreateSynonymStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixExecuteFunction :
+				case ESqlStatementType.__Enum.sstinformixExecuteFunction :
 					lcstatement = new TInformixExecuteFunction(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixExecuteProcedure :
+				case ESqlStatementType.__Enum.sstinformixExecuteProcedure :
 					lcstatement = new TInformixExecuteProcedure(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixCreateRowType :
+				case ESqlStatementType.__Enum.sstinformixCreateRowType :
 					lcstatement = new TInformixCreateRowTypeStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixPut :
+				case ESqlStatementType.__Enum.sstinformixPut :
 					// Put starts a statement only in normal state. In any other state the result
 					// is null even though a type was detected.
 					lcstatement = null;
@@ -762,14 +762,14 @@ namespace gudusoft.gsqlparser
 						lcstatement.sqlstatementtype = gnewsqlstatementtype;
 					}
 					break;
-				case ESqlStatementType.sstinformixAlterIndex :
+				case ESqlStatementType.__Enum.sstinformixAlterIndex :
 					lcstatement = new TAlterIndexStmt(pdbvendor);
 					break;
-				case ESqlStatementType.sstinformixRenameIndex :
+				case ESqlStatementType.__Enum.sstinformixRenameIndex :
 				// All four rename kinds share one class and keep its default type.
-				case ESqlStatementType.sstinformixRenameTable :
-				case ESqlStatementType.sstinformixRenameSequence :
-				case ESqlStatementType.sstinformixRenameColumn :
+				case ESqlStatementType.__Enum.sstinformixRenameTable :
+				case ESqlStatementType.__Enum.sstinformixRenameSequence :
+				case ESqlStatementType.__Enum.sstinformixRenameColumn :
 					lcstatement = new TRenameStmt(pdbvendor);
 					break;
 				// Any other detected type becomes an unknown statement that carries that type.

@@ -70,9 +70,9 @@ namespace gudusoft.gsqlparser
 			// the start of the list.
 			TSourceToken lcst = sourcetokenlist.solidtokenbefore(li);
 
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 					{
 						// An unrecognised token with code 276 is taken as a label, so a later jump
 						// target keeps its own statement; any other unknown token yields null.
@@ -86,7 +86,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 					}
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 					{
 						lblisstmt = true;
 						// The keyword only begins a new query when no statement is open; inside
@@ -209,7 +209,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 					}
-				case ESqlStatementType.sstinsert:
+				case ESqlStatementType.__Enum.sstinsert:
 					{
 						lblisstmt = true;
 						// Inside merge after code 348, inside bulk insert after code 433, inside
@@ -314,12 +314,12 @@ namespace gudusoft.gsqlparser
 
 					}
 
-				case ESqlStatementType.sstsybaseInsertBulk:
+				case ESqlStatementType.__Enum.sstsybaseInsertBulk:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.sybase.TInsertBulk(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					{
 						lblisstmt = true;
 						if (pstate != EFindSqlStateType.stnormal)
@@ -414,7 +414,7 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 					}
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					{
 						lblisstmt = true;
 						if (pstate != EFindSqlStateType.stnormal)
@@ -487,28 +487,28 @@ namespace gudusoft.gsqlparser
 
 						break;
 					}
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TAlterTableStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlfetch:
+				case ESqlStatementType.__Enum.sstmssqlfetch:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlFetch(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlif:
-				case ESqlStatementType.sstmssqlwhile:
+				case ESqlStatementType.__Enum.sstmssqlif:
+				case ESqlStatementType.__Enum.sstmssqlwhile:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlIfElse(pdbvendor);
 						// Both if and while share the if-else node. Tag 1 marks it as freshly
@@ -516,50 +516,50 @@ namespace gudusoft.gsqlparser
 						lcsqlstatement.stmtDummyTag = 1;
 						break;
 					}
-				case ESqlStatementType.sstmssqlcreateprocedure:
-				case ESqlStatementType.sstmssqlalterprocedure:
+				case ESqlStatementType.__Enum.sstmssqlcreateprocedure:
+				case ESqlStatementType.__Enum.sstmssqlalterprocedure:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateProcedure(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlcreatefunction:
-				case ESqlStatementType.sstmssqlalterfunction:
+				case ESqlStatementType.__Enum.sstmssqlcreatefunction:
+				case ESqlStatementType.__Enum.sstmssqlalterfunction:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateFunction(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlcreatetrigger:
-				case ESqlStatementType.sstmssqlaltertrigger:
+				case ESqlStatementType.__Enum.sstmssqlcreatetrigger:
+				case ESqlStatementType.__Enum.sstmssqlaltertrigger:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateTrigger(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlreturn:
+				case ESqlStatementType.__Enum.sstmssqlreturn:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlReturn(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlprint:
+				case ESqlStatementType.__Enum.sstmssqlprint:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlPrint(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqluse:
+				case ESqlStatementType.__Enum.sstmssqluse:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TUseDatabase(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlgo:
+				case ESqlStatementType.__Enum.sstmssqlgo:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlGo(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlrevert:
+				case ESqlStatementType.__Enum.sstmssqlrevert:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlRevert(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlgrant:
+				case ESqlStatementType.__Enum.sstmssqlgrant:
 					{
 						lblisstmt = true;
 						// A grant right after code 311 continues the enclosing statement, so
@@ -595,101 +595,101 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 					}
-				case ESqlStatementType.sstmssqldeclare:
+				case ESqlStatementType.__Enum.sstmssqldeclare:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlDeclare(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlcontinue:
+				case ESqlStatementType.__Enum.sstmssqlcontinue:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlContinue(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlbreak:
+				case ESqlStatementType.__Enum.sstmssqlbreak:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBreak(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlopen:
+				case ESqlStatementType.__Enum.sstmssqlopen:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlOpen(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlclose:
+				case ESqlStatementType.__Enum.sstmssqlclose:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlClose(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlbulkinsert:
+				case ESqlStatementType.__Enum.sstmssqlbulkinsert:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBulkInsert(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqldeallocate:
+				case ESqlStatementType.__Enum.sstmssqldeallocate:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlDeallocate(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlraiserror:
+				case ESqlStatementType.__Enum.sstmssqlraiserror:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlRaiserror(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlgoto:
+				case ESqlStatementType.__Enum.sstmssqlgoto:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlGoTo(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqldropview:
+				case ESqlStatementType.__Enum.sstmssqldropview:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqldroptable:
+				case ESqlStatementType.__Enum.sstmssqldroptable:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqldropindex:
+				case ESqlStatementType.__Enum.sstmssqldropindex:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqldropaggregate:
-				case ESqlStatementType.sstmssqldropapplicationrole:
-				case ESqlStatementType.sstmssqldropassembly:
-				case ESqlStatementType.sstmssqldropasymmetrickey:
-				case ESqlStatementType.sstmssqldropcertificate:
-				case ESqlStatementType.sstmssqldropcontract:
-				case ESqlStatementType.sstmssqldropcredential:
-				case ESqlStatementType.sstmssqldropdatabase:
-				case ESqlStatementType.sstmssqldropdefault:
-				case ESqlStatementType.sstmssqldropendpoint:
-				case ESqlStatementType.sstmssqldropeventnotification:
-				case ESqlStatementType.sstmssqldropfulltextcatalog:
-				case ESqlStatementType.sstmssqldropfulltextindex:
-				case ESqlStatementType.sstmssqldropfunction:
-				case ESqlStatementType.sstmssqldroplogin:
-				case ESqlStatementType.sstmssqldropmasterkey:
-				case ESqlStatementType.sstmssqldropmessagetype:
-				case ESqlStatementType.sstmssqldroppartitionfunction:
-				case ESqlStatementType.sstmssqldroppartitionscheme:
-				case ESqlStatementType.sstmssqldropprocedure:
-				case ESqlStatementType.sstmssqldropqueue:
-				case ESqlStatementType.sstmssqldropremoteservicebinding:
-				case ESqlStatementType.sstmssqldroprole:
-				case ESqlStatementType.sstmssqldroproute:
-				case ESqlStatementType.sstmssqldroprule:
-				case ESqlStatementType.sstmssqldropschema:
-				case ESqlStatementType.sstmssqldropservice:
-				case ESqlStatementType.sstmssqldropsignature:
-				case ESqlStatementType.sstmssqldropstatistics:
-				case ESqlStatementType.sstmssqldropsymmetrickey:
-				case ESqlStatementType.sstmssqldropsynonym:
-				case ESqlStatementType.sstmssqldroptrigger:
-				case ESqlStatementType.sstmssqldroptype:
-				case ESqlStatementType.sstmssqldropuser:
-				case ESqlStatementType.sstmssqldropxmlschemacollection:
+				case ESqlStatementType.__Enum.sstmssqldropaggregate:
+				case ESqlStatementType.__Enum.sstmssqldropapplicationrole:
+				case ESqlStatementType.__Enum.sstmssqldropassembly:
+				case ESqlStatementType.__Enum.sstmssqldropasymmetrickey:
+				case ESqlStatementType.__Enum.sstmssqldropcertificate:
+				case ESqlStatementType.__Enum.sstmssqldropcontract:
+				case ESqlStatementType.__Enum.sstmssqldropcredential:
+				case ESqlStatementType.__Enum.sstmssqldropdatabase:
+				case ESqlStatementType.__Enum.sstmssqldropdefault:
+				case ESqlStatementType.__Enum.sstmssqldropendpoint:
+				case ESqlStatementType.__Enum.sstmssqldropeventnotification:
+				case ESqlStatementType.__Enum.sstmssqldropfulltextcatalog:
+				case ESqlStatementType.__Enum.sstmssqldropfulltextindex:
+				case ESqlStatementType.__Enum.sstmssqldropfunction:
+				case ESqlStatementType.__Enum.sstmssqldroplogin:
+				case ESqlStatementType.__Enum.sstmssqldropmasterkey:
+				case ESqlStatementType.__Enum.sstmssqldropmessagetype:
+				case ESqlStatementType.__Enum.sstmssqldroppartitionfunction:
+				case ESqlStatementType.__Enum.sstmssqldroppartitionscheme:
+				case ESqlStatementType.__Enum.sstmssqldropprocedure:
+				case ESqlStatementType.__Enum.sstmssqldropqueue:
+				case ESqlStatementType.__Enum.sstmssqldropremoteservicebinding:
+				case ESqlStatementType.__Enum.sstmssqldroprole:
+				case ESqlStatementType.__Enum.sstmssqldroproute:
+				case ESqlStatementType.__Enum.sstmssqldroprule:
+				case ESqlStatementType.__Enum.sstmssqldropschema:
+				case ESqlStatementType.__Enum.sstmssqldropservice:
+				case ESqlStatementType.__Enum.sstmssqldropsignature:
+				case ESqlStatementType.__Enum.sstmssqldropstatistics:
+				case ESqlStatementType.__Enum.sstmssqldropsymmetrickey:
+				case ESqlStatementType.__Enum.sstmssqldropsynonym:
+				case ESqlStatementType.__Enum.sstmssqldroptrigger:
+				case ESqlStatementType.__Enum.sstmssqldroptype:
+				case ESqlStatementType.__Enum.sstmssqldropuser:
+				case ESqlStatementType.__Enum.sstmssqldropxmlschemacollection:
 					{
 						// The vendor is fixed to Sybase here, whatever pdbvendor says; the exact
 						// drop type is copied onto the shared node.
@@ -697,36 +697,36 @@ namespace gudusoft.gsqlparser
 						lcsqlstatement.sqlstatementtype = gnewsqlstatementtype;
 						break;
 					}
-				case ESqlStatementType.sstmssqltruncatetable:
+				case ESqlStatementType.__Enum.sstmssqltruncatetable:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TTruncateStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlbegintran:
+				case ESqlStatementType.__Enum.sstmssqlbegintran:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBeginTran(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlsavetran:
+				case ESqlStatementType.__Enum.sstmssqlsavetran:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlSaveTran(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlcommit:
+				case ESqlStatementType.__Enum.sstmssqlcommit:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlCommit(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlrollback:
+				case ESqlStatementType.__Enum.sstmssqlrollback:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlRollback(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqldbcc:
-				case ESqlStatementType.sstmssqlrestore:
-				case ESqlStatementType.sstmssqlbackup:
-				case ESqlStatementType.sstmssqlrevoke:
-				case ESqlStatementType.sstmssqlreadtext:
+				case ESqlStatementType.__Enum.sstmssqldbcc:
+				case ESqlStatementType.__Enum.sstmssqlrestore:
+				case ESqlStatementType.__Enum.sstmssqlbackup:
+				case ESqlStatementType.__Enum.sstmssqlrevoke:
+				case ESqlStatementType.__Enum.sstmssqlreadtext:
 					{
 						// These commands are kept only as typed placeholders, with the detected
 						// type copied onto them.
@@ -734,17 +734,17 @@ namespace gudusoft.gsqlparser
 						lcsqlstatement.sqlstatementtype = gnewsqlstatementtype;
 						break;
 					}
-				case ESqlStatementType.sstcreateindex:
+				case ESqlStatementType.__Enum.sstcreateindex:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlwaitfor:
+				case ESqlStatementType.__Enum.sstmssqlwaitfor:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlWaitFor(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					{
 						lblisstmt = true;
 						if (pstate != EFindSqlStateType.stnormal)
@@ -783,14 +783,14 @@ namespace gudusoft.gsqlparser
 						}
 						break;
 					}
-				case ESqlStatementType.sstmssqlbegintry:
-				case ESqlStatementType.sstmssqlbegincatch:
+				case ESqlStatementType.__Enum.sstmssqlbegintry:
+				case ESqlStatementType.__Enum.sstmssqlbegincatch:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(pdbvendor);
 						lcsqlstatement.sqlstatementtype = gnewsqlstatementtype;
 						break;
 					}
-				case ESqlStatementType.sstmssqlexec:
+				case ESqlStatementType.__Enum.sstmssqlexec:
 					{
 						lblisstmt = true;
 						if ((pstate != EFindSqlStateType.stnormal) && TBaseType.assigned(lcsqlstatement2))
@@ -850,7 +850,7 @@ namespace gudusoft.gsqlparser
 
 						break;
 					}
-				case ESqlStatementType.sstmssqlexecuteas:
+				case ESqlStatementType.__Enum.sstmssqlexecuteas:
 					{
 						lblisstmt = true;
 						if ((pstate != EFindSqlStateType.stnormal) && TBaseType.assigned(lcsqlstatement2))
@@ -881,7 +881,7 @@ namespace gudusoft.gsqlparser
 
 						break;
 					}
-				case ESqlStatementType.sstmssqlset:
+				case ESqlStatementType.__Enum.sstmssqlset:
 					{
 						lblisstmt = true;
 						if (pstate != EFindSqlStateType.stnormal)
@@ -932,28 +932,28 @@ namespace gudusoft.gsqlparser
 
 						break;
 					}
-				case ESqlStatementType.sstmssqlupdatetext:
+				case ESqlStatementType.__Enum.sstmssqlupdatetext:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlUpdateText(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlendconversation:
+				case ESqlStatementType.__Enum.sstmssqlendconversation:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlEndConversation(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlbegindialog:
+				case ESqlStatementType.__Enum.sstmssqlbegindialog:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlBeginDialog(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqlsendonconversation:
+				case ESqlStatementType.__Enum.sstmssqlsendonconversation:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.mssql.TMssqlSendOnConversation(pdbvendor);
 						break;
 					}
-				case ESqlStatementType.sstmssqldisabletrigger:
-				case ESqlStatementType.sstmssqlenabletrigger:
+				case ESqlStatementType.__Enum.sstmssqldisabletrigger:
+				case ESqlStatementType.__Enum.sstmssqlenabletrigger:
 					{
 						lblisstmt = true;
 						// Inside alter table, enable or disable trigger is a clause of that
@@ -973,19 +973,19 @@ namespace gudusoft.gsqlparser
 						break;
 					}
 				//SybaseWritetext
-				case ESqlStatementType.sstsybaseWritetext:
+				case ESqlStatementType.__Enum.sstsybaseWritetext:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.sybase.TSybaseWritetext(pdbvendor);
 						break;
 					}
 				//sybaseDeleteStatistics
-				case ESqlStatementType.sstsybaseDeleteStatistics:
+				case ESqlStatementType.__Enum.sstsybaseDeleteStatistics:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.sybase.TSybaseDeleteStatistics(pdbvendor);
 						break;
 					}
 				//sstcall
-				case ESqlStatementType.sstcall:
+				case ESqlStatementType.__Enum.sstcall:
 					{
 						lcsqlstatement = new gudusoft.gsqlparser.stmt.TCallStatement(pdbvendor);
 						break;

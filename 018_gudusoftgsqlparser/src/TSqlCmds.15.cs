@@ -69,9 +69,9 @@ namespace gudusoft.gsqlparser
 			// solid token before pcst and is null at the start of the list.
 			gnewsqlstatementtype = findmssqlcmd(pcst);
 			TSourceToken lcprevsolidtoken1 = sourcetokenlist.solidtokenbefore(lnpos);
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 					// When the keyword lookup finds nothing, token 276 still starts a label
 					// statement. Any other token starts nothing.
 					if (pcst.tokencode == 276)
@@ -83,7 +83,7 @@ namespace gudusoft.gsqlparser
 						result = null;
 					}
 					break;
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 					lcpass = true;
 					// Between statements a SELECT keyword always starts a statement. Inside a
 					// statement, the previous token decides whether this is a nested query rather
@@ -187,7 +187,7 @@ namespace gudusoft.gsqlparser
 						result = new gudusoft.gsqlparser.stmt.TSelectSqlStatement(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstinsert:
+				case ESqlStatementType.__Enum.sstinsert:
 					lcpass = true;
 					// Inside MERGE after 348, inside BULK INSERT after 433, in a GRANT permission
 					// list, or in a trigger's event list (after 306, a comma, AFTER or OF), the
@@ -288,7 +288,7 @@ namespace gudusoft.gsqlparser
 						}
 					}
 					break;
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					lcpass = true;
 					// Inside another statement, an UPDATE after token 323 or 306 is a clause
 					// keyword rather than a new statement.
@@ -370,7 +370,7 @@ namespace gudusoft.gsqlparser
 						result.stmtDummyTag = 1;
 					}
 					break;
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					lcpass = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -434,48 +434,48 @@ namespace gudusoft.gsqlparser
 						result = new gudusoft.gsqlparser.stmt.TDeleteSqlStatement(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 					result = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 					result = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(pdbvendor);
 					break;
-                case ESqlStatementType.sstcreatesequence:
+                case ESqlStatementType.__Enum.sstcreatesequence:
                     result = new gudusoft.gsqlparser.stmt.TCreateSequenceStmt(pdbvendor);
                     break;
-                case ESqlStatementType.sstaltertable:
+                case ESqlStatementType.__Enum.sstaltertable:
 					result = new gudusoft.gsqlparser.stmt.TAlterTableStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlfetch:
+				case ESqlStatementType.__Enum.sstmssqlfetch:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlFetch(pdbvendor);
 					break;
 				// IF and WHILE share one statement class. Tag 1 is set on it for later stages that
 				// track the block.
-				case ESqlStatementType.sstmssqlif:
+				case ESqlStatementType.__Enum.sstmssqlif:
 
-				case ESqlStatementType.sstmssqlwhile:
+				case ESqlStatementType.__Enum.sstmssqlwhile:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlIfElse(pdbvendor);
 					result.stmtDummyTag = 1;
 					break;
-				case ESqlStatementType.sstmssqlcreateprocedure:
-				case ESqlStatementType.sstmssqlalterprocedure:
+				case ESqlStatementType.__Enum.sstmssqlcreateprocedure:
+				case ESqlStatementType.__Enum.sstmssqlalterprocedure:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateProcedure(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlcreatefunction:
-				case ESqlStatementType.sstmssqlalterfunction:
+				case ESqlStatementType.__Enum.sstmssqlcreatefunction:
+				case ESqlStatementType.__Enum.sstmssqlalterfunction:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateFunction(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlcreatetrigger:
-				case ESqlStatementType.sstmssqlaltertrigger:
+				case ESqlStatementType.__Enum.sstmssqlcreatetrigger:
+				case ESqlStatementType.__Enum.sstmssqlaltertrigger:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateTrigger(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlreturn:
+				case ESqlStatementType.__Enum.sstmssqlreturn:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlReturn(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlprint:
+				case ESqlStatementType.__Enum.sstmssqlprint:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlPrint(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqluse:
+				case ESqlStatementType.__Enum.sstmssqluse:
 					lcpass = true;
 					// When USE is followed by HINT, it is not a USE database statement.
 					lcnexttoken = sourcetokenlist.nextsolidtoken(lnpos, 1, false);
@@ -488,13 +488,13 @@ namespace gudusoft.gsqlparser
 						result = new gudusoft.gsqlparser.stmt.TUseDatabase(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstmssqlgo:
+				case ESqlStatementType.__Enum.sstmssqlgo:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlGo(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlrevert:
+				case ESqlStatementType.__Enum.sstmssqlrevert:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlRevert(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlgrant:
+				case ESqlStatementType.__Enum.sstmssqlgrant:
 					lcpass = true;
 					// When GRANT comes right after token 311, it is not a new statement.
 					if( (pstate != EFindSqlStateType.stnormal) && TBaseType.assigned(lcprevsolidtoken1) ) {
@@ -527,117 +527,117 @@ namespace gudusoft.gsqlparser
 
 					}
 					break;
-				case ESqlStatementType.sstmssqldeclare:
+				case ESqlStatementType.__Enum.sstmssqldeclare:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlDeclare(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlcontinue:
+				case ESqlStatementType.__Enum.sstmssqlcontinue:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlContinue(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlbreak:
+				case ESqlStatementType.__Enum.sstmssqlbreak:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlBreak(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlopen:
+				case ESqlStatementType.__Enum.sstmssqlopen:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlOpen(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlclose:
+				case ESqlStatementType.__Enum.sstmssqlclose:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlClose(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlbulkinsert:
+				case ESqlStatementType.__Enum.sstmssqlbulkinsert:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlBulkInsert(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqldeallocate:
+				case ESqlStatementType.__Enum.sstmssqldeallocate:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlDeallocate(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlraiserror:
+				case ESqlStatementType.__Enum.sstmssqlraiserror:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlRaiserror(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlgoto:
+				case ESqlStatementType.__Enum.sstmssqlgoto:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlGoTo(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqldropview:
+				case ESqlStatementType.__Enum.sstmssqldropview:
 					result = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqldroptable:
+				case ESqlStatementType.__Enum.sstmssqldroptable:
 					result = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqldropindex:
+				case ESqlStatementType.__Enum.sstmssqldropindex:
 					result = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqldropaggregate:
-				case ESqlStatementType.sstmssqldropapplicationrole:
-				case ESqlStatementType.sstmssqldropassembly:
-				case ESqlStatementType.sstmssqldropasymmetrickey:
-				case ESqlStatementType.sstmssqldropcertificate:
-				case ESqlStatementType.sstmssqldropcontract:
-				case ESqlStatementType.sstmssqldropcredential:
-				case ESqlStatementType.sstmssqldropdatabase:
-				case ESqlStatementType.sstmssqldropdefault:
-				case ESqlStatementType.sstmssqldropendpoint:
-				case ESqlStatementType.sstmssqldropeventnotification:
-				case ESqlStatementType.sstmssqldropfulltextcatalog:
-				case ESqlStatementType.sstmssqldropfulltextindex:
-				case ESqlStatementType.sstmssqldropfunction:
-				case ESqlStatementType.sstmssqldroplogin:
-				case ESqlStatementType.sstmssqldropmasterkey:
-				case ESqlStatementType.sstmssqldropmessagetype:
-				case ESqlStatementType.sstmssqldroppartitionfunction:
-				case ESqlStatementType.sstmssqldroppartitionscheme:
-				case ESqlStatementType.sstmssqldropprocedure:
-				case ESqlStatementType.sstmssqldropqueue:
-				case ESqlStatementType.sstmssqldropremoteservicebinding:
-				case ESqlStatementType.sstmssqldroprole:
-				case ESqlStatementType.sstmssqldroproute:
-				case ESqlStatementType.sstmssqldroprule:
-				case ESqlStatementType.sstmssqldropschema:
-				case ESqlStatementType.sstmssqldropservice:
-				case ESqlStatementType.sstmssqldropsignature:
-				case ESqlStatementType.sstmssqldropstatistics:
-				case ESqlStatementType.sstmssqldropsymmetrickey:
-				case ESqlStatementType.sstmssqldropsynonym:
-				case ESqlStatementType.sstmssqldroptrigger:
-				case ESqlStatementType.sstmssqldroptype:
-				case ESqlStatementType.sstmssqldropuser:
-				case ESqlStatementType.sstmssqldropxmlschemacollection:
+				case ESqlStatementType.__Enum.sstmssqldropaggregate:
+				case ESqlStatementType.__Enum.sstmssqldropapplicationrole:
+				case ESqlStatementType.__Enum.sstmssqldropassembly:
+				case ESqlStatementType.__Enum.sstmssqldropasymmetrickey:
+				case ESqlStatementType.__Enum.sstmssqldropcertificate:
+				case ESqlStatementType.__Enum.sstmssqldropcontract:
+				case ESqlStatementType.__Enum.sstmssqldropcredential:
+				case ESqlStatementType.__Enum.sstmssqldropdatabase:
+				case ESqlStatementType.__Enum.sstmssqldropdefault:
+				case ESqlStatementType.__Enum.sstmssqldropendpoint:
+				case ESqlStatementType.__Enum.sstmssqldropeventnotification:
+				case ESqlStatementType.__Enum.sstmssqldropfulltextcatalog:
+				case ESqlStatementType.__Enum.sstmssqldropfulltextindex:
+				case ESqlStatementType.__Enum.sstmssqldropfunction:
+				case ESqlStatementType.__Enum.sstmssqldroplogin:
+				case ESqlStatementType.__Enum.sstmssqldropmasterkey:
+				case ESqlStatementType.__Enum.sstmssqldropmessagetype:
+				case ESqlStatementType.__Enum.sstmssqldroppartitionfunction:
+				case ESqlStatementType.__Enum.sstmssqldroppartitionscheme:
+				case ESqlStatementType.__Enum.sstmssqldropprocedure:
+				case ESqlStatementType.__Enum.sstmssqldropqueue:
+				case ESqlStatementType.__Enum.sstmssqldropremoteservicebinding:
+				case ESqlStatementType.__Enum.sstmssqldroprole:
+				case ESqlStatementType.__Enum.sstmssqldroproute:
+				case ESqlStatementType.__Enum.sstmssqldroprule:
+				case ESqlStatementType.__Enum.sstmssqldropschema:
+				case ESqlStatementType.__Enum.sstmssqldropservice:
+				case ESqlStatementType.__Enum.sstmssqldropsignature:
+				case ESqlStatementType.__Enum.sstmssqldropstatistics:
+				case ESqlStatementType.__Enum.sstmssqldropsymmetrickey:
+				case ESqlStatementType.__Enum.sstmssqldropsynonym:
+				case ESqlStatementType.__Enum.sstmssqldroptrigger:
+				case ESqlStatementType.__Enum.sstmssqldroptype:
+				case ESqlStatementType.__Enum.sstmssqldropuser:
+				case ESqlStatementType.__Enum.sstmssqldropxmlschemacollection:
 					// All these DROP forms share one class. It is always created for the SQL
 					// Server vendor, whatever pdbvendor is, and it keeps the exact drop type.
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlDropDbObject(EDbVendor.dbvmssql);
 					result.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstmssqltruncatetable:
+				case ESqlStatementType.__Enum.sstmssqltruncatetable:
 					result = new gudusoft.gsqlparser.stmt.TTruncateStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlbegintran:
+				case ESqlStatementType.__Enum.sstmssqlbegintran:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlBeginTran(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlsavetran:
+				case ESqlStatementType.__Enum.sstmssqlsavetran:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlSaveTran(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlcommit:
+				case ESqlStatementType.__Enum.sstmssqlcommit:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlCommit(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlrollback:
+				case ESqlStatementType.__Enum.sstmssqlrollback:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlRollback(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqldbcc:
+				case ESqlStatementType.__Enum.sstmssqldbcc:
 
-				case ESqlStatementType.sstmssqlrestore:
+				case ESqlStatementType.__Enum.sstmssqlrestore:
 
-				case ESqlStatementType.sstmssqlbackup:
+				case ESqlStatementType.__Enum.sstmssqlbackup:
 
-				case ESqlStatementType.sstmssqlrevoke:
+				case ESqlStatementType.__Enum.sstmssqlrevoke:
 
-				case ESqlStatementType.sstmssqlreadtext:
+				case ESqlStatementType.__Enum.sstmssqlreadtext:
 					// These statements are kept only as placeholders of the detected type.
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlDummyStmt(pdbvendor);
 					result.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreateindex:
+				case ESqlStatementType.__Enum.sstcreateindex:
 					result = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlwaitfor:
+				case ESqlStatementType.__Enum.sstmssqlwaitfor:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlWaitFor(pdbvendor);
 					break;
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					lcpass = true;
 					// Inside a SELECT, MERGE followed by 342 or 324 is not a statement start. In
 					// any parent, MERGE followed by 324 is rejected.
@@ -670,13 +670,13 @@ namespace gudusoft.gsqlparser
 						result.sqlstatementtype = gnewsqlstatementtype;
 					}
 					break;
-				case ESqlStatementType.sstmssqlbegintry:
+				case ESqlStatementType.__Enum.sstmssqlbegintry:
 
-				case ESqlStatementType.sstmssqlbegincatch:
+				case ESqlStatementType.__Enum.sstmssqlbegincatch:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(pdbvendor);
 					result.sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstmssqlexec:
+				case ESqlStatementType.__Enum.sstmssqlexec:
 					lcpass = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -725,7 +725,7 @@ namespace gudusoft.gsqlparser
 						result = new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstmssqlexecuteas:
+				case ESqlStatementType.__Enum.sstmssqlexecuteas:
 					lcpass = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -755,7 +755,7 @@ namespace gudusoft.gsqlparser
 						result.sqlstatementtype = gnewsqlstatementtype;
 					}
 					break;
-				case ESqlStatementType.sstmssqlset:
+				case ESqlStatementType.__Enum.sstmssqlset:
 					lcpass = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -801,27 +801,27 @@ namespace gudusoft.gsqlparser
 						result = new gudusoft.gsqlparser.stmt.mssql.TMssqlSet(pdbvendor);
 					}
 					break;
-				case ESqlStatementType.sstmssqlsetrowcount:
+				case ESqlStatementType.__Enum.sstmssqlsetrowcount:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlSetRowCount(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlupdatetext:
+				case ESqlStatementType.__Enum.sstmssqlupdatetext:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlUpdateText(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlendconversation:
+				case ESqlStatementType.__Enum.sstmssqlendconversation:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlEndConversation(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlbegindialog:
+				case ESqlStatementType.__Enum.sstmssqlbegindialog:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlBeginDialog(pdbvendor);
 					break;
-				case ESqlStatementType.sstmssqlsendonconversation:
+				case ESqlStatementType.__Enum.sstmssqlsendonconversation:
 					result = new gudusoft.gsqlparser.stmt.mssql.TMssqlSendOnConversation(pdbvendor);
 					break;
-                case ESqlStatementType.sstdropsequence:
+                case ESqlStatementType.__Enum.sstdropsequence:
                     result = new gudusoft.gsqlparser.stmt.TDropSequenceStmt(pdbvendor);
                     break;
-                case ESqlStatementType.sstmssqldisabletrigger:
+                case ESqlStatementType.__Enum.sstmssqldisabletrigger:
 
-                case ESqlStatementType.sstmssqlenabletrigger:
+                case ESqlStatementType.__Enum.sstmssqlenabletrigger:
                     lcpass = true;
                     // ENABLE or DISABLE TRIGGER inside ALTER TABLE is a clause of that ALTER
                     // TABLE.
@@ -836,25 +836,25 @@ namespace gudusoft.gsqlparser
                     }
 
                     break;
-                case ESqlStatementType.sstmssqlthrow:
+                case ESqlStatementType.__Enum.sstmssqlthrow:
                     result = new gudusoft.gsqlparser.stmt.mssql.TMssqlThrow(pdbvendor);
                     break;
-                case ESqlStatementType.sstmssqlalterdatabase:
+                case ESqlStatementType.__Enum.sstmssqlalterdatabase:
                     result = new gudusoft.gsqlparser.stmt.TAlterDatabaseStmt(pdbvendor);
                     break;
-                case ESqlStatementType.sstmssqlreconfigure:
+                case ESqlStatementType.__Enum.sstmssqlreconfigure:
                     result = new gudusoft.gsqlparser.stmt.mssql.TReconfigure(pdbvendor);
                     break;
-                case ESqlStatementType.sstcreatedatabase:
+                case ESqlStatementType.__Enum.sstcreatedatabase:
                     result = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement(pdbvendor);
                     break;
-                case ESqlStatementType.sstmssqlcreateschema:
+                case ESqlStatementType.__Enum.sstmssqlcreateschema:
                     result = new gudusoft.gsqlparser.stmt.TCreateSchemaSqlStatement(pdbvendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatesynonym:
+                case ESqlStatementType.__Enum.sstmssqlcreatesynonym:
                     result = new gudusoft.gsqlparser.stmt.TCreateSynonymStmt(pdbvendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatetype:
+                case ESqlStatementType.__Enum.sstmssqlcreatetype:
                     result = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateType(pdbvendor);
                     break;
 				default:

@@ -70,13 +70,13 @@ namespace gudusoft.gsqlparser
 			// The previous solid token is taken once here and used by the validity checks in
 			// several cases below. It may be null at the start of the list.
 			TSourceToken prevst = sourcetokenlist.solidtokenbefore(teradataholdcurtokenpos);
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
-				case ESqlStatementType.sstinvalid: 
+				case ESqlStatementType.__Enum.sstinvalid: 
 					iteradatasqlRet = null;
 					break;
 				
-				case ESqlStatementType.sstselect: 
+				case ESqlStatementType.__Enum.sstselect: 
 					validstmt = true;
 					// In the nested state, a SELECT keyword only starts a new statement when the
 					// solid token before it is none of the listed ones. For example, after "(" it
@@ -146,7 +146,7 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstinsert: 
+				case ESqlStatementType.__Enum.sstinsert: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal && parent != null)
 					{
@@ -214,7 +214,7 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstupdate: 
+				case ESqlStatementType.__Enum.sstupdate: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -274,7 +274,7 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstdelete: 
+				case ESqlStatementType.__Enum.sstdelete: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -316,38 +316,38 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstcreatetable: 
+				case ESqlStatementType.__Enum.sstcreatetable: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstaltertable: 
-				case ESqlStatementType.sstteradataaltertable: 
+				case ESqlStatementType.__Enum.sstaltertable: 
+				case ESqlStatementType.__Enum.sstteradataaltertable: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TAlterTableStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatafetch: 
+				case ESqlStatementType.__Enum.sstteradatafetch: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.mssql.TMssqlFetch(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradataalterprocedure: 
-				case ESqlStatementType.sstteradatacreateprocedure: 
-				case ESqlStatementType.sstteradatareplaceprocedure: 
+				case ESqlStatementType.__Enum.sstteradataalterprocedure: 
+				case ESqlStatementType.__Enum.sstteradatacreateprocedure: 
+				case ESqlStatementType.__Enum.sstteradatareplaceprocedure: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataCreateProcedure(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradataalterfunction: 
-				case ESqlStatementType.sstteradatacreatefunction: 
-				case ESqlStatementType.sstteradatareplacefunction: 
+				case ESqlStatementType.__Enum.sstteradataalterfunction: 
+				case ESqlStatementType.__Enum.sstteradatacreatefunction: 
+				case ESqlStatementType.__Enum.sstteradatareplacefunction: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataCreateFunction(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradataaltertrigger: 
-				case ESqlStatementType.sstteradatacreatetrigger: 
-				case ESqlStatementType.sstteradatareplacetrigger: 
+				case ESqlStatementType.__Enum.sstteradataaltertrigger: 
+				case ESqlStatementType.__Enum.sstteradatacreatetrigger: 
+				case ESqlStatementType.__Enum.sstteradatareplacetrigger: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataCreateTrigger(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatagrant: 
+				case ESqlStatementType.__Enum.sstteradatagrant: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -384,58 +384,58 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstdropindex: 
+				case ESqlStatementType.__Enum.sstdropindex: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdroptable: 
+				case ESqlStatementType.__Enum.sstdroptable: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdropview: 
+				case ESqlStatementType.__Enum.sstdropview: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatadropauthorization: 
-				case ESqlStatementType.sstteradatadropdatabase: 
-				case ESqlStatementType.sstteradatadropfunction: 
-				case ESqlStatementType.sstteradatadropuser: 
-				case ESqlStatementType.sstteradatadropcast: 
-				case ESqlStatementType.sstteradatadropordering: 
-				case ESqlStatementType.sstteradatadropprocedure: 
-				case ESqlStatementType.sstteradatadropprofile: 
-				case ESqlStatementType.sstteradatadropreplicationgroup: 
-				case ESqlStatementType.sstteradatadroprole: 
-				case ESqlStatementType.sstteradatadroptransform: 
-				case ESqlStatementType.sstteradatadroptrigger: 
-				case ESqlStatementType.sstteradatadroptype: 
+				case ESqlStatementType.__Enum.sstteradatadropauthorization: 
+				case ESqlStatementType.__Enum.sstteradatadropdatabase: 
+				case ESqlStatementType.__Enum.sstteradatadropfunction: 
+				case ESqlStatementType.__Enum.sstteradatadropuser: 
+				case ESqlStatementType.__Enum.sstteradatadropcast: 
+				case ESqlStatementType.__Enum.sstteradatadropordering: 
+				case ESqlStatementType.__Enum.sstteradatadropprocedure: 
+				case ESqlStatementType.__Enum.sstteradatadropprofile: 
+				case ESqlStatementType.__Enum.sstteradatadropreplicationgroup: 
+				case ESqlStatementType.__Enum.sstteradatadroprole: 
+				case ESqlStatementType.__Enum.sstteradatadroptransform: 
+				case ESqlStatementType.__Enum.sstteradatadroptrigger: 
+				case ESqlStatementType.__Enum.sstteradatadroptype: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataDropDbObject(EDbVendor.dbvteradata);
 					// The drop class is shared by many object kinds, so the precise drop kind is
 					// copied onto it.
 					iteradatasqlRet.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				
-				case ESqlStatementType.sstteradatabegintransaction: 
+				case ESqlStatementType.__Enum.sstteradatabegintransaction: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataBeginTransaction(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradataendtransaction: 
+				case ESqlStatementType.__Enum.sstteradataendtransaction: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataEndTransaction(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatacommit: 
+				case ESqlStatementType.__Enum.sstteradatacommit: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataCommit(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatarollback: 
+				case ESqlStatementType.__Enum.sstteradatarollback: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataRollback(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstcreateindex: 
+				case ESqlStatementType.__Enum.sstcreateindex: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstmerge: 
+				case ESqlStatementType.__Enum.sstmerge: 
 					validstmt = true;
 					// Checked only under a SELECT parent. The next solid token (not the previous
 					// one) being 342 or 324 means the word is used inside the query.
@@ -457,7 +457,7 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstteradataexecute: 
+				case ESqlStatementType.__Enum.sstteradataexecute: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal && TBaseType.assigned(parent))
 					{
@@ -504,64 +504,64 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstteradatasetsession: 
+				case ESqlStatementType.__Enum.sstteradatasetsession: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataSetSession(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatasettimezone: 
+				case ESqlStatementType.__Enum.sstteradatasettimezone: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataSetTimezone(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatasetrole: 
+				case ESqlStatementType.__Enum.sstteradatasetrole: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataSetRole(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradataendlogging: 
+				case ESqlStatementType.__Enum.sstteradataendlogging: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataEndLogging(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatabeginlogging: 
+				case ESqlStatementType.__Enum.sstteradatabeginlogging: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataBeginLogging(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradataabort: 
+				case ESqlStatementType.__Enum.sstteradataabort: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataAbort(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstcreateview: 
-				case ESqlStatementType.sstteradatareplaceview: 
+				case ESqlStatementType.__Enum.sstcreateview: 
+				case ESqlStatementType.__Enum.sstteradatareplaceview: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(pdbvendor);
 					// Replace view is folded into sstcreateview, so later code sees one type for
 					// both.
 					iteradatasqlRet.sqlstatementtype = ESqlStatementType.sstcreateview;
 					break;
 				
-				case ESqlStatementType.sstteradatacollectstatistics: 
+				case ESqlStatementType.__Enum.sstteradatacollectstatistics: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataCollectStatistics(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatagive: 
+				case ESqlStatementType.__Enum.sstteradatagive: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataGive(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatacall: 
+				case ESqlStatementType.__Enum.sstteradatacall: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TCallStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatacreatemacro: 
-				case ESqlStatementType.sstteradatareplacemacro: 
+				case ESqlStatementType.__Enum.sstteradatacreatemacro: 
+				case ESqlStatementType.__Enum.sstteradatareplacemacro: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TTeradataCreateMacro(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatacomment: 
+				case ESqlStatementType.__Enum.sstteradatacomment: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TCommentOnSqlStmt(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatarenametable: 
+				case ESqlStatementType.__Enum.sstteradatarenametable: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.TRenameStmt(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstteradatadropmacro: 
+				case ESqlStatementType.__Enum.sstteradatadropmacro: 
 					iteradatasqlRet = new gudusoft.gsqlparser.stmt.teradata.TDropMacro(pdbvendor);
 					break;
 				
@@ -796,12 +796,12 @@ namespace gudusoft.gsqlparser
 			}
 			gnewsqlstatementtype = finddb2cmd(pcst);
 			TSourceToken solidtokbefore = lst.solidtokenbefore(curtokenpos);
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
-				case ESqlStatementType.sstinvalid: 
+				case ESqlStatementType.__Enum.sstinvalid: 
 					db2sqlRet = null;
 					break;
-				case ESqlStatementType.sstselect: 
+				case ESqlStatementType.__Enum.sstselect: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -878,7 +878,7 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstinsert: 
+				case ESqlStatementType.__Enum.sstinsert: 
 					validstmt = true;
 					// DB2 INSERT has no context checks; it always starts a statement.
 					if (validstmt)
@@ -887,7 +887,7 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstupdate: 
+				case ESqlStatementType.__Enum.sstupdate: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -918,7 +918,7 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstdelete: 
+				case ESqlStatementType.__Enum.sstdelete: 
 					validstmt = true;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -934,101 +934,101 @@ namespace gudusoft.gsqlparser
 					}
 					break;
 				
-				case ESqlStatementType.sstmerge: 
+				case ESqlStatementType.__Enum.sstmerge: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TMergeSqlStatement(pdbvendor);
 					db2sqlRet.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				
-				case ESqlStatementType.sstcommit: 
+				case ESqlStatementType.__Enum.sstcommit: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(pdbvendor);
 					db2sqlRet.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				
-				case ESqlStatementType.sstrollback: 
+				case ESqlStatementType.__Enum.sstrollback: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(pdbvendor);
 					db2sqlRet.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				
-				case ESqlStatementType.sstsavepoint: 
+				case ESqlStatementType.__Enum.sstsavepoint: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(pdbvendor);
 					db2sqlRet.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				
-				case ESqlStatementType.sstRevoke: 
+				case ESqlStatementType.__Enum.sstRevoke: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(pdbvendor);
 					db2sqlRet.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				
-				case ESqlStatementType.sstcreatetable: 
+				case ESqlStatementType.__Enum.sstcreatetable: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstcreateview: 
+				case ESqlStatementType.__Enum.sstcreateview: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstcreateindex: 
+				case ESqlStatementType.__Enum.sstcreateindex: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstcreatedatabase: 
+				case ESqlStatementType.__Enum.sstcreatedatabase: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdroptable: 
+				case ESqlStatementType.__Enum.sstdroptable: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdropview: 
+				case ESqlStatementType.__Enum.sstdropview: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdropindex: 
+				case ESqlStatementType.__Enum.sstdropindex: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstaltertable: 
+				case ESqlStatementType.__Enum.sstaltertable: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TAlterTableStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstaltersession: 
+				case ESqlStatementType.__Enum.sstaltersession: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.TAlterSessionStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdb2set: 
+				case ESqlStatementType.__Enum.sstdb2set: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2SetVariableStmt(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdb2call: 
+				case ESqlStatementType.__Enum.sstdb2call: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2CallStmt(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdb2declarecursor: 
+				case ESqlStatementType.__Enum.sstdb2declarecursor: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2DeclareCursorStatement(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdb2createprocedure: 
+				case ESqlStatementType.__Enum.sstdb2createprocedure: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2CreateProcedure(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdb2createfunction: 
+				case ESqlStatementType.__Enum.sstdb2createfunction: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2CreateFunction(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdb2createtrigger: 
+				case ESqlStatementType.__Enum.sstdb2createtrigger: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2CreateTrigger(pdbvendor);
 					break;
 				
-				case ESqlStatementType.sstdb2return: 
+				case ESqlStatementType.__Enum.sstdb2return: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2ReturnStmt(pdbvendor);
 					break;
 				
 				// These commands are recognised only so their boundaries are found. They share one
 				// placeholder statement class.
-				case ESqlStatementType.sstdb2connect: 
-				case ESqlStatementType.sstdb2execute: 
-				case ESqlStatementType.sstdb2refreshtable: 
-				case ESqlStatementType.sstdb2terminate: 
+				case ESqlStatementType.__Enum.sstdb2connect: 
+				case ESqlStatementType.__Enum.sstdb2execute: 
+				case ESqlStatementType.__Enum.sstdb2refreshtable: 
+				case ESqlStatementType.__Enum.sstdb2terminate: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2DummyStmt(pdbvendor);
 					break;
 				

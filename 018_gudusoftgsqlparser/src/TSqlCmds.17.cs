@@ -22,51 +22,51 @@ namespace gudusoft.gsqlparser
         public virtual TCustomSqlStatement issql( TSourceToken pcst, EDbVendor pdbvendor, EFindSqlStateType pstate, TCustomSqlStatement psqlstatement)
         {
             TCustomSqlStatement lcsql = null; /* -- result sqlstatement */
-            switch (pdbvendor)
+            switch ((EDbVendor.__Enum)pdbvendor.ordinal())
             {
-                case EDbVendor.dbvoracle:
+                case EDbVendor.__Enum.dbvoracle:
                     lcsql = this.isoraclesql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvmssql:
+                case EDbVendor.__Enum.dbvmssql:
                     lcsql = this.ismssqlsql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvdb2:
+                case EDbVendor.__Enum.dbvdb2:
                     lcsql = this.isdb2sql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvmysql:
+                case EDbVendor.__Enum.dbvmysql:
                     lcsql = this.ismysqlsql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvaccess:
+                case EDbVendor.__Enum.dbvaccess:
                     lcsql = this.ismssqlsql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-        	    case EDbVendor.dbvteradata:
+        	    case EDbVendor.__Enum.dbvteradata:
                     lcsql = this.isteradatasql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvpostgresql:
+                case EDbVendor.__Enum.dbvpostgresql:
                     lcsql = this.ispostgresql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvredshift:
+                case EDbVendor.__Enum.dbvredshift:
                     lcsql = this.isredshift( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvgreenplum:
+                case EDbVendor.__Enum.dbvgreenplum:
                     lcsql = this.isgreenplum( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvmdx:
+                case EDbVendor.__Enum.dbvmdx:
         		    lcsql = this.ismdxsql( pcst, pdbvendor, pstate, psqlstatement );
         		    break;
-                case EDbVendor.dbvnetezza:
+                case EDbVendor.__Enum.dbvnetezza:
                     lcsql = this.isnetezza( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvsybase:
+                case EDbVendor.__Enum.dbvsybase:
                     lcsql = this.issybasesql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvinformix:
+                case EDbVendor.__Enum.dbvinformix:
                     lcsql = this.isinformixsql( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvhive:
+                case EDbVendor.__Enum.dbvhive:
                     lcsql = this.ishive( pcst, pdbvendor, pstate, psqlstatement );
                     break;
-                case EDbVendor.dbvimpala:
+                case EDbVendor.__Enum.dbvimpala:
                     lcsql = this.ishive( pcst, pdbvendor, pstate, psqlstatement );
                     break;
                 default:
@@ -168,14 +168,14 @@ namespace gudusoft.gsqlparser
                     }
                 }
 
-                switch ( gnewsqlstatementtype )
+                switch ( (ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal() )
                 {
-                    case ESqlStatementType.sstinvalid:
+                    case ESqlStatementType.__Enum.sstinvalid:
                         {
                             lcsql = null;
                             break;
                         }
-                    case ESqlStatementType.sstselect:
+                    case ESqlStatementType.__Enum.sstselect:
                         {
                             // Inside a statement a SELECT normally starts a new one unless the
                             // token before marks it as a subquery or set operand. A SELECT right
@@ -234,8 +234,8 @@ namespace gudusoft.gsqlparser
                             }; /* fi6 */
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstinsert:
-                    case ESqlStatementType.sstmysqlreplace:
+                    case ESqlStatementType.__Enum.sstinsert:
+                    case ESqlStatementType.__Enum.sstmysqlreplace:
                         {
                             lbcheck = true;
                             if ( lbcheck )
@@ -247,7 +247,7 @@ namespace gudusoft.gsqlparser
                             lcsql.sqlstatementtype = gnewsqlstatementtype;
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstupdate:
+                    case ESqlStatementType.__Enum.sstupdate:
                         {
         
                             // UPDATE inside a statement is not a new statement after EXEC, where
@@ -311,7 +311,7 @@ namespace gudusoft.gsqlparser
                             }; /* fi6 */
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstdelete:
+                    case ESqlStatementType.__Enum.sstdelete:
                         {
                             lbcheck = true;
                             // Only EXEC before DELETE blocks a new statement here, which is the
@@ -333,137 +333,137 @@ namespace gudusoft.gsqlparser
                             }; /* fi6 */
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmerge:
+                    case ESqlStatementType.__Enum.sstmerge:
                         {
                             lcsql = new TMergeSqlStatement( pdbvendor);
                             lcsql.sqlstatementtype = gnewsqlstatementtype;
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstcommit:
+                    case ESqlStatementType.__Enum.sstcommit:
                         {
                             lcsql = new TUnknownSqlStatement( pdbvendor);
                             lcsql.sqlstatementtype = gnewsqlstatementtype;
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstrollback:
+                    case ESqlStatementType.__Enum.sstrollback:
                         {
                             lcsql = new TUnknownSqlStatement( pdbvendor );
                             lcsql.sqlstatementtype = gnewsqlstatementtype;
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstsavepoint:
+                    case ESqlStatementType.__Enum.sstsavepoint:
                         {
                             lcsql = new TUnknownSqlStatement( pdbvendor );
                             lcsql.sqlstatementtype = gnewsqlstatementtype;
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstRevoke :
+                    case ESqlStatementType.__Enum.sstRevoke :
                         {
                             lcsql = new TUnknownSqlStatement( pdbvendor );
                             lcsql.sqlstatementtype = gnewsqlstatementtype;
                             break;
                         }; /*ends6*/
         
-                    case ESqlStatementType.sstcreatetable:
+                    case ESqlStatementType.__Enum.sstcreatetable:
                         {
                             lcsql = new TCreateTableSqlStatement( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstcreateview:
+                    case ESqlStatementType.__Enum.sstcreateview:
                         {
                             lcsql = new TCreateViewSqlStatement( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlcreateindex:
+                    case ESqlStatementType.__Enum.sstmysqlcreateindex:
                         {
                             lcsql = new TCreateIndexSqlStatement( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstcreatedatabase :
+                    case ESqlStatementType.__Enum.sstcreatedatabase :
                 		/* -- the new mysql command */
                         {
                             lcsql = new TCreateDatabaseSqlStatement( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstdroptable:
-                    case ESqlStatementType.sstmysqldroptable:
+                    case ESqlStatementType.__Enum.sstdroptable:
+                    case ESqlStatementType.__Enum.sstmysqldroptable:
                         {
                             lcsql = new TDropTableSqlStatement( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstdropview:
+                    case ESqlStatementType.__Enum.sstdropview:
                         {
                             lcsql = new TDropViewSqlStatement( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstdropindex:
+                    case ESqlStatementType.__Enum.sstdropindex:
                         {
                             lcsql = new TDropIndexSqlStatement( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstaltertable:
+                    case ESqlStatementType.__Enum.sstaltertable:
                         {
                             lcsql = new TAlterTableStatement( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstaltersession:
+                    case ESqlStatementType.__Enum.sstaltersession:
                         {
                             lcsql = new TAlterSessionStatement( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlset:
+                    case ESqlStatementType.__Enum.sstmysqlset:
                 		/* -- new mysql SET statement */
                         {
                             lcsql = new TMySQLSet( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlcreateprocedure:
+                    case ESqlStatementType.__Enum.sstmysqlcreateprocedure:
                         {
                             lcsql = new TMySQLCreateProcedure( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlcreatefunction:
+                    case ESqlStatementType.__Enum.sstmysqlcreatefunction:
                         {
                             lcsql = new TMySQLCreateFunction( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlcreatetrigger:
+                    case ESqlStatementType.__Enum.sstmysqlcreatetrigger:
                         {
                             lcsql = new TMySQLCreateTrigger( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlcall:
+                    case ESqlStatementType.__Enum.sstmysqlcall:
                 		/* -- new mysql */
                         {
                             lcsql = new TMySQLCallStmt( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqltruncate :
+                    case ESqlStatementType.__Enum.sstmysqltruncate :
                         {
                             lcsql = new TTruncateStatement( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlprepare :
+                    case ESqlStatementType.__Enum.sstmysqlprepare :
                         {
                             lcsql = new TMySQLPrepareStmt( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstdescribe :
+                    case ESqlStatementType.__Enum.sstdescribe :
                         {
                             lcsql = new TDescribeStmt( pdbvendor);
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqldropindex:
+                    case ESqlStatementType.__Enum.sstmysqldropindex:
                         {
                             lcsql = new TDropIndexSqlStatement( pdbvendor );
                             break;
                         }; /*ends6*/
-                   case ESqlStatementType.sstmysqlsignal:
+                   case ESqlStatementType.__Enum.sstmysqlsignal:
                         {
                             lcsql = new TMySQLSignal( pdbvendor );
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqlstarttransaction :
+                    case ESqlStatementType.__Enum.sstmysqlstarttransaction :
                         {
                             // START TRANSACTION starts a statement only between statements; inside
                             // one, null is returned and the tokens stay with the current
@@ -474,7 +474,7 @@ namespace gudusoft.gsqlparser
                             }; /* fi7 */
                             break;
                         }; /*ends6*/
-                    case ESqlStatementType.sstmysqluse :
+                    case ESqlStatementType.__Enum.sstmysqluse :
                         {
                             lcsql = new TUseDatabase( pdbvendor);
                             break;
@@ -531,9 +531,9 @@ namespace gudusoft.gsqlparser
 
             var nst_before = cstl.solidtokenbefore( idx);
 
-            switch ( gnewsqlstatementtype )
+            switch ( (ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal() )
             {
-                case ESqlStatementType.sstinvalid:
+                case ESqlStatementType.__Enum.sstinvalid:
                     {
                         lcsql = null;
                         if ( pstate == EFindSqlStateType.stnormal ) {
@@ -543,7 +543,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
                     }
-                case ESqlStatementType.sstmdxselect:
+                case ESqlStatementType.__Enum.sstmdxselect:
                     {
                         bool lbcheck = true;
                         if ( pstate != EFindSqlStateType.stnormal ) {
@@ -563,7 +563,7 @@ namespace gudusoft.gsqlparser
                         }
                         break;
                     }
-                case ESqlStatementType.sstmdxupdate:
+                case ESqlStatementType.__Enum.sstmdxupdate:
                     {
                         bool lbcheck = true;
                         if ( pstate != EFindSqlStateType.stnormal ) {
@@ -577,113 +577,113 @@ namespace gudusoft.gsqlparser
                         }
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxaltercube:
+                case ESqlStatementType.__Enum.sstmdxaltercube:
                     {
                         lcsql = new TMdxAlterCube( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcalculate:
+                case ESqlStatementType.__Enum.sstmdxcalculate:
                     {
                         lcsql = new TMdxCalculate( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcall:
+                case ESqlStatementType.__Enum.sstmdxcall:
                     {
                         lcsql = new TMdxCall( pdbvendor );
                         break;
                     }; /*ends6*/
 
-                case ESqlStatementType.sstmdxcase:
+                case ESqlStatementType.__Enum.sstmdxcase:
                     {
                         lcsql = new TMdxCase( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxclearcalculations:
+                case ESqlStatementType.__Enum.sstmdxclearcalculations:
                     {
                         lcsql = new TMdxClearCalculations( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcreateaction:
+                case ESqlStatementType.__Enum.sstmdxcreateaction:
                     {
                         lcsql = new TMdxCreateAction( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcreatemember:
+                case ESqlStatementType.__Enum.sstmdxcreatemember:
                     {
                         lcsql = new TMdxCreateMember( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcreatecellcalculation:
+                case ESqlStatementType.__Enum.sstmdxcreatecellcalculation:
                     {
                         lcsql = new TMdxCreateCellCalculation( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcreateglobalcube:
+                case ESqlStatementType.__Enum.sstmdxcreateglobalcube:
                     {
                         lcsql = new TMdxCreateGlobalCube( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcreateset:
+                case ESqlStatementType.__Enum.sstmdxcreateset:
                     {
                         lcsql = new TMdxCreateSet( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcreatesessioncube:
+                case ESqlStatementType.__Enum.sstmdxcreatesessioncube:
                     {
                         lcsql = new TMdxCreateSessionCube( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxcreatesubcube:
+                case ESqlStatementType.__Enum.sstmdxcreatesubcube:
                     {
                         lcsql = new TMdxCreateSubCube( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxdrillthrough:
+                case ESqlStatementType.__Enum.sstmdxdrillthrough:
                     {
                         lcsql = new TMdxDrillthrough( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxdropaction:
+                case ESqlStatementType.__Enum.sstmdxdropaction:
                     {
                         lcsql = new TMdxDropAction( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxdropmember:
+                case ESqlStatementType.__Enum.sstmdxdropmember:
                     {
                         lcsql = new TMdxDropMember( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxdropcellcalculation:
+                case ESqlStatementType.__Enum.sstmdxdropcellcalculation:
                     {
                         lcsql = new TMdxDropCellCalculation( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxdropset:
+                case ESqlStatementType.__Enum.sstmdxdropset:
                     {
                         lcsql = new TMdxDropSet( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxdropsubcube:
+                case ESqlStatementType.__Enum.sstmdxdropsubcube:
                     {
                         lcsql = new TMdxDropSubcube( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxfreeze:
+                case ESqlStatementType.__Enum.sstmdxfreeze:
                     {
                         lcsql = new TMdxFreeze( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxif:
+                case ESqlStatementType.__Enum.sstmdxif:
                     {
                         lcsql = new TMdxIf( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxrefreshcube:
+                case ESqlStatementType.__Enum.sstmdxrefreshcube:
                     {
                         lcsql = new TMdxRefreshCube( pdbvendor );
                         break;
                     }; /*ends6*/
-                case ESqlStatementType.sstmdxscope:
+                case ESqlStatementType.__Enum.sstmdxscope:
                     {
                         lcsql = new TMdxScope( pdbvendor );
                         break;
@@ -814,14 +814,14 @@ namespace gudusoft.gsqlparser
 
             TSourceToken nst_before = cstl.solidtokenbefore(idx);
 
-            switch (gnewsqlstatementtype)
+            switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
             {
-                case ESqlStatementType.sstinvalid:
+                case ESqlStatementType.__Enum.sstinvalid:
                     {
                         lcsql = null;
                         break;
                     }
-                case ESqlStatementType.sstselect:
+                case ESqlStatementType.__Enum.sstselect:
                     {
                         // Inside a FROM-first query, SELECT keywords belong to that query.
                         // Otherwise a SELECT met inside another statement still opens a new one
@@ -846,7 +846,7 @@ namespace gudusoft.gsqlparser
 	                    break;
 	                }
 	                
-	                case ESqlStatementType.sstinsert:
+	                case ESqlStatementType.__Enum.sstinsert:
 	                {
 	                    var lbcheck = true;
                             if (pstate != EFindSqlStateType.stnormal)
@@ -867,177 +867,177 @@ namespace gudusoft.gsqlparser
                         break;
                     } /*ends6*/
 
-                case ESqlStatementType.sstTruncate :
+                case ESqlStatementType.__Enum.sstTruncate :
                     {
                         lcsql = new TTruncateStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstalterdatabase:
+                case ESqlStatementType.__Enum.sstalterdatabase:
                     {
                         lcsql = new TAlterDatabaseStmt(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstalterindex :
+                case ESqlStatementType.__Enum.sstalterindex :
                     {
                         lcsql = new TAlterIndexStmt(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstaltertable :
+                case ESqlStatementType.__Enum.sstaltertable :
                     {
                         lcsql = new TAlterTableStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstalterview :
+                case ESqlStatementType.__Enum.sstalterview :
                     {
                         lcsql = new TAlterViewStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveAnalyzeTable :
+                case ESqlStatementType.__Enum.ssthiveAnalyzeTable :
                     {
                         lcsql = new THiveAnalyzeTable(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstcreatedatabase:
+                case ESqlStatementType.__Enum.sstcreatedatabase:
                     {
                         lcsql = new TCreateDatabaseSqlStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstcreatetable :
+                case ESqlStatementType.__Enum.sstcreatetable :
                     {
                         lcsql = new TCreateTableSqlStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstcreateindex :
+                case ESqlStatementType.__Enum.sstcreateindex :
                     {
                         lcsql = new TCreateIndexSqlStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstcreateview :
+                case ESqlStatementType.__Enum.sstcreateview :
                     {
                         lcsql = new TCreateViewSqlStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveCreateRole :
+                case ESqlStatementType.__Enum.ssthiveCreateRole :
                     {
                         lcsql = new THiveCreateRole(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveCreateFunction :
+                case ESqlStatementType.__Enum.ssthiveCreateFunction :
                     {
                         lcsql = new THiveCreateFunction(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveDesc :
+                case ESqlStatementType.__Enum.ssthiveDesc :
                     {
                         lcsql = new THiveDescribe(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveDropDatabase :
+                case ESqlStatementType.__Enum.ssthiveDropDatabase :
                     {
                         lcsql = new THiveDropDatabase(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstdropindex :
+                case ESqlStatementType.__Enum.sstdropindex :
                     {
                         lcsql = new TDropIndexSqlStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveDropRole :
+                case ESqlStatementType.__Enum.ssthiveDropRole :
                     {
                         lcsql = new THiveDropRole(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstdroptable :
+                case ESqlStatementType.__Enum.sstdroptable :
                     {
                         lcsql = new TDropTableSqlStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveDropFunciton :
+                case ESqlStatementType.__Enum.ssthiveDropFunciton :
                     {
                         lcsql = new THiveDropFunction(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.sstdropview :
+                case ESqlStatementType.__Enum.sstdropview :
                     {
                         lcsql = new TDropViewSqlStatement(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveExplain :
+                case ESqlStatementType.__Enum.ssthiveExplain :
                     {
                         lcsql = new THiveExplain(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveExportTable :
+                case ESqlStatementType.__Enum.ssthiveExportTable :
                     {
                         lcsql = new THiveExportTable(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveGrant :
+                case ESqlStatementType.__Enum.ssthiveGrant :
                     {
                         lcsql = new THiveGrant(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveGrantRole :
+                case ESqlStatementType.__Enum.ssthiveGrantRole :
                     {
                         lcsql = new THiveGrantRole(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveImportTable :
+                case ESqlStatementType.__Enum.ssthiveImportTable :
                     {
                         lcsql = new THiveImportTable(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveLoad :
+                case ESqlStatementType.__Enum.ssthiveLoad :
                     {
                         lcsql = new THiveLoad(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveLockTable :
+                case ESqlStatementType.__Enum.ssthiveLockTable :
                     {
                         lcsql = new THiveLockTable(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveMetaStoreCheck :
+                case ESqlStatementType.__Enum.ssthiveMetaStoreCheck :
                     {
                         lcsql = new THiveMetaStoreCheck(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveRevoke :
+                case ESqlStatementType.__Enum.ssthiveRevoke :
                     {
                         lcsql = new THiveRevoke(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveRevokeRole :
+                case ESqlStatementType.__Enum.ssthiveRevokeRole :
                     {
                         lcsql = new THiveRevokeRole(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveSet :
+                case ESqlStatementType.__Enum.ssthiveSet :
                     {
                         lcsql = new THiveSet(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveShow :
+                case ESqlStatementType.__Enum.ssthiveShow :
                     {
                         lcsql = new THiveShow(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveShowGrants :
+                case ESqlStatementType.__Enum.ssthiveShowGrants :
                     {
                         lcsql = new THiveShowGrant(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveShowRoleGrants :
+                case ESqlStatementType.__Enum.ssthiveShowRoleGrants :
                     {
                         lcsql = new THiveShowRoleGrant(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveUnlockTable :
+                case ESqlStatementType.__Enum.ssthiveUnlockTable :
                     {
                         lcsql = new THiveUnlockTable(pdbvendor);
                         break;
                     }
-                case ESqlStatementType.ssthiveSwitchDatabase :
+                case ESqlStatementType.__Enum.ssthiveSwitchDatabase :
                     {
                         lcsql = new THiveSwitchDatabase(pdbvendor);
                         break;

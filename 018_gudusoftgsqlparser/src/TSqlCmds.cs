@@ -62,63 +62,63 @@ namespace gudusoft.gsqlparser
             cmd.token5 = ptoken5;
             cmd.token6 = ptoken6;
             cmd.token7 = ptoken7;
-            switch (dbVendor)
+            switch ((EDbVendor.__Enum)dbVendor.ordinal())
             {
-                case EDbVendor.dbvmssql:
+                case EDbVendor.__Enum.dbvmssql:
                     this.mssqlcmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvoracle:
+                case EDbVendor.__Enum.dbvoracle:
                     this.oraclecmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvmysql:
+                case EDbVendor.__Enum.dbvmysql:
                     this.mysqlcmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvdb2:
+                case EDbVendor.__Enum.dbvdb2:
                     this.db2cmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvmdx:
+                case EDbVendor.__Enum.dbvmdx:
                     this.mdxcmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvteradata:
+                case EDbVendor.__Enum.dbvteradata:
                     this.teradatacmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvpostgresql:
+                case EDbVendor.__Enum.dbvpostgresql:
                     this.postgresqlcmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvredshift:
+                case EDbVendor.__Enum.dbvredshift:
                     this.redshiftcmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvnetezza:
+                case EDbVendor.__Enum.dbvnetezza:
                     this.netezzacmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvsybase:
+                case EDbVendor.__Enum.dbvsybase:
                     this.sybasecmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvinformix:
+                case EDbVendor.__Enum.dbvinformix:
                     this.informixcmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvhive:
+                case EDbVendor.__Enum.dbvhive:
                     this.hivecmds.Add(cmd);
                     break;
 
                 // Impala has no list of its own and shares the Hive list, so patterns added for
                 // either dialect affect both.
-                case EDbVendor.dbvimpala:
+                case EDbVendor.__Enum.dbvimpala:
                     this.hivecmds.Add(cmd);
                     break;
 
-                case EDbVendor.dbvgreenplum:
+                case EDbVendor.__Enum.dbvgreenplum:
                     this.greenplumcmds.Add(cmd);
                     break;
 

@@ -61,8 +61,8 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public virtual void adjustOptionByToken(TSourceToken st) {
 		if (st == null) return;
-		switch (getOptionType()) {
-			case EAlterTableOptionType.jey:
+		switch ((EAlterTableOptionType.__Enum)getOptionType().ordinal()) {
+			case EAlterTableOptionType.__Enum.jey:
 				if (st.tokencode == 514) {
 					this.setOptionType(EAlterTableOptionType.jfa);
 				}
@@ -315,8 +315,8 @@ namespace gudusoft.gsqlparser.nodes
 	public virtual void setMySQLIndexTypeToken(TSourceToken mySQLIndexTypeToken) {
 		this.mySQLIndexTypeToken = mySQLIndexTypeToken;
 		if (mySQLIndexTypeToken == null) return;
-		switch (getOptionType()) {
-			case EAlterTableOptionType.jey:
+		switch ((EAlterTableOptionType.__Enum)getOptionType().ordinal()) {
+			case EAlterTableOptionType.__Enum.jey:
 				if (mySQLIndexTypeToken.tokencode == 514) {
 					setOptionType(EAlterTableOptionType.jfa);
 				}
@@ -531,20 +531,20 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public override void acceptChildren(TParseTreeVisitor v) {
 		v.preVisit(this);
-		switch (optionType) {
-			case EAlterTableOptionType.jeo:
+		switch ((EAlterTableOptionType.__Enum)optionType.ordinal()) {
+			case EAlterTableOptionType.__Enum.jeo:
 				columnName.acceptChildren(v);
 				if (newDataType != null) {
 					newDataType.acceptChildren(v);
 				}
 				break;
-			case EAlterTableOptionType.jem:
+			case EAlterTableOptionType.__Enum.jem:
 				for (int i = 0; i < getColumnDefinitionList().size(); i++) {
 					TColumnDefinition cd = getColumnDefinitionList().getColumn(i);
 					cd.acceptChildren(v);
 				}
 				break;
-			case EAlterTableOptionType.jen:
+			case EAlterTableOptionType.__Enum.jen:
 				if (getColumnDefinitionList() != null) {
 
 					for (int i = 0; i < getColumnDefinitionList().size(); i++) {
@@ -553,19 +553,19 @@ namespace gudusoft.gsqlparser.nodes
 					}
 				}
 				break;
-			case EAlterTableOptionType.jep:
+			case EAlterTableOptionType.__Enum.jep:
 				for (int i = 0; i < getColumnNameList().size(); i++) {
 					TObjectName cd = getColumnNameList().getObjectName(i);
 					cd.acceptChildren(v);
 				}
 
 				break;
-			case EAlterTableOptionType.jeu:
+			case EAlterTableOptionType.__Enum.jeu:
 				break;
-			case EAlterTableOptionType.jez:
-			case EAlterTableOptionType.jfa:
+			case EAlterTableOptionType.__Enum.jez:
+			case EAlterTableOptionType.__Enum.jfa:
 				break;
-			case EAlterTableOptionType.jfb:
+			case EAlterTableOptionType.__Enum.jfb:
 				break;
 		}
 		v.postVisit(this);
@@ -589,31 +589,31 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public override void init(Object arg1, Object arg2) {
 		init(arg1);
-		switch (optionType) {
-			case EAlterTableOptionType.jhp:
-			case EAlterTableOptionType.jhq:
-			case EAlterTableOptionType.jhr:
-			case EAlterTableOptionType.jhs:
-			case EAlterTableOptionType.jht:
-			case EAlterTableOptionType.jju:
+		switch ((EAlterTableOptionType.__Enum)optionType.ordinal()) {
+			case EAlterTableOptionType.__Enum.jhp:
+			case EAlterTableOptionType.__Enum.jhq:
+			case EAlterTableOptionType.__Enum.jhr:
+			case EAlterTableOptionType.__Enum.jhs:
+			case EAlterTableOptionType.__Enum.jht:
+			case EAlterTableOptionType.__Enum.jju:
 				this.partitionSpecList = (java.util.ArrayList)arg2;
 				break;
-			case EAlterTableOptionType.jhu:
-			case EAlterTableOptionType.jhv:
+			case EAlterTableOptionType.__Enum.jhu:
+			case EAlterTableOptionType.__Enum.jhv:
 				this.tableProperties = (TPTNodeList<THiveKeyValueProperty>)arg2;
 				break;
-			case EAlterTableOptionType.jhw:
+			case EAlterTableOptionType.__Enum.jhw:
 				this.fileFormat = (THiveTableFileFormat)arg2;
 				break;
-			case EAlterTableOptionType.jhx:
+			case EAlterTableOptionType.__Enum.jhx:
 				this.tableLocation = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jib:
+			case EAlterTableOptionType.__Enum.jib:
 				this.serdeName = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jic:
-			case EAlterTableOptionType.jid:
-			case EAlterTableOptionType.jie:
+			case EAlterTableOptionType.__Enum.jic:
+			case EAlterTableOptionType.__Enum.jid:
+			case EAlterTableOptionType.__Enum.jie:
 				// The order of the type tests matters. TObjectNameList and
 				// TPartitionExtensionClause are checked before the general ArrayList test, so
 				// those two never end up stored as partition definitions.
@@ -629,61 +629,61 @@ namespace gudusoft.gsqlparser.nodes
 					newPartitionSpec = (TPartitionExtensionClause)partitionSpecList.get(0);
 				}
 				break;
-			case EAlterTableOptionType.jkx:
-			case EAlterTableOptionType.jky:
-			case EAlterTableOptionType.jla:
-			case EAlterTableOptionType.jkz:
-			case EAlterTableOptionType.jlb:
-			case EAlterTableOptionType.jlf:
-			case EAlterTableOptionType.jle:
-			case EAlterTableOptionType.jkc:
+			case EAlterTableOptionType.__Enum.jkx:
+			case EAlterTableOptionType.__Enum.jky:
+			case EAlterTableOptionType.__Enum.jla:
+			case EAlterTableOptionType.__Enum.jkz:
+			case EAlterTableOptionType.__Enum.jlb:
+			case EAlterTableOptionType.__Enum.jlf:
+			case EAlterTableOptionType.__Enum.jle:
+			case EAlterTableOptionType.__Enum.jkc:
 				this.nameList = (TObjectNameList)arg2;
 				break;
-			case EAlterTableOptionType.jlc:
+			case EAlterTableOptionType.__Enum.jlc:
 				break;
-			case EAlterTableOptionType.jgp:
+			case EAlterTableOptionType.__Enum.jgp:
 				break;
-			case EAlterTableOptionType.jjj:
+			case EAlterTableOptionType.__Enum.jjj:
 				break;
-			case EAlterTableOptionType.jld:
+			case EAlterTableOptionType.__Enum.jld:
 				break;
-			case EAlterTableOptionType.jkv:
+			case EAlterTableOptionType.__Enum.jkv:
 				break;
-			case EAlterTableOptionType.jif:
+			case EAlterTableOptionType.__Enum.jif:
 				this.numberOfBuckets = (TConstant)arg2;
 				break;
-			case EAlterTableOptionType.jig:
+			case EAlterTableOptionType.__Enum.jig:
 				this.skewedLocations = (TExpressionList)arg2;
 				break;
-			case EAlterTableOptionType.jij:
+			case EAlterTableOptionType.__Enum.jij:
 				this.tableBuckets = (THiveTableBuckets)arg2;
 				break;
-			case EAlterTableOptionType.jik:
+			case EAlterTableOptionType.__Enum.jik:
 				this.partitionColumnDef = (TColumnDefinition)arg2;
 				break;
-			case EAlterTableOptionType.jil:
+			case EAlterTableOptionType.__Enum.jil:
 				this.tableSkewed = (THiveTableSkewed)arg2;
 				break;
-			case EAlterTableOptionType.jiq:
+			case EAlterTableOptionType.__Enum.jiq:
 				this.schemaName = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jff:
+			case EAlterTableOptionType.__Enum.jff:
 				this.constraintNameList = (TObjectNameList)arg2;
 				if (constraintList != null) {
 					this.constraintName = constraintNameList.getObjectName(0);
 				}
 				break;
-			case EAlterTableOptionType.jit:
+			case EAlterTableOptionType.__Enum.jit:
 				this.indexName = (TObjectName)arg2;
 
 				break;
-			case EAlterTableOptionType.jiu:
+			case EAlterTableOptionType.__Enum.jiu:
 				this.newTableName = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jey:
-			case EAlterTableOptionType.jez:
-			case EAlterTableOptionType.jfa:
-			case EAlterTableOptionType.jfb:
+			case EAlterTableOptionType.__Enum.jey:
+			case EAlterTableOptionType.__Enum.jez:
+			case EAlterTableOptionType.__Enum.jfa:
+			case EAlterTableOptionType.__Enum.jfb:
 				// Index columns with a sort order go to indexCols. Anything else is taken as a
 				// plain name list. doParse reads indexCols first, so only one of the two is used
 				// for linking.
@@ -693,57 +693,57 @@ namespace gudusoft.gsqlparser.nodes
 					columnNameList = (TObjectNameList)arg2;
 				}
 				break;
-			case EAlterTableOptionType.jfc:
+			case EAlterTableOptionType.__Enum.jfc:
 				this.defaultExpr = (TExpression)arg2;
 				break;
-			case EAlterTableOptionType.jiw:
+			case EAlterTableOptionType.__Enum.jiw:
 				this.newTableName = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jem:
+			case EAlterTableOptionType.__Enum.jem:
 				this.columnDefinitionList = (TColumnDefinitionList)arg2;
 				break;
-			case EAlterTableOptionType.jeo:
+			case EAlterTableOptionType.__Enum.jeo:
 				this.columnName = (TObjectName)arg2;
 				// The column is marked as a column object here. The three- and four-argument
 				// overloads rely on this too, because they route jeo through this method.
 				this.columnName.setDbObjectType(EDbObjectType.ccq);
 				break;
-			case EAlterTableOptionType.jiz:
-			case EAlterTableOptionType.jja:
+			case EAlterTableOptionType.__Enum.jiz:
+			case EAlterTableOptionType.__Enum.jja:
 				this.partitionName = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jjk:
+			case EAlterTableOptionType.__Enum.jjk:
 				this.newTableName = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jjn:
+			case EAlterTableOptionType.__Enum.jjn:
 				break;
-			case EAlterTableOptionType.jjo:
+			case EAlterTableOptionType.__Enum.jjo:
 				break;
-			case EAlterTableOptionType.jev:
+			case EAlterTableOptionType.__Enum.jev:
 				this.newTableName = (TObjectName)arg2;
 				this.newTableName.setDbObjectType(EDbObjectType.cdq);
 				break;
-			case EAlterTableOptionType.jjz:
+			case EAlterTableOptionType.__Enum.jjz:
 				sourceTableName = (TObjectName)arg2;
 				break;
-			case EAlterTableOptionType.jex:
+			case EAlterTableOptionType.__Enum.jex:
 				if (arg2 is TConstraint) {
 					this.tableConstraint = (TConstraint)arg2;
 				} else if (arg2 is TConstraintList) {
 					this.constraintList = (TConstraintList)arg2;
 				}
 				break;
-			case EAlterTableOptionType.jkn:
+			case EAlterTableOptionType.__Enum.jkn:
 				this.mySQLTableOption = (TMySQLCreateTableOption)arg2;
 				break;
-			case EAlterTableOptionType.jlg:
+			case EAlterTableOptionType.__Enum.jlg:
 				this.indexName = (TObjectName)arg2;
 				this.indexName.setDbObjectTypeDirectly(EDbObjectType.ccy);
 				break;
-			case EAlterTableOptionType.jkt:
+			case EAlterTableOptionType.__Enum.jkt:
 				this.tablePartition = (TBaseTablePartition)arg2;
 				break;
-			case EAlterTableOptionType.jlh:
+			case EAlterTableOptionType.__Enum.jlh:
 				this.periodForClause = (gudusoft.gsqlparser.nodes.mssql.TPeriodForClause)arg2;
 				break;
 			// For types with no case of their own, the runtime type of arg2 picks the field. An
@@ -814,12 +814,12 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public override void init(Object arg1, Object arg2, Object arg3) {
 		init(arg1);
-		switch (optionType) {
-			case EAlterTableOptionType.jib:
+		switch ((EAlterTableOptionType.__Enum)optionType.ordinal()) {
+			case EAlterTableOptionType.__Enum.jib:
 				this.serdeName = (TObjectName)arg2;
 				this.tableProperties = (TPTNodeList<THiveKeyValueProperty>)arg3;
 				break;
-			case EAlterTableOptionType.jit:
+			case EAlterTableOptionType.__Enum.jit:
 				{
 					// A null index name keeps any name already set, but the column list is always
 					// overwritten, even with null.
@@ -829,32 +829,32 @@ namespace gudusoft.gsqlparser.nodes
 					this.columnNameList = (TObjectNameList)arg3;
 				}
 				break;
-			case EAlterTableOptionType.jiu:
+			case EAlterTableOptionType.__Enum.jiu:
 				this.newTableName = (TObjectName)arg2;
 				this.partitionExpression1 = (TExpression)arg3;
 				break;
-			case EAlterTableOptionType.jeo:
+			case EAlterTableOptionType.__Enum.jeo:
 				// This goes through the two-argument init, so columnName is stored and marked as a
 				// column before the sub-type is taken from arg3.
 				init(arg1, arg2);
 				this.AlterColumnSubType = (EAlterColumnSubType)arg3;
 				break;
-			case EAlterTableOptionType.jiz:
+			case EAlterTableOptionType.__Enum.jiz:
 				this.partitionName = (TObjectName)arg2;
 				this.partitionBoundSpec = (TPartitionBoundSpecSqlNode)arg3;
 				break;
-			case EAlterTableOptionType.jlg:
+			case EAlterTableOptionType.__Enum.jlg:
 				// ALTER INDEX supplier_summary RENAME TO sup_summ;
 				this.indexName = (TObjectName)arg2;
 				this.indexName.setDbObjectTypeDirectly(EDbObjectType.ccy);
 				this.newIndexName = (TObjectName)arg3;
 				this.newIndexName.setDbObjectTypeDirectly(EDbObjectType.ccy);
 				break;
-			case EAlterTableOptionType.jeu:
+			case EAlterTableOptionType.__Enum.jeu:
 				this.columnName = (TObjectName)arg2;
 				this.newColumnDef = (TColumnDefinition)arg3;
 				break;
-			case EAlterTableOptionType.jip:
+			case EAlterTableOptionType.__Enum.jip:
 				// For these four vendors, arg2 is a partition name. For every other vendor it is a
 				// partition extension clause. arg3 is always the table taking part in the
 				// exchange.
@@ -867,11 +867,11 @@ namespace gudusoft.gsqlparser.nodes
 				this.newTableName = (TObjectName)arg3;
 				this.newTableName.setDbObjectType(EDbObjectType.cdq);
 				break;
-			case EAlterTableOptionType.jet:
+			case EAlterTableOptionType.__Enum.jet:
 				columnName = (TObjectName)arg2;
 				newColumnName = (TObjectName)arg3;
 				break;
-			case EAlterTableOptionType.jku:
+			case EAlterTableOptionType.__Enum.jku:
 				this.nameList = (TObjectNameList)arg2;
 				this.partitionDefinitionList = (java.util.ArrayList)arg3;
 				break;
@@ -886,11 +886,11 @@ namespace gudusoft.gsqlparser.nodes
 		// The three-argument init runs first, so arg2 and arg3 are already placed before arg4 is
 		// read.
 		init(arg1, arg2, arg3);
-		switch (optionType) {
-			case EAlterTableOptionType.jiu:
+		switch ((EAlterTableOptionType.__Enum)optionType.ordinal()) {
+			case EAlterTableOptionType.__Enum.jiu:
 				this.partitionExpression2 = (TExpression)arg4;
 				break;
-			case EAlterTableOptionType.jeo:
+			case EAlterTableOptionType.__Enum.jeo:
 				// arg4 is used only for this sub-type, and it must then be a TSourceToken. Its
 				// text, quotes included, becomes the comment.
 				if (AlterColumnSubType == EAlterColumnSubType.cbt) {
@@ -1029,8 +1029,8 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public override void doParse(TCustomSqlStatement psql, ESqlClause plocation)
 		{
-		switch (optionType) {
-			case EAlterTableOptionType.jem:
+		switch ((EAlterTableOptionType.__Enum)optionType.ordinal()) {
+			case EAlterTableOptionType.__Enum.jem:
 
 				
 				// The definitions are parsed before their names are linked, so each definition is
@@ -1049,7 +1049,7 @@ namespace gudusoft.gsqlparser.nodes
 				}
 
 				break;
-			case EAlterTableOptionType.jen:
+			case EAlterTableOptionType.__Enum.jen:
 
 				// Unlike jem, jen allows a missing definition list and then links nothing.
 				if (getColumnDefinitionList() != null) {
@@ -1065,7 +1065,7 @@ namespace gudusoft.gsqlparser.nodes
 					}
 				}
 				break;
-			case EAlterTableOptionType.jep:
+			case EAlterTableOptionType.__Enum.jep:
 
 				// getColumnNameList never returns null, so an option without names just runs the
 				// loop zero times.
@@ -1075,7 +1075,7 @@ namespace gudusoft.gsqlparser.nodes
 					column.setSourceTable(psql.tables.getTable(0));
 				}
 				break;
-			case EAlterTableOptionType.jeu:
+			case EAlterTableOptionType.__Enum.jeu:
 				{
 					// Both the old column name and the name inside the new definition are linked
 					// to the same table. newColumnDef must be set, or this case throws.
@@ -1086,8 +1086,8 @@ namespace gudusoft.gsqlparser.nodes
 					column.setSourceTable(psql.tables.getTable(0));
 				}
 				break;
-			case EAlterTableOptionType.jez:
-			case EAlterTableOptionType.jfa:
+			case EAlterTableOptionType.__Enum.jez:
+			case EAlterTableOptionType.__Enum.jfa:
 				// When index columns with sort order are present, they are linked and the plain
 				// name list is ignored.
 				if (getIndexCols() != null) {
@@ -1105,7 +1105,7 @@ namespace gudusoft.gsqlparser.nodes
 					}
 				}
 				break;
-			case EAlterTableOptionType.jfb:
+			case EAlterTableOptionType.__Enum.jfb:
 				if (getIndexCols() != null) {
 					for (int i = 0; i < getIndexCols().size(); i++) {
 						psql.tables.getTable(0).getLinkedColumns().addObjectName(((TColumnWithSortOrder)getIndexCols().getElement(i)).getColumnName());
@@ -1134,14 +1134,14 @@ namespace gudusoft.gsqlparser.nodes
 				}
 
 				break;
-			case EAlterTableOptionType.jev:
+			case EAlterTableOptionType.__Enum.jev:
 				// The new name becomes a separate table entry of the statement, with effect type
 				// dpg, next to the original table.
 				TTable renameTable = new TTable(newTableName);
 				renameTable.setPropertyFromObjectName(newTableName, ETableEffectType.dpg);
 				psql.addToTables(renameTable);
 				break;
-			case EAlterTableOptionType.jex:
+			case EAlterTableOptionType.__Enum.jex:
 				if (tableConstraint != null) {
 					// A constraint is parsed with the fixed clause elz, whatever plocation was
 					// passed in. A single constraint takes precedence over a constraint list.

@@ -39,12 +39,12 @@ namespace gudusoft.gsqlparser.nodes
 			if (arg1 is EDbObjectType)
 			{
 				dbObjectType = (EDbObjectType)arg1;
-				switch (dbObjectType)
+				switch ((EDbObjectType.__Enum)dbObjectType.ordinal())
 				{
-					case EDbObjectType.@table:
+					case EDbObjectType.__Enum.@table:
 						objectName = (TObjectName)arg2;
 						break;
-					case EDbObjectType.column:
+					case EDbObjectType.__Enum.column:
 						message = (TConstant)arg2;
 						break;
 				}

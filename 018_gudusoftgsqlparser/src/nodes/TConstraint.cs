@@ -122,20 +122,20 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			constraint_type = (EConstraintType) arg1;
 
-			switch (constraint_type)
+			switch ((EConstraintType.__Enum)constraint_type.ordinal())
 			{
 
-				case EConstraintType.index: 
+				case EConstraintType.__Enum.index: 
 					// A null index name passes the cast but throws on the next line.
 					indexName = (TObjectName) arg2;
 					indexName.setDbObjectType(EDbObjectType.index);
 
 					break;
 
-				case EConstraintType.key: 
+				case EConstraintType.__Enum.key: 
 					break;
 
-				case EConstraintType.default_value: 
+				case EConstraintType.__Enum.default_value: 
 
 					defaultExpression = (TExpression) arg2;
 
@@ -352,10 +352,10 @@ namespace gudusoft.gsqlparser.nodes
 		public override void  init(System.Object arg1, System.Object arg2, System.Object arg3)
 		{
 			init(arg1, arg2);
-			switch (constraint_type)
+			switch ((EConstraintType.__Enum)constraint_type.ordinal())
 			{
 
-				case EConstraintType.index: 
+				case EConstraintType.__Enum.index: 
 
 					indexColumnName = (TObjectName) arg3;
 					indexColumnName.setDbObjectType(EDbObjectType.column);
@@ -402,11 +402,11 @@ namespace gudusoft.gsqlparser.nodes
 		public override void  doParse(TCustomSqlStatement psql, ESqlClause plocation)
 		{
 
-			switch (this.getConstraint_type())
+			switch ((EConstraintType.__Enum)this.getConstraint_type().ordinal())
 			{
 
-				case EConstraintType.unique: 
-				case EConstraintType.primary_key: 
+				case EConstraintType.__Enum.unique: 
+				case EConstraintType.__Enum.primary_key: 
 
 					if (getColumnList() != null)
 					{
@@ -430,8 +430,8 @@ namespace gudusoft.gsqlparser.nodes
 					}
 					break;
 
-				case EConstraintType.foreign_key: 
-				case EConstraintType.reference: 
+				case EConstraintType.__Enum.foreign_key: 
+				case EConstraintType.__Enum.reference: 
 					if (getColumnList() != null)
 					{
 						for (int i = 0; i < getColumnList().size(); i++)
@@ -470,7 +470,7 @@ namespace gudusoft.gsqlparser.nodes
 					}
 					break;
 
-				case EConstraintType.check: 
+				case EConstraintType.__Enum.check: 
 					break;
 			}
 		}

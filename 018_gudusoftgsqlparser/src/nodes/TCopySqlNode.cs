@@ -133,9 +133,9 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			copyType = (TCopyStmt.ECopyType)arg1;
 
-			switch(copyType)
+			switch((TCopyStmt.ECopyType.__Enum)copyType.ordinal())
 			{
-				case TCopyStmt.ECopyType.from:
+				case TCopyStmt.ECopyType.__Enum.from:
 					tablename = (TObjectName)arg2;
 					filename = (TSourceToken)arg3;
 					break;

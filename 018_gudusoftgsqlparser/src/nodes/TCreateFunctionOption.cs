@@ -47,8 +47,8 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void init(object arg1, object arg2, object arg3) {
             optionType = (ECreateFunctionOptionType)arg1;
-            switch(optionType){
-                case ECreateFunctionOptionType.ecfot_serverFile:
+            switch((ECreateFunctionOptionType.__Enum)optionType.ordinal()){
+                case ECreateFunctionOptionType.__Enum.ecfot_serverFile:
                     objfile = (TConstant)arg2;
                     linkSymbol = (TConstant)arg3;
                     break;
@@ -61,14 +61,14 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void init(object arg1, object arg2) {
             optionType = (ECreateFunctionOptionType)arg1;
-            switch(optionType){
-                case ECreateFunctionOptionType.ecfot_begin:
+            switch((ECreateFunctionOptionType.__Enum)optionType.ordinal()){
+                case ECreateFunctionOptionType.__Enum.ecfot_begin:
                     functionBody = (TConstant)arg2;
                     break;
-                case ECreateFunctionOptionType.ecfot_return:
+                case ECreateFunctionOptionType.__Enum.ecfot_return:
                     functionBody = (TConstant)arg2;
                     break;
-                case ECreateFunctionOptionType.ecfot_language:
+                case ECreateFunctionOptionType.__Enum.ecfot_language:
                     language = (TConstant)arg2;
                     break;
             }

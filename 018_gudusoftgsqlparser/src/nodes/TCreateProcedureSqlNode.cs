@@ -274,20 +274,20 @@ namespace gudusoft.gsqlparser.nodes
 		public virtual void setFunctionOption(TCreateFunctionOption option)
 		{
 			ECreateFunctionOptionType optionType = option.getOptionType();
-			switch (optionType)
+			switch ((ECreateFunctionOptionType.__Enum)optionType.ordinal())
 			{
-			case ECreateFunctionOptionType.efoAsDefinition:
+			case ECreateFunctionOptionType.__Enum.efoAsDefinition:
 				this.functionBody = option.getFunctionBody();
 				break;
-			case ECreateFunctionOptionType.efoBody:
+			case ECreateFunctionOptionType.__Enum.efoBody:
 				this.functionBody = option.getFunctionBody();
 				break;
-			case ECreateFunctionOptionType.efoLanguage:
+			case ECreateFunctionOptionType.__Enum.efoLanguage:
 				this.procedureLanguage = option.getLanguage();
 				break;
 			// An external object file option sets objfile and linkSymbol together, so the two
 			// values always come from the same option.
-			case ECreateFunctionOptionType.efoExternalObjectFile:
+			case ECreateFunctionOptionType.__Enum.efoExternalObjectFile:
 				this.objfile = option.getObjfile();
 				this.linkSymbol = option.getLinkSymbol();
 				break;

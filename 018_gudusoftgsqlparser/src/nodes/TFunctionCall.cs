@@ -385,7 +385,7 @@ namespace gudusoft.gsqlparser.nodes
      // column. It is parsed in a fixed clause for the same reason.
      if (this.XMLElementNameExpr.getExpressionType() == EExpressionType.dfw)
      {
-      this.XMLElementNameExpr.getObjectOperand().setDbObjectType(gudusoft.gsqlparser.nodes.EDbObjectType.cfn);
+      this.XMLElementNameExpr.getObjectOperand().setDbObjectType(gudusoft.gsqlparser.EDbObjectType.cfn);
      }
      this.XMLElementNameExpr.doParse(psql, ESqlClause.eoh);
      if ((this.XMLAttributesClause != null))
@@ -975,7 +975,7 @@ namespace gudusoft.gsqlparser.nodes
    {
     Namespace_String = exprList.getExpression(2);
    }
-   this.functionType = gudusoft.gsqlparser.nodes.EFunctionType.ech;
+   this.functionType = gudusoft.gsqlparser.EFunctionType.ech;
   }
 
   public virtual TExpression getNamespace_String()
@@ -1050,7 +1050,7 @@ namespace gudusoft.gsqlparser.nodes
   public virtual EFunctionType getFunctionType()
   {
 
-   if (functionType != gudusoft.gsqlparser.nodes.EFunctionType.ebg)
+   if (functionType != gudusoft.gsqlparser.EFunctionType.ebg)
    {
     return this.functionType;
    }
@@ -1115,7 +1115,7 @@ namespace gudusoft.gsqlparser.nodes
    return trimArgument;
   }
 
-  protected internal EFunctionType functionType = gudusoft.gsqlparser.nodes.EFunctionType.ebi;
+  protected internal EFunctionType functionType = gudusoft.gsqlparser.EFunctionType.ebi;
 
   protected internal gudusoft.gsqlparser.nodes.TObjectName functionName = null;
 
@@ -1498,7 +1498,7 @@ namespace gudusoft.gsqlparser.nodes
    Namespace_String = namespace_String;
   }
 
-  public virtual void setFunctionType(gudusoft.gsqlparser.nodes.EFunctionType functionType)
+  public virtual void setFunctionType(gudusoft.gsqlparser.EFunctionType functionType)
   {
    this.functionType = functionType;
   }

@@ -83,13 +83,13 @@ namespace gudusoft.gsqlparser.nodes {
 		/// </summary>
 		public override void  init(System.Object arg1, System.Object arg2){
 			groupingSetType = (EGroupingSetType) arg1;
-			switch (groupingSetType)
+			switch ((EGroupingSetType.__Enum)groupingSetType.ordinal())
 			{
-				case EGroupingSetType.none:  break;
-				case EGroupingSetType.expr:  expr = (TExpression) arg2;break;
-				case EGroupingSetType.exprList:  exprList = (TExpressionList) arg2;break;
-				case EGroupingSetType.rollup: rollupCube = (TRollupCube) arg2;break;
-				case EGroupingSetType.cube: rollupCube = (TRollupCube) arg2; break;
+				case EGroupingSetType.__Enum.none:  break;
+				case EGroupingSetType.__Enum.expr:  expr = (TExpression) arg2;break;
+				case EGroupingSetType.__Enum.exprList:  exprList = (TExpressionList) arg2;break;
+				case EGroupingSetType.__Enum.rollup: rollupCube = (TRollupCube) arg2;break;
+				case EGroupingSetType.__Enum.cube: rollupCube = (TRollupCube) arg2; break;
 			}
 		}
 		

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.nodes
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
 	using EErrorType = gudusoft.gsqlparser.EErrorType;
 	using TReturningClauseType = gudusoft.gsqlparser.TReturningClauseType;
-	using EExpressionType = gudusoft.gsqlparser.nodes.EExpressionType;
+	using EExpressionType = gudusoft.gsqlparser.EExpressionType;
 
 	/// <summary>
 	/// Class to describe INSERT statement.

@@ -118,65 +118,65 @@ namespace gudusoft.gsqlparser.nodes
 			if ( this.dbObjectType == EDbObjectType.cel ) return;
 			EDbObjectType old = this.dbObjectType;
 			this.dbObjectType = dbObjectType;
-			switch ( old )
+			switch ( (EDbObjectType.__Enum)old.ordinal() )
 			{
-				case EDbObjectType.ccn:
-					switch ( dbObjectType )
+				case EDbObjectType.__Enum.ccn:
+					switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 					{
 						// parseColumnName only asserts that partToken is set, because a column
 						// name already keeps its last token in partToken.
-						case EDbObjectType.ccq:
+						case EDbObjectType.__Enum.ccq:
 							parseColumnName( );
 							break;
-						case EDbObjectType.cdq:
-						case EDbObjectType.ccy:
-						case EDbObjectType.cfc:
-						case EDbObjectType.ceb:
-						case EDbObjectType.cdw:
-						case EDbObjectType.cel:
-						case EDbObjectType.cgr:
-						case EDbObjectType.cgs:
-						case EDbObjectType.cgt:
-						case EDbObjectType.cei:
-						case EDbObjectType.cgv:
-						case EDbObjectType.cdi:
-						case EDbObjectType.cdu:
-						case EDbObjectType.cds:
-						case EDbObjectType.cdx:
-						case EDbObjectType.cdn:
-						case EDbObjectType.cct:
-						case EDbObjectType.cda:
-						case EDbObjectType.cdr:
-						case EDbObjectType.chd:
-						case EDbObjectType.cdb:
+						case EDbObjectType.__Enum.cdq:
+						case EDbObjectType.__Enum.ccy:
+						case EDbObjectType.__Enum.cfc:
+						case EDbObjectType.__Enum.ceb:
+						case EDbObjectType.__Enum.cdw:
+						case EDbObjectType.__Enum.cel:
+						case EDbObjectType.__Enum.cgr:
+						case EDbObjectType.__Enum.cgs:
+						case EDbObjectType.__Enum.cgt:
+						case EDbObjectType.__Enum.cei:
+						case EDbObjectType.__Enum.cgv:
+						case EDbObjectType.__Enum.cdi:
+						case EDbObjectType.__Enum.cdu:
+						case EDbObjectType.__Enum.cds:
+						case EDbObjectType.__Enum.cdx:
+						case EDbObjectType.__Enum.cdn:
+						case EDbObjectType.__Enum.cct:
+						case EDbObjectType.__Enum.cda:
+						case EDbObjectType.__Enum.cdr:
+						case EDbObjectType.__Enum.chd:
+						case EDbObjectType.__Enum.cdb:
 							// Each token moves up one level, part to object, object to schema and
 							// so on, using the vendor rules in parseTablename.
 							parseTablename( );
 							break;
-						case EDbObjectType.ccx:
-						case EDbObjectType.cdk:
-						case EDbObjectType.cdd:
+						case EDbObjectType.__Enum.ccx:
+						case EDbObjectType.__Enum.cdk:
+						case EDbObjectType.__Enum.cdd:
 							parseFunctionName( );
 							break;
-						case EDbObjectType.cco:
-						case EDbObjectType.cfj:
-						case EDbObjectType.cdo:
+						case EDbObjectType.__Enum.cco:
+						case EDbObjectType.__Enum.cfj:
+						case EDbObjectType.__Enum.cdo:
 							parseTablename( );
 							break;
 						// Reuses the last token as the object token and clears database and part,
 						// so only that one token remains.
-						case EDbObjectType.ccv:
+						case EDbObjectType.__Enum.ccv:
 							objectToken = partToken;
 							databaseToken = null;
 							partToken = null;
 							break;
-						case EDbObjectType.cdv:
+						case EDbObjectType.__Enum.cdv:
 							parseVariableName( );
 							break;
 						// The last token fills both object and schema, and the old object becomes
 						// the database. The part is not cleared, so the same token sits in three
 						// slots.
-						case EDbObjectType.cdp:
+						case EDbObjectType.__Enum.cdp:
 							databaseToken = objectToken;
 							objectToken = partToken;
 							schemaToken = partToken;
@@ -184,12 +184,12 @@ namespace gudusoft.gsqlparser.nodes
 						// The method token is taken from objectToken by parseColumnMethodName, so
 						// it must be filled before the two tokens are tagged. If objectToken was
 						// null, methodToken stays null and the tag call throws.
-						case EDbObjectType.cdc:
+						case EDbObjectType.__Enum.cdc:
 							parseColumnMethodName( );
 							partToken.setDbObjType( TObjectName.ttobjColumn );
 							methodToken.setDbObjectType( EDbObjectType.cdc );
 							break;
-						case EDbObjectType.ccu:
+						case EDbObjectType.__Enum.ccu:
 							parseObjectName( );
 							break;
 					}
@@ -551,14 +551,14 @@ namespace gudusoft.gsqlparser.nodes
 			// or keyword list allows it.
 			if ( ( getPartToken( ) != null ) && ( getPartToken( ).tokentype == ETokenType.dqd ) )
 			{
-				switch ( pDBVendor )
+				switch ( (EDbVendor.__Enum)pDBVendor.ordinal() )
 				{
-					case EDbVendor.fsg:
+					case EDbVendor.__Enum.fsg:
 						{
 							isValid = TLexerMssql.canBeColumnName(getPartToken().tokencode) ? 1 : 0;
 							break;
 						}
-					case EDbVendor.fsr:
+					case EDbVendor.__Enum.fsr:
 						{
 							isValid = keywordChecker.isKeyword( getPartToken( ).toString( ), EDbVendor.fsr, "15.7", true ) ? 0 : 1;
 							break;
@@ -573,9 +573,9 @@ namespace gudusoft.gsqlparser.nodes
 				setObjectType( ttobjNotAObject );
 				isValid = 0;
 			}
-			switch ( pDBVendor )
+			switch ( (EDbVendor.__Enum)pDBVendor.ordinal() )
 			{
-				case EDbVendor.fsk:
+				case EDbVendor.__Enum.fsk:
 					// For fsk, these bare words are treated as pseudo-columns or functions, not
 					// columns, whatever case they are written in.
 					if ( ( getColumnNameOnly( ).Equals( "sysdate", StringComparison.OrdinalIgnoreCase ) ) ||
@@ -593,13 +593,13 @@ namespace gudusoft.gsqlparser.nodes
 						isValid = 0;
 					}
 					break;
-				case EDbVendor.fsg:
+				case EDbVendor.__Enum.fsg:
 					if ( getColumnNameOnly( ).Equals( "system_user", StringComparison.OrdinalIgnoreCase ) )
 					{
 						isValid = 0;
 					}
 					break;
-				case EDbVendor.fsf:
+				case EDbVendor.__Enum.fsf:
 					// For fsf, a double-quoted name is a string, not a column. A keyword sets
 					// reservedKeyword so callers can report it.
 					if ( toString( ).StartsWith( "\"", StringComparison.Ordinal ) )
@@ -612,7 +612,7 @@ namespace gudusoft.gsqlparser.nodes
 						isValid = 0;
 					}
 					break;
-				case EDbVendor.fss:
+				case EDbVendor.__Enum.fss:
 					// Only unqualified names are checked against the fss built-in list. "date" is
 					// rejected only if the name was not already marked as a column.
 					if ( getObjectString( ).Length == 0 )
@@ -634,7 +634,7 @@ namespace gudusoft.gsqlparser.nodes
 							isValid = 0;
 						}
 					break;
-				case EDbVendor.fsl:
+				case EDbVendor.__Enum.fsl:
 					// For fsl, $1-style names are positional parameters, so the kind becomes
 					// variable. This reads index 1, so the name must have at least two characters.
 					if ( ( toString( ).StartsWith( "$", StringComparison.Ordinal ) ) && ( toString( )[1] >= '0' && toString( )[1] <= '9' ) )
@@ -643,7 +643,7 @@ namespace gudusoft.gsqlparser.nodes
 						isValid = 0;
 					}
 					break;
-				case EDbVendor.frr:
+				case EDbVendor.__Enum.frr:
 					if ( getColumnNameOnly( ).Equals( "CURRENT_DATE", StringComparison.OrdinalIgnoreCase )
 						|| getColumnNameOnly( ).Equals( "CURRENT_TIME", StringComparison.OrdinalIgnoreCase )
 						|| getColumnNameOnly( ).Equals( "CURRENT_TIMESTAMP", StringComparison.OrdinalIgnoreCase )
@@ -906,22 +906,22 @@ namespace gudusoft.gsqlparser.nodes
 			setStartToken( token );
 			setEndToken( token );
 			this.dbObjectType = dbObjectType;
-			switch ( this.dbObjectType )
+			switch ( (EDbObjectType.__Enum)this.dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					partToken = token;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					methodToken = token;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					objectToken = token;
 					this.splitNameInQuotedIdentifier( );
 					break;
@@ -945,22 +945,22 @@ namespace gudusoft.gsqlparser.nodes
 			setStartToken( token2 );
 			setEndToken( token1 );
 
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					objectToken = token2;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					partToken = token2;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					if ( dbVendor == EDbVendor.fss )
 					{
 						databaseToken = token2;
@@ -994,22 +994,22 @@ namespace gudusoft.gsqlparser.nodes
 			numberOfPart = 3;
 			setStartToken( token3 );
 			setEndToken( token1 );
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					schemaToken = token3;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					objectToken = token3;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					databaseToken = token3;
 					break;
 				default:
@@ -1033,22 +1033,22 @@ namespace gudusoft.gsqlparser.nodes
 			numberOfPart = 4;
 			setStartToken( token4 );
 			setEndToken( token1 );
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					databaseToken = token4;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					schemaToken = token4;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					serverToken = token4;
 					break;
 				default:
@@ -1091,22 +1091,22 @@ namespace gudusoft.gsqlparser.nodes
 			setStartToken( token2 );
 			setEndToken( token1 );
 
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					objectToken = token2;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					partToken = token2;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					schemaToken = token2;
 					break;
 				default:
@@ -1128,22 +1128,22 @@ namespace gudusoft.gsqlparser.nodes
 			numberOfPart = 3;
 			setStartToken( token3 );
 			setEndToken( token1 );
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					schemaToken = token3;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					objectToken = token3;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					databaseToken = token3;
 					break;
 				default:
@@ -1159,22 +1159,22 @@ namespace gudusoft.gsqlparser.nodes
 			numberOfPart = 4;
 			setStartToken( token4 );
 			setEndToken( token1 );
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					databaseToken = token4;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					schemaToken = token4;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					serverToken = token4;
 					break;
 				default:
@@ -1825,24 +1825,24 @@ namespace gudusoft.gsqlparser.nodes
 			this.dbObjectType = dbObjectType;
 			setStartToken( (TSourceToken) arg1 );
 			setEndToken( (TSourceToken) arg3 );
-			switch ( this.dbObjectType )
+			switch ( (EDbObjectType.__Enum)this.dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					schemaToken = (TSourceToken) arg1;
 					objectToken = (TSourceToken) arg2;
 					partToken = (TSourceToken) arg3;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
 					databaseToken = (TSourceToken) arg1;
 					schemaToken = (TSourceToken) arg2;
 					objectToken = (TSourceToken) arg3;
 					break;
-				case EDbObjectType.cco:
+				case EDbObjectType.__Enum.cco:
 					break;
 			}
 		}
@@ -2309,10 +2309,10 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			TSQLSchema schema = null;
 			if ( sqlEnv == null ) return null;
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.cdq:
-				case EDbObjectType.cdw:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.cdw:
 					{
 						TSQLTable sqlTable = sqlEnv.searchTable( ".." + getObjectString( ) );
 						if ( sqlTable != null )
@@ -2321,8 +2321,8 @@ namespace gudusoft.gsqlparser.nodes
 						}
 						break;
 					}
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
 					{
 						TSQLFunction sqlFunction = sqlEnv.searchFunction( ".." + getObjectString( ) );
 						if ( sqlFunction != null )
@@ -2356,27 +2356,27 @@ namespace gudusoft.gsqlparser.nodes
 			setStartToken( token );
 			setEndToken( token );
 			this.dbObjectType = dbObjectType;
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					partToken = token;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					methodToken = token;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.cel:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.cel:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					objectToken = token;
 					this.splitNameInQuotedIdentifier( );
 					break;
-				case EDbObjectType.cgq:
+				case EDbObjectType.__Enum.cgq:
 					schemaToken = token;
 					break;
 				default:
@@ -2393,26 +2393,26 @@ namespace gudusoft.gsqlparser.nodes
 			numberOfPart = 2;
 			setStartToken( token2 );
 			setEndToken( token1 );
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					objectToken = token2;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					partToken = token2;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.cel:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.cel:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					schemaToken = token2;
 					break;
-				case EDbObjectType.cgq:
+				case EDbObjectType.__Enum.cgq:
 					databaseToken = token2;
 					break;
 				default:
@@ -2430,23 +2430,23 @@ namespace gudusoft.gsqlparser.nodes
 			numberOfPart = 3;
 			setStartToken( token3 );
 			setEndToken( token1 );
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					schemaToken = token3;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					objectToken = token3;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.cel:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.cel:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					databaseToken = token3;
 					break;
 				default:
@@ -2465,22 +2465,22 @@ namespace gudusoft.gsqlparser.nodes
 			numberOfPart = 4;
 			setStartToken( token4 );
 			setEndToken( token1 );
-			switch ( dbObjectType )
+			switch ( (EDbObjectType.__Enum)dbObjectType.ordinal() )
 			{
-				case EDbObjectType.ccq:
+				case EDbObjectType.__Enum.ccq:
 					databaseToken = token4;
 					break;
-				case EDbObjectType.cdc:
+				case EDbObjectType.__Enum.cdc:
 					schemaToken = token4;
 					break;
-				case EDbObjectType.cdq:
-				case EDbObjectType.ccx:
-				case EDbObjectType.cdk:
-				case EDbObjectType.cdd:
-				case EDbObjectType.cco:
-				case EDbObjectType.cfj:
-				case EDbObjectType.cdo:
-				case EDbObjectType.cfl:
+				case EDbObjectType.__Enum.cdq:
+				case EDbObjectType.__Enum.ccx:
+				case EDbObjectType.__Enum.cdk:
+				case EDbObjectType.__Enum.cdd:
+				case EDbObjectType.__Enum.cco:
+				case EDbObjectType.__Enum.cfj:
+				case EDbObjectType.__Enum.cdo:
+				case EDbObjectType.__Enum.cfl:
 					serverToken = token4;
 					break;
 				default:
@@ -2498,9 +2498,9 @@ namespace gudusoft.gsqlparser.nodes
 		private void parseTablename( )
 		{
 			if ( this.dbObjectType == EDbObjectType.cdv || this.dbObjectType == EDbObjectType.cel ) return;
-			switch ( this.dbvendor ) {
-				case EDbVendor.fss:
-				case EDbVendor.fsb:
+			switch ( (EDbVendor.__Enum)this.dbvendor.ordinal() ) {
+				case EDbVendor.__Enum.fss:
+				case EDbVendor.__Enum.fsb:
 				{
 					if ( objectToken != null )
 					{
@@ -2933,11 +2933,11 @@ namespace gudusoft.gsqlparser.nodes
 				schemaName = getImplictSchemaString( );
 			}
 
-			switch ( dbvendor )
+			switch ( (EDbVendor.__Enum)dbvendor.ordinal() )
 			{
-				case EDbVendor.fsf:
-				case EDbVendor.fss:
-				case EDbVendor.fsb:
+				case EDbVendor.__Enum.fsf:
+				case EDbVendor.__Enum.fss:
+				case EDbVendor.__Enum.fsb:
 					schemaName = getDatabaseString( );
 					break;
 			}
@@ -2956,11 +2956,11 @@ namespace gudusoft.gsqlparser.nodes
 				catalogName = getImplictDatabaseString( );
 			}
 
-			switch ( dbvendor )
+			switch ( (EDbVendor.__Enum)dbvendor.ordinal() )
 			{
-				case EDbVendor.fsf:
-				case EDbVendor.fss:
-				case EDbVendor.fsb:
+				case EDbVendor.__Enum.fsf:
+				case EDbVendor.__Enum.fss:
+				case EDbVendor.__Enum.fsb:
 					catalogName = "";
 					break;
 			}

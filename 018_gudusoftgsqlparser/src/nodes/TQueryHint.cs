@@ -58,18 +58,18 @@ public class TQueryHint : TParseTreeNode {
 	public override void init(Object arg1, Object arg2){
         init(arg1);
 
-        switch (queryHintType)
+        switch ((EQueryHint.__Enum)queryHintType.ordinal())
         {
-            case EQueryHint.epx:
+            case EQueryHint.__Enum.epx:
                number_rows =  (TConstant)arg2;
                 break;
-            case EQueryHint.eqc:
+            case EQueryHint.__Enum.eqc:
                 number_of_processors = (TConstant)arg2;
                 break;
-            case EQueryHint.eqd:
+            case EQueryHint.__Enum.eqd:
                 maxrecursion_number = (TConstant)arg2;
                 break;
-            case EQueryHint.eqj:
+            case EQueryHint.__Enum.eqj:
                 exposed_object_name = (TExpression)arg2;
                 break;
         }

@@ -34,11 +34,11 @@ namespace gudusoft.gsqlparser.nodes{
 			// The expression's own text is the default result for leaf kinds that are not handled
 			// below.
 			String Result = expr.getPlainText();
-			switch (expr.getExpressionType()){
-				case EExpressionType.simple_constant_t:{
+			switch ((EExpressionType.__Enum)expr.getExpressionType().ordinal()){
+				case EExpressionType.__Enum.simple_constant_t:{
 						TConstant c = expr.getConstantOperand();
-						switch (c.getLiteralType()){
-              case ELiteralType.sglquoted_t: {
+						switch ((ELiteralType.__Enum)c.getLiteralType().ordinal()){
+              case ELiteralType.__Enum.sglquoted_t: {
                 // A single-quoted literal is stored without its quotes and given the String type.
                 // Its position is recorded only when a start token exists.
                 Result = TBaseType.getStringInsideLiteral(Result);
@@ -52,7 +52,7 @@ namespace gudusoft.gsqlparser.nodes{
                 break;
               }
 
-              case ELiteralType.dblquoted_t: {
+              case ELiteralType.__Enum.dblquoted_t: {
                 break;
               }
 
@@ -64,7 +64,7 @@ namespace gudusoft.gsqlparser.nodes{
 						break;
 					}
 				
-				case EExpressionType.function_t:{
+				case EExpressionType.__Enum.function_t:{
 						// A function call evaluates to its name alone, with no arguments. For
 						// example, "f(x)" gives "f".
 						Result = expr.getFunctionCall().getFunctionName().toString();
@@ -73,7 +73,7 @@ namespace gudusoft.gsqlparser.nodes{
 						break;
 					}
 
-				case EExpressionType.simple_object_name_t:{
+				case EExpressionType.__Enum.simple_object_name_t:{
 						int done = 0;
 						// A name that matches a variable with a text value in the frame stack is
 						// replaced by that text and takes the variable's position.
@@ -96,7 +96,7 @@ namespace gudusoft.gsqlparser.nodes{
 			  // Only the first WHEN's return expression is used, so a CASE with no WHEN items
 			  // fails here. The return expression is evaluated on its own, outside this visitor's
 			  // stack.
-			  case EExpressionType.case_t:{
+			  case EExpressionType.__Enum.case_t:{
 						TExpression rtnExpr = expr.getCaseExpression().getWhenClauseItemList().getWhenClauseItem(0).getReturn_expr();						
 						rtnExpr.evaluate(frameStack, sqlStatement);
 						Result = rtnExpr.getPlainText();
@@ -118,11 +118,11 @@ namespace gudusoft.gsqlparser.nodes{
 
 			TExpression expr = (TExpression)pNode;
 
-			switch (expr.getExpressionType())
+			switch ((EExpressionType.__Enum)expr.getExpressionType().ordinal())
 			{
 
-				case EExpressionType.concatenate_t:
-				case EExpressionType.arithmetic_plus_t:
+				case EExpressionType.__Enum.concatenate_t:
+				case EExpressionType.__Enum.arithmetic_plus_t:
           {
             // Pop the right operand first, because it was pushed last. If fewer than two entries
             // are on the stack, pop throws.

@@ -174,15 +174,15 @@ namespace gudusoft.gsqlparser.resolver
 
         public override void postVisit(TTable table)
         {
-            switch (table.getTableType())
+            switch ((ETableSource.__Enum)table.getTableType().ordinal())
             {
-                case ETableSource.join:
+                case ETableSource.__Enum.join:
                     {
                         table.initAttributesForJoin();
                         break;
                     }
 
-                case ETableSource.unnest:
+                case ETableSource.__Enum.unnest:
                     {
                         // Unnest uses the innermost enclosing select, which preVisit pushed before
                         // this table was visited.
@@ -191,7 +191,7 @@ namespace gudusoft.gsqlparser.resolver
                         break;
                     }
 
-                case ETableSource.subquery:
+                case ETableSource.__Enum.subquery:
                     {
                         // With no alias the prefix stays empty, so the attributes keep the
                         // subquery's bare column names. With alias "s", "c" becomes "s.c".
@@ -208,7 +208,7 @@ namespace gudusoft.gsqlparser.resolver
                         }
                         break;
                     }
-                case ETableSource.cte:
+                case ETableSource.__Enum.cte:
                     {
                         // Only a reference that names a CTE is prepared here, and it reads the
                         // attributes the TCTE handlers already built.
@@ -218,7 +218,7 @@ namespace gudusoft.gsqlparser.resolver
                         }
                         break;
                     }
-                case ETableSource.pivotedTable:
+                case ETableSource.__Enum.pivotedTable:
                     {
                         table.initAttributesForPivotTable();
                         TBaseType.log(String.Format("Prepare attributes for pivot table: {0}", table.getDisplayName()), 4, table.getStartToken());

@@ -15,9 +15,9 @@ namespace gudusoft.gsqlparser.scriptWriter
         /// </summary>
         public override void preVisit(TExpression node)
         {
-            switch (node.getExpressionType())
+            switch ((EExpressionType.__Enum)node.getExpressionType().ordinal())
             {
-                case EExpressionType.group_t:
+                case EExpressionType.__Enum.group_t:
                     node.getObjectOperand().accept(this);
                     // The outer join marker goes right after the operand.
                     if (node.isOracleOuterJoin())
@@ -25,13 +25,13 @@ namespace gudusoft.gsqlparser.scriptWriter
                         acceptSymbol("(+)", 289);
                     }
                     break;
-                case EExpressionType.sqlserver_proprietary_column_alias_t:
+                case EExpressionType.__Enum.sqlserver_proprietary_column_alias_t:
                     node.getConstantOperand().accept(this);
                     break;
-                case EExpressionType.function_t:
+                case EExpressionType.__Enum.function_t:
                     node.getFunctionCall().accept(this);
                     break;
-                case EExpressionType.new_t:
+                case EExpressionType.__Enum.new_t:
                     acceptKeyword("new");
                     node.getObjectOperand().accept(this);
                     // An argument list is optional. Without one, no parentheses follow the object.
@@ -42,15 +42,15 @@ namespace gudusoft.gsqlparser.scriptWriter
                         acceptSymbol(")");
                     }
                     break;
-                case EExpressionType.cursor_t:
+                case EExpressionType.__Enum.cursor_t:
                     acceptKeyword("cursor");
                     node.getSubQuery().accept(this);
                     break;
-                case EExpressionType.sub_query_t:
-                case EExpressionType.mssql_absent_t:
+                case EExpressionType.__Enum.sub_query_t:
+                case EExpressionType.__Enum.mssql_absent_t:
                     node.getSubQuery().accept(this);
                     break;
-                case EExpressionType.exists_t:
+                case EExpressionType.__Enum.exists_t:
                     acceptKeyword("exists");
                     // Without a subquery, the two operands are written as a parenthesized pair.
                     if (node.getSubQuery() != null)
@@ -66,7 +66,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         acceptSymbol(")");
                     }
                     break;
-                case EExpressionType.assignment_t:
+                case EExpressionType.__Enum.assignment_t:
                     node.getLeftOperand().accept(this);
                     // ":=" is kept only when the source token was exactly ":=". Any other or
                     // missing token gives "=".
@@ -80,7 +80,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                     }
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.simple_comparison_t:
+                case EExpressionType.__Enum.simple_comparison_t:
                     // A comparison against a subquery takes its left side from the expression
                     // list, not the left operand.
                     if (node.getSubQuery() != null)
@@ -96,7 +96,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         node.getRightOperand().accept(this);
                     }
                     break;
-                case EExpressionType.pattern_matching_t:
+                case EExpressionType.__Enum.pattern_matching_t:
                     // The left side is the expression list when one exists, else the left operand.
                     if (node.getExprList() != null)
                     {
@@ -121,15 +121,15 @@ namespace gudusoft.gsqlparser.scriptWriter
                     // in "= any (...)".
                     if (node.getQuantifierType() != EQuantifierType.none)
                     {
-                        switch (node.getQuantifierType())
+                        switch ((EQuantifierType.__Enum)node.getQuantifierType().ordinal())
                         {
-                            case EQuantifierType.all:
+                            case EQuantifierType.__Enum.all:
                                 acceptKeyword("all");
                                 break;
-                            case EQuantifierType.some:
+                            case EQuantifierType.__Enum.some:
                                 acceptKeyword("some");
                                 break;
-                            case EQuantifierType.any:
+                            case EQuantifierType.__Enum.any:
                                 acceptKeyword("any");
                                 break;
                             default: break;
@@ -140,7 +140,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                 // If an expression list is present, it is the row on the left of IN and is wrapped
                 // in parentheses, as in "(a, b) in (...)". Otherwise the single left operand is
                 // used.
-                case EExpressionType.in_t:
+                case EExpressionType.__Enum.in_t:
                     if (node.getExprList() != null)
                     {
                         acceptSymbol("(");
@@ -159,10 +159,10 @@ namespace gudusoft.gsqlparser.scriptWriter
                     acceptKeyword("in");
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.unary_prior_t:
-                case EExpressionType.unary_minus_t:
-                case EExpressionType.unary_positive_t:
-                case EExpressionType.parenthesis_t:
+                case EExpressionType.__Enum.unary_prior_t:
+                case EExpressionType.__Enum.unary_minus_t:
+                case EExpressionType.__Enum.unary_positive_t:
+                case EExpressionType.__Enum.parenthesis_t:
                     // These unary and parenthesis types write only their parenthesized list. If
                     // the list is null, nothing is written for them here.
                     if (node.getExprList() != null)
@@ -172,7 +172,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         acceptSymbol(")");
                     }
                     break;
-                case EExpressionType.new_array_t:
+                case EExpressionType.__Enum.new_array_t:
                     acceptKeyword("new");
                     // Parts are joined with "." after "new". Nothing is written between "new" and
                     // the first part.
@@ -185,7 +185,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         }
                     }
                     break;
-                case EExpressionType.like_t:
+                case EExpressionType.__Enum.like_t:
                     node.getLeftOperand().accept(this);
                     if (node.isNotOperator())
                     {
@@ -210,7 +210,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         node.getLikeEscapeOperand().accept(this);
                     }
                     break;
-                case EExpressionType.between_t:
+                case EExpressionType.__Enum.between_t:
                     // The tested value comes from the between operand. The left and right operands
                     // are the lower and upper bounds.
                     node.getBetweenOperand().accept(this);
@@ -223,11 +223,11 @@ namespace gudusoft.gsqlparser.scriptWriter
                     acceptKeyword("and");
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.logical_not_t:
+                case EExpressionType.__Enum.logical_not_t:
                     acceptKeyword("not");
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.is_null_t:
+                case EExpressionType.__Enum.is_null_t:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("is");
                     if (node.isNotOperator())
@@ -237,24 +237,24 @@ namespace gudusoft.gsqlparser.scriptWriter
                     acceptKeyword("null");
                     break;
 
-                case EExpressionType.parenthesis_left_t:
+                case EExpressionType.__Enum.parenthesis_left_t:
                     acceptSymbol("(");
                     node.getLeftOperand().accept(this);
                     acceptSymbol(")");
                     break;
 
-                case EExpressionType.timezone_local_t:
+                case EExpressionType.__Enum.timezone_local_t:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("at");
                     acceptKeyword("local");
                     break;
-                case EExpressionType.timezone_region_t:
+                case EExpressionType.__Enum.timezone_region_t:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("at");
                     node.getRightOperand().accept(this);
                     break;
 
-                case EExpressionType.interval_day_to_second_t:
+                case EExpressionType.__Enum.interval_day_to_second_t:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("day");
                     // Both precisions are optional and written only when present.
@@ -274,7 +274,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                     }
                     break;
 
-                case EExpressionType.interval_year_to_month_t:
+                case EExpressionType.__Enum.interval_year_to_month_t:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("year");
                     if (node.getLeadingPrecision() != null)
@@ -287,12 +287,12 @@ namespace gudusoft.gsqlparser.scriptWriter
                     acceptKeyword("month");
                     break;
 
-                case EExpressionType.db2_equal_null_t:
-                case EExpressionType.case_t:
+                case EExpressionType.__Enum.db2_equal_null_t:
+                case EExpressionType.__Enum.case_t:
                     node.getLeftOperand().accept(this);
                     break;
 
-                case EExpressionType.typecast_t:
+                case EExpressionType.__Enum.typecast_t:
                     node.getLeftOperand().accept(this);
                     // The "::" cast and type name are written only for PostgreSQL. For other
                     // vendors, only the cast operand is written.
@@ -303,67 +303,67 @@ namespace gudusoft.gsqlparser.scriptWriter
                     }
                     break;
 
-                case EExpressionType.collate_t:
+                case EExpressionType.__Enum.collate_t:
                     // Collate expressions are copied from their source tokens rather than rebuilt.
                     visitNodeByToken(node);
                     break;
-                case EExpressionType.assignment_1_t:
-                case EExpressionType.assignment_4_t:
-                case EExpressionType.assignment_3_t:
-                case EExpressionType.assignment_2_t:
-                case EExpressionType.assignment_6_t:
-                case EExpressionType.assignment_5_t:
-                case EExpressionType.assignment_8_t:
-                case EExpressionType.assignment_7_t:
-                case EExpressionType.assignment_10_t:
-                case EExpressionType.assignment_9_t:
+                case EExpressionType.__Enum.assignment_1_t:
+                case EExpressionType.__Enum.assignment_4_t:
+                case EExpressionType.__Enum.assignment_3_t:
+                case EExpressionType.__Enum.assignment_2_t:
+                case EExpressionType.__Enum.assignment_6_t:
+                case EExpressionType.__Enum.assignment_5_t:
+                case EExpressionType.__Enum.assignment_8_t:
+                case EExpressionType.__Enum.assignment_7_t:
+                case EExpressionType.__Enum.assignment_10_t:
+                case EExpressionType.__Enum.assignment_9_t:
                     // The operator comes from the expression type, not from a token. Only the
                     // right operand is written after it.
                     scriptWriter.addUnaryOperator(node.getExpressionType());
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.multiply_divide_t:
-                case EExpressionType.plus_minus_t:
-                case EExpressionType.aggregate_t:
-                case EExpressionType.arithmetic_plus_minus_t:
-                case EExpressionType.logical_multiplicative_t:
-                case EExpressionType.logical_exponentiation_t:
-                case EExpressionType.logical_and_t:
-                case EExpressionType.logical_or_t:
-                case EExpressionType.comparison_equal_t:
-                case EExpressionType.comparison_not_equal_t:
-                case EExpressionType.comparison_greater_than_t:
-                case EExpressionType.comparison_greater_than_or_equal_t:
-                case EExpressionType.comparison_less_than_t:
-                case EExpressionType.comparison_less_than_or_equal_t:
-                case EExpressionType.logical_not_equal_t:
-                case EExpressionType.logical_and_equal_t:
-                case EExpressionType.logical_or_equal_t:
-                case EExpressionType.logical_less_than_greater_than_t:
-                case EExpressionType.logical_exclamation_greater_than_t:
-                case EExpressionType.logical_in_t:
-                case EExpressionType.logical_and_exclamation_greater_t:
-                case EExpressionType.logical_and_less_than_t:
-                case EExpressionType.logical_exclamation_less_than_t:
-                case EExpressionType.logical_less_than_equal_greater_than_t:
-                case EExpressionType.logical_equal_greater_than_t:
-                case EExpressionType.concatenate_t:
-                case EExpressionType.modulo_t:
-                case EExpressionType.power_t:
-                case EExpressionType.bitwise_and_t:
-                case EExpressionType.bitwise_or_t:
-                case EExpressionType.bitwise_xor_t:
-                case EExpressionType.left_shift_t:
-                case EExpressionType.right_shift_t:
-                case EExpressionType.member_of_t:
-                case EExpressionType.json_get_text_t:
-                case EExpressionType.json_get_object_t:
-                case EExpressionType.json_get_text_at_path_t:
-                case EExpressionType.json_get_object_at_path_t:
-                case EExpressionType.json_left_contain_t:
-                case EExpressionType.json_right_contain_t:
-                case EExpressionType.json_exist_t:
-                case EExpressionType.json_any_exist_t:
+                case EExpressionType.__Enum.multiply_divide_t:
+                case EExpressionType.__Enum.plus_minus_t:
+                case EExpressionType.__Enum.aggregate_t:
+                case EExpressionType.__Enum.arithmetic_plus_minus_t:
+                case EExpressionType.__Enum.logical_multiplicative_t:
+                case EExpressionType.__Enum.logical_exponentiation_t:
+                case EExpressionType.__Enum.logical_and_t:
+                case EExpressionType.__Enum.logical_or_t:
+                case EExpressionType.__Enum.comparison_equal_t:
+                case EExpressionType.__Enum.comparison_not_equal_t:
+                case EExpressionType.__Enum.comparison_greater_than_t:
+                case EExpressionType.__Enum.comparison_greater_than_or_equal_t:
+                case EExpressionType.__Enum.comparison_less_than_t:
+                case EExpressionType.__Enum.comparison_less_than_or_equal_t:
+                case EExpressionType.__Enum.logical_not_equal_t:
+                case EExpressionType.__Enum.logical_and_equal_t:
+                case EExpressionType.__Enum.logical_or_equal_t:
+                case EExpressionType.__Enum.logical_less_than_greater_than_t:
+                case EExpressionType.__Enum.logical_exclamation_greater_than_t:
+                case EExpressionType.__Enum.logical_in_t:
+                case EExpressionType.__Enum.logical_and_exclamation_greater_t:
+                case EExpressionType.__Enum.logical_and_less_than_t:
+                case EExpressionType.__Enum.logical_exclamation_less_than_t:
+                case EExpressionType.__Enum.logical_less_than_equal_greater_than_t:
+                case EExpressionType.__Enum.logical_equal_greater_than_t:
+                case EExpressionType.__Enum.concatenate_t:
+                case EExpressionType.__Enum.modulo_t:
+                case EExpressionType.__Enum.power_t:
+                case EExpressionType.__Enum.bitwise_and_t:
+                case EExpressionType.__Enum.bitwise_or_t:
+                case EExpressionType.__Enum.bitwise_xor_t:
+                case EExpressionType.__Enum.left_shift_t:
+                case EExpressionType.__Enum.right_shift_t:
+                case EExpressionType.__Enum.member_of_t:
+                case EExpressionType.__Enum.json_get_text_t:
+                case EExpressionType.__Enum.json_get_object_t:
+                case EExpressionType.__Enum.json_get_text_at_path_t:
+                case EExpressionType.__Enum.json_get_object_at_path_t:
+                case EExpressionType.__Enum.json_left_contain_t:
+                case EExpressionType.__Enum.json_right_contain_t:
+                case EExpressionType.__Enum.json_exist_t:
+                case EExpressionType.__Enum.json_any_exist_t:
                     // Operators in this group share one rule. The operator is written only if the
                     // left side renders to text. It is removed again if the right side renders to
                     // nothing.
@@ -389,10 +389,10 @@ namespace gudusoft.gsqlparser.scriptWriter
                         scriptWriter.resetToPosition(lpos);
                     }
                     break;
-                case EExpressionType.plus_t:
-                case EExpressionType.minus_t:
-                case EExpressionType.times_t:
-                case EExpressionType.divide_t:
+                case EExpressionType.__Enum.plus_t:
+                case EExpressionType.__Enum.minus_t:
+                case EExpressionType.__Enum.times_t:
+                case EExpressionType.__Enum.divide_t:
                     node.getLeftOperand().accept(this);
                     // The source operator token is preferred. A symbol built from the type is used
                     // only when the token is missing.
@@ -402,35 +402,35 @@ namespace gudusoft.gsqlparser.scriptWriter
                     }
                     else
                     {
-                        switch (node.getExpressionType())
+                        switch ((EExpressionType.__Enum)node.getExpressionType().ordinal())
                         {
-                            case EExpressionType.plus_t: acceptKeyword("+"); break;
-                            case EExpressionType.minus_t: acceptKeyword("-"); break;
-                            case EExpressionType.times_t: acceptKeyword("*"); break;
-                            case EExpressionType.divide_t: acceptKeyword("/"); break;
+                            case EExpressionType.__Enum.plus_t: acceptKeyword("+"); break;
+                            case EExpressionType.__Enum.minus_t: acceptKeyword("-"); break;
+                            case EExpressionType.__Enum.times_t: acceptKeyword("*"); break;
+                            case EExpressionType.__Enum.divide_t: acceptKeyword("/"); break;
                             default:
                                 break;
                         }
                     }
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.logical_xor_t:
+                case EExpressionType.__Enum.logical_xor_t:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("xor");
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.logical_and_t_1:
+                case EExpressionType.__Enum.logical_and_t_1:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("and");
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.logical_or_t_1:
+                case EExpressionType.__Enum.logical_or_t_1:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("or");
                     node.getRightOperand().accept(this);
                     break;
 
-                case EExpressionType.timezone_zone_t:
+                case EExpressionType.__Enum.timezone_zone_t:
                     node.getLeftOperand().accept(this);
                     acceptKeyword("at");
                     acceptKeyword("time");
@@ -438,14 +438,14 @@ namespace gudusoft.gsqlparser.scriptWriter
                     node.getRightOperand().accept(this);
                     break;
 
-                case EExpressionType.list_t:
+                case EExpressionType.__Enum.list_t:
                     if (node.getExprList() != null)
                     {
                         node.getExprList().accept(this);
                     }
                     break;
 
-                case EExpressionType.postgresql_array_t:
+                case EExpressionType.__Enum.postgresql_array_t:
                     // "array" is written only when the source expression began with that word,
                     // ignoring case. A subquery and a parenthesized list may both follow.
                     if (string.Equals(node.getStartToken().toString(), "array", StringComparison.OrdinalIgnoreCase))
@@ -466,25 +466,25 @@ namespace gudusoft.gsqlparser.scriptWriter
                     }
 
                     break;
-                case EExpressionType.db2_dereference_t:
+                case EExpressionType.__Enum.db2_dereference_t:
                     node.getLeftOperand().accept(this);
                     acceptSymbol("->");
                     node.getRightOperand().accept(this);
                     break;
-                case EExpressionType.pg_ternary_t:
+                case EExpressionType.__Enum.pg_ternary_t:
                     node.getCaseExpression().accept(this);
                     break;
-                case EExpressionType.boolean_literal_t:
+                case EExpressionType.__Enum.boolean_literal_t:
                     break;
-                case EExpressionType.object_date_t:
+                case EExpressionType.__Enum.object_date_t:
                     break;
-                case EExpressionType.sourcetoken_t:
+                case EExpressionType.__Enum.sourcetoken_t:
                     acceptIdentifier(node.getSourcetokenOperand().toString());
                     break;
-                case EExpressionType.constant_t:
+                case EExpressionType.__Enum.constant_t:
                     this.acceptLiteral(node.toString());
                     break;
-                case EExpressionType.string_t:
+                case EExpressionType.__Enum.string_t:
                     // Each part is optional, so a string expression may render from any mix of
                     // left operand, operator token and right operand.
                     if (node.getLeftOperand() != null)
@@ -500,7 +500,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         node.getRightOperand().accept(this);
                     }
                     break;
-                case EExpressionType.standard_function_t:
+                case EExpressionType.__Enum.standard_function_t:
                     // The function name is the source start token. Spaces on both sides keep it
                     // apart from the tokens around it.
                     acceptSpace(1);
@@ -517,7 +517,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                     acceptSymbol(")");
                     acceptSpace(1);
                     break;
-                case EExpressionType.assignment_11_t:
+                case EExpressionType.__Enum.assignment_11_t:
                     acceptSpace(1);
                     node.getLeftOperand().accept(this);
                     acceptSpace(1);
@@ -525,7 +525,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                     acceptSpace(1);
                     node.getTypeName().accept(this);
                     break;
-                case EExpressionType.standard_is_true_t:
+                case EExpressionType.__Enum.standard_is_true_t:
                     acceptSpace(1);
                     node.getLeftOperand().accept(this);
                     acceptSpace(1);
@@ -535,7 +535,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         acceptKeyword("not");
                     acceptKeyword("true");
                     break;
-                case EExpressionType.standard_is_false_t:
+                case EExpressionType.__Enum.standard_is_false_t:
                     acceptSpace(1);
                     node.getLeftOperand().accept(this);
                     acceptSpace(1);
@@ -545,7 +545,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                     acceptKeyword("false");
                     break;
 
-                case EExpressionType.dot_rowtype_t:
+                case EExpressionType.__Enum.dot_rowtype_t:
                     // The operand is wrapped in parentheses only if the source expression started
                     // with "(".
                     if (node.getStartToken().tokencode == '(')
@@ -641,9 +641,9 @@ namespace gudusoft.gsqlparser.scriptWriter
 
             // The source kind decides which child is written. Unpivoted tables and unknown kinds
             // write no source text. Parentheses, alias and hints are still written for them.
-            switch (node.getTableType())
+            switch ((ETableSource.__Enum)node.getTableType().ordinal())
             {
-                case ETableSource.objectname:
+                case ETableSource.__Enum.objectname:
                     node.getTableName().accept(this);
                     // Any flashback clause is written from its own tokens on a new line, directly
                     // after the table name.
@@ -653,54 +653,54 @@ namespace gudusoft.gsqlparser.scriptWriter
                         visitNodeByToken(node.getFlashback());
                     }
                     break;
-                case ETableSource.tableExpr:
+                case ETableSource.__Enum.tableExpr:
                     node.getTableExpr().accept(this);
                     break;
-                case ETableSource.subquery:
+                case ETableSource.__Enum.subquery:
                     node.getSubquery().accept(this);
                     break;
-                case ETableSource.function:
+                case ETableSource.__Enum.function:
                     node.getFuncCall().accept(this);
                     break;
-                case ETableSource.pivoted_table:
+                case ETableSource.__Enum.pivoted_table:
                     node.getPivotedTable().accept(this);
                     break;
-                case ETableSource.unpivoted_table:
+                case ETableSource.__Enum.unpivoted_table:
                     break;
-                case ETableSource.containsTable:
+                case ETableSource.__Enum.containsTable:
                     node.getContainsTable().accept(this);
                     break;
-                case ETableSource.openrowset:
+                case ETableSource.__Enum.openrowset:
                     node.getOpenRowSet().accept(this);
                     break;
-                case ETableSource.openxml:
+                case ETableSource.__Enum.openxml:
                     node.getOpenXML().accept(this);
                     break;
-                case ETableSource.openDatasource:
+                case ETableSource.__Enum.openDatasource:
                     node.getOpenDatasource().accept(this);
                     break;
-                case ETableSource.openquery:
+                case ETableSource.__Enum.openquery:
                     node.getOpenquery().accept(this);
                     break;
-                case ETableSource.datachangeTable:
+                case ETableSource.__Enum.datachangeTable:
                     node.getDatachangeTable().accept(this);
                     break;
-                case ETableSource.valueClauseTable:
+                case ETableSource.__Enum.valueClauseTable:
                     node.getValueClause().accept(this);
                     break;
-                case ETableSource.xmlTable:
+                case ETableSource.__Enum.xmlTable:
                     node.getXmlTable().accept(this);
                     break;
-                case ETableSource.ojClause:
+                case ETableSource.__Enum.ojClause:
                     node.getOuterClause().accept(this);
                     break;
-                case ETableSource.fromTableList:
+                case ETableSource.__Enum.fromTableList:
                     node.getFromTableList().accept(this);
                     break;
-                case ETableSource.fromHiveQuery:
+                case ETableSource.__Enum.fromHiveQuery:
                     node.getHiveFromQuery().accept(this);
                     break;
-                case ETableSource.jsonTable:
+                case ETableSource.__Enum.jsonTable:
                     node.getJsonTable().accept(this);
                     break;
                 default:

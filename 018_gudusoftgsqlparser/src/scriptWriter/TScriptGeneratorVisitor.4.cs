@@ -248,35 +248,35 @@ namespace gudusoft.gsqlparser.scriptWriter
         /// </summary>
         public override void preVisit(TComputeExpr computeExpr)
         {
-            switch (computeExpr.getComputeFunctionType())
+            switch ((EComputeFunctionType.__Enum)computeExpr.getComputeFunctionType().ordinal())
             {
-                case EComputeFunctionType.None: 
+                case EComputeFunctionType.__Enum.None: 
                      break;
-                case EComputeFunctionType.Count:
+                case EComputeFunctionType.__Enum.Count:
                     acceptKeyword("count");
                     break;
-                case EComputeFunctionType.Max:
+                case EComputeFunctionType.__Enum.Max:
                     acceptKeyword("max");
                     break;
-                case EComputeFunctionType.Min:
+                case EComputeFunctionType.__Enum.Min:
                     acceptKeyword("min");
                     break;
-                case EComputeFunctionType.Sum:
+                case EComputeFunctionType.__Enum.Sum:
                     acceptKeyword("sum");
                     break;
-                case EComputeFunctionType.Avg:
+                case EComputeFunctionType.__Enum.Avg:
                     acceptKeyword("avg");
                     break;
-                case EComputeFunctionType.ComputeStdev:
+                case EComputeFunctionType.__Enum.ComputeStdev:
                     acceptKeyword("stdev");
                     break;
-                case EComputeFunctionType.ComputeStdevp:
+                case EComputeFunctionType.__Enum.ComputeStdevp:
                     acceptKeyword("stdevp");
                     break;
-                case EComputeFunctionType.ComputeVar:
+                case EComputeFunctionType.__Enum.ComputeVar:
                     acceptKeyword("var");
                     break;
-                case EComputeFunctionType.ComputeVarp:
+                case EComputeFunctionType.__Enum.ComputeVarp:
                     acceptKeyword("varp");
                     break;
             }

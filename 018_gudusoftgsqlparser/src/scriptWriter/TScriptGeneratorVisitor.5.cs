@@ -103,23 +103,23 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 		this.acceptKeyword("as");
 
 		if (stmt.getExecuteAsOption() != null) {
-			switch (stmt.getExecuteAsOption()) {
-				case EExecuteAsOption.caller:
+			switch ((EExecuteAsOption.__Enum)stmt.getExecuteAsOption().ordinal()) {
+				case EExecuteAsOption.__Enum.caller:
 					this.acceptKeyword("caller");
 					break;
-				case EExecuteAsOption.login:
+				case EExecuteAsOption.__Enum.login:
 					this.acceptKeyword("login");
 					break;
-				case EExecuteAsOption.owner:
+				case EExecuteAsOption.__Enum.owner:
 					this.acceptKeyword("owner");
 					break;
-				case EExecuteAsOption.self:
+				case EExecuteAsOption.__Enum.self:
 					this.acceptKeyword("self");
 					break;
-				case EExecuteAsOption.@string:
+				case EExecuteAsOption.__Enum.@string:
 					this.acceptKeyword("string");
 					break;
-				case EExecuteAsOption.user:
+				case EExecuteAsOption.__Enum.user:
 					this.acceptKeyword("user");
 					break;
 			}
@@ -448,59 +448,59 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 	}
 
 	public override void preVisit(TJoinItem joinItem) {
-		switch (joinItem.getJoinType()) {
-			case EJoinType.inner:
+		switch ((EJoinType.__Enum)joinItem.getJoinType().ordinal()) {
+			case EJoinType.__Enum.inner:
 				this.acceptKeyword("inner");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.join:
+			case EJoinType.__Enum.join:
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.left:
+			case EJoinType.__Enum.left:
 				this.acceptKeyword("left");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.leftouter:
+			case EJoinType.__Enum.leftouter:
 				this.acceptKeyword("left");
 				this.acceptKeyword("outer");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.right:
+			case EJoinType.__Enum.right:
 				this.acceptKeyword("right");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.rightouter:
+			case EJoinType.__Enum.rightouter:
 				this.acceptKeyword("right");
 				this.acceptKeyword("outer");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.full:
+			case EJoinType.__Enum.full:
 				this.acceptKeyword("full");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.fullouter:
+			case EJoinType.__Enum.fullouter:
 				this.acceptKeyword("full");
 				this.acceptKeyword("outer");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.cross:
+			case EJoinType.__Enum.cross:
 				this.acceptKeyword("cross");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.natural:
+			case EJoinType.__Enum.natural:
 				this.acceptKeyword("natural");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.natural_inner:
+			case EJoinType.__Enum.natural_inner:
 				this.acceptKeyword("natural");
 				this.acceptKeyword("inner");
 				this.acceptKeyword("join");
 				break;
-			case EJoinType.crossapply:
+			case EJoinType.__Enum.crossapply:
 				this.acceptKeyword("cross");
 				this.acceptKeyword("apply");
 				break;
-			case EJoinType.outerapply:
+			case EJoinType.__Enum.outerapply:
 				this.acceptKeyword("outer");
 				this.acceptKeyword("apply");
 				break;

@@ -109,11 +109,11 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
 
         TSourceToken t;
 
-        switch (gnewsqlstatementtype)
+        switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
         {
             // Keywords with no registered command can still open a block or procedural unit, but
             // only in the normal state.
-            case ESqlStatementType.sstinvalid:
+            case ESqlStatementType.__Enum.sstinvalid:
                 lcsqlstatement = null;
                 if (pstate == EFindSqlStateType.stnormal)
                 {
@@ -148,7 +148,7 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
                 }
 
                 break;
-            case ESqlStatementType.sstselect:
+            case ESqlStatementType.__Enum.sstselect:
                 bool lbAccept = true;
 
                 // Outside the normal state a statement is already being collected, so select only
@@ -231,7 +231,7 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
                 }
                 break;
 
-            case ESqlStatementType.sstinsert:
+            case ESqlStatementType.__Enum.sstinsert:
                 // Insert is always accepted; the flag is kept in the same form as the other cases.
                 lbAccept = true;
 
@@ -241,7 +241,7 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
                 }
                 break;
 
-            case ESqlStatementType.sstupdate:
+            case ESqlStatementType.__Enum.sstupdate:
                 lbAccept = true;
 
                 if (pstate != EFindSqlStateType.stnormal)
@@ -281,7 +281,7 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
                 }
                 break;
 
-            case ESqlStatementType.sstdelete:
+            case ESqlStatementType.__Enum.sstdelete:
                 lbAccept = true;
 
                 if (pstate != EFindSqlStateType.stnormal)
@@ -304,41 +304,41 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
                 break;
 
             // The merge object is given the looked-up statement type.
-            case ESqlStatementType.sstmerge:
+            case ESqlStatementType.__Enum.sstmerge:
                 lcsqlstatement = new TMergeSqlStatement(vendor);
                 ((TMergeSqlStatement)lcsqlstatement).sqlstatementtype = gnewsqlstatementtype;
                 break;
 
 
-            case ESqlStatementType.sstcreateindex:
+            case ESqlStatementType.__Enum.sstcreateindex:
                 lcsqlstatement = new TCreateIndexSqlStatement(vendor);
                 break;
 
-            case ESqlStatementType.sstdropindex:
+            case ESqlStatementType.__Enum.sstdropindex:
                 lcsqlstatement = new TDropIndexSqlStatement(vendor);
                 break;
                 
-            case ESqlStatementType.sstcouchabselist:
+            case ESqlStatementType.__Enum.sstcouchabselist:
                 lcsqlstatement = new TTBuildIndexesStmt(vendor);
                 break;
                 
-            case ESqlStatementType.sstcouchbaseinfer:
+            case ESqlStatementType.__Enum.sstcouchbaseinfer:
                 lcsqlstatement = new TInferKeyspaceStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstcouchbaseupsert:
+            case ESqlStatementType.__Enum.sstcouchbaseupsert:
                 lcsqlstatement = new TUpsertStmt(vendor);
                 break;
-            case ESqlStatementType.sstExplain:
+            case ESqlStatementType.__Enum.sstExplain:
                 lcsqlstatement = new TExplainPlan(vendor);
                 break;
             // use is built as an explain plan object whose type is then set to use.
-            case ESqlStatementType.sstUse:
+            case ESqlStatementType.__Enum.sstUse:
                 lcsqlstatement = new TExplainPlan(vendor);
                 ((TExplainPlan)lcsqlstatement).sqlstatementtype = ESqlStatementType.sstUse;
                 break;
             
-            case ESqlStatementType.sstExecute:
+            case ESqlStatementType.__Enum.sstExecute:
                 TExecuteSqlStatement.crr();
                 lcsqlstatement = new TExecuteSqlStatement(vendor);
                 break;

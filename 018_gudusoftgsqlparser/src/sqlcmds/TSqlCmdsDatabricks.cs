@@ -300,11 +300,11 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
             }
 
-            switch (gnewsqlstatementtype)
+            switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
             {
                 // No registered sequence and no fallback matched, so this token does not open a
                 // statement.
-                case ESqlStatementType.sstunknown:
+                case ESqlStatementType.__Enum.sstunknown:
                     child = null;
                     break;
         
@@ -314,7 +314,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                 // same applies when it follows 341 inside a create-table or create-view statement,
                 // when it follows 339 preceded by 342, or whenever the active statement is an
                 // insert.
-                case ESqlStatementType.sstselect:
+                case ESqlStatementType.__Enum.sstselect:
                 {
                     // 1 means a new statement is started here. Any rule below that sets it to 0
                     // makes the case break with child still null.
@@ -373,14 +373,14 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                     break;
 
-                case ESqlStatementType.sstinsert:
+                case ESqlStatementType.__Enum.sstinsert:
                     child = new TInsertSqlStatement(EDbVendor.dbvdatabricks);
                     // The kind is written back explicitly, so the created object carries the kind
                     // from the lookup rather than any default of its class.
                     child.sqlstatementtype = gnewsqlstatementtype;
                     break;
         
-                case ESqlStatementType.sstdelete:
+                case ESqlStatementType.__Enum.sstdelete:
                 {
                     int documented = 1;
                     // Outside the normal state, a delete directly after code 323 belongs to the
@@ -404,95 +404,95 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                     break;
 
-                case ESqlStatementType.sstaltertable:
+                case ESqlStatementType.__Enum.sstaltertable:
                     child = new TAlterTableStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstDatabricksAlterFunction:
+                case ESqlStatementType.__Enum.sstDatabricksAlterFunction:
                     child = new TAlterFunctionStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstAlterSchema:
+                case ESqlStatementType.__Enum.sstAlterSchema:
                     child = new TAlterSchemaStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstAnalyze:
+                case ESqlStatementType.__Enum.sstAnalyze:
                     child = new TAnalyzeStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstCallStmt:
+                case ESqlStatementType.__Enum.sstCallStmt:
                     child = new TCallStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstCommitTrans:
+                case ESqlStatementType.__Enum.sstCommitTrans:
                     child = new TCommitStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstcreatefunction:
+                case ESqlStatementType.__Enum.sstcreatefunction:
                     child = new TCreateFunctionStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstcreaterole:
+                case ESqlStatementType.__Enum.sstcreaterole:
                     child = new TCreateRoleStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstcreateschema:
+                case ESqlStatementType.__Enum.sstcreateschema:
                     child = new TCreateSchemaSqlStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstHiveCreateTable:
+                case ESqlStatementType.__Enum.sstHiveCreateTable:
                     child = new TCreateTableSqlStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstHiveCreateView:
+                case ESqlStatementType.__Enum.sstHiveCreateView:
                     child = new TCreateViewSqlStatement(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstNotsupported:
+                case ESqlStatementType.__Enum.sstNotsupported:
                     child = new TUnknownSqlStatement(EDbVendor.dbvdatabricks);
                     child.sqlstatementtype = gnewsqlstatementtype;
                     break;
         
-                case ESqlStatementType.sstHiveDropFunction:
+                case ESqlStatementType.__Enum.sstHiveDropFunction:
                     child = new TDropFunctionStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.ssthiveDropRole:
+                case ESqlStatementType.__Enum.ssthiveDropRole:
                     child = new TDropRoleStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstHiveDropSchema:
+                case ESqlStatementType.__Enum.sstHiveDropSchema:
                     child = new TDropSchemaSqlStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstHiveDropTable:
+                case ESqlStatementType.__Enum.sstHiveDropTable:
                     child = new TDropTableSqlStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstHiveDropView:
+                case ESqlStatementType.__Enum.sstHiveDropView:
                     child = new TDropViewSqlStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstExecute:
+                case ESqlStatementType.__Enum.sstExecute:
                     child = new TExecuteSqlStatement(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstExplain:
+                case ESqlStatementType.__Enum.sstExplain:
                     child = new TExplainPlan(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstDatabricksGrantPrivileges:
+                case ESqlStatementType.__Enum.sstDatabricksGrantPrivileges:
                     child = new TGrantStmt(EDbVendor.dbvdatabricks);
                     break;
         
-                case ESqlStatementType.sstPrepareStmt:
+                case ESqlStatementType.__Enum.sstPrepareStmt:
                     child = new TPrepareStmt(EDbVendor.dbvdatabricks);
                     break;
         
                 // Set and reset share one class. Outside the normal state, they start a statement
                 // only when no statement is active, so they cannot split one that is open.
-                case ESqlStatementType.sstsetstmt:
-                case ESqlStatementType.sstResetStmt:
+                case ESqlStatementType.__Enum.sstsetstmt:
+                case ESqlStatementType.__Enum.sstResetStmt:
                 {
                     int documented = 1;
                     if (state != EFindSqlStateType.stnormal)
@@ -509,116 +509,116 @@ namespace gudusoft.gsqlparser.sqlcmds
                 }
                     break;
         
-                case ESqlStatementType.sstDatabricksShowStmt:
+                case ESqlStatementType.__Enum.sstDatabricksShowStmt:
                     child = new TShowStmt(EDbVendor.dbvdatabricks);
                     // Every show form maps to sstDatabricksShowStmt, so the kind stored here is
                     // the same for all of them. Telling the forms apart is left to later parsing.
                     child.sqlstatementtype = gnewsqlstatementtype;
                     break;
         
-                case ESqlStatementType.sstStartTransaction:
+                case ESqlStatementType.__Enum.sstStartTransaction:
                     child = new TStartTransactionStmt(EDbVendor.dbvdatabricks);
                     break;
         
                 // A statement opened by code 326 is built as a select statement.
-                case ESqlStatementType.sstWithCTE:
+                case ESqlStatementType.__Enum.sstWithCTE:
                     child = new TSelectSqlStatement(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksResetSession:
+                case ESqlStatementType.__Enum.sstDatabricksResetSession:
                     // The reset-session statement reuses the class from the presto statement
                     // namespace, tagged with the Databricks vendor.
                     child = new gudusoft.gsqlparser.stmt.presto.TResetSessionStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksCreateExternalLocation:
+                case ESqlStatementType.__Enum.sstDatabricksCreateExternalLocation:
                     child = new TCreateExternalLocationStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstListStmt:
+                case ESqlStatementType.__Enum.sstListStmt:
                     child = new TListStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksRevokePrivileges:
+                case ESqlStatementType.__Enum.sstDatabricksRevokePrivileges:
                     child = new TRevokeStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksAlterCredential:
+                case ESqlStatementType.__Enum.sstDatabricksAlterCredential:
                     child = new TAlterCredentialStmt(EDbVendor.dbvdatabricks);
                     break;
 
                 // All describe variants build the same class, and the specific kind is not stored
                 // on the object here.
-                case ESqlStatementType.sstDatabricksDescribeCatalog:
-                case ESqlStatementType.sstDatabricksDescribeFunction:
-                case ESqlStatementType.sstDatabricksDescribeProvider:
-                case ESqlStatementType.sstDatabricksDescribeQuery:
-                case ESqlStatementType.sstDatabricksDescribeRecipient:
-                case ESqlStatementType.sstDatabricksDescribeSchema:
-                case ESqlStatementType.sstDatabricksDescribeShare:
-                case ESqlStatementType.sstDatabricksDescribeTable:
-                case ESqlStatementType.sstDatabricksDescribeDatabase:
-                case ESqlStatementType.sstDatabricksDescribeExternalLocation:
-                case ESqlStatementType.sstDatabricksDescribeStorageCredential:
-                case ESqlStatementType.sstDatabricksDescribeStmt:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeCatalog:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeFunction:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeProvider:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeQuery:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeRecipient:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeSchema:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeShare:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeTable:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeDatabase:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeExternalLocation:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeStorageCredential:
+                case ESqlStatementType.__Enum.sstDatabricksDescribeStmt:
                     child = new TDescribeStmt(EDbVendor.dbvdatabricks);
                     break;
 
                 // All use variants, including catalog and schema, build the same class.
-                case ESqlStatementType.sstDatabricksUseCatalog:
-                case ESqlStatementType.sstDatabricksUse:
-                case ESqlStatementType.sstUseStmt:
-                case ESqlStatementType.sstDatabricksUseSchema:
+                case ESqlStatementType.__Enum.sstDatabricksUseCatalog:
+                case ESqlStatementType.__Enum.sstDatabricksUse:
+                case ESqlStatementType.__Enum.sstUseStmt:
+                case ESqlStatementType.__Enum.sstDatabricksUseSchema:
                     child = new TUseDatabase(EDbVendor.dbvdatabricks);
                     break;
 
                 // Analyze-table uses the same class as the generic analyze kind.
-                case ESqlStatementType.sstDatabricksAnalyzeTable:
+                case ESqlStatementType.__Enum.sstDatabricksAnalyzeTable:
                     child = new TAnalyzeStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksCreateGroup:
+                case ESqlStatementType.__Enum.sstDatabricksCreateGroup:
                     child = new TCreateGroup(EDbVendor.dbvdatabricks);
                     break;
-                case ESqlStatementType.sstDatabricksAlterGroup:
+                case ESqlStatementType.__Enum.sstDatabricksAlterGroup:
                     child = new TAlterGroup(EDbVendor.dbvdatabricks);
                     break;
-                case ESqlStatementType.sstDatabricksDenyPrivileges:
+                case ESqlStatementType.__Enum.sstDatabricksDenyPrivileges:
                     child = new TDenyStmt(EDbVendor.dbvdatabricks);
                     break;
-                case ESqlStatementType.sstDatabricksDropGroup:
+                case ESqlStatementType.__Enum.sstDatabricksDropGroup:
                     child = new TDropGroup(EDbVendor.dbvdatabricks);
                     break;
                     
-                case ESqlStatementType.sstHiveMSCKRepairTable:
+                case ESqlStatementType.__Enum.sstHiveMSCKRepairTable:
                     child = new TMSCKStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksCreateCatalog:
+                case ESqlStatementType.__Enum.sstDatabricksCreateCatalog:
                     child = new TCreateCatalogStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksConvertToDelta:
+                case ESqlStatementType.__Enum.sstDatabricksConvertToDelta:
                     child = new TConvertToDeltaStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksOptimize:
+                case ESqlStatementType.__Enum.sstDatabricksOptimize:
                     child = new TOptimizeStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksRestoreTable:
+                case ESqlStatementType.__Enum.sstDatabricksRestoreTable:
                     child = new TRestoreTableStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksReorgTable:
+                case ESqlStatementType.__Enum.sstDatabricksReorgTable:
                     child = new TReorgTableStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstDatabricksVacuum:
+                case ESqlStatementType.__Enum.sstDatabricksVacuum:
                     child = new TVacuumStmt(EDbVendor.dbvdatabricks);
                     break;
 
-                case ESqlStatementType.sstMergeSql:
+                case ESqlStatementType.__Enum.sstMergeSql:
                     child = new TMergeSqlStatement(EDbVendor.dbvdatabricks);
                     break;
 

@@ -299,9 +299,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 			// nested inside the statement already being collected.
 			TSourceToken psolidprior = lcSourceTokenList.solidtokenbefore(i);
 
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 
 					lpnewstmt = null;
 					// Token 351 with no registered follow-up words becomes a block. The block
@@ -313,7 +313,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						gnewsqlstatementtype = ((gudusoft.gsqlparser.stmt.TCommonBlock) lpnewstmt).sqlstatementtype;
 					}
 					break;
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 				{
 					// Default is to open a new select. Every rule below can only turn that off,
 					// and only outside the normal state.
@@ -393,12 +393,12 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 					break;
 				} //case sstselect
-				case ESqlStatementType.sstinsert:
+				case ESqlStatementType.__Enum.sstinsert:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TInsertSqlStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 				{
 					// Same pattern as select: a new UPDATE is opened unless the context shows it
 					// is nested.
@@ -446,7 +446,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					break;
 				} //case sstupdate
 
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 				{
 					// A DELETE after 323 is treated as part of the current statement.
 					int ldodefaults = 1;
@@ -463,118 +463,118 @@ namespace gudusoft.gsqlparser.sqlcmds
 						lpnewstmt = new gudusoft.gsqlparser.stmt.TDeleteSqlStatement(this.vendor);
 					break;
 				} //case sstdelete
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TMergeSqlStatement(this.vendor);
 					((gudusoft.gsqlparser.stmt.TMergeSqlStatement) lpnewstmt).sqlstatementtype = gnewsqlstatementtype;
 					break;
 				}
-				case ESqlStatementType.sstdescribe:
+				case ESqlStatementType.__Enum.sstdescribe:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement) lpnewstmt).sqlstatementtype = gnewsqlstatementtype;
 					break;
 				}
-				case ESqlStatementType.sstuncatalog:
+				case ESqlStatementType.__Enum.sstuncatalog:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement) lpnewstmt).sqlstatementtype = gnewsqlstatementtype;
 					break;
 				}
-				case ESqlStatementType.sstcatalog:
+				case ESqlStatementType.__Enum.sstcatalog:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement) lpnewstmt).sqlstatementtype = gnewsqlstatementtype;
 					break;
 				}
-				case ESqlStatementType.sstassoclocators:
+				case ESqlStatementType.__Enum.sstassoclocators:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement) lpnewstmt).sqlstatementtype = gnewsqlstatementtype;
 					break;
 				}
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstcreateindex:
+				case ESqlStatementType.__Enum.sstcreateindex:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(this.vendor);
 					break;
 				}
-                case ESqlStatementType.sstcreatedb:
+                case ESqlStatementType.__Enum.sstcreatedb:
                     {
                         lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement(this.vendor);
                         break;
                     }
-				case ESqlStatementType.sstdroptable:
+				case ESqlStatementType.__Enum.sstdroptable:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstdropview:
+				case ESqlStatementType.__Enum.sstdropview:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstdropindex:
+				case ESqlStatementType.__Enum.sstdropindex:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TAlterTableStatement(this.vendor);
 					break;
 				}
 				
-				case ESqlStatementType.sstaltersession:
+				case ESqlStatementType.__Enum.sstaltersession:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TAlterSessionStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstset:
+				case ESqlStatementType.__Enum.sstset:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TDb2SetVariableStmt(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstdb2setschema:
+				case ESqlStatementType.__Enum.sstdb2setschema:
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TSetDatabaseObjectStmt(this.vendor);
 					break;
-				case ESqlStatementType.sstdb2call:
+				case ESqlStatementType.__Enum.sstdb2call:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TDb2CallStmt(this.vendor);
 
 					break;
 				}
-				case ESqlStatementType.sstdb2declarecursor:
+				case ESqlStatementType.__Enum.sstdb2declarecursor:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TDb2DeclareCursorStatement(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstcreateprocedure:
+				case ESqlStatementType.__Enum.sstcreateprocedure:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateProcedureStmt(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstcreatefunction:
+				case ESqlStatementType.__Enum.sstcreatefunction:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateFunctionStmt(this.vendor);
 					break;
 				}
 				
-				case ESqlStatementType.sstcreatetrigger:
+				case ESqlStatementType.__Enum.sstcreatetrigger:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateTriggerStmt(this.vendor);
 					break;
 				}
-				case ESqlStatementType.sstdb2return:
+				case ESqlStatementType.__Enum.sstdb2return:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TDb2ReturnStmt(this.vendor);
 					break;
@@ -583,56 +583,56 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 				// These four types share one statement class and differ only by the type recorded
 				// on it.
-				case ESqlStatementType.sstdb2refreshtable:
-				case ESqlStatementType.sstdb2connect:
-				case ESqlStatementType.sstdb2terminate:
-				case ESqlStatementType.sstdb2execute:
+				case ESqlStatementType.__Enum.sstdb2refreshtable:
+				case ESqlStatementType.__Enum.sstdb2connect:
+				case ESqlStatementType.__Enum.sstdb2terminate:
+				case ESqlStatementType.__Enum.sstdb2execute:
 					lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TDb2DummyStmt(this.vendor);
 					break;
 
-				case ESqlStatementType.sstcreatealias: // CREATE ALIAS
+				case ESqlStatementType.__Enum.sstcreatealias: // CREATE ALIAS
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateAliasStmt(this.vendor);
 					break;
 				}
 				
-				case ESqlStatementType.sst_audit_policy: // CREATE AUDIT POLICY
+				case ESqlStatementType.__Enum.sst_audit_policy: // CREATE AUDIT POLICY
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateAuditPolicyStmt(this.vendor);
 					break;
 				}
 				
-				case ESqlStatementType.sstcommentonsql:
+				case ESqlStatementType.__Enum.sstcommentonsql:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCommentOnSqlStmt(this.vendor);
 					break;
 				}
-                case ESqlStatementType.sstcreatevariable:
+                case ESqlStatementType.__Enum.sstcreatevariable:
                     {
                         lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TCreateVariableStmt(this.vendor);
                         break;
                     }
-				case ESqlStatementType.sstcreaterole:
+				case ESqlStatementType.__Enum.sstcreaterole:
                     {
                         lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateRoleStmt(this.vendor);
 						break;
                     }
-				case	ESqlStatementType.sstcreateTablespace:
+				case	ESqlStatementType.__Enum.sstcreateTablespace:
 				{
 					lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateTablespaceStmt(this.vendor);
 					break;
 				}
-                case ESqlStatementType.sstdb2runstats:
+                case ESqlStatementType.__Enum.sstdb2runstats:
                     {
                         lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TRunStats(this.vendor);
                         break;
                     }
-                case ESqlStatementType.sstdb2truncate:
+                case ESqlStatementType.__Enum.sstdb2truncate:
                     {
                         lpnewstmt = new gudusoft.gsqlparser.stmt.TTruncateStatement(this.vendor);
                         break;
                 }
-				case ESqlStatementType.sstcreatesynonym:
+				case ESqlStatementType.__Enum.sstcreatesynonym:
 					{
 						lpnewstmt = new gudusoft.gsqlparser.stmt.TCreateSynonymStmt(vendor);
 						break;

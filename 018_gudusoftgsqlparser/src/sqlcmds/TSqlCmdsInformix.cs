@@ -283,13 +283,13 @@ namespace gudusoft.gsqlparser.sqlcmds
 				// prevToken is taken once here; the update and delete branches fetch it again from
 				// the same position, so they see the same token.
 				TSourceToken prevToken = container.solidtokenbefore(posinlist);
-				switch (this.gnewsqlstatementtype)
+				switch ((ESqlStatementType.__Enum)this.gnewsqlstatementtype.ordinal())
 				{
 					// No registered command matched. Outside fme state this yields null. In fme
 					// state only codes 270, 315, 351, 477, 478 and 479 open a block or routine,
 					// and each copies the new object's own statement type back into
 					// gnewsqlstatementtype.
-					case ESqlStatementType.sstinvalid:
+					case ESqlStatementType.__Enum.sstinvalid:
 					{
 						ret = null;
 						if (pstate != EFindSqlStateType.fme)
@@ -345,7 +345,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 					// A select keyword outside fme state is taken as a new statement only when
 					// nothing before it marks it as part of the current statement.
-					case ESqlStatementType.sstselect:
+					case ESqlStatementType.__Enum.sstselect:
 					{
 						int isSelect = 1;
 						if (pstate != EFindSqlStateType.fme)
@@ -434,7 +434,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TSelectSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinsert:
+					case ESqlStatementType.__Enum.sstinsert:
 					{
 						int isInsert = 1;
 						// Inside a fuy statement, an insert preceded by code 348 belongs to that
@@ -459,7 +459,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TInsertSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstupdate:
+					case ESqlStatementType.__Enum.sstupdate:
 					{
 						int isUpdate = 1;
 						// Update outside fme state is suppressed after codes 323 or 306, or after
@@ -510,7 +510,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						((TUpdateSqlStatement)ret).dummytag = 1;
 						break;
 					}
-					case ESqlStatementType.sstdelete:
+					case ESqlStatementType.__Enum.sstdelete:
 					{
 						int isDelete = 1;
 						// Delete follows the update rules except that only code 323 blocks it, and
@@ -543,7 +543,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						ret = new TDeleteSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstmerge:
+					case ESqlStatementType.__Enum.sstmerge:
 					{
 						// Merge, truncate and the unknown statement types copy
 						// gnewsqlstatementtype onto the new object so the exact registered type is
@@ -552,146 +552,146 @@ namespace gudusoft.gsqlparser.sqlcmds
 						((TMergeSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.sstinformixCommit:
+					case ESqlStatementType.__Enum.sstinformixCommit:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.sstinformixSavepoint:
+					case ESqlStatementType.__Enum.sstinformixSavepoint:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.sstinformixRevoke:
+					case ESqlStatementType.__Enum.sstinformixRevoke:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.sstinformixGrant:
+					case ESqlStatementType.__Enum.sstinformixGrant:
 					{
 						ret = new TUnknownSqlStatement(this.vendor);
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.sstTruncate:
+					case ESqlStatementType.__Enum.sstTruncate:
 					{
 						ret = new TTruncateStatement(this.vendor);
 						((TTruncateStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
 					// fuf and hnx (the temp table form) share the create table class.
-					case ESqlStatementType.sstcreatetable:
-					case ESqlStatementType.sstinformixCreateTempTable:
+					case ESqlStatementType.__Enum.sstcreatetable:
+					case ESqlStatementType.__Enum.sstinformixCreateTempTable:
 					{
 						ret = new TCreateTableSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixCreateView:
+					case ESqlStatementType.__Enum.sstinformixCreateView:
 					{
 						ret = new TCreateViewSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixCreateIndex:
+					case ESqlStatementType.__Enum.sstinformixCreateIndex:
 					{
 						ret = new TCreateIndexSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixCreateDatabase:
+					case ESqlStatementType.__Enum.sstinformixCreateDatabase:
 					{
 						ret = new TCreateDatabaseSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixDropTable:
+					case ESqlStatementType.__Enum.sstinformixDropTable:
 					{
 						ret = new TDropTableSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixDropView:
+					case ESqlStatementType.__Enum.sstinformixDropView:
 					{
 						ret = new TDropViewSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixDropIndex:
+					case ESqlStatementType.__Enum.sstinformixDropIndex:
 					{
 						ret = new TDropIndexSqlStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixDropRowType:
+					case ESqlStatementType.__Enum.sstinformixDropRowType:
 					{
 						ret = new stmt.informix.TInformixDropRowTypeStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixDropSequence:
+					case ESqlStatementType.__Enum.sstinformixDropSequence:
 					{
 						ret = new TDropSequenceStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixDropSynonym:
+					case ESqlStatementType.__Enum.sstinformixDropSynonym:
 					{
 						ret = new TDropSynonymStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixAlterTable:
+					case ESqlStatementType.__Enum.sstinformixAlterTable:
 					{
 						ret = new TAlterTableStatement(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixCreateProcedure:
+					case ESqlStatementType.__Enum.sstinformixCreateProcedure:
 					{
 						ret = new stmt.informix.TInformixCreateProcedure(this.vendor);
 						((stmt.informix.TInformixCreateProcedure)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.sstinformixCreateFunction:
+					case ESqlStatementType.__Enum.sstinformixCreateFunction:
 					{
 						ret = new stmt.informix.TInformixCreateFunction(this.vendor);
 						((stmt.informix.TInformixCreateFunction)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.hwu:
+					case ESqlStatementType.__Enum.hwu:
 					{
 						ret = new TCreateTriggerStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixExecuteImmediate:
+					case ESqlStatementType.__Enum.sstinformixExecuteImmediate:
 					{
 						ret = new stmt.informix.TInformixExecuteImmediate(this.vendor);
 						break;
 					}
 					// hnv and hmr share the create sequence class.
-					case ESqlStatementType.sstinformixCreateSequence:
-					case ESqlStatementType.sstinformixAlterSequence:
+					case ESqlStatementType.__Enum.sstinformixCreateSequence:
+					case ESqlStatementType.__Enum.sstinformixAlterSequence:
 					{
 						ret = new TCreateSequenceStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixCreateSynonym:
+					case ESqlStatementType.__Enum.sstinformixCreateSynonym:
 					{
 						ret = new TCreateSynonymStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixExecuteFunction:
+					case ESqlStatementType.__Enum.sstinformixExecuteFunction:
 					{
 						ret = new stmt.informix.TInformixExecuteFunction(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixExecuteProcedure:
+					case ESqlStatementType.__Enum.sstinformixExecuteProcedure:
 					{
 						ret = new stmt.informix.TInformixExecuteProcedure(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixCreateRowType:
+					case ESqlStatementType.__Enum.sstinformixCreateRowType:
 					{
 						ret = new stmt.informix.TInformixCreateRowTypeStmt(this.vendor);
 						break;
 					}
 					// hqc and hpu start a statement only in fme state; elsewhere they yield null,
 					// so they are never split out of an enclosing statement.
-					case ESqlStatementType.sstinformixPut:
-					case ESqlStatementType.sstinformixInfo:
+					case ESqlStatementType.__Enum.sstinformixPut:
+					case ESqlStatementType.__Enum.sstinformixInfo:
 					{
 						ret = null;
 						if (pstate != EFindSqlStateType.fme)
@@ -702,27 +702,27 @@ namespace gudusoft.gsqlparser.sqlcmds
 						((TUnknownSqlStatement)ret).sqlstatementtype = this.gnewsqlstatementtype;
 						break;
 					}
-					case ESqlStatementType.sstinformixAlterIndex:
+					case ESqlStatementType.__Enum.sstinformixAlterIndex:
 					{
 						ret = new TAlterIndexStmt(this.vendor);
 						break;
 					}
 					// Renames of column, table, sequence and index share one class; other rename
 					// forms fall to the default branch.
-					case ESqlStatementType.sstinformixRenameColumn:
-					case ESqlStatementType.sstinformixRenameTable:
-					case ESqlStatementType.sstinformixRenameSequence:
-					case ESqlStatementType.sstinformixRenameIndex:
+					case ESqlStatementType.__Enum.sstinformixRenameColumn:
+					case ESqlStatementType.__Enum.sstinformixRenameTable:
+					case ESqlStatementType.__Enum.sstinformixRenameSequence:
+					case ESqlStatementType.__Enum.sstinformixRenameIndex:
 					{
 						ret = new TRenameStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.hxg:
+					case ESqlStatementType.__Enum.hxg:
 					{
 						ret = new TDropDatabaseStmt(this.vendor);
 						break;
 					}
-					case ESqlStatementType.sstinformixRollbackWork:
+					case ESqlStatementType.__Enum.sstinformixRollbackWork:
 					{
 						ret = new stmt.mssql.TMssqlRollback(this.vendor);
 						break;

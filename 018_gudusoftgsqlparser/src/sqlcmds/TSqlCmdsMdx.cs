@@ -146,10 +146,10 @@ namespace gudusoft.gsqlparser.sqlcmds {
             TSourceToken st1;
             // st1 is computed but not read by any branch below.
             st1 = list.solidtokenbefore(pos);
-            switch (gnewsqlstatementtype) {
+            switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal()) {
             // Outside state fme an unlisted keyword gives null, meaning no new statement; inside
             // it, the token opens a TMdxExpression.
-            case ESqlStatementType.sstinvalid:
+            case ESqlStatementType.__Enum.sstinvalid:
                 {
                     stmt = null;
                     if (state == EFindSqlStateType.fme) {
@@ -157,7 +157,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
                     }
                     break;
                 }
-            case ESqlStatementType.guv:
+            case ESqlStatementType.__Enum.guv:
                 {
                     bool driver = true;
                     // When the current statement is an fub that carries isctequery, a select
@@ -171,122 +171,122 @@ namespace gudusoft.gsqlparser.sqlcmds {
                     }
                     break;
                 }
-            case ESqlStatementType.guw:
+            case ESqlStatementType.__Enum.guw:
                 {
                     stmt = new TMdxUpdate(vendor);
                     break;
                 }
-            case ESqlStatementType.gvb:
+            case ESqlStatementType.__Enum.gvb:
                 {
                     stmt = new TMdxAlterCube(vendor);
                     break;
                 }
-            case ESqlStatementType.gvr:
+            case ESqlStatementType.__Enum.gvr:
                 {
                     stmt = new TMdxCalculate(vendor);
                     break;
                 }
-            case ESqlStatementType.guy:
+            case ESqlStatementType.__Enum.guy:
                 {
                     stmt = new TMdxCall(vendor);
                     break;
                 }
-            case ESqlStatementType.gvs:
+            case ESqlStatementType.__Enum.gvs:
                 {
                     stmt = new TMdxCase(vendor);
                     break;
                 }
-            case ESqlStatementType.guz:
+            case ESqlStatementType.__Enum.guz:
                 {
                     stmt = new TMdxClearCalculations(vendor);
                     break;
                 }
-            case ESqlStatementType.gvc:
+            case ESqlStatementType.__Enum.gvc:
                 {
                     stmt = new TMdxCreateAction(vendor);
                     break;
                 }
-            case ESqlStatementType.gvg:
+            case ESqlStatementType.__Enum.gvg:
                 {
                     stmt = new TMdxCreateMember(vendor);
                     break;
                 }
-            case ESqlStatementType.gvd:
+            case ESqlStatementType.__Enum.gvd:
                 {
                     stmt = new TMdxCreateCellCalculation(vendor);
                     break;
                 }
-            case ESqlStatementType.gvf:
+            case ESqlStatementType.__Enum.gvf:
                 {
                     stmt = new TMdxCreateGlobalCube(vendor);
                     break;
                 }
-            case ESqlStatementType.gvi:
+            case ESqlStatementType.__Enum.gvi:
                 {
                     stmt = new TMdxCreateSet(vendor);
                     break;
                 }
-            case ESqlStatementType.gvh:
+            case ESqlStatementType.__Enum.gvh:
                 {
                     stmt = new TMdxCreateSessionCube(vendor);
                     break;
                 }
-            case ESqlStatementType.gvj:
+            case ESqlStatementType.__Enum.gvj:
                 {
                     stmt = new TMdxCreateSubCube(vendor);
                     break;
                 }
-            case ESqlStatementType.gva:
+            case ESqlStatementType.__Enum.gva:
                 {
                     stmt = new TMdxDrillthrough(vendor);
                     break;
                 }
-            case ESqlStatementType.gvk:
+            case ESqlStatementType.__Enum.gvk:
                 {
                     stmt = new TMdxDropAction(vendor);
                     break;
                 }
-            case ESqlStatementType.gvn:
+            case ESqlStatementType.__Enum.gvn:
                 {
                     stmt = new TMdxDropMember(vendor);
                     break;
                 }
-            case ESqlStatementType.gvl:
+            case ESqlStatementType.__Enum.gvl:
                 {
                     stmt = new TMdxDropCellCalculation(vendor);
                     break;
                 }
-            case ESqlStatementType.gvo:
+            case ESqlStatementType.__Enum.gvo:
                 {
                     stmt = new TMdxDropSet(vendor);
                     break;
                 }
-            case ESqlStatementType.gvp:
+            case ESqlStatementType.__Enum.gvp:
                 {
                     stmt = new TMdxDropSubcube(vendor);
                     break;
                 }
-            case ESqlStatementType.gvu:
+            case ESqlStatementType.__Enum.gvu:
                 {
                     stmt = new TMdxFreeze(vendor);
                     break;
                 }
-            case ESqlStatementType.gvv:
+            case ESqlStatementType.__Enum.gvv:
                 {
                     stmt = new TMdxIf(vendor);
                     break;
                 }
-            case ESqlStatementType.gvq:
+            case ESqlStatementType.__Enum.gvq:
                 {
                     stmt = new TMdxRefreshCube(vendor);
                     break;
                 }
-            case ESqlStatementType.gvw:
+            case ESqlStatementType.__Enum.gvw:
                 {
                     stmt = new TMdxScope(vendor);
                     break;
                 }
-            case ESqlStatementType.gvy:
+            case ESqlStatementType.__Enum.gvy:
                 {
                     stmt = new TMdxCreateMeasure(vendor);
                     break;
@@ -294,7 +294,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
             // Listed types without a dedicated class, and gvt (token 523), become a
             // TUnknownSqlStatement that keeps the looked-up type, so callers can still tell them
             // apart.
-            case ESqlStatementType.gvt:
+            case ESqlStatementType.__Enum.gvt:
             default:
                 {
                     stmt = new TUnknownSqlStatement(vendor);

@@ -486,11 +486,11 @@ public class TSqlCmdsMssql : AbstractSqlCmds
         // keyword from a new statement. It is null when the candidate is the first solid token.
         TSourceToken dummy_token = slist.solidtokenbefore(i1);
 
-        switch (gnewsqlstatementtype) {
+        switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal()) {
 
             // A token with no registered keyword sequence only starts a statement when it is a
             // label.
-            case ESqlStatementType.sstunknown:
+            case ESqlStatementType.__Enum.sstunknown:
                 if (token.tokencode == tokenLabel) {
                     sqlstatement_result = new TMssqlLabel(vendor);
                 } else {
@@ -498,7 +498,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 }
 
                 break;
-            case ESqlStatementType.sstselect:
+            case ESqlStatementType.__Enum.sstselect:
                 // dummyflag works as a veto: 1 means create the statement, 0 means the keyword
                 // belongs to the enclosing statement and null is returned. This pattern repeats in
                 // most cases below.
@@ -572,7 +572,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 if (dummyflag == 0) break;
                 sqlstatement_result = new TSelectSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstinsert:
+            case ESqlStatementType.__Enum.sstinsert:
 
                 dummyflag = 1;
                 // INSERT is a clause rather than a new statement after THEN inside MERGE, after
@@ -662,7 +662,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 }
 
                 break;
-            case ESqlStatementType.sstupdate:
+            case ESqlStatementType.__Enum.sstupdate:
 
                 dummyflag = 1;
                 // UPDATE is not a statement after ON, which covers ON UPDATE referential actions,
@@ -718,7 +718,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TUpdateSqlStatement(vendor);
                 ((TUpdateSqlStatement) sqlstatement_result).dummytag = 1;
                 break;
-            case ESqlStatementType.sstdelete:
+            case ESqlStatementType.__Enum.sstdelete:
 
                 dummyflag = 1;
                 if (state != EFindSqlStateType.stnormal) {
@@ -764,7 +764,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 if (dummyflag == 0) break;
                 sqlstatement_result = new TDeleteSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstcreatetable:
+            case ESqlStatementType.__Enum.sstcreatetable:
 
                 dummyflag = 1;
                 // Inside CREATE SCHEMA, CREATE TABLE and CREATE VIEW are schema elements, so no
@@ -777,7 +777,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 if (dummyflag == 0) break;
                 sqlstatement_result = new TCreateTableSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstcreateview:
+            case ESqlStatementType.__Enum.sstcreateview:
 
                 dummyflag = 1;
                 if (state != EFindSqlStateType.stnormal)
@@ -789,17 +789,17 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TCreateViewSqlStatement(vendor);
                 break;
 
-            case ESqlStatementType.sstcreatesequence:
+            case ESqlStatementType.__Enum.sstcreatesequence:
                 sqlstatement_result = new TCreateSequenceStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstaltertable:
+            case ESqlStatementType.__Enum.sstaltertable:
                 sqlstatement_result = new TAlterTableStatement(vendor);
                 break;
-            case ESqlStatementType.sstmssqlfetch:
+            case ESqlStatementType.__Enum.sstmssqlfetch:
                 sqlstatement_result = new TMssqlFetch(vendor);
                 break;
-            case ESqlStatementType.sstmssqlif:
+            case ESqlStatementType.__Enum.sstmssqlif:
             {
                 int ifflag = 1;
                 // Filters out the IF in IF EXISTS clauses of DROP and ALTER statements. For DROP
@@ -840,39 +840,39 @@ public class TSqlCmdsMssql : AbstractSqlCmds
             }
 
             // WHILE shares the IF/ELSE statement class and is never vetoed.
-            case ESqlStatementType.sstmssqlwhile:
+            case ESqlStatementType.__Enum.sstmssqlwhile:
                 sqlstatement_result = new TMssqlIfElse(vendor);
                 ((TMssqlIfElse) sqlstatement_result).dummytag = 1;
                 break;
-            case ESqlStatementType.sstmssqlcreateprocedure:
-            case ESqlStatementType.sstmssqlalterprocedure:
+            case ESqlStatementType.__Enum.sstmssqlcreateprocedure:
+            case ESqlStatementType.__Enum.sstmssqlalterprocedure:
                 sqlstatement_result = new TMssqlCreateProcedure(vendor);
                 break;
-            case ESqlStatementType.sstmssqlcreatefunction:
-            case ESqlStatementType.sstmssqlalterfunction:
+            case ESqlStatementType.__Enum.sstmssqlcreatefunction:
+            case ESqlStatementType.__Enum.sstmssqlalterfunction:
                 sqlstatement_result = new TMssqlCreateFunction(vendor);
                 break;
-            case ESqlStatementType.sstcreatetrigger:
-            case ESqlStatementType.sstmssqlaltertrigger:
+            case ESqlStatementType.__Enum.sstcreatetrigger:
+            case ESqlStatementType.__Enum.sstmssqlaltertrigger:
                 sqlstatement_result = new TCreateTriggerStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqlreturn:
+            case ESqlStatementType.__Enum.sstmssqlreturn:
                 sqlstatement_result = new TMssqlReturn(vendor);
                 break;
-            case ESqlStatementType.sstmssqlprint:
+            case ESqlStatementType.__Enum.sstmssqlprint:
                 // PRINT is only created for SQL Server; for Informix or any other vendor set
                 // through setVendor, it gives null.
                 if ((vendor == EDbVendor.dbvinformix)) break;
                 if ((vendor != EDbVendor.dbvmssql)) break;
                 sqlstatement_result = new TMssqlPrint(vendor);
                 break;
-            case ESqlStatementType.sstmssqluse:
+            case ESqlStatementType.__Enum.sstmssqluse:
                 sqlstatement_result = new TUseDatabase(vendor);
                 break;
-            case ESqlStatementType.sstmssqlgo:
+            case ESqlStatementType.__Enum.sstmssqlgo:
                 sqlstatement_result = new TMssqlGo(vendor);
                 break;
-            case ESqlStatementType.sstmssqlrevert:
+            case ESqlStatementType.__Enum.sstmssqlrevert:
 
                 dummyflag = 1;
                 // WITH NO REVERT inside EXECUTE AS is not a REVERT statement. The check compares
@@ -886,7 +886,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 if (dummyflag == 0) break;
                 sqlstatement_result = new TMssqlRevert(vendor);
                 break;
-            case ESqlStatementType.sstGrant:
+            case ESqlStatementType.__Enum.sstGrant:
                 dummyflag = 1;
                 if ((state != EFindSqlStateType.stnormal)) {
                     // WITH GRANT OPTION inside a GRANT or REVOKE does not start a new GRANT.
@@ -925,7 +925,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 }
 
                 break;
-            case ESqlStatementType.sstRevoke:
+            case ESqlStatementType.__Enum.sstRevoke:
                 dummyflag = 1;
                 if ((state != EFindSqlStateType.stnormal) && dummyflag != 0) {
                     if (TBaseType.assigned(parent) && parent.sqlstatementtype == ESqlStatementType.sstcreateschema) {
@@ -957,7 +957,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 }
 
                 break;
-            case ESqlStatementType.sstmssqldeny:
+            case ESqlStatementType.__Enum.sstmssqldeny:
 
                 dummyflag = 1;
                 if ((state != EFindSqlStateType.stnormal) && dummyflag != 0) {
@@ -988,121 +988,121 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 }
 
                 break;
-            case ESqlStatementType.sstmssqldeclare:
+            case ESqlStatementType.__Enum.sstmssqldeclare:
                 sqlstatement_result = new TMssqlDeclare(vendor);
                 break;
-            case ESqlStatementType.sstmssqlcontinue:
+            case ESqlStatementType.__Enum.sstmssqlcontinue:
                 sqlstatement_result = new TMssqlContinue(vendor);
                 break;
-            case ESqlStatementType.sstmssqlbreak:
+            case ESqlStatementType.__Enum.sstmssqlbreak:
                 sqlstatement_result = new TBreakStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqlopen:
+            case ESqlStatementType.__Enum.sstmssqlopen:
                 sqlstatement_result = new TMssqlOpen(vendor);
                 break;
-            case ESqlStatementType.sstmssqlclose:
+            case ESqlStatementType.__Enum.sstmssqlclose:
                 sqlstatement_result = new TMssqlClose(vendor);
                 break;
-            case ESqlStatementType.sstmssqlbulkinsert:
+            case ESqlStatementType.__Enum.sstmssqlbulkinsert:
                 sqlstatement_result = new TMssqlBulkInsert(vendor);
                 break;
-            case ESqlStatementType.sstmssqldeallocate:
+            case ESqlStatementType.__Enum.sstmssqldeallocate:
                 sqlstatement_result = new TMssqlDeallocate(vendor);
                 break;
-            case ESqlStatementType.sstmssqlraiserror:
+            case ESqlStatementType.__Enum.sstmssqlraiserror:
                 sqlstatement_result = new TMssqlRaiserror(vendor);
                 break;
-            case ESqlStatementType.sstmssqlgoto:
+            case ESqlStatementType.__Enum.sstmssqlgoto:
                 sqlstatement_result = new TMssqlGoTo(vendor);
                 break;
-            case ESqlStatementType.sstmssqldropview:
+            case ESqlStatementType.__Enum.sstmssqldropview:
                 sqlstatement_result = new TDropViewSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstmssqldroptable:
+            case ESqlStatementType.__Enum.sstmssqldroptable:
                 sqlstatement_result = new TDropTableSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstmssqldropindex:
+            case ESqlStatementType.__Enum.sstmssqldropindex:
                 sqlstatement_result = new TDropIndexSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstmssqldroppartitionscheme:
+            case ESqlStatementType.__Enum.sstmssqldroppartitionscheme:
                 sqlstatement_result = new TDropPartitionSchemeStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqldropaggregate:
-            case ESqlStatementType.sstmssqldropapplicationrole:
-            case ESqlStatementType.sstmssqldropassembly:
-            case ESqlStatementType.sstmssqldropasymmetrickey:
-            case ESqlStatementType.sstmssqldropcertificate:
-            case ESqlStatementType.sstmssqldropcontract:
-            case ESqlStatementType.sstmssqldropcredential:
-            case ESqlStatementType.sstmssqldropdefault:
-            case ESqlStatementType.sstmssqldropendpoint:
-            case ESqlStatementType.sstmssqldropeventnotification:
-            case ESqlStatementType.sstmssqldropfulltextcatalog:
-            case ESqlStatementType.sstmssqldropfulltextindex:
-            case ESqlStatementType.sstmssqldroplogin:
-            case ESqlStatementType.sstmssqldropmasterkey:
-            case ESqlStatementType.sstmssqldropmessagetype:
-            case ESqlStatementType.sstmssqldroppartitionfunction:
-            case ESqlStatementType.sstmssqldropqueue:
-            case ESqlStatementType.sstmssqldropremoteservicebinding:
-            case ESqlStatementType.sstmssqldroprole:
-            case ESqlStatementType.sstmssqldroproute:
-            case ESqlStatementType.sstmssqldroprule:
-            case ESqlStatementType.sstmssqldropservice:
-            case ESqlStatementType.sstmssqldropsignature:
-            case ESqlStatementType.sstmssqldropstatistics:
-            case ESqlStatementType.sstmssqldropsymmetrickey:
-            case ESqlStatementType.sstmssqldroptrigger:
-            case ESqlStatementType.sstmssqldroptype:
-            case ESqlStatementType.sstmssqldropuser:
-            case ESqlStatementType.sstmssqldropxmlschemacollection:
-            case ESqlStatementType.sstmssqldropeventsession:
+            case ESqlStatementType.__Enum.sstmssqldropaggregate:
+            case ESqlStatementType.__Enum.sstmssqldropapplicationrole:
+            case ESqlStatementType.__Enum.sstmssqldropassembly:
+            case ESqlStatementType.__Enum.sstmssqldropasymmetrickey:
+            case ESqlStatementType.__Enum.sstmssqldropcertificate:
+            case ESqlStatementType.__Enum.sstmssqldropcontract:
+            case ESqlStatementType.__Enum.sstmssqldropcredential:
+            case ESqlStatementType.__Enum.sstmssqldropdefault:
+            case ESqlStatementType.__Enum.sstmssqldropendpoint:
+            case ESqlStatementType.__Enum.sstmssqldropeventnotification:
+            case ESqlStatementType.__Enum.sstmssqldropfulltextcatalog:
+            case ESqlStatementType.__Enum.sstmssqldropfulltextindex:
+            case ESqlStatementType.__Enum.sstmssqldroplogin:
+            case ESqlStatementType.__Enum.sstmssqldropmasterkey:
+            case ESqlStatementType.__Enum.sstmssqldropmessagetype:
+            case ESqlStatementType.__Enum.sstmssqldroppartitionfunction:
+            case ESqlStatementType.__Enum.sstmssqldropqueue:
+            case ESqlStatementType.__Enum.sstmssqldropremoteservicebinding:
+            case ESqlStatementType.__Enum.sstmssqldroprole:
+            case ESqlStatementType.__Enum.sstmssqldroproute:
+            case ESqlStatementType.__Enum.sstmssqldroprule:
+            case ESqlStatementType.__Enum.sstmssqldropservice:
+            case ESqlStatementType.__Enum.sstmssqldropsignature:
+            case ESqlStatementType.__Enum.sstmssqldropstatistics:
+            case ESqlStatementType.__Enum.sstmssqldropsymmetrickey:
+            case ESqlStatementType.__Enum.sstmssqldroptrigger:
+            case ESqlStatementType.__Enum.sstmssqldroptype:
+            case ESqlStatementType.__Enum.sstmssqldropuser:
+            case ESqlStatementType.__Enum.sstmssqldropxmlschemacollection:
+            case ESqlStatementType.__Enum.sstmssqldropeventsession:
                 // These drop kinds share one class. The created object's statement type is
                 // overwritten so each keeps its own type. The vendor is fixed to SQL Server here
                 // rather than taken from the vendor field.
                 sqlstatement_result = new TMssqlDropDbObject(EDbVendor.dbvmssql);
                 ((TMssqlDropDbObject) sqlstatement_result).sqlstatementtype = gnewsqlstatementtype;
                 break;
-            case ESqlStatementType.sstmssqldropsynonym:
+            case ESqlStatementType.__Enum.sstmssqldropsynonym:
                 sqlstatement_result = new TDropSynonymStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqldropprocedure:
+            case ESqlStatementType.__Enum.sstmssqldropprocedure:
                 sqlstatement_result = new TDropProcedureStmt(EDbVendor.dbvmssql);
                 break;
-            case ESqlStatementType.sstmssqldropdatabase:
+            case ESqlStatementType.__Enum.sstmssqldropdatabase:
                 sqlstatement_result = new TDropDatabaseStmt(EDbVendor.dbvmssql);
                 break;
-            case ESqlStatementType.sstmssqldropschema:
+            case ESqlStatementType.__Enum.sstmssqldropschema:
                 sqlstatement_result = new TDropSchemaSqlStatement(EDbVendor.dbvmssql);
                 break;
-            case ESqlStatementType.sstmssqltruncatetable:
+            case ESqlStatementType.__Enum.sstmssqltruncatetable:
                 sqlstatement_result = new TTruncateStatement(vendor);
                 break;
-            case ESqlStatementType.sstmssqlbegintran:
+            case ESqlStatementType.__Enum.sstmssqlbegintran:
                 sqlstatement_result = new TBeginTran(vendor);
                 break;
-            case ESqlStatementType.sstmssqlsavetran:
+            case ESqlStatementType.__Enum.sstmssqlsavetran:
                 // SAVE TRAN is created only when the vendor is SQL Server.
                 if ((vendor == EDbVendor.dbvinformix)) break;
                 if ((vendor != EDbVendor.dbvmssql)) break;
                 sqlstatement_result = new TMssqlSaveTran(vendor);
                 break;
-            case ESqlStatementType.sstmssqlcommit:
+            case ESqlStatementType.__Enum.sstmssqlcommit:
                 sqlstatement_result = new TMssqlCommit(vendor);
                 break;
-            case ESqlStatementType.sstmssqlrollback:
+            case ESqlStatementType.__Enum.sstmssqlrollback:
                 sqlstatement_result = new TMssqlRollback(vendor);
                 break;
             // These kinds have no dedicated class; they are kept as dummy statements carrying
             // their specific type.
-            case ESqlStatementType.sstmssqlreadtext:
-            case ESqlStatementType.sstmssqldbcc:
-            case ESqlStatementType.sstmssqldummystmt:
-            case ESqlStatementType.sstmssqlstatisticsprofile:
+            case ESqlStatementType.__Enum.sstmssqlreadtext:
+            case ESqlStatementType.__Enum.sstmssqldbcc:
+            case ESqlStatementType.__Enum.sstmssqldummystmt:
+            case ESqlStatementType.__Enum.sstmssqlstatisticsprofile:
                 sqlstatement_result = new TMssqlDummyStmt(vendor);
                 ((TMssqlDummyStmt) sqlstatement_result).sqlstatementtype = gnewsqlstatementtype;
                 break;
-            case ESqlStatementType.sstmssqlreceive:
+            case ESqlStatementType.__Enum.sstmssqlreceive:
 
                 dummyflag = 1;
                 // Inside a SELECT, RECEIVE is not split out as its own statement.
@@ -1115,13 +1115,13 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TMssqlDummyStmt(vendor);
                 ((TMssqlDummyStmt) sqlstatement_result).sqlstatementtype = gnewsqlstatementtype;
                 break;
-            case ESqlStatementType.sstcreateindex:
+            case ESqlStatementType.__Enum.sstcreateindex:
                 sqlstatement_result = new TCreateIndexSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstmssqlwaitfor:
+            case ESqlStatementType.__Enum.sstmssqlwaitfor:
                 sqlstatement_result = new TMssqlWaitFor(vendor);
                 break;
-            case ESqlStatementType.sstmerge:
+            case ESqlStatementType.__Enum.sstmerge:
 
                 dummyflag = 1;
                 // MERGE used as a join hint (INNER MERGE JOIN) is not a statement. Inside a SELECT
@@ -1150,12 +1150,12 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TMergeSqlStatement(vendor);
                 ((TMergeSqlStatement) sqlstatement_result).sqlstatementtype = gnewsqlstatementtype;
                 break;
-            case ESqlStatementType.sstmssqlbegintry:
-            case ESqlStatementType.sstmssqlbegincatch:
+            case ESqlStatementType.__Enum.sstmssqlbegintry:
+            case ESqlStatementType.__Enum.sstmssqlbegincatch:
                 sqlstatement_result = new TMssqlBlock(vendor);
                 ((TMssqlBlock) sqlstatement_result).sqlstatementtype = gnewsqlstatementtype;
                 break;
-            case ESqlStatementType.sstmssqlexec:
+            case ESqlStatementType.__Enum.sstmssqlexec:
 
                 // EXEC right after an INSERT whose dummytag is still 1 is the INSERT ... EXEC
                 // source. It is absorbed and the tag is cleared, so a later EXEC splits normally.
@@ -1207,7 +1207,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 if (dummyflag == 0) break;
                 sqlstatement_result = new TMssqlExecute(vendor);
                 break;
-            case ESqlStatementType.sstmssqlexecuteas:
+            case ESqlStatementType.__Enum.sstmssqlexecuteas:
 
                 dummyflag = 1;
                 // The same WITH or comma rule applies when the sequence is registered as EXECUTE
@@ -1234,7 +1234,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TMssqlExecuteAs(vendor);
                 ((TMssqlExecuteAs) sqlstatement_result).sqlstatementtype = gnewsqlstatementtype;
                 break;
-            case ESqlStatementType.sstmssqlset: {
+            case ESqlStatementType.__Enum.sstmssqlset: {
                 dummyflag = 1;
                 if (state != EFindSqlStateType.stnormal) {
                     TSourceToken t;
@@ -1296,26 +1296,26 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TMssqlSet(vendor);
                 break;
             }
-            case ESqlStatementType.sstmssqlsetrowcount:
+            case ESqlStatementType.__Enum.sstmssqlsetrowcount:
                 sqlstatement_result = new TMssqlSetRowCount(vendor);
                 break;
-            case ESqlStatementType.sstmssqlupdatetext:
+            case ESqlStatementType.__Enum.sstmssqlupdatetext:
                 sqlstatement_result = new TMssqlUpdateText(vendor);
                 break;
-            case ESqlStatementType.sstmssqlendconversation:
+            case ESqlStatementType.__Enum.sstmssqlendconversation:
                 sqlstatement_result = new TMssqlEndConversation(vendor);
                 break;
-            case ESqlStatementType.sstmssqlbegindialog:
+            case ESqlStatementType.__Enum.sstmssqlbegindialog:
                 sqlstatement_result = new TMssqlBeginDialog(vendor);
                 break;
-            case ESqlStatementType.sstmssqlsendonconversation:
+            case ESqlStatementType.__Enum.sstmssqlsendonconversation:
                 sqlstatement_result = new TMssqlSendOnConversation(vendor);
                 break;
-            case ESqlStatementType.sstdropsequence:
+            case ESqlStatementType.__Enum.sstdropsequence:
                 sqlstatement_result = new TDropSequenceStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqldisabletrigger:
-            case ESqlStatementType.sstmssqlenabletrigger:
+            case ESqlStatementType.__Enum.sstmssqldisabletrigger:
+            case ESqlStatementType.__Enum.sstmssqlenabletrigger:
 
                 dummyflag = 1;
                 // ENABLE TRIGGER and DISABLE TRIGGER inside ALTER TABLE are clauses of it. No
@@ -1328,19 +1328,19 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TUnknownSqlStatement(vendor);
                 ((TUnknownSqlStatement) sqlstatement_result).sqlstatementtype = gnewsqlstatementtype;
                 break;
-            case ESqlStatementType.sstmssqlthrow:
+            case ESqlStatementType.__Enum.sstmssqlthrow:
                 sqlstatement_result = new TMssqlThrow(vendor);
                 break;
-            case ESqlStatementType.sstmssqlalterdatabase:
+            case ESqlStatementType.__Enum.sstmssqlalterdatabase:
                 sqlstatement_result = new TAlterDatabaseStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqlreconfigure:
+            case ESqlStatementType.__Enum.sstmssqlreconfigure:
                 sqlstatement_result = new TReconfigure(vendor);
                 break;
-            case ESqlStatementType.sstcreatedatabase:
+            case ESqlStatementType.__Enum.sstcreatedatabase:
                 sqlstatement_result = new TCreateDatabaseSqlStatement(vendor);
                 break;
-            case ESqlStatementType.sstmssqlcreateschema:
+            case ESqlStatementType.__Enum.sstmssqlcreateschema:
                 sqlstatement_result = new TCreateSchemaSqlStatement(vendor);
 
                 int l1;
@@ -1358,34 +1358,34 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                     et.tokenstatus = ETokenStatus.tsignoredbygetrawstatement;
                 }
                 break;
-            case ESqlStatementType.sstmssqlcreatesynonym:
+            case ESqlStatementType.__Enum.sstmssqlcreatesynonym:
                 sqlstatement_result = new TCreateSynonymStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqlcreatetype:
+            case ESqlStatementType.__Enum.sstmssqlcreatetype:
                 sqlstatement_result = new TMssqlCreateType(vendor);
                 break;
-            case ESqlStatementType.sstmssqlcreatexmlschemacollection:
+            case ESqlStatementType.__Enum.sstmssqlcreatexmlschemacollection:
                 sqlstatement_result = new TMssqlCreateXmlSchemaCollectionStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqlalterindex:
+            case ESqlStatementType.__Enum.sstmssqlalterindex:
                 sqlstatement_result = new TAlterIndexStmt(vendor);
                 break;
-            case ESqlStatementType.sstcreateexternaldatasource:
+            case ESqlStatementType.__Enum.sstcreateexternaldatasource:
                 sqlstatement_result = new TCreateExternalDataSourceStmt(vendor);
                 break;
-            case ESqlStatementType.sstmssqlcreateeventsession:
+            case ESqlStatementType.__Enum.sstmssqlcreateeventsession:
                 sqlstatement_result = new TCreateEventSession(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqldropfunction:
+            case ESqlStatementType.__Enum.sstmssqldropfunction:
                 sqlstatement_result = new TDropFunctionStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstcreateexternallanguage:
+            case ESqlStatementType.__Enum.sstcreateexternallanguage:
                 sqlstatement_result = new TCreateExternalLanguage(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlalterview:
+            case ESqlStatementType.__Enum.sstmssqlalterview:
 
                 dummyflag = 1;
                 // An ALTER VIEW found while CREATE VIEW is the parent is absorbed, with no state
@@ -1398,52 +1398,52 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TAlterViewStatement(vendor);
                 break;
 
-            case ESqlStatementType.sstcreateexternalfileformat:
+            case ESqlStatementType.__Enum.sstcreateexternalfileformat:
                 sqlstatement_result = new TCreateFileFormatStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlcreatemasterkey:
+            case ESqlStatementType.__Enum.sstmssqlcreatemasterkey:
                 sqlstatement_result = new TCreateMasterKeyStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstcreatecredential:
+            case ESqlStatementType.__Enum.sstcreatecredential:
                 sqlstatement_result = new TCreateCredentialStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlcopyinto:
+            case ESqlStatementType.__Enum.sstmssqlcopyinto:
                 sqlstatement_result = new TMssqlCopyIntoStmt(vendor);
 
                 break;
 
-            case ESqlStatementType.sstcreatematerializedview:
+            case ESqlStatementType.__Enum.sstcreatematerializedview:
                 sqlstatement_result = new TCreateMaterializedSqlStatement(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlCreateSecurityPolicy:
+            case ESqlStatementType.__Enum.sstmssqlCreateSecurityPolicy:
                 sqlstatement_result = new TMssqlCreateSecurityPolicy(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlAlterSecurityPolicy:
+            case ESqlStatementType.__Enum.sstmssqlAlterSecurityPolicy:
                 sqlstatement_result = new TMssqlAlterSecurityPolicy(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlDropSecurityPolicy:
+            case ESqlStatementType.__Enum.sstmssqlDropSecurityPolicy:
                 sqlstatement_result = new TMssqlDropSecurityPolicy(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlalterpartitionfunction:
+            case ESqlStatementType.__Enum.sstmssqlalterpartitionfunction:
                 sqlstatement_result = new TAlterPartitionFunctionStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlcreatepartitionfunction:
+            case ESqlStatementType.__Enum.sstmssqlcreatepartitionfunction:
                 sqlstatement_result = new TCreatePartitionFunctionStmt(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlalterpartitionscheme:
+            case ESqlStatementType.__Enum.sstmssqlalterpartitionscheme:
                 sqlstatement_result = new TAlterPartitionSchemeSqlStatement(vendor);
                 break;
 
-            case ESqlStatementType.sstmssqlcreatepartitionscheme:
+            case ESqlStatementType.__Enum.sstmssqlcreatepartitionscheme:
                 sqlstatement_result = new TCreatePartitionSchemeSqlStatement(vendor);
                 break;
 

@@ -377,8 +377,8 @@ namespace gudusoft.gsqlparser.sqlcmds
             gnewsqlstatementtype = getStatementTypeForToken(token);
             TSourceToken prevst = tokenList.solidtokenbefore(pos);
 
-            switch (gnewsqlstatementtype) {
-                case ESqlStatementType.sstinvalid:
+            switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal()) {
+                case ESqlStatementType.__Enum.sstinvalid:
                     // Code 276 has no table entry but starts a label statement. Any other unmapped
                     // token starts nothing.
                     if (token.tokencode == 276) {
@@ -387,7 +387,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = null;
                     }
                     break;
-                case ESqlStatementType.sstselect:
+                case ESqlStatementType.__Enum.sstselect:
                     int selectIsStmt = 1;
                     // Inside an open statement, a SELECT directly after an opening parenthesis, or
                     // after one of the listed codes, is part of the current statement. Code 427 is
@@ -462,7 +462,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = new TSelectSqlStatement(vendor);
                     }
                     break;
-                case ESqlStatementType.sstinsert:
+                case ESqlStatementType.__Enum.sstinsert:
                     int insertIsStmt = 1;
                     if ((state != EFindSqlStateType.stnormal) && (pcurrentsql != null)) {
                         // MERGE, BULK INSERT (code 433), GRANT, and trigger headers all use INSERT
@@ -551,7 +551,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         }
                     }
                     break;
-                case ESqlStatementType.sstupdate:
+                case ESqlStatementType.__Enum.sstupdate:
                     int updateIsStmt = 1;
                     if (state != EFindSqlStateType.stnormal) {
                         if (prevst != null) {
@@ -606,7 +606,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         UpdateSqlStatement.dummytag = 1; // get as a flag
                     }
                     break;
-                case ESqlStatementType.sstdelete:
+                case ESqlStatementType.__Enum.sstdelete:
                     int deleteIsStmt = 1;
                     if (state != EFindSqlStateType.stnormal) {
                         // The delete branch reads prevst again from the same position, so its
@@ -644,7 +644,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = new TDeleteSqlStatement(vendor);
                     }
                     break;
-                case ESqlStatementType.sstcreatetable:
+                case ESqlStatementType.__Enum.sstcreatetable:
                     int createTableIsStmt = 1;
                     // Inside CREATE SCHEMA, the nested CREATE TABLE, CREATE VIEW, GRANT, REVOKE
                     // and DENY elements belong to the schema statement. For that reason none of
@@ -656,7 +656,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = new TCreateTableSqlStatement(vendor);
                     }
                     break;
-                case ESqlStatementType.sstcreateview:
+                case ESqlStatementType.__Enum.sstcreateview:
                     int createViewIsStmt = 1;
                     if ((state != EFindSqlStateType.stnormal) && TBaseType.assigned(pcurrentsql) && (pcurrentsql.sqlstatementtype == ESqlStatementType.sstcreateschema)) {
                         createViewIsStmt = 0;
@@ -664,16 +664,16 @@ namespace gudusoft.gsqlparser.sqlcmds
                     if (createViewIsStmt != 0)
                         custsql = new TCreateViewSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstcreatesequence:
+                case ESqlStatementType.__Enum.sstcreatesequence:
                     custsql = new TCreateSequenceStmt(vendor);
                     break;
-                case ESqlStatementType.sstaltertable:
+                case ESqlStatementType.__Enum.sstaltertable:
                     custsql = new TAlterTableStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqlfetch:
+                case ESqlStatementType.__Enum.sstmssqlfetch:
                     custsql = new TMssqlFetch(vendor);
                     break;
-                case ESqlStatementType.sstmssqlif:
+                case ESqlStatementType.__Enum.sstmssqlif:
                     int ifIsStmt = 1;
                     if ((state != EFindSqlStateType.stnormal) && TBaseType.assigned(pcurrentsql)) {
                         // IF following a DROP of a procedure, function, trigger or security policy
@@ -714,29 +714,29 @@ namespace gudusoft.gsqlparser.sqlcmds
                     }
                     break;
 
-                case ESqlStatementType.sstmssqlwhile:
+                case ESqlStatementType.__Enum.sstmssqlwhile:
                     // WHILE is built as the same block object as IF, with the same dummytag of 1.
                     custsql = new TMssqlIfElse(vendor);
                     TMssqlIfElse whileStmt = (TMssqlIfElse) custsql;
                     whileStmt.dummytag = 1;
                     break;
 
-                case ESqlStatementType.sstmssqlcreateprocedure:
-                case ESqlStatementType.sstmssqlalterprocedure:
+                case ESqlStatementType.__Enum.sstmssqlcreateprocedure:
+                case ESqlStatementType.__Enum.sstmssqlalterprocedure:
                     custsql = new TMssqlCreateProcedure(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatefunction:
-                case ESqlStatementType.sstmssqlalterfunction:
+                case ESqlStatementType.__Enum.sstmssqlcreatefunction:
+                case ESqlStatementType.__Enum.sstmssqlalterfunction:
                     custsql = new TMssqlCreateFunction(vendor);
                     break;
-                case ESqlStatementType.sstcreatetrigger:
-                case ESqlStatementType.sstmssqlaltertrigger:
+                case ESqlStatementType.__Enum.sstcreatetrigger:
+                case ESqlStatementType.__Enum.sstmssqlaltertrigger:
                     custsql = new TCreateTriggerStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlreturn:
+                case ESqlStatementType.__Enum.sstmssqlreturn:
                     custsql = new TMssqlReturn(vendor);
                     break;
-                case ESqlStatementType.sstmssqlprint:
+                case ESqlStatementType.__Enum.sstmssqlprint:
                     // For the greenplum vendor, PRINT creates no statement and the method returns
                     // null.
                     if (vendor == EDbVendor.dbvgreenplum) {
@@ -744,13 +744,13 @@ namespace gudusoft.gsqlparser.sqlcmds
                     }
                     custsql = new TMssqlPrint(vendor);
                     break;
-                case ESqlStatementType.sstmssqluse:
+                case ESqlStatementType.__Enum.sstmssqluse:
                     custsql = new TUseDatabase(vendor);
                     break;
-                case ESqlStatementType.sstmssqlgo:
+                case ESqlStatementType.__Enum.sstmssqlgo:
                     custsql = new TMssqlGo(vendor);
                     break;
-                case ESqlStatementType.sstmssqlrevert:
+                case ESqlStatementType.__Enum.sstmssqlrevert:
                     int revertIsStmt = 1;
                     // When the token before REVERT has the text "no", case-insensitive, REVERT is
                     // an option word of the open statement and not a statement of its own.
@@ -763,7 +763,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = new TMssqlRevert(vendor);
                     }
                     break;
-                case ESqlStatementType.sstmssqlgrant:
+                case ESqlStatementType.__Enum.sstmssqlgrant:
                     int grantIsStmt = 1;
                     if (state != EFindSqlStateType.stnormal) {
                         // Code 311 before GRANT marks the GRANT as part of the open statement.
@@ -792,7 +792,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         }
                     }
                     break;
-                case ESqlStatementType.sstmssqlrevoke:
+                case ESqlStatementType.__Enum.sstmssqlrevoke:
                     int revokeIsStmt = 1;
                     if ((state != EFindSqlStateType.stnormal) && TBaseType.assigned(pcurrentsql) && (pcurrentsql.sqlstatementtype == ESqlStatementType.sstcreateschema)) {
                         revokeIsStmt = 0;
@@ -809,7 +809,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         }
                     }
                     break;
-                case ESqlStatementType.sstmssqldeny:
+                case ESqlStatementType.__Enum.sstmssqldeny:
                     int denyIsStmt = 1;
                     if ((state != EFindSqlStateType.stnormal) && TBaseType.assigned(pcurrentsql) && (pcurrentsql.sqlstatementtype == ESqlStatementType.sstcreateschema)) {
                         denyIsStmt = 0;
@@ -826,116 +826,116 @@ namespace gudusoft.gsqlparser.sqlcmds
                         }
                     }
                     break;
-                case ESqlStatementType.sstmssqldeclare:
+                case ESqlStatementType.__Enum.sstmssqldeclare:
                     custsql = new TMssqlDeclare(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcontinue:
+                case ESqlStatementType.__Enum.sstmssqlcontinue:
                     custsql = new TMssqlContinue(vendor);
                     break;
-                case ESqlStatementType.sstmssqlbreak:
+                case ESqlStatementType.__Enum.sstmssqlbreak:
                     custsql = new TBreakStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlopen:
+                case ESqlStatementType.__Enum.sstmssqlopen:
                     custsql = new TMssqlOpen(vendor);
                     break;
-                case ESqlStatementType.sstmssqlclose:
+                case ESqlStatementType.__Enum.sstmssqlclose:
                     custsql = new TMssqlClose(vendor);
                     break;
-                case ESqlStatementType.sstmssqlbulkinsert:
+                case ESqlStatementType.__Enum.sstmssqlbulkinsert:
                     custsql = new TMssqlBulkInsert(vendor);
                     break;
-                case ESqlStatementType.sstmssqldeallocate:
+                case ESqlStatementType.__Enum.sstmssqldeallocate:
                     custsql = new TMssqlDeallocate(vendor);
                     break;
-                case ESqlStatementType.sstmssqlraiserror:
+                case ESqlStatementType.__Enum.sstmssqlraiserror:
                     custsql = new TMssqlRaiserror(vendor);
                     break;
-                case ESqlStatementType.sstmssqlgoto:
+                case ESqlStatementType.__Enum.sstmssqlgoto:
                     custsql = new TMssqlGoTo(vendor);
                     break;
-                case ESqlStatementType.sstmssqldropview:
+                case ESqlStatementType.__Enum.sstmssqldropview:
                     custsql = new TDropViewSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqldroptable:
+                case ESqlStatementType.__Enum.sstmssqldroptable:
                     custsql = new TDropTableSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqldropindex:
+                case ESqlStatementType.__Enum.sstmssqldropindex:
                     custsql = new TDropIndexSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqldroppartitionscheme:
+                case ESqlStatementType.__Enum.sstmssqldroppartitionscheme:
                     custsql = new TDropPartitionSchemeStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqldropaggregate:
-                case ESqlStatementType.sstmssqldropapplicationrole:
-                case ESqlStatementType.sstmssqldropassembly:
-                case ESqlStatementType.sstmssqldropasymmetrickey:
-                case ESqlStatementType.sstmssqldropcertificate:
-                case ESqlStatementType.sstmssqldropcontract:
-                case ESqlStatementType.sstmssqldropcredential:
-                case ESqlStatementType.sstmssqldropdefault:
-                case ESqlStatementType.sstmssqldropendpoint:
-                case ESqlStatementType.sstmssqldropeventnotification:
-                case ESqlStatementType.sstmssqldropfulltextcatalog:
-                case ESqlStatementType.sstmssqldropfulltextindex:
-                case ESqlStatementType.sstmssqldroplogin:
-                case ESqlStatementType.sstmssqldropmasterkey:
-                case ESqlStatementType.sstmssqldropmessagetype:
-                case ESqlStatementType.sstmssqldroppartitionfunction:
-                case ESqlStatementType.sstmssqldropqueue:
-                case ESqlStatementType.sstmssqldropremoteservicebinding:
-                case ESqlStatementType.sstmssqldroprole:
-                case ESqlStatementType.sstmssqldroproute:
-                case ESqlStatementType.sstmssqldroprule:
-                case ESqlStatementType.sstmssqldropservice:
-                case ESqlStatementType.sstmssqldropsignature:
-                case ESqlStatementType.sstmssqldropstatistics:
-                case ESqlStatementType.sstmssqldropsymmetrickey:
-                case ESqlStatementType.sstmssqldroptrigger:
-                case ESqlStatementType.sstmssqldroptype:
-                case ESqlStatementType.sstmssqldropuser:
-                case ESqlStatementType.sstmssqldropxmlschemacollection:
-                case ESqlStatementType.sstmssqldropeventsession:
+                case ESqlStatementType.__Enum.sstmssqldropaggregate:
+                case ESqlStatementType.__Enum.sstmssqldropapplicationrole:
+                case ESqlStatementType.__Enum.sstmssqldropassembly:
+                case ESqlStatementType.__Enum.sstmssqldropasymmetrickey:
+                case ESqlStatementType.__Enum.sstmssqldropcertificate:
+                case ESqlStatementType.__Enum.sstmssqldropcontract:
+                case ESqlStatementType.__Enum.sstmssqldropcredential:
+                case ESqlStatementType.__Enum.sstmssqldropdefault:
+                case ESqlStatementType.__Enum.sstmssqldropendpoint:
+                case ESqlStatementType.__Enum.sstmssqldropeventnotification:
+                case ESqlStatementType.__Enum.sstmssqldropfulltextcatalog:
+                case ESqlStatementType.__Enum.sstmssqldropfulltextindex:
+                case ESqlStatementType.__Enum.sstmssqldroplogin:
+                case ESqlStatementType.__Enum.sstmssqldropmasterkey:
+                case ESqlStatementType.__Enum.sstmssqldropmessagetype:
+                case ESqlStatementType.__Enum.sstmssqldroppartitionfunction:
+                case ESqlStatementType.__Enum.sstmssqldropqueue:
+                case ESqlStatementType.__Enum.sstmssqldropremoteservicebinding:
+                case ESqlStatementType.__Enum.sstmssqldroprole:
+                case ESqlStatementType.__Enum.sstmssqldroproute:
+                case ESqlStatementType.__Enum.sstmssqldroprule:
+                case ESqlStatementType.__Enum.sstmssqldropservice:
+                case ESqlStatementType.__Enum.sstmssqldropsignature:
+                case ESqlStatementType.__Enum.sstmssqldropstatistics:
+                case ESqlStatementType.__Enum.sstmssqldropsymmetrickey:
+                case ESqlStatementType.__Enum.sstmssqldroptrigger:
+                case ESqlStatementType.__Enum.sstmssqldroptype:
+                case ESqlStatementType.__Enum.sstmssqldropuser:
+                case ESqlStatementType.__Enum.sstmssqldropxmlschemacollection:
+                case ESqlStatementType.__Enum.sstmssqldropeventsession:
                     // These drop kinds share one statement class. The exact kind is copied onto
                     // the statement because the class alone does not tell them apart.
                     custsql = new TMssqlDropDbObject(EDbVendor.dbvopenedge);
                     custsql.sqlstatementtype = gnewsqlstatementtype;
                     break;
-                case ESqlStatementType.sstmssqldropsynonym:
+                case ESqlStatementType.__Enum.sstmssqldropsynonym:
                     custsql = new TDropSynonymStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqldropprocedure:
+                case ESqlStatementType.__Enum.sstmssqldropprocedure:
                     custsql = new TDropProcedureStmt(EDbVendor.dbvopenedge);
                     break;
-                case ESqlStatementType.sstmssqldropdatabase:
+                case ESqlStatementType.__Enum.sstmssqldropdatabase:
                     custsql = new TDropDatabaseStmt(EDbVendor.dbvopenedge);
                     break;
-                case ESqlStatementType.sstmssqldropschema:
+                case ESqlStatementType.__Enum.sstmssqldropschema:
                     custsql = new TDropSchemaSqlStatement(EDbVendor.dbvopenedge);
                     break;
-                case ESqlStatementType.ssttruncatetable:
+                case ESqlStatementType.__Enum.ssttruncatetable:
                     custsql = new TTruncateStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqlbegintran:
+                case ESqlStatementType.__Enum.sstmssqlbegintran:
                     custsql = new TBeginTran(vendor);
                     break;
-                case ESqlStatementType.sstmssqlsavetran:
+                case ESqlStatementType.__Enum.sstmssqlsavetran:
                     custsql = new TMssqlSaveTran(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcommit:
+                case ESqlStatementType.__Enum.sstmssqlcommit:
                     custsql = new TMssqlCommit(vendor);
                     break;
-                case ESqlStatementType.sstmssqlrollback:
+                case ESqlStatementType.__Enum.sstmssqlrollback:
                     custsql = new TMssqlRollback(vendor);
                     break;
-                case ESqlStatementType.sstmssqlreadtext:
-                case ESqlStatementType.sstmssqldbcc:
-                case ESqlStatementType.sstmssqlbackup:
-                case ESqlStatementType.sstmssqlrestore:
+                case ESqlStatementType.__Enum.sstmssqlreadtext:
+                case ESqlStatementType.__Enum.sstmssqldbcc:
+                case ESqlStatementType.__Enum.sstmssqlbackup:
+                case ESqlStatementType.__Enum.sstmssqlrestore:
                     // These kinds get a placeholder statement that keeps only the resolved kind.
                     custsql = new TMssqlDummyStmt(vendor);
                     custsql.sqlstatementtype = gnewsqlstatementtype;
                     break;
-                case ESqlStatementType.sstmssqlreceive:
+                case ESqlStatementType.__Enum.sstmssqlreceive:
                     int receiveIsStmt = 1;
                     // RECEIVE inside an open SELECT is part of that query.
                     if ((state != EFindSqlStateType.stnormal) && TBaseType.assigned(pcurrentsql) && (pcurrentsql.sqlstatementtype == ESqlStatementType.sstselect)) {
@@ -946,13 +946,13 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql.sqlstatementtype = gnewsqlstatementtype;
                     }
                     break;
-                case ESqlStatementType.sstcreateindex:
+                case ESqlStatementType.__Enum.sstcreateindex:
                     custsql = new TCreateIndexSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqlwaitfor:
+                case ESqlStatementType.__Enum.sstmssqlwaitfor:
                     custsql = new TMssqlWaitFor(vendor);
                     break;
-                case ESqlStatementType.sstmerge:
+                case ESqlStatementType.__Enum.sstmerge:
                     int mergeIsStmt = 1;
                     if (state != EFindSqlStateType.stnormal) {
                         // Within a SELECT, MERGE followed by code 342 or 324 is part of the query.
@@ -978,12 +978,12 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql.sqlstatementtype = gnewsqlstatementtype;
                     }
                     break;
-                case ESqlStatementType.sstmssqlbegintry:
-                case ESqlStatementType.sstmssqlbegincatch:
+                case ESqlStatementType.__Enum.sstmssqlbegintry:
+                case ESqlStatementType.__Enum.sstmssqlbegincatch:
                     custsql = new TMssqlBlock(vendor);
                     custsql.sqlstatementtype = gnewsqlstatementtype;
                     break;
-                case ESqlStatementType.sstmssqlexec:
+                case ESqlStatementType.__Enum.sstmssqlexec:
                     int execIsStmt = 1;
                     if ((state != EFindSqlStateType.stnormal) && TBaseType.assigned(pcurrentsql)) {
                         if (pcurrentsql.sqlstatementtype == ESqlStatementType.sstinsert) {
@@ -1036,7 +1036,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = new TMssqlExecute(vendor);
                     }
                     break;
-                case ESqlStatementType.sstmssqlexecuteas:
+                case ESqlStatementType.__Enum.sstmssqlexecuteas:
                     int executeAsIsStmt = 1;
                     if ((state != EFindSqlStateType.stnormal) && TBaseType.assigned(pcurrentsql)) {
                         // Same header rule for EXECUTE AS. Here queue headers are not included.
@@ -1060,7 +1060,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql.sqlstatementtype = gnewsqlstatementtype;
                     }
                     break;
-                case ESqlStatementType.sstmssqlset:
+                case ESqlStatementType.__Enum.sstmssqlset:
                     int setIsStmt = 1;
                     if (state != EFindSqlStateType.stnormal) {
                         if (TBaseType.assigned(pcurrentsql)) {
@@ -1115,26 +1115,26 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = new TMssqlSet(vendor);
                     }
                     break;
-                case ESqlStatementType.sstmssqlsetrowcount:
+                case ESqlStatementType.__Enum.sstmssqlsetrowcount:
                     custsql = new TMssqlSetRowCount(vendor);
                     break;
-                case ESqlStatementType.sstmssqlupdatetext:
+                case ESqlStatementType.__Enum.sstmssqlupdatetext:
                     custsql = new TMssqlUpdateText(vendor);
                     break;
-                case ESqlStatementType.sstmssqlendconversation:
+                case ESqlStatementType.__Enum.sstmssqlendconversation:
                     custsql = new TMssqlEndConversation(vendor);
                     break;
-                case ESqlStatementType.sstmssqlbegindialog:
+                case ESqlStatementType.__Enum.sstmssqlbegindialog:
                     custsql = new TMssqlBeginDialog(vendor);
                     break;
-                case ESqlStatementType.sstmssqlsendonconversation:
+                case ESqlStatementType.__Enum.sstmssqlsendonconversation:
                     custsql = new TMssqlSendOnConversation(vendor);
                     break;
-                case ESqlStatementType.sstdropsequence:
+                case ESqlStatementType.__Enum.sstdropsequence:
                     custsql = new TDropSequenceStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqldisabletrigger:
-                case ESqlStatementType.sstmssqlenabletrigger:
+                case ESqlStatementType.__Enum.sstmssqldisabletrigger:
+                case ESqlStatementType.__Enum.sstmssqlenabletrigger:
                     int triggerSwitchIsStmt = 1;
                     // ENABLE TRIGGER and DISABLE TRIGGER within ALTER TABLE are clauses of that
                     // statement. This check runs in every state, including stnormal.
@@ -1146,19 +1146,19 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql.sqlstatementtype = gnewsqlstatementtype;
                     }
                     break;
-                case ESqlStatementType.sstmssqlthrow:
+                case ESqlStatementType.__Enum.sstmssqlthrow:
                     custsql = new TMssqlThrow(vendor);
                     break;
-                case ESqlStatementType.sstmssqlalterdatabase:
+                case ESqlStatementType.__Enum.sstmssqlalterdatabase:
                     custsql = new TAlterDatabaseStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlreconfigure:
+                case ESqlStatementType.__Enum.sstmssqlreconfigure:
                     custsql = new TReconfigure(vendor);
                     break;
-                case ESqlStatementType.sstcreatedatabase:
+                case ESqlStatementType.__Enum.sstcreatedatabase:
                     custsql = new TCreateDatabaseSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreateschema:
+                case ESqlStatementType.__Enum.sstmssqlcreateschema:
                     custsql = new TCreateSchemaSqlStatement(vendor);
                     // The whole body of CREATE SCHEMA, up to GO or a semicolon, is marked
                     // tsignoredbyyacc. Nested CREATE TABLE or GRANT elements therefore stay in the
@@ -1171,31 +1171,31 @@ namespace gudusoft.gsqlparser.sqlcmds
                         schemaToken.tokenstatus = ETokenStatus.tsignoredbyyacc;
                     }
                     break;
-                case ESqlStatementType.sstmssqlcreatesynonym:
+                case ESqlStatementType.__Enum.sstmssqlcreatesynonym:
                     custsql = new TCreateSynonymStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatetype:
+                case ESqlStatementType.__Enum.sstmssqlcreatetype:
                     custsql = new gudusoft.gsqlparser.stmt.TMssqlCreateType(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatexmlschemacollection:
+                case ESqlStatementType.__Enum.sstmssqlcreatexmlschemacollection:
                     custsql = new TMssqlCreateXmlSchemaCollectionStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlalterindex:
+                case ESqlStatementType.__Enum.sstmssqlalterindex:
                     custsql = new TAlterIndexStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreateexternaldatasource:
+                case ESqlStatementType.__Enum.sstmssqlcreateexternaldatasource:
                     custsql = new TCreateExternalDataSourceStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreateeventsession:
+                case ESqlStatementType.__Enum.sstmssqlcreateeventsession:
                     custsql = new TCreateEventSession(vendor);
                     break;
-                case ESqlStatementType.sstmssqldropfunction:
+                case ESqlStatementType.__Enum.sstmssqldropfunction:
                     custsql = new TDropFunctionStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreateexternallanguage:
+                case ESqlStatementType.__Enum.sstmssqlcreateexternallanguage:
                     custsql = new TCreateExternalLanguage(vendor);
                     break;
-                case ESqlStatementType.sstmssqlalterview:
+                case ESqlStatementType.__Enum.sstmssqlalterview:
                     int mssqlalterviewIsStmt = 1;
                     // ALTER while a CREATE VIEW is open, as in the CREATE OR ALTER forms, stays
                     // with the view. This check also ignores state.
@@ -1206,40 +1206,40 @@ namespace gudusoft.gsqlparser.sqlcmds
                         custsql = new TAlterViewStatement(vendor);
                     }
                     break;
-                case ESqlStatementType.sstmssqlcreateexternalfileformat:
+                case ESqlStatementType.__Enum.sstmssqlcreateexternalfileformat:
                     custsql = new gudusoft.gsqlparser.stmt.snowflake.TCreateFileFormatStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatemasterkey:
+                case ESqlStatementType.__Enum.sstmssqlcreatemasterkey:
                     custsql = new TCreateMasterKeyStmt(vendor);
                     break;
-                case ESqlStatementType.sstcreatecredential:
+                case ESqlStatementType.__Enum.sstcreatecredential:
                     custsql = new TCreateCredentialStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcopyinto:
+                case ESqlStatementType.__Enum.sstmssqlcopyinto:
                     custsql = new TMssqlCopyIntoStmt(vendor);
                     break;
-                case ESqlStatementType.sstcreatematerializedview:
+                case ESqlStatementType.__Enum.sstcreatematerializedview:
                     custsql = new TCreateMaterializedSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqlCreateSecurityPolicy:
+                case ESqlStatementType.__Enum.sstmssqlCreateSecurityPolicy:
                     custsql = new TMssqlCreateSecurityPolicy(vendor);
                     break;
-                case ESqlStatementType.sstmssqlAlterSecurityPolicy:
+                case ESqlStatementType.__Enum.sstmssqlAlterSecurityPolicy:
                     custsql = new TMssqlAlterSecurityPolicy(vendor);
                     break;
-                case ESqlStatementType.sstmssqlDropSecurityPolicy:
+                case ESqlStatementType.__Enum.sstmssqlDropSecurityPolicy:
                     custsql = new TMssqlDropSecurityPolicy(vendor);
                     break;
-                case ESqlStatementType.sstmssqlalterpartitionfunction:
+                case ESqlStatementType.__Enum.sstmssqlalterpartitionfunction:
                     custsql = new TAlterPartitionFunctionStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatepartitionfunction:
+                case ESqlStatementType.__Enum.sstmssqlcreatepartitionfunction:
                     custsql = new TCreatePartitionFunctionStmt(vendor);
                     break;
-                case ESqlStatementType.sstmssqlalterpartitionscheme:
+                case ESqlStatementType.__Enum.sstmssqlalterpartitionscheme:
                     custsql = new TAlterPartitionSchemeSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstmssqlcreatepartitionscheme:
+                case ESqlStatementType.__Enum.sstmssqlcreatepartitionscheme:
                     custsql = new TCreatePartitionSchemeSqlStatement(vendor);
                     break;
 

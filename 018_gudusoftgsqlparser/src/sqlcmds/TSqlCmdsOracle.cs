@@ -462,12 +462,12 @@ namespace gudusoft.gsqlparser.sqlcmds
 			// checks for that.
 			TSourceToken ltokenleft = sourcetokenlist.solidtokenbefore(lcposinlist);
 			
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
 				// An unknown leading keyword starts a statement only at a boundary. The listed
 				// token codes start PL/SQL blocks or create statements, and the new object
 				// supplies its own statement type.
-				case ESqlStatementType.sstinvalid:
+				case ESqlStatementType.__Enum.sstinvalid:
 					lkb = null;
 					if (state != EFindSqlStateType.stnormal)
 						break;
@@ -492,7 +492,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 						gnewsqlstatementtype = ((TPlsqlCreatePackage)lkb).sqlstatementtype;
 					}
 					break;
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 					int selectflag;
 					selectflag = 1;
 					// Inside a statement, a SELECT stays part of it when it follows an opening
@@ -553,15 +553,15 @@ namespace gudusoft.gsqlparser.sqlcmds
 						// new statement, whatever token precedes it.
 						if (prevsql != null)
 						{
-							switch (prevsql.sqlstatementtype)
+							switch ((ESqlStatementType.__Enum)prevsql.sqlstatementtype.ordinal())
 							{
-								case ESqlStatementType.sstinsert:
+								case ESqlStatementType.__Enum.sstinsert:
 									selectflag = 0;
 									break;
-								case ESqlStatementType.sstcreatetable:
+								case ESqlStatementType.__Enum.sstcreatetable:
 									selectflag = 0;
 									break;
-								case ESqlStatementType.sstcommonblock:
+								case ESqlStatementType.__Enum.sstcommonblock:
 									selectflag = 0;
 									break;
 							}
@@ -570,10 +570,10 @@ namespace gudusoft.gsqlparser.sqlcmds
 					if (selectflag != 0)
 						lkb = new gudusoft.gsqlparser.stmt.TSelectSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstinsert:
+				case ESqlStatementType.__Enum.sstinsert:
 					lkb = new gudusoft.gsqlparser.stmt.TInsertSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					int updateflag;
 					updateflag = 1;
 					// Inside a statement, UPDATE after FOR (as in FOR UPDATE OF) or after ON is
@@ -607,7 +607,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					    ((TUpdateSqlStatement) lkb).dummytag = 1;
 					}
 					break;
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					int deleteflag;
 					deleteflag = 1;
 					// Inside a statement, DELETE after FOR is not a new statement. A DELETE
@@ -633,11 +633,11 @@ namespace gudusoft.gsqlparser.sqlcmds
 					if (deleteflag != 0)
 						lkb = new gudusoft.gsqlparser.stmt.TDeleteSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					lkb = new gudusoft.gsqlparser.stmt.TMergeSqlStatement(vendor);
 					((TMergeSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcommit:
+				case ESqlStatementType.__Enum.sstcommit:
 					int commitflag;
 					commitflag = 1;
 					// Inside a statement, COMMIT after FOR belongs to the current statement.
@@ -657,167 +657,167 @@ namespace gudusoft.gsqlparser.sqlcmds
 						((TCommitStmt)lkb).sqlstatementtype = gnewsqlstatementtype;
 					}
 					break;
-				case ESqlStatementType.sstrollback:
+				case ESqlStatementType.__Enum.sstrollback:
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstsavepoint:
+				case ESqlStatementType.__Enum.sstsavepoint:
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstRevoke:
+				case ESqlStatementType.__Enum.sstRevoke:
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstGrant:
+				case ESqlStatementType.__Enum.sstGrant:
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstanalyze:
+				case ESqlStatementType.__Enum.sstanalyze:
 					lkb = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((TUnknownSqlStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.ssttruncatetable:
+				case ESqlStatementType.__Enum.ssttruncatetable:
 					lkb = new gudusoft.gsqlparser.stmt.TTruncateStatement(vendor);
 					((TTruncateStatement)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstcreatematerializedview:
+				case ESqlStatementType.__Enum.sstcreatematerializedview:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateMaterializedSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstcreatematerializedviewlog:
+				case ESqlStatementType.__Enum.sstcreatematerializedviewlog:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateMaterializedViewLogSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstcreateindex:
+				case ESqlStatementType.__Enum.sstcreateindex:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstcreatedatabase:
+				case ESqlStatementType.__Enum.sstcreatedatabase:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstdroptable:
+				case ESqlStatementType.__Enum.sstdroptable:
 					lkb = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstdropview:
+				case ESqlStatementType.__Enum.sstdropview:
 					lkb = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstdropindex:
+				case ESqlStatementType.__Enum.sstdropindex:
 					lkb = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterTableStatement(vendor);
 					break;
-				case ESqlStatementType.sstaltersession:
+				case ESqlStatementType.__Enum.sstaltersession:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterSessionStatement(vendor);
 					break;
-				case ESqlStatementType.sstcreateprocedure:
+				case ESqlStatementType.__Enum.sstcreateprocedure:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateProcedure(vendor);
 					((TPlsqlCreateProcedure)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatefunction:
+				case ESqlStatementType.__Enum.sstcreatefunction:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateFunction(vendor);
 					((TPlsqlCreateFunction)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatepackage:
+				case ESqlStatementType.__Enum.sstcreatepackage:
 					lkb = new TPlsqlCreatePackage(vendor);
 					((TPlsqlCreatePackage)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatetrigger:
+				case ESqlStatementType.__Enum.sstcreatetrigger:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateTrigger(vendor);
 					((TPlsqlCreateTrigger)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstexecuteimmediate:
+				case ESqlStatementType.__Enum.sstexecuteimmediate:
 					TExecImmeStmt.iii();
 					lkb = new gudusoft.gsqlparser.stmt.TExecImmeStmt(vendor);
 					break;
 				// A package body uses the package statement class, and its type is overwritten
 				// with sstcreatepackage. Callers therefore see sstcreatepackage for both forms.
-				case ESqlStatementType.sstcreatepackagebody:
+				case ESqlStatementType.__Enum.sstcreatepackagebody:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreatePackage(vendor);
 					((TPlsqlCreatePackage)lkb).sqlstatementtype = ESqlStatementType.sstcreatepackage;
 					break;
-				case ESqlStatementType.sstcreatetype:
+				case ESqlStatementType.__Enum.sstcreatetype:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateType_Placeholder(vendor);
 					((TPlsqlCreateType_Placeholder)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatetypebody:
+				case ESqlStatementType.__Enum.sstcreatetypebody:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateTypeBody(vendor);
 					((TPlsqlCreateTypeBody)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstoraclecomment:
+				case ESqlStatementType.__Enum.sstoraclecomment:
 					lkb = new gudusoft.gsqlparser.stmt.TCommentOnSqlStmt(vendor);
 					break;
-				case ESqlStatementType.sstcreatesequence:
+				case ESqlStatementType.__Enum.sstcreatesequence:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateSequenceStmt(vendor);
 					break;
-				case ESqlStatementType.sstcreatesynonym:
+				case ESqlStatementType.__Enum.sstcreatesynonym:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateSynonymStmt(vendor);
 					break;
-				case ESqlStatementType.sstcreatedirectory:
+				case ESqlStatementType.__Enum.sstcreatedirectory:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TOracleCreateDirectoryStmt(vendor);
 					break;
-				case ESqlStatementType.sstoracleexecuteprocedure:
+				case ESqlStatementType.__Enum.sstoracleexecuteprocedure:
 					lkb = new TOracleExecuteProcedure(vendor);
 					break;
-				case ESqlStatementType.sstExplain:
+				case ESqlStatementType.__Enum.sstExplain:
 					lkb = new gudusoft.gsqlparser.stmt.TExplainPlan(vendor);
 					break;
-				case ESqlStatementType.sstCreateLibrary:
+				case ESqlStatementType.__Enum.sstCreateLibrary:
 					lkb = new gudusoft.gsqlparser.stmt.oracle.TOracleCreateLibraryStmt(vendor);
 					break;
-				case ESqlStatementType.sstaltertrigger:
+				case ESqlStatementType.__Enum.sstaltertrigger:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterTriggerStmt(vendor);
 					break;
-				case ESqlStatementType.sstdropsequence:
+				case ESqlStatementType.__Enum.sstdropsequence:
 					lkb = new gudusoft.gsqlparser.stmt.TDropSequenceStmt(vendor);
 					break;
-				case ESqlStatementType.sstcall:
+				case ESqlStatementType.__Enum.sstcall:
 					lkb = new gudusoft.gsqlparser.stmt.TCallStatement(vendor);
 					break;
-				case ESqlStatementType.sstalterview:
+				case ESqlStatementType.__Enum.sstalterview:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterViewStatement(vendor);
 					break;
-				case ESqlStatementType.sstdropsynonym:
+				case ESqlStatementType.__Enum.sstdropsynonym:
 					lkb = new gudusoft.gsqlparser.stmt.TDropSynonymStmt(vendor);
 					break;
-				case ESqlStatementType.sstdropdatabaselink:
+				case ESqlStatementType.__Enum.sstdropdatabaselink:
 					lkb = new gudusoft.gsqlparser.stmt.TDropDatabaseLinkStmt(vendor);
 					break;
-				case ESqlStatementType.sstcreatedbink:
+				case ESqlStatementType.__Enum.sstcreatedbink:
 					lkb = new gudusoft.gsqlparser.stmt.TCreateDatabaseLinkStmt(vendor);
 					break;
-				case ESqlStatementType.sstDropMaterializedView:
+				case ESqlStatementType.__Enum.sstDropMaterializedView:
 					lkb = new gudusoft.gsqlparser.stmt.TDropMaterializedViewStmt(vendor);
 					break;
-				case ESqlStatementType.sstdropmaterializedviewlog:
+				case ESqlStatementType.__Enum.sstdropmaterializedviewlog:
 					lkb = new gudusoft.gsqlparser.stmt.TDropMaterializedViewLogStmt(vendor);
 					break;
-				case ESqlStatementType.sstrename:
+				case ESqlStatementType.__Enum.sstrename:
 					lkb = new gudusoft.gsqlparser.stmt.TRenameStmt(vendor);
 					break;
-				case ESqlStatementType.sstdropprocedure:
+				case ESqlStatementType.__Enum.sstdropprocedure:
 					lkb = new gudusoft.gsqlparser.stmt.TDropProcedureStmt(vendor);
 					break;
-				case ESqlStatementType.sstAlterMaterializedView:
+				case ESqlStatementType.__Enum.sstAlterMaterializedView:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterMaterializedViewStmt(vendor);
 					break;
-				case ESqlStatementType.sstdroptrigger:
+				case ESqlStatementType.__Enum.sstdroptrigger:
 					lkb = new gudusoft.gsqlparser.stmt.TDropTriggerSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstdropfunction:
+				case ESqlStatementType.__Enum.sstdropfunction:
 					lkb = new gudusoft.gsqlparser.stmt.TDropFunctionStmt(vendor);
 					break;
-				case ESqlStatementType.sstalterindex:
+				case ESqlStatementType.__Enum.sstalterindex:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterIndexStmt(vendor);
 					break;
-				case ESqlStatementType.sstaltersequence:
+				case ESqlStatementType.__Enum.sstaltersequence:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterSequenceStatement(vendor);
 					break;
-				case ESqlStatementType.sstaltertype:
+				case ESqlStatementType.__Enum.sstaltertype:
 					lkb = new gudusoft.gsqlparser.stmt.TAlterTypeStatement(vendor);
 					break;
 				// Any other registered type gets a generic statement object that keeps the

@@ -154,11 +154,11 @@ namespace gudusoft.gsqlparser.sqlcmds {
                 }
             }            
 
-            switch (gnewsqlstatementtype) {
-                case ESqlStatementType.sstinvalid:
+            switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal()) {
+                case ESqlStatementType.__Enum.sstinvalid:
                     ret = null;
                     break;
-                case ESqlStatementType.sstselect:
+                case ESqlStatementType.__Enum.sstselect:
                     int ldo = 1;
 
                     // Inside a statement, a select is only a new statement when the previous solid
@@ -223,11 +223,11 @@ namespace gudusoft.gsqlparser.sqlcmds {
                         ret = new TSelectSqlStatement(vendor);
                     }
                     break;
-                case ESqlStatementType.sstinsert:
+                case ESqlStatementType.__Enum.sstinsert:
                     ret = new TInsertSqlStatement(vendor);
                     ret.sqlstatementtype = gnewsqlstatementtype;
                     break;
-                case ESqlStatementType.sstdelete:
+                case ESqlStatementType.__Enum.sstdelete:
                     int ldo2 = 1;
 
                     if (pstate != EFindSqlStateType.stnormal)
@@ -246,77 +246,77 @@ namespace gudusoft.gsqlparser.sqlcmds {
                         ret = new TDeleteSqlStatement(vendor);
                     }
                     break;
-                case ESqlStatementType.sstaltertable:
+                case ESqlStatementType.__Enum.sstaltertable:
                     ret = new TAlterTableStatement(vendor);
                     break;
-                case ESqlStatementType.sstalterfunction:
+                case ESqlStatementType.__Enum.sstalterfunction:
                     ret = new TAlterFunctionStmt(vendor);
                     break;
-                case ESqlStatementType.sstAlterSchema:
+                case ESqlStatementType.__Enum.sstAlterSchema:
                     ret = new TAlterSchemaStmt(vendor);
                     break;
-                case ESqlStatementType.sstanalyzetable:
+                case ESqlStatementType.__Enum.sstanalyzetable:
                     ret = new TAnalyzeStmt(vendor);
                     break;
-                case ESqlStatementType.sstcall:
+                case ESqlStatementType.__Enum.sstcall:
                     ret = new TCallStatement(vendor);
                     break;
-                case ESqlStatementType.sstcommit:
+                case ESqlStatementType.__Enum.sstcommit:
                     ret = new TCommitStmt(vendor);
                     break;
-                case ESqlStatementType.sstcreatefunction:
+                case ESqlStatementType.__Enum.sstcreatefunction:
                     ret = new TCreateFunctionStmt(vendor);
                     break;
-                case ESqlStatementType.sstcreaterole:
+                case ESqlStatementType.__Enum.sstcreaterole:
                     ret = new TCreateRoleStmt(vendor);
                     break;
-                case ESqlStatementType.sstcreateschema:
+                case ESqlStatementType.__Enum.sstcreateschema:
                     ret = new TCreateSchemaSqlStatement(vendor);
                     break;                
-                case ESqlStatementType.sstcreatetable:
+                case ESqlStatementType.__Enum.sstcreatetable:
                     ret = new TCreateTableSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstcreateview:
+                case ESqlStatementType.__Enum.sstcreateview:
                     ret = new TCreateViewSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstdeallocateprepare:
+                case ESqlStatementType.__Enum.sstdeallocateprepare:
                     // No dedicated class is used here, so the generic statement is built and its
                     // type is set by hand to keep the deallocate prepare type.
                     ret = new TUnknownSqlStatement(vendor);
                     ret.sqlstatementtype = gnewsqlstatementtype;
                     break;
-                case ESqlStatementType.sstdescribe:
+                case ESqlStatementType.__Enum.sstdescribe:
                     ret = new TDescribeStmt(vendor);
                     break;
-                case ESqlStatementType.sstdropfunction:
+                case ESqlStatementType.__Enum.sstdropfunction:
                     ret = new TDropFunctionStmt(vendor);
                     break;                
-                case ESqlStatementType.sstdroprole:
+                case ESqlStatementType.__Enum.sstdroprole:
                     ret = new TDropRoleStmt(vendor);
                     break;
-                case ESqlStatementType.sstdropschema:
+                case ESqlStatementType.__Enum.sstdropschema:
                     ret = new TDropSchemaSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstdroptable:
+                case ESqlStatementType.__Enum.sstdroptable:
                     ret = new TDropTableSqlStatement(vendor);
                     break;                
-                case ESqlStatementType.sstdropview:
+                case ESqlStatementType.__Enum.sstdropview:
                     ret = new TDropViewSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstExecute:
+                case ESqlStatementType.__Enum.sstExecute:
                     ret = new TExecuteSqlStatement(vendor);
                     break;
-                case ESqlStatementType.sstExplain:
+                case ESqlStatementType.__Enum.sstExplain:
                     ret = new TExplainPlan(vendor);
                     break;
-                case ESqlStatementType.sstGrant:
+                case ESqlStatementType.__Enum.sstGrant:
                     ret = new TGrantStmt(vendor);
                     break;
-                case ESqlStatementType.sstprepare:
+                case ESqlStatementType.__Enum.sstprepare:
                     ret = new TPrepareStmt(vendor);
                     break;
-                case ESqlStatementType.sstset:
-                case ESqlStatementType.sstsetrole:
+                case ESqlStatementType.__Enum.sstset:
+                case ESqlStatementType.__Enum.sstsetrole:
                     int ldo5 = 1;
 
                     // A set starts a new statement only in normal state or when no statement is
@@ -330,21 +330,21 @@ namespace gudusoft.gsqlparser.sqlcmds {
                         ret = new TSetStmt(vendor);
                     }
                     break;
-                case ESqlStatementType.sstShow:
+                case ESqlStatementType.__Enum.sstShow:
                     ret = new TShowStmt(vendor);
                     ret.sqlstatementtype = gnewsqlstatementtype;
                     break;
-                case ESqlStatementType.sstStartTransaction:
+                case ESqlStatementType.__Enum.sstStartTransaction:
                     ret = new TStartTransactionStmt(vendor);
                     break;
-                case ESqlStatementType.sstUse:
+                case ESqlStatementType.__Enum.sstUse:
                     ret = new TUseDatabase(vendor);
                     break;
-                case ESqlStatementType.sstValues:
+                case ESqlStatementType.__Enum.sstValues:
                     // A leading VALUES is parsed with the select statement class.
                     ret = new TSelectSqlStatement(vendor);                    
                     break;
-                case ESqlStatementType.sstResetSession:
+                case ESqlStatementType.__Enum.sstResetSession:
                     ret = new TResetSessionStmt(vendor);
                     break;
                 default:

@@ -178,16 +178,16 @@ namespace gudusoft.gsqlparser.sqlcmds
             // registered command.
             gnewsqlstatementtype = getStatementTypeForToken(token);
             TSourceToken prevToken = container.solidtokenbefore(posinlist);
-            switch (gnewsqlstatementtype)
+            switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
             {
-                case ESqlStatementType.sstinvalid:
+                case ESqlStatementType.__Enum.sstinvalid:
                 {
                     statement = null;
                     break;
                 }
                 // Token 301 is registered for fub, so this case decides whether a SELECT keyword
                 // opens a new statement or belongs to the statement being built.
-                case ESqlStatementType.sstselect:
+                case ESqlStatementType.__Enum.sstselect:
                 {
                     int isSelect = 1;
                     // In state fme, a SELECT always starts a new statement. In any other state,
@@ -267,12 +267,12 @@ namespace gudusoft.gsqlparser.sqlcmds
                     statement = new TSelectSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstinsert:
+                case ESqlStatementType.__Enum.sstinsert:
                 {
                     statement = new TInsertSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstupdate:
+                case ESqlStatementType.__Enum.sstupdate:
                 {
                     // An UPDATE keyword is suppressed when token 323 or 306 comes just before it,
                     // or when a dqr-type token follows it and the helper finds no 301/"(" after
@@ -313,7 +313,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                     ((TUpdateSqlStatement)statement).dummytag = 1;
                     break;
                 }
-                case ESqlStatementType.sstdelete:
+                case ESqlStatementType.__Enum.sstdelete:
                 {
                     // A DELETE preceded by token 323 does not start a new statement. In state fme,
                     // it always does.
@@ -335,7 +335,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                     statement = new TDeleteSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftAbort:
+                case ESqlStatementType.__Enum.sstredshiftAbort:
                 {
                     // Codes 527 and 527+"transaction"/"work" all map to hts. The resolved type is
                     // copied onto the statement so it carries the type that was matched.
@@ -343,147 +343,147 @@ namespace gudusoft.gsqlparser.sqlcmds
                     ((TRedshiftAbort)statement).sqlstatementtype = gnewsqlstatementtype;
                     break;
                 }
-                case ESqlStatementType.sstalterdatabase:
+                case ESqlStatementType.__Enum.sstalterdatabase:
                 {
                     statement = new TAlterDatabaseStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftAlterGroup:
+                case ESqlStatementType.__Enum.sstredshiftAlterGroup:
                 {
                     statement = new TAlterGroup(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftAlterSchema:
+                case ESqlStatementType.__Enum.sstredshiftAlterSchema:
                 {
                     statement = new TRedshiftAlterSchema(vendor);
                     break;
                 }
-                case ESqlStatementType.sstaltertable:
+                case ESqlStatementType.__Enum.sstaltertable:
                 {
                     statement = new TAlterTableStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftAlterUser:
+                case ESqlStatementType.__Enum.sstredshiftAlterUser:
                 {
                     statement = new TRedshiftAlterUser(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftAnalyze:
+                case ESqlStatementType.__Enum.sstredshiftAnalyze:
                 {
                     statement = new TRedshiftAnalyze(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftAnalyzeCompression:
+                case ESqlStatementType.__Enum.sstredshiftAnalyzeCompression:
                 {
                     statement = new TRedshiftAnalyzeCompression((vendor));
                     break;
                 }
-                case ESqlStatementType.sstredshiftBegin:
+                case ESqlStatementType.__Enum.sstredshiftBegin:
                 {
                     statement = new TRedshiftBegin(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftCancel:
+                case ESqlStatementType.__Enum.sstredshiftCancel:
                 {
                     statement = new TRedshiftCancel(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftClose:
+                case ESqlStatementType.__Enum.sstredshiftClose:
                 {
                     statement = new TCloseStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftComment:
+                case ESqlStatementType.__Enum.sstredshiftComment:
                 {
                     statement = new TRedshiftComment(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftCommit:
+                case ESqlStatementType.__Enum.sstredshiftCommit:
                 {
                     statement = new TRedshiftCommit(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftCopy:
+                case ESqlStatementType.__Enum.sstredshiftCopy:
                 {
                     statement = new TRedshiftCopy(vendor);
                     break;
                 }
-                case ESqlStatementType.sstcreatedatabase:
+                case ESqlStatementType.__Enum.sstcreatedatabase:
                 {
                     statement = new TCreateDatabaseSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftCreateGroup:
+                case ESqlStatementType.__Enum.sstredshiftCreateGroup:
                 {
                     statement = new TCreateGroup(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftCreateSchema:
+                case ESqlStatementType.__Enum.sstredshiftCreateSchema:
                 {
                     statement = new TCreateSchemaSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstcreatetable:
+                case ESqlStatementType.__Enum.sstcreatetable:
                 {
                     statement = new TCreateTableSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftCreateUser:
+                case ESqlStatementType.__Enum.sstredshiftCreateUser:
                 {
                     statement = new TRedshiftCreateUser(vendor);
                     break;
                 }
-                case ESqlStatementType.sstcreateview:
+                case ESqlStatementType.__Enum.sstcreateview:
                 {
                     statement = new TCreateViewSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftDeallocate:
+                case ESqlStatementType.__Enum.sstredshiftDeallocate:
                 {
                     statement = new TRedshiftDeallocate(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftDeclare:
+                case ESqlStatementType.__Enum.sstredshiftDeclare:
                 {
                     statement = new TRedshiftDeclare(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftDropDatabase:
+                case ESqlStatementType.__Enum.sstredshiftDropDatabase:
                 {
                     statement = new TDropDatabaseStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftDropGroup:
+                case ESqlStatementType.__Enum.sstredshiftDropGroup:
                 {
                     statement = new TDropGroup(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftDropSchema:
+                case ESqlStatementType.__Enum.sstredshiftDropSchema:
                 {
                     statement = new TRedshiftDropSchema(vendor);
                     break;
                 }
-                case ESqlStatementType.sstdroptable:
+                case ESqlStatementType.__Enum.sstdroptable:
                 {
                     statement = new TDropTableSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftDropUser:
+                case ESqlStatementType.__Enum.sstredshiftDropUser:
                 {
                     statement = new TRedshiftDropUser(vendor);
                     break;
                 }
-                case ESqlStatementType.sstdropview:
+                case ESqlStatementType.__Enum.sstdropview:
                 {
                     statement = new TDropViewSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftEnd:
+                case ESqlStatementType.__Enum.sstredshiftEnd:
                 {
                     statement = new TRedshiftEnd(vendor);
                     break;
                 }
-                case ESqlStatementType.sstExecutePreparedStmt:
+                case ESqlStatementType.__Enum.sstExecutePreparedStmt:
                 {
                     // The static crr call is made before every EXECUTE statement object is
                     // created.
@@ -491,102 +491,102 @@ namespace gudusoft.gsqlparser.sqlcmds
                     statement = new TExecuteSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstExplain:
+                case ESqlStatementType.__Enum.sstExplain:
                 {
                     statement = new TExplainPlan(vendor);
                     break;
                 }
-                case ESqlStatementType.sstFetchFrom:
+                case ESqlStatementType.__Enum.sstFetchFrom:
                 {
                     statement = new TFetchFromStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstGrant:
+                case ESqlStatementType.__Enum.sstGrant:
                 {
                     statement = new TGrantStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftLock:
+                case ESqlStatementType.__Enum.sstredshiftLock:
                 {
                     statement = new TLockTableStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftPrepare:
+                case ESqlStatementType.__Enum.sstredshiftPrepare:
                 {
                     statement = new TRedshiftPrepare(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftReset:
+                case ESqlStatementType.__Enum.sstredshiftReset:
                 {
                     statement = new TRedshiftReset(vendor);
                     break;
                 }
-                case ESqlStatementType.sstRevoke:
+                case ESqlStatementType.__Enum.sstRevoke:
                 {
                     statement = new TRevokeStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftRollback:
+                case ESqlStatementType.__Enum.sstredshiftRollback:
                 {
                     statement = new TRedshiftRollback(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftSet:
+                case ESqlStatementType.__Enum.sstredshiftSet:
                 {
                     statement = new TSetStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftSetSessionAuthorization:
+                case ESqlStatementType.__Enum.sstredshiftSetSessionAuthorization:
                 {
                     statement = new TRedshiftSessionAuthorization(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftShow:
+                case ESqlStatementType.__Enum.sstredshiftShow:
                 {
                     statement = new TShowStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstStartTransaction:
+                case ESqlStatementType.__Enum.sstStartTransaction:
                 {
                     statement = new TStartTransactionStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstTruncate:
+                case ESqlStatementType.__Enum.sstTruncate:
                 {
                     statement = new TTruncateStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftUnload:
+                case ESqlStatementType.__Enum.sstredshiftUnload:
                 {
                     statement = new TUnloadStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstredshiftVacuum:
+                case ESqlStatementType.__Enum.sstredshiftVacuum:
                 {
                     statement = new TRedshiftVacuum(vendor);
                     break;
                 }
-                case ESqlStatementType.hwg:
+                case ESqlStatementType.__Enum.hwg:
                 {
                     statement = new TCreateFunctionStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.hwk:
+                case ESqlStatementType.__Enum.hwk:
                 {
                     statement = new TCreateProcedureStmt(vendor);
                     break;
                 }
-                case ESqlStatementType.sstcreatematerializedview:
+                case ESqlStatementType.__Enum.sstcreatematerializedview:
                 {
                     statement = new TCreateMaterializedSqlStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstcall:
+                case ESqlStatementType.__Enum.sstcall:
                 {
                     statement = new TCallStatement(vendor);
                     break;
                 }
-                case ESqlStatementType.sstmerge:
+                case ESqlStatementType.__Enum.sstmerge:
                 {
                     statement = new TMergeSqlStatement(vendor);
                     break;

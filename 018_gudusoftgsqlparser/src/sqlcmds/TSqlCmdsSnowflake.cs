@@ -347,12 +347,12 @@ namespace gudusoft.gsqlparser.sqlcmds
 			// for the select case; update and delete fetch it again.
 			gnewsqlstatementtype = getStatementTypeForToken(pcst);
 			prevst = tklist.solidtokenbefore(pos);
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
 				// Tokens with no registered phrase can still open a block or an Oracle-style
 				// create routine, but only at a statement start. Inside a statement they never
 				// split it.
-				case ESqlStatementType.sstunknown:
+				case ESqlStatementType.__Enum.sstunknown:
 					psql = null;
 					if (pstate != EFindSqlStateType.stnormal)
 						break;
@@ -393,7 +393,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				// A select inside another statement is normally a subquery, not a new statement.
 				// It stays part of the enclosing one after "(", after codes 342, 354, 353, 352 or
 				// 427, or after 339 preceded by 342.
-				case ESqlStatementType.sstselect:
+				case ESqlStatementType.__Enum.sstselect:
 					int lcnotstart = 1;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -458,13 +458,13 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 					psql = new gudusoft.gsqlparser.stmt.TSelectSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstinsert:
+				case ESqlStatementType.__Enum.sstinsert:
 					psql = new gudusoft.gsqlparser.stmt.TInsertSqlStatement(vendor);
 					break;
 				// Inside another statement, an update does not start a new one after codes 323 or
 				// 306. It also does not start one when it is followed by "(" with no 301 right
 				// after that parenthesis.
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					int lcnotsqlstart1 = 1;
 					if (pstate != EFindSqlStateType.stnormal)
 					{
@@ -496,7 +496,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					break;
 				// Inside another statement, a delete after code 323 stays part of it. In every
 				// other case a delete statement is created.
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 
 					int lcnotsqlstart2 = 1;
 					if (pstate != EFindSqlStateType.stnormal)
@@ -515,94 +515,94 @@ namespace gudusoft.gsqlparser.sqlcmds
 				// Classes shared by several statement types take the resolved type explicitly, so
 				// the specific kind is not lost. The same pattern repeats for
 				// TUnknownSqlStatement, TDropStmt, TShowStmt and TUndropStmt below.
-				case ESqlStatementType.sstmerge:
+				case ESqlStatementType.__Enum.sstmerge:
 					psql = new gudusoft.gsqlparser.stmt.TMergeSqlStatement(vendor);
 					((gudusoft.gsqlparser.stmt.TMergeSqlStatement)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreateOther:
+				case ESqlStatementType.__Enum.sstcreateOther:
 					psql = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstCopy:
+				case ESqlStatementType.__Enum.sstCopy:
 					psql = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstkill:
+				case ESqlStatementType.__Enum.sstkill:
 					psql = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstMSExecSql:
+				case ESqlStatementType.__Enum.sstMSExecSql:
 					psql = new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(vendor);
 					((gudusoft.gsqlparser.stmt.TUnknownSqlStatement)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 					psql = new gudusoft.gsqlparser.stmt.TCreateTableSqlStatement(vendor);
 					break;
-				case ESqlStatementType.sstviewx:
+				case ESqlStatementType.__Enum.sstviewx:
 					psql = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterAccount:
+				case ESqlStatementType.__Enum.sstAlterAccount:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterAccountStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterdatabase:
+				case ESqlStatementType.__Enum.sstalterdatabase:
 					psql = new gudusoft.gsqlparser.stmt.TAlterDatabaseStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterFileFormat:
+				case ESqlStatementType.__Enum.sstAlterFileFormat:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterFileFormatStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterfunction:
+				case ESqlStatementType.__Enum.sstalterfunction:
 					psql = new gudusoft.gsqlparser.stmt.TAlterFunctionStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterNetworkPolicy:
+				case ESqlStatementType.__Enum.sstAlterNetworkPolicy:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterNetworkPolicyStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterPipe:
+				case ESqlStatementType.__Enum.sstAlterPipe:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterPipeStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterResourceMonitor:
+				case ESqlStatementType.__Enum.sstAlterResourceMonitor:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterResourceMonitorStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterRole:
+				case ESqlStatementType.__Enum.sstAlterRole:
 					psql = new gudusoft.gsqlparser.stmt.TAlterRoleStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterSchema:
+				case ESqlStatementType.__Enum.sstAlterSchema:
 					psql = new gudusoft.gsqlparser.stmt.TAlterSchemaStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstaltersequence:
+				case ESqlStatementType.__Enum.sstaltersequence:
 					psql = new gudusoft.gsqlparser.stmt.TAlterSequenceStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstaltersession:
+				case ESqlStatementType.__Enum.sstaltersession:
 					psql = new gudusoft.gsqlparser.stmt.TAlterSessionStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterStage:
+				case ESqlStatementType.__Enum.sstAlterStage:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterStageStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalteruser:
+				case ESqlStatementType.__Enum.sstalteruser:
 					psql = new gudusoft.gsqlparser.stmt.TAlterUserStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstaltershare:
+				case ESqlStatementType.__Enum.sstaltershare:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterShareStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstalterview:
+				case ESqlStatementType.__Enum.sstalterview:
 					psql = new gudusoft.gsqlparser.stmt.TAlterViewStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterWarehouse:
+				case ESqlStatementType.__Enum.sstAlterWarehouse:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterWarehouseStmt(vendor);
 					break;
 
@@ -612,7 +612,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				// 3 solid tokens, selects a block. Example: two words and then ';' give a count of
 				// 3 at the semicolon, so a transaction; three words and then ';' give 4, so a
 				// block.
-				case ESqlStatementType.sstcommonblock:
+				case ESqlStatementType.__Enum.sstcommonblock:
 					int assign_count = 0;
 					int statontoken = 0;
 					// When pcst is the last token there is nothing to scan, so assign_count stays
@@ -660,7 +660,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 					break;
 
-				case ESqlStatementType.sstBegin:
+				case ESqlStatementType.__Enum.sstBegin:
 					psql = new gudusoft.gsqlparser.stmt.TBeginTran(vendor);
 					// Only a bare 351 is rewritten. The 351 "work" / "transaction" entries and 545
 					// itself already resolve to sstbegin and keep their code.
@@ -670,309 +670,309 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 					break;
 
-				case ESqlStatementType.sstcomment:
+				case ESqlStatementType.__Enum.sstcomment:
 					psql = new gudusoft.gsqlparser.stmt.TCommentOnSqlStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcommit:
+				case ESqlStatementType.__Enum.sstcommit:
 					psql = new gudusoft.gsqlparser.stmt.TCommitStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstCopyInto:
+				case ESqlStatementType.__Enum.sstCopyInto:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TSnowflakeCopyIntoStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatedatabase:
+				case ESqlStatementType.__Enum.sstcreatedatabase:
 					psql = new gudusoft.gsqlparser.stmt.TCreateDatabaseSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstCreateFileFormat:
+				case ESqlStatementType.__Enum.sstCreateFileFormat:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateFileFormatStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatefunction_snowflake:
+				case ESqlStatementType.__Enum.sstcreatefunction_snowflake:
 					psql = new gudusoft.gsqlparser.stmt.TCreateFunctionStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstCreateNetworkPolicy:
+				case ESqlStatementType.__Enum.sstCreateNetworkPolicy:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateNetworkPolicyStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstCreatePipe:
+				case ESqlStatementType.__Enum.sstCreatePipe:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreatePipeStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstCreateResourceMonitor:
+				case ESqlStatementType.__Enum.sstCreateResourceMonitor:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateResourceMonitorStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreaterole:
+				case ESqlStatementType.__Enum.sstcreaterole:
 					psql = new gudusoft.gsqlparser.stmt.TCreateRoleStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateschema:
+				case ESqlStatementType.__Enum.sstcreateschema:
 					psql = new gudusoft.gsqlparser.stmt.TCreateSchemaSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatesequence:
+				case ESqlStatementType.__Enum.sstcreatesequence:
 					psql = new gudusoft.gsqlparser.stmt.TCreateSequenceStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateshare:
+				case ESqlStatementType.__Enum.sstcreateshare:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateShareStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstCreateStage:
+				case ESqlStatementType.__Enum.sstCreateStage:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateStageStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateuser:
+				case ESqlStatementType.__Enum.sstcreateuser:
 					psql = new gudusoft.gsqlparser.stmt.TCreateUserStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstCreateWarehouse:
+				case ESqlStatementType.__Enum.sstCreateWarehouse:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateWarehouseStmt(vendor);
 					break;
 
 				// All describe variants share one class. Unlike the show and undrop groups, the
 				// specific type is not copied onto the object here.
-				case ESqlStatementType.sstDescFileFormat:
-				case ESqlStatementType.sstdescfunction_snowflake:
-				case ESqlStatementType.sstDescNetworkPolicy:
-				case ESqlStatementType.sstDescPipe:
-				case ESqlStatementType.sstDescResult:
-				case ESqlStatementType.sstDescShare:
-				case ESqlStatementType.sstDescStage:
-				case ESqlStatementType.sstDescTable:
-				case ESqlStatementType.sstDescUser:
-				case ESqlStatementType.sstDescView:
-				case ESqlStatementType.sstDescStorage:
+				case ESqlStatementType.__Enum.sstDescFileFormat:
+				case ESqlStatementType.__Enum.sstdescfunction_snowflake:
+				case ESqlStatementType.__Enum.sstDescNetworkPolicy:
+				case ESqlStatementType.__Enum.sstDescPipe:
+				case ESqlStatementType.__Enum.sstDescResult:
+				case ESqlStatementType.__Enum.sstDescShare:
+				case ESqlStatementType.__Enum.sstDescStage:
+				case ESqlStatementType.__Enum.sstDescTable:
+				case ESqlStatementType.__Enum.sstDescUser:
+				case ESqlStatementType.__Enum.sstDescView:
+				case ESqlStatementType.__Enum.sstDescStorage:
 					psql = new gudusoft.gsqlparser.stmt.TDescribeStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropfunc:
+				case ESqlStatementType.__Enum.sstdropfunc:
 					psql = new gudusoft.gsqlparser.stmt.TDropFunctionStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropdatabase:
+				case ESqlStatementType.__Enum.sstdropdatabase:
 					psql = new gudusoft.gsqlparser.stmt.TDropDatabaseStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstDropFileFormat:
+				case ESqlStatementType.__Enum.sstDropFileFormat:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstDropNetworkPolicy:
+				case ESqlStatementType.__Enum.sstDropNetworkPolicy:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstDropPipe:
+				case ESqlStatementType.__Enum.sstDropPipe:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstDropResourceMonitor:
+				case ESqlStatementType.__Enum.sstDropResourceMonitor:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstdroprole:
+				case ESqlStatementType.__Enum.sstdroprole:
 					psql = new gudusoft.gsqlparser.stmt.TDropRoleStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropschema:
+				case ESqlStatementType.__Enum.sstdropschema:
 					psql = new gudusoft.gsqlparser.stmt.TDropSchemaSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstdropshare:
+				case ESqlStatementType.__Enum.sstdropshare:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstDropStage:
+				case ESqlStatementType.__Enum.sstDropStage:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstdroptable:
+				case ESqlStatementType.__Enum.sstdroptable:
 					psql = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstdropuser:
+				case ESqlStatementType.__Enum.sstdropuser:
 					psql = new gudusoft.gsqlparser.stmt.TDropUserStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropview:
+				case ESqlStatementType.__Enum.sstdropview:
 					psql = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstDropWarehouse:
+				case ESqlStatementType.__Enum.sstDropWarehouse:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TDropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstGet:
+				case ESqlStatementType.__Enum.sstGet:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TGetStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstGrant:
+				case ESqlStatementType.__Enum.sstGrant:
 					psql = new gudusoft.gsqlparser.stmt.TGrantStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstList:
+				case ESqlStatementType.__Enum.sstList:
 					psql = new gudusoft.gsqlparser.stmt.TListStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstPut:
+				case ESqlStatementType.__Enum.sstPut:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TPutStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstRemove:
+				case ESqlStatementType.__Enum.sstRemove:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TRemoveStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstRevoke:
+				case ESqlStatementType.__Enum.sstRevoke:
 					psql = new gudusoft.gsqlparser.stmt.TRevokeStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstrollback:
+				case ESqlStatementType.__Enum.sstrollback:
 					psql = new gudusoft.gsqlparser.stmt.TRollbackStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstset:
+				case ESqlStatementType.__Enum.sstset:
 					psql = new gudusoft.gsqlparser.stmt.TSetStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstShowColumns:
-				case ESqlStatementType.sstShowDatabases:
-				case ESqlStatementType.sstShowFileFormats:
-				case ESqlStatementType.sstShowFunctions:
-				case ESqlStatementType.sstShowGrants:
-				case ESqlStatementType.sstShowNetworkPolicies:
-				case ESqlStatementType.sstShowObjects:
-				case ESqlStatementType.sstShowParameters:
-				case ESqlStatementType.sstShowPipes:
-				case ESqlStatementType.sstShowResourceMonitors:
-				case ESqlStatementType.sstShowRoles:
-				case ESqlStatementType.sstShowSchemas:
-				case ESqlStatementType.sstShowSequences:
-				case ESqlStatementType.sstShowShares:
-				case ESqlStatementType.sstShowStages:
-				case ESqlStatementType.sstShowTables:
-				case ESqlStatementType.sstShowTransactions:
-				case ESqlStatementType.sstShowUserFunctions:
-				case ESqlStatementType.sstShowUsers:
-				case ESqlStatementType.sstShowVariables:
-				case ESqlStatementType.sstShowViews:
-				case ESqlStatementType.sstShowWarehouses:
-				case ESqlStatementType.sstShowProcedures:
-				case ESqlStatementType.sstShowTasks:
-				case ESqlStatementType.sstShowStreams:
+				case ESqlStatementType.__Enum.sstShowColumns:
+				case ESqlStatementType.__Enum.sstShowDatabases:
+				case ESqlStatementType.__Enum.sstShowFileFormats:
+				case ESqlStatementType.__Enum.sstShowFunctions:
+				case ESqlStatementType.__Enum.sstShowGrants:
+				case ESqlStatementType.__Enum.sstShowNetworkPolicies:
+				case ESqlStatementType.__Enum.sstShowObjects:
+				case ESqlStatementType.__Enum.sstShowParameters:
+				case ESqlStatementType.__Enum.sstShowPipes:
+				case ESqlStatementType.__Enum.sstShowResourceMonitors:
+				case ESqlStatementType.__Enum.sstShowRoles:
+				case ESqlStatementType.__Enum.sstShowSchemas:
+				case ESqlStatementType.__Enum.sstShowSequences:
+				case ESqlStatementType.__Enum.sstShowShares:
+				case ESqlStatementType.__Enum.sstShowStages:
+				case ESqlStatementType.__Enum.sstShowTables:
+				case ESqlStatementType.__Enum.sstShowTransactions:
+				case ESqlStatementType.__Enum.sstShowUserFunctions:
+				case ESqlStatementType.__Enum.sstShowUsers:
+				case ESqlStatementType.__Enum.sstShowVariables:
+				case ESqlStatementType.__Enum.sstShowViews:
+				case ESqlStatementType.__Enum.sstShowWarehouses:
+				case ESqlStatementType.__Enum.sstShowProcedures:
+				case ESqlStatementType.__Enum.sstShowTasks:
+				case ESqlStatementType.__Enum.sstShowStreams:
 					psql = new gudusoft.gsqlparser.stmt.TShowStmt(vendor);
 					((gudusoft.gsqlparser.stmt.TShowStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.ssttruncatetable:
+				case ESqlStatementType.__Enum.ssttruncatetable:
 					psql = new gudusoft.gsqlparser.stmt.TTruncateStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstUndropDatabase:
-				case ESqlStatementType.sstUndropSchema:
-				case ESqlStatementType.sstUndropTable:
+				case ESqlStatementType.__Enum.sstUndropDatabase:
+				case ESqlStatementType.__Enum.sstUndropSchema:
+				case ESqlStatementType.__Enum.sstUndropTable:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TUndropStmt(vendor);
 					((gudusoft.gsqlparser.stmt.snowflake.TUndropStmt)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstunset:
+				case ESqlStatementType.__Enum.sstunset:
 					psql = new gudusoft.gsqlparser.stmt.TUnsetStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatematerializedview:
+				case ESqlStatementType.__Enum.sstcreatematerializedview:
 					psql = new gudusoft.gsqlparser.stmt.TCreateMaterializedSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateindex:
+				case ESqlStatementType.__Enum.sstcreateindex:
 					psql = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstdroptablestmt:
+				case ESqlStatementType.__Enum.sstdroptablestmt:
 					psql = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstdropviewstmt:
+				case ESqlStatementType.__Enum.sstdropviewstmt:
 					psql = new gudusoft.gsqlparser.stmt.TDropViewSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstdropindex:
+				case ESqlStatementType.__Enum.sstdropindex:
 					psql = new gudusoft.gsqlparser.stmt.TDropIndexSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 					psql = new gudusoft.gsqlparser.stmt.TAlterTableStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstaltersessionset:
+				case ESqlStatementType.__Enum.sstaltersessionset:
 					psql = new gudusoft.gsqlparser.stmt.TAlterSessionStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstplsql_createfunction:
+				case ESqlStatementType.__Enum.sstplsql_createfunction:
 					psql = new gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateFunction(vendor);
 					((gudusoft.gsqlparser.stmt.oracle.TPlsqlCreateFunction)psql).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
-				case ESqlStatementType.sstCommentOn:
+				case ESqlStatementType.__Enum.sstCommentOn:
 					psql = new gudusoft.gsqlparser.stmt.TCommentOnSqlStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatesequencestmt:
+				case ESqlStatementType.__Enum.sstcreatesequencestmt:
 					psql = new gudusoft.gsqlparser.stmt.TCreateSequenceStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateindexstmt:
+				case ESqlStatementType.__Enum.sstcreateindexstmt:
 					psql = new gudusoft.gsqlparser.stmt.TCreateIndexSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateviewstmt:
+				case ESqlStatementType.__Enum.sstcreateviewstmt:
 					psql = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstcreatefunctionstmt:
+				case ESqlStatementType.__Enum.sstcreatefunctionstmt:
 					psql = new gudusoft.gsqlparser.stmt.TCreateFunctionStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstTruncate:
+				case ESqlStatementType.__Enum.sstTruncate:
 					psql = new gudusoft.gsqlparser.stmt.TTruncateStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstdroptablex:
+				case ESqlStatementType.__Enum.sstdroptablex:
 					psql = new gudusoft.gsqlparser.stmt.TDropTableSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 					psql = new gudusoft.gsqlparser.stmt.TCreateViewSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstcall:
+				case ESqlStatementType.__Enum.sstcall:
 					psql = new gudusoft.gsqlparser.stmt.TCallStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstpseudoexpr:
+				case ESqlStatementType.__Enum.sstpseudoexpr:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TPseudoExprStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstcreateprocedure_snowflake:
+				case ESqlStatementType.__Enum.sstcreateprocedure_snowflake:
 					psql = new gudusoft.gsqlparser.stmt.TCreateProcedureStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstCreateStream:
+				case ESqlStatementType.__Enum.sstCreateStream:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt(vendor);
 					break;
 
 				// The word after the use keyword picks the class. The comparison ignores case, and
 				// any other word, including a plain name, is taken as a schema.
-				case ESqlStatementType.sstUse:
+				case ESqlStatementType.__Enum.sstUse:
 					TSourceToken tnexttoken = tklist.nextsolidtoken(pos,1,false);
 					if (tnexttoken != null )
 					{
@@ -1002,42 +1002,42 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 					break;
 
-				case ESqlStatementType.sstexecuteimmediate:
+				case ESqlStatementType.__Enum.sstexecuteimmediate:
 					// Called before the constructor on every execute immediate, ahead of creating
 					// the statement object.
 					gudusoft.gsqlparser.stmt.TExecuteSqlStatement.ensureInitialized();
 					psql = new gudusoft.gsqlparser.stmt.TExecuteSqlStatement(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterTask:
+				case ESqlStatementType.__Enum.sstAlterTask:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TAlterTaskStmt(vendor);
 					break;
 				
-				case ESqlStatementType.sstCreateTask:
+				case ESqlStatementType.__Enum.sstCreateTask:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TCreateTaskStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstAlterMaterializedView:
+				case ESqlStatementType.__Enum.sstAlterMaterializedView:
 				    psql =	new gudusoft.gsqlparser.stmt.TAlterMaterializedViewStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstDropMaterializedView:
+				case ESqlStatementType.__Enum.sstDropMaterializedView:
 					psql = new gudusoft.gsqlparser.stmt.TDropMaterializedViewStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstdropprocudure:
+				case ESqlStatementType.__Enum.sstdropprocudure:
 					psql = new gudusoft.gsqlparser.stmt.TDropProcedureStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstUseSecondaryRoles:
+				case ESqlStatementType.__Enum.sstUseSecondaryRoles:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TUseSecondaryRolesStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstDropStreamlit:
+				case ESqlStatementType.__Enum.sstDropStreamlit:
 					psql = new gudusoft.gsqlparser.stmt.TDropStmt(vendor);
 					break;
 
-				case ESqlStatementType.sstDropStream:
+				case ESqlStatementType.__Enum.sstDropStream:
 					psql = new gudusoft.gsqlparser.stmt.snowflake.TDropStreamStmt(vendor);
 					break;
 

@@ -372,9 +372,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 			TSourceToken lcprevst = tokenList.solidtokenbefore(lcposi);
 
-			switch (gnewsqlstatementtype)
+			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
-				case ESqlStatementType.sstnotsure: 
+				case ESqlStatementType.__Enum.sstnotsure: 
 					// An otherwise unknown token coded 276 starts a label statement. Anything else
 					// returns null.
 					if (pcst.tokencode == 276)
@@ -382,7 +382,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					else 
 						lcparsetreenode = null;
 					break;
-				case ESqlStatementType.sstselect://SELECT
+				case ESqlStatementType.__Enum.sstselect://SELECT
 					int dotag = 1;
 					// Inside an open statement, SELECT is usually a subquery or part of the
 					// current statement. The checks below clear dotag in those cases so no new
@@ -487,7 +487,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					if (dotag == 0) break;
 					lcparsetreenode = new TSelectSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstinsert://INSERT INTO
+				case ESqlStatementType.__Enum.sstinsert://INSERT INTO
 					int doinsert = 1;
 					// Same idea as for SELECT: INSERT used as a MERGE action, after BULK, as a
 					// GRANT/REVOKE privilege, or in a trigger's event list (after 306, a comma,
@@ -580,10 +580,10 @@ namespace gudusoft.gsqlparser.sqlcmds
 						tokenList.get(lcpos).tokenstatus = ETokenStatus.ttskeywordremove;
 					}
 					break;
-				case ESqlStatementType.sstinsertbulk:
+				case ESqlStatementType.__Enum.sstinsertbulk:
 					lcparsetreenode = new TInsertBulk(vendor );
 					break;
-				case ESqlStatementType.sstupdate:
+				case ESqlStatementType.__Enum.sstupdate:
 					int doupdate = 1;
 					if ( pstate != EFindSqlStateType.stnormal )
 					{
@@ -663,7 +663,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					// case).
 					lcparsetreenode.dummytag = 1;
 					break;
-				case ESqlStatementType.sstdelete:
+				case ESqlStatementType.__Enum.sstdelete:
 					int dodelete = 1;
 					if ( pstate != EFindSqlStateType.stnormal )
 					{
@@ -724,19 +724,19 @@ namespace gudusoft.gsqlparser.sqlcmds
 					if (dodelete == 0) break;
 					lcparsetreenode = new TDeleteSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstcreatetable:
+				case ESqlStatementType.__Enum.sstcreatetable:
 					lcparsetreenode = new TCreateTableSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstcreateview:
+				case ESqlStatementType.__Enum.sstcreateview:
 					lcparsetreenode = new TCreateViewSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstaltertable:
+				case ESqlStatementType.__Enum.sstaltertable:
 					lcparsetreenode = new TAlterTableStatement(vendor );
 					break;
-				case ESqlStatementType.sstmssqlfetch:
+				case ESqlStatementType.__Enum.sstmssqlfetch:
 					lcparsetreenode = new TMssqlFetch(vendor );
 					break;
-				case ESqlStatementType.sstmssqlif:
+				case ESqlStatementType.__Enum.sstmssqlif:
 					int doifelseif = 1;
 					
 					// IF right after DROP PROCEDURE belongs to it and does not open an IF
@@ -750,38 +750,38 @@ namespace gudusoft.gsqlparser.sqlcmds
 					lcparsetreenode.dummytag = 1;
 					break;
 				// WHILE uses the same object type as IF/ELSE.
-				case ESqlStatementType.sstmssqlwhile:
+				case ESqlStatementType.__Enum.sstmssqlwhile:
 					lcparsetreenode = new TMssqlIfElse(vendor );
 					lcparsetreenode.dummytag = 1;
 					break;
-				case ESqlStatementType.sstcreateprocedure:
-				case ESqlStatementType.sstalterprocedure:
+				case ESqlStatementType.__Enum.sstcreateprocedure:
+				case ESqlStatementType.__Enum.sstalterprocedure:
 					lcparsetreenode = new TMssqlCreateProcedure(vendor );
 					break;
-				case ESqlStatementType.sstcreatefunction:
-				case ESqlStatementType.sstalterfunction:
+				case ESqlStatementType.__Enum.sstcreatefunction:
+				case ESqlStatementType.__Enum.sstalterfunction:
 					lcparsetreenode = new TMssqlCreateFunction(vendor );
 					break;
-				case ESqlStatementType.sstcreatetrigger:
-				case ESqlStatementType.sstaltertrigger:
+				case ESqlStatementType.__Enum.sstcreatetrigger:
+				case ESqlStatementType.__Enum.sstaltertrigger:
 					lcparsetreenode = new TCreateTriggerStmt(vendor );
 					break;
-				case ESqlStatementType.sstmssqlreturn:
+				case ESqlStatementType.__Enum.sstmssqlreturn:
 					lcparsetreenode = new TMssqlReturn(vendor );
 					break;
-				case ESqlStatementType.sstmssqlprint:
+				case ESqlStatementType.__Enum.sstmssqlprint:
 					lcparsetreenode = new TMssqlPrint(vendor );
 					break;
-				case ESqlStatementType.sstusedb:
+				case ESqlStatementType.__Enum.sstusedb:
 					lcparsetreenode = new TUseDatabase(vendor );
 					break;
-				case ESqlStatementType.sstmssqlgo:
+				case ESqlStatementType.__Enum.sstmssqlgo:
 					lcparsetreenode = new TMssqlGo(vendor );
 					break;
-				case ESqlStatementType.sstmssqlrevert:
+				case ESqlStatementType.__Enum.sstmssqlrevert:
 					lcparsetreenode = new TMssqlRevert(vendor );
 					break;
-				case ESqlStatementType.sstmssqlgrant:
+				case ESqlStatementType.__Enum.sstmssqlgrant:
 					int dogrant = 1;
 
 					// GRANT preceded by token 311 inside an open statement is not a new grant.
@@ -815,10 +815,10 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 
 					break;
-				case ESqlStatementType.sstmssqldeclare:
+				case ESqlStatementType.__Enum.sstmssqldeclare:
 					lcparsetreenode = new TMssqlDeclare(vendor );
 					break;
-				case ESqlStatementType.sstmssqlcontinue:
+				case ESqlStatementType.__Enum.sstmssqlcontinue:
 					int docontinue = 1;
 
 					// CONTINUE inside a LOAD TABLE statement is part of it, not a loop CONTINUE.
@@ -830,91 +830,91 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 					lcparsetreenode = new TMssqlContinue(vendor );
 					break;
-				case ESqlStatementType.sstbreak:
+				case ESqlStatementType.__Enum.sstbreak:
 					lcparsetreenode = new TBreakStmt(vendor );
 					break;
-				case ESqlStatementType.sstopen:
+				case ESqlStatementType.__Enum.sstopen:
 					lcparsetreenode = new TMssqlOpen(vendor );
 					break;
-				case ESqlStatementType.sstclose:
+				case ESqlStatementType.__Enum.sstclose:
 					lcparsetreenode = new TMssqlClose(vendor );
 					break;
-				case ESqlStatementType.sstmssqlbulkinsert:
+				case ESqlStatementType.__Enum.sstmssqlbulkinsert:
 					lcparsetreenode = new TMssqlBulkInsert(vendor );
 					break;
-				case ESqlStatementType.sstdeallocatecursor:
+				case ESqlStatementType.__Enum.sstdeallocatecursor:
 					lcparsetreenode = new TMssqlDeallocate(vendor );
 					break;
-				case ESqlStatementType.sstmssqlraiserror:
+				case ESqlStatementType.__Enum.sstmssqlraiserror:
 					lcparsetreenode = new TMssqlRaiserror(vendor );
 					break;
-				case ESqlStatementType.sstmssqlgoto:
+				case ESqlStatementType.__Enum.sstmssqlgoto:
 					lcparsetreenode = new TMssqlGoTo(vendor );
 					break;
-				case ESqlStatementType.sstdropview:
+				case ESqlStatementType.__Enum.sstdropview:
 					lcparsetreenode = new TDropViewSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstdroptable:
+				case ESqlStatementType.__Enum.sstdroptable:
 					lcparsetreenode = new TDropTableSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstdropindex:
+				case ESqlStatementType.__Enum.sstdropindex:
 					lcparsetreenode = new TDropIndexSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstdroppartitionscheme:
+				case ESqlStatementType.__Enum.sstdroppartitionscheme:
 					lcparsetreenode = new TDropPartitionSchemeStmt(vendor );
 					break;
-				case ESqlStatementType.sstdropaggregate:
-				case ESqlStatementType.sstdropapplicationrole:
-				case ESqlStatementType.sstdropassembly:
-				case ESqlStatementType.sstdropasymmetrickey:
-				case ESqlStatementType.sstdropcertificate:
-				case ESqlStatementType.sstdropcontract:
-				case ESqlStatementType.sstdropcredential:
-				case ESqlStatementType.sstdropdefault:
-				case ESqlStatementType.sstdropendpoint:
-				case ESqlStatementType.sstdropeventnotification:
-				case ESqlStatementType.sstdropfulltextcatalog:
-				case ESqlStatementType.sstdropfulltextindex:
-				case ESqlStatementType.sstdropfunction:
-				case ESqlStatementType.sstdroplogin:
-				case ESqlStatementType.sstdropmasterkey:
-				case ESqlStatementType.sstdropmessagetype:
-				case ESqlStatementType.sstdroppartitionfunction:
-				case ESqlStatementType.sstdropprocedure:
-				case ESqlStatementType.sstdropqueue:
-				case ESqlStatementType.sstdropremoteservicebinding:
-				case ESqlStatementType.sstdroprole:
-				case ESqlStatementType.sstdroproute:
-				case ESqlStatementType.sstdroprule:
-				case ESqlStatementType.sstdropschema:
-				case ESqlStatementType.sstdropservice:
-				case ESqlStatementType.sstdropsignature:
-				case ESqlStatementType.sstdropstatistics:
-				case ESqlStatementType.sstdropsymmetrickey:
-				case ESqlStatementType.sstdroptrigger:
-				case ESqlStatementType.sstdroptype:
-				case ESqlStatementType.sstdropuser:
-				case ESqlStatementType.sstdropxmlschemacollection:
-				case ESqlStatementType.sstdropdatabase:
+				case ESqlStatementType.__Enum.sstdropaggregate:
+				case ESqlStatementType.__Enum.sstdropapplicationrole:
+				case ESqlStatementType.__Enum.sstdropassembly:
+				case ESqlStatementType.__Enum.sstdropasymmetrickey:
+				case ESqlStatementType.__Enum.sstdropcertificate:
+				case ESqlStatementType.__Enum.sstdropcontract:
+				case ESqlStatementType.__Enum.sstdropcredential:
+				case ESqlStatementType.__Enum.sstdropdefault:
+				case ESqlStatementType.__Enum.sstdropendpoint:
+				case ESqlStatementType.__Enum.sstdropeventnotification:
+				case ESqlStatementType.__Enum.sstdropfulltextcatalog:
+				case ESqlStatementType.__Enum.sstdropfulltextindex:
+				case ESqlStatementType.__Enum.sstdropfunction:
+				case ESqlStatementType.__Enum.sstdroplogin:
+				case ESqlStatementType.__Enum.sstdropmasterkey:
+				case ESqlStatementType.__Enum.sstdropmessagetype:
+				case ESqlStatementType.__Enum.sstdroppartitionfunction:
+				case ESqlStatementType.__Enum.sstdropprocedure:
+				case ESqlStatementType.__Enum.sstdropqueue:
+				case ESqlStatementType.__Enum.sstdropremoteservicebinding:
+				case ESqlStatementType.__Enum.sstdroprole:
+				case ESqlStatementType.__Enum.sstdroproute:
+				case ESqlStatementType.__Enum.sstdroprule:
+				case ESqlStatementType.__Enum.sstdropschema:
+				case ESqlStatementType.__Enum.sstdropservice:
+				case ESqlStatementType.__Enum.sstdropsignature:
+				case ESqlStatementType.__Enum.sstdropstatistics:
+				case ESqlStatementType.__Enum.sstdropsymmetrickey:
+				case ESqlStatementType.__Enum.sstdroptrigger:
+				case ESqlStatementType.__Enum.sstdroptype:
+				case ESqlStatementType.__Enum.sstdropuser:
+				case ESqlStatementType.__Enum.sstdropxmlschemacollection:
+				case ESqlStatementType.__Enum.sstdropdatabase:
 					// One shared object serves all these drop kinds, so the exact kind is copied
 					// into sqlstatementtype. This branch passes dbvsybase directly instead of
 					// vendor.
 					lcparsetreenode = new TMssqlDropDbObject(EDbVendor.dbvsybase);
 					((TMssqlDropDbObject)lcparsetreenode).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstdropsynonym:
+				case ESqlStatementType.__Enum.sstdropsynonym:
 					lcparsetreenode = new TDropSynonymStmt(vendor );
 					break;
-				case ESqlStatementType.sstmssqltruncate:
+				case ESqlStatementType.__Enum.sstmssqltruncate:
 					lcparsetreenode = new TTruncateStatement(vendor );
 					break;
-				case ESqlStatementType.sstbegintrans:
+				case ESqlStatementType.__Enum.sstbegintrans:
 					lcparsetreenode = new TBeginTran(vendor );
 					break;
-				case ESqlStatementType.sstsavetran:
+				case ESqlStatementType.__Enum.sstsavetran:
 					lcparsetreenode = new TMssqlSaveTran(vendor );
 					break;
-				case ESqlStatementType.sstcommit:
+				case ESqlStatementType.__Enum.sstcommit:
 					int docommit = 1;
 					// COMMIT right after token 323 does not start a statement. This check applies
 					// in every state, not only inside an open statement.
@@ -925,25 +925,25 @@ namespace gudusoft.gsqlparser.sqlcmds
 					if (docommit == 0) break;
 					lcparsetreenode = new TMssqlCommit(vendor );
 					break;
-				case ESqlStatementType.sstrollback:
+				case ESqlStatementType.__Enum.sstrollback:
 					lcparsetreenode = new TMssqlRollback(vendor );
 					break;
-				case ESqlStatementType.sstmssqlreadtext:
-				case ESqlStatementType.sstdbcc:
-				case ESqlStatementType.sstmssqldummystmt:
-				case ESqlStatementType.sstmssqlstmtstub:
+				case ESqlStatementType.__Enum.sstmssqlreadtext:
+				case ESqlStatementType.__Enum.sstdbcc:
+				case ESqlStatementType.__Enum.sstmssqldummystmt:
+				case ESqlStatementType.__Enum.sstmssqlstmtstub:
 					// These kinds get a placeholder object whose sqlstatementtype keeps the exact
 					// kind.
 					lcparsetreenode = new TMssqlDummyStmt(vendor );
 					((TMssqlDummyStmt)lcparsetreenode).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstcreateindex:
+				case ESqlStatementType.__Enum.sstcreateindex:
 					lcparsetreenode = new TCreateIndexSqlStatement(vendor );
 					break;
-				case ESqlStatementType.sstmssqlwaitfor:
+				case ESqlStatementType.__Enum.sstmssqlwaitfor:
 					lcparsetreenode = new TMssqlWaitFor(vendor );
 					break;
-				case ESqlStatementType.sstmssqlmerge:
+				case ESqlStatementType.__Enum.sstmssqlmerge:
 					int dosqlmerge = 1;
 					if ( pstate != EFindSqlStateType.stnormal )
 					{
@@ -969,12 +969,12 @@ namespace gudusoft.gsqlparser.sqlcmds
 					lcparsetreenode = new TMergeSqlStatement(vendor );
 					((TMergeSqlStatement)lcparsetreenode).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstmssqlbegintry:
-				case ESqlStatementType.sstmssqlbegincatch:
+				case ESqlStatementType.__Enum.sstmssqlbegintry:
+				case ESqlStatementType.__Enum.sstmssqlbegincatch:
 					lcparsetreenode = new TMssqlBlock(vendor );
 					((TMssqlBlock)lcparsetreenode).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstmssqlexecute: 
+				case ESqlStatementType.__Enum.sstmssqlexecute: 
 					int doexec = 1;
 					if ( pstate != EFindSqlStateType.stnormal && TBaseType.assigned(lcprevsql))
 					{
@@ -1032,7 +1032,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					if (doexec == 0) break;
 					lcparsetreenode = new TMssqlExecute(vendor );
 					break;
-				case ESqlStatementType.sstmssqlexecuteasstmt://like EXECUTE AS LOGIN = 'ExecUser7'
+				case ESqlStatementType.__Enum.sstmssqlexecuteasstmt://like EXECUTE AS LOGIN = 'ExecUser7'
 					int doexecas = 1;
 
 					if ( pstate != EFindSqlStateType.stnormal && TBaseType.assigned(lcprevsql))
@@ -1062,7 +1062,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					lcparsetreenode = new TMssqlExecuteAs(vendor );
 					((TMssqlExecuteAs)lcparsetreenode).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstmssqlset:
+				case ESqlStatementType.__Enum.sstmssqlset:
 					int doset = 1;
 					if ( pstate != EFindSqlStateType.stnormal )
 					{
@@ -1110,20 +1110,20 @@ namespace gudusoft.gsqlparser.sqlcmds
 					if (doset == 0) break;
 					lcparsetreenode = new TMssqlSet(vendor );
 					break;
-				case ESqlStatementType.sstmssqlupdatetext:
+				case ESqlStatementType.__Enum.sstmssqlupdatetext:
 					lcparsetreenode = new TMssqlUpdateText(vendor );
 					break;
-				case ESqlStatementType.sstendconversation:
+				case ESqlStatementType.__Enum.sstendconversation:
 					lcparsetreenode = new TMssqlEndConversation(vendor );
 					break;
-				case ESqlStatementType.sstbegindialog:
+				case ESqlStatementType.__Enum.sstbegindialog:
 					lcparsetreenode = new TMssqlBeginDialog(vendor );
 					break;
-				case ESqlStatementType.sstsendonconversation:
+				case ESqlStatementType.__Enum.sstsendonconversation:
 					lcparsetreenode = new TMssqlSendOnConversation(vendor );
 					break;
-				case ESqlStatementType.sstmssqldisabletrigger:
-				case ESqlStatementType.sstmssqlenabletrigger:
+				case ESqlStatementType.__Enum.sstmssqldisabletrigger:
+				case ESqlStatementType.__Enum.sstmssqlenabletrigger:
 					int doendis = 1;
 					// ENABLE/DISABLE TRIGGER inside ALTER TABLE is part of the alter and does not
 					// start its own statement.
@@ -1135,13 +1135,13 @@ namespace gudusoft.gsqlparser.sqlcmds
 					lcparsetreenode = new TDisableEnableTriggerStmt(vendor );
 					((TDisableEnableTriggerStmt)lcparsetreenode).sqlstatementtype = gnewsqlstatementtype;
 					break;
-				case ESqlStatementType.sstsybaseWritetext:
+				case ESqlStatementType.__Enum.sstsybaseWritetext:
 					lcparsetreenode = new TSybaseWritetext(vendor);
 					break;
-				case ESqlStatementType.sstsybaseDeleteStatistics:
+				case ESqlStatementType.__Enum.sstsybaseDeleteStatistics:
 					lcparsetreenode = new TSybaseDeleteStatistics(vendor);
 					break;
-				case ESqlStatementType.sstcall:
+				case ESqlStatementType.__Enum.sstcall:
 					lcparsetreenode = new TCallStatement(vendor);
 					break;
 				// Any other registered kind gets a generic statement that keeps the exact kind, so

@@ -86,34 +86,34 @@ namespace gudusoft.gsqlparser.sqlenv
 				try
 				{
 					string key = getIdentifierService().keyForMap(schemaObject.name, schemaObject.getDataObjectType());
-					switch (schemaObject.getDataObjectType())
+					switch ((ESQLDataObjectType.__Enum)schemaObject.getDataObjectType().ordinal())
 					{
-						case ESQLDataObjectType.table:
+						case ESQLDataObjectType.__Enum.table:
 						{
 							tables.put(key, (TSQLTable)schemaObject);
 							break;
 						}
-						case ESQLDataObjectType.function:
+						case ESQLDataObjectType.__Enum.function:
 						{
 							functions.put(key, (TSQLFunction)schemaObject);
 							break;
 						}
-						case ESQLDataObjectType.procedure:
+						case ESQLDataObjectType.__Enum.procedure:
 						{
 							procedures.put(key, (TSQLProcedure)schemaObject);
 							break;
 						}
-						case ESQLDataObjectType.trigger:
+						case ESQLDataObjectType.__Enum.trigger:
 						{
 							triggers.put(key, (TSQLTrigger)schemaObject);
 							break;
 						}
-						case ESQLDataObjectType.oraclePackage:
+						case ESQLDataObjectType.__Enum.oraclePackage:
 						{
 							oraclePackages.put(key, (TSQLOraclePackage)schemaObject);
 							break;
 						}
-						case ESQLDataObjectType.synonyms:
+						case ESQLDataObjectType.__Enum.synonyms:
 						{
 							synonyms.put(key, (TSQLSynonyms)schemaObject);
 							break;
@@ -271,34 +271,34 @@ namespace gudusoft.gsqlparser.sqlenv
 				{
 					string key = getIdentifierService().keyForMap(schemaObjectName, dataObjectType);
 					TSQLSchemaObject result = null;
-					switch (dataObjectType)
+					switch ((ESQLDataObjectType.__Enum)dataObjectType.ordinal())
 					{
-						case ESQLDataObjectType.table:
+						case ESQLDataObjectType.__Enum.table:
 						{
 							result = (TSQLSchemaObject)tables.get(key);
 							break;
 						}
-						case ESQLDataObjectType.function:
+						case ESQLDataObjectType.__Enum.function:
 						{
 							result = (TSQLSchemaObject)functions.get(key);
 							break;
 						}
-						case ESQLDataObjectType.procedure:
+						case ESQLDataObjectType.__Enum.procedure:
 						{
 							result = (TSQLSchemaObject)procedures.get(key);
 							break;
 						}
-						case ESQLDataObjectType.trigger:
+						case ESQLDataObjectType.__Enum.trigger:
 						{
 							result = (TSQLSchemaObject)triggers.get(key);
 							break;
 						}
-						case ESQLDataObjectType.oraclePackage:
+						case ESQLDataObjectType.__Enum.oraclePackage:
 						{
 							result = (TSQLSchemaObject)oraclePackages.get(key);
 							break;
 						}
-						case ESQLDataObjectType.synonyms:
+						case ESQLDataObjectType.__Enum.synonyms:
 						{
 							result = (TSQLSchemaObject)synonyms.get(key);
 							break;
@@ -423,9 +423,9 @@ namespace gudusoft.gsqlparser.sqlenv
 			// Each per-type index is created lazily on first use and then reused for every later
 			// put and get.
 			CollatorProvider collatorProvider = getCollatorProvider();
-			switch (objectType)
+			switch ((ESQLDataObjectType.__Enum)objectType.ordinal())
 			{
-				case ESQLDataObjectType.table:
+				case ESQLDataObjectType.__Enum.table:
 				{
 					if (bucketedTables == null)
 					{
@@ -433,7 +433,7 @@ namespace gudusoft.gsqlparser.sqlenv
 					}
 					return bucketedTables;
 				}
-				case ESQLDataObjectType.function:
+				case ESQLDataObjectType.__Enum.function:
 				{
 					if (bucketedFunctions == null)
 					{
@@ -441,7 +441,7 @@ namespace gudusoft.gsqlparser.sqlenv
 					}
 					return bucketedFunctions;
 				}
-				case ESQLDataObjectType.procedure:
+				case ESQLDataObjectType.__Enum.procedure:
 				{
 					if (bucketedProcedures == null)
 					{
@@ -449,7 +449,7 @@ namespace gudusoft.gsqlparser.sqlenv
 					}
 					return bucketedProcedures;
 				}
-				case ESQLDataObjectType.trigger:
+				case ESQLDataObjectType.__Enum.trigger:
 				{
 					if (bucketedTriggers == null)
 					{
@@ -457,7 +457,7 @@ namespace gudusoft.gsqlparser.sqlenv
 					}
 					return bucketedTriggers;
 				}
-				case ESQLDataObjectType.oraclePackage:
+				case ESQLDataObjectType.__Enum.oraclePackage:
 				{
 					if (bucketedOraclePackages == null)
 					{
@@ -465,7 +465,7 @@ namespace gudusoft.gsqlparser.sqlenv
 					}
 					return bucketedOraclePackages;
 				}
-				case ESQLDataObjectType.synonyms:
+				case ESQLDataObjectType.__Enum.synonyms:
 				{
 					if (bucketedSynonyms == null)
 					{
@@ -488,34 +488,34 @@ namespace gudusoft.gsqlparser.sqlenv
 			TSQLSchemaObject oldSchemaObject = findSchemaObject(dataObjectType, schemaObjectName);
 			if (oldSchemaObject == null)
 			{
-				switch (dataObjectType)
+				switch ((ESQLDataObjectType.__Enum)dataObjectType.ordinal())
 				{
-					case ESQLDataObjectType.table:
+					case ESQLDataObjectType.__Enum.table:
 					{
 						schemaObject = new TSQLTable(this, schemaObjectName);
 						break;
 					}
-					case ESQLDataObjectType.oraclePackage:
+					case ESQLDataObjectType.__Enum.oraclePackage:
 					{
 						schemaObject = new TSQLOraclePackage(this, schemaObjectName);
 						break;
 					}
-					case ESQLDataObjectType.procedure:
+					case ESQLDataObjectType.__Enum.procedure:
 					{
 						schemaObject = new TSQLProcedure(this, schemaObjectName);
 						break;
 					}
-					case ESQLDataObjectType.function:
+					case ESQLDataObjectType.__Enum.function:
 					{
 						schemaObject = new TSQLFunction(this, schemaObjectName);
 						break;
 					}
-					case ESQLDataObjectType.trigger:
+					case ESQLDataObjectType.__Enum.trigger:
 					{
 						schemaObject = new TSQLTrigger(this, schemaObjectName);
 						break;
 					}
-					case ESQLDataObjectType.synonyms:
+					case ESQLDataObjectType.__Enum.synonyms:
 					{
 						schemaObject = new TSQLSynonyms(this, schemaObjectName);
 						break;

@@ -56,20 +56,20 @@ namespace gudusoft.gsqlparser.stmt
 			aliasType = dnode.objectType;
 			// Only the table, module and sequence kinds fill a target field; for any other kind
 			// all three targets stay null.
-			switch (aliasType)
+			switch ((EDbObjectType.__Enum)aliasType.ordinal())
 			{
 				
-				case EDbObjectType.table: 
+				case EDbObjectType.__Enum.table: 
 					tableAlias = (TObjectName) dnode.node2;
 					tableAlias.setDbObjectType(EDbObjectType.table);
 					break;
 				
-				case EDbObjectType.module: 
+				case EDbObjectType.__Enum.module: 
 					moduleAlias = (TObjectName) dnode.node2;
 					moduleAlias.setDbObjectType(EDbObjectType.module);
 					break;
 				
-				case EDbObjectType.sequence: 
+				case EDbObjectType.__Enum.sequence: 
 					sequenceAlias = (TObjectName) dnode.node2;
 					sequenceAlias.setDbObjectType(EDbObjectType.sequence);
 					break;

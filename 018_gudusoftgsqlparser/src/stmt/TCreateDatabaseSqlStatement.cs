@@ -108,12 +108,12 @@ namespace gudusoft.gsqlparser.stmt
             // Returns -1 with no parse tree; databaseName then stays null.
             if (rootNode == null) return -1;
 
-            switch (dbvendor)
+            switch ((EDbVendor.__Enum)dbvendor.ordinal())
             {
                 // This vendor gives only a stub node, so the name is taken from the first
                 // identifier token in the whole token list, scanning from index 0 rather than from
                 // the statement start.
-                case EDbVendor.dbvjissen:
+                case EDbVendor.__Enum.dbvjissen:
                     {
                         TStubStmtSqlNode stub = (TStubStmtSqlNode) rootNode;
                         TSourceToken startToken = stub.getStartToken();
@@ -141,9 +141,9 @@ namespace gudusoft.gsqlparser.stmt
                 
                 // These vendors get only the name, read from raw tokens; the options such as
                 // location, owner and character set stay null.
-                case EDbVendor.dbvmdx:
-                case EDbVendor.dbvvertica:
-                case EDbVendor.dbrockset:
+                case EDbVendor.__Enum.dbvmdx:
+                case EDbVendor.__Enum.dbvvertica:
+                case EDbVendor.__Enum.dbrockset:
                 {
                     TCreateDatabaseSqlNode stmt = (TCreateDatabaseSqlNode)rootNode;
                     TSourceToken startToken = stmt.getStartToken();

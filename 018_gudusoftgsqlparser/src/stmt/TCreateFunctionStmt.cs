@@ -445,10 +445,10 @@ namespace gudusoft.gsqlparser.stmt {
                 }
             }
 
-            switch (dbvendor){
+            switch ((EDbVendor.__Enum)dbvendor.ordinal()){
                 // A Snowflake block body is parsed directly. Otherwise the quoted definition text
                 // is re-parsed.
-                case EDbVendor.dbvsnowflake:
+                case EDbVendor.__Enum.dbvsnowflake:
                     if (createFunctionNode.getBlcok() != null){
                         createFunctionNode.getBlcok().doParse(this, ESqlClause.ddlCreateFunction);
                         blockBody = createFunctionNode.getBlcok();
@@ -456,9 +456,9 @@ namespace gudusoft.gsqlparser.stmt {
                         snowflakeFunctionDefinition(psql,createFunctionNode);
                     }
                     break;
-                case EDbVendor.dbvredshift:
-                case EDbVendor.dbvmssql:
-                case EDbVendor.dbvpostgresql:
+                case EDbVendor.__Enum.dbvredshift:
+                case EDbVendor.__Enum.dbvmssql:
+                case EDbVendor.__Enum.dbvpostgresql:
                     // Redshift and SQL Server share the PostgreSQL path here. A quoted body goes
                     // through postgresqlFunctionDefinition; otherwise a block, then a single
                     // statement, is used.
@@ -478,7 +478,7 @@ namespace gudusoft.gsqlparser.stmt {
                     break;
                 // Sybase keeps the block and the trailing RETURN as separate statements, in that
                 // order, in the body statements.
-                case EDbVendor.dbvsybase:
+                case EDbVendor.__Enum.dbvsybase:
                     if (createFunctionNode.getBlcok() != null){
                         block = new TMssqlBlock(dbvendor);
                         block.rootNode = createFunctionNode.getBlcok();
@@ -493,7 +493,7 @@ namespace gudusoft.gsqlparser.stmt {
                         getBodyStatements().add(returnStmt);
                     }
                     break;
-                case EDbVendor.dbvredshift4:
+                case EDbVendor.__Enum.dbvredshift4:
                     if (createFunctionNode.getStmt() != null){
                         createFunctionNode.getStmt().doParse(this, ESqlClause.ddlCreateFunction);
                         getBodyStatements().add(createFunctionNode.getStmt().getStmt());
@@ -504,7 +504,7 @@ namespace gudusoft.gsqlparser.stmt {
                         }
                     }
                     break;
-                case EDbVendor.dbvredshift2:
+                case EDbVendor.__Enum.dbvredshift2:
                     if (createFunctionNode.getSqlQuery() != null){
                         sqlQuery = new TSelectSqlStatement(dbvendor);
                         sqlQuery.rootNode = createFunctionNode.getSqlQuery();
@@ -518,7 +518,7 @@ namespace gudusoft.gsqlparser.stmt {
                     }
 
                     break;
-                case EDbVendor.dbvredshift3:
+                case EDbVendor.__Enum.dbvredshift3:
                     TCompoundSqlNode compoundSqlNode = createFunctionNode.getCompoundSql();
                     if (compoundSqlNode != null){
 

@@ -266,9 +266,9 @@ namespace gudusoft.gsqlparser.stmt
 					}
 				}
 			}
-			switch ((gudusoft.gsqlparser.EDbVendor)dbvendor)
+			switch ((gudusoft.gsqlparser.EDbVendor.__Enum)((gudusoft.gsqlparser.EDbVendor)dbvendor).ordinal())
 			{
-				case gudusoft.gsqlparser.EDbVendor.dbvmssql:
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvmssql:
 					{
 						gudusoft.gsqlparser.nodes.TCompoundSqlNode compoundSqlNode = node.getCompoundSqls();
 						if (compoundSqlNode != null)
@@ -302,7 +302,7 @@ namespace gudusoft.gsqlparser.stmt
 						}
 					}
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvnetezza:
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvnetezza:
 					{
 						if (node.getBlcok() != null)
 						{
@@ -311,7 +311,7 @@ namespace gudusoft.gsqlparser.stmt
 						}
 					}
 					break;
-				case gudusoft.gsqlparser.EDbVendor.dbvhive:
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvhive:
 					{
 						if (node.getStmts() != null)
 						{
@@ -393,10 +393,10 @@ namespace gudusoft.gsqlparser.stmt
 				}
 			}
 
-            switch ((gudusoft.gsqlparser.EDbVendor)dbvendor)
+            switch ((gudusoft.gsqlparser.EDbVendor.__Enum)((gudusoft.gsqlparser.EDbVendor)dbvendor).ordinal())
             {
-                case gudusoft.gsqlparser.EDbVendor.dbvsybase:
-                case gudusoft.gsqlparser.EDbVendor.dbvpostgresql:
+                case gudusoft.gsqlparser.EDbVendor.__Enum.dbvsybase:
+                case gudusoft.gsqlparser.EDbVendor.__Enum.dbvpostgresql:
                     if (node.getFunctionBody() != null)
                     {
                         this.processProcedureDefinition(EDbVendor.dbvpostgresql, psql, node);
@@ -404,10 +404,10 @@ namespace gudusoft.gsqlparser.stmt
                     break;
                 // Vertica bodies are always reparsed, with PostgreSQL as the vendor, whether or
                 // not a body string is present.
-                case gudusoft.gsqlparser.EDbVendor.dbvvertica:
+                case gudusoft.gsqlparser.EDbVendor.__Enum.dbvvertica:
                     this.processProcedureDefinition(EDbVendor.dbvpostgresql, psql, node);
                     break;
-                case gudusoft.gsqlparser.EDbVendor.dbvnetezza:
+                case gudusoft.gsqlparser.EDbVendor.__Enum.dbvnetezza:
                     this.processProcedureDefinition(this.dbvendor, psql, node);
                     break;
                 default:

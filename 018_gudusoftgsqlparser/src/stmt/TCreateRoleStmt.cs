@@ -48,10 +48,10 @@ namespace gudusoft.gsqlparser.stmt
                 return -1;
             }
             base.doParseStatement(psql);
-            switch (dbvendor)
+            switch ((gudusoft.gsqlparser.EDbVendor.__Enum)dbvendor.ordinal())
             {
                 // fsl builds a dedicated role node that carries both the name and the options.
-                case gudusoft.gsqlparser.EDbVendor.fsl: {
+                case gudusoft.gsqlparser.EDbVendor.__Enum.fsl: {
                     TCreateRoleSqlNode node = (TCreateRoleSqlNode)rootNode;
                     roleName = ((TObjectName)node.getRoleName());
                     roleName.setDbObjectType(EDbObjectType.ced);

@@ -178,9 +178,9 @@ namespace gudusoft.gsqlparser.stmt
             // defined on.
             onTable = tables.getTable(0);
 
-            switch (dbvendor)
+            switch ((EDbVendor.__Enum)dbvendor.ordinal())
             {
-                case EDbVendor.dbvoracle:
+                case EDbVendor.__Enum.dbvoracle:
                     TTriggerAction action = createTriggerNode.getTriggerAction();
                     // Oracle keeps the WHEN condition and the body in a trigger action, which must
                     // be present for this vendor.
@@ -230,7 +230,7 @@ namespace gudusoft.gsqlparser.stmt
                     }
 
                     break;
-                case EDbVendor.dbvmssql:
+                case EDbVendor.__Enum.dbvmssql:
                     // SQL Server: a single statement body is preferred over a block; a block
                     // without statements adds nothing.
                     if (createTriggerNode.getStmt() != null)

@@ -20,16 +20,16 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			stmtString = (TExpression)arg1;
 			sqlText = stmtString.ToString();
-			switch (stmtString.getExpressionType())
+			switch ((EExpressionType.__Enum)stmtString.getExpressionType().ordinal())
 			{
-				case EExpressionType.identifier_t
+				case EExpressionType.__Enum.identifier_t
 				:				{
 					moduleName = stmtString.getObjectOperand();
 					moduleName.setDbObjectType(EDbObjectType.dtStoredProcedure);
 				}
 
 					break;
-				case EExpressionType.function_t
+				case EExpressionType.__Enum.function_t
 				    :				    {
 				        // The test is on the full expression text, so only a call spelled starting
 				        // with lowercase "format" takes this path.
@@ -103,9 +103,9 @@ namespace gudusoft.gsqlparser.stmt
 			base.doParseStatement(psql);
 			TExecuteSqlNode execSqlNote = (TExecuteSqlNode)this.rootNode;
 			executeType = execSqlNote.getExecuteType();
-            switch (dbvendor)
+            switch ((EDbVendor.__Enum)dbvendor.ordinal())
 			{
-			    case EDbVendor.dbvmssql:			        {
+			    case EDbVendor.__Enum.dbvmssql:			        {
 			            stmtString = execSqlNote.getStmtString();
 			            intoVariable = execSqlNote.getIntoVariable();
 			            usingVariables = execSqlNote.getUsingVariables();
@@ -124,7 +124,7 @@ namespace gudusoft.gsqlparser.stmt
 			            this.parameters = execSqlNote.getStringValues();
 			        }
 			        break;
-				case EDbVendor.dbvpostgresql:
+				case EDbVendor.__Enum.dbvpostgresql:
 				{
 					stmtString = execSqlNote.getStmtString();
 					TSourceToken start = stmtString.getStartToken();
@@ -158,7 +158,7 @@ namespace gudusoft.gsqlparser.stmt
 				}
 
 					break;
-				case EDbVendor.dbvdb2:
+				case EDbVendor.__Enum.dbvdb2:
 				{
 					moduleName = execSqlNote.getModuleName();
 					statementName = execSqlNote.getModuleName();
@@ -184,7 +184,7 @@ namespace gudusoft.gsqlparser.stmt
 					}
 				}
 				break;
-				case EDbVendor.dbvmysql:
+				case EDbVendor.__Enum.dbvmysql:
 				{
 					moduleName = execSqlNote.getModuleName();
 					statementName = execSqlNote.getModuleName();

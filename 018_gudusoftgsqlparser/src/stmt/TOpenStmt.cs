@@ -70,10 +70,10 @@ namespace gudusoft.gsqlparser.stmt
 			
 			// Only Oracle reads the cursor name from the syntax node; for other vendors the name
 			// set through init is kept and 0 is returned even with no node.
-			switch (dbvendor)
+			switch ((gudusoft.gsqlparser.EDbVendor.__Enum)dbvendor.ordinal())
 			{
 				
-				case gudusoft.gsqlparser.EDbVendor.dbvoracle: 
+				case gudusoft.gsqlparser.EDbVendor.__Enum.dbvoracle: 
 					if (rootNode == null)
 						return - 1;
 					TOpenSqlNode openNode = (TOpenSqlNode) rootNode;

@@ -126,9 +126,9 @@ namespace gudusoft.gsqlparser.stmt
 			setStatementType = setSqlNode.getSetStatementType();
 			// Which fields get filled depends on the vendor, so getters for fields a vendor branch
 			// skips return null.
-			switch ( dbvendor )
+			switch ( (EDbVendor.__Enum)dbvendor.ordinal() )
 			{
-				case EDbVendor.dbvaccess :
+				case EDbVendor.__Enum.dbvaccess :
 					assignments = setSqlNode.getAssignments();
 					// Only a GUC-style SET has its parameter values resolved here; other set kinds
 					// keep their raw assignments.
@@ -152,12 +152,12 @@ namespace gudusoft.gsqlparser.stmt
 					isolationLevel = setSqlNode.getIsolationLevel();
 					
 					break;
-				case EDbVendor.dbvpostgresql :
-				case EDbVendor.dbvgreenplum :
-				case EDbVendor.dbvredshift :
-					switch ( setStatementType )
+				case EDbVendor.__Enum.dbvpostgresql :
+				case EDbVendor.__Enum.dbvgreenplum :
+				case EDbVendor.__Enum.dbvredshift :
+					switch ( (ESetStatementType.__Enum)setStatementType.ordinal() )
 					{
-						case ESetStatementType.sstpostgresqlguc :
+						case ESetStatementType.__Enum.sstpostgresqlguc :
 							// The single name and value and their list forms are all kept, so
 							// callers can read either shape.
 							variableName = setSqlNode.getVariableName();
@@ -175,7 +175,7 @@ namespace gudusoft.gsqlparser.stmt
 							}
 							break;
 				
-						case ESetStatementType.sstpostgresqltimezone :
+						case ESetStatementType.__Enum.sstpostgresqltimezone :
 							variableName = setSqlNode.getVariableName( );
 							// The timezone name is tagged as a GUC so later passes do not resolve
 							// it as a column or table.
@@ -186,7 +186,7 @@ namespace gudusoft.gsqlparser.stmt
 							break;
 					}
 					break;
-				case EDbVendor.dbvmssql :
+				case EDbVendor.__Enum.dbvmssql :
 					variableName = setSqlNode.getVariableName( );
 					variableValue = setSqlNode.getVariableValue( );
 					// This assumes the node always has a single value, since doParse is called

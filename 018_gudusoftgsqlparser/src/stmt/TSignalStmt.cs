@@ -99,12 +99,12 @@ namespace gudusoft.gsqlparser.stmt
 			base.doParseStatement(psql);
 			
 			
-			switch (dbvendor)
+			switch ((EDbVendor.__Enum)dbvendor.ordinal())
 			{
 				
-				case EDbVendor.dbvdb2: 
-				case EDbVendor.dbvdb2890: 
-				case EDbVendor.dbvdb297: 
+				case EDbVendor.__Enum.dbvdb2: 
+				case EDbVendor.__Enum.dbvdb2890: 
+				case EDbVendor.__Enum.dbvdb297: 
 					// For the DB2 dialects the root must be a TSignalSqlNode. The state value,
 					// condition name and information list each may be null, depending on which
 					// clause was written.

@@ -52,9 +52,9 @@ namespace gudusoft.gsqlparser.stmt
             TStatementSqlNode statementSqlNode = new TStatementSqlNode();
             // Only Athena and Redshift fill any field; for other vendors the method still returns
             // 0 with everything left null.
-            switch (dbvendor)
+            switch ((EDbVendor.__Enum)dbvendor.ordinal())
             {
-                case EDbVendor.dbvathena:
+                case EDbVendor.__Enum.dbvathena:
                     {
                         // A null node1 means there is no embedded query, so selectSqlStatement
                         // stays null and no error is raised.
@@ -67,7 +67,7 @@ namespace gudusoft.gsqlparser.stmt
                             (TSelectSqlStatement) statementSqlNode.getStmt();
                         break;
                     }
-                case EDbVendor.dbvredshift:
+                case EDbVendor.__Enum.dbvredshift:
                     {
                         TUnloadSqlNode stmt = (TUnloadSqlNode) rootNode;
 

@@ -71,17 +71,17 @@ namespace gudusoft.gsqlparser.stmt
             // changes nothing.
             if (dbvendor == EDbVendor.dbvmssql)
             {
-                switch (d.objectType)
+                switch ((EDbObjectType.__Enum)d.objectType.ordinal())
                 {
-                    case EDbObjectType.database: 
+                    case EDbObjectType.__Enum.database: 
                         databaseName = (TObjectName) (d.node1);
                         databaseName.setDbObjectType(EDbObjectType.catalog);
                         if (getSqlEnv() != null)
                             getSqlEnv().setDefaultCatalogName(databaseName.ToString());
                         break;
                     
-                    case EDbObjectType.schema: 
-                    case EDbObjectType.catalog: 
+                    case EDbObjectType.__Enum.schema: 
+                    case EDbObjectType.__Enum.catalog: 
                         schemaName = (TObjectName) (d.node1);
                         schemaName.setDbObjectType(EDbObjectType.schema);
                         if (getSqlEnv() != null)

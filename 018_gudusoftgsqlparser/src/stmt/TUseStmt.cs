@@ -42,17 +42,17 @@ namespace gudusoft.gsqlparser.stmt
 			
 			// Only catalog and schema targets change the environment; any other object type is
 			// just recorded.
-			switch (dbObjectType)
+			switch ((EDbObjectType.__Enum)dbObjectType.ordinal())
 			{
 				
-				case EDbObjectType.catalog: 
+				case EDbObjectType.__Enum.catalog: 
 					// Without an environment the name is still kept on the statement, but no
 					// default is changed.
 					if (getSqlEnv() != null)
 						getSqlEnv().setDefaultCatalogName(dbObjectName.ToString());
 					break;
 				
-				case EDbObjectType.schema: 
+				case EDbObjectType.__Enum.schema: 
 					if (getSqlEnv() != null)
 						getSqlEnv().setDefaultSchemaName(dbObjectName.ToString());
 					break;

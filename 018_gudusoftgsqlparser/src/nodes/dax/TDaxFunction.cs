@@ -201,9 +201,9 @@ namespace gudusoft.gsqlparser.nodes.dax
 		public override void init(object arg1, object arg2, object arg3)
 		{
 			this.init(arg1,arg2);
-			switch(getFunctionType())
+			switch((EFunctionType.__Enum)getFunctionType().ordinal())
 			{
-				case EFunctionType.function_all:
+				case EFunctionType.__Enum.function_all:
 					// For ALL, a table expression and a column list are alternatives; doParse
 					// checks tableExpr first and otherwise walks the column list, which must then
 					// be non-null.
@@ -216,8 +216,8 @@ namespace gudusoft.gsqlparser.nodes.dax
 					}
 					break;
 
-				case EFunctionType.function_selectedValue:
-				case EFunctionType.function_related:
+				case EFunctionType.__Enum.function_selectedValue:
+				case EFunctionType.__Enum.function_related:
 					if (arg3 is TExpression)
 					{
 						tableExpr = (TExpression)arg3;
@@ -227,15 +227,15 @@ namespace gudusoft.gsqlparser.nodes.dax
 					}
 					break;
 
-				case EFunctionType.function_values:
+				case EFunctionType.__Enum.function_values:
 					columnNameList = (TObjectNameList)arg3;
 					break;
 				
-				case EFunctionType.function_table:
+				case EFunctionType.__Enum.function_table:
 					tableName = (TObjectName)arg3;
 					break;
 
-				case EFunctionType.function_min : 
+				case EFunctionType.__Enum.function_min : 
 				{
 					TObjectName param = (TObjectName)arg3;
 					// MIN takes either a table or a column name, told apart only by the object
@@ -249,15 +249,15 @@ namespace gudusoft.gsqlparser.nodes.dax
 					break;
 				}
 
-				case EFunctionType.function_sum:
+				case EFunctionType.__Enum.function_sum:
 					setArgs((TExpressionList)arg3);
 					break;
 
-				case EFunctionType.function_addcolumns:
+				case EFunctionType.__Enum.function_addcolumns:
 					columnNameList = (TObjectNameList)arg3;
 					break;
 
-				case EFunctionType.function_fillDown:
+				case EFunctionType.__Enum.function_fillDown:
 					nameValues = (TPTNodeList<TDaxNameExpression>)arg3;
 					break;
 
@@ -272,27 +272,27 @@ namespace gudusoft.gsqlparser.nodes.dax
 		public override void init(object arg1, object arg2, object arg3, object arg4)
 		{
 			this.init(arg1,arg2);
-			switch (getFunctionType())
+			switch ((EFunctionType.__Enum)getFunctionType().ordinal())
 			{
-				case EFunctionType.function_averagex:
-				case EFunctionType.function_concatenatex:
-				case EFunctionType.function_countax:
-				case EFunctionType.function_filter:
-				case EFunctionType.function_countx:
-				case EFunctionType.function_maxax:
-				case EFunctionType.function_minax:
-				case EFunctionType.function_rankx:
-				case EFunctionType.function_sumax:
+				case EFunctionType.__Enum.function_averagex:
+				case EFunctionType.__Enum.function_concatenatex:
+				case EFunctionType.__Enum.function_countax:
+				case EFunctionType.__Enum.function_filter:
+				case EFunctionType.__Enum.function_countx:
+				case EFunctionType.__Enum.function_maxax:
+				case EFunctionType.__Enum.function_minax:
+				case EFunctionType.__Enum.function_rankx:
+				case EFunctionType.__Enum.function_sumax:
 					tableExpr = (TExpression)arg3;
 					expr = (TExpression)arg4;
 					break;
 
-				case EFunctionType.function_lookupValue:
+				case EFunctionType.__Enum.function_lookupValue:
 					tableExpr = (TExpression)arg3;
 					columnNameList = (TObjectNameList)arg4;
 					break;
-				case EFunctionType.function_tomatrix:
-				case EFunctionType.function_tableMatrix:
+				case EFunctionType.__Enum.function_tomatrix:
+				case EFunctionType.__Enum.function_tableMatrix:
 					tableExpr = (TExpression)arg3;
 					nameValues = (TPTNodeList<TDaxNameExpression>)arg4;
 					break;
@@ -303,10 +303,10 @@ namespace gudusoft.gsqlparser.nodes.dax
 		public override void init(object arg1, object arg2, object arg3, object arg4, object arg5)
 		{
 			this.init(arg1,arg2);
-			switch (getFunctionType())
+			switch ((EFunctionType.__Enum)getFunctionType().ordinal())
 			{
-				case EFunctionType.function_addmissingitems:
-				case EFunctionType.function_ConcatenateX:
+				case EFunctionType.__Enum.function_addmissingitems:
+				case EFunctionType.__Enum.function_ConcatenateX:
 					// For these types expr comes before tableExpr, the reverse order of the
 					// four-argument overload.
 					expr = (TExpression)arg3;
@@ -369,34 +369,34 @@ namespace gudusoft.gsqlparser.nodes.dax
 			// set its default table.
 			psql.getDaxFunctionStack().push(this);
 
-			switch (getFunctionType())
+			switch ((EFunctionType.__Enum)getFunctionType().ordinal())
 			{
-				case EFunctionType.unknown:
+				case EFunctionType.__Enum.unknown:
 					parseArgs(getArgs(), psql, plocation, false);
 					break;
 
-				case EFunctionType.function_2_args_only:
+				case EFunctionType.__Enum.function_2_args_only:
 					parseArgs(getArgs(), psql, plocation, true);
 					// After parseArgs with pReturnTable true, the default table is the first table
 					// argument, or a table passed up from a nested call; that becomes the result.
 					returnTable = getDefaultTable();
 					break;
 
-				case EFunctionType.function_averagex :
-				case EFunctionType.function_concatenatex :
-				case EFunctionType.function_countax :
-				case EFunctionType.function_countx :
-				case EFunctionType.function_maxax :
-				case EFunctionType.function_minax :
-				case EFunctionType.function_rankx :
-				case EFunctionType.function_sumax :
+				case EFunctionType.__Enum.function_averagex :
+				case EFunctionType.__Enum.function_concatenatex :
+				case EFunctionType.__Enum.function_countax :
+				case EFunctionType.__Enum.function_countx :
+				case EFunctionType.__Enum.function_maxax :
+				case EFunctionType.__Enum.function_minax :
+				case EFunctionType.__Enum.function_rankx :
+				case EFunctionType.__Enum.function_sumax :
 					// The iterator's table becomes this function's default table, so unqualified
 					// columns in expr can resolve against it.
 					parseTableExpr(tableExpr, psql, plocation, true);
 					expr.doParse(psql, plocation); 
 					break;
 
-				case EFunctionType.function_all:
+				case EFunctionType.__Enum.function_all:
 					if (getTableExpr()!=null)
 					{
 						returnTable = parseTableExpr(tableExpr, psql, plocation, true);
@@ -409,7 +409,7 @@ namespace gudusoft.gsqlparser.nodes.dax
 					}
 					break;
 
-				case EFunctionType.function_lookupValue:
+				case EFunctionType.__Enum.function_lookupValue:
 					parseTableExpr(tableExpr, psql, plocation, true);
 					for (int i = 0; i < getColumnNameList().size(); i++)
 					{
@@ -417,26 +417,26 @@ namespace gudusoft.gsqlparser.nodes.dax
 					}
 					break;
 
-				case EFunctionType.function_selectedValue:
-				case EFunctionType.function_related:
+				case EFunctionType.__Enum.function_selectedValue:
+				case EFunctionType.__Enum.function_related:
 					if (getTableExpr()!=null)
 						parseTableExpr(tableExpr, psql, plocation, true);
 					if (getColumnName()!=null)
 						psql.linkColumnToTable(getColumnName(), plocation);
 					break;
 
-				case EFunctionType.function_values:
+				case EFunctionType.__Enum.function_values:
 					for (int i = 0; i < getColumnNameList().size(); i++)
 					{
 						psql.linkColumnToTable(getColumnNameList().getObjectName(i), plocation);
 					}
 					break;
 
-				case EFunctionType.function_table:
+				case EFunctionType.__Enum.function_table:
 					returnTable = parseTableName(tableName, psql, plocation);
 					break;
 
-				case EFunctionType.function_min:
+				case EFunctionType.__Enum.function_min:
 					if (columnName != null)
 					{
 						psql.linkColumnToTable(columnName, plocation);
@@ -450,24 +450,24 @@ namespace gudusoft.gsqlparser.nodes.dax
 					}
 					break;
 
-				case EFunctionType.function_filter:
+				case EFunctionType.__Enum.function_filter:
 					returnTable = parseTableExpr(tableExpr, psql, plocation, true);
 					expr.doParse(psql, plocation);
 					break;
 
-				case EFunctionType.function_sum:
+				case EFunctionType.__Enum.function_sum:
 					parseArgs(getArgs(), psql, plocation, false);
 					break;
 
-				case EFunctionType.function_addcolumns:
+				case EFunctionType.__Enum.function_addcolumns:
 					for (int i = 0; i < getColumnNameList().size(); i++)
 					{
 						psql.linkColumnToTable(getColumnNameList().getObjectName(i), plocation);
 					}
 					break;
 				
-				case EFunctionType.function_tomatrix:
-				case EFunctionType.function_tableMatrix:
+				case EFunctionType.__Enum.function_tomatrix:
+				case EFunctionType.__Enum.function_tableMatrix:
 					returnTable = parseTableExpr(tableExpr, psql, plocation, true);
 					for (int i = 0; i < getNameValues().size(); i++)
 					{
@@ -477,15 +477,15 @@ namespace gudusoft.gsqlparser.nodes.dax
 						getNameValues().getElement(i).getValueExpr().doParse(psql, plocation);
 					}
 					break;
-				case EFunctionType.function_fillDown:
+				case EFunctionType.__Enum.function_fillDown:
 					for (int i = 0; i < getNameValues().size(); i++)
 					{
 						psql.linkColumnToTable(getNameValues().getElement(i).getColumnName(), plocation);
 						getNameValues().getElement(i).getValueExpr().doParse(psql, plocation);
 					}
 					break;
-				case EFunctionType.function_addmissingitems:
-				case EFunctionType.function_ConcatenateX:
+				case EFunctionType.__Enum.function_addmissingitems:
+				case EFunctionType.__Enum.function_ConcatenateX:
 					returnTable = parseTableExpr(tableExpr, psql, plocation, true);
 					expr.doParse(psql, plocation);
 					for (int i = 0; i < getOrderByExprList().size(); i++)
@@ -493,7 +493,7 @@ namespace gudusoft.gsqlparser.nodes.dax
 						getOrderByExprList().getElement(i).getOrderByExpr().doParse(psql, plocation);
 					}
 					break;
-				case EFunctionType.function_intersect:
+				case EFunctionType.__Enum.function_intersect:
 					// Arguments after the first are parsed first, so any default table they pass
 					// up is overwritten by the first argument, which is parsed last. With no
 					// arguments, getExpression(0) fails.
@@ -508,7 +508,7 @@ namespace gudusoft.gsqlparser.nodes.dax
 					getArgs().getExpression(0).doParse(psql, plocation);
 					break;
 
-				case EFunctionType.function_distinct:
+				case EFunctionType.__Enum.function_distinct:
 					// first expression(table or inner function) will be considered as the returnTable of this function
 					getArgs().getExpression(0).doParse(psql, plocation);
 					// The first argument's table reaches this function through the default table,
@@ -517,7 +517,7 @@ namespace gudusoft.gsqlparser.nodes.dax
 						setReturnTable(getDefaultTable());
 					break;
 
-				case EFunctionType.function_crossjoin:
+				case EFunctionType.__Enum.function_crossjoin:
 					parseArgs(getArgs(), psql, plocation, false);
 					// CROSSJOIN gets a synthetic table named "crossjoin" to stand for the combined
 					// result, since no single argument is its source.

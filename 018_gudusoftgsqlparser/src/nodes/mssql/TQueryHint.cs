@@ -101,21 +101,21 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		{
 			init(arg1);
 			// Hint types not listed here ignore the second argument, so it is not kept anywhere.
-			switch ((EQueryHint)queryHintType)
+			switch ((EQueryHint.__Enum)((EQueryHint)queryHintType).ordinal())
 			{
 
-				case EQueryHint.E_QUERY_HINT_FAST: //Number_rows
+				case EQueryHint.__Enum.E_QUERY_HINT_FAST: //Number_rows
 					number_rows = (TConstant)arg2;
 					break;
-				case EQueryHint.E_QUERY_HINT_MAXDOP:
+				case EQueryHint.__Enum.E_QUERY_HINT_MAXDOP:
 					number_of_processors = (TConstant)arg2;
 					break;
-				case EQueryHint.E_QUERY_HINT_MAXRECURSION:
+				case EQueryHint.__Enum.E_QUERY_HINT_MAXRECURSION:
 					maxrecursion_number = (TConstant)arg2;
 					break;
 				// For a table hint the second argument is an object name, not a constant; a wrong
 				// type throws here.
-				case EQueryHint.E_QUERY_HINT_TABLE_HINT:
+				case EQueryHint.__Enum.E_QUERY_HINT_TABLE_HINT:
 					exposed_object_name = (TObjectName)arg2;
 					break;
 			}

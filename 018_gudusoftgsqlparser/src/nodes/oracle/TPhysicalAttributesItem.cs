@@ -44,15 +44,15 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	  public override void init(object arg1, object arg2)
 	  {
 		  init(arg1);
-		  switch (physicalAttributeType)
+		  switch ((gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.__Enum)physicalAttributeType.ordinal())
 		  {
-			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.pctfree:
-			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.pctused:
-			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.initrans:
-			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.maxtrans:
+			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.__Enum.pctfree:
+			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.__Enum.pctused:
+			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.__Enum.initrans:
+			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.__Enum.maxtrans:
 				  itemValue = (TConstant)arg2;
 				  break;
-			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.storage:
+			  case gudusoft.gsqlparser.nodes.oracle.EPhysicalAttributesType.__Enum.storage:
 				  storageClause = (TStorageClause)arg2;
 				  break;
 		  }

@@ -59,18 +59,18 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	  public override void init(object arg1, object arg2)
 	  {
 		  init(arg1);
-		  switch (segmentAttributesType)
+		  switch ((gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.__Enum)segmentAttributesType.ordinal())
 		  {
-			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.physicalAttributes:
+			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.__Enum.physicalAttributes:
 				  physicalAttributesClause = (TPhysicalAttributesClause)arg2;
 				  break;
-			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.tablespace:
+			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.__Enum.tablespace:
 				  tablespaceName = (TObjectName)arg2;
 				  break;
-			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.logging:
+			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.__Enum.logging:
 				  loggingClause = (TOracleLoggingClause)arg2;
 				  break;
-			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.tablespaceSet:
+			  case gudusoft.gsqlparser.nodes.oracle.ESegmentAttributesItem.__Enum.tablespaceSet:
 				  break;
 		  }
 	  }

@@ -84,15 +84,15 @@ namespace gudusoft.gsqlparser.nodes.redshift
 		public override void init(object arg1, object arg2)
 		{
 			attributeType = (ETableAttributeType)arg1;
-			switch (attributeType)
+			switch ((ETableAttributeType.__Enum)attributeType.ordinal())
 			{
-				case ETableAttributeType.tatDiststyle:
+				case ETableAttributeType.__Enum.tatDiststyle:
 					distStyle = (EDistStyle)arg2;
 					break;
-				case ETableAttributeType.tatDiststyleDistkey:
+				case ETableAttributeType.__Enum.tatDiststyleDistkey:
 					distKey = (TObjectName)arg2;
 					break;
-				case ETableAttributeType.tatSortKey:
+				case ETableAttributeType.__Enum.tatSortKey:
 					sortKeyColumns = (TObjectNameList)arg2;
 					break;
 			}

@@ -32,17 +32,17 @@ namespace gudusoft.gsqlparser.stmt.teradata {
         /// </summary>
         public virtual void setFindSqlStateType(EFindSqlStateType sqlFindStateType) {
             this.sqlFindStateType = sqlFindStateType;
-            switch (sqlFindStateType) {
-                case EFindSqlStateType.fmo:
+            switch ((EFindSqlStateType.__Enum)sqlFindStateType.ordinal()) {
+                case EFindSqlStateType.__Enum.fmo:
                     sqlstatementtype = ESqlStatementType.sstteradataBTEQ;
                     break;
-                case EFindSqlStateType.fmp:
+                case EFindSqlStateType.__Enum.fmp:
                     sqlstatementtype = ESqlStatementType.sstteradaMultiLoad;
                     break;
-                case EFindSqlStateType.fmq:
+                case EFindSqlStateType.__Enum.fmq:
                     sqlstatementtype = ESqlStatementType.sstteradataFastExport;
                     break;
-                case EFindSqlStateType.fmr:
+                case EFindSqlStateType.__Enum.fmr:
                     sqlstatementtype = ESqlStatementType.sstteradataFastLoad;
                     break;
             }
