@@ -14,6 +14,33 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EAlterColumnSubType;>;")]
 	public sealed class EAlterColumnSubType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EAlterColumnSubType addIdentity = new EAlterColumnSubType("addIdentity", 18),
+			alterColumnOption = new EAlterColumnSubType("alterColumnOption", 19), cbd = new EAlterColumnSubType("cbd", 20),
+			cbe = new EAlterColumnSubType("cbe", 21), cbf = new EAlterColumnSubType("cbf", 22),
+			cbk = new EAlterColumnSubType("cbk", 23), cbl = new EAlterColumnSubType("cbl", 24),
+			cbm = new EAlterColumnSubType("cbm", 25), cbn = new EAlterColumnSubType("cbn", 26),
+			cbo = new EAlterColumnSubType("cbo", 27), cbp = new EAlterColumnSubType("cbp", 28),
+			cbt = new EAlterColumnSubType("cbt", 29), cbu = new EAlterColumnSubType("cbu", 30),
+			changeDataType = new EAlterColumnSubType("changeDataType", 31),
+			changeType = new EAlterColumnSubType("changeType", 32),
+			genericOptions = new EAlterColumnSubType("genericOptions", 33),
+			resetAttributeOption = new EAlterColumnSubType("resetAttributeOption", 34),
+			setAttributeOption = new EAlterColumnSubType("setAttributeOption", 35),
+			setGenerated = new EAlterColumnSubType("setGenerated", 36),
+			setStatisticsValue = new EAlterColumnSubType("setStatisticsValue", 37),
+			tostAlterColumnSetDataType = new EAlterColumnSubType("tostAlterColumnSetDataType", 38),
+			tostDbDefault = new EAlterColumnSubType("tostDbDefault", 39),
+			tostFromLiteral = new EAlterColumnSubType("tostFromLiteral", 40),
+			tostSearchOptimizationEquality = new EAlterColumnSubType("tostSearchOptimizationEquality", 41),
+			tostSearchOptimizationNoneValue = new EAlterColumnSubType("tostSearchOptimizationNoneValue", 42),
+			tostSearchOptimizationSubstring = new EAlterColumnSubType("tostSearchOptimizationSubstring", 43),
+			tostSetStorageName = new EAlterColumnSubType("tostSetStorageName", 44),
+			tostSetStorageNameNone = new EAlterColumnSubType("tostSetStorageNameNone", 45),
+			tostTargetDbDefault = new EAlterColumnSubType("tostTargetDbDefault", 46),
+			tostToNone = new EAlterColumnSubType("tostToNone", 47);
+
 
 		/// <summary>
 		/// The ordinal passed to each constructor must match the constant's position in valueList
@@ -138,7 +165,12 @@ namespace gudusoft.gsqlparser
 			AlterGenericOptions,
 			AlterIdentity,
 			Comment,
-			unknown
+			unknown,
+			addIdentity, alterColumnOption, cbd, cbe, cbf, cbk, cbl, cbm, cbn, cbo, cbp, cbt, cbu, changeDataType, changeType,
+			genericOptions, resetAttributeOption, setAttributeOption, setGenerated, setStatisticsValue,
+			tostAlterColumnSetDataType, tostDbDefault, tostFromLiteral, tostSearchOptimizationEquality,
+			tostSearchOptimizationNoneValue, tostSearchOptimizationSubstring, tostSetStorageName, tostSetStorageNameNone,
+			tostTargetDbDefault, tostToNone
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]

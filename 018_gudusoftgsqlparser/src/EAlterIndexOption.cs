@@ -1,5 +1,4 @@
 using System;
-using java = biz.ritter.javapi;
 
 namespace gudusoft.gsqlparser
 {
@@ -9,6 +8,18 @@ namespace gudusoft.gsqlparser
 	[Serializable]
 	public sealed class EAlterIndexOption : java.lang.Enum<EAlterIndexOption>
 	{
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EAlterIndexOption jmy = new EAlterIndexOption("jmy", 16),
+            jmz = new EAlterIndexOption("jmz", 17), jna = new EAlterIndexOption("jna", 18),
+            jnb = new EAlterIndexOption("jnb", 19), jnc = new EAlterIndexOption("jnc", 20),
+            jnd = new EAlterIndexOption("jnd", 21), jne = new EAlterIndexOption("jne", 22),
+            jnf = new EAlterIndexOption("jnf", 23), jng = new EAlterIndexOption("jng", 24),
+            jnh = new EAlterIndexOption("jnh", 25), jni = new EAlterIndexOption("jni", 26),
+            jnj = new EAlterIndexOption("jnj", 27), jnk = new EAlterIndexOption("jnk", 28),
+            jnl = new EAlterIndexOption("jnl", 29), jnm = new EAlterIndexOption("jnm", 30),
+            jnn = new EAlterIndexOption("jnn", 31);
+
         /// <summary>
         /// The order of these members sets each constant's ordinal, and _values must list the
         /// constants in the same order, so new options belong at the end of both.
@@ -30,7 +41,8 @@ namespace gudusoft.gsqlparser
             attachPartition,
             set,
             reset,
-            alterAllIndexes
+            alterAllIndexes,
+			jmy, jmz, jna, jnb, jnc, jnd, jne, jnf, jng, jnh, jni, jnj, jnk, jnl, jnm, jnn
         }
         /// <summary>
         /// Each option is exposed as a read-only property over an internal static field, and the

@@ -2,6 +2,31 @@ namespace gudusoft.gsqlparser
 {
     public sealed class EBoundaryType : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EBoundaryType CurrentRow = new EBoundaryType("CurrentRow", 5),
+            Following = new EBoundaryType("Following", 6), Preceding = new EBoundaryType("Preceding", 7),
+            UnboundedFollowing = new EBoundaryType("UnboundedFollowing", 8),
+            UnboundedPreceding = new EBoundaryType("UnboundedPreceding", 9),
+            ckeep_expression_t = new EBoundaryType("ckeep_expression_t", 10),
+            current_row = new EBoundaryType("current_row", 11),
+            ent_current_row = new EBoundaryType("ent_current_row", 12),
+            ent_unbounded_following = new EBoundaryType("ent_unbounded_following", 13),
+            ent_unbounded_preceding = new EBoundaryType("ent_unbounded_preceding", 14),
+            ent_value_following = new EBoundaryType("ent_value_following", 15),
+            ent_value_preceding = new EBoundaryType("ent_value_preceding", 16),
+            et_current_row = new EBoundaryType("et_current_row", 17),
+            et_following = new EBoundaryType("et_following", 18),
+            et_preceding = new EBoundaryType("et_preceding", 19),
+            et_unbounded_following = new EBoundaryType("et_unbounded_following", 20),
+            et_unbounded_preceding = new EBoundaryType("et_unbounded_preceding", 21),
+            etk = new EBoundaryType("etk", 22), etl = new EBoundaryType("etl", 23),
+            etm = new EBoundaryType("etm", 24), etn = new EBoundaryType("etn", 25),
+            eto = new EBoundaryType("eto", 26), offset_following = new EBoundaryType("offset_following", 27),
+            offset_preceding = new EBoundaryType("offset_preceding", 28),
+            unbounded_following = new EBoundaryType("unbounded_following", 29),
+            unbounded_preceding = new EBoundaryType("unbounded_preceding", 30);
+
         /// <summary>
         /// Specifies that there is no upper or lower row boundary.
         /// </summary>

@@ -8,6 +8,28 @@ namespace gudusoft.gsqlparser
 	[Serializable]
 	public sealed class EComparisonType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EComparisonType DOUBLE_EQUALS_OP = new EComparisonType("DOUBLE_EQUALS_OP", 22),
+			EQUALS_OP = new EComparisonType("EQUALS_OP", 23),
+			GREATERTHANOREQUALS_OP = new EComparisonType("GREATERTHANOREQUALS_OP", 24),
+			GREATERTHAN_OP = new EComparisonType("GREATERTHAN_OP", 25),
+			LESSTHANOREQUALS_OP = new EComparisonType("LESSTHANOREQUALS_OP", 26),
+			LESSTHAN_OP = new EComparisonType("LESSTHAN_OP", 27), LTGT_OP = new EComparisonType("LTGT_OP", 28),
+			NEGEQUALS_OP = new EComparisonType("NEGEQUALS_OP", 29),
+			NEGGREATERTHAN_OP = new EComparisonType("NEGGREATERTHAN_OP", 30),
+			NEGLESSTHAN_OP = new EComparisonType("NEGLESSTHAN_OP", 31),
+			NOTEQUALS_OP = new EComparisonType("NOTEQUALS_OP", 32),
+			NOTGREATERTHAN_OP = new EComparisonType("NOTGREATERTHAN_OP", 33),
+			NOTLESSTHAN_OP = new EComparisonType("NOTLESSTHAN_OP", 34), assignment = new EComparisonType("assignment", 35),
+			dco = new EComparisonType("dco", 36), dcp = new EComparisonType("dcp", 37), dcq = new EComparisonType("dcq", 38),
+			dcr = new EComparisonType("dcr", 39), dcs = new EComparisonType("dcs", 40), dct = new EComparisonType("dct", 41),
+			dcu = new EComparisonType("dcu", 42), dcv = new EComparisonType("dcv", 43), dcw = new EComparisonType("dcw", 44),
+			dcx = new EComparisonType("dcx", 45), dcy = new EComparisonType("dcy", 46), dcz = new EComparisonType("dcz", 47),
+			dda = new EComparisonType("dda", 48), ddb = new EComparisonType("ddb", 49), dde = new EComparisonType("dde", 50),
+			ddf = new EComparisonType("ddf", 51), ddg = new EComparisonType("ddg", 52), ddh = new EComparisonType("ddh", 53),
+			ddi = new EComparisonType("ddi", 54), ddj = new EComparisonType("ddj", 55);
+
 
 		[global::IKVM.Attributes.LineNumberTable(4)]
 		public static EComparisonType[] values()
@@ -439,7 +461,10 @@ namespace gudusoft.gsqlparser
 			at,
 			above,
 			above_or_below,
-			below
+			below,
+			DOUBLE_EQUALS_OP, EQUALS_OP, GREATERTHANOREQUALS_OP, GREATERTHAN_OP, LESSTHANOREQUALS_OP, LESSTHAN_OP, LTGT_OP,
+			NEGEQUALS_OP, NEGGREATERTHAN_OP, NEGLESSTHAN_OP, NOTEQUALS_OP, NOTGREATERTHAN_OP, NOTLESSTHAN_OP, assignment, dco,
+			dcp, dcq, dcr, dcs, dct, dcu, dcv, dcw, dcx, dcy, dcz, dda, ddb, dde, ddf, ddg, ddh, ddi, ddj
 		}
 	}
 }

@@ -8,6 +8,27 @@ namespace gudusoft.gsqlparser
 	[Serializable]
 	public sealed class EComputeFunctionType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EComputeFunctionType Avg = new EComputeFunctionType("Avg", 10),
+			ComputeStdev = new EComputeFunctionType("ComputeStdev", 11),
+			ComputeStdevp = new EComputeFunctionType("ComputeStdevp", 12),
+			ComputeVar = new EComputeFunctionType("ComputeVar", 13),
+			ComputeVarp = new EComputeFunctionType("ComputeVarp", 14), Count = new EComputeFunctionType("Count", 15),
+			Max = new EComputeFunctionType("Max", 16), Min = new EComputeFunctionType("Min", 17),
+			None = new EComputeFunctionType("None", 18), Sum = new EComputeFunctionType("Sum", 19),
+			avg = new EComputeFunctionType("avg", 20), cftCountBig = new EComputeFunctionType("cftCountBig", 21),
+			count = new EComputeFunctionType("count", 22), countBig = new EComputeFunctionType("countBig", 23),
+			czx = new EComputeFunctionType("czx", 24), czy = new EComputeFunctionType("czy", 25),
+			czz = new EComputeFunctionType("czz", 26), daa = new EComputeFunctionType("daa", 27),
+			dab = new EComputeFunctionType("dab", 28), dac = new EComputeFunctionType("dac", 29),
+			dad = new EComputeFunctionType("dad", 30), dae = new EComputeFunctionType("dae", 31),
+			daf = new EComputeFunctionType("daf", 32), dag = new EComputeFunctionType("dag", 33),
+			max = new EComputeFunctionType("max", 34), min = new EComputeFunctionType("min", 35),
+			stdev = new EComputeFunctionType("stdev", 36), stdevp = new EComputeFunctionType("stdevp", 37),
+			sum = new EComputeFunctionType("sum", 38), var = new EComputeFunctionType("var", 39),
+			varp = new EComputeFunctionType("varp", 40);
+
 		internal static EComputeFunctionType cftNoneValue;
 		internal static EComputeFunctionType cftAvgValue;
 		internal static EComputeFunctionType cftCountValue;
@@ -168,7 +189,11 @@ namespace gudusoft.gsqlparser
 			cftStdevp = 6,
 			cftVar = 7,
 			cftVarp = 8,
-			cftSum = 9
+			cftSum = 9,
+			Avg = 10, ComputeStdev = 11, ComputeStdevp = 12, ComputeVar = 13, ComputeVarp = 14, Count = 15, Max = 16,
+			Min = 17, None = 18, Sum = 19, avg = 20, cftCountBig = 21, count = 22, countBig = 23, czx = 24, czy = 25,
+			czz = 26, daa = 27, dab = 28, dac = 29, dad = 30, dae = 31, daf = 32, dag = 33, max = 34, min = 35, stdev = 36,
+			stdevp = 37, sum = 38, var = 39, varp = 40
 		}
 	}
 }

@@ -14,6 +14,36 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EDataTypeAttribute;>;")]
     public sealed class EDataTypeAttribute : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EDataTypeAttribute After = new EDataTypeAttribute("After", 35),
+            Asynch = new EDataTypeAttribute("Asynch", 36), Before = new EDataTypeAttribute("Before", 37),
+            DefaultChar = new EDataTypeAttribute("DefaultChar", 38), Dump = new EDataTypeAttribute("Dump", 39),
+            ErrorTable = new EDataTypeAttribute("ErrorTable", 40), Format = new EDataTypeAttribute("Format", 41),
+            Init = new EDataTypeAttribute("Init", 42),
+            InitiationPeriod = new EDataTypeAttribute("InitiationPeriod", 43),
+            MaxDelay = new EDataTypeAttribute("MaxDelay", 44), NoDump = new EDataTypeAttribute("NoDump", 45),
+            NotCaseSpecific = new EDataTypeAttribute("NotCaseSpecific", 46),
+            Separator = new EDataTypeAttribute("Separator", 47), Title = new EDataTypeAttribute("Title", 48),
+            UpperCase = new EDataTypeAttribute("UpperCase", 49), VARYING_T = new EDataTypeAttribute("VARYING_T", 50),
+            WITHOUT_TIME_ZONE = new EDataTypeAttribute("WITHOUT_TIME_ZONE", 51),
+            edtaName = new EDataTypeAttribute("edtaName", 52), gpercent = new EDataTypeAttribute("gpercent", 53),
+            graw = new EDataTypeAttribute("graw", 54), jdd = new EDataTypeAttribute("jdd", 55),
+            jde = new EDataTypeAttribute("jde", 56), jdg = new EDataTypeAttribute("jdg", 57),
+            jdh = new EDataTypeAttribute("jdh", 58), jdm = new EDataTypeAttribute("jdm", 59),
+            jdo = new EDataTypeAttribute("jdo", 60), jdp = new EDataTypeAttribute("jdp", 61),
+            jdq = new EDataTypeAttribute("jdq", 62), jdr = new EDataTypeAttribute("jdr", 63),
+            jdt = new EDataTypeAttribute("jdt", 64), jdu = new EDataTypeAttribute("jdu", 65),
+            jdv = new EDataTypeAttribute("jdv", 66), jdx = new EDataTypeAttribute("jdx", 67),
+            jdy = new EDataTypeAttribute("jdy", 68), jea = new EDataTypeAttribute("jea", 69),
+            jeb = new EDataTypeAttribute("jeb", 70), notNull = new EDataTypeAttribute("notNull", 71),
+            nullDef = new EDataTypeAttribute("nullDef", 72),
+            percent_rowtype_t = new EDataTypeAttribute("percent_rowtype_t", 73),
+            percent_type_t = new EDataTypeAttribute("percent_type_t", 74),
+            true_BatchMode = new EDataTypeAttribute("true_BatchMode", 75),
+            true_LcFirst = new EDataTypeAttribute("true_LcFirst", 76),
+            true_UcFirst = new EDataTypeAttribute("true_UcFirst", 77);
+
         /// <summary>
         /// Internal backing fields; outside code reaches them through the matching snake_case
         /// properties below.
@@ -688,7 +718,13 @@ namespace gudusoft.gsqlparser
 			as_transactiontime_t = 31,
 			as_validtime_t = 32,
 			deferred_t = 33,
-			locator_t = 34
+			locator_t = 34,
+			After = 35, Asynch = 36, Before = 37, DefaultChar = 38, Dump = 39, ErrorTable = 40, Format = 41, Init = 42,
+			InitiationPeriod = 43, MaxDelay = 44, NoDump = 45, NotCaseSpecific = 46, Separator = 47, Title = 48,
+			UpperCase = 49, VARYING_T = 50, WITHOUT_TIME_ZONE = 51, edtaName = 52, gpercent = 53, graw = 54, jdd = 55,
+			jde = 56, jdg = 57, jdh = 58, jdm = 59, jdo = 60, jdp = 61, jdq = 62, jdr = 63, jdt = 64, jdu = 65, jdv = 66,
+			jdx = 67, jdy = 68, jea = 69, jeb = 70, notNull = 71, nullDef = 72, percent_rowtype_t = 73, percent_type_t = 74,
+			true_BatchMode = 75, true_LcFirst = 76, true_UcFirst = 77
 		}
     }
 }

@@ -10,6 +10,47 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class EDbVendor : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EDbVendor EDBVENDOR_NETEZZA = new EDbVendor("EDBVENDOR_NETEZZA", 36, null, null, 0),
+			Snowflake = new EDbVendor("Snowflake", 37, null, null, 0),
+			dbrockset = new EDbVendor("dbrockset", 38, null, null, 0),
+			dbvactiansql = new EDbVendor("dbvactiansql", 39, null, null, 0),
+			dbvazure = new EDbVendor("dbvazure", 40, null, null, 0),
+			dbvcommon = new EDbVendor("dbvcommon", 41, null, null, 0),
+			dbvdb2890 = new EDbVendor("dbvdb2890", 42, null, null, 0),
+			dbvdb297 = new EDbVendor("dbvdb297", 43, null, null, 0),
+			dbvdefaultvalue = new EDbVendor("dbvdefaultvalue", 44, null, null, 0),
+			dbvduckdb = new EDbVendor("dbvduckdb", 45, null, null, 0),
+			dbvfirebird15 = new EDbVendor("dbvfirebird15", 46, null, null, 0),
+			dbvjissen = new EDbVendor("dbvjissen", 47, null, null, 0),
+			dbvkingbase = new EDbVendor("dbvkingbase", 48, null, null, 0),
+			dbvrdb = new EDbVendor("dbvrdb", 49, null, null, 0),
+			dbvredshift2 = new EDbVendor("dbvredshift2", 50, null, null, 0),
+			dbvredshift3 = new EDbVendor("dbvredshift3", 51, null, null, 0),
+			dbvredshift4 = new EDbVendor("dbvredshift4", 52, null, null, 0),
+			dbvsqlazure = new EDbVendor("dbvsqlazure", 53, null, null, 0),
+			dbvsqlserver = new EDbVendor("dbvsqlserver", 54, null, null, 0), elm = new EDbVendor("elm", 55, null, null, 0),
+			elq = new EDbVendor("elq", 56, null, null, 0), elu = new EDbVendor("elu", 57, null, null, 0),
+			frn = new EDbVendor("frn", 58, null, null, 0), fro = new EDbVendor("fro", 59, null, null, 0),
+			frp = new EDbVendor("frp", 60, null, null, 0), frq = new EDbVendor("frq", 61, null, null, 0),
+			frr = new EDbVendor("frr", 62, null, null, 0), frs = new EDbVendor("frs", 63, null, null, 0),
+			frt = new EDbVendor("frt", 64, null, null, 0), fru = new EDbVendor("fru", 65, null, null, 0),
+			frv = new EDbVendor("frv", 66, null, null, 0), frw = new EDbVendor("frw", 67, null, null, 0),
+			frx = new EDbVendor("frx", 68, null, null, 0), fry = new EDbVendor("fry", 69, null, null, 0),
+			frz = new EDbVendor("frz", 70, null, null, 0), fsa = new EDbVendor("fsa", 71, null, null, 0),
+			fsb = new EDbVendor("fsb", 72, null, null, 0), fsc = new EDbVendor("fsc", 73, null, null, 0),
+			fsd = new EDbVendor("fsd", 74, null, null, 0), fse = new EDbVendor("fse", 75, null, null, 0),
+			fsf = new EDbVendor("fsf", 76, null, null, 0), fsg = new EDbVendor("fsg", 77, null, null, 0),
+			fsh = new EDbVendor("fsh", 78, null, null, 0), fsi = new EDbVendor("fsi", 79, null, null, 0),
+			fsj = new EDbVendor("fsj", 80, null, null, 0), fsk = new EDbVendor("fsk", 81, null, null, 0),
+			fsl = new EDbVendor("fsl", 82, null, null, 0), fsm = new EDbVendor("fsm", 83, null, null, 0),
+			fsn = new EDbVendor("fsn", 84, null, null, 0), fso = new EDbVendor("fso", 85, null, null, 0),
+			fsp = new EDbVendor("fsp", 86, null, null, 0), fsq = new EDbVendor("fsq", 87, null, null, 0),
+			fsr = new EDbVendor("fsr", 88, null, null, 0), fss = new EDbVendor("fss", 89, null, null, 0),
+			fst = new EDbVendor("fst", 90, null, null, 0), fsu = new EDbVendor("fsu", 91, null, null, 0),
+			fsv = new EDbVendor("fsv", 92, null, null, 0), fsw = new EDbVendor("fsw", 93, null, null, 0);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public static EDbVendor dbvaccess
 		{
@@ -768,7 +809,11 @@ namespace gudusoft.gsqlparser
 
 			dbvdatabricks,
 
-			dbvgaussdb
+			dbvgaussdb,
+			EDBVENDOR_NETEZZA, Snowflake, dbrockset, dbvactiansql, dbvazure, dbvcommon, dbvdb2890, dbvdb297, dbvdefaultvalue,
+			dbvduckdb, dbvfirebird15, dbvjissen, dbvkingbase, dbvrdb, dbvredshift2, dbvredshift3, dbvredshift4, dbvsqlazure,
+			dbvsqlserver, elm, elq, elu, frn, fro, frp, frq, frr, frs, frt, fru, frv, frw, frx, fry, frz, fsa, fsb, fsc, fsd,
+			fse, fsf, fsg, fsh, fsi, fsj, fsk, fsl, fsm, fsn, fso, fsp, fsq, fsr, fss, fst, fsu, fsv, fsw
 		}
 	}
 }

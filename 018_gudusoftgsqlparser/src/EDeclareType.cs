@@ -14,6 +14,24 @@ namespace gudusoft.gsqlparser
     [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EDeclareType;>;")]
     public sealed class EDeclareType : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EDeclareType aee = new EDeclareType("aee", 20), aef = new EDeclareType("aef", 21),
+            aeh = new EDeclareType("aeh", 22), aeo = new EDeclareType("aeo", 23), aep = new EDeclareType("aep", 24),
+            aeq = new EDeclareType("aeq", 25), aer = new EDeclareType("aer", 26), aes = new EDeclareType("aes", 27),
+            aet = new EDeclareType("aet", 28), aeu = new EDeclareType("aeu", 29),
+            alias = new EDeclareType("alias", 30), continueHandler = new EDeclareType("continueHandler", 31),
+            dt_handler = new EDeclareType("dt_handler", 32), dt_variable = new EDeclareType("dt_variable", 33),
+            exitHandler = new EDeclareType("exitHandler", 34), forloopvar = new EDeclareType("forloopvar", 35),
+            function = new EDeclareType("function", 36), galias = new EDeclareType("galias", 37),
+            galiasof = new EDeclareType("galiasof", 38), gpercent_rowtype = new EDeclareType("gpercent_rowtype", 39),
+            gplpgsql = new EDeclareType("gplpgsql", 40),
+            gpost_percent_type = new EDeclareType("gpost_percent_type", 41),
+            gstrict = new EDeclareType("gstrict", 42), gsyscursor = new EDeclareType("gsyscursor", 43),
+            none = new EDeclareType("none", 44), pragma = new EDeclareType("pragma", 45),
+            simple = new EDeclareType("simple", 46), subtypes = new EDeclareType("subtypes", 47),
+            umcursor = new EDeclareType("umcursor", 48), umhandler = new EDeclareType("umhandler", 49);
+
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
         internal static gudusoft.gsqlparser.EDeclareType unknownValue;
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -320,6 +338,11 @@ namespace gudusoft.gsqlparser
             /// needs the next free number both here and in the static constructor.
             /// </summary>
             exitHandlers = 19,
+            aee = 20, aef = 21, aeh = 22, aeo = 23, aep = 24, aeq = 25, aer = 26, aes = 27, aet = 28, aeu = 29,
+            alias = 30, continueHandler = 31, dt_handler = 32, dt_variable = 33, exitHandler = 34, forloopvar = 35,
+            function = 36, galias = 37, galiasof = 38, gpercent_rowtype = 39, gplpgsql = 40, gpost_percent_type = 41,
+            gstrict = 42, gsyscursor = 43, none = 44, pragma = 45, simple = 46, subtypes = 47, umcursor = 48,
+            umhandler = 49
         }
     }
 }

@@ -8,6 +8,17 @@ namespace gudusoft.gsqlparser
    /// </summary>
    [Serializable] public sealed class EErrorType : java.lang.Enum
    {
+	  // Names that callers use and that this enum does not declare otherwise (see README); they take the
+	  // ordinals after its own.
+	  public static readonly EErrorType cwv = new EErrorType("cwv", 10), cwy = new EErrorType("cwy", 11),
+	  	cwz = new EErrorType("cwz", 12), cxd = new EErrorType("cxd", 13), emptyBlock = new EErrorType("emptyBlock", 14),
+	  	errorhint_findorphancolumn = new EErrorType("errorhint_findorphancolumn", 15),
+	  	geeInvalidStatement = new EErrorType("geeInvalidStatement", 16),
+	  	hintw_checkresultcolumn = new EErrorType("hintw_checkresultcolumn", 17),
+	  	hintwarning = new EErrorType("hintwarning", 18), spfatal = new EErrorType("spfatal", 19),
+	  	spl = new EErrorType("spl", 20), spsyntaxerror = new EErrorType("spsyntaxerror", 21),
+	  	syntaxError = new EErrorType("syntaxError", 22);
+
 	  public static readonly EErrorType sperror = new EErrorType("sperror", 0);
 	  public static readonly EErrorType spfatalerror = new EErrorType("spfatalerror", 1);
 	  public static readonly EErrorType spfatalabort = new EErrorType("spfatalabort", 2);

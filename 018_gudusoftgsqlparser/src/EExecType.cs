@@ -21,6 +21,20 @@ using global::java.util;
 [global::System.Serializable]
 public sealed class EExecType : java.lang.Enum
 {
+    // Names that callers use and that this enum does not declare otherwise (see README); they take the
+    // ordinals after its own.
+    public static readonly EExecType comment = new EExecType("comment", 6), cpp = new EExecType("cpp", 7),
+        cpr = new EExecType("cpr", 8), cps = new EExecType("cps", 9), cpt = new EExecType("cpt", 10),
+        cpu = new EExecType("cpu", 11), dsp_cpp = new EExecType("dsp_cpp", 12),
+        dsp_execImmedi = new EExecType("dsp_execImmedi", 13), dsp_routine = new EExecType("dsp_routine", 14),
+        dynamicSql = new EExecType("dynamicSql", 15), et_batch = new EExecType("et_batch", 16),
+        exec = new EExecType("exec", 17), execute = new EExecType("execute", 18),
+        executeString = new EExecType("executeString", 19), functionCallName = new EExecType("functionCallName", 20),
+        moduleWithArgs = new EExecType("moduleWithArgs", 21), nKeyWords = new EExecType("nKeyWords", 22),
+        pl = new EExecType("pl", 23), preparedStatement = new EExecType("preparedStatement", 24),
+        preparedValue = new EExecType("preparedValue", 25), spName = new EExecType("spName", 26),
+        stmtString = new EExecType("stmtString", 27);
+
     [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
     internal static EExecType _unknown;
 
@@ -54,7 +68,10 @@ public sealed class EExecType : java.lang.Enum
         module,
         expr,
         module_with_params,
-        exec_string_cmd
+        exec_string_cmd,
+        comment, cpp, cpr, cps, cpt, cpu, dsp_cpp, dsp_execImmedi, dsp_routine, dynamicSql, et_batch, exec, execute,
+        executeString, functionCallName, moduleWithArgs, nKeyWords, pl, preparedStatement, preparedValue, spName,
+        stmtString
     }
 
     [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -11,6 +11,11 @@ namespace gudusoft.gsqlparser
     [Serializable]
     public sealed class EExecuteOptionKind : global::java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EExecuteOptionKind cxz = new EExecuteOptionKind("cxz", 2),
+            resultSets = new EExecuteOptionKind("resultSets", 3);
+
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
         internal static EExecuteOptionKind recompileValue;
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -88,6 +93,7 @@ namespace gudusoft.gsqlparser
         {
             eokRecompile,
             eokResultSets,
+            cxz, resultSets
         }
     }
 }

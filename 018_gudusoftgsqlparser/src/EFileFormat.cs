@@ -26,6 +26,23 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EFileFormat;>;")]
 	public sealed class EFileFormat : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EFileFormat _version = new EFileFormat("_version", 15),
+			_versionAsOf = new EFileFormat("_versionAsOf", 16), _versionFunction = new EFileFormat("_versionFunction", 17),
+			avro = new EFileFormat("avro", 18), ffGeneric = new EFileFormat("ffGeneric", 19),
+			ffInputOutputFormat = new EFileFormat("ffInputOutputFormat", 20),
+			ffStorageHandler = new EFileFormat("ffStorageHandler", 21), ff_type = new EFileFormat("ff_type", 22),
+			inputOutputFormat = new EFileFormat("inputOutputFormat", 23), ivi = new EFileFormat("ivi", 24),
+			ivj = new EFileFormat("ivj", 25), ivk = new EFileFormat("ivk", 26), ivl = new EFileFormat("ivl", 27),
+			ivm = new EFileFormat("ivm", 28), ivn = new EFileFormat("ivn", 29), ivo = new EFileFormat("ivo", 30),
+			orcFile = new EFileFormat("orcFile", 31), sequenceFile = new EFileFormat("sequenceFile", 32),
+			sffFileFormat = new EFileFormat("sffFileFormat", 33),
+			sffInputOutputFormat = new EFileFormat("sffInputOutputFormat", 34),
+			sffOrcFile = new EFileFormat("sffOrcFile", 35), sffRcFile = new EFileFormat("sffRcFile", 36),
+			sffSequenceFile = new EFileFormat("sffSequenceFile", 37), sffTextFile = new EFileFormat("sffTextFile", 38),
+			storedBy = new EFileFormat("storedBy", 39), textFile = new EFileFormat("textFile", 40);
+
 		/// <summary>
 		/// Two naming families coexist here. The sff-prefixed members and the lowercase ones such
 		/// as parquet and sffPARQUET are separate values with different ordinals, so they never
@@ -48,6 +65,9 @@ namespace gudusoft.gsqlparser
 			parquet,
 			json,
 			unknown,
+			_version, _versionAsOf, _versionFunction, avro, ffGeneric, ffInputOutputFormat, ffStorageHandler, ff_type,
+			inputOutputFormat, ivi, ivj, ivk, ivl, ivm, ivn, ivo, orcFile, sequenceFile, sffFileFormat, sffInputOutputFormat,
+			sffOrcFile, sffRcFile, sffSequenceFile, sffTextFile, storedBy, textFile
 		}
 		
 		internal static readonly EFileFormat _sffTBLSEQUENCEFILE;

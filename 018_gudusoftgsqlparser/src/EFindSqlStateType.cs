@@ -16,6 +16,21 @@ namespace gudusoft.gsqlparser
 	[Serializable]
 	public sealed class EFindSqlStateType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EFindSqlStateType fme = new EFindSqlStateType("fme", 21),
+			fmf = new EFindSqlStateType("fmf", 22), fmg = new EFindSqlStateType("fmg", 23),
+			fmh = new EFindSqlStateType("fmh", 24), fmi = new EFindSqlStateType("fmi", 25),
+			fmj = new EFindSqlStateType("fmj", 26), fmk = new EFindSqlStateType("fmk", 27),
+			fml = new EFindSqlStateType("fml", 28), fmm = new EFindSqlStateType("fmm", 29),
+			fmn = new EFindSqlStateType("fmn", 30), fmo = new EFindSqlStateType("fmo", 31),
+			fmp = new EFindSqlStateType("fmp", 32), fmq = new EFindSqlStateType("fmq", 33),
+			fmr = new EFindSqlStateType("fmr", 34), fms = new EFindSqlStateType("fms", 35),
+			fmt = new EFindSqlStateType("fmt", 36), fmu = new EFindSqlStateType("fmu", 37),
+			fmv = new EFindSqlStateType("fmv", 38), fmw = new EFindSqlStateType("fmw", 39),
+			fmx = new EFindSqlStateType("fmx", 40), fmy = new EFindSqlStateType("fmy", 41),
+			stisddl = new EFindSqlStateType("stisddl", 42), stprocedurebody = new EFindSqlStateType("stprocedurebody", 43);
+
 		
 		/// <summary>
 		/// The ordinal equals the index in _values and in __Enum. Changing one without the others
@@ -74,7 +89,9 @@ namespace gudusoft.gsqlparser
 			/// This is the last ordinal (20). New states should be appended after it to keep
 			/// existing ordinals stable.
 			/// </summary>
-			stBigQueryIf
+			stBigQueryIf,
+			fme, fmf, fmg, fmh, fmi, fmj, fmk, fml, fmm, fmn, fmo, fmp, fmq, fmr, fms, fmt, fmu, fmv, fmw, fmx, fmy, stisddl,
+			stprocedurebody
 		}
 
 		[LineNumberTable(6)]

@@ -5,6 +5,11 @@ namespace gudusoft.gsqlparser
 	[global::System.Serializable]
 	public sealed class EFunctionReturnsType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EFunctionReturnsType poScalar = new EFunctionReturnsType("poScalar", 3),
+			poTable = new EFunctionReturnsType("poTable", 4), poTableVariable = new EFunctionReturnsType("poTableVariable", 5);
+
 		internal static EFunctionReturnsType scalarValue;
 		internal static EFunctionReturnsType inlineTableValue;
 		internal static EFunctionReturnsType multiStatementTableValue;

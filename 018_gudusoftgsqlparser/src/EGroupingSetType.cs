@@ -14,6 +14,15 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum\u003CLgudusoft/gsqlparser/EGroupingSetType;\u003E;")]
 	public sealed class EGroupingSetType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EGroupingSetType ALL = new EGroupingSetType("ALL", 6),
+			DISTINCT = new EGroupingSetType("DISTINCT", 7), cqn = new EGroupingSetType("cqn", 8),
+			cqo = new EGroupingSetType("cqo", 9), cqp = new EGroupingSetType("cqp", 10),
+			cqq = new EGroupingSetType("cqq", 11), cqr = new EGroupingSetType("cqr", 12),
+			exprList = new EGroupingSetType("exprList", 13), expression = new EGroupingSetType("expression", 14),
+			groupingSets = new EGroupingSetType("groupingSets", 15), none = new EGroupingSetType("none", 16);
+
 		[Serializable]
 		[HideFromJava]
 		public enum __Enum
@@ -23,7 +32,8 @@ namespace gudusoft.gsqlparser
 			gsSets,
 			gsEmpty,
 			gsExpr,
-			gsList
+			gsList,
+			ALL, DISTINCT, cqn, cqo, cqp, cqq, cqr, exprList, expression, groupingSets, none
 		}
 
 		[LineNumberTable(3)]

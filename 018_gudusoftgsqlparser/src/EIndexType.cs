@@ -17,6 +17,27 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class EIndexType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EIndexType NoPrimaryIndex = new EIndexType("NoPrimaryIndex", 9),
+			PartitionBy = new EIndexType("PartitionBy", 10), PrimaryAmp = new EIndexType("PrimaryAmp", 11),
+			PrimaryIndex = new EIndexType("PrimaryIndex", 12), SecondaryIndex = new EIndexType("SecondaryIndex", 13),
+			UniquePrimaryIndex = new EIndexType("UniquePrimaryIndex", 14),
+			UniqueSecondaryIndex = new EIndexType("UniqueSecondaryIndex", 15), allValues = new EIndexType("allValues", 16),
+			bitmap = new EIndexType("bitmap", 17), clustered = new EIndexType("clustered", 18),
+			dmy = new EIndexType("dmy", 19), dmz = new EIndexType("dmz", 20), dna = new EIndexType("dna", 21),
+			fulltext = new EIndexType("fulltext", 22), indexValue = new EIndexType("indexValue", 23),
+			noPrimaryIndexValue = new EIndexType("noPrimaryIndexValue", 24),
+			noPrimaryKeyValue = new EIndexType("noPrimaryKeyValue", 25),
+			partitionByValue = new EIndexType("partitionByValue", 26),
+			primaryAmpValue = new EIndexType("primaryAmpValue", 27),
+			primaryIndexValue = new EIndexType("primaryIndexValue", 28),
+			primaryKeyValue = new EIndexType("primaryKeyValue", 29), simple = new EIndexType("simple", 30),
+			spatial = new EIndexType("spatial", 31), uniqueIndexValue = new EIndexType("uniqueIndexValue", 32),
+			uniqueKeyValue = new EIndexType("uniqueKeyValue", 33),
+			uniquePrimaryIndexValue = new EIndexType("uniquePrimaryIndexValue", 34),
+			uniquePrimaryKeyValue = new EIndexType("uniquePrimaryKeyValue", 35);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static EIndexType _itNormal;
 
@@ -205,7 +226,11 @@ namespace gudusoft.gsqlparser
 			itDatasourceDefault,
 			itDatasourceView,
 			itDatasourceGSI,
-			itDatasourceFTS
+			itDatasourceFTS,
+			NoPrimaryIndex, PartitionBy, PrimaryAmp, PrimaryIndex, SecondaryIndex, UniquePrimaryIndex, UniqueSecondaryIndex,
+			allValues, bitmap, clustered, dmy, dmz, dna, fulltext, indexValue, noPrimaryIndexValue, noPrimaryKeyValue,
+			partitionByValue, primaryAmpValue, primaryIndexValue, primaryKeyValue, simple, spatial, uniqueIndexValue,
+			uniqueKeyValue, uniquePrimaryIndexValue, uniquePrimaryKeyValue
 		}
 	}
 }

@@ -22,6 +22,16 @@ namespace gudusoft.gsqlparser
         [SourceFile("EInsertSource.java")]
         public sealed class EInsertSource : java.lang.Enum
         {
+            // Names that callers use and that this enum does not declare otherwise (see README); they take the
+            // ordinals after its own.
+            public static readonly EInsertSource conditional = new EInsertSource("conditional", 11),
+                defaultValues = new EInsertSource("defaultValues", 12),
+                functionCall = new EInsertSource("functionCall", 13), msSQLExec = new EInsertSource("msSQLExec", 14),
+                record = new EInsertSource("record", 15), setColumnValues = new EInsertSource("setColumnValues", 16),
+                tableSource = new EInsertSource("tableSource", 17),
+                valuesEmpty = new EInsertSource("valuesEmpty", 18),
+                withStatement = new EInsertSource("withStatement", 19);
+
             static EInsertSource()
             {
                 _values = new EInsertSource("values", 0);
@@ -169,7 +179,9 @@ namespace gudusoft.gsqlparser
                 hive_query, 
                 values_oracle_record, 
                 set_column_value,
-                value_table
+                value_table,
+                conditional, defaultValues, functionCall, msSQLExec, record, setColumnValues, tableSource,
+                valuesEmpty, withStatement
             }
 
             /// <summary>

@@ -24,6 +24,68 @@ using global::java.util;
 [global::System.Serializable]
 public sealed class EIntervalType : java.lang.Enum
 {
+    // Names that callers use and that this enum does not declare otherwise (see README); they take the
+    // ordinals after its own.
+    public static readonly EIntervalType T_DAY_ONLY = new EIntervalType("T_DAY_ONLY", 27, 0, null),
+        T_DAY_TO_HOUR = new EIntervalType("T_DAY_TO_HOUR", 28, 0, null),
+        T_DAY_TO_SECOND = new EIntervalType("T_DAY_TO_SECOND", 29, 0, null),
+        T_HOUR = new EIntervalType("T_HOUR", 30, 0, null),
+        T_HOUR_ONLY = new EIntervalType("T_HOUR_ONLY", 31, 0, null),
+        T_HOUR_TO_MINUTE = new EIntervalType("T_HOUR_TO_MINUTE", 32, 0, null),
+        T_HOUR_TO_SECOND = new EIntervalType("T_HOUR_TO_SECOND", 33, 0, null),
+        T_MINUTE = new EIntervalType("T_MINUTE", 34, 0, null),
+        T_MINUTE_ONLY = new EIntervalType("T_MINUTE_ONLY", 35, 0, null),
+        T_MINUTE_TO_SECOND = new EIntervalType("T_MINUTE_TO_SECOND", 36, 0, null),
+        T_MONTH_ONLY = new EIntervalType("T_MONTH_ONLY", 37, 0, null),
+        T_MONTH_TO_MONTH = new EIntervalType("T_MONTH_TO_MONTH", 38, 0, null),
+        T_SECOND_ONLY = new EIntervalType("T_SECOND_ONLY", 39, 0, null),
+        T_YEAR_MONTH = new EIntervalType("T_YEAR_MONTH", 40, 0, null),
+        T_YEAR_TO_MONTH = new EIntervalType("T_YEAR_TO_MONTH", 41, 0, null),
+        _day = new EIntervalType("_day", 42, 0, null), _day_to_hour = new EIntervalType("_day_to_hour", 43, 0, null),
+        _day_to_minute = new EIntervalType("_day_to_minute", 44, 0, null),
+        _day_to_month = new EIntervalType("_day_to_month", 45, 0, null),
+        _day_to_second = new EIntervalType("_day_to_second", 46, 0, null),
+        _hour = new EIntervalType("_hour", 47, 0, null),
+        _hour_to_hour = new EIntervalType("_hour_to_hour", 48, 0, null),
+        _hour_to_minute = new EIntervalType("_hour_to_minute", 49, 0, null),
+        _hour_to_second = new EIntervalType("_hour_to_second", 50, 0, null),
+        _minute = new EIntervalType("_minute", 51, 0, null),
+        _minute_to_minute = new EIntervalType("_minute_to_minute", 52, 0, null),
+        _minute_to_second = new EIntervalType("_minute_to_second", 53, 0, null),
+        _month = new EIntervalType("_month", 54, 0, null),
+        _month_to_year = new EIntervalType("_month_to_year", 55, 0, null),
+        _second = new EIntervalType("_second", 56, 0, null), _year = new EIntervalType("_year", 57, 0, null),
+        _year_to_month = new EIntervalType("_year_to_month", 58, 0, null),
+        _year_to_month_year = new EIntervalType("_year_to_month_year", 59, 0, null),
+        coc = new EIntervalType("coc", 60, 0, null), cod = new EIntervalType("cod", 61, 0, null),
+        cof = new EIntervalType("cof", 62, 0, null), cog = new EIntervalType("cog", 63, 0, null),
+        coi = new EIntervalType("coi", 64, 0, null), coj = new EIntervalType("coj", 65, 0, null),
+        cok = new EIntervalType("cok", 66, 0, null), coo = new EIntervalType("coo", 67, 0, null),
+        cop = new EIntervalType("cop", 68, 0, null), coq = new EIntervalType("coq", 69, 0, null),
+        cor = new EIntervalType("cor", 70, 0, null), cot = new EIntervalType("cot", 71, 0, null),
+        cov = new EIntervalType("cov", 72, 0, null), cow = new EIntervalType("cow", 73, 0, null),
+        cox = new EIntervalType("cox", 74, 0, null), coy = new EIntervalType("coy", 75, 0, null),
+        cpa = new EIntervalType("cpa", 76, 0, null), cpb = new EIntervalType("cpb", 77, 0, null),
+        cpc = new EIntervalType("cpc", 78, 0, null), cpd = new EIntervalType("cpd", 79, 0, null),
+        cpe = new EIntervalType("cpe", 80, 0, null), cpf = new EIntervalType("cpf", 81, 0, null),
+        day = new EIntervalType("day", 82, 0, null), dayToDay = new EIntervalType("dayToDay", 83, 0, null),
+        dayToHour = new EIntervalType("dayToHour", 84, 0, null),
+        dayToMinute = new EIntervalType("dayToMinute", 85, 0, null),
+        dayToSecond = new EIntervalType("dayToSecond", 86, 0, null),
+        day_to_second = new EIntervalType("day_to_second", 87, 0, null),
+        hour = new EIntervalType("hour", 88, 0, null), hourToHour = new EIntervalType("hourToHour", 89, 0, null),
+        hourToMinute = new EIntervalType("hourToMinute", 90, 0, null),
+        hourToSecond = new EIntervalType("hourToSecond", 91, 0, null),
+        minute = new EIntervalType("minute", 92, 0, null),
+        minuteToMinute = new EIntervalType("minuteToMinute", 93, 0, null),
+        minuteToSecond = new EIntervalType("minuteToSecond", 94, 0, null),
+        month = new EIntervalType("month", 95, 0, null),
+        monthToMonth = new EIntervalType("monthToMonth", 96, 0, null),
+        second = new EIntervalType("second", 97, 0, null), year = new EIntervalType("year", 98, 0, null),
+        yearToMonth = new EIntervalType("yearToMonth", 99, 0, null),
+        yearToYear = new EIntervalType("yearToYear", 100, 0, null),
+        year_to_month = new EIntervalType("year_to_month", 101, 0, null);
+
     [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
     internal static EIntervalType _itYear;
 
@@ -227,7 +289,15 @@ public sealed class EIntervalType : java.lang.Enum
         itSeconds,
         itMilliSeconds,
         itMicroSeconds,
-        itUnknown
+        itUnknown,
+        T_DAY_ONLY, T_DAY_TO_HOUR, T_DAY_TO_SECOND, T_HOUR, T_HOUR_ONLY, T_HOUR_TO_MINUTE, T_HOUR_TO_SECOND,
+        T_MINUTE, T_MINUTE_ONLY, T_MINUTE_TO_SECOND, T_MONTH_ONLY, T_MONTH_TO_MONTH, T_SECOND_ONLY, T_YEAR_MONTH,
+        T_YEAR_TO_MONTH, _day, _day_to_hour, _day_to_minute, _day_to_month, _day_to_second, _hour, _hour_to_hour,
+        _hour_to_minute, _hour_to_second, _minute, _minute_to_minute, _minute_to_second, _month, _month_to_year,
+        _second, _year, _year_to_month, _year_to_month_year, coc, cod, cof, cog, coi, coj, cok, coo, cop, coq, cor,
+        cot, cov, cow, cox, coy, cpa, cpb, cpc, cpd, cpe, cpf, day, dayToDay, dayToHour, dayToMinute, dayToSecond,
+        day_to_second, hour, hourToHour, hourToMinute, hourToSecond, minute, minuteToMinute, minuteToSecond, month,
+        monthToMonth, second, year, yearToMonth, yearToYear, year_to_month
     }
 
     [LineNumberTable((ushort)4)]

@@ -23,6 +23,15 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EIsolationLevel;>;")]
 	public sealed class EIsolationLevel : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EIsolationLevel isolationLevel_snapshot = new EIsolationLevel("isolationLevel_snapshot", 5),
+			isolationlevel_read_committed = new EIsolationLevel("isolationlevel_read_committed", 6),
+			isolationlevel_read_uncommitted = new EIsolationLevel("isolationlevel_read_uncommitted", 7),
+			isolationlevel_repeatable_read = new EIsolationLevel("isolationlevel_repeatable_read", 8),
+			isolationlevel_serializable = new EIsolationLevel("isolationlevel_serializable", 9),
+			unspecified = new EIsolationLevel("unspecified", 10);
+
 		[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
 		internal static EIsolationLevel readUncommittedValue;
 
@@ -157,7 +166,9 @@ namespace gudusoft.gsqlparser
 			readCommitted,
 			repeatableRead,
 			serializable,
-			unknown
+			unknown,
+			isolationLevel_snapshot, isolationlevel_read_committed, isolationlevel_read_uncommitted,
+			isolationlevel_repeatable_read, isolationlevel_serializable, unspecified
 		}
 	}
 }

@@ -14,6 +14,39 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EJoinType;>;")]
 	public sealed class EJoinType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EJoinType cross_redshift = new EJoinType("cross_redshift", 28),
+			cross_t = new EJoinType("cross_t", 29), crossjoin = new EJoinType("crossjoin", 30),
+			ffl = new EJoinType("ffl", 31), ffm = new EJoinType("ffm", 32), ffn = new EJoinType("ffn", 33),
+			ffo = new EJoinType("ffo", 34), ffp = new EJoinType("ffp", 35), ffq = new EJoinType("ffq", 36),
+			ffr = new EJoinType("ffr", 37), ffs = new EJoinType("ffs", 38), fft = new EJoinType("fft", 39),
+			ffu = new EJoinType("ffu", 40), ffv = new EJoinType("ffv", 41), ffy = new EJoinType("ffy", 42),
+			ffz = new EJoinType("ffz", 43), fga = new EJoinType("fga", 44), fgb = new EJoinType("fgb", 45),
+			fgc = new EJoinType("fgc", 46), fgd = new EJoinType("fgd", 47), fge = new EJoinType("fge", 48),
+			fgf = new EJoinType("fgf", 49), fgg = new EJoinType("fgg", 50), fgh = new EJoinType("fgh", 51),
+			fgi = new EJoinType("fgi", 52), fgj = new EJoinType("fgj", 53), fgk = new EJoinType("fgk", 54),
+			fgm = new EJoinType("fgm", 55), fullJoin = new EJoinType("fullJoin", 56),
+			fullOuterJoin = new EJoinType("fullOuterJoin", 57), fulljoin = new EJoinType("fulljoin", 58),
+			fullsemi = new EJoinType("fullsemi", 59), innerHash = new EJoinType("innerHash", 60),
+			innerJoin = new EJoinType("innerJoin", 61), inner_hiveql = new EJoinType("inner_hiveql", 62),
+			join_on = new EJoinType("join_on", 63), jtNested = new EJoinType("jtNested", 64),
+			leftInnerJoin = new EJoinType("leftInnerJoin", 65), leftJoin = new EJoinType("leftJoin", 66),
+			leftNaturalJoin = new EJoinType("leftNaturalJoin", 67), leftOuterJoin = new EJoinType("leftOuterJoin", 68),
+			leftSemiJoin = new EJoinType("leftSemiJoin", 69), leftmerge = new EJoinType("leftmerge", 70),
+			naturalinner = new EJoinType("naturalinner", 71), naturalleft = new EJoinType("naturalleft", 72),
+			naturalleftouter = new EJoinType("naturalleftouter", 73), naturalright = new EJoinType("naturalright", 74),
+			naturalrightouter = new EJoinType("naturalrightouter", 75), nest = new EJoinType("nest", 76),
+			outer = new EJoinType("outer", 77), placing = new EJoinType("placing", 78),
+			rightInnerJoin = new EJoinType("rightInnerJoin", 79), rightJoin = new EJoinType("rightJoin", 80),
+			rightNaturalJoin = new EJoinType("rightNaturalJoin", 81),
+			rightNaturalOuterJoin = new EJoinType("rightNaturalOuterJoin", 82),
+			rightOuterJoin = new EJoinType("rightOuterJoin", 83), rightanti = new EJoinType("rightanti", 84),
+			rightmerge = new EJoinType("rightmerge", 85), rightsemi = new EJoinType("rightsemi", 86),
+			semiJoin = new EJoinType("semiJoin", 87), semianti = new EJoinType("semianti", 88),
+			stepinto = new EJoinType("stepinto", 89), straightjoin = new EJoinType("straightjoin", 90),
+			unionJoin = new EJoinType("unionJoin", 91);
+
 		/// <summary>
 		/// Every instance is created once in the static constructor and never replaced, so
 		/// reference comparison is enough to tell two join kinds apart.
@@ -529,7 +562,13 @@ namespace gudusoft.gsqlparser
 			leftanti,
 			semi,
 			caseJoin,
-			asof
+			asof,
+			cross_redshift, cross_t, crossjoin, ffl, ffm, ffn, ffo, ffp, ffq, ffr, ffs, fft, ffu, ffv, ffy, ffz, fga, fgb,
+			fgc, fgd, fge, fgf, fgg, fgh, fgi, fgj, fgk, fgm, fullJoin, fullOuterJoin, fulljoin, fullsemi, innerHash,
+			innerJoin, inner_hiveql, join_on, jtNested, leftInnerJoin, leftJoin, leftNaturalJoin, leftOuterJoin, leftSemiJoin,
+			leftmerge, naturalinner, naturalleft, naturalleftouter, naturalright, naturalrightouter, nest, outer, placing,
+			rightInnerJoin, rightJoin, rightNaturalJoin, rightNaturalOuterJoin, rightOuterJoin, rightanti, rightmerge,
+			rightsemi, semiJoin, semianti, stepinto, straightjoin, unionJoin
 		}
 	}
 }

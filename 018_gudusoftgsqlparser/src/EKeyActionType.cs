@@ -8,6 +8,16 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EKeyActionType;>;")]
 	public sealed class EKeyActionType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EKeyActionType ActionDelete = new EKeyActionType("ActionDelete", 2),
+			ActionInsert = new EKeyActionType("ActionInsert", 3), ON_DELETE = new EKeyActionType("ON_DELETE", 4),
+			ON_UPDATE = new EKeyActionType("ON_UPDATE", 5), ahc = new EKeyActionType("ahc", 6),
+			ahd = new EKeyActionType("ahd", 7), deleterule = new EKeyActionType("deleterule", 8),
+			kaDelete = new EKeyActionType("kaDelete", 9), kaUpdate = new EKeyActionType("kaUpdate", 10),
+			on_delete = new EKeyActionType("on_delete", 11), on_update = new EKeyActionType("on_update", 12),
+			updaterule = new EKeyActionType("updaterule", 13);
+
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Synthetic)]
 		private static global::gudusoft.gsqlparser.EKeyActionType[] valueArray;
 
@@ -70,7 +80,9 @@ namespace gudusoft.gsqlparser
 		public enum __Enum
 		{
 			delete,
-			update
+			update,
+			ActionDelete, ActionInsert, ON_DELETE, ON_UPDATE, ahc, ahd, deleterule, kaDelete, kaUpdate, on_delete, on_update,
+			updaterule
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -11,6 +11,24 @@ namespace gudusoft.gsqlparser
     [Serializable]
     public sealed class EKeyReferenceType : global::java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EKeyReferenceType cascadeType = new EKeyReferenceType("cascadeType", 5),
+            cyf = new EKeyReferenceType("cyf", 6), cyg = new EKeyReferenceType("cyg", 7),
+            cyh = new EKeyReferenceType("cyh", 8), cyi = new EKeyReferenceType("cyi", 9),
+            cyj = new EKeyReferenceType("cyj", 10),
+            eKeyReferenceNewtable = new EKeyReferenceType("eKeyReferenceNewtable", 11),
+            eKeyReferenceOldTable = new EKeyReferenceType("eKeyReferenceOldTable", 12),
+            eKeyReferenceOldViaNew = new EKeyReferenceType("eKeyReferenceOldViaNew", 13),
+            krCascade = new EKeyReferenceType("krCascade", 14), krNoAction = new EKeyReferenceType("krNoAction", 15),
+            krRestrict = new EKeyReferenceType("krRestrict", 16),
+            krSetDefault = new EKeyReferenceType("krSetDefault", 17),
+            krSetNull = new EKeyReferenceType("krSetNull", 18), noAction = new EKeyReferenceType("noAction", 19),
+            noaction = new EKeyReferenceType("noaction", 20), none = new EKeyReferenceType("none", 21),
+            notset = new EKeyReferenceType("notset", 22), restrictType = new EKeyReferenceType("restrictType", 23),
+            setDefault = new EKeyReferenceType("setDefault", 24), setNull = new EKeyReferenceType("setNull", 25),
+            setdefault = new EKeyReferenceType("setdefault", 26), setnull = new EKeyReferenceType("setnull", 27);
+
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
         internal static EKeyReferenceType noActionValue;
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -125,6 +143,9 @@ namespace gudusoft.gsqlparser
             cascade,
             set_null,
             set_default,
+            cascadeType, cyf, cyg, cyh, cyi, cyj, eKeyReferenceNewtable, eKeyReferenceOldTable,
+            eKeyReferenceOldViaNew, krCascade, krNoAction, krRestrict, krSetDefault, krSetNull, noAction, noaction,
+            none, notset, restrictType, setDefault, setNull, setdefault, setnull
         }
     }
 }

@@ -14,6 +14,11 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum\u003CLgudusoft/gsqlparser/EKeywordType;\u003E;")]
 	public sealed class EKeywordType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EKeywordType cqi = new EKeywordType("cqi", 4), cqj = new EKeywordType("cqj", 5),
+			cqk = new EKeywordType("cqk", 6);
+
 		[Serializable]
 		[HideFromJava]
 		public enum __Enum
@@ -21,7 +26,8 @@ namespace gudusoft.gsqlparser
 			UNKNOWN,
 			NOT_A_KEYWORD,
 			RESERVED_WORD,
-			NON_RESERVED_KEYWORD
+			NON_RESERVED_KEYWORD,
+			cqi, cqj, cqk
 		}
 
 		[LineNumberTable(3)]

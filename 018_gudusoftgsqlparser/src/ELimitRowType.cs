@@ -3,7 +3,15 @@ using System;
 namespace gudusoft.gsqlparser{
 	[System.Serializable()]
 	public sealed class ELimitRowType : java.lang.Enum 
-	{ 
+	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ELimitRowType Row = new ELimitRowType("Row", 2), bzz = new ELimitRowType("bzz", 3),
+			caa = new ELimitRowType("caa", 4), elrInt = new ELimitRowType("elrInt", 5),
+			elrIntPercent = new ELimitRowType("elrIntPercent", 6), llimit_number = new ELimitRowType("llimit_number", 7),
+			llimit_percent = new ELimitRowType("llimit_percent", 8), lrt_row = new ELimitRowType("lrt_row", 9),
+			lrt_rows = new ELimitRowType("lrt_rows", 10);
+ 
 		public static readonly ELimitRowType Rows = new ELimitRowType("Rows", 0);
 		public static readonly ELimitRowType Range = new ELimitRowType("Range", 1);
 

@@ -15,6 +15,52 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ELiteralType;>;")]
 	public sealed class ELiteralType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ELiteralType T_HOUR = new ELiteralType("T_HOUR", 44, 0, null),
+			T_INTERVAL = new ELiteralType("T_INTERVAL", 45, 0, null), T_MINUTE = new ELiteralType("T_MINUTE", 46, 0, null),
+			T_SECOND = new ELiteralType("T_SECOND", 47, 0, null),
+			bindVariable = new ELiteralType("bindVariable", 48, 0, null),
+			blt_date = new ELiteralType("blt_date", 49, 0, null),
+			blt_national_char_string_literal = new ELiteralType("blt_national_char_string_literal", 50, 0, null),
+			blt_timestamp = new ELiteralType("blt_timestamp", 51, 0, null), dar = new ELiteralType("dar", 52, 0, null),
+			das = new ELiteralType("das", 53, 0, null), dat = new ELiteralType("dat", 54, 0, null),
+			date = new ELiteralType("date", 55, 0, null), date_t = new ELiteralType("date_t", 56, 0, null),
+			datetime_literal = new ELiteralType("datetime_literal", 57, 0, null), dau = new ELiteralType("dau", 58, 0, null),
+			dav = new ELiteralType("dav", 59, 0, null), daw = new ELiteralType("daw", 60, 0, null),
+			day = new ELiteralType("day", 61, 0, null), daz = new ELiteralType("daz", 62, 0, null),
+			dba = new ELiteralType("dba", 63, 0, null), dbb = new ELiteralType("dbb", 64, 0, null),
+			dbc = new ELiteralType("dbc", 65, 0, null), dbd = new ELiteralType("dbd", 66, 0, null),
+			dbe = new ELiteralType("dbe", 67, 0, null), dblquoted_t = new ELiteralType("dblquoted_t", 68, 0, null),
+			dbn = new ELiteralType("dbn", 69, 0, null), dbs = new ELiteralType("dbs", 70, 0, null),
+			dbt = new ELiteralType("dbt", 71, 0, null), dbu = new ELiteralType("dbu", 72, 0, null),
+			dbv = new ELiteralType("dbv", 73, 0, null), dbw = new ELiteralType("dbw", 74, 0, null),
+			dbx = new ELiteralType("dbx", 75, 0, null), dca = new ELiteralType("dca", 76, 0, null),
+			dcb = new ELiteralType("dcb", 77, 0, null), dcf = new ELiteralType("dcf", 78, 0, null),
+			etCompression = new ELiteralType("etCompression", 79, 0, null),
+			etIndexOption = new ELiteralType("etIndexOption", 80, 0, null),
+			etKeyword = new ELiteralType("etKeyword", 81, 0, null), etMinValue = new ELiteralType("etMinValue", 82, 0, null),
+			etObject = new ELiteralType("etObject", 83, 0, null),
+			etPartitionBoundary = new ELiteralType("etPartitionBoundary", 84, 0, null),
+			identifier_t = new ELiteralType("identifier_t", 85, 0, null),
+			interval_literal = new ELiteralType("interval_literal", 86, 0, null),
+			interval_t = new ELiteralType("interval_t", 87, 0, null),
+			keyword_literal = new ELiteralType("keyword_literal", 88, 0, null),
+			ltDate = new ELiteralType("ltDate", 89, 0, null), ltDatetime = new ELiteralType("ltDatetime", 90, 0, null),
+			ltDefault = new ELiteralType("ltDefault", 91, 0, null), ltInt = new ELiteralType("ltInt", 92, 0, null),
+			ltNumber = new ELiteralType("ltNumber", 93, 0, null), ltSQLDAY = new ELiteralType("ltSQLDAY", 94, 0, null),
+			ltString = new ELiteralType("ltString", 95, 0, null), ltTLM = new ELiteralType("ltTLM", 96, 0, null),
+			ltTRC = new ELiteralType("ltTRC", 97, 0, null), ltTime = new ELiteralType("ltTime", 98, 0, null),
+			ltTitle = new ELiteralType("ltTitle", 99, 0, null), number = new ELiteralType("number", 100, 0, null),
+			number_et = new ELiteralType("number_et", 101, 0, null),
+			sglquoted_t = new ELiteralType("sglquoted_t", 102, 0, null), time_t = new ELiteralType("time_t", 103, 0, null),
+			timestamp = new ELiteralType("timestamp", 104, 0, null),
+			timestamp_t = new ELiteralType("timestamp_t", 105, 0, null),
+			tstBoolean = new ELiteralType("tstBoolean", 106, 0, null),
+			tstNumeric = new ELiteralType("tstNumeric", 107, 0, null),
+			tstSignedInteger = new ELiteralType("tstSignedInteger", 108, 0, null),
+			tstString = new ELiteralType("tstString", 109, 0, null);
+
 		[System.Runtime.CompilerServices.SpecialName]
 		public static void __Init()
 		{
@@ -838,7 +884,13 @@ namespace gudusoft.gsqlparser
 			etArray,
 			etMap,
 			etRow,
-			etSet
+			etSet,
+			T_HOUR, T_INTERVAL, T_MINUTE, T_SECOND, bindVariable, blt_date, blt_national_char_string_literal, blt_timestamp,
+			dar, das, dat, date, date_t, datetime_literal, dau, dav, daw, day, daz, dba, dbb, dbc, dbd, dbe, dblquoted_t, dbn,
+			dbs, dbt, dbu, dbv, dbw, dbx, dca, dcb, dcf, etCompression, etIndexOption, etKeyword, etMinValue, etObject,
+			etPartitionBoundary, identifier_t, interval_literal, interval_t, keyword_literal, ltDate, ltDatetime, ltDefault,
+			ltInt, ltNumber, ltSQLDAY, ltString, ltTLM, ltTRC, ltTime, ltTitle, number, number_et, sglquoted_t, time_t,
+			timestamp, timestamp_t, tstBoolean, tstNumeric, tstSignedInteger, tstString
 		}
 	}
 }

@@ -23,6 +23,14 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ELockMode;>;")]
 	public sealed class ELockMode : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ELockMode ExclusiveLock = new ELockMode("ExclusiveLock", 7),
+			ExclusiveNoWait = new ELockMode("ExclusiveNoWait", 8), Impicit = new ELockMode("Impicit", 9),
+			SharedForUpdate = new ELockMode("SharedForUpdate", 10),
+			SharedForUpdateNoWait = new ELockMode("SharedForUpdateNoWait", 11),
+			SharetNoWait = new ELockMode("SharetNoWait", 12), share = new ELockMode("share", 13);
+
 		[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
 		internal static ELockMode sharedValue;
 
@@ -194,7 +202,8 @@ namespace gudusoft.gsqlparser
 			rowShare,
 			rowExclusive,
 			shareRowExclusive,
-			accessExclusive
+			accessExclusive,
+			ExclusiveLock, ExclusiveNoWait, Impicit, SharedForUpdate, SharedForUpdateNoWait, SharetNoWait, share
 		}
 	}
 }

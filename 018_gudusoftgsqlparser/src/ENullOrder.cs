@@ -8,6 +8,11 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ENullOrder;>;")]
 	public sealed class ENullOrder : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ENullOrder cax = new ENullOrder("cax", 3), cay = new ENullOrder("cay", 4),
+			caz = new ENullOrder("caz", 5);
+
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		internal static gudusoft.gsqlparser.ENullOrder notSetValue;
 		
@@ -97,6 +102,7 @@ namespace gudusoft.gsqlparser
 			notSet = 0,
 			nullsFirst = 1,
 			nullsLast = 2,
+			cax = 3, cay = 4, caz = 5
 		}
 	}
 }

@@ -9,6 +9,12 @@ namespace gudusoft.gsqlparser
     [Serializable, Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EOracleCreateType;>;"), Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
     public sealed class EOracleCreateType : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EOracleCreateType oct_incomplete = new EOracleCreateType("oct_incomplete", 5),
+            oct_nested_table = new EOracleCreateType("oct_nested_table", 6),
+            oct_object = new EOracleCreateType("oct_object", 7), oct_varray = new EOracleCreateType("oct_varray", 8);
+
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
         internal static EOracleCreateType objectType;
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -103,7 +109,8 @@ namespace gudusoft.gsqlparser
             octObjectSQLJ,
             octVarray,
             octNestedTable,
-            octIncomplete
+            octIncomplete,
+            oct_incomplete, oct_nested_table, oct_object, oct_varray
         }
     }
 }

@@ -27,6 +27,17 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EParameterMode;>;")]
 	public sealed class EParameterMode : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EParameterMode InputOutput = new EParameterMode("InputOutput", 9),
+			Min = new EParameterMode("Min", 10), Minout = new EParameterMode("Minout", 11),
+			Mout = new EParameterMode("Mout", 12), Mvariadic = new EParameterMode("Mvariadic", 13),
+			PM_inout = new EParameterMode("PM_inout", 14), PM_out = new EParameterMode("PM_out", 15),
+			Variable = new EParameterMode("Variable", 16), defaultMode = new EParameterMode("defaultMode", 17),
+			in_out = new EParameterMode("in_out", 18), input = new EParameterMode("input", 19),
+			iuq = new EParameterMode("iuq", 20), iur = new EParameterMode("iur", 21), ius = new EParameterMode("ius", 22),
+			iut = new EParameterMode("iut", 23), iuw = new EParameterMode("iuw", 24);
+
 		/// <summary>
 		/// Mirror of the constants for C# switch use; member order matches the ordinals given in
 		/// the static constructor.
@@ -42,6 +53,8 @@ namespace gudusoft.gsqlparser
 			aslocator,
 			variadic,
 			notSpecified,
+			InputOutput, Min, Minout, Mout, Mvariadic, PM_inout, PM_out, Variable, defaultMode, in_out, input, iuq, iur, ius,
+			iut, iuw
 		}
 		
 		internal static readonly EParameterMode _defaultValue;

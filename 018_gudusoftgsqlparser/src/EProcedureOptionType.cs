@@ -14,6 +14,32 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 	public sealed class EProcedureOptionType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EProcedureOptionType CalledOnNullInput = new EProcedureOptionType("CalledOnNullInput", 7),
+			Encryption = new EProcedureOptionType("Encryption", 8),
+			ExecuteAsCaller = new EProcedureOptionType("ExecuteAsCaller", 9),
+			NativeCompilation = new EProcedureOptionType("NativeCompilation", 10),
+			Recompile = new EProcedureOptionType("Recompile", 11),
+			ReturnsNullOnNullInput = new EProcedureOptionType("ReturnsNullOnNullInput", 12),
+			SchemaBinding = new EProcedureOptionType("SchemaBinding", 13), bvl = new EProcedureOptionType("bvl", 14),
+			bvm = new EProcedureOptionType("bvm", 15), bvn = new EProcedureOptionType("bvn", 16),
+			bvp = new EProcedureOptionType("bvp", 17), bvq = new EProcedureOptionType("bvq", 18),
+			bvr = new EProcedureOptionType("bvr", 19),
+			poCalledOnNullInput = new EProcedureOptionType("poCalledOnNullInput", 20),
+			poEncryption = new EProcedureOptionType("poEncryption", 21),
+			poExecuteAs = new EProcedureOptionType("poExecuteAs", 22),
+			poNativeCompilation = new EProcedureOptionType("poNativeCompilation", 23),
+			poRecompile = new EProcedureOptionType("poRecompile", 24),
+			poReturnsNullOnNullInput = new EProcedureOptionType("poReturnsNullOnNullInput", 25),
+			poSchemaBinding = new EProcedureOptionType("poSchemaBinding", 26),
+			popEncryption = new EProcedureOptionType("popEncryption", 27),
+			popExecuteAs = new EProcedureOptionType("popExecuteAs", 28),
+			popExecuteAsCaller = new EProcedureOptionType("popExecuteAsCaller", 29),
+			popNativeCompilation = new EProcedureOptionType("popNativeCompilation", 30),
+			popRecompile = new EProcedureOptionType("popRecompile", 31),
+			popSchemaBinding = new EProcedureOptionType("popSchemaBinding", 32);
+
 		[global::IKVM.Attributes.HideFromJava]
 		[global::System.Serializable]
 		public enum __Enum
@@ -39,7 +65,12 @@ namespace gudusoft.gsqlparser
 			/// returns-null-on-null-input and called-on-null-input are separate members. Nothing
 			/// here stops both from being present on one routine.
 			/// </summary>
-			potCalledOnNullInput = 6
+			potCalledOnNullInput = 6,
+			CalledOnNullInput = 7, Encryption = 8, ExecuteAsCaller = 9, NativeCompilation = 10, Recompile = 11,
+			ReturnsNullOnNullInput = 12, SchemaBinding = 13, bvl = 14, bvm = 15, bvn = 16, bvp = 17, bvq = 18, bvr = 19,
+			poCalledOnNullInput = 20, poEncryption = 21, poExecuteAs = 22, poNativeCompilation = 23, poRecompile = 24,
+			poReturnsNullOnNullInput = 25, poSchemaBinding = 26, popEncryption = 27, popExecuteAs = 28,
+			popExecuteAsCaller = 29, popNativeCompilation = 30, popRecompile = 31, popSchemaBinding = 32
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

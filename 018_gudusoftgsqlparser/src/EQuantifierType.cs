@@ -11,6 +11,11 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum), Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EQuantifierType;>;")]
 	public sealed class EQuantifierType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EQuantifierType agi = new EQuantifierType("agi", 4), agj = new EQuantifierType("agj", 5),
+			agk = new EQuantifierType("agk", 6), agl = new EQuantifierType("agl", 7);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static EQuantifierType noneValue;
 		
@@ -71,7 +76,8 @@ namespace gudusoft.gsqlparser
 			none,
 			all,
 			some,
-			any
+			any,
+			agi, agj, agk, agl
 		}
 	}
 }

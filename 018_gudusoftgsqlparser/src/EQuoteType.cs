@@ -9,6 +9,11 @@ namespace gudusoft.gsqlparser
 	[global::System.Serializable]
 	public sealed class EQuoteType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EQuoteType eop = new EQuoteType("eop", 4), eoq = new EQuoteType("eoq", 5),
+			eor = new EQuoteType("eor", 6), eos = new EQuoteType("eos", 7);
+
 		internal static EQuoteType notQuotedValue;
 		internal static EQuoteType squareBracketValue;
 		internal static EQuoteType doubleQuoteValue;

@@ -23,6 +23,13 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ERaiseLevel;>;")]
 	public sealed class ERaiseLevel : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ERaiseLevel eDebug = new ERaiseLevel("eDebug", 7),
+			eException = new ERaiseLevel("eException", 8), eInfo = new ERaiseLevel("eInfo", 9),
+			eLog = new ERaiseLevel("eLog", 10), eNotice = new ERaiseLevel("eNotice", 11),
+			eWarning = new ERaiseLevel("eWarning", 12);
+
 		[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]
 		internal static ERaiseLevel debugValue;
 
@@ -191,7 +198,8 @@ namespace gudusoft.gsqlparser
 			notice,
 			warning,
 			exception,
-			none
+			none,
+			eDebug, eException, eInfo, eLog, eNotice, eWarning
 		}
 	}
 }

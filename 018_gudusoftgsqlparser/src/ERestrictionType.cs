@@ -12,6 +12,12 @@ namespace gudusoft.gsqlparser
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ERestrictionType;>;")]
 	public sealed class ERestrictionType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ERestrictionType cni = new ERestrictionType("cni", 5), cnj = new ERestrictionType("cnj", 6),
+			cnk = new ERestrictionType("cnk", 7), cnl = new ERestrictionType("cnl", 8), cnm = new ERestrictionType("cnm", 9),
+			withNoCheckOption = new ERestrictionType("withNoCheckOption", 10);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.ERestrictionType withReadOnlyValue;
 
@@ -157,7 +163,8 @@ namespace gudusoft.gsqlparser
 			withCheckOption,
 			withLocalCheckOption,
 			withCascadedCheckOption,
-			withNoRowMovement
+			withNoRowMovement,
+			cni, cnj, cnk, cnl, cnm, withNoCheckOption
 		}
 	}
 }

@@ -14,6 +14,11 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 	public sealed class EResultSetType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EResultSetType inline = new EResultSetType("inline", 4),
+			rst_SchemaObject = new EResultSetType("rst_SchemaObject", 5);
+
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		internal static readonly EResultSetType inlineValue;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
@@ -113,7 +118,8 @@ namespace gudusoft.gsqlparser
 			rstInline = 0,
 			rstObject = 1,
 			rstType = 2,
-			rstForXml = 3
+			rstForXml = 3,
+			inline = 4, rst_SchemaObject = 5
 		}
 	}
 }

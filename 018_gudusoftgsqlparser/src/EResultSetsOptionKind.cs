@@ -12,6 +12,11 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class EResultSetsOptionKind : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EResultSetsOptionKind cnp = new EResultSetsOptionKind("cnp", 3),
+			cnq = new EResultSetsOptionKind("cnq", 4), cnr = new EResultSetsOptionKind("cnr", 5);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.EResultSetsOptionKind rsoUndefinedValue;
 
@@ -119,7 +124,8 @@ namespace gudusoft.gsqlparser
 		{
 			rsoUndefined,
 			rsoNone,
-			rsoResultSetsDefined
+			rsoResultSetsDefined,
+			cnp, cnq, cnr
 		}
 	}
 }

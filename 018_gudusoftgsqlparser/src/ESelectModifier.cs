@@ -12,6 +12,27 @@ namespace gudusoft.gsqlparser
     [Serializable]
     public sealed class ESelectModifier : global::java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly ESelectModifier _all = new ESelectModifier("_all", 11),
+            _distinct = new ESelectModifier("_distinct", 12), _distinctrow = new ESelectModifier("_distinctrow", 13),
+            _high_priority = new ESelectModifier("_high_priority", 14),
+            _sql_big_result = new ESelectModifier("_sql_big_result", 15),
+            _sql_buffer_result = new ESelectModifier("_sql_buffer_result", 16),
+            _sql_cache = new ESelectModifier("_sql_cache", 17),
+            _sql_calc_found_rows = new ESelectModifier("_sql_calc_found_rows", 18),
+            _sql_no_cache = new ESelectModifier("_sql_no_cache", 19),
+            _sql_small_result = new ESelectModifier("_sql_small_result", 20),
+            _straight_join = new ESelectModifier("_straight_join", 21), cxm = new ESelectModifier("cxm", 22),
+            cxn = new ESelectModifier("cxn", 23), cxo = new ESelectModifier("cxo", 24),
+            cxp = new ESelectModifier("cxp", 25), cxq = new ESelectModifier("cxq", 26),
+            cxr = new ESelectModifier("cxr", 27), cxs = new ESelectModifier("cxs", 28),
+            cxt = new ESelectModifier("cxt", 29), cxu = new ESelectModifier("cxu", 30),
+            cxv = new ESelectModifier("cxv", 31), cxw = new ESelectModifier("cxw", 32),
+            low_priority = new ESelectModifier("low_priority", 33),
+            max_statement_time = new ESelectModifier("max_statement_time", 34),
+            quick = new ESelectModifier("quick", 35);
+
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
         internal static ESelectModifier highPriorityValue;
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Enum)]
@@ -209,6 +230,9 @@ namespace gudusoft.gsqlparser
             ALL,
             DISTINCT,
             DISTINCTROW,
+            _all, _distinct, _distinctrow, _high_priority, _sql_big_result, _sql_buffer_result, _sql_cache,
+            _sql_calc_found_rows, _sql_no_cache, _sql_small_result, _straight_join, cxm, cxn, cxo, cxp, cxq, cxr,
+            cxs, cxt, cxu, cxv, cxw, low_priority, max_statement_time, quick
         }
     }
 }

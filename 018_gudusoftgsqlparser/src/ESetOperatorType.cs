@@ -10,6 +10,10 @@ namespace gudusoft.gsqlparser
     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum | global::IKVM.Attributes.Modifiers.Final)]
     public sealed class ESetOperatorType : global::java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly ESetOperatorType cae = new ESetOperatorType("cae", 5);
+
 
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
         internal static readonly global::gudusoft.gsqlparser.ESetOperatorType noneOperator;
@@ -95,7 +99,8 @@ namespace gudusoft.gsqlparser
             union,
             except,
             intersect,
-            minus
+            minus,
+            cae
         }
         
         /// <summary>

@@ -4,6 +4,10 @@ namespace gudusoft.gsqlparser
     [global::System.Serializable]
     public sealed class ESetScope : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly ESetScope none = new ESetScope("none", 3);
+
         internal static ESetScope defaultScopeValue;
         internal static ESetScope globalValue;
         internal static ESetScope sessionValue;
@@ -59,7 +63,8 @@ namespace gudusoft.gsqlparser
         {
             defaultScope = 0,
             @global = 1,
-            @session = 2
+            @session = 2,
+            none = 3
         }
     }
 }

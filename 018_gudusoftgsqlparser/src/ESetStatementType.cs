@@ -14,6 +14,25 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class ESetStatementType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ESetStatementType characterSet = new ESetStatementType("characterSet", 10),
+			dts = new ESetStatementType("dts", 11), dtt = new ESetStatementType("dtt", 12),
+			dtz = new ESetStatementType("dtz", 13), dua = new ESetStatementType("dua", 14),
+			dub = new ESetStatementType("dub", 15),
+			mysqlSetSystemVariable = new ESetStatementType("mysqlSetSystemVariable", 16),
+			mysqlSetTransaction = new ESetStatementType("mysqlSetTransaction", 17),
+			mysqlSetUserVariable = new ESetStatementType("mysqlSetUserVariable", 18),
+			mysqlSetVariable = new ESetStatementType("mysqlSetVariable", 19),
+			mysqlSetVariableWithoutSet = new ESetStatementType("mysqlSetVariableWithoutSet", 20),
+			role = new ESetStatementType("role", 21), setOption = new ESetStatementType("setOption", 22),
+			setVariable = new ESetStatementType("setVariable", 23),
+			sstAssignment = new ESetStatementType("sstAssignment", 24),
+			sstpostgresqlguc = new ESetStatementType("sstpostgresqlguc", 25),
+			sstpostgresqltimezone = new ESetStatementType("sstpostgresqltimezone", 26),
+			sstsetqueryband = new ESetStatementType("sstsetqueryband", 27),
+			transactionIsolationLevel = new ESetStatementType("transactionIsolationLevel", 28);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static ESetStatementType _variable;
 
@@ -215,7 +234,10 @@ namespace gudusoft.gsqlparser
             schema,
             timezone,
             reset,
-            xmloption
+            xmloption,
+            characterSet, dts, dtt, dtz, dua, dub, mysqlSetSystemVariable, mysqlSetTransaction, mysqlSetUserVariable,
+            mysqlSetVariable, mysqlSetVariableWithoutSet, role, setOption, setVariable, sstAssignment,
+            sstpostgresqlguc, sstpostgresqltimezone, sstsetqueryband, transactionIsolationLevel
         }
     }
 }

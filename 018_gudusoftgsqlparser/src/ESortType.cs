@@ -11,6 +11,12 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ESortType;>;")]
 	public sealed class ESortType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ESortType afc = new ESortType("afc", 3), afd = new ESortType("afd", 4),
+			afe = new ESortType("afe", 5), ascending = new ESortType("ascending", 6),
+			descending = new ESortType("descending", 7);
+
 		[global::IKVM.Attributes.LineNumberTable(6)]
 		[global::IKVM.Attributes.Signature("()V")]
 		private ESortType(global::System.String name, int ordinal) : base(name, ordinal)
@@ -96,7 +102,8 @@ namespace gudusoft.gsqlparser
 		{
 			none = 0,
 			asc = 1,
-			desc = 2
+			desc = 2,
+			afc = 3, afd = 4, afe = 5, ascending = 6, descending = 7
 		}
 	}
 }

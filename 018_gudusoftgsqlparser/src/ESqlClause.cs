@@ -8,6 +8,60 @@ namespace gudusoft.gsqlparser
     [Serializable]
 public sealed class ESqlClause : java.lang.Enum
 {
+// Names that callers use and that this enum does not declare otherwise (see README); they take the
+// ordinals after its own.
+public static readonly ESqlClause accessPolicy = new ESqlClause("accessPolicy", 62),
+	after = new ESqlClause("after", 63), caseExpression = new ESqlClause("caseExpression", 64),
+	cls_plsqlcreateprocedurestmts = new ESqlClause("cls_plsqlcreateprocedurestmts", 65),
+	clusterBy = new ESqlClause("clusterBy", 66), columnList = new ESqlClause("columnList", 67),
+	columnName = new ESqlClause("columnName", 68), computeClause = new ESqlClause("computeClause", 69),
+	correlatedTable = new ESqlClause("correlatedTable", 70), create = new ESqlClause("create", 71),
+	createIndex = new ESqlClause("createIndex", 72), cteInsert = new ESqlClause("cteInsert", 73),
+	ctforeignKey = new ESqlClause("ctforeignKey", 74), dataset = new ESqlClause("dataset", 75),
+	ddl = new ESqlClause("ddl", 76), ddlCreateFunction = new ESqlClause("ddlCreateFunction", 77),
+	deleteTop = new ESqlClause("deleteTop", 78), doTransformStates = new ESqlClause("doTransformStates", 79),
+	dummy = new ESqlClause("dummy", 80), eLimit = new ESqlClause("eLimit", 81), eList = new ESqlClause("eList", 82),
+	eOrder = new ESqlClause("eOrder", 83), eSet = new ESqlClause("eSet", 84), elz = new ESqlClause("elz", 85),
+	emb = new ESqlClause("emb", 86), eme = new ESqlClause("eme", 87), emf = new ESqlClause("emf", 88),
+	emg = new ESqlClause("emg", 89), emk = new ESqlClause("emk", 90), eml = new ESqlClause("eml", 91),
+	emm = new ESqlClause("emm", 92), ems = new ESqlClause("ems", 93), emv = new ESqlClause("emv", 94),
+	emw = new ESqlClause("emw", 95), emy = new ESqlClause("emy", 96), emz = new ESqlClause("emz", 97),
+	ena = new ESqlClause("ena", 98), enf = new ESqlClause("enf", 99), eng = new ESqlClause("eng", 100),
+	enh = new ESqlClause("enh", 101), eni = new ESqlClause("eni", 102), enk = new ESqlClause("enk", 103),
+	enn = new ESqlClause("enn", 104), eno = new ESqlClause("eno", 105), enp = new ESqlClause("enp", 106),
+	enq = new ESqlClause("enq", 107), enr = new ESqlClause("enr", 108), ens = new ESqlClause("ens", 109),
+	enu = new ESqlClause("enu", 110), enumTable = new ESqlClause("enumTable", 111), enw = new ESqlClause("enw", 112),
+	enx = new ESqlClause("enx", 113), eny = new ESqlClause("eny", 114), enz = new ESqlClause("enz", 115),
+	eoa = new ESqlClause("eoa", 116), eob = new ESqlClause("eob", 117), eoe = new ESqlClause("eoe", 118),
+	eog = new ESqlClause("eog", 119), eoh = new ESqlClause("eoh", 120), eoj = new ESqlClause("eoj", 121),
+	esc_ExceptionClause = new ESqlClause("esc_ExceptionClause", 122),
+	explainStatement = new ESqlClause("explainStatement", 123),
+	forUpdateClause = new ESqlClause("forUpdateClause", 124), fromClause = new ESqlClause("fromClause", 125),
+	hierarch = new ESqlClause("hierarch", 126), insertColumnList = new ESqlClause("insertColumnList", 127),
+	limitClause = new ESqlClause("limitClause", 128), mergeDeleteWhere = new ESqlClause("mergeDeleteWhere", 129),
+	mergeMatched = new ESqlClause("mergeMatched", 130), mergeinsert_3 = new ESqlClause("mergeinsert_3", 131),
+	mergeinsert_columnlist = new ESqlClause("mergeinsert_columnlist", 132),
+	mergeupdate_setclause_list = new ESqlClause("mergeupdate_setclause_list", 133),
+	mrInsertResultSet = new ESqlClause("mrInsertResultSet", 134),
+	mrInsertWhereClause = new ESqlClause("mrInsertWhereClause", 135),
+	mrUpdateSetColumn = new ESqlClause("mrUpdateSetColumn", 136), mssqlinto = new ESqlClause("mssqlinto", 137),
+	none = new ESqlClause("none", 138), on = new ESqlClause("on", 139),
+	onCreateTrigger = new ESqlClause("onCreateTrigger", 140), outputClause = new ESqlClause("outputClause", 141),
+	pivot = new ESqlClause("pivot", 142), returningClause = new ESqlClause("returningClause", 143),
+	s_resultColumn = new ESqlClause("s_resultColumn", 144), sccSPStmt = new ESqlClause("sccSPStmt", 145),
+	sclAny = new ESqlClause("sclAny", 146), selectClause = new ESqlClause("selectClause", 147),
+	setClause = new ESqlClause("setClause", 148), showwhere = new ESqlClause("showwhere", 149),
+	spList = new ESqlClause("spList", 150), sqlBlockBody = new ESqlClause("sqlBlockBody", 151),
+	sqlcodeinexpr = new ESqlClause("sqlcodeinexpr", 152), ssBlockOfStmts = new ESqlClause("ssBlockOfStmts", 153),
+	ssValuesExprssions = new ESqlClause("ssValuesExprssions", 154), sscsql = new ESqlClause("sscsql", 155),
+	stmtList = new ESqlClause("stmtList", 156), stored = new ESqlClause("stored", 157),
+	tableColumn = new ESqlClause("tableColumn", 158), tableOption = new ESqlClause("tableOption", 159),
+	theAssignmentExpression = new ESqlClause("theAssignmentExpression", 160),
+	ummpivot = new ESqlClause("ummpivot", 161), valuesClause = new ESqlClause("valuesClause", 162),
+	whereClause = new ESqlClause("whereClause", 163), window = new ESqlClause("window", 164),
+	with = new ESqlClause("with", 165), withClause = new ESqlClause("withClause", 166),
+	xmlSchema = new ESqlClause("xmlSchema", 167);
+
 /// <summary>
 /// The constructor is private, so the only instances are the ones created in the static
 /// constructor. Callers can therefore compare constants by reference. The string is the Java name
@@ -175,7 +229,17 @@ cluster,
 /// <summary>
 /// This is the last value, 61. It must stay the last entry of _values as well.
 /// </summary>
-valueClause
+valueClause,
+accessPolicy, after, caseExpression, cls_plsqlcreateprocedurestmts, clusterBy, columnList, columnName, computeClause,
+correlatedTable, create, createIndex, cteInsert, ctforeignKey, dataset, ddl, ddlCreateFunction, deleteTop,
+doTransformStates, dummy, eLimit, eList, eOrder, eSet, elz, emb, eme, emf, emg, emk, eml, emm, ems, emv, emw, emy,
+emz, ena, enf, eng, enh, eni, enk, enn, eno, enp, enq, enr, ens, enu, enumTable, enw, enx, eny, enz, eoa, eob, eoe,
+eog, eoh, eoj, esc_ExceptionClause, explainStatement, forUpdateClause, fromClause, hierarch, insertColumnList,
+limitClause, mergeDeleteWhere, mergeMatched, mergeinsert_3, mergeinsert_columnlist, mergeupdate_setclause_list,
+mrInsertResultSet, mrInsertWhereClause, mrUpdateSetColumn, mssqlinto, none, on, onCreateTrigger, outputClause, pivot,
+returningClause, s_resultColumn, sccSPStmt, sclAny, selectClause, setClause, showwhere, spList, sqlBlockBody,
+sqlcodeinexpr, ssBlockOfStmts, ssValuesExprssions, sscsql, stmtList, stored, tableColumn, tableOption,
+theAssignmentExpression, ummpivot, valuesClause, whereClause, window, with, withClause, xmlSchema
 }
 
 /// <summary>

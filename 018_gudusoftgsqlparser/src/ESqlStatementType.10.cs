@@ -1,6 +1,5 @@
 using System;
 using System.Runtime;
-using java = global::java;
 
 
 namespace gudusoft.gsqlparser

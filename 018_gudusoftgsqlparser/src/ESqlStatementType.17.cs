@@ -4,6 +4,11 @@ namespace gudusoft.gsqlparser
 {
 	public sealed partial class ESqlStatementType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ESqlStatementType sstaltershare = new ESqlStatementType("sstaltershare", 2505),
+			sstanalyzetable = new ESqlStatementType("sstanalyzetable", 2506);
+
 		/// <summary>
 		/// Numeric twin of the outer enum class for .NET code. HideFromJava keeps this nested type
 		/// out of the Java view of the class, so only .NET callers see it. It is marked
@@ -1951,7 +1956,8 @@ namespace gudusoft.gsqlparser
 			sstverticadropaggregatefuction, sstverticadropnetworkinterface, sstverticadropsubnet, sstverticadroptextindex,
 			sstverticadroptransformfunction, sstverticansdbplsql, sstverticaresourcepool, sstverticaset, sstverticashow,
 			sstviewx, sstwhile, sstwith, sstwithxmlnamespaces, stcreatetable, stmysqlcreatefunction, stmysqlcreateprocedure,
-			stmysqldelimiter, sttddlcreatefunction, sttddlcreateprocedure, sttddlcreatetrigger
+			stmysqldelimiter, sttddlcreatefunction, sttddlcreateprocedure, sttddlcreatetrigger,
+			sstaltershare, sstanalyzetable
 		}
 	}
 }

@@ -9,6 +9,23 @@ namespace gudusoft.gsqlparser
     [global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ETableEffectType;>;")]
     public sealed class ETableEffectType : java.lang.Enum
 	{
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly ETableEffectType doq = new ETableEffectType("doq", 27),
+            dor = new ETableEffectType("dor", 28), dot = new ETableEffectType("dot", 29),
+            dow = new ETableEffectType("dow", 30), doy = new ETableEffectType("doy", 31),
+            dpg = new ETableEffectType("dpg", 32), dpj = new ETableEffectType("dpj", 33),
+            dpk = new ETableEffectType("dpk", 34), dpl = new ETableEffectType("dpl", 35),
+            dpm = new ETableEffectType("dpm", 36),
+            ettReturnedDataSource = new ETableEffectType("ettReturnedDataSource", 37),
+            ettShouldBeEndWithStar = new ETableEffectType("ettShouldBeEndWithStar", 38),
+            sstselect = new ETableEffectType("sstselect", 39), teInsert = new ETableEffectType("teInsert", 40),
+            teUpdate = new ETableEffectType("teUpdate", 41), tetAbort = new ETableEffectType("tetAbort", 42),
+            tetAsShortcut = new ETableEffectType("tetAsShortcut", 43),
+            tetKeyReference = new ETableEffectType("tetKeyReference", 44),
+            toPivotedTable = new ETableEffectType("toPivotedTable", 45),
+            ttepostupdate = new ETableEffectType("ttepostupdate", 46);
+
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
         internal static ETableEffectType unknown;
 
@@ -499,7 +516,9 @@ namespace gudusoft.gsqlparser
 			/// This is the last value, 26, so the set holds 27 constants in all. A new constant
 			/// belongs after this one, with ordinal 27, so existing numbers stay unchanged.
 			/// </summary>
-			tetTruncate
+			tetTruncate,
+			doq, dor, dot, dow, doy, dpg, dpj, dpk, dpl, dpm, ettReturnedDataSource, ettShouldBeEndWithStar, sstselect,
+			teInsert, teUpdate, tetAbort, tetAsShortcut, tetKeyReference, toPivotedTable, ttepostupdate
 		}
 	}
 

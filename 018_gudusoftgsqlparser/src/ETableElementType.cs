@@ -5,6 +5,13 @@ namespace gudusoft.gsqlparser
 	[global::System.Serializable]
 	public sealed class ETableElementType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETableElementType Other = new ETableElementType("Other", 4),
+			constraint = new ETableElementType("constraint", 5), eox = new ETableElementType("eox", 6),
+			eoy = new ETableElementType("eoy", 7), eoz = new ETableElementType("eoz", 8),
+			epa = new ETableElementType("epa", 9), tableLikeClause = new ETableElementType("tableLikeClause", 10);
+
 		internal static ETableElementType columnDefValue;
 		internal static ETableElementType tableConstraintValue;
 		internal static ETableElementType tableLikeValue;

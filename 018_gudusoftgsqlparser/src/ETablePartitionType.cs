@@ -13,6 +13,13 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ETablePartitionType;>;")]
 	public sealed class ETablePartitionType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETablePartitionType cbx = new ETablePartitionType("cbx", 13),
+			cby = new ETablePartitionType("cby", 14), cca = new ETablePartitionType("cca", 15),
+			tptCompositeRange = new ETablePartitionType("tptCompositeRange", 16),
+			verticaPartitionBy = new ETablePartitionType("verticaPartitionBy", 17);
+
 
 		/// <summary>
 		/// Names are lower case with underscores, and valueOf matches them exactly. "range"
@@ -118,7 +125,8 @@ namespace gudusoft.gsqlparser
 			consistent_hash,
 			consistent_hash_with_subpartition,
 			partitionset_clauses,
-			vertica
+			vertica,
+			cbx, cby, cca, tptCompositeRange, verticaPartitionBy
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]

@@ -16,6 +16,30 @@ namespace gudusoft.gsqlparser
 	[Serializable]
 	public sealed class ETableSource : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETableSource columnDefinitionTable = new ETableSource("columnDefinitionTable", 27),
+			columnDefinitions = new ETableSource("columnDefinitions", 28), cte = new ETableSource("cte", 29),
+			dataSource = new ETableSource("dataSource", 30), fla = new ETableSource("fla", 31),
+			flb = new ETableSource("flb", 32), fld = new ETableSource("fld", 33), fle = new ETableSource("fle", 34),
+			flf = new ETableSource("flf", 35), flg = new ETableSource("flg", 36), flh = new ETableSource("flh", 37),
+			fli = new ETableSource("fli", 38), flj = new ETableSource("flj", 39), flk = new ETableSource("flk", 40),
+			fll = new ETableSource("fll", 41), flm = new ETableSource("flm", 42), fln = new ETableSource("fln", 43),
+			flo = new ETableSource("flo", 44), flp = new ETableSource("flp", 45), flr = new ETableSource("flr", 46),
+			fls = new ETableSource("fls", 47), flt = new ETableSource("flt", 48), flu = new ETableSource("flu", 49),
+			flv = new ETableSource("flv", 50), flw = new ETableSource("flw", 51), flx = new ETableSource("flx", 52),
+			fly = new ETableSource("fly", 53), flz = new ETableSource("flz", 54), fmb = new ETableSource("fmb", 55),
+			fmc = new ETableSource("fmc", 56), fromHiveQuery = new ETableSource("fromHiveQuery", 57),
+			fromTableList = new ETableSource("fromTableList", 58), function2 = new ETableSource("function2", 59),
+			informix_outer = new ETableSource("informix_outer", 60), lateral_view = new ETableSource("lateral_view", 61),
+			mergeSqlNode = new ETableSource("mergeSqlNode", 62), ojClause = new ETableSource("ojClause", 63),
+			pivoted = new ETableSource("pivoted", 64), pivotedTable = new ETableSource("pivotedTable", 65),
+			postgresqlCreateTrigger = new ETableSource("postgresqlCreateTrigger", 66),
+			tableList = new ETableSource("tableList", 67), tdUnpivot = new ETableSource("tdUnpivot", 68),
+			tsJoin = new ETableSource("tsJoin", 69), tsObjectName = new ETableSource("tsObjectName", 70),
+			unpivoted_table = new ETableSource("unpivoted_table", 71), valueClause = new ETableSource("valueClause", 72),
+			valueClauseTable = new ETableSource("valueClauseTable", 73);
+
 		
 		/// <summary>
 		/// Ordinals are given by position. Each instance's ordinal must equal its index in _values
@@ -70,7 +94,11 @@ namespace gudusoft.gsqlparser
 			/// This is the last ordinal (26). Append new kinds after it rather than inserting them,
 			/// or every later ordinal shifts.
 			/// </summary>
-			stageReference
+			stageReference,
+			columnDefinitionTable, columnDefinitions, cte, dataSource, fla, flb, fld, fle, flf, flg, flh, fli, flj, flk, fll,
+			flm, fln, flo, flp, flr, fls, flt, flu, flv, flw, flx, fly, flz, fmb, fmc, fromHiveQuery, fromTableList,
+			function2, informix_outer, lateral_view, mergeSqlNode, ojClause, pivoted, pivotedTable, postgresqlCreateTrigger,
+			tableList, tdUnpivot, tsJoin, tsObjectName, unpivoted_table, valueClause, valueClauseTable
 		}
 		
 		[LineNumberTable(6)]

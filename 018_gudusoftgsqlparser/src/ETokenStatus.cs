@@ -14,6 +14,18 @@ namespace gudusoft.gsqlparser
 	[Serializable]
 	public sealed class ETokenStatus : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETokenStatus ET_IGNORE_NEXT = new ETokenStatus("ET_IGNORE_NEXT", 17),
+			eks = new ETokenStatus("eks", 18), ekt = new ETokenStatus("ekt", 19), eku = new ETokenStatus("eku", 20),
+			eld = new ETokenStatus("eld", 21), elf = new ETokenStatus("elf", 22),
+			tsignorebydelimiter = new ETokenStatus("tsignorebydelimiter", 23),
+			tsignorecase = new ETokenStatus("tsignorecase", 24),
+			tsignoredInAsCanonical = new ETokenStatus("tsignoredInAsCanonical", 25),
+			tsignoredbyyacc = new ETokenStatus("tsignoredbyyacc", 26),
+			tsinctedirtytoken = new ETokenStatus("tsinctedirtytoken", 27),
+			ttskeywordremove = new ETokenStatus("ttskeywordremove", 28);
+
 		[Serializable]
 		[global::IKVM.Attributes.HideFromJava]
 		new public enum __Enum
@@ -35,6 +47,8 @@ namespace gudusoft.gsqlparser
 			tsOriginalAfterParse,
 			tsDetached,
 			tsFlattened,
+			ET_IGNORE_NEXT, eks, ekt, eku, eld, elf, tsignorebydelimiter, tsignorecase, tsignoredInAsCanonical,
+			tsignoredbyyacc, tsinctedirtytoken, ttskeywordremove
 		}
 		
 		

@@ -9,6 +9,37 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 	public sealed class ETokenType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETokenType dpt = new ETokenType("dpt", 60), dpu = new ETokenType("dpu", 61),
+			dpv = new ETokenType("dpv", 62), dpw = new ETokenType("dpw", 63), dpx = new ETokenType("dpx", 64),
+			dpy = new ETokenType("dpy", 65), dpz = new ETokenType("dpz", 66), dqa = new ETokenType("dqa", 67),
+			dqb = new ETokenType("dqb", 68), dqc = new ETokenType("dqc", 69), dqd = new ETokenType("dqd", 70),
+			dqf = new ETokenType("dqf", 71), dqg = new ETokenType("dqg", 72), dqh = new ETokenType("dqh", 73),
+			dqi = new ETokenType("dqi", 74), dqj = new ETokenType("dqj", 75), dqk = new ETokenType("dqk", 76),
+			dql = new ETokenType("dql", 77), dqm = new ETokenType("dqm", 78), dqn = new ETokenType("dqn", 79),
+			dqo = new ETokenType("dqo", 80), dqp = new ETokenType("dqp", 81), dqq = new ETokenType("dqq", 82),
+			dqr = new ETokenType("dqr", 83), dqs = new ETokenType("dqs", 84), dqt = new ETokenType("dqt", 85),
+			dqu = new ETokenType("dqu", 86), dqx = new ETokenType("dqx", 87), dqz = new ETokenType("dqz", 88),
+			dra = new ETokenType("dra", 89), drf = new ETokenType("drf", 90), drg = new ETokenType("drg", 91),
+			drj = new ETokenType("drj", 92), drl = new ETokenType("drl", 93), drm = new ETokenType("drm", 94),
+			drn = new ETokenType("drn", 95), drp = new ETokenType("drp", 96), drq = new ETokenType("drq", 97),
+			drr = new ETokenType("drr", 98), drs = new ETokenType("drs", 99), drt = new ETokenType("drt", 100),
+			dru = new ETokenType("dru", 101), drv = new ETokenType("drv", 102), drw = new ETokenType("drw", 103),
+			drx = new ETokenType("drx", 104), dry = new ETokenType("dry", 105), drz = new ETokenType("drz", 106),
+			ttbacktickstring = new ETokenType("ttbacktickstring", 107),
+			ttblockcomment = new ETokenType("ttblockcomment", 108), ttbracketstring = new ETokenType("ttbracketstring", 109),
+			ttcomment = new ETokenType("ttcomment", 110), ttcomparisonoperator = new ETokenType("ttcomparisonoperator", 111),
+			tterrortoken = new ETokenType("tterrortoken", 112), ttinvalidtoken = new ETokenType("ttinvalidtoken", 113),
+			ttlinebreak = new ETokenType("ttlinebreak", 114), ttok_invalidtoken = new ETokenType("ttok_invalidtoken", 115),
+			ttordinaryFunction = new ETokenType("ttordinaryFunction", 116), ttparameter = new ETokenType("ttparameter", 117),
+			ttpercentage = new ETokenType("ttpercentage", 118),
+			ttrelationaloperator = new ETokenType("ttrelationaloperator", 119),
+			ttreservedAlias = new ETokenType("ttreservedAlias", 120),
+			ttsinglelinecomment = new ETokenType("ttsinglelinecomment", 121), ttsq = new ETokenType("ttsq", 122),
+			ttterminalinvalidtoken = new ETokenType("ttterminalinvalidtoken", 123),
+			ttunrecognizedvalue = new ETokenType("ttunrecognizedvalue", 124);
+
 		/// <summary>
 		/// This mirror enum has to keep exactly the same members in exactly the same order as the
 		/// instances created in the static constructor. Its implicit values run 0 to 59, so casting
@@ -94,7 +125,12 @@ namespace gudusoft.gsqlparser
 			ttdecode,
 			ttCPPComment,
 			ttBTEQCmd,
-			ttRemoved
+			ttRemoved,
+			dpt, dpu, dpv, dpw, dpx, dpy, dpz, dqa, dqb, dqc, dqd, dqf, dqg, dqh, dqi, dqj, dqk, dql, dqm, dqn, dqo, dqp, dqq,
+			dqr, dqs, dqt, dqu, dqx, dqz, dra, drf, drg, drj, drl, drm, drn, drp, drq, drr, drs, drt, dru, drv, drw, drx, dry,
+			drz, ttbacktickstring, ttblockcomment, ttbracketstring, ttcomment, ttcomparisonoperator, tterrortoken,
+			ttinvalidtoken, ttlinebreak, ttok_invalidtoken, ttordinaryFunction, ttparameter, ttpercentage,
+			ttrelationaloperator, ttreservedAlias, ttsinglelinecomment, ttsq, ttterminalinvalidtoken, ttunrecognizedvalue
 		}
 		
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

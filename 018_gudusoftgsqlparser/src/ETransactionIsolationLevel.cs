@@ -15,6 +15,14 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
 	public sealed class ETransactionIsolationLevel : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETransactionIsolationLevel
+			mysqlGlobalLevel = new ETransactionIsolationLevel("mysqlGlobalLevel", 4),
+			mysqlSessionCharacterLevel = new ETransactionIsolationLevel("mysqlSessionCharacterLevel", 5),
+			mysqlSessionLevel = new ETransactionIsolationLevel("mysqlSessionLevel", 6),
+			mysqlSessionOther = new ETransactionIsolationLevel("mysqlSessionOther", 7);
+
 		[global::System.Serializable]
 		[global::IKVM.Attributes.HideFromJava]
 		public enum __Enum
@@ -29,7 +37,8 @@ namespace gudusoft.gsqlparser
 
 			read_uncommitted = 2,
 
-			serializable = 3
+			serializable = 3,
+			mysqlGlobalLevel = 4, mysqlSessionCharacterLevel = 5, mysqlSessionLevel = 6, mysqlSessionOther = 7
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -26,6 +26,11 @@ namespace gudusoft.gsqlparser
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ETriggerActionTime;>;")]
 	public sealed class ETriggerActionTime : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETriggerActionTime after = new ETriggerActionTime("after", 4),
+			before = new ETriggerActionTime("before", 5), insteadOf = new ETriggerActionTime("insteadOf", 6);
+
 		/// <summary>
 		/// Member order must follow the ordinals 0 to 3 set in the static constructor.
 		/// </summary>
@@ -35,6 +40,7 @@ namespace gudusoft.gsqlparser
 			tatBefore,
 			tatInsteadOf,
 			tatFor,
+			after, before, insteadOf
 		}
 		
 		internal static readonly ETriggerActionTime _tatAfter;

@@ -23,6 +23,16 @@ using global::java.util;
 [global::System.Serializable]
 public sealed class ETriggerGranularity : java.lang.Enum
 {
+    // Names that callers use and that this enum does not declare otherwise (see README); they take the
+    // ordinals after its own.
+    public static readonly ETriggerGranularity gtrigForEachRow = new ETriggerGranularity("gtrigForEachRow", 5),
+        gtrigForEachSecured_TableAS = new ETriggerGranularity("gtrigForEachSecured_TableAS", 6),
+        gtrigForEachStatement_DB2AS = new ETriggerGranularity("gtrigForEachStatement_DB2AS", 7),
+        gtrigForEachStatement_SQLServer = new ETriggerGranularity("gtrigForEachStatement_SQLServer", 8),
+        tgForEachRow = new ETriggerGranularity("tgForEachRow", 9),
+        triggerForEachRow = new ETriggerGranularity("triggerForEachRow", 10),
+        triggerForEachStatement = new ETriggerGranularity("triggerForEachStatement", 11);
+
     [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
     internal static ETriggerGranularity _notSpecified;
 
@@ -74,7 +84,9 @@ public sealed class ETriggerGranularity : java.lang.Enum
         forEachRow,
         forEachStatement,
         forEachRowModeDB2SQL,
-        forEachRowModeNotSecured
+        forEachRowModeNotSecured,
+        gtrigForEachRow, gtrigForEachSecured_TableAS, gtrigForEachStatement_DB2AS, gtrigForEachStatement_SQLServer,
+        tgForEachRow, triggerForEachRow, triggerForEachStatement
     }
 
     [LineNumberTable((ushort)4)]

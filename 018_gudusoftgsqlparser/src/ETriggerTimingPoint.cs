@@ -11,6 +11,12 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class ETriggerTimingPoint : global::java.lang.Enum
 	{
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly ETriggerTimingPoint ttpInsteadOf = new ETriggerTimingPoint("ttpInsteadOf", 4),
+            ttpNone = new ETriggerTimingPoint("ttpNone", 5), ttpUnknown = new ETriggerTimingPoint("ttpUnknown", 6),
+            twstTiming_Unknown = new ETriggerTimingPoint("twstTiming_Unknown", 7);
+
         /// <summary>
         /// Each number here must equal the ordinal given to the matching instance in the static
         /// constructor. For example, ttpFor = 3 pairs with new ETriggerTimingPoint("ttpFor", 3).
@@ -21,6 +27,7 @@ namespace gudusoft.gsqlparser
             ttpBefore = 1,
             ttpTinsteadOf = 2,
             ttpFor = 3,
+            ttpInsteadOf = 4, ttpNone = 5, ttpUnknown = 6, twstTiming_Unknown = 7
         }
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -12,6 +12,19 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Super | Modifiers.Enum | Modifiers.Final), Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EUniqueRowFilterType;>;")]
 	public sealed class EUniqueRowFilterType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EUniqueRowFilterType ALL = new EUniqueRowFilterType("ALL", 7),
+			All = new EUniqueRowFilterType("All", 8), DISTINCT = new EUniqueRowFilterType("DISTINCT", 9),
+			Distinct = new EUniqueRowFilterType("Distinct", 10), NONE = new EUniqueRowFilterType("NONE", 11),
+			ROW = new EUniqueRowFilterType("ROW", 12), SET_ALL = new EUniqueRowFilterType("SET_ALL", 13),
+			TUNKNOWN = new EUniqueRowFilterType("TUNKNOWN", 14), UNIQUE = new EUniqueRowFilterType("UNIQUE", 15),
+			all = new EUniqueRowFilterType("all", 16), cao = new EUniqueRowFilterType("cao", 17),
+			cap = new EUniqueRowFilterType("cap", 18), caq = new EUniqueRowFilterType("caq", 19),
+			cas = new EUniqueRowFilterType("cas", 20), distinct = new EUniqueRowFilterType("distinct", 21),
+			distinctOn = new EUniqueRowFilterType("distinctOn", 22), unique = new EUniqueRowFilterType("unique", 23),
+			ur_all = new EUniqueRowFilterType("ur_all", 24), ur_distinct = new EUniqueRowFilterType("ur_distinct", 25);
+
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public static EUniqueRowFilterType urfNone
@@ -183,7 +196,9 @@ namespace gudusoft.gsqlparser
 			urfDistinctOn,
 			urfDistinctRow,
 			urfUnique,
-			urfNormalize
+			urfNormalize,
+			ALL, All, DISTINCT, Distinct, NONE, ROW, SET_ALL, TUNKNOWN, UNIQUE, all, cao, cap, caq, cas, distinct, distinctOn,
+			unique, ur_all, ur_distinct
 		}
 	}
 }

@@ -17,6 +17,12 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class EWindowExcludeType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EWindowExcludeType current_row_ = new EWindowExcludeType("current_row_", 4),
+			dmm = new EWindowExcludeType("dmm", 5), dmn = new EWindowExcludeType("dmn", 6),
+			dmo = new EWindowExcludeType("dmo", 7), dmp = new EWindowExcludeType("dmp", 8);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static EWindowExcludeType _currentRow;
 
@@ -131,7 +137,8 @@ namespace gudusoft.gsqlparser
 			currentRow,
 			ties,
 			group,
-			noOthers
+			noOthers,
+			current_row_, dmm, dmn, dmo, dmp
 		}
 	}
 }

@@ -6,7 +6,6 @@ namespace gudusoft.gsqlparser
 	 * <p>All sql statement classes inherit from this base class</p> 
 	 */
 	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
-	using ETableSource = gudusoft.gsqlparser.nodes.ETableSource;
 	using TCTE = gudusoft.gsqlparser.nodes.TCTE;
 	using TParseTreeNode = gudusoft.gsqlparser.nodes.TParseTreeNode;
 	using TNodeWithAliasClause = gudusoft.gsqlparser.nodes.TNodeWithAliasClause;

@@ -115,6 +115,11 @@ namespace gudusoft.gsqlparser
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public sealed partial class SqlNormalizationProfile : global::java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly SqlNormalizationProfile DEFAULT = new SqlNormalizationProfile("DEFAULT", 2),
+				MASK_DATE_LITERALS = new SqlNormalizationProfile("MASK_DATE_LITERALS", 3);
+
 			[global::System.Runtime.CompilerServices.SpecialName]
 			public static void EnsureClassInitialized() { }
 			/// <summary>
@@ -200,6 +205,7 @@ namespace gudusoft.gsqlparser
 				/// grouping similar statements together.
 				/// </summary>
 				GROUPING_FRIENDLY = 1,
+				DEFAULT = 2, MASK_DATE_LITERALS = 3
 			}
 		}
 	}

@@ -2,7 +2,6 @@ namespace gudusoft.gsqlparser
 {
 	using System;
 
-	using nodes = gudusoft.gsqlparser.nodes;
 	using IKVM.Attributes;
 	
 
@@ -266,6 +265,12 @@ namespace gudusoft.gsqlparser
     [Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/EAlterTriggerOption;>;")]
     public sealed class EAlterTriggerOption:java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EAlterTriggerOption cqa = new EAlterTriggerOption("cqa", 4),
+            cqb = new EAlterTriggerOption("cqb", 5), cqc = new EAlterTriggerOption("cqc", 6),
+            cqd = new EAlterTriggerOption("cqd", 7);
+
         [Serializable]
         [HideFromJava()]
         public enum __Enum
@@ -273,7 +278,8 @@ namespace gudusoft.gsqlparser
             enable, 
             disable, 
             rename, 
-            compile
+            compile,
+            cqa, cqb, cqc, cqd
         }
 
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

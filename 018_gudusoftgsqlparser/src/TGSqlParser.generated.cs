@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Runtime.CompilerServices;
-using java=global::java;
 using ikvm.lang;
 namespace gudusoft.gsqlparser
 {

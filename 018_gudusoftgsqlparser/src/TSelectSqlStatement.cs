@@ -693,7 +693,7 @@ this.hierarchicalClause = select.getHierarchicalClause( );
 
 if ( select.getGroupByClause( ) != null )
 
-{ select.getGroupByClause( ).doParse( this, ESqlClause.groupBy );
+{ select.getGroupByClause( ).doParse( this, ESqlClause.groupby );
 
 this.groupByClause = select.getGroupByClause( );
 
@@ -751,7 +751,7 @@ this.sortBy = select.getSortBy( );
 
 if ( this.sortBy != null )
 
-{ this.sortBy.doParse( this, ESqlClause.sortBy );
+{ this.sortBy.doParse( this, ESqlClause.sortby );
 
 }
 

@@ -4,10 +4,6 @@ namespace gudusoft.gsqlparser
 
 	using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;
 	using MethodImplOptions = System.Runtime.CompilerServices.MethodImplOptions;
-	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
-	using TGSqlParser = gudusoft.gsqlparser.TGSqlParser;
-	using TSourceTokenList = gudusoft.gsqlparser.TSourceTokenList;
-	using TStatementList = gudusoft.gsqlparser.TStatementList;
 
 	/// <summary>
 	/// Process-wide holder of one lazily built parser per dialect group, reused across calls so a

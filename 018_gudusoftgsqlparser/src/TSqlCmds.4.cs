@@ -27,7 +27,6 @@ using gudusoft.gsqlparser.nodes.spl;
 
 namespace gudusoft.gsqlparser
 {
-	using ESqlStatementType = gudusoft.gsqlparser.TCustomSqlStatement.ESqlStatementType;
 
 	internal partial class TSqlCmds
 	{

@@ -111,6 +111,36 @@ private static gudusoft.gsqlparser.EActionOnParseError[] _values;
 	[global::IKVM.Attributes.SignatureAttribute("Ljava/lang/Enum<Lgudusoft/gsqlparser/ESequenceOptionType;>;")]
 	[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16433)]
 	public sealed class ESequenceOptionType : global::java.lang.Enum {
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ESequenceOptionType cacheType = new ESequenceOptionType("cacheType", 25),
+			cycleType = new ESequenceOptionType("cycleType", 26), cyr = new ESequenceOptionType("cyr", 27),
+			cys = new ESequenceOptionType("cys", 28), cyt = new ESequenceOptionType("cyt", 29),
+			cyu = new ESequenceOptionType("cyu", 30), cyv = new ESequenceOptionType("cyv", 31),
+			cyw = new ESequenceOptionType("cyw", 32), cyx = new ESequenceOptionType("cyx", 33),
+			cyy = new ESequenceOptionType("cyy", 34), cyz = new ESequenceOptionType("cyz", 35),
+			cza = new ESequenceOptionType("cza", 36), czb = new ESequenceOptionType("czb", 37),
+			czc = new ESequenceOptionType("czc", 38), czd = new ESequenceOptionType("czd", 39),
+			cze = new ESequenceOptionType("cze", 40), czf = new ESequenceOptionType("czf", 41),
+			czg = new ESequenceOptionType("czg", 42), czh = new ESequenceOptionType("czh", 43),
+			czi = new ESequenceOptionType("czi", 44), czj = new ESequenceOptionType("czj", 45),
+			czk = new ESequenceOptionType("czk", 46), czl = new ESequenceOptionType("czl", 47),
+			czm = new ESequenceOptionType("czm", 48), czn = new ESequenceOptionType("czn", 49),
+			incrementByType = new ESequenceOptionType("incrementByType", 50),
+			increment_by = new ESequenceOptionType("increment_by", 51),
+			maxvalueType = new ESequenceOptionType("maxvalueType", 52),
+			minvalueType = new ESequenceOptionType("minvalueType", 53),
+			noCycleType = new ESequenceOptionType("noCycleType", 54),
+			noMaxValueType = new ESequenceOptionType("noMaxValueType", 55),
+			noMinValueType = new ESequenceOptionType("noMinValueType", 56),
+			no_cache = new ESequenceOptionType("no_cache", 57), no_cycle = new ESequenceOptionType("no_cycle", 58),
+			no_minvalue = new ESequenceOptionType("no_minvalue", 59),
+			ownedByType = new ESequenceOptionType("ownedByType", 60), ownerType = new ESequenceOptionType("ownerType", 61),
+			restartType = new ESequenceOptionType("restartType", 62),
+			restartWithType = new ESequenceOptionType("restartWithType", 63),
+			restart_with = new ESequenceOptionType("restart_with", 64), startType = new ESequenceOptionType("startType", 65),
+			start_with = new ESequenceOptionType("start_with", 66);
+
 		
 		[global::IKVM.Attributes.ModifiersAttribute((global::IKVM.Attributes.Modifiers)16409)]
 internal static gudusoft.gsqlparser.ESequenceOptionType _start;
@@ -559,6 +589,12 @@ private static gudusoft.gsqlparser.ESequenceOptionType[] _values;
 			Keep = 22,
 			ownedBy = 23,
 			sequenceName = 24,
+			cacheType = 25, cycleType = 26, cyr = 27, cys = 28, cyt = 29, cyu = 30, cyv = 31, cyw = 32, cyx = 33, cyy = 34,
+			cyz = 35, cza = 36, czb = 37, czc = 38, czd = 39, cze = 40, czf = 41, czg = 42, czh = 43, czi = 44, czj = 45,
+			czk = 46, czl = 47, czm = 48, czn = 49, incrementByType = 50, increment_by = 51, maxvalueType = 52,
+			minvalueType = 53, noCycleType = 54, noMaxValueType = 55, noMinValueType = 56, no_cache = 57, no_cycle = 58,
+			no_minvalue = 59, ownedByType = 60, ownerType = 61, restartType = 62, restartWithType = 63, restart_with = 64,
+			startType = 65, start_with = 66
 		}
 	}
 }

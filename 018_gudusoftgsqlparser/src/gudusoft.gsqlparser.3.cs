@@ -8,6 +8,17 @@ namespace gudusoft.gsqlparser {
     /// </summary>
     [Serializable]
     public sealed class EQueryHint : java.lang.Enum {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EQueryHint epn = new EQueryHint("epn", 25), epo = new EQueryHint("epo", 26),
+            epp = new EQueryHint("epp", 27), epq = new EQueryHint("epq", 28), epr = new EQueryHint("epr", 29),
+            eps = new EQueryHint("eps", 30), ept = new EQueryHint("ept", 31), epu = new EQueryHint("epu", 32),
+            epv = new EQueryHint("epv", 33), epw = new EQueryHint("epw", 34), epx = new EQueryHint("epx", 35),
+            epy = new EQueryHint("epy", 36), eqa = new EQueryHint("eqa", 37), eqb = new EQueryHint("eqb", 38),
+            eqc = new EQueryHint("eqc", 39), eqd = new EQueryHint("eqd", 40), eqe = new EQueryHint("eqe", 41),
+            eqg = new EQueryHint("eqg", 42), eqh = new EQueryHint("eqh", 43), eqj = new EQueryHint("eqj", 44),
+            eqk = new EQueryHint("eqk", 45), eql = new EQueryHint("eql", 46);
+
         
         /// <summary>
         /// Default hint kind, at ordinal 0, distinct from every named hint.
@@ -254,6 +265,9 @@ namespace gudusoft.gsqlparser {
             E_QUERY_HINT_TABLE_HINT = 22,
             E_QUERY_HINT_QUERYTRACEON = 23,
             E_QUERY_HINT_LABEL = 24,
+            epn = 25, epo = 26, epp = 27, epq = 28, epr = 29, eps = 30, ept = 31, epu = 32, epv = 33, epw = 34,
+            epx = 35, epy = 36, eqa = 37, eqb = 38, eqc = 39, eqd = 40, eqe = 41, eqg = 42, eqh = 43, eqj = 44,
+            eqk = 45, eql = 46
         }
     }
     
@@ -263,6 +277,11 @@ namespace gudusoft.gsqlparser {
     /// </summary>
     [Serializable]
     public sealed class EColumnAttributeType : java.lang.Enum {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EColumnAttributeType encoding = new EColumnAttributeType("encoding", 6),
+            generatedByDefaultAsIdentity = new EColumnAttributeType("generatedByDefaultAsIdentity", 7);
+
         
         internal static EColumnAttributeType defaultValueType;
         
@@ -349,6 +368,7 @@ namespace gudusoft.gsqlparser {
             distkey = 3,
             sortkey = 4,
             generatedByDefault = 5,
+            encoding = 6, generatedByDefaultAsIdentity = 7
         }
     }
 }

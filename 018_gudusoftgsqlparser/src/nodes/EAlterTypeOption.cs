@@ -7,6 +7,16 @@ namespace gudusoft.gsqlparser.nodes;
 [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers) 16433)]
 public sealed class EAlterTypeOption : java.lang.Enum
 {
+  // Names that callers use and that this enum does not declare otherwise (see README); they take the
+  // ordinals after its own.
+  public static readonly EAlterTypeOption fcw = new EAlterTypeOption("fcw", 13),
+      fcx = new EAlterTypeOption("fcx", 14), fcy = new EAlterTypeOption("fcy", 15),
+      fcz = new EAlterTypeOption("fcz", 16), fda = new EAlterTypeOption("fda", 17),
+      fdb = new EAlterTypeOption("fdb", 18), fdc = new EAlterTypeOption("fdc", 19),
+      fde = new EAlterTypeOption("fde", 20), fdf = new EAlterTypeOption("fdf", 21),
+      fdg = new EAlterTypeOption("fdg", 22), fdi = new EAlterTypeOption("fdi", 23),
+      fdj = new EAlterTypeOption("fdj", 24);
+
   [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers) 16409)]
   internal static EAlterTypeOption editionableOption;
   [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers) 16409)]
@@ -208,5 +218,6 @@ public sealed class EAlterTypeOption : java.lang.Enum
     alter,
     add,
     modifyLimit,
+    fcw, fcx, fcy, fcz, fda, fdb, fdc, fde, fdf, fdg, fdi, fdj
   }
 }

@@ -16,6 +16,27 @@ namespace gudusoft.gsqlparser.nodes
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/ECreateFunctionOptionType;>;")]
 	public sealed class ECreateFunctionOptionType : j.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ECreateFunctionOptionType akk = new ECreateFunctionOptionType("akk", 13),
+			akl = new ECreateFunctionOptionType("akl", 14), ecfot_begin = new ECreateFunctionOptionType("ecfot_begin", 15),
+			ecfot_executeAsCaller = new ECreateFunctionOptionType("ecfot_executeAsCaller", 16),
+			ecfot_externalName = new ECreateFunctionOptionType("ecfot_externalName", 17),
+			ecfot_language = new ECreateFunctionOptionType("ecfot_language", 18),
+			ecfot_return = new ECreateFunctionOptionType("ecfot_return", 19),
+			ecfot_serverFile = new ECreateFunctionOptionType("ecfot_serverFile", 20),
+			efoAsDefinition = new ECreateFunctionOptionType("efoAsDefinition", 21),
+			efoBody = new ECreateFunctionOptionType("efoBody", 22),
+			efoCalledOnNullInput = new ECreateFunctionOptionType("efoCalledOnNullInput", 23),
+			efoExecuteAs = new ECreateFunctionOptionType("efoExecuteAs", 24),
+			efoExternalObjectFile = new ECreateFunctionOptionType("efoExternalObjectFile", 25),
+			efoImmutable = new ECreateFunctionOptionType("efoImmutable", 26),
+			efoLanguage = new ECreateFunctionOptionType("efoLanguage", 27),
+			efoOther = new ECreateFunctionOptionType("efoOther", 28),
+			efoReturnsNullOnNullInput = new ECreateFunctionOptionType("efoReturnsNullOnNullInput", 29),
+			efoStrict = new ECreateFunctionOptionType("efoStrict", 30),
+			efoVolatile = new ECreateFunctionOptionType("efoVolatile", 31);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static ECreateFunctionOptionType STMTS;
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

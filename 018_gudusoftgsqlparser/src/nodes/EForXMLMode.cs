@@ -10,6 +10,11 @@ namespace gudusoft.gsqlparser.nodes
 	[global::System.Serializable]
 	public sealed class EForXMLMode : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EForXMLMode eye = new EForXMLMode("eye", 4), eyf = new EForXMLMode("eyf", 5),
+			eyg = new EForXMLMode("eyg", 6), eyh = new EForXMLMode("eyh", 7);
+
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public static global::gudusoft.gsqlparser.nodes.EForXMLMode RAW
 		{
@@ -104,7 +109,8 @@ namespace gudusoft.gsqlparser.nodes
 			RAW,
 			AUTO,
 			EXPLICIT,
-			PATH
+			PATH,
+			eye, eyf, eyg, eyh
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -14,6 +14,15 @@ namespace gudusoft.gsqlparser.nodes
 	[Serializable]
 	public sealed class EHiveInsertType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EHiveInsertType _insert_into = new EHiveInsertType("_insert_into", 5),
+			_insert_overwrite = new EHiveInsertType("_insert_overwrite", 6),
+			_insert_overwrite_directory = new EHiveInsertType("_insert_overwrite_directory", 7),
+			_insert_overwrite_directory_with_path = new EHiveInsertType("_insert_overwrite_directory_with_path", 8),
+			apd = new EHiveInsertType("apd", 9), insert = new EHiveInsertType("insert", 10),
+			into = new EHiveInsertType("into", 11), overwrite = new EHiveInsertType("overwrite", 12);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public static EHiveInsertType overwriteLocalDirectory;
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

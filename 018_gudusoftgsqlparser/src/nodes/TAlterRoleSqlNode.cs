@@ -170,6 +170,11 @@ namespace gudusoft.gsqlparser.nodes
 		[Serializable]
 		public sealed class EAlterRoleType : java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly EAlterRoleType eyk = new EAlterRoleType("eyk", 4), eyl = new EAlterRoleType("eyl", 5),
+				eym = new EAlterRoleType("eym", 6), eyn = new EAlterRoleType("eyn", 7);
+
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			public static TAlterRoleSqlNode.EAlterRoleType RENAME;
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

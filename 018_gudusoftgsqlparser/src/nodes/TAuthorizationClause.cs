@@ -20,6 +20,11 @@ namespace gudusoft.gsqlparser.nodes
 		[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 		public sealed class EAuthorizationType : java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly EAuthorizationType aht = new EAuthorizationType("aht", 4),
+				ahu = new EAuthorizationType("ahu", 5);
+
 			/// <summary>
 			/// Backing enum whose members follow the ordinals 0 to 3 assigned in the static
 			/// constructor.
@@ -31,7 +36,8 @@ namespace gudusoft.gsqlparser.nodes
 				UNKNOWN,
 				CREDENTIALS,
 				IAM_ROLE,
-				ACCESS_KEY
+				ACCESS_KEY,
+				aht, ahu
 			}
 
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -1,7 +1,6 @@
 namespace gudusoft.gsqlparser.nodes
 {
 
-	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
 
 	public class TDropIndexItem : TParseTreeNode
 	{

@@ -749,7 +749,7 @@ namespace gudusoft.gsqlparser.nodes
 				case 15:
 				{
 					xmlTable = (TXmlTable) arg1;
-					fromtableType = ETableSource.xmlTable;
+					fromtableType = ETableSource.xmltable;
 					break;
 				}
 
@@ -1159,7 +1159,7 @@ namespace gudusoft.gsqlparser.nodes
 			{
 				this.datachangeTable.acceptChildren(v);
 			}
-			else if (this.fromtableType == ETableSource.xmlTable)
+			else if (this.fromtableType == ETableSource.xmltable)
 			{
 				this.xmlTable.acceptChildren(v);
 			}

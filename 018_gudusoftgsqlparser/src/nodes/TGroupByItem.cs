@@ -86,10 +86,10 @@ namespace gudusoft.gsqlparser.nodes {
 			switch ((EGroupingSetType.__Enum)groupingSetType.ordinal())
 			{
 				case EGroupingSetType.__Enum.none:  break;
-				case EGroupingSetType.__Enum.expr:  expr = (TExpression) arg2;break;
+				case EGroupingSetType.__Enum.gsExpr:  expr = (TExpression) arg2;break;
 				case EGroupingSetType.__Enum.exprList:  exprList = (TExpressionList) arg2;break;
-				case EGroupingSetType.__Enum.rollup: rollupCube = (TRollupCube) arg2;break;
-				case EGroupingSetType.__Enum.cube: rollupCube = (TRollupCube) arg2; break;
+				case EGroupingSetType.__Enum.gsRollup: rollupCube = (TRollupCube) arg2;break;
+				case EGroupingSetType.__Enum.gsCube: rollupCube = (TRollupCube) arg2; break;
 			}
 		}
 		

@@ -143,6 +143,12 @@ public class THandlerForCondition : TParseTreeNode
     [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Super | global::IKVM.Attributes.Modifiers.Enum)]
     public sealed class EHandlerForType : global::java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EHandlerForType eyv = new EHandlerForType("eyv", 5),
+            eyw = new EHandlerForType("eyw", 6), eyx = new EHandlerForType("eyx", 7),
+            eyy = new EHandlerForType("eyy", 8), eyz = new EHandlerForType("eyz", 9);
+
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
         internal static EHandlerForType sqlstateValue;
 

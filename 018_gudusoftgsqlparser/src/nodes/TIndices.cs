@@ -21,6 +21,12 @@ namespace gudusoft.gsqlparser.nodes
 		[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/TIndices$IndicesType;>;")]
 		public sealed class IndicesType : java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly IndicesType anx = new IndicesType("anx", 2), anz = new IndicesType("anz", 3),
+				empty_bracket = new IndicesType("empty_bracket", 4), iTPostgresqlDot = new IndicesType("iTPostgresqlDot", 5),
+				iTPostgresqlIndicesWithBlacket = new IndicesType("iTPostgresqlIndicesWithBlacket", 6);
+
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			internal static IndicesType arrayAccess;
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

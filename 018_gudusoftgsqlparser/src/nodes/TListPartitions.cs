@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.nodes
 		public override void init(System.Object arg1)
 		{
 			// The type is set even when arg1 matches none of the three kinds.
-			this.tablePartitionType = ETablePartitionType.List;
+			this.tablePartitionType = ETablePartitionType.list;
 			if (arg1 is TObjectNameList) {
 				this.columnList = (TObjectNameList)arg1;
 			}

@@ -3,8 +3,6 @@ namespace gudusoft.gsqlparser.nodes
 {
     using TCustomSqlStatement = gudusoft.gsqlparser.TCustomSqlStatement;
     using ESqlClause = gudusoft.gsqlparser.ESqlClause;
-    using TTable = gudusoft.gsqlparser.nodes.TTable;
-    using TParseTreeVisitor = gudusoft.gsqlparser.TParseTreeVisitor;
     using ETableSource = gudusoft.gsqlparser.ETableSource;
     using TSourceToken = gudusoft.gsqlparser.TSourceToken;
     using EDbObjectType = gudusoft.gsqlparser.EDbObjectType;

@@ -167,6 +167,12 @@ public class TTablePartitionItem : TParseTreeNode
 		[Serializable]
 		public sealed class ETablePartitionItemType : java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly ETablePartitionItemType partition = new ETablePartitionItemType("partition", 4),
+				partition_t = new ETablePartitionItemType("partition_t", 5),
+				partitions_t = new ETablePartitionItemType("partitions_t", 6);
+
 			/// <summary>
 			/// Java-style enum: each constant is a single shared instance, so comparing with == is
 			/// valid.
@@ -256,7 +262,8 @@ public class TTablePartitionItem : TParseTreeNode
 				range,
 				hashIndividal,
 				hashByQuantity,
-				list
+				list,
+				partition, partition_t, partitions_t
 			}
 		}
 	}

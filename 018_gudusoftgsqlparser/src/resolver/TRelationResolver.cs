@@ -59,11 +59,11 @@ public class TRelationResolver : gudusoft.gsqlparser.nodes.TParseTreeVisitor
         {
             handleXMLTable(node);
         }
-        else if (tableType == gudusoft.gsqlparser.ETableSource.tableexpr)
+        else if (tableType == gudusoft.gsqlparser.ETableSource.tableExpr)
         {
             handleTableExpression(node);
         }
-        else if (tableType == gudusoft.gsqlparser.ETableSource.rowlist)
+        else if (tableType == gudusoft.gsqlparser.ETableSource.rowList)
         {
             int oldSize = node.getAttributes().size();
             node.initAttributeForRowList();

@@ -676,7 +676,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                 case ETableSource.__Enum.openxml:
                     node.getOpenXML().accept(this);
                     break;
-                case ETableSource.__Enum.openDatasource:
+                case ETableSource.__Enum.opendatasource:
                     node.getOpenDatasource().accept(this);
                     break;
                 case ETableSource.__Enum.openquery:
@@ -688,7 +688,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                 case ETableSource.__Enum.valueClauseTable:
                     node.getValueClause().accept(this);
                     break;
-                case ETableSource.__Enum.xmlTable:
+                case ETableSource.__Enum.xmltable:
                     node.getXmlTable().accept(this);
                     break;
                 case ETableSource.__Enum.ojClause:

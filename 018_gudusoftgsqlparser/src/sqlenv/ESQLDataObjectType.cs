@@ -13,6 +13,40 @@ namespace gudusoft.gsqlparser.sqlenv
     [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Enum)]
     public sealed class ESQLDataObjectType : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly ESQLDataObjectType EDot_column = new ESQLDataObjectType("EDot_column", 14),
+            EDot_database = new ESQLDataObjectType("EDot_database", 15),
+            EDot_schema = new ESQLDataObjectType("EDot_schema", 16),
+            EDot_table = new ESQLDataObjectType("EDot_table", 17), _column = new ESQLDataObjectType("_column", 18),
+            _database = new ESQLDataObjectType("_database", 19), _function = new ESQLDataObjectType("_function", 20),
+            _procedure = new ESQLDataObjectType("_procedure", 21), _schema = new ESQLDataObjectType("_schema", 22),
+            _table = new ESQLDataObjectType("_table", 23), _trigger = new ESQLDataObjectType("_trigger", 24),
+            _view = new ESQLDataObjectType("_view", 25), column = new ESQLDataObjectType("column", 26),
+            database = new ESQLDataObjectType("database", 27), dotPackage = new ESQLDataObjectType("dotPackage", 28),
+            dotServer = new ESQLDataObjectType("dotServer", 29),
+            eDatabaseObject = new ESQLDataObjectType("eDatabaseObject", 30),
+            eSQLObjectInExport = new ESQLDataObjectType("eSQLObjectInExport", 31),
+            eSQLObjectOutExport = new ESQLDataObjectType("eSQLObjectOutExport", 32),
+            eiz = new ESQLDataObjectType("eiz", 33), ejFunction = new ESQLDataObjectType("ejFunction", 34),
+            ejProcedure = new ESQLDataObjectType("ejProcedure", 35), ejTable = new ESQLDataObjectType("ejTable", 36),
+            eja = new ESQLDataObjectType("eja", 37), ejb = new ESQLDataObjectType("ejb", 38),
+            ejc = new ESQLDataObjectType("ejc", 39), ejd = new ESQLDataObjectType("ejd", 40),
+            ejf = new ESQLDataObjectType("ejf", 41), ejg = new ESQLDataObjectType("ejg", 42),
+            ejh = new ESQLDataObjectType("ejh", 43), eji = new ESQLDataObjectType("eji", 44),
+            eldColumn = new ESQLDataObjectType("eldColumn", 45),
+            eldFunction = new ESQLDataObjectType("eldFunction", 46),
+            eldTable = new ESQLDataObjectType("eldTable", 47), etCatalog = new ESQLDataObjectType("etCatalog", 48),
+            etSchema = new ESQLDataObjectType("etSchema", 49),
+            etot_Column = new ESQLDataObjectType("etot_Column", 50), evi = new ESQLDataObjectType("evi", 51),
+            evj = new ESQLDataObjectType("evj", 52), evk = new ESQLDataObjectType("evk", 53),
+            evo = new ESQLDataObjectType("evo", 54), evp = new ESQLDataObjectType("evp", 55),
+            function = new ESQLDataObjectType("function", 56),
+            oraclePackage = new ESQLDataObjectType("oraclePackage", 57),
+            parameter = new ESQLDataObjectType("parameter", 58), procedure = new ESQLDataObjectType("procedure", 59),
+            schema = new ESQLDataObjectType("schema", 60), synonyms = new ESQLDataObjectType("synonyms", 61),
+            table = new ESQLDataObjectType("table", 62), trigger = new ESQLDataObjectType("trigger", 63);
+
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
         internal static ESQLDataObjectType unknownType;
 
@@ -276,6 +310,11 @@ namespace gudusoft.gsqlparser.sqlenv
             dotDblink,
             dotDataType,
             dotParameter,
+            EDot_column, EDot_database, EDot_schema, EDot_table, _column, _database, _function, _procedure, _schema,
+            _table, _trigger, _view, column, database, dotPackage, dotServer, eDatabaseObject, eSQLObjectInExport,
+            eSQLObjectOutExport, eiz, ejFunction, ejProcedure, ejTable, eja, ejb, ejc, ejd, ejf, ejg, ejh, eji,
+            eldColumn, eldFunction, eldTable, etCatalog, etSchema, etot_Column, evi, evj, evk, evo, evp, function,
+            oraclePackage, parameter, procedure, schema, synonyms, table, trigger
         }
     }
 }

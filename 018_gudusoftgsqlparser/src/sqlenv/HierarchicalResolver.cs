@@ -3,7 +3,6 @@ using System.Collections.Generic;
 
 using gudusoft.gsqlparser.util;
 
-using java = biz.ritter.javapi;
 
 namespace gudusoft.gsqlparser.sqlenv
 {

@@ -11,19 +11,19 @@ namespace gudusoft.gsqlparser.sqlenv
         {
             // The cast fails if the returned object is not a procedure, and a null result comes
             // back as null.
-            return (TSQLProcedure)createSchemaObject(procedureName, ESQLDataObjectType.procedureType);
+            return (TSQLProcedure)createSchemaObject(procedureName, ESQLDataObjectType.dotProcedure);
         }
 
         [LineNumberTable(31)]
         public virtual TSQLFunction createFunction(string functionName)
         {
-            return (TSQLFunction)createSchemaObject(functionName, ESQLDataObjectType.functionType);
+            return (TSQLFunction)createSchemaObject(functionName, ESQLDataObjectType.dotFunction);
         }
 
         [LineNumberTable(41)]
         public virtual TSQLTrigger createTrigger(string triggerName)
         {
-            return (TSQLTrigger)createSchemaObject(triggerName, ESQLDataObjectType.triggerType);
+            return (TSQLTrigger)createSchemaObject(triggerName, ESQLDataObjectType.dotTrigger);
         }
 
         [LineNumberTable(45)]
@@ -92,7 +92,7 @@ namespace gudusoft.gsqlparser.sqlenv
 
         [LineNumberTable(new byte[] { 159, 140, 162, 112 })]
         public TSQLOraclePackage(TSQLSchema sqlSchema, string packageName)
-            : base(sqlSchema, packageName, ESQLDataObjectType.oraclePackageType)
+            : base(sqlSchema, packageName, ESQLDataObjectType.dotOraclePackage)
         {
 
         }
@@ -125,21 +125,21 @@ namespace gudusoft.gsqlparser.sqlenv
                 // others from being mapped.
                 try
                 {
-                    dataObjectTypeIndex[ESQLDataObjectType.procedureType.ordinal()] = 1;
+                    dataObjectTypeIndex[ESQLDataObjectType.dotProcedure.ordinal()] = 1;
                 }
                 catch (Exception ex) when (ByteCodeHelper.MapException<java.lang.NoSuchFieldError>(ex, ByteCodeHelper.MapFlags.None) != null)
                 {
                 }
                 try
                 {
-                    dataObjectTypeIndex[ESQLDataObjectType.functionType.ordinal()] = 2;
+                    dataObjectTypeIndex[ESQLDataObjectType.dotFunction.ordinal()] = 2;
                 }
                 catch (Exception ex2) when (ByteCodeHelper.MapException<java.lang.NoSuchFieldError>(ex2, ByteCodeHelper.MapFlags.None) != null)
                 {
                 }
                 try
                 {
-                    dataObjectTypeIndex[ESQLDataObjectType.triggerType.ordinal()] = 3;
+                    dataObjectTypeIndex[ESQLDataObjectType.dotTrigger.ordinal()] = 3;
                 }
                 catch (Exception ex3) when (ByteCodeHelper.MapException<java.lang.NoSuchFieldError>(ex3, ByteCodeHelper.MapFlags.None) != null)
                 {

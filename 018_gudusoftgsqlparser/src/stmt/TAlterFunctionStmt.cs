@@ -19,6 +19,13 @@ public class TAlterFunctionStmt : global::gudusoft.gsqlparser.TCustomSqlStatemen
 		[Serializable]
 public sealed class AlterType : global::java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly AlterType cre = new AlterType("cre", 10), crg = new AlterType("crg", 11),
+				crh = new AlterType("crh", 12), cri = new AlterType("cri", 13), crm = new AlterType("crm", 14),
+				crn = new AlterType("crn", 15), cro = new AlterType("cro", 16),
+				refreshFunction = new AlterType("refreshFunction", 17);
+
 			private static readonly global::gudusoft.gsqlparser.stmt.TAlterFunctionStmt.AlterType unknownValue = new global::gudusoft.gsqlparser.stmt.TAlterFunctionStmt.AlterType("unknown", 0);
 
 			private static readonly global::gudusoft.gsqlparser.stmt.TAlterFunctionStmt.AlterType ownerToValue = new global::gudusoft.gsqlparser.stmt.TAlterFunctionStmt.AlterType("ownerTo", 1);
@@ -136,6 +143,7 @@ public sealed class AlterType : global::java.lang.Enum
 				renameTo = 7,
 				encryption = 8,
 				addDrop = 9,
+				cre = 10, crg = 11, crh = 12, cri = 13, crm = 14, crn = 15, cro = 16, refreshFunction = 17
 			}
 		}
 

@@ -12,6 +12,12 @@ namespace gudusoft.gsqlparser.stmt
         [System.Serializable]
 		public sealed class AlterType:java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly AlterType ctb = new AlterType("ctb", 6), ctc = new AlterType("ctc", 7),
+				ctd = new AlterType("ctd", 8), ctf = new AlterType("ctf", 9), ctg = new AlterType("ctg", 10),
+				cth = new AlterType("cth", 11);
+
 			public static readonly AlterType unknown = new AlterType("unknown", 0);
 			public static readonly AlterType sqlForm = new AlterType("sqlForm", 1);
 			public static readonly AlterType externalForm = new AlterType("externalForm", 2);

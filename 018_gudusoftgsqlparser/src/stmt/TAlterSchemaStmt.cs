@@ -31,6 +31,15 @@ namespace gudusoft.gsqlparser.stmt
 		[Serializable]
 		public sealed class AlterType:java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly AlterType InfaCompileVer = new AlterType("InfaCompileVer", 9),
+				InfaModifyOptPar = new AlterType("InfaModifyOptPar", 10),
+				InfaModifyResLevel = new AlterType("InfaModifyResLevel", 11), alter_change = new AlterType("alter_change", 12),
+				alter_just = new AlterType("alter_just", 13), alter_rename = new AlterType("alter_rename", 14),
+				alter_to = new AlterType("alter_to", 15), ijg = new AlterType("ijg", 16), ijh = new AlterType("ijh", 17),
+				ijk = new AlterType("ijk", 18), ijo = new AlterType("ijo", 19);
+
 			public static readonly AlterType renameTo = new AlterType("renameTo", 0);
 			public static readonly AlterType ownerTo = new AlterType("ownerTo", 1);
 			public static readonly AlterType authoriaztionTo = new AlterType("authoriaztionTo", 2);

@@ -82,6 +82,11 @@ namespace gudusoft.gsqlparser.stmt
         [System.Serializable]
         public sealed class AlterSessionType : java.lang.Enum
         {
+            // Names that callers use and that this enum does not declare otherwise (see README); they take the
+            // ordinals after its own.
+            public static readonly AlterSessionType cul = new AlterSessionType("cul", 2),
+                cum = new AlterSessionType("cum", 3);
+
             public static readonly TAlterSessionStatement.AlterSessionType SET;
 
             public static readonly TAlterSessionStatement.AlterSessionType UNSET;

@@ -12,6 +12,11 @@ namespace gudusoft.gsqlparser.stmt
         [System.Serializable]
 		public sealed class AssignType:java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly AssignType ijs = new AssignType("ijs", 4), ijt = new AssignType("ijt", 5),
+				iju = new AssignType("iju", 6);
+
 			public static readonly AssignType normal = new AssignType("normal", 0);
 			public static readonly AssignType variableAssignment = new AssignType("variableAssignment", 1);
 			public static readonly AssignType cursorAssignment = new AssignType("cursorAssignment", 2);

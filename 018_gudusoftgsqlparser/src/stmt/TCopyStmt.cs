@@ -15,6 +15,10 @@ using gudusoft.gsqlparser.stmt;
         [IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/stmt/TCopyStmt$ECopyType;>;")]
         [Serializable]
 public sealed class ECopyType : java.lang.Enum {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly ECopyType crx = new ECopyType("crx", 3), cry = new ECopyType("cry", 4);
+
 
         internal static ECopyType unknownType;
 
@@ -89,7 +93,8 @@ public sealed class ECopyType : java.lang.Enum {
 
             to,
 
-            from
+            from,
+            crx, cry
         }
 }
 

@@ -253,7 +253,7 @@ namespace gudusoft.gsqlparser.stmt
             orderByClause = root.getOrderByClause();
             if (orderByClause != null)
             {
-                orderByClause.doParse(this, ESqlClause.orderBy);
+                orderByClause.doParse(this, ESqlClause.orderby);
             }
 
             limitClause = root.getLimitClause();

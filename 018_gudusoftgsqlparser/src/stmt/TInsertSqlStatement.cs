@@ -224,7 +224,7 @@ namespace gudusoft.gsqlparser.stmt
 					subQuery.doParseStatement(this);
 					break;
 				case 2:
-					insertSource = EInsertSource.subQuery;
+					insertSource = EInsertSource.subquery;
 					if(subQuery == null)
 					{
 					    subQuery = new TSelectSqlStatement(dbvendor);
@@ -508,7 +508,7 @@ namespace gudusoft.gsqlparser.stmt
 		{
 			// Setting a subquery also switches insertSource to subQuery. valueType is left
 			// unchanged, and acceptChildren still uses valueType.
-			insertSource = EInsertSource.subQuery;
+			insertSource = EInsertSource.subquery;
 			this.subQuery = subQuery;
 		}
 

@@ -4,7 +4,6 @@ namespace gudusoft.gsqlparser.stmt
 	
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
 	using TSourceToken = gudusoft.gsqlparser.TSourceToken;
-	using db2 = gudusoft.gsqlparser.stmt.db2;
 	using TSignalSqlNode = gudusoft.gsqlparser.nodes.TSignalSqlNode;
 	using TStubStmtSqlNode = gudusoft.gsqlparser.nodes.TStubStmtSqlNode;
 	using TExpression = gudusoft.gsqlparser.nodes.TExpression;

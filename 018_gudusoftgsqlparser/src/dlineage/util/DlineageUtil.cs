@@ -304,7 +304,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 					// Oracle db-link tables leave the database out of the prefix. It is appended
 					// after "@" at the end instead, so "sch.t@link" is produced rather than
 					// "link.sch.t".
-					if (ModelBindingManager.getGlobalVendor() == EDbVendor.dbvoracle && SubType.DBLINK.name().Equals(table.getSubType()))
+					if (ModelBindingManager.getGlobalVendor() == EDbVendor.dbvoracle && SubType.dblink.name().Equals(table.getSubType()))
 					{
 					}
 					else
@@ -369,7 +369,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 				qualified_name.Append(table.getTableNameOnly());
 			}
 			// This applies to every vendor with a DBLINK subtype, not only Oracle.
-			if (SubType.DBLINK.name().Equals(table.getSubType()))
+			if (SubType.dblink.name().Equals(table.getSubType()))
 			{
 				qualified_name.Append("@").Append(table.getDatabase());
 			}

@@ -9,6 +9,11 @@ namespace gudusoft.gsqlparser.nodes.couchbase
 	[Serializable]
 	public sealed class ECollectionType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ECollectionType exp = new ECollectionType("exp", 5), exq = new ECollectionType("exq", 6),
+			exr = new ECollectionType("exr", 7), exs = new ECollectionType("exs", 8), exu = new ECollectionType("exu", 9);
+
 		private ECollectionType(string name, int ordinal)
 			: base(name, ordinal)
 		{
@@ -111,7 +116,8 @@ namespace gudusoft.gsqlparser.nodes.couchbase
 			some,
 			every,
 			anyEvery,
-			someEvery
+			someEvery,
+			exp, exq, exr, exs, exu
 		}
 	}
 }

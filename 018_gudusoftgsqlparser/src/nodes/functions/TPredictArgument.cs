@@ -132,6 +132,11 @@ namespace gudusoft.gsqlparser.nodes.functions
 		[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/functions/TPredictArgument$EArgumentType;>;")]
 		public sealed class EArgumentType : java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly EArgumentType fbn = new EArgumentType("fbn", 3), fbo = new EArgumentType("fbo", 4),
+				fbp = new EArgumentType("fbp", 5);
+
 			public static readonly EArgumentType MODEL;
 			public static readonly EArgumentType INPUT_DATA;
 			public static readonly EArgumentType STRUCT;

@@ -10,6 +10,19 @@ namespace gudusoft.gsqlparser.nodes.hive
 	[global::System.Serializable()]
 	public sealed class EHiveShowType : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EHiveShowType anb = new EHiveShowType("anb", 11), ane = new EHiveShowType("ane", 12),
+			anf = new EHiveShowType("anf", 13), ang = new EHiveShowType("ang", 14), anh = new EHiveShowType("anh", 15),
+			ani = new EHiveShowType("ani", 16), anj = new EHiveShowType("anj", 17), ank = new EHiveShowType("ank", 18),
+			anl = new EHiveShowType("anl", 19), anm = new EHiveShowType("anm", 20),
+			showColumns = new EHiveShowType("showColumns", 21), showCreateTable = new EHiveShowType("showCreateTable", 22),
+			showDatabases = new EHiveShowType("showDatabases", 23), showFunctions = new EHiveShowType("showFunctions", 24),
+			showIndexes = new EHiveShowType("showIndexes", 25), showLocks = new EHiveShowType("showLocks", 26),
+			showPartitions = new EHiveShowType("showPartitions", 27),
+			showTableExtended = new EHiveShowType("showTableExtended", 28), showTables = new EHiveShowType("showTables", 29),
+			showTblProperties = new EHiveShowType("showTblProperties", 30);
+
 		internal static EHiveShowType database;
 
 		internal static EHiveShowType schema;

@@ -434,6 +434,11 @@ namespace gudusoft.gsqlparser.nodes.hive
 	[Serializable]
 	public sealed class EHiveDescOption : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EHiveDescOption extended = new EHiveDescOption("extended", 3),
+			formatted = new EHiveDescOption("formatted", 4), pretty = new EHiveDescOption("pretty", 5);
+
 		public static EHiveDescOption doFormatted { get { return formattedOption; } }
 		public static EHiveDescOption doExtended { get { return extendedOption; } }
 		public static EHiveDescOption doPretty { get { return prettyOption; } }
@@ -593,6 +598,11 @@ namespace gudusoft.gsqlparser.nodes.hive
 	[Serializable]
 	public sealed class EHivePrincipalType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EHivePrincipalType euc = new EHivePrincipalType("euc", 3),
+			eud = new EHivePrincipalType("eud", 4), eue = new EHivePrincipalType("eue", 5);
+
 		public static EHivePrincipalType user { get { return userType; } }
 		public static EHivePrincipalType group { get { return groupType; } }
 		public static EHivePrincipalType role { get { return roleType; } }

@@ -14,6 +14,12 @@ namespace gudusoft.gsqlparser.nodes.mdx
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/mdx/EMdxExpSyntax;>;")]
 	public sealed class EMdxExpSyntax : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EMdxExpSyntax fea = new EMdxExpSyntax("fea", 11), feb = new EMdxExpSyntax("feb", 12),
+			fec = new EMdxExpSyntax("fec", 13), feh = new EMdxExpSyntax("feh", 14), fei = new EMdxExpSyntax("fei", 15),
+			fej = new EMdxExpSyntax("fej", 16);
+
 		[Serializable]
 		[HideFromJava]
 		public enum __Enum
@@ -33,6 +39,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 			QuotedProperty,
 			AmpersandQuotedProperty,
 			Empty,
+			fea, feb, fec, feh, fei, fej
 		}
 
 		/// <summary>

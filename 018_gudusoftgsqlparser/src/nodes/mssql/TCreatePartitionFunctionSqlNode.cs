@@ -34,10 +34,10 @@ namespace gudusoft.gsqlparser.nodes.mssql
 			switch (text)
 			{
 				case "LEFT":
-					return TCreatePartitionFunctionStmt.PartitionRangeType.left;
+					return TCreatePartitionFunctionStmt.PartitionRangeType.LEFT;
 					
 				case "RIGHT":
-					return TCreatePartitionFunctionStmt.PartitionRangeType.right;
+					return TCreatePartitionFunctionStmt.PartitionRangeType.RIGHT;
 					
 			}
 			string msg = "Invalid partition range type: " + text;

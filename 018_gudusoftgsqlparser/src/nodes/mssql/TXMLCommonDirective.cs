@@ -17,6 +17,11 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		[InnerClass((string)null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public sealed class EXMLCommonDirectiveType : global::java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly EXMLCommonDirectiveType fag = new EXMLCommonDirectiveType("fag", 3),
+				fah = new EXMLCommonDirectiveType("fah", 4), fai = new EXMLCommonDirectiveType("fai", 5);
+
 			/// <summary>
 			/// The ordinals 0, 1 and 2 follow declaration order and are fixed by the static
 			/// constructor.

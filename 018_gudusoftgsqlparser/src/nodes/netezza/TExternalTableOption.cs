@@ -245,6 +245,11 @@ namespace gudusoft.gsqlparser.nodes.netezza
     [Serializable]
     public sealed class EReclaimChoice : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly EReclaimChoice backupsetId = new EReclaimChoice("backupsetId", 3),
+            defaultBackupset = new EReclaimChoice("defaultBackupset", 4);
+
         private static readonly EReclaimChoice noneChoice = new EReclaimChoice("none", 0);
         private static readonly EReclaimChoice defaultValueChoice = new EReclaimChoice("defaultValue", 1);
         private static readonly EReclaimChoice valueChoice = new EReclaimChoice("value", 2);

@@ -7,6 +7,11 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	[IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/oracle/EFlashCacheType;>;")]
 	public sealed class EFlashCacheType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EFlashCacheType apq = new EFlashCacheType("apq", 3), apr = new EFlashCacheType("apr", 4),
+			aps = new EFlashCacheType("aps", 5);
+
 		internal static readonly EFlashCacheType keepValue;
 		[IKVM.Attributes.HideFromJava]
 		public static EFlashCacheType fcKeep => keepValue;
@@ -55,7 +60,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 		{
 			fcKeep,
 			fcNone,
-			fcDefault
+			fcDefault,
+			apq, apr, aps
 		}
 	}
 

@@ -8,6 +8,11 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	[IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/oracle/EOracleParallelType;>;")]
 	public sealed class EOracleParallelType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EOracleParallelType noParallel = new EOracleParallelType("noParallel", 2),
+			parallel = new EOracleParallelType("parallel", 3);
+
 		internal static readonly EOracleParallelType parallelValue;
 		[IKVM.Attributes.HideFromJava]
 		public static EOracleParallelType optParallel => parallelValue;
@@ -51,7 +56,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 		public enum __Enum
 		{
 			optParallel,
-			optNoParallel
+			optNoParallel,
+			noParallel, parallel
 		}
 	}
 

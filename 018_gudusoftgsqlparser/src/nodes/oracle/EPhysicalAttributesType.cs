@@ -8,6 +8,15 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	[IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/oracle/EPhysicalAttributesType;>;")]
 	public sealed class EPhysicalAttributesType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EPhysicalAttributesType aqc = new EPhysicalAttributesType("aqc", 5),
+			aqd = new EPhysicalAttributesType("aqd", 6), aqe = new EPhysicalAttributesType("aqe", 7),
+			aqf = new EPhysicalAttributesType("aqf", 8), aqg = new EPhysicalAttributesType("aqg", 9),
+			initrans = new EPhysicalAttributesType("initrans", 10), maxtrans = new EPhysicalAttributesType("maxtrans", 11),
+			pctfree = new EPhysicalAttributesType("pctfree", 12), pctused = new EPhysicalAttributesType("pctused", 13),
+			storage = new EPhysicalAttributesType("storage", 14);
+
 		internal static readonly EPhysicalAttributesType pctfreeValue;
 		[IKVM.Attributes.HideFromJava]
 		public static EPhysicalAttributesType paPctfree => pctfreeValue;
@@ -72,7 +81,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 			paPctused,
 			paInitrans,
 			paMaxtrans,
-			paStorage
+			paStorage,
+			aqc, aqd, aqe, aqf, aqg, initrans, maxtrans, pctfree, pctused, storage
 		}
 	}
 

@@ -8,6 +8,16 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	[IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/oracle/ESegmentAttributesItem;>;")]
 	public sealed class ESegmentAttributesItem : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ESegmentAttributesItem apv = new ESegmentAttributesItem("apv", 5),
+			apw = new ESegmentAttributesItem("apw", 6), apx = new ESegmentAttributesItem("apx", 7),
+			apy = new ESegmentAttributesItem("apy", 8), apz = new ESegmentAttributesItem("apz", 9),
+			logging = new ESegmentAttributesItem("logging", 10),
+			physicalAttributes = new ESegmentAttributesItem("physicalAttributes", 11),
+			tablespace = new ESegmentAttributesItem("tablespace", 12),
+			tablespaceSet = new ESegmentAttributesItem("tablespaceSet", 13);
+
 		internal static readonly ESegmentAttributesItem physicalAttributesValue;
 		[IKVM.Attributes.HideFromJava]
 		public static ESegmentAttributesItem saPhysicalAttributes => physicalAttributesValue;
@@ -73,7 +83,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 			saTablespace,
 			saLogging,
 			saKeyTableCompression,
-			saSegmentCreation
+			saSegmentCreation,
+			apv, apw, apx, apy, apz, logging, physicalAttributes, tablespace, tablespaceSet
 		}
 	}
 

@@ -17,6 +17,13 @@ namespace gudusoft.gsqlparser.nodes.postgresql
 		[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 		public sealed class ESpecType : j.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly ESpecType Default = new ESpecType("Default", 4), Hash = new ESpecType("Hash", 5),
+				List = new ESpecType("List", 6), Range = new ESpecType("Range", 7),
+				defaultPartition = new ESpecType("defaultPartition", 8), forValuesFromTo = new ESpecType("forValuesFromTo", 9),
+				forValuesIn = new ESpecType("forValuesIn", 10), forValuesWith = new ESpecType("forValuesWith", 11);
+
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			internal static ESpecType TYPE_IN;
 

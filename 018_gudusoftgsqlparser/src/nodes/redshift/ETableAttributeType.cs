@@ -6,6 +6,14 @@ namespace gudusoft.gsqlparser.nodes.redshift
 	[System.Serializable]
 	public sealed class ETableAttributeType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETableAttributeType backup = new ETableAttributeType("backup", 4),
+			distKey = new ETableAttributeType("distKey", 5), distStyle = new ETableAttributeType("distStyle", 6),
+			sortKey = new ETableAttributeType("sortKey", 7), tatDiststyle = new ETableAttributeType("tatDiststyle", 8),
+			tatDiststyleDistkey = new ETableAttributeType("tatDiststyleDistkey", 9),
+			tatSortKey = new ETableAttributeType("tatSortKey", 10), tatUnknown = new ETableAttributeType("tatUnknown", 11);
+
 		internal static ETableAttributeType ttUnknownValue = new ETableAttributeType("ttUnknown", 0);
 		internal static ETableAttributeType ttDistStyleValue = new ETableAttributeType("ttDistStyle", 1);
 		internal static ETableAttributeType ttDistKeyValue = new ETableAttributeType("ttDistKey", 2);
@@ -64,7 +72,9 @@ namespace gudusoft.gsqlparser.nodes.redshift
             ttUnknown = 0,
             ttDistStyle = 1,
             ttDistKey = 2,
-            ttSortKey = 3
+            ttSortKey = 3,
+            backup = 4, distKey = 5, distStyle = 6, sortKey = 7, tatDiststyle = 8, tatDiststyleDistkey = 9,
+            tatSortKey = 10, tatUnknown = 11
         }
     }
 }

@@ -22,6 +22,16 @@ namespace gudusoft.gsqlparser.nodes.snowflake
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class ETaskOptionType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETaskOptionType copyGrants = new ETaskOptionType("copyGrants", 15),
+			fbz = new ETaskOptionType("fbz", 16), fca = new ETaskOptionType("fca", 17), fcb = new ETaskOptionType("fcb", 18),
+			fcc = new ETaskOptionType("fcc", 19), fcd = new ETaskOptionType("fcd", 20), fce = new ETaskOptionType("fce", 21),
+			fcf = new ETaskOptionType("fcf", 22), fcg = new ETaskOptionType("fcg", 23), fch = new ETaskOptionType("fch", 24),
+			fci = new ETaskOptionType("fci", 25), fcj = new ETaskOptionType("fcj", 26), fck = new ETaskOptionType("fck", 27),
+			fcl = new ETaskOptionType("fcl", 28), fcm = new ETaskOptionType("fcm", 29), fcn = new ETaskOptionType("fcn", 30),
+			logLevel = new ETaskOptionType("logLevel", 31), sessionParameters = new ETaskOptionType("sessionParameters", 32);
+
 		[Modifiers(Modifiers.Final | Modifiers.Static | Modifiers.Public | Modifiers.Enum)]
 		internal static ETaskOptionType warehouse;
 
@@ -215,7 +225,8 @@ namespace gudusoft.gsqlparser.nodes.snowflake
 			TASK_AUTO_RETRY_ATTEMPTS,
 			TAG,
 			AFTER,
-			WHEN
+			WHEN,
+			copyGrants, fbz, fca, fcb, fcc, fcd, fce, fcf, fcg, fch, fci, fcj, fck, fcl, fcm, fcn, logLevel, sessionParameters
 		}
 
 		/// <summary>

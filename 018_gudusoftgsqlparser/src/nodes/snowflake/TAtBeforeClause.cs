@@ -117,6 +117,10 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         [InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
         public sealed class ClauseType : java.lang.Enum
         {
+            // Names that callers use and that this enum does not declare otherwise (see README); they take the
+            // ordinals after its own.
+            public static readonly ClauseType auw = new ClauseType("auw", 2), aux = new ClauseType("aux", 3);
+
             [ms(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             internal static TAtBeforeClause.ClauseType atValue;
             [ms(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -192,6 +196,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
             {
                 AT,
                 BEFORE,
+                auw, aux
             }
         }
 
@@ -258,6 +263,11 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         [s("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/snowflake/TAtBeforeClause$TimeTravelType;>;")]
         public sealed class TimeTravelType : java.lang.Enum
         {
+            // Names that callers use and that this enum does not declare otherwise (see README); they take the
+            // ordinals after its own.
+            public static readonly TimeTravelType avc = new TimeTravelType("avc", 3),
+                avd = new TimeTravelType("avd", 4), ave = new TimeTravelType("ave", 5);
+
             [ms(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             internal static TAtBeforeClause.TimeTravelType timestampValue;
             [ms(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -344,6 +354,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
                 TIMESTAMP,
                 OFFSET,
                 STATEMENT,
+                avc, avd, ave
             }
         }
     }

@@ -87,6 +87,13 @@ namespace gudusoft.gsqlparser.nodes.teradata
         [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
         public sealed class EDataConversionype : java.lang.Enum
         {
+            // Names that callers use and that this enum does not declare otherwise (see README); they take the
+            // ordinals after its own.
+            public static readonly EDataConversionype
+                DataConversionype_DataAttributeSpecifier = new EDataConversionype("DataConversionype_DataAttributeSpecifier", 2),
+                DataConversionype_NamePhrase = new EDataConversionype("DataConversionype_NamePhrase", 3),
+                edctpAS = new EDataConversionype("edctpAS", 4);
+
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             internal static TDataConversionItem.EDataConversionype dataTypeValue;
 
@@ -152,7 +159,8 @@ namespace gudusoft.gsqlparser.nodes.teradata
             public enum __Enum
             {
                 dataType = 0,
-                dataAttribute = 1
+                dataAttribute = 1,
+                DataConversionype_DataAttributeSpecifier = 2, DataConversionype_NamePhrase = 3, edctpAS = 4
             }
         }
     }

@@ -95,6 +95,14 @@ namespace gudusoft.gsqlparser.nodes.teradata
         [Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
         public sealed class EDataDefinitionType : java.lang.Enum
         {
+            // Names that callers use and that this enum does not declare otherwise (see README); they take the
+            // ordinals after its own.
+            public static readonly EDataDefinitionType account = new EDataDefinitionType("account", 3),
+                ati = new EDataDefinitionType("ati", 4), atj = new EDataDefinitionType("atj", 5),
+                atk = new EDataDefinitionType("atk", 6),
+                password_identifier = new EDataDefinitionType("password_identifier", 7),
+                password_literal = new EDataDefinitionType("password_literal", 8);
+
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
             internal static TDataDefinition.EDataDefinitionType columnConstraintValue;
 
@@ -178,7 +186,8 @@ namespace gudusoft.gsqlparser.nodes.teradata
             {
                 columnConstraint = 0,
                 dataAttribute = 1,
-                columnStorage = 2
+                columnStorage = 2,
+                account = 3, ati = 4, atj = 5, atk = 6, password_identifier = 7, password_literal = 8
             }
         }
     }

@@ -16,6 +16,11 @@ namespace gudusoft.gsqlparser.nodes.teradata
 		/// </summary>
 		public sealed class EIndexType : java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly EIndexType SecondaryIndex = new EIndexType("SecondaryIndex", 11),
+				UniqueSecondaryIndex = new EIndexType("UniqueSecondaryIndex", 12);
+
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			internal static gudusoft.gsqlparser.nodes.teradata.TIndexDefinition.EIndexType primaryKeyValue;
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
@@ -198,7 +203,8 @@ namespace gudusoft.gsqlparser.nodes.teradata
 				uniqueIndex,
 				noPrimaryIndex,
 				uniquePrimaryIndex,
-				primaryIndex
+				primaryIndex,
+				SecondaryIndex, UniqueSecondaryIndex
 			}
 		}
 		private gudusoft.gsqlparser.nodes.teradata.TIndexDefinition.EIndexType indexType;

@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.pp.output
                 return null;
             }
 
-            if (para.GOutputFmt.ofHtml.Equals(option.outputFmt))
+            if (para.GOutputFmt.ofhtml.Equals(option.outputFmt))
             {
                 return new HtmlOutputConfig(option, dbVendor);
             }

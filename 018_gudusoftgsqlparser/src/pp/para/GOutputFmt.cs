@@ -15,6 +15,10 @@ namespace gudusoft.gsqlparser.pp.para
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/pp/para/GOutputFmt;>;")]
 	public sealed class GOutputFmt : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly GOutputFmt ofText = new GOutputFmt("ofText", 31);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.pp.para.GOutputFmt _ofSql;
 
@@ -610,7 +614,8 @@ namespace gudusoft.gsqlparser.pp.para
 			ofFromJava,
 			ofFromPhp,
 			ofFromPascal,
-			ofUnknown
+			ofUnknown,
+			ofText
 		} // end of enum GOutputFmt.__Enum
 
 	} // end of class GOutputFmt

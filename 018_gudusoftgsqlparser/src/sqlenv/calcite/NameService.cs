@@ -10,7 +10,6 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
                                 using java.util.concurrent;
                                 using java.util.function;
         using java.util.stream;
-                            using NamePolicyFactory = gudusoft.gsqlparser.sqlenv.calcite.NamePolicyFactory;
                 using SqlNameMatcher = gudusoft.gsqlparser.ext.calcite.sqlnamematcher.SqlNameMatcher;
 
     /// <summary>

@@ -17,6 +17,14 @@ namespace gudusoft.gsqlparser.sqlenv.constant
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class ConnectConstant : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ConnectConstant AZURE_SQL = new ConnectConstant("AZURE_SQL", 16, null, null),
+			GREENPLUM_ALTERNATIVE = new ConnectConstant("GREENPLUM_ALTERNATIVE", 17, null, null),
+			MYSQL_V5 = new ConnectConstant("MYSQL_V5", 18, null, null),
+			MYSQL_V8 = new ConnectConstant("MYSQL_V8", 19, null, null),
+			SQL_SERVER = new ConnectConstant("SQL_SERVER", 20, null, null);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static ConnectConstant mysqlV5Value;
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -269,7 +277,8 @@ namespace gudusoft.gsqlparser.sqlenv.constant
 			Impala,
 			Teradata,
 			Greenplum,
-			Redshift
+			Redshift,
+			AZURE_SQL, GREENPLUM_ALTERNATIVE, MYSQL_V5, MYSQL_V8, SQL_SERVER
 		}
 	}
 }

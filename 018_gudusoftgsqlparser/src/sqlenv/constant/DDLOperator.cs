@@ -15,6 +15,12 @@ namespace gudusoft.gsqlparser.sqlenv.constant
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class DDLOperator : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly DDLOperator CREATE_TABLE = new DDLOperator("CREATE_TABLE", 2),
+			CREATE_VIEW = new DDLOperator("CREATE_VIEW", 3), DROP_TABLE = new DDLOperator("DROP_TABLE", 4),
+			cdg = new DDLOperator("cdg", 5), cdh = new DDLOperator("cdh", 6);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static DDLOperator dropValue;
 
@@ -74,7 +80,8 @@ namespace gudusoft.gsqlparser.sqlenv.constant
 		public enum __Enum
 		{
 			drop,
-			create
+			create,
+			CREATE_TABLE, CREATE_VIEW, DROP_TABLE, cdg, cdh
 		}
 	}
 }

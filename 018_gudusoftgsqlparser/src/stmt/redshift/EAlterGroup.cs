@@ -7,6 +7,11 @@ namespace gudusoft.gsqlparser.stmt.redshift
 	[Serializable]
 	public sealed class EAlterGroup:java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EAlterGroup addUser = new EAlterGroup("addUser", 3),
+			dropUser = new EAlterGroup("dropUser", 4), renameTo = new EAlterGroup("renameTo", 5);
+
 		internal static readonly EAlterGroup addUserValue;
 		
 		public static EAlterGroup eagAddUser

@@ -122,6 +122,12 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 		[global::IKVM.Attributes.InnerClass(null, global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public sealed class ECreateOnObjectType : java.lang.Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly ECreateOnObjectType iti = new ECreateOnObjectType("iti", 4),
+				itj = new ECreateOnObjectType("itj", 5), itk = new ECreateOnObjectType("itk", 6),
+				itl = new ECreateOnObjectType("itl", 7);
+
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 			internal static global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType tableValue;
 
@@ -199,7 +205,8 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 				table,
 				externalTable,
 				view,
-				stage
+				stage,
+				iti, itj, itk, itl
 			}
 		}
 	}

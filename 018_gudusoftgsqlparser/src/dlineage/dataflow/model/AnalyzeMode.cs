@@ -14,6 +14,10 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
     [Modifiers(Modifiers.Final | Modifiers.Super | Modifiers.Enum | Modifiers.Public)]
     public sealed class AnalyzeMode : java.lang.Enum
     {
+        // Names that callers use and that this enum does not declare otherwise (see README); they take the
+        // ordinals after its own.
+        public static readonly AnalyzeMode CIS = new AnalyzeMode("CIS", 3);
+
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
         internal static AnalyzeMode dataflowValue;
 

@@ -107,7 +107,7 @@ public class CallRelationship : AbstractRelationship
 
     public override RelationshipType getRelationshipType()
     {
-        return RelationshipType.CALL;
+        return RelationshipType.call;
     }
 
     public override string getSqlHash()

@@ -11,6 +11,16 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 	[global::System.Serializable]
 	public sealed class RelationshipType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly RelationshipType CONTROL_ER = new RelationshipType("CONTROL_ER", 8),
+			CONTROL_IMPACT = new RelationshipType("CONTROL_IMPACT", 9),
+			CONTROL_INDIRECT_IMPACT = new RelationshipType("CONTROL_INDIRECT_IMPACT", 10),
+			chk = new RelationshipType("chk", 11), chl = new RelationshipType("chl", 12),
+			chm = new RelationshipType("chm", 13), chn = new RelationshipType("chn", 14),
+			cho = new RelationshipType("cho", 15), chp = new RelationshipType("chp", 16),
+			chq = new RelationshipType("chq", 17), chr = new RelationshipType("chr", 18);
+
 
 		[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)16409)]
 		internal static global::gudusoft.gsqlparser.dlineage.dataflow.model.RelationshipType fddValue;
@@ -217,7 +227,8 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			join,
 			call,
 			er,
-			crud
+			crud,
+			CONTROL_ER, CONTROL_IMPACT, CONTROL_INDIRECT_IMPACT, chk, chl, chm, chn, cho, chp, chq, chr
 		}
 
 

@@ -11,6 +11,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 	[global::System.Serializable]
 	public sealed class SubType : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly SubType CTE = new SubType("CTE", 14), cie = new SubType("cie", 15),
+			cif = new SubType("cif", 16);
+
 
 		[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)16409)]
 		internal static global::gudusoft.gsqlparser.dlineage.dataflow.model.SubType scalarValue;
@@ -297,7 +302,8 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			@in,
 			@out,
 			argument,
-			temp_table
+			temp_table,
+			CTE, cie, cif
 		}
 
 

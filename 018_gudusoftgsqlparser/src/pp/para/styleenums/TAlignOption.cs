@@ -14,6 +14,10 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 	[Serializable]
 	public sealed class TAlignOption : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly TAlignOption dey = new TAlignOption("dey", 2), dez = new TAlignOption("dez", 3);
+
 		internal static gudusoft.gsqlparser.pp.para.styleenums.TAlignOption aloLeft;
 		internal static gudusoft.gsqlparser.pp.para.styleenums.TAlignOption aloRight;
 
@@ -32,7 +36,8 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 		public enum __Enum
 		{
 			AloLeft,
-			AloRight
+			AloRight,
+			dey, dez
 		}
 
 		private static gudusoft.gsqlparser.pp.para.styleenums.TAlignOption[] valueArray;

@@ -15,6 +15,11 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class TAlignStyle : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly TAlignStyle AS_Stacked = new TAlignStyle("AS_Stacked", 2),
+			Lower = new TAlignStyle("Lower", 3), izm = new TAlignStyle("izm", 4), izn = new TAlignStyle("izn", 5);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.pp.para.styleenums.TAlignStyle _AsStacked;
 
@@ -126,7 +131,8 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 			/// Member order must match the ordinals assigned in the static initializer.
 			/// </summary>
 			AsStacked,
-			AsWrapped
+			AsWrapped,
+			AS_Stacked, Lower, izm, izn
 		} // end of enum TAlignStyle.__Enum
 
 	} // end of class TAlignStyle

@@ -8,6 +8,11 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/pp/para/styleenums/TCaseOption;>;")]
 	public sealed class TCaseOption : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly TCaseOption Lower = new TCaseOption("Lower", 4), izv = new TCaseOption("izv", 5),
+			izw = new TCaseOption("izw", 6), izy = new TCaseOption("izy", 7);
+
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.pp.para.styleenums.TCaseOption coUppercase;
 
@@ -163,7 +168,8 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 
 			CoNoChange,
 
-			CoInitCap
+			CoInitCap,
+			Lower, izv, izw, izy
 		}
 	}
 }

@@ -15,6 +15,10 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/pp/para/styleenums/TCompactMode;>;")]
 	public sealed class TCompactMode : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly TCompactMode ctNormal = new TCompactMode("ctNormal", 2);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.pp.para.styleenums.TCompactMode _CpmNone;
 
@@ -126,7 +130,8 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 			/// Member order must match the ordinals assigned in the static initializer.
 			/// </summary>
 			CpmNone,
-			Cpmugly
+			Cpmugly,
+			ctNormal
 		} // end of enum TCompactMode.__Enum
 
 	} // end of class TCompactMode

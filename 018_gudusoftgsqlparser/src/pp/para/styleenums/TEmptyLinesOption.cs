@@ -15,6 +15,11 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/pp/para/styleenums/TEmptyLinesOption;>;")]
 	public sealed class TEmptyLinesOption : java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly TEmptyLinesOption ekeep = new TEmptyLinesOption("ekeep", 3),
+			eremoveAll = new TEmptyLinesOption("eremoveAll", 4), evertical = new TEmptyLinesOption("evertical", 5);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.pp.para.styleenums.TEmptyLinesOption _EloMergeIntoOne;
 
@@ -142,7 +147,8 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 			/// </summary>
 			EloMergeIntoOne,
 			EloRemove,
-			EloPreserve
+			EloPreserve,
+			ekeep, eremoveAll, evertical
 		} // end of enum TEmptyLinesOption.__Enum
 
 	} // end of class TEmptyLinesOption

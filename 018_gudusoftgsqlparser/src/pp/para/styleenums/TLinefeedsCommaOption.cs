@@ -8,6 +8,14 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 	[global::IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/pp/para/styleenums/TLinefeedsCommaOption;>;")]
 	public sealed class TLinefeedsCommaOption : global::java.lang.Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly TLinefeedsCommaOption Const = new TLinefeedsCommaOption("Const", 3),
+			LF_AfterComma = new TLinefeedsCommaOption("LF_AfterComma", 4),
+			LF_BeforeComma = new TLinefeedsCommaOption("LF_BeforeComma", 5),
+			LF_BeforeCommaWithSpace = new TLinefeedsCommaOption("LF_BeforeCommaWithSpace", 6),
+			jab = new TLinefeedsCommaOption("jab", 7), jac = new TLinefeedsCommaOption("jac", 8);
+
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		internal static global::gudusoft.gsqlparser.pp.para.styleenums.TLinefeedsCommaOption lfAfterComma;
 
@@ -139,7 +147,8 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 
 			LfbeforeCommaWithSpace,
 
-			LfBeforeComma
+			LfBeforeComma,
+			Const, LF_AfterComma, LF_BeforeComma, LF_BeforeCommaWithSpace, jab, jac
 		}
 	}
 }

@@ -26,8 +26,8 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
             {
                 string user = datasource.getAccount();
                 string password = datasource.getPassword();
-                string driver = ConnectConstant.GREENPLUM.getDriver();
-                string stringFormat = String.format(ConnectConstant.GREENPLUM.getUrl(), new object[]
+                string driver = ConnectConstant.Greenplum.getDriver();
+                string stringFormat = String.format(ConnectConstant.Greenplum.getUrl(), new object[]
                 {
                 text,
                 datasource.getDatabase()

@@ -23,8 +23,8 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
             string text = !SQLUtil.isEmpty(datasource.getPort()) ? new StringBuilder().append(datasource.getHostName()).append(":").append(datasource.getPort()).toString() : datasource.getHostName();
             string user = datasource.getAccount();
             string password = datasource.getPassword();
-            string driver = ConnectConstant.HIVE.getDriver();
-            string stringFormat = String.format(ConnectConstant.HIVE.getUrl(), new object[]
+            string driver = ConnectConstant.Hive.getDriver();
+            string stringFormat = String.format(ConnectConstant.Hive.getUrl(), new object[]
             {
             text,
             datasource.getDatabase()

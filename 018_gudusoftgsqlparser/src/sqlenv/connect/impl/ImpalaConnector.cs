@@ -23,8 +23,8 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
             string hostName = !SQLUtil.isEmpty(datasource.getPort()) ? new StringBuilder().append(datasource.getHostName()).append(":").append(datasource.getPort()).toString() : datasource.getHostName();
             string user = datasource.getAccount();
             string password = datasource.getPassword();
-            string driver = ConnectConstant.IMPALA.getDriver();
-            string stringFormat = String.format(ConnectConstant.IMPALA.getUrl(), new object[]
+            string driver = ConnectConstant.Impala.getDriver();
+            string stringFormat = String.format(ConnectConstant.Impala.getUrl(), new object[]
             {
             hostName,
             datasource.getDatabase()

@@ -18,8 +18,8 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
 			string text = (!SQLUtil.isEmpty(datasource.getPort())) ? ((object)datasource.getHostName() + ":" + datasource.getPort()).ToString() : datasource.getHostName();
 			string account = datasource.getAccount();
 			string password = datasource.getPassword();
-			string driver = ConnectConstant.NETEZZA.getDriver();
-			string url = String.format(ConnectConstant.NETEZZA.getUrl(), new object[]{text, datasource.getDatabase()});
+			string driver = ConnectConstant.Netezza.getDriver();
+			string url = String.format(ConnectConstant.Netezza.getUrl(), new object[]{text, datasource.getDatabase()});
 			// String.format turns a null database into "null"; removing "/null" drops the database
 			// path from the URL.
 			string oldValue = "/null";

@@ -18,8 +18,8 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
 			string text = (!SQLUtil.isEmpty(datasource.getPort())) ? ((object)datasource.getHostName() + ":" + datasource.getPort()).ToString() : datasource.getHostName();
 			string account = datasource.getAccount();
 			string password = datasource.getPassword();
-			string driver = ConnectConstant.POSTGRESQL.getDriver();
-			string url = String.format(ConnectConstant.POSTGRESQL.getUrl(), new object[]{text, datasource.getDatabase()});
+			string driver = ConnectConstant.PostgreSQL.getDriver();
+			string url = String.format(ConnectConstant.PostgreSQL.getUrl(), new object[]{text, datasource.getDatabase()});
 			// When the database is null, String.format writes the text "null"; removing "/null"
 			// drops the database path from the URL.
 			string oldValue = "/null";

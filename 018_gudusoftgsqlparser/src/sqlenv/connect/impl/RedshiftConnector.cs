@@ -21,13 +21,13 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
 			{
 				// The PostgreSQL driver and URL are tried first. A null database turns into
 				// "/null", and that text is removed.
-				return ConnectUtil.getConnection(datasource.getAccount(), datasource.getPassword(), ConnectConstant.POSTGRESQL.getDriver(), String.format(ConnectConstant.POSTGRESQL.getUrl(), new object[]{text, datasource.getDatabase()}).Replace("/null", ""), datasource.getTimeout());
+				return ConnectUtil.getConnection(datasource.getAccount(), datasource.getPassword(), ConnectConstant.PostgreSQL.getDriver(), String.format(ConnectConstant.PostgreSQL.getUrl(), new object[]{text, datasource.getDatabase()}).Replace("/null", ""), datasource.getTimeout());
 			}
 			catch (Exception)
 			{
 				// Any failure of the first attempt falls through to the Redshift driver with the
 				// same credentials. If this attempt also fails, its exception reaches the caller.
-				return ConnectUtil.getConnection(datasource.getAccount(), datasource.getPassword(), ConnectConstant.REDSHIFT.getDriver(), String.format(ConnectConstant.REDSHIFT.getUrl(), new object[]{text, datasource.getDatabase()}).Replace("/null", ""), datasource.getTimeout());
+				return ConnectUtil.getConnection(datasource.getAccount(), datasource.getPassword(), ConnectConstant.Redshift.getDriver(), String.format(ConnectConstant.Redshift.getUrl(), new object[]{text, datasource.getDatabase()}).Replace("/null", ""), datasource.getTimeout());
 			}
 		}
 

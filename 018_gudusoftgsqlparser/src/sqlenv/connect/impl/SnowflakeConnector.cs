@@ -36,10 +36,10 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
             TSnowflakeSQLDataSource mysqlDataSource = (TSnowflakeSQLDataSource)datasource;
             string user = datasource.getAccount();
             string password = datasource.getPassword();
-            string driver = ConnectConstant.SNOWFLAKE.getDriver();
+            string driver = ConnectConstant.Snowflake.getDriver();
             // Argument order must match the placeholders in the SNOWFLAKE URL template: host,
             // database, role, key file, key password.
-            string stringFormat = String.format(ConnectConstant.SNOWFLAKE.getUrl(), new object[]
+            string stringFormat = String.format(ConnectConstant.Snowflake.getUrl(), new object[]
             {
             hostName,
             datasource.getDatabase(),

@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
 			string text = (!SQLUtil.isEmpty(datasource.getPort())) ? ((object)datasource.getHostName() + ":" + datasource.getPort()).ToString() : datasource.getHostName();
 			string[] array = text.Split(':');
 			StringBuilder stringBuilder = new StringBuilder();
-			// The URL is built by hand and ConnectConstant.TERADATA.getUrl is not used.
+			// The URL is built by hand and ConnectConstant.Teradata.getUrl is not used.
 			// CHARSET=UTF8 is always set.
 			stringBuilder.Append(("jdbc:teradata://" + array[0].Trim() + "/CHARSET=UTF8,"));
 			// DBS_PORT is added only when there are exactly two parts and the port is not blank,
@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.sqlenv.connect.impl
 			}
 			// A null database is appended as the text "null" and is not removed.
 			stringBuilder.Append(("DATABASE=" + datasource.getDatabase()));
-			return ConnectUtil.getConnection(datasource.getAccount(), datasource.getPassword(), ConnectConstant.TERADATA.getDriver(), stringBuilder.ToString(), datasource.getTimeout());
+			return ConnectUtil.getConnection(datasource.getAccount(), datasource.getPassword(), ConnectConstant.Teradata.getDriver(), stringBuilder.ToString(), datasource.getTimeout());
 		}
 
 		public TeradataConnector()

@@ -24,12 +24,12 @@ namespace gudusoft.gsqlparser.pp.processor.type.select
             TSourceToken beginJoinToken = lcitem.getStartToken();
             TSourceToken pt = null;
             if (lcitem.getJoinType() == EJoinType.cross
-                    || lcitem.getJoinType() == EJoinType.crossApply)
+                    || lcitem.getJoinType() == EJoinType.crossapply)
             {
                 pt = SourceTokenSearcher.backforwardSearch(beginJoinToken
                         , 5, "cross");
             }
-            else if (lcitem.getJoinType() == EJoinType.fullOuter
+            else if (lcitem.getJoinType() == EJoinType.fullouter
                     || lcitem.getJoinType() == EJoinType.fullJoin)
             {
                 // Full, left and right joins search 10 tokens back rather than 5, leaving room for
@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select
                             5, "join");
                 }
             }
-            else if (lcitem.getJoinType() == EJoinType.leftOuter
+            else if (lcitem.getJoinType() == EJoinType.leftouter
                     || lcitem.getJoinType() == EJoinType.leftJoin)
             {
                 pt = SourceTokenSearcher.backforwardSearch(beginJoinToken,
@@ -66,7 +66,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select
                         , 5, "nested");
             }
             else if (lcitem.getJoinType() == EJoinType.right
-                    || lcitem.getJoinType() == EJoinType.rightOuter)
+                    || lcitem.getJoinType() == EJoinType.rightouter)
             {
                 pt = SourceTokenSearcher.backforwardSearch(beginJoinToken
                         , 10, "right");

@@ -69,13 +69,13 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 if (resultSet.next())
                 {
                     HashMap ddlMap = new HashMap();
-                    ddlMap.put(DDLOperator.DROP, java.lang.String.format("DROP TABLE IF EXISTS `%s`;", escapeIdentifier(tableName)));
+                    ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP TABLE IF EXISTS `%s`;", escapeIdentifier(tableName)));
                     // Column 2 of the SHOW CREATE TABLE result holds the create statement.
                     string sql = resultSet.getString(2);
                     // A semicolon is added only when the text contains none anywhere. A statement
                     // that already holds a semicolon, for example inside a default string, is kept
                     // unchanged.
-                    ddlMap.put(DDLOperator.CREATE, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -124,10 +124,10 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 if (resultSet.next())
                 {
                     HashMap ddlMap = new HashMap();
-                    ddlMap.put(DDLOperator.DROP, java.lang.String.format("DROP VIEW IF EXISTS `%s`;", escapeIdentifier(viewName)));
+                    ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP VIEW IF EXISTS `%s`;", escapeIdentifier(viewName)));
                     // Column 2 of the SHOW CREATE VIEW result holds the create statement.
                     string sql = resultSet.getString(2);
-                    ddlMap.put(DDLOperator.CREATE, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -173,13 +173,13 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 if (resultSet.next())
                 {
                     HashMap ddlMap = new HashMap();
-                    ddlMap.put(DDLOperator.DROP, java.lang.String.format("DROP FUNCTION IF EXISTS `%s`;", escapeIdentifier(functionName)));
+                    ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP FUNCTION IF EXISTS `%s`;", escapeIdentifier(functionName)));
                     // SHOW CREATE FUNCTION puts the sql_mode in column 2, so the statement is read
                     // from column 3.
                     string sql = resultSet.getString(3);
                     // A routine body with inner semicolons is left without a trailing one, because
                     // the check tests the whole text.
-                    ddlMap.put(DDLOperator.CREATE, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -225,10 +225,10 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 if (resultSet.next())
                 {
                     HashMap ddlMap = new HashMap();
-                    ddlMap.put(DDLOperator.DROP, java.lang.String.format("DROP PROCEDURE IF EXISTS `%s`;", escapeIdentifier(procedureName)));
+                    ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP PROCEDURE IF EXISTS `%s`;", escapeIdentifier(procedureName)));
                     // Column 3 holds the statement here as well, with the sql_mode in column 2.
                     string sql = resultSet.getString(3);
-                    ddlMap.put(DDLOperator.CREATE, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -274,10 +274,10 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 if (resultSet.next())
                 {
                     HashMap ddlMap = new HashMap();
-                    ddlMap.put(DDLOperator.DROP, java.lang.String.format("DROP TRIGGER IF EXISTS `%s`;", escapeIdentifier(triggerName)));
+                    ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP TRIGGER IF EXISTS `%s`;", escapeIdentifier(triggerName)));
                     // SHOW CREATE TRIGGER puts the statement in column 3.
                     string sql = resultSet.getString(3);
-                    ddlMap.put(DDLOperator.CREATE, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
