@@ -9,11 +9,8 @@ using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.util;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.dlineage.util.sqlenv;
-using gudusoft.gsqlparser.exception;
 using java.io;
 using gudusoft.gsqlparser.@internal;
-using gudusoft.gsqlparser.parser;
 
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.nodes.hana;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.hive;
 using gudusoft.gsqlparser.nodes.teradata;

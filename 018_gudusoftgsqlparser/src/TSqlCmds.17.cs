@@ -2,7 +2,6 @@ namespace gudusoft.gsqlparser
 {
     using gudusoft.gsqlparser.stmt.mysql;
     using gudusoft.gsqlparser.stmt;
-    using gudusoft.gsqlparser.stmt.pg;
     using gudusoft.gsqlparser.stmt.hive;
     using gudusoft.gsqlparser.stmt.couchbase;
     using gudusoft.gsqlparser.stmt.mssql;

@@ -5,24 +5,12 @@ using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.nodes.mdx;
 using gudusoft.gsqlparser.nodes.hive;
 using gudusoft.gsqlparser.compiler;
-using gudusoft.gsqlparser.nodes.db2;
-using gudusoft.gsqlparser.nodes.mssql.ssis;
 using gudusoft.gsqlparser.nodes.postgresql;
-using gudusoft.gsqlparser.nodes.greenplum;
 using gudusoft.gsqlparser.nodes.netezza;
-using gudusoft.gsqlparser.nodes.cosmosdb;
 using gudusoft.gsqlparser.nodes.dax;
 using gudusoft.gsqlparser.nodes.couchbase;
 using gudusoft.gsqlparser.nodes.redshift;
-using gudusoft.gsqlparser.nodes.rpgle;
-using gudusoft.gsqlparser.nodes.informix;
-using gudusoft.gsqlparser.nodes.firebird;
-using gudusoft.gsqlparser.nodes.exasol;
-using gudusoft.gsqlparser.nodes.impala;
-using gudusoft.gsqlparser.nodes.ingres;
 using gudusoft.gsqlparser.nodes.snowflake;
-using gudusoft.gsqlparser.nodes.sparksql;
-using gudusoft.gsqlparser.nodes.spl;
 
 
 namespace gudusoft.gsqlparser

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.compiler
         /// The outermost scope of a compilation. It holds the vendor's predefined constants and
         /// built-in functions, and it accepts variable declarations.
         /// </summary>
-        private gudusoft.gsqlparser.compiler.builtinFunction.TBuiltInFunction builtInFunction;
+        private gudusoft.gsqlparser.compiler.TBuiltInFunction builtInFunction;
         
         private gudusoft.gsqlparser.sqlenv.TSQLEnv sqlEnv;
         

@@ -1,5 +1,4 @@
 using gudusoft.gsqlparser.nodes;
-using gudusoft.gsqlparser.compiler.function;
 using System;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.util;

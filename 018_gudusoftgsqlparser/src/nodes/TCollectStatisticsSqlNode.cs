@@ -8,11 +8,11 @@ namespace gudusoft.gsqlparser.nodes
 	/// </summary>
 	public class TCollectStatisticsSqlNode : TParseTreeNode
 	{
-		private gudusoft.gsqlparser.TObjectName tableName;
+		private gudusoft.gsqlparser.nodes.TObjectName tableName;
 
-		private gudusoft.gsqlparser.TObjectName columnName;
+		private gudusoft.gsqlparser.nodes.TObjectName columnName;
 
-		private gudusoft.gsqlparser.TObjectName indexName;
+		private gudusoft.gsqlparser.nodes.TObjectName indexName;
 
 		private TObjectNameList columnList;
 
@@ -35,8 +35,8 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			// The table name is stored and then tagged with object type 3, so every init overload
 			// that calls this one also marks the table.
-			this.tableName = (gudusoft.gsqlparser.TObjectName)arg1;
-			((gudusoft.gsqlparser.TObjectName)arg1).setObjectType(3);
+			this.tableName = (gudusoft.gsqlparser.nodes.TObjectName)arg1;
+			((gudusoft.gsqlparser.nodes.TObjectName)arg1).setObjectType(3);
 		}
 
 		[LineNumberTable(new byte[]
@@ -72,19 +72,19 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable((ushort)30)]
-		public virtual gudusoft.gsqlparser.TObjectName getColumnName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getColumnName()
 		{
 			return this.columnName;
 		}
 
 		[LineNumberTable((ushort)34)]
-		public virtual gudusoft.gsqlparser.TObjectName getIndexName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getIndexName()
 		{
 			return this.indexName;
 		}
 
 		[LineNumberTable((ushort)38)]
-		public virtual gudusoft.gsqlparser.TObjectName getTableName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getTableName()
 		{
 			return this.tableName;
 		}

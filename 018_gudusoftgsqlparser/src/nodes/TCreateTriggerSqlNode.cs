@@ -1,4 +1,3 @@
-using gudusoft.gsqlparser.nodeclass;
 using gudusoft.gsqlparser.stmt;
 
 namespace gudusoft.gsqlparser.nodes

@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.nodes
         private bool noForce;
         private bool secure;
         private bool recursive;
-        private global::gudusoft.gsqlparser.nodes.ETableKind tableKind;
+        private global::gudusoft.gsqlparser.ETableKind tableKind;
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             159, 105, 162, 104})]
@@ -83,7 +83,7 @@ namespace gudusoft.gsqlparser.nodes
             this.noForce = false;
             this.secure = false;
             this.recursive = false;
-            this.tableKind = global::gudusoft.gsqlparser.nodes.ETableKind.fjs;
+            this.tableKind = global::gudusoft.gsqlparser.ETableKind.fjs;
         }
 
         /// <summary>
@@ -165,11 +165,11 @@ namespace gudusoft.gsqlparser.nodes
         {
             if (tableKind == null)
                 return;
-            this.tableKind = global::gudusoft.gsqlparser.nodes.ETableKind.fromValue(tableKind.int1);
+            this.tableKind = global::gudusoft.gsqlparser.ETableKind.fromValue(tableKind.int1);
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(81)]
-        public virtual global::gudusoft.gsqlparser.nodes.ETableKind getTableKind()
+        public virtual global::gudusoft.gsqlparser.ETableKind getTableKind()
         {
             return this.tableKind;
         }

@@ -843,9 +843,9 @@ namespace gudusoft.gsqlparser.nodes
    return passingClause;
   }
 
-  private EAggregateType aggregateType = gudusoft.gsqlparser.nodes.EAggregateType.fkn;
+  private EAggregateType aggregateType = gudusoft.gsqlparser.EAggregateType.fkn;
 
-  public virtual void setAggregateType(gudusoft.gsqlparser.nodes.EAggregateType aggregateType)
+  public virtual void setAggregateType(gudusoft.gsqlparser.EAggregateType aggregateType)
   {
    this.aggregateType = aggregateType;
   }
@@ -1273,13 +1273,13 @@ namespace gudusoft.gsqlparser.nodes
   /// <summary>
   /// Visits only this node. acceptChildren does the deep walk.
   /// </summary>
-  public override void accept(gudusoft.gsqlparser.TParseTreeVisitor v)
+  public override void accept(gudusoft.gsqlparser.nodes.TParseTreeVisitor v)
   {
    v.preVisit(this);
    v.postVisit(this);
   }
 
-  public override void acceptChildren(gudusoft.gsqlparser.TParseTreeVisitor v)
+  public override void acceptChildren(gudusoft.gsqlparser.nodes.TParseTreeVisitor v)
   {
    v.preVisit(this);
    // functionName is visited before any operands. A null name throws here.

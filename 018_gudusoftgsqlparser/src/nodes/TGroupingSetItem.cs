@@ -1,4 +1,3 @@
-using gudusoft.gsqlparser.experss;
 namespace gudusoft.gsqlparser.nodes
 {
 	/// <summary>

@@ -31,12 +31,12 @@ namespace gudusoft.gsqlparser.nodes
 			}
 			if (global::java.lang.String.instancehelper_equalsIgnoreCase(st.getAstext(), "asc"))
 			{
-				sortType = global::gudusoft.gsqlparser.nodes.ESortType.asc;
+				sortType = global::gudusoft.gsqlparser.ESortType.asc;
 				return;
 			}
 			if (global::java.lang.String.instancehelper_equalsIgnoreCase(st.getAstext(), "desc"))
 			{
-				sortType = global::gudusoft.gsqlparser.nodes.ESortType.desc;
+				sortType = global::gudusoft.gsqlparser.ESortType.desc;
 			}
 		}
 
@@ -71,7 +71,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(46)]
-		public virtual global::gudusoft.gsqlparser.nodes.ESortType getSortType()
+		public virtual global::gudusoft.gsqlparser.ESortType getSortType()
 		{
 			return sortType;
 		}
@@ -114,7 +114,7 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			159, 126, 162, 104
 		})]
-		public virtual void setSortType(global::gudusoft.gsqlparser.nodes.ESortType sortType)
+		public virtual void setSortType(global::gudusoft.gsqlparser.ESortType sortType)
 		{
 			this.sortType = sortType;
 		}
@@ -123,6 +123,6 @@ namespace gudusoft.gsqlparser.nodes
 
 		private global::gudusoft.gsqlparser.nodes.TConstant length;
 
-		private global::gudusoft.gsqlparser.nodes.ESortType sortType;
+		private global::gudusoft.gsqlparser.ESortType sortType;
 	}
 }

@@ -1,6 +1,5 @@
 using System;
 using cli = System.Collections.Generic;
-using gudusoft.gsqlparser.resolver2;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser.nodes {

@@ -1,4 +1,3 @@
-using gudusoft.gsqlparser.nodeclass;
 
 namespace gudusoft.gsqlparser.nodes
 {

@@ -5,7 +5,6 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.nodes.oracle;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.stmt.snowflake;
 using gudusoft.gsqlparser.stmt.impala;
 using gudusoft.gsqlparser.stmt.presto;

@@ -7,8 +7,6 @@ namespace gudusoft.gsqlparser.nodes
 	using nodes.mysql;
 	using nodes.oracle;
 	using nodes.teradata;
-	using nodes.report;
-	using stmt.cassandra;
 	using stmt.db2;
 	using stmt.hana;
 	using stmt.hive;
@@ -21,7 +19,6 @@ namespace gudusoft.gsqlparser.nodes
 	using stmt.snowflake;
 	using stmt;
 	using stmt.mysql;
-	using cmd;
 
 	public partial class TParseTreeVisitor
 	{

@@ -180,12 +180,12 @@ namespace gudusoft.gsqlparser.nodes
 		//
 		//  TStatementList
 		//
-		public  virtual void preVisit( gudusoft.gsqlparser.nodes.TStatementList node ) { }
+		public  virtual void preVisit( gudusoft.gsqlparser.TStatementList node ) { }
 		/// <summary>
 		/// TStatementList is a node of its own, so these hooks wrap the list and not the statements
 		/// in it.
 		/// </summary>
-		public  virtual void postVisit( gudusoft.gsqlparser.nodes.TStatementList node ) { }
+		public  virtual void postVisit( gudusoft.gsqlparser.TStatementList node ) { }
 
 		/// <summary>
 		/// TCommonBlock gets its own hook pair, separate from the statements it contains.

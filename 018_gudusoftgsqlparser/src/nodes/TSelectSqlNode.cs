@@ -6,7 +6,6 @@ using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.vertica;
-using gudusoft.gsqlparser.nodes.hana;
 using gudusoft.gsqlparser.nodes.hive;
 using ArrayList = java.util.ArrayList;
 

@@ -58,11 +58,11 @@ namespace gudusoft.gsqlparser.nodes
 		public TSetAssignment()
 		{
 			// Scope stays none unless the scope token reads "global" or "session".
-			setScope = global::gudusoft.gsqlparser.nodes.ESetScope.none;
+			setScope = global::gudusoft.gsqlparser.ESetScope.none;
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(30)]
-		public virtual global::gudusoft.gsqlparser.nodes.ESetScope getSetScope()
+		public virtual global::gudusoft.gsqlparser.ESetScope getSetScope()
 		{
 			return setScope;
 		}
@@ -83,12 +83,12 @@ namespace gudusoft.gsqlparser.nodes
 				// other word leaves the scope unchanged.
 				if (global::java.lang.String.instancehelper_equalsIgnoreCase(tSourceToken.toString(), "global"))
 				{
-					setScope = global::gudusoft.gsqlparser.nodes.ESetScope.global;
+					setScope = global::gudusoft.gsqlparser.ESetScope.global;
 					return;
 				}
 				if (global::java.lang.String.instancehelper_equalsIgnoreCase(tSourceToken.toString(), "session"))
 				{
-					setScope = global::gudusoft.gsqlparser.nodes.ESetScope.session;
+					setScope = global::gudusoft.gsqlparser.ESetScope.session;
 				}
 			}
 		}
@@ -141,14 +141,14 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			159, 121, 130, 104
 		})]
-		public virtual void setSetScope(global::gudusoft.gsqlparser.nodes.ESetScope setScope)
+		public virtual void setSetScope(global::gudusoft.gsqlparser.ESetScope setScope)
 		{
 			this.setScope = setScope;
 		}
 
 		private global::gudusoft.gsqlparser.nodes.TExpression expression;
 
-		private global::gudusoft.gsqlparser.nodes.ESetScope setScope;
+		private global::gudusoft.gsqlparser.ESetScope setScope;
 
 		private global::gudusoft.gsqlparser.nodes.TObjectName parameterName;
 

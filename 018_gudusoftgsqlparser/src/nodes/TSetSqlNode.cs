@@ -13,17 +13,17 @@ namespace gudusoft.gsqlparser.nodes
 
 		private ESetStatementType setStatementType;
 
-		private gudusoft.gsqlparser.TObjectName characterSetName;
+		private gudusoft.gsqlparser.nodes.TObjectName characterSetName;
 
-		private gudusoft.gsqlparser.TObjectName collationName;
+		private gudusoft.gsqlparser.nodes.TObjectName collationName;
 
-		private gudusoft.gsqlparser.TObjectName userName;
+		private gudusoft.gsqlparser.nodes.TObjectName userName;
 
-		private gudusoft.gsqlparser.TObjectName password;
+		private gudusoft.gsqlparser.nodes.TObjectName password;
 
 		private ETransactionIsolationLevel isolationLevel;
 
-		private gudusoft.gsqlparser.TObjectName variableName;
+		private gudusoft.gsqlparser.nodes.TObjectName variableName;
 
 		private TObjectNameList variableNameList;
 
@@ -77,9 +77,9 @@ namespace gudusoft.gsqlparser.nodes
 			{
 				// For a variable SET, a single name is stored as variableName; anything else is
 				// taken as the assignment list.
-				if (arg2 is gudusoft.gsqlparser.TObjectName)
+				if (arg2 is gudusoft.gsqlparser.nodes.TObjectName)
 				{
-					this.variableName = (gudusoft.gsqlparser.TObjectName)arg2;
+					this.variableName = (gudusoft.gsqlparser.nodes.TObjectName)arg2;
 					return;
 				}
 				this.assignments = (gudusoft.gsqlparser.nodes.TPTNodeList)arg2;
@@ -95,11 +95,11 @@ namespace gudusoft.gsqlparser.nodes
 			{
 				// Both CHARACTER SET and NAMES keep their name in characterSetName; NAMES may add
 				// a collation in the three-argument init.
-				this.characterSetName = (gudusoft.gsqlparser.TObjectName)arg2;
+				this.characterSetName = (gudusoft.gsqlparser.nodes.TObjectName)arg2;
 			}
 			else if (this.setStatementType == ESetStatementType.password)
 			{
-				this.userName = (gudusoft.gsqlparser.TObjectName)arg2;
+				this.userName = (gudusoft.gsqlparser.nodes.TObjectName)arg2;
 			}
 			else if (this.setStatementType == ESetStatementType.transactionIsolationLevel)
 			{
@@ -108,7 +108,7 @@ namespace gudusoft.gsqlparser.nodes
 			else if (this.setStatementType == ESetStatementType.schema || this.setStatementType == ESetStatementType.role)
 			{
 				// SCHEMA and ROLE reuse variableName to hold their target name.
-				this.variableName = (gudusoft.gsqlparser.TObjectName)arg2;
+				this.variableName = (gudusoft.gsqlparser.nodes.TObjectName)arg2;
 			}
 		}
 
@@ -131,7 +131,7 @@ namespace gudusoft.gsqlparser.nodes
 			66,
 			104
 		})]
-		public virtual void setVariableName(gudusoft.gsqlparser.TObjectName variableName)
+		public virtual void setVariableName(gudusoft.gsqlparser.nodes.TObjectName variableName)
 		{
 			this.variableName = variableName;
 		}
@@ -173,7 +173,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable((ushort)45)]
-		public virtual gudusoft.gsqlparser.TObjectName getVariableName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getVariableName()
 		{
 			return this.variableName;
 		}
@@ -203,13 +203,13 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable((ushort)108)]
-		public virtual gudusoft.gsqlparser.TObjectName getCharacterSetName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getCharacterSetName()
 		{
 			return this.characterSetName;
 		}
 
 		[LineNumberTable((ushort)112)]
-		public virtual gudusoft.gsqlparser.TObjectName getCollationName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getCollationName()
 		{
 			return this.collationName;
 		}
@@ -221,13 +221,13 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		[LineNumberTable((ushort)120)]
-		public virtual gudusoft.gsqlparser.TObjectName getPassword()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getPassword()
 		{
 			return this.password;
 		}
 
 		[LineNumberTable((ushort)124)]
-		public virtual gudusoft.gsqlparser.TObjectName getUserName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getUserName()
 		{
 			return this.userName;
 		}
@@ -266,11 +266,11 @@ namespace gudusoft.gsqlparser.nodes
 			this.init(arg1, arg2);
 			if (this.setStatementType == ESetStatementType.names)
 			{
-				this.collationName = (gudusoft.gsqlparser.TObjectName)arg3;
+				this.collationName = (gudusoft.gsqlparser.nodes.TObjectName)arg3;
 			}
 			else if (this.setStatementType == ESetStatementType.password)
 			{
-				this.password = (gudusoft.gsqlparser.TObjectName)arg3;
+				this.password = (gudusoft.gsqlparser.nodes.TObjectName)arg3;
 			}
 			else if (this.setStatementType == ESetStatementType.variable)
 			{

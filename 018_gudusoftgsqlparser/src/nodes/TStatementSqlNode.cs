@@ -793,7 +793,7 @@ namespace gudusoft.gsqlparser.nodes {
                 } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstteradatahelpprocedure) {
                     this.stmt = new gudusoft.gsqlparser.stmt.teradata.THelpProcedure(psql.dbvendor);
                 } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstteradatashowprocedure) {
-                    this.stmt = new gudusoft.gsqlparser.stmt.teradata.TShowProcedure(psql.dbvendor);
+                    this.stmt = new gudusoft.gsqlparser.stmt.TShowProcedure(psql.dbvendor);
                 } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstRevoke) {
                     this.stmt = new gudusoft.gsqlparser.stmt.TRevokeStmt(psql.dbvendor);
                 } else if (dummyType == gudusoft.gsqlparser.ESqlStatementType.sstAllocate) {

@@ -1,5 +1,4 @@
 using System;
-using sun.reflect;
 using IKVM.Attributes;
 
 using System.Collections;using System.Collections.Generic;

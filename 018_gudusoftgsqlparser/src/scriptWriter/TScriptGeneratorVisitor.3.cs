@@ -2,8 +2,6 @@ using System;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.functions;
 using gudusoft.gsqlparser.nodes.teradata;
-using gudusoft.gsqlparser.nodes.aws;
-using gudusoft.gsqlparser.nodes.duckdb;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.nodes.mysql;
 using gudusoft.gsqlparser.nodes.oracle;

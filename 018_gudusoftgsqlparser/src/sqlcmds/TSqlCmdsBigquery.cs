@@ -100,9 +100,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 		/// Returns a new statement object when pcst starts a statement in the given state, or null
 		/// when it continues psqlstatement. As a side effect it may change pcst.tokencode.
 		/// </summary>
-		public override gudusoft.gsqlparser.stmt.TCustomSqlStatement issql(gudusoft.gsqlparser.TSourceToken pcst, gudusoft.gsqlparser.EFindSqlStateType pstate, gudusoft.gsqlparser.stmt.TCustomSqlStatement psqlstatement)
+		public override gudusoft.gsqlparser.TCustomSqlStatement issql(gudusoft.gsqlparser.TSourceToken pcst, gudusoft.gsqlparser.EFindSqlStateType pstate, gudusoft.gsqlparser.TCustomSqlStatement psqlstatement)
 		{
-			gudusoft.gsqlparser.stmt.TCustomSqlStatement ret = null;
+			gudusoft.gsqlparser.TCustomSqlStatement ret = null;
 			// The field is reset on every call, so a value from an earlier token never carries
 			// over when this call returns early.
 			gnewsqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
@@ -112,7 +112,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				return null;
 			int i = pcst.posinlist;
 			gudusoft.gsqlparser.TSourceTokenList sourceTokenList = pcst.container;
-			gudusoft.gsqlparser.stmt.TCustomSqlStatement lcparent = psqlstatement;
+			gudusoft.gsqlparser.TCustomSqlStatement lcparent = psqlstatement;
 			// In the normal state, a left parenthesis starts a select only if token 301, the code
 			// registered for select, is the next solid token after it. Any other parenthesis
 			// returns null.

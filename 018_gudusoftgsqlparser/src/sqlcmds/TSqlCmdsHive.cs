@@ -178,9 +178,9 @@ namespace gudusoft.gsqlparser.sqlcmds
 		/// Four token codes and one token type are rejected before any lookup.
 		/// </summary>
 		[LineNumberTableAttribute(new byte[] {159, 105, 66, 131, 140, 255, 50, 69, 163, 104, 104, 163, 124, 108, 207, 105, 137, 100, 117, 108, 116, 117, 117, 104, 114, 109, 102, 114, 109, 230, 53, 236, 80, 103, 237, 73, 195, 124, 105, 169, 142, 106, 159, 160, 115, 99, 166, 132, 140, 103, 113, 228, 69, 104, 242, 69, 100, 108, 103, 113, 196, 104, 242, 69, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 166, 109, 134, 109, 134, 109, 134, 109, 134, 109, 242, 69})]
-		public override gudusoft.gsqlparser.stmt.TCustomSqlStatement issql(gudusoft.gsqlparser.nodes.TSourceToken token, EFindSqlStateType state, gudusoft.gsqlparser.stmt.TCustomSqlStatement currentStatement)
+		public override gudusoft.gsqlparser.TCustomSqlStatement issql(gudusoft.gsqlparser.TSourceToken token, EFindSqlStateType state, gudusoft.gsqlparser.TCustomSqlStatement currentStatement)
 		{
-            gudusoft.gsqlparser.stmt.TCustomSqlStatement st = null;
+            gudusoft.gsqlparser.TCustomSqlStatement st = null;
 			gnewsqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
 			if (token.tokencode == 258 || token.tokencode == 257 || token.tokencode == 259 || token.tokencode == 260 || token.tokentype == gudusoft.gsqlparser.ETokenType.dqf)
 			{
@@ -188,7 +188,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			}
 			int n = token.posinlist;
 			gudusoft.gsqlparser.TSourceTokenList list = token.container;
-			gudusoft.gsqlparser.stmt.TCustomSqlStatement currentObj = currentStatement;
+			gudusoft.gsqlparser.TCustomSqlStatement currentObj = currentStatement;
 			// A 329 token at the start of a statement opens a prefix clause. The statement kind is
 			// decided by the first 301 or 302 token that follows it outside any parentheses.
 			if (state == gudusoft.gsqlparser.EFindSqlStateType.fme && token.tokencode == 329)
@@ -207,7 +207,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				// at depth 0 yields an insert.
 				for (int j = i + 1; j < list1.size(); j++)
 				{
-					gudusoft.gsqlparser.nodes.TSourceToken t = list1.get(j);
+					gudusoft.gsqlparser.TSourceToken t = list1.get(j);
 					if (t.tokencode == 59)
 					{
 						break;
@@ -245,7 +245,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			// Only the type is decided here. The switch below must have a case for every type
 			// registered in initializeCommands, or that type ends up as an unknown statement.
 			gnewsqlstatementtype = getStatementTypeForToken(token);
-			gudusoft.gsqlparser.nodes.TSourceToken prevt = list.solidtokenbefore(n);
+			gudusoft.gsqlparser.TSourceToken prevt = list.solidtokenbefore(n);
 			// caseNumbers holds 0 for every type not listed in StatementTypeCases, and 0 reaches
 			// the default branch.
 			switch (StatementTypeCases.caseNumbers[gnewsqlstatementtype.ordinal()])

@@ -3,7 +3,6 @@ using java.util;
 using java.util.logging;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.sqlenv.constant;
-using gudusoft.gsqlparser.sqlenv.dbobjectfetcher;
 using gudusoft.gsqlparser.util;
 
 namespace gudusoft.gsqlparser.sqlenv

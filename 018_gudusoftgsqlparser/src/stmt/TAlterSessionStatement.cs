@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.stmt
     /// Statement for altering session settings; it records only whether the command sets or unsets,
     /// defaulting to SET until a parse supplies a type.
     /// </summary>
-    public class TAlterSessionStatement : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+    public class TAlterSessionStatement : gudusoft.gsqlparser.TCustomSqlStatement
     {
         private TAlterSessionStatement.AlterSessionType type = TAlterSessionStatement.AlterSessionType.SET;
 

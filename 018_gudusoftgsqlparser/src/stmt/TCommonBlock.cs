@@ -13,7 +13,7 @@ using gudusoft.gsqlparser.stmt;
             sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstAnonymousBlock;
         }
 
-        public override int doParseStatement(gudusoft.gsqlparser.stmt.TCustomSqlStatement psql) {
+        public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement psql) {
             if (dbvendor == gudusoft.gsqlparser.EDbVendor.dbvmssql) {
                 // For SQL Server a compound node is rewrapped as a block node carrying the same
                 // statements, declarations and token range, so the rest of the method handles one

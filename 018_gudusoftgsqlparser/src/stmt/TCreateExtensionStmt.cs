@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.stmt
 		/// The root is read as a dummy node. node1 holds the extension name and node2 the schema
 		/// name, so the two slots must not be swapped. Returns -1 with no root node.
 		/// </summary>
-		public override int doParseStatement(gudusoft.gsqlparser.stmt.TCustomSqlStatement psql)
+		public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement psql)
 		{
 			int result;
 			if (this.rootNode == null)

@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.stmt
 		/// afterwards. The push and pop counts must stay equal, or later statements would see stale
 		/// symbols.
 		/// </summary>
-		public override int doParseStatement(gudusoft.gsqlparser.stmt.TCustomSqlStatement psql)
+		public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement psql)
 		{
 			int result;
 			if (this.rootNode == null)

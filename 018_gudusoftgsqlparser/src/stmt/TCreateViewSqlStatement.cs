@@ -123,7 +123,7 @@ internal virtual void iterate(TVisitorAbs pvisitor){
 /// The base parse runs before any child is read, and the view name is used without a null check, so
 /// the node must supply one.
 /// </summary>
-public override int doParseStatement(gudusoft.gsqlparser.stmt.TCustomSqlStatement psql){
+public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement psql){
 if (rootNode == null) return -1;
 gudusoft.gsqlparser.nodes.TCreateViewSqlNode viewNode = (gudusoft.gsqlparser.nodes.TCreateViewSqlNode)rootNode;
 base.doParseStatement(psql);

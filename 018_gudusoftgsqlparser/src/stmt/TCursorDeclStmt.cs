@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt
 /// init(arg1, arg2) with a CursorKind; both paths keep cursorKind in step, but only setKind updates
 /// the legacy int kind.
 /// </summary>
-public class TCursorDeclStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+public class TCursorDeclStmt : gudusoft.gsqlparser.TCustomSqlStatement
 {
   /// <summary>
   /// cursor declaration
@@ -177,7 +177,7 @@ public virtual  int getKind( ){
 
   internal virtual  void iterate( TVisitorAbs pvisitor ){}
 
-  public override  int doParseStatement( gudusoft.gsqlparser.stmt.TCustomSqlStatement psql ){
+  public override  int doParseStatement( gudusoft.gsqlparser.TCustomSqlStatement psql ){
     base.doParseStatement( psql );
 
     if ( cursorName != null )

@@ -47,7 +47,7 @@ return tableKind;
 /// Returns -1 with no root node, else 0. A name list takes priority over the single table name.
 /// Every listed table is marked with the drop effect, and only the first becomes the target table.
 /// </summary>
-public override int doParseStatement(gudusoft.gsqlparser.stmt.TCustomSqlStatement psql){
+public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement psql){
 if (rootNode == null ) return -1;
 gudusoft.gsqlparser.nodes.TDropTableSqlNode drop = (gudusoft.gsqlparser.nodes.TDropTableSqlNode)rootNode;
 base.doParseStatement(psql);

@@ -32,7 +32,7 @@ return subquery;
 /// <summary>
 /// Parses a FOR loop's optional select and body statements. Returns -1 with no root node, else 0.
 /// </summary>
-public override int doParseStatement(gudusoft.gsqlparser.stmt.TCustomSqlStatement psql){
+public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement psql){
 if (rootNode == null) return -1;
 base.doParseStatement(psql);
 gudusoft.gsqlparser.nodes.TForSqlNode f = (gudusoft.gsqlparser.nodes.TForSqlNode)rootNode;

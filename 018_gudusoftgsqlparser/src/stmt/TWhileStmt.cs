@@ -1,5 +1,5 @@
 using System;
-using TSourceToken = gudusoft.gsqlparser.nodes.TSourceToken;
+using TSourceToken = gudusoft.gsqlparser.TSourceToken;
 namespace gudusoft.gsqlparser.stmt
 {
 	

@@ -11,9 +11,7 @@ namespace gudusoft.gsqlparser.util {
 	using sql = global::java.sql;
 	using j = global::gudusoft.gsqlparser;
 	using gudusoft.gsqlparser;
-	using gudusoft.gsqlparser.parser;
 	using gudusoft.gsqlparser.nodes;
-	using gudusoft.gsqlparser.nodes.db2;
 	using gudusoft.gsqlparser.nodes.dax;
 	using gudusoft.gsqlparser.util;
 	using gudusoft.gsqlparser.sqlenv;
@@ -21,7 +19,6 @@ namespace gudusoft.gsqlparser.util {
 	using gudusoft.gsqlparser.dlineage.dataflow.model;
 	using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
 	using gudusoft.gsqlparser.dlineage.dataflow.metadata;
-	using gudusoft.gsqlparser.dlineage.tuner;
 	
 	/// <summary>
 	/// A database object name whose equality follows the vendor's rules for that object type rather

@@ -1,7 +1,6 @@
 namespace gudusoft.gsqlparser.util
 {
     using gudusoft.gsqlparser;
-    using org.slf4j;
     using System;
     using System.Runtime.CompilerServices;
     using System.Text.RegularExpressions;

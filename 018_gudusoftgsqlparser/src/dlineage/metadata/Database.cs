@@ -5,8 +5,6 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.dlineage;
 using gudusoft.gsqlparser.dlineage.dataflow.model;
 using gudusoft.gsqlparser.dlineage.metadata;
-using gudusoft.gsqlparser.dlineage.util.visitor;
-using gudusoft.gsqlparser.dlineage.util.sqlenv;
 using gudusoft.gsqlparser.dlineage.dataflow.sqlenv;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.sqlenv;

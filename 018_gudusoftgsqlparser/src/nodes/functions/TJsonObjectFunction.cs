@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.nodes.functions
 	/// JSON object call whose arguments are key/value pairs rather than ordinary function
 	/// arguments.
 	/// </summary>
-	public class TJsonObjectFunction : gudusoft.gsqlparser.nodes.functions.TFunctionCall
+	public class TJsonObjectFunction : gudusoft.gsqlparser.nodes.TFunctionCall
 	{
 		[Signature("Ljava/util/ArrayList<Lgudusoft/gsqlparser/nodes/TJsonObjectKeyValue;>;")]
 		private ArrayList keyValues;

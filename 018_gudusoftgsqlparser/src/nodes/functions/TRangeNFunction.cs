@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.nodes.functions
 	/// Function-call node for Teradata RANGE_N: a test expression (expr1) plus a list of range
 	/// items.
 	/// </summary>
-	public class TRangeNFunction : gudusoft.gsqlparser.nodes.functions.TFunctionCall
+	public class TRangeNFunction : gudusoft.gsqlparser.nodes.TFunctionCall
 	{
 		/// <summary>
 		/// Java-style enum of the trailing range options; notSpecified is the default when the call

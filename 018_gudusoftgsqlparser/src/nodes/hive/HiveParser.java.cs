@@ -1,6 +1,5 @@
 using System;
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.pp.para.tokenprocess;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mysql;
@@ -8,11 +7,7 @@ using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.nodes.couchbase;
 using gudusoft.gsqlparser.nodes.teradata;
 using gudusoft.gsqlparser.nodes.mssql;
-using gudusoft.gsqlparser.local;
 using gudusoft.gsqlparser.stmt.mysql;
-using gudusoft.gsqlparser.dlineage.dataflowbuilder;
-using gudusoft.gsqlparser.dlineage.nesqlflowbuilder;
-using gudusoft.gsqlparser.dlineage.dataflow.dot;
 using gudusoft.gsqlparser.dlineage.dataflow.metadata;
 
 namespace gudusoft.gsqlparser.nodes.hive

@@ -1,5 +1,4 @@
 using cli = System.Collections.Generic;
-using gudusoft.gsqlparser.resolver2;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser.nodes.hive {

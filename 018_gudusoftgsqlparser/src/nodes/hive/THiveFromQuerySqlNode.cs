@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Linq;
 using cli = System.Collections.Generic;
-using gudusoft.gsqlparser.resolver2;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser.nodes.hive {

@@ -8,9 +8,9 @@ namespace gudusoft.gsqlparser.nodes.mssql
 	/// </summary>
 	public class TAlterPartitionFunctionSqlNode : TParseTreeNode
 	{
-		private gudusoft.gsqlparser.TObjectName functionName;
+		private gudusoft.gsqlparser.nodes.TObjectName functionName;
 
-		private gudusoft.gsqlparser.nodes.TPartitionSplitMergeClause partitionSplitMergeClause;
+		private gudusoft.gsqlparser.nodes.mssql.TPartitionSplitMergeClause partitionSplitMergeClause;
 
 		private gudusoft.gsqlparser.nodes.TExpression boundaryValue;
 
@@ -29,18 +29,18 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		})]
 		public override void init(object arg1, object arg2)
 		{
-			this.functionName = (gudusoft.gsqlparser.TObjectName)arg1;
-			this.partitionSplitMergeClause = (gudusoft.gsqlparser.nodes.TPartitionSplitMergeClause)arg2;
+			this.functionName = (gudusoft.gsqlparser.nodes.TObjectName)arg1;
+			this.partitionSplitMergeClause = (gudusoft.gsqlparser.nodes.mssql.TPartitionSplitMergeClause)arg2;
 		}
 
 		[LineNumberTable((ushort)19)]
-		public virtual gudusoft.gsqlparser.nodes.TPartitionSplitMergeClause getPartitionSplitMergeClause()
+		public virtual gudusoft.gsqlparser.nodes.mssql.TPartitionSplitMergeClause getPartitionSplitMergeClause()
 		{
 			return this.partitionSplitMergeClause;
 		}
 
 		[LineNumberTable((ushort)23)]
-		public virtual gudusoft.gsqlparser.TObjectName getFunctionName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getFunctionName()
 		{
 			return this.functionName;
 		}

@@ -8,11 +8,11 @@ namespace gudusoft.gsqlparser.nodes.mssql
 	/// </summary>
 	public class TMssqlBeginDialogSqlNode : TParseTreeNode
 	{
-		private gudusoft.gsqlparser.TObjectName dialogHandle;
+		private gudusoft.gsqlparser.nodes.TObjectName dialogHandle;
 
-		private gudusoft.gsqlparser.TObjectName initiatorServiceName;
+		private gudusoft.gsqlparser.nodes.TObjectName initiatorServiceName;
 
-		private gudusoft.gsqlparser.TObjectName targetServiceName;
+		private gudusoft.gsqlparser.nodes.TObjectName targetServiceName;
 
 		[LineNumberTable(new byte[]
 		{
@@ -31,19 +31,19 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		}
 
 		[LineNumberTable((ushort)12)]
-		public virtual gudusoft.gsqlparser.TObjectName getDialogHandle()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getDialogHandle()
 		{
 			return this.dialogHandle;
 		}
 
 		[LineNumberTable((ushort)16)]
-		public virtual gudusoft.gsqlparser.TObjectName getInitiatorServiceName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getInitiatorServiceName()
 		{
 			return this.initiatorServiceName;
 		}
 
 		[LineNumberTable((ushort)20)]
-		public virtual gudusoft.gsqlparser.TObjectName getTargetServiceName()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getTargetServiceName()
 		{
 			return this.targetServiceName;
 		}
@@ -61,9 +61,9 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		{
 			// The argument order matters: the handle comes first, then the initiator service, then
 			// the target service, and all three are cast to TObjectName.
-			this.dialogHandle = (gudusoft.gsqlparser.TObjectName)arg1;
-			this.initiatorServiceName = (gudusoft.gsqlparser.TObjectName)arg2;
-			this.targetServiceName = (gudusoft.gsqlparser.TObjectName)arg3;
+			this.dialogHandle = (gudusoft.gsqlparser.nodes.TObjectName)arg1;
+			this.initiatorServiceName = (gudusoft.gsqlparser.nodes.TObjectName)arg2;
+			this.targetServiceName = (gudusoft.gsqlparser.nodes.TObjectName)arg3;
 		}
 	}
 }

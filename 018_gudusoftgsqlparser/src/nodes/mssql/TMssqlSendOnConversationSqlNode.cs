@@ -7,10 +7,10 @@ namespace gudusoft.gsqlparser.nodes.mssql
 	/// </summary>
 	public class TMssqlSendOnConversationSqlNode : TParseTreeNode
 	{
-		private gudusoft.gsqlparser.TObjectName conversationHandle;
+		private gudusoft.gsqlparser.nodes.TObjectName conversationHandle;
 
 		[LineNumberTable((ushort)10)]
-		public virtual gudusoft.gsqlparser.TObjectName getConversationHandle()
+		public virtual gudusoft.gsqlparser.nodes.TObjectName getConversationHandle()
 		{
 			return this.conversationHandle;
 		}
@@ -36,7 +36,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		})]
 		public override void init(object arg1)
 		{
-			this.conversationHandle = (gudusoft.gsqlparser.TObjectName)arg1;
+			this.conversationHandle = (gudusoft.gsqlparser.nodes.TObjectName)arg1;
 		}
 	}
 }

@@ -7,11 +7,11 @@ namespace gudusoft.gsqlparser.nodes.mssql
     public class TProcedureOption : global::gudusoft.gsqlparser.nodes.TParseTreeNode
     {
         private global::gudusoft.gsqlparser.nodes.mssql.TExecuteAsClause executeAsClause;
-        private global::gudusoft.gsqlparser.nodes.mssql.EProcedureOptionType optionType;
+        private global::gudusoft.gsqlparser.EProcedureOptionType optionType;
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             159, 136, 130, 104})]
-        public virtual void setOptionType(global::gudusoft.gsqlparser.nodes.mssql.EProcedureOptionType optionType)
+        public virtual void setOptionType(global::gudusoft.gsqlparser.EProcedureOptionType optionType)
         {
             this.optionType = optionType;
         }
@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(31)]
-        public virtual global::gudusoft.gsqlparser.nodes.mssql.EProcedureOptionType getOptionType()
+        public virtual global::gudusoft.gsqlparser.EProcedureOptionType getOptionType()
         {
             return this.optionType;
         }

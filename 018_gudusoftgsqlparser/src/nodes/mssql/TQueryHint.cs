@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		private TObjectName exposed_object_name;
 		private List<TTableHint> tableHints;
 
-		public virtual List<gudusoft.gsqlparser.nodes.mssql.TTableHint> TableHints
+		public virtual List<gudusoft.gsqlparser.nodes.TTableHint> TableHints
 		{
 			set
 			{
@@ -128,7 +128,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		public override void init(Object arg1, Object arg2, Object arg3)
 		{
 			init(arg1,arg2);
-			tableHints = (List<gudusoft.gsqlparser.nodes.mssql.TTableHint>) arg3;
+			tableHints = (List<gudusoft.gsqlparser.nodes.TTableHint>) arg3;
 		}
 
 		/// <summary>

@@ -5,17 +5,17 @@ namespace gudusoft.gsqlparser.nodes.mssql
     /// </summary>
     public class TResultSetDefinition : global::gudusoft.gsqlparser.nodes.TParseTreeNode
     {
-        private global::gudusoft.gsqlparser.nodes.mssql.EResultSetType resultSetType;
+        private global::gudusoft.gsqlparser.EResultSetType resultSetType;
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             159, 140, 162, 104})]
-        public virtual void setResultSetType(global::gudusoft.gsqlparser.nodes.mssql.EResultSetType resultSetType)
+        public virtual void setResultSetType(global::gudusoft.gsqlparser.EResultSetType resultSetType)
         {
             this.resultSetType = resultSetType;
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(16)]
-        public virtual global::gudusoft.gsqlparser.nodes.mssql.EResultSetType getResultSetType()
+        public virtual global::gudusoft.gsqlparser.EResultSetType getResultSetType()
         {
             return this.resultSetType;
         }
@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
         public override void init(object arg1)
         {
             // Unboxing cast: the argument must be an EResultSetType. A different type throws.
-            this.resultSetType = (global::gudusoft.gsqlparser.nodes.mssql.EResultSetType)arg1;
+            this.resultSetType = (global::gudusoft.gsqlparser.EResultSetType)arg1;
         }
 
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
@@ -41,7 +41,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
         /// </summary>
         [global::IKVM.Attributes.LineNumberTableAttribute(new byte[] {
             159, 136, 130, 105, 104})]
-        public TResultSetDefinition(global::gudusoft.gsqlparser.nodes.mssql.EResultSetType resultSetType) : 
+        public TResultSetDefinition(global::gudusoft.gsqlparser.EResultSetType resultSetType) : 
                 base()
         {
             this.resultSetType = resultSetType;

@@ -1,4 +1,3 @@
-using gudusoft.gsqlparser.pp.output.html;
 using System;
 
 namespace gudusoft.gsqlparser.pp.output

@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
         private gudusoft.gsqlparser.sqlenv.calcite.NameService nameService;
 
         [Modifiers(Modifiers.Private)]
-        private gudusoft.gsqlparser.sqlenv.calcite.IdentifierService identifierService;
+        private gudusoft.gsqlparser.sqlenv.IdentifierService identifierService;
 
         /// <summary>
         /// Main index. It decides what counts as the same object: a second put with an equal key
@@ -59,7 +59,7 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
         [Modifiers(Modifiers.Private)]
         private java.util.Map objectsByName;
 
-        public CatalogStore(gudusoft.gsqlparser.EDbVendor vendor, gudusoft.gsqlparser.sqlenv.calcite.IdentifierService identifierService)
+        public CatalogStore(gudusoft.gsqlparser.EDbVendor vendor, gudusoft.gsqlparser.sqlenv.IdentifierService identifierService)
         {
             // LinkedHashMap keeps insertion order, so getAll, getByType and getByName return
             // objects in the order they were first stored. Replacing an existing key keeps its
@@ -356,7 +356,7 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
             // normalization falls back to the static rules for this vendor.
             return this.identifierService != null
                 ? this.identifierService.normalize(name, @object.getDataObjectType())
-                : gudusoft.gsqlparser.sqlenv.calcite.IdentifierService.normalizeStatic(
+                : gudusoft.gsqlparser.sqlenv.IdentifierService.normalizeStatic(
                     this.vendor, @object.getDataObjectType(), name);
         }
 
@@ -374,7 +374,7 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
             }
             return this.identifierService != null
                 ? this.identifierService.normalize(component, type)
-                : gudusoft.gsqlparser.sqlenv.calcite.IdentifierService.normalizeStatic(
+                : gudusoft.gsqlparser.sqlenv.IdentifierService.normalizeStatic(
                     this.vendor, type, component);
         }
 
@@ -462,7 +462,7 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
             // to give the same string.
             string normalizedName = this.identifierService != null
                 ? this.identifierService.normalize(objectName, type)
-                : gudusoft.gsqlparser.sqlenv.calcite.IdentifierService.normalizeStatic(
+                : gudusoft.gsqlparser.sqlenv.IdentifierService.normalizeStatic(
                     this.vendor, type, objectName);
             java.util.List objectsWithName = (java.util.List)this.objectsByName.get(normalizedName);
             if (objectsWithName == null || objectsWithName.isEmpty())

@@ -2,7 +2,6 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.oracle;
 using gudusoft.gsqlparser.nodes.postgresql;
-using gudusoft.gsqlparser.nodes.db2;
 using gudusoft.gsqlparser.nodes.mysql;
 using gudusoft.gsqlparser.nodes.snowflake;
 using gudusoft.gsqlparser.stmt;
@@ -10,7 +9,7 @@ using gudusoft.gsqlparser.stmt.snowflake;
 
 namespace gudusoft.gsqlparser.stmt.snowflake
 {
-public class TAlterFileFormatStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+public class TAlterFileFormatStmt : gudusoft.gsqlparser.TCustomSqlStatement
 {
   private gudusoft.gsqlparser.nodes.TObjectName fileFormatName;
   private gudusoft.gsqlparser.nodes.TObjectName newFileFormatName;
@@ -40,7 +39,7 @@ public class TAlterFileFormatStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
   /// Snowflake ALTER FILE FORMAT reuses the ALTER DATABASE parse node: its database name is the
   /// file format name and its new database name the renamed one. Returns -1 with no parse node.
   /// </summary>
-  public override  int doParseStatement( gudusoft.gsqlparser.stmt.TCustomSqlStatement psql ){
+  public override  int doParseStatement( gudusoft.gsqlparser.TCustomSqlStatement psql ){
     if (rootNode == null) return -1;
     base.doParseStatement( psql );
 

@@ -4,7 +4,7 @@ using gudusoft.gsqlparser.nodes.snowflake;
 
 namespace gudusoft.gsqlparser.stmt.snowflake
 {
-public class TCreatePipeStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+public class TCreatePipeStmt : gudusoft.gsqlparser.TCustomSqlStatement
 {
   private gudusoft.gsqlparser.nodes.TObjectName pipeName;
 
@@ -31,7 +31,7 @@ public class TCreatePipeStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
   /// Returns -1 with no parse node. The pipe name is tagged as a pipe, and the nested COPY INTO is
   /// parsed as its own statement with this pipe as parent.
   /// </summary>
-  public override  int doParseStatement( gudusoft.gsqlparser.stmt.TCustomSqlStatement psql ){
+  public override  int doParseStatement( gudusoft.gsqlparser.TCustomSqlStatement psql ){
     if (rootNode == null) return -1;
     base.doParseStatement( psql );
 

@@ -6,9 +6,9 @@ using gudusoft.gsqlparser.stmt;
 
 namespace gudusoft.gsqlparser.stmt.snowflake
 {
-public class TCreateTaskStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+public class TCreateTaskStmt : gudusoft.gsqlparser.TCustomSqlStatement
 {
-  private gudusoft.gsqlparser.stmt.TCustomSqlStatement sqlStatement;
+  private gudusoft.gsqlparser.TCustomSqlStatement sqlStatement;
   private gudusoft.gsqlparser.nodes.TObjectName taskName;
   private java.util.ArrayList taskOptionList;
 
@@ -17,7 +17,7 @@ public class TCreateTaskStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
     sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstCreateTask;
   }
 
-  public virtual  gudusoft.gsqlparser.stmt.TCustomSqlStatement getSqlStatement( ){
+  public virtual  gudusoft.gsqlparser.TCustomSqlStatement getSqlStatement( ){
     return sqlStatement;
   }
 
@@ -33,7 +33,7 @@ public class TCreateTaskStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
   /// Returns -1 with no parse node. The task name is tagged as a task, and the body statement is
   /// parsed in DDL clause context with this task as its parent.
   /// </summary>
-  public override  int doParseStatement( gudusoft.gsqlparser.stmt.TCustomSqlStatement psql ){
+  public override  int doParseStatement( gudusoft.gsqlparser.TCustomSqlStatement psql ){
     if (rootNode == null) return -1;
     base.doParseStatement( psql );
 

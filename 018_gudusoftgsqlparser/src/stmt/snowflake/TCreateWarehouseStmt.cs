@@ -6,7 +6,7 @@ using gudusoft.gsqlparser.nodes.snowflake;
 
 namespace gudusoft.gsqlparser.stmt.snowflake
 {
-public class TCreateWarehouseStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+public class TCreateWarehouseStmt : gudusoft.gsqlparser.TCustomSqlStatement
 {
   private gudusoft.gsqlparser.nodes.TObjectName warehouseName;
   public TCreateWarehouseStmt( gudusoft.gsqlparser.EDbVendor dbvendor ): base ( dbvendor )
@@ -26,7 +26,7 @@ public class TCreateWarehouseStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
   /// Returns -1 with no parse node. Otherwise the warehouse name is taken from node1 of the dummy
   /// node, replacing any value given by setWarehouseName.
   /// </summary>
-  public override  int doParseStatement( gudusoft.gsqlparser.stmt.TCustomSqlStatement psql ){
+  public override  int doParseStatement( gudusoft.gsqlparser.TCustomSqlStatement psql ){
     if (rootNode == null) return -1;
     base.doParseStatement( psql );
 

@@ -5,7 +5,7 @@ using gudusoft.gsqlparser.nodes.snowflake;
 
 namespace gudusoft.gsqlparser.stmt.snowflake
 {
-public class TUseRole : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+public class TUseRole : gudusoft.gsqlparser.TCustomSqlStatement
 {
   private gudusoft.gsqlparser.nodes.TObjectName roleName;
 
@@ -22,7 +22,7 @@ public class TUseRole : gudusoft.gsqlparser.stmt.TCustomSqlStatement
   /// <summary>
   /// Returns -1 without parsing when no parse node is attached; otherwise 0.
   /// </summary>
-  public override  int doParseStatement( gudusoft.gsqlparser.stmt.TCustomSqlStatement psql ){
+  public override  int doParseStatement( gudusoft.gsqlparser.TCustomSqlStatement psql ){
     if (rootNode == null) return -1;
     base.doParseStatement( psql );
 

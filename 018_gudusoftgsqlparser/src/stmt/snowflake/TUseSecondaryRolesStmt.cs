@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 /// The statement type reuses the ALTER USER secondary roles value. No role list is extracted, so
 /// callers get only the statement type.
 /// </summary>
-public class TUseSecondaryRolesStmt : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+public class TUseSecondaryRolesStmt : gudusoft.gsqlparser.TCustomSqlStatement
 {
   public TUseSecondaryRolesStmt( gudusoft.gsqlparser.EDbVendor dbvendor ): base ( dbvendor )
   {
@@ -20,7 +20,7 @@ public class TUseSecondaryRolesStmt : gudusoft.gsqlparser.stmt.TCustomSqlStateme
   /// Returns -1 with no parse node; otherwise 0. The root node is still cast to TDummy, so another
   /// node type throws.
   /// </summary>
-  public override  int doParseStatement( gudusoft.gsqlparser.stmt.TCustomSqlStatement psql ){
+  public override  int doParseStatement( gudusoft.gsqlparser.TCustomSqlStatement psql ){
     if (rootNode == null) return -1;
     base.doParseStatement( psql );
 

@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// <summary>
     /// Represents Teradata BEGIN LOGGING;
     /// </summary>
-    public class TTeradataBeginLogging : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+    public class TTeradataBeginLogging : gudusoft.gsqlparser.TCustomSqlStatement
     {
         /// <summary>
         /// Marker statement for BEGIN LOGGING; it keeps no parsed parts, so the statement type

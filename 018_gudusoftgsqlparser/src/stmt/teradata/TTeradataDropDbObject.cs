@@ -8,7 +8,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// <summary>
     /// Teradata DROP DB/Object statement parser class.
     /// </summary>
-    public class TTeradataDropDbObject : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+    public class TTeradataDropDbObject : gudusoft.gsqlparser.TCustomSqlStatement
     {
         /// <summary>
         /// Teradata DROP statement for a database or object; it stores no parsed parts beyond its

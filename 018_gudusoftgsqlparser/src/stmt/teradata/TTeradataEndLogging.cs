@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// <summary>
     /// Represents Teradata END LOGGING;
     /// </summary>
-    public class TTeradataEndLogging : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+    public class TTeradataEndLogging : gudusoft.gsqlparser.TCustomSqlStatement
     {
         /// <summary>
         /// Marker statement for END LOGGING; it keeps no parsed parts, so the statement type alone

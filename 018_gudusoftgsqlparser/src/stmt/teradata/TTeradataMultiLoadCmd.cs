@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
     /// Teradata MultiLoad command parser class.
     /// Handles .LAYOUT, .IMPORT, .EXPORT, .FIELD commands.
     /// </summary>
-    public class TTeradataMultiLoadCmd : gudusoft.gsqlparser.stmt.TCustomSqlStatement
+    public class TTeradataMultiLoadCmd : gudusoft.gsqlparser.TCustomSqlStatement
     {
         /// <summary>
         /// Stays UNKNOWN until setCmdType is given a value; getBaseStatement returns null for
@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         /// <summary>
         /// Built lazily on the first getBaseStatement call and then cached for later calls.
         /// </summary>
-        private gudusoft.gsqlparser.stmt.TCustomSqlStatement baseStatement = null;
+        private gudusoft.gsqlparser.TCustomSqlStatement baseStatement = null;
 
         public TTeradataMultiLoadCmd(gudusoft.gsqlparser.EDbVendor dbvendor)
             : base(dbvendor)
@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         /// Parse the MultiLoad command
         /// </summary>
         /// <returns>0 if parse successful, non-zero otherwise</returns>
-        public override int doParseStatement(gudusoft.gsqlparser.stmt.TCustomSqlStatement
+        public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement
              psql)
         {
             // Nothing is parsed here; the command text is interpreted later by getBaseStatement.
@@ -61,7 +61,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         /// </summary>
         /// <param name="psql">Statement context</param>
         /// <returns>0 if syntax is valid</returns>
-        protected internal override int dochecksyntax(gudusoft.gsqlparser.stmt.TCustomSqlStatement
+        protected internal override int dochecksyntax(gudusoft.gsqlparser.TCustomSqlStatement
              psql)
         {
             // Syntax is always accepted and the statement is marked parsed without examining any
@@ -104,7 +104,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         /// Get the base statement (TTeradataMultiLoadLayout, TTeradataMultiLoadImport, etc.)
         /// </summary>
         /// <returns>Base statement</returns>
-        public virtual gudusoft.gsqlparser.stmt.TCustomSqlStatement getBaseStatement()
+        public virtual gudusoft.gsqlparser.TCustomSqlStatement getBaseStatement()
         {
             // Once built, the cached statement is returned even if the command type has changed
             // since.

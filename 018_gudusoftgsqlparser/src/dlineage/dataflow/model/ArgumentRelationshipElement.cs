@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
         
         private global::java.lang.Integer argumentIndex;
         
-        private global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause relationLocation;
+        private global::gudusoft.gsqlparser.ESqlClause relationLocation;
         
         private global::java.util.List transforms;
         
@@ -37,14 +37,14 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             this.argumentIndex = global::java.lang.Integer.valueOf(index);
         }
         
-        public ArgumentRelationshipElement(global::gudusoft.gsqlparser.dlineage.dataflow.model.Argument argument, global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause relationLocation)
+        public ArgumentRelationshipElement(global::gudusoft.gsqlparser.dlineage.dataflow.model.Argument argument, global::gudusoft.gsqlparser.ESqlClause relationLocation)
         {
             this.transforms = new global::java.util.ArrayList();
             this.argument = argument;
             this.relationLocation = relationLocation;
         }
         
-        public virtual global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause getRelationLocation()
+        public virtual global::gudusoft.gsqlparser.ESqlClause getRelationLocation()
         {
             return this.relationLocation;
         }

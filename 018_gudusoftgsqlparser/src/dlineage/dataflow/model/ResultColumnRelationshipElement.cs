@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
         
         private gudusoft.gsqlparser.nodes.TObjectName columnName;
         
-        private global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause relationLocation;
+        private global::gudusoft.gsqlparser.ESqlClause relationLocation;
         
         private int starIndex;
         
@@ -43,7 +43,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             this.starIndex = starIndex;
         }
         
-        public ResultColumnRelationshipElement(global::gudusoft.gsqlparser.dlineage.dataflow.model.ResultColumn column, global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause relationLocation)
+        public ResultColumnRelationshipElement(global::gudusoft.gsqlparser.dlineage.dataflow.model.ResultColumn column, global::gudusoft.gsqlparser.ESqlClause relationLocation)
         {
 
             this.starIndex = -1;
@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             return this.starIndex;
         }
         
-        public virtual global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause getRelationLocation()
+        public virtual global::gudusoft.gsqlparser.ESqlClause getRelationLocation()
         {
             return this.relationLocation;
         }

@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
         private TableColumn column;
         private string tableAlias;
         private java.lang.Integer columnIndex;
-        private global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause relationLocation;
+        private global::gudusoft.gsqlparser.ESqlClause relationLocation;
         private java.util.List transforms;
 
         public virtual TableColumn getElement()
@@ -76,7 +76,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
         /// Same alias rule; relationLocation may stay null, which equals and hashCode handle as a
         /// distinct value.
         /// </summary>
-        public TableColumnRelationshipElement(TableColumn column, global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause relationLocation)
+        public TableColumnRelationshipElement(TableColumn column, global::gudusoft.gsqlparser.ESqlClause relationLocation)
         {
             transforms = new java.util.ArrayList();
             this.column = column;
@@ -98,7 +98,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
             }
         }
 
-        public virtual global::gudusoft.gsqlparser.dlineage.dataflow.model.ESqlClause getRelationLocation()
+        public virtual global::gudusoft.gsqlparser.ESqlClause getRelationLocation()
         {
             return relationLocation;
         }

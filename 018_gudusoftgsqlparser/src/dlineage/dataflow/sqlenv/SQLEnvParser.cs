@@ -8,7 +8,6 @@ using gudusoft.gsqlparser.util;
 using java.util;
 using java.util.concurrent;
 using gudusoft.gsqlparser.sqlenv.util;
-using gudusoft.gsqlparser.sqlenv.enums;
 using java.util.function;
 
 namespace gudusoft.gsqlparser.dlineage.dataflow.sqlenv

@@ -2,7 +2,6 @@ using System;
 
 using gudusoft.gsqlparser.pp.para;
 
-using gudusoft.gsqlparser.pp.para.tokenstatus;
 
 using gudusoft.gsqlparser.pp.processor.type;
 

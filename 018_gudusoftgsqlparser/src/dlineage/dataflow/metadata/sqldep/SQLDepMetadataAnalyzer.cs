@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using gudusoft.gsqlparser.dlineage.dataflow.metadata.model;
-using gudusoft.gsqlparser.dlineage.dataflow.metadata.xml;
 using gudusoft.gsqlparser.dlineage.dataflow.model;
 using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
 using gudusoft.gsqlparser.dlineage.util;

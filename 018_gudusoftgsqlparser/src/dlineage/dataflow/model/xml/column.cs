@@ -228,7 +228,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml
 		public virtual global::System.String? getCoordinate()
 		{
 			// Under the ignore option, the coordinate is never emitted, whatever the buffer holds.
-			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
+			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
 			{
 				return null;
 			}
@@ -253,7 +253,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml
 			{
 				return;
 			}
-			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
+			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
 			{
 				return;
 			}
@@ -291,7 +291,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml
 			{
 				return;
 			}
-			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
+			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
 			{
 				return;
 			}

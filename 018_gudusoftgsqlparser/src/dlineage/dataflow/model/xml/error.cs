@@ -48,7 +48,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml
 		{
 			// When the global option ignores coordinates, the attribute is suppressed on output
 			// even if a value was stored earlier.
-			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
+			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
 			{
 				return null;
 			}
@@ -60,7 +60,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml
 		{
 			// Under the ignore option, the value is dropped rather than stored, so the field stays
 			// as it was.
-			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
+			if (global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption() != null && global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalOption().isIgnoreCoordinate())
 			{
 				return;
 			}

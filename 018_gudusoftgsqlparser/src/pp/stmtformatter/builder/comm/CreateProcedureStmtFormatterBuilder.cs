@@ -1,5 +1,4 @@
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.pp.option;
 using gudusoft.gsqlparser.pp.para;
 using gudusoft.gsqlparser.pp.processor;
 using gudusoft.gsqlparser.pp.stmtformatter.type;

@@ -1,4 +1,3 @@
-using gudusoft.gsqlparser.pp.option;
 using gudusoft.gsqlparser.pp.para;
 using gudusoft.gsqlparser.pp.processor;
 using gudusoft.gsqlparser.pp.stmtformatter.type;

@@ -1,35 +1,23 @@
 using java.lang;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.pp;
-using gudusoft.gsqlparser.pp.pojo;
 using gudusoft.gsqlparser.pp.utils;
 using gudusoft.gsqlparser.pp.para;
-using gudusoft.gsqlparser.pp.para.tokenpos;
-using gudusoft.gsqlparser.pp.para.commentprocessor;
 using gudusoft.gsqlparser.pp.para.styleenums;
-using gudusoft.gsqlparser.pp.exception;
 using gudusoft.gsqlparser.pp.stmtformatter;
 using gudusoft.gsqlparser.pp.processor;
-using gudusoft.gsqlparser.pp.styleprocessorimpls;
 using gudusoft.gsqlparser.pp.stmtformatter.type;
 using gudusoft.gsqlparser.pp.stmtformatter.type.comm;
 using gudusoft.gsqlparser.pp.stmtformatter.builder;
-using gudusoft.gsqlparser.pp.stmtformatter.type.mssql;
-using gudusoft.gsqlparser.pp.stmtformatter.type.mysql;
 using gudusoft.gsqlparser.pp.stmtformatter.builder.comm;
-using gudusoft.gsqlparser.pp.stmtformatter.type.teradata;
-using gudusoft.gsqlparser.pp.items;
 using gudusoft.gsqlparser.util;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
 using java.util;
-using gudusoft.gsqlparser.dlineage.util.sqlenv;
-using gudusoft.gsqlparser.exception;
 using java.io;
 using gudusoft.gsqlparser.@internal;
-using gudusoft.gsqlparser.parser;
 
 
 

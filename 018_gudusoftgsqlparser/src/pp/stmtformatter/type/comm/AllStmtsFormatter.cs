@@ -6,7 +6,6 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.mssql;
 using gudusoft.gsqlparser.stmt.db2;
-using gudusoft.gsqlparser.stmt.ora;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 

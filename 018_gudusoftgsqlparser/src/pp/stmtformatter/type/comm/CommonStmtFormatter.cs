@@ -2,11 +2,9 @@ using java.util;
 
 using gudusoft.gsqlparser.nodes;
 
-using gudusoft.gsqlparser.pp.stmtformatter.search;
 
 using gudusoft.gsqlparser.pp.para;
 
-using gudusoft.gsqlparser.pp.para.tokenstatus;
 
 using gudusoft.gsqlparser.pp.processor.type;
 

@@ -1,10 +1,8 @@
-using gudusoft.gsqlparser.pp.stmtformatter.search;
 
 using gudusoft.gsqlparser.pp.para;
 
 using gudusoft.gsqlparser.pp.utils;
 
-using gudusoft.gsqlparser.pp.para.tokenstatus;
 
 using gudusoft.gsqlparser.pp.processor.type;
 

@@ -2,13 +2,11 @@ using java.util;
 
 using gudusoft.gsqlparser.nodes;
 
-using gudusoft.gsqlparser.pp.stmtformatter.search;
 
 using gudusoft.gsqlparser.pp.para;
 
 using gudusoft.gsqlparser.pp.utils;
 
-using gudusoft.gsqlparser.pp.para.tokenstatus;
 
 using gudusoft.gsqlparser.pp.processor.type;
 

@@ -1,8 +1,6 @@
-using gudusoft.gsqlparser.pp.stmtformatter.search;
 
 using gudusoft.gsqlparser.pp.para;
 
-using gudusoft.gsqlparser.pp.para.tokenstatus;
 
 using gudusoft.gsqlparser.pp.processor.type;
 

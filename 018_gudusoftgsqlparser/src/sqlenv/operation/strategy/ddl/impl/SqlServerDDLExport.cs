@@ -1,6 +1,6 @@
 namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl;
 
-public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl.AbstractDDLExport
+public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.AbstractDDLExport
 {
     public static java.util.logging.Logger logger { get; }
 

@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
     using Statement = java.sql.Statement;
     using UnsupportedOperationException = java.lang.UnsupportedOperationException;
     using EDbVendor = gudusoft.gsqlparser.EDbVendor;
-    using ESQLDataObjectType = gudusoft.gsqlparser.ESQLDataObjectType;
+    using ESQLDataObjectType = gudusoft.gsqlparser.sqlenv.ESQLDataObjectType;
 
     /// <summary>
     /// MySQL export strategy: query.sql lists the stored objects, and each object's full source is

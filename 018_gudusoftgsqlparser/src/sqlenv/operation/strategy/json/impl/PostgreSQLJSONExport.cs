@@ -5,7 +5,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
     using Identifier = gudusoft.gsqlparser.util.Identifier;
     using SQLFileUtil = gudusoft.gsqlparser.sqlenv.util.SQLFileUtil;
     using EDbVendor = gudusoft.gsqlparser.EDbVendor;
-    using ESQLDataObjectType = gudusoft.gsqlparser.ESQLDataObjectType;
+    using ESQLDataObjectType = gudusoft.gsqlparser.sqlenv.ESQLDataObjectType;
     using IKVM.Attributes;
 
     /// <summary>
