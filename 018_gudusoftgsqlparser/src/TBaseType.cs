@@ -44,6 +44,12 @@ namespace gudusoft.gsqlparser
 			}
 		}
 
+		/// <summary>Whether the two are the same object (Java's == on references).</summary>
+		public static bool objectEQ(object o1, object o2)
+		{
+			return ReferenceEquals(o1, o2);
+		}
+
 		public static string linebreak
 		{
 			get
@@ -313,6 +319,18 @@ namespace gudusoft.gsqlparser
 		/// Many token codes below share the same number. Each belongs to a different vendor's
 		/// lexer, so a code only has meaning together with the vendor that produced it.
 		/// </summary>
+		// Token codes that the statement finders compare with and that no lexer here makes; each has a
+		// code of its own, above every code of the grammars.
+		public const int ctrl_create_func = 20001, ctrl_create_function = 20002, ctrl_create_index = 20003,
+			ctrl_create_package = 20004, ctrl_create_procedure = 20005, ctrl_create_view = 20006,
+			rexw_create_procedure = 20007, rexw_disassociate = 20008, rexw_lock = 20009, rexw_noaudit = 20010,
+			rrw_clustered = 20011, rrw_create_function = 20012, rrw_create_procedure = 20013, rrw_delimiter = 20014,
+			rrw_exists = 20015, rrw_force = 20016, rrw_in = 20017, rrw_informix_lock = 20018, rrw_informix_type = 20019,
+			rrw_mssql_begin = 20020, rrw_mssql_go = 20021, rrw_not_exists = 20022, rrw_not_in = 20023, rrw_oracle_on = 20024,
+			rrw_oracle_set = 20025, rrw_oracle_with = 20026, rrw_prompt = 20027, rrw_teradata_bteq = 20028,
+			rrw_teradata_create_package = 20029, rrw_teradata_stored = 20030, SYBASE_SETOP_EXCEPT = 20031,
+			cmtdoublell = 20032, cmtdoublesolidus = 20033;
+
 		public const int cmtslashstar = 257;
 
 		public const int cmtdoublehyphen = 258;

@@ -102,6 +102,9 @@ namespace gudusoft.gsqlparser
 
         protected internal bool isparsed;
 
+        /// <summary>A mark that the statement finders (TSqlCmds) set on statements they made, and read back.</summary>
+        public int stmtDummyTag;
+
         internal global::gudusoft.gsqlparser.TSourceToken _semicolon;
 
         protected internal global::gudusoft.gsqlparser.compiler.TStmtScope stmtScope;

@@ -501,6 +501,12 @@ namespace gudusoft.gsqlparser
                 return (stored_procedure_status)java.lang.Enum.valueOf((java.lang.Class)ClassLiteral<stored_procedure_status>.Value, name);
             }
 
+            /// <summary>The constants as numbers, for switch statements; each value is the constant's ordinal.</summary>
+            public enum __Enum
+            {
+            	start, is_as, body, bodyend, end, cursor_declare
+            }
+
             [LineNumberTable(586)]
             static stored_procedure_status()
             {
@@ -619,7 +625,7 @@ namespace gudusoft.gsqlparser
         /// for the given vendor.
         /// </summary>
         [EnclosingMethod(null, "doparse", "()I")]
-        internal class gb : TSQLEnv
+        internal partial class gb : TSQLEnv
         {
             [Modifiers(Modifiers.Final | Modifiers.Synthetic)]
             internal TGSqlParser outerParser;

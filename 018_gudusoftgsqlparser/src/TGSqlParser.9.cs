@@ -44,7 +44,7 @@ namespace gudusoft.gsqlparser
             this.gcurrentsqlstatement = null;
             // The loop is a state machine. fme means no statement is open; every other state means
             // gcurrentsqlstatement holds the statement being collected.
-            gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+            gudusoft.gsqlparser.EFindSqlStateType mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
             // Block depth used in the fmj state. Token 351 or 316 raises it. Token 313 lowers it,
             // and when it is already 0 it ends the block instead.
             int lblock = 0;
@@ -74,7 +74,7 @@ namespace gudusoft.gsqlparser
                 // While in fml, every token except codes 463, 307 and 426 is appended without
                 // calling issql. This keeps text inside the body from being mistaken for new
                 // statements. Only those three codes can switch statement kind.
-                if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fml && lst.tokencode != 463 && lst.tokencode != 307 && lst.tokencode != 426)
+                if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fml && lst.tokencode != 463 && lst.tokencode != 307 && lst.tokencode != 426)
                 {
                     this.gcurrentsqlstatement.sourcetokenlist.add(lst);
                     continue;
@@ -85,7 +85,7 @@ namespace gudusoft.gsqlparser
                 gudusoft.gsqlparser.TCustomSqlStatement lcursqlstatement = this.sqlcmds.issql(lst, mfindsqlstate, this.gcurrentsqlstatement);
                 // fmi is the recovery state after an unrecognized token. Tokens gather into the
                 // unknown statement until a real statement starts or a dqf token ends it.
-                if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmi)
+                if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmi)
                 {
                     if (TBaseType.assigned((object)lcursqlstatement))
                     {
@@ -94,20 +94,20 @@ namespace gudusoft.gsqlparser
                         this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                         this.gcurrentsqlstatement = lcursqlstatement;
                         this.gcurrentsqlstatement.sourcetokenlist.add(lst);
-                        mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                        mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                     }
                     else if (lst.tokentype == gudusoft.gsqlparser.ETokenType.dqf)
                     {
                         this.gcurrentsqlstatement.sourcetokenlist.add(lst);
                         this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                        mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                        mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                     }
                     else
                     {
                         this.gcurrentsqlstatement.sourcetokenlist.add(lst);
                     }
                 }
-                else if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme)
+                else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fme)
                 {
                     // While no statement is open, these codes and dqf tokens are attached to the
                     // last statement if there is one, and never start a new statement.
@@ -141,12 +141,12 @@ namespace gudusoft.gsqlparser
                                 this.gcurrentsqlstatement.addtokentolist(lst);
                                 // These kinds go to fmh, which keeps collecting tokens until the
                                 // closing condition checked there.
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmh;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmh;
                                 break;
                             case 15:
                             case 16:
                                 this.gcurrentsqlstatement.addtokentolist(lst);
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmk;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmk;
                                 // fmk counts its own nesting from zero for each new statement of
                                 // these kinds.
                                 lcblock = 0;
@@ -156,17 +156,17 @@ namespace gudusoft.gsqlparser
                                 // Kind 17 is complete with its first token and is handed on at
                                 // once.
                                 this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                                 break;
                             case 26:
                                 // Kind 26 adds no token here and collects with the fmn rule.
                                 // Because the first token is not appended, it lands in no
                                 // statement at all.
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmn;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmn;
                                 break;
                             default:
                                 this.gcurrentsqlstatement.addtokentolist(lst);
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                                 break;
                         }
                     }
@@ -179,17 +179,17 @@ namespace gudusoft.gsqlparser
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(this.dbVendor);
                             this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstmssqlblock;
                             this.gcurrentsqlstatement.addtokentolist(lst);
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmj;
                         }
                         else if (this.sqlstatements.size() == 0)
                         {
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(this.dbVendor);
                             this.gcurrentsqlstatement.addtokentolist(lst);
                         }
                         else if (this.sqlstatements.get(this.sqlstatements.size() - 1).sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
                         {
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlExecute(this.dbVendor);
                             this.gcurrentsqlstatement.addtokentolist(lst);
                         }
@@ -201,25 +201,25 @@ namespace gudusoft.gsqlparser
                         {
                             this.syntaxErrors.add((object)new gudusoft.gsqlparser.TSyntaxError(lst.getAstext(), lst.lineNo, (long)((!(lst.columnNo >= 0L) ? 0uL : (ulong)lst.columnNo)), "Error when tokenlize", gudusoft.gsqlparser.EErrorType.cwy, 10200, (gudusoft.gsqlparser.TCustomSqlStatement)null, lst.posinlist));
                             lst.tokentype = gudusoft.gsqlparser.ETokenType.drv;
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmi;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmi;
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.TUnknownSqlStatement(this.dbVendor);
                             this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstinvalid;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                         }
                     }
                 }
-                else if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmn)
+                else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmn)
                 {
                     // In fmn, every token is kept until a dqf token, which is stored with the
                     // statement and closes it.
                     this.gcurrentsqlstatement.sourcetokenlist.add(lst);
                     if (lst.tokentype == gudusoft.gsqlparser.ETokenType.dqf)
                     {
-                        mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                        mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                         this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                     }
                 }
-                else if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj)
+                else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmj)
                 {
                     // In fmj, an fxu statement always interrupts the block. The block and the
                     // one-token fxu statement are both handed on.
@@ -229,7 +229,7 @@ namespace gudusoft.gsqlparser
                         this.gcurrentsqlstatement = lcursqlstatement;
                         this.gcurrentsqlstatement.addtokentolist(lst);
                         this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                        mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                        mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                         continue;
                     }
                     // The token is added before depth is checked, so the closing token stays with
@@ -274,7 +274,7 @@ namespace gudusoft.gsqlparser
                             {
                                 if (lsourcetoken.tokencode == 349)
                                 {
-                                    mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                                    mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                                 }
                                 else
                                 {
@@ -282,15 +282,15 @@ namespace gudusoft.gsqlparser
                                     {
                                         gudusoft.gsqlparser.TSourceToken lnstoken = this.sourcetokenlist.nextsolidtoken(lsourcetoken.posinlist, 1, false);
                                         if (TBaseType.assigned((object)lnstoken) && lnstoken.tokencode == 349)
-                                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                                     }
                                 }
                             }
                             // Any other 313 token at depth 0 ends the block.
-                            if (mfindsqlstate != gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg)
+                            if (mfindsqlstate != gudusoft.gsqlparser.EFindSqlStateType.fmg)
                             {
                                 this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                             }
                         }
                         else
@@ -299,7 +299,7 @@ namespace gudusoft.gsqlparser
                         }
                     }
                 }
-                else if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmk)
+                else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmk)
                 {
                     if (TBaseType.assigned((object)lcursqlstatement))
                     {
@@ -311,7 +311,7 @@ namespace gudusoft.gsqlparser
                             this.gcurrentsqlstatement = lcursqlstatement;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                             continue;
                         }
                         if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegintry || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegincatch)
@@ -325,7 +325,7 @@ namespace gudusoft.gsqlparser
                         if (lcblock == 0)
                         {
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                         }
                         else
                         {
@@ -333,7 +333,7 @@ namespace gudusoft.gsqlparser
                         }
                     }
                 }
-                else if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg)
+                else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmg)
                 {
                     if (lst.tokentype == gudusoft.gsqlparser.ETokenType.dqf)
                     {
@@ -351,7 +351,7 @@ namespace gudusoft.gsqlparser
                         }
                         if (lcontinued == 0)
                         {
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                             // Records the separator that closed the statement, so later stages can
                             // tell it ended on that token.
@@ -367,7 +367,7 @@ namespace gudusoft.gsqlparser
                             this.gcurrentsqlstatement = lcursqlstatement;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                             continue;
                         }
                         // When true, the newly recognized statement is treated as part of the
@@ -380,7 +380,7 @@ namespace gudusoft.gsqlparser
                                 if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegincatch || lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlbegintry)
                                 {
                                     this.gcurrentsqlstatement.addtokentolist(lst);
-                                    mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
+                                    mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmj;
                                     // A gec or ged statement inside kinds 18 and 19 turns the
                                     // current statement into a block starting at depth 1. The
                                     // matching 313 token then brings the depth back toward 0 in
@@ -426,18 +426,18 @@ namespace gudusoft.gsqlparser
                             case 23:
                             case 24:
                             case 25:
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmh;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmh;
                                 break;
                             case 15:
                             case 16:
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmk;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmk;
                                 lcblock = 0;
                                 break;
                             case 17:
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                                 break;
                             default:
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                                 break;
                         }
                     }
@@ -447,7 +447,7 @@ namespace gudusoft.gsqlparser
                         // at depth 0.
                         if (this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlif || this.gcurrentsqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlwhile)
                         {
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmj;
                             lblock = 0;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                         }
@@ -457,7 +457,7 @@ namespace gudusoft.gsqlparser
                             this.gcurrentsqlstatement = (gudusoft.gsqlparser.TCustomSqlStatement)new gudusoft.gsqlparser.stmt.mssql.TMssqlBlock(this.dbVendor);
                             this.gcurrentsqlstatement.sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstmssqlblock;
                             this.gcurrentsqlstatement.addtokentolist(lst);
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmj;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmj;
                         }
                         else
                         {
@@ -488,7 +488,7 @@ namespace gudusoft.gsqlparser
                         this.gcurrentsqlstatement.addtokentolist(lst);
                     }
                 }
-                else if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmh)
+                else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmh)
                 {
                     // Any recognized statement moves fmh to fml, except fxu, which closes the
                     // current statement and is handed on by itself.
@@ -500,24 +500,24 @@ namespace gudusoft.gsqlparser
                             this.gcurrentsqlstatement = lcursqlstatement;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                         }
                         else
                         {
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fml;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fml;
                             this.gcurrentsqlstatement.addtokentolist(lst);
                         }
                     }
-                    if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmh)
+                    if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmh)
                     {
                         this.gcurrentsqlstatement.addtokentolist(lst);
                         // fmh returns to fmg only on 477 or 478 when an earlier 313 token is found
                         // by searchToken.
                         if ((lst.tokencode == 477 || lst.tokencode == 478) && lst.searchToken(313, -1) != null)
-                            mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmg;
+                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmg;
                     }
                 }
-                else if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fml)
+                else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fml)
                 {
                     if (TBaseType.assigned((object)lcursqlstatement))
                     {
@@ -530,7 +530,7 @@ namespace gudusoft.gsqlparser
                                 this.gcurrentsqlstatement = lcursqlstatement;
                                 this.gcurrentsqlstatement.addtokentolist(lst);
                                 this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                                 break;
                             case 11:
                             case 22:
@@ -540,17 +540,17 @@ namespace gudusoft.gsqlparser
                                 this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                                 this.gcurrentsqlstatement = lcursqlstatement;
                                 this.gcurrentsqlstatement.addtokentolist(lst);
-                                mfindsqlstate = gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fmh;
+                                mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fmh;
                                 break;
                         }
                     }
-                    if (mfindsqlstate == gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fml)
+                    if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fml)
                         this.gcurrentsqlstatement.addtokentolist(lst);
                 }
             }
             // A statement still open at the end of input is handed on with the extra true flag. A
             // statement that already ended in fme is not handed on twice.
-            if (TBaseType.assigned((object)this.gcurrentsqlstatement) && mfindsqlstate != gudusoft.gsqlparser.TGSqlParser.EFindSqlStateType.fme)
+            if (TBaseType.assigned((object)this.gcurrentsqlstatement) && mfindsqlstate != gudusoft.gsqlparser.EFindSqlStateType.fme)
                 doongetrawsqlstatementevent(this.gcurrentsqlstatement, true);
             return result;
         }

@@ -546,10 +546,10 @@ namespace gudusoft.gsqlparser
                 text1 = text1 + "(" + syntaxError.lineNo;
                 text1 = text1 + "," + syntaxError.columnNo + ", token code:" + syntaxError.tokencode + ")";
                 if (index != this.syntaxErrors.size() - 1)
-                    text1 = text1 + TBaseType.lineBreakStr;
+                    text1 = text1 + TBaseType.linebreak;
             }
             if (this.errormessage.Length > 0)
-                text1 = this.errormessage + TBaseType.lineBreakStr + text1;
+                text1 = this.errormessage + TBaseType.linebreak + text1;
             return text1;
         }
 

@@ -76,7 +76,7 @@ namespace gudusoft.gsqlparser
                     tmpnode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
-                    ((gudusoft.gsqlparser.nodes.ae) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
                     break;
 				// Four symbols: list, open token, constant, close token. The constant is wrapped
 				// as a simple expression and becomes the index node's middle argument.
@@ -85,7 +85,7 @@ namespace gudusoft.gsqlparser
                     tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
-                    ((gudusoft.gsqlparser.nodes.ae) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList) yyval.yyTParseTreeNode).addNode((TIndices) tmpnode);
                     break;
 				// Starts a new index list from an empty index. It is the base case that 1272/1273
 				// append to.

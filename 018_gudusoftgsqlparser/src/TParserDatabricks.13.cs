@@ -651,7 +651,7 @@ namespace gudusoft.gsqlparser {
 					break;
 				case 834: 
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bml.getId());
-							((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((ae)yyv[yysp - 0].yyTParseTreeNode);
+							((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
 						
 					break;
 				case 835: 
@@ -663,7 +663,7 @@ namespace gudusoft.gsqlparser {
 						yyval.yyTParseTreeNode = nf.createPTNodeList((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 837: 
-						((ae)yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				case 838: 

@@ -649,7 +649,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList((TDaxOrderByExpr)(yyv[yysp - 0].yyTParseTreeNode));
                 break;
             case 150:
-                ((ae)(yyv[yysp - 2].yyTParseTreeNode)).addNode((TDaxOrderByExpr)(yyv[yysp - 0].yyTParseTreeNode));
+                ((TPTNodeList)(yyv[yysp - 2].yyTParseTreeNode)).addNode((TDaxOrderByExpr)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 151:
@@ -711,7 +711,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList((TDaxNameExpression)(yyv[yysp - 0].yyTParseTreeNode));
                 break;
             case 163:
-                ((ae)(yyv[yysp - 2].yyTParseTreeNode)).addNode((TDaxNameExpression)(yyv[yysp - 0].yyTParseTreeNode));
+                ((TPTNodeList)(yyv[yysp - 2].yyTParseTreeNode)).addNode((TDaxNameExpression)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             case 164:
@@ -725,7 +725,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList((TExpressionList)(yyv[yysp - 1].yyTParseTreeNode));
                 break;
             case 166:
-                ((ae)(yyv[yysp - 4].yyTParseTreeNode)).addNode((TExpressionList)(yyv[yysp - 1].yyTParseTreeNode));
+                ((TPTNodeList)(yyv[yysp - 4].yyTParseTreeNode)).addNode((TExpressionList)(yyv[yysp - 1].yyTParseTreeNode));
                 yyval.yyTParseTreeNode = yyv[yysp - 4].yyTParseTreeNode;
                 break;
             case 167:
@@ -801,7 +801,7 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 180:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTParseTreeNode);
@@ -811,7 +811,7 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 181:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTSourceToken);
@@ -821,7 +821,7 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 182:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 10].yyTParseTreeNode, yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTSourceToken);
@@ -831,7 +831,7 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 183:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 10].yyTParseTreeNode, yyv[yysp - 8].yyTParseTreeNode);
@@ -841,11 +841,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 4].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 184:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 10].yyTParseTreeNode);
@@ -855,11 +855,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 8].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 6].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 185:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 10].yyTParseTreeNode);
@@ -869,11 +869,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 8].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 4].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 186:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 14].yyTParseTreeNode, yyv[yysp - 12].yyTParseTreeNode);
@@ -883,11 +883,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 10].yyTParseTreeNode, yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 10].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 6].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 187:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 10].yyTParseTreeNode, yyv[yysp - 8].yyTSourceToken);
@@ -897,11 +897,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 4].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 188:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 14].yyTParseTreeNode, yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 10].yyTSourceToken);
@@ -911,11 +911,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 8].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 6].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 189:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 14].yyTParseTreeNode, yyv[yysp - 12].yyTParseTreeNode, yyv[yysp - 10].yyTSourceToken);
@@ -925,11 +925,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 8].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 4].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                 tmpnode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 190:
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 16].yyTParseTreeNode, yyv[yysp - 14].yyTParseTreeNode, yyv[yysp - 12].yyTSourceToken);
@@ -939,11 +939,11 @@ namespace gudusoft.gsqlparser
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 10].yyTParseTreeNode, yyv[yysp - 8].yyTParseTreeNode, yyv[yysp - 6].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 10].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 6].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 tmpnode = nf.createNode(ENodeType.bra.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTSourceToken);
                 tmpnode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
                 tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-                ((ae)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
+                ((TPTNodeList)(yyval.yyTParseTreeNode)).addNode((TDaxExprPair)(tmpnode));
                 break;
             case 191:
                 // Single-symbol rules pass their value through unchanged.
@@ -1231,7 +1231,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = nf.createPTNodeList((TDaxVar)(yyv[yysp - 0].yyTParseTreeNode));
                 break;
             case 14:
-                ((ae)(yyv[yysp - 1].yyTParseTreeNode)).addNode((TDaxVar)(yyv[yysp - 0].yyTParseTreeNode));
+                ((TPTNodeList)(yyv[yysp - 1].yyTParseTreeNode)).addNode((TDaxVar)(yyv[yysp - 0].yyTParseTreeNode));
                 yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                 break;
             case 15:

@@ -527,7 +527,7 @@ internal partial class TParserGaussDB:TCustomParser
 			
 			case 1544: 
 				{ 
-					((ae) yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TLockingClause) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; 
 					break;
 				}
@@ -662,7 +662,7 @@ internal partial class TParserGaussDB:TCustomParser
 			
 			case 1561: 
 				{ 
-					((ae) yyv[yysp - 1].yyTParseTreeNode).addNode((TConnectByClause) yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TConnectByClause) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; 
 					break;
 				}

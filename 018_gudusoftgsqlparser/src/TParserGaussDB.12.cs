@@ -511,7 +511,7 @@ namespace gudusoft.gsqlparser
 				{
 					yyval.yyTParseTreeNode = yyv[yysp - (3)].yyTParseTreeNode;
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - (2)].yyTParseTreeNode);
-					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((ae) yyv[yysp - (1)].yyTParseTreeNode);
+					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) yyv[yysp - (1)].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - (0)].yyTParseTreeNode);
 					// setEndToken is called with the later symbol last. When the clause at offset
 					// 0 is null, the earlier call at offset 1 presumably leaves a usable end; the
@@ -526,7 +526,7 @@ namespace gudusoft.gsqlparser
 				{
 					yyval.yyTParseTreeNode = yyv[yysp - (3)].yyTParseTreeNode;
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - (2)].yyTParseTreeNode);
-					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((ae) yyv[yysp - (0)].yyTParseTreeNode);
+					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) yyv[yysp - (0)].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - (1)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (1)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
@@ -815,7 +815,7 @@ namespace gudusoft.gsqlparser
 					// WINDOW clause: wraps the list of window definitions, starting at the
 					// keyword.
 					yyval.yyTParseTreeNode = nf.createNode((ENodeType.bml).getId());
-					((TWindowClause) yyval.yyTParseTreeNode).setWindowDefs((ae) yyv[yysp - (0)].yyTParseTreeNode);
+					((TWindowClause) yyval.yyTParseTreeNode).setWindowDefs((TPTNodeList) yyv[yysp - (0)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (1)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
 					break;
@@ -841,7 +841,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1430: 
 				{
-					((ae) yyv[yysp - (2)].yyTParseTreeNode).addNode((TWindowDef) yyv[yysp - (0)].yyTParseTreeNode);
+					((TPTNodeList) yyv[yysp - (2)].yyTParseTreeNode).addNode((TWindowDef) yyv[yysp - (0)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - (2)].yyTParseTreeNode;
 					break;
 				}

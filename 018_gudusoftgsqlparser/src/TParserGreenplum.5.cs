@@ -163,7 +163,7 @@ namespace gudusoft.gsqlparser
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.dng );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-4].yyTParseTreeNode );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);
-					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.ae)yyv[yysp-1].yyTParseTreeNode);
+					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
 						// The span starts at the first of eleven symbols.
 						yyval.yyTParseTreeNode.setStartToken( yyv[yysp-10].yyTSourceToken );
 						// The end is set once for each trailing symbol, moving from left to right,
@@ -186,7 +186,7 @@ namespace gudusoft.gsqlparser
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.dng );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-5].yyTParseTreeNode );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);
-					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.ae)yyv[yysp-2].yyTParseTreeNode);
+					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken( yyv[yysp-11].yyTSourceToken );
 						yyval.yyTParseTreeNode.setEndToken( yyv[yysp-0].yyTSourceToken );
 					} 
@@ -259,7 +259,7 @@ namespace gudusoft.gsqlparser
   // key_actions
 							  
 					{ tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-1].yyTParseTreeNode);
-((gudusoft.gsqlparser.nodes.ae)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TPTNodeList)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode = tmpnode;
 }
 					break;
@@ -267,7 +267,7 @@ yyval.yyTParseTreeNode = tmpnode;
   // key_actions
 							  
 					{tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction) yyv[yysp-1].yyTParseTreeNode);
-((gudusoft.gsqlparser.nodes.ae)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TPTNodeList)tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode = tmpnode;} 
 					break;
 				case 1419 : 
@@ -359,7 +359,7 @@ yyval.yyTParseTreeNode = tmpnode;}
 						// its end is moved out to cover them.
 						yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setDataTypeInTokens( );
- 						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setArrays( (gudusoft.gsqlparser.nodes.ae)yyv[yysp-0].yyTParseTreeNode );
+ 						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setArrays( (gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode );
                         // The end is taken from the bounds node, so it stays correct however many
                         // bracket pairs follow the type.
                         yyval.yyTParseTreeNode.setEndToken( yyv[yysp-0].yyTParseTreeNode );
@@ -371,7 +371,7 @@ yyval.yyTParseTreeNode = tmpnode;}
 					{
 						yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setDataTypeInTokens( );
- 						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setArrays( (gudusoft.gsqlparser.nodes.ae)yyv[yysp-0].yyTParseTreeNode );
+ 						((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setArrays( (gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode );
 						// This form has one leading token before the type, so the start is moved
 						// back to that token.
 						yyval.yyTParseTreeNode.setStartToken( yyv[yysp-2].yyTSourceToken );
@@ -458,7 +458,7 @@ yyval.yyTParseTreeNode = tmpnode;}
 						// The list built so far is at yysp-2. Appending to it keeps the dimensions
 						// in source order, so a type with [][5] lists the empty pair first.
 						yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
-						((gudusoft.gsqlparser.nodes.ae)yyval.yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)tmpnode);
+						((gudusoft.gsqlparser.nodes.TPTNodeList)yyval.yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)tmpnode);
 					}
 					break;
 				case 1436 : 
@@ -473,7 +473,7 @@ yyval.yyTParseTreeNode = tmpnode;}
 						// The earlier list is one place further back than in case 1435 because of
 						// the size constant.
 						yyval.yyTParseTreeNode = yyv[yysp-3].yyTParseTreeNode;
-						((gudusoft.gsqlparser.nodes.ae)yyval.yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)tmpnode);
+						((gudusoft.gsqlparser.nodes.TPTNodeList)yyval.yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)tmpnode);
 					}
 					break;
 				case 1437 : 

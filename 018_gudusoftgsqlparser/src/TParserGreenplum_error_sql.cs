@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser
 						}
 
 				case 288:  {
-							((ae) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode); 
+							((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption) yyv[yysp - 0].yyTParseTreeNode); 
 							yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; 
 							break;
 						}
@@ -105,7 +105,7 @@ namespace gudusoft.gsqlparser
 						}
 
 				case 300:  {
-							((ae) yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy) yyv[yysp - 0].yyTParseTreeNode); 
+							((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy) yyv[yysp - 0].yyTParseTreeNode); 
 							yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; 
 							break;
 						}

@@ -454,7 +454,7 @@ namespace gudusoft.gsqlparser {
                 break;
             
             case 345: 
-                ((ae) yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty) yyv[yysp - 0].yyTParseTreeNode); 
+                ((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty) yyv[yysp - 0].yyTParseTreeNode); 
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             
@@ -668,7 +668,7 @@ namespace gudusoft.gsqlparser {
                 break;
             
             case 382: 
-                ((ae) yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty) yyv[yysp - 0].yyTParseTreeNode); 
+                ((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty) yyv[yysp - 0].yyTParseTreeNode); 
                 yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                 break;
             

@@ -787,7 +787,7 @@ internal partial class TParserImpala : TCustomParser {
 			break;
 			case 115:
 			{
-				((ae)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty) yyv[yysp - 0].yyTParseTreeNode);
+				((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((THiveKeyValueProperty) yyv[yysp - 0].yyTParseTreeNode);
                  yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 			}
 			break;

@@ -194,7 +194,7 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode = nf.createPTNodeList((TColumnWithSortOrder)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  584 : 
-			        ((ae)yyv[yysp - 2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp - 0].yyTParseTreeNode);
+			        ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 			        break;
 			    case  585 : 
@@ -252,7 +252,7 @@ namespace gudusoft.gsqlparser
 			        // the keyword between each. The WHEN clauses come last, and the span starts at
 			        // the MERGE token eight symbols back.
 			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.ayo,yyv[yysp - 5].yyTParseTreeNode,yyv[yysp - 3].yyTParseTreeNode,yyv[yysp - 1].yyTParseTreeNode);
-			        ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((ae)yyv[yysp - 0].yyTParseTreeNode);
+			        ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
@@ -273,11 +273,11 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode = nf.createPTNodeList((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  600 : 
-			        ((ae)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+			        ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 			        break;
 			    case  601 : 
-			        ((ae)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+			        ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 			        break;
 			    case  602 : 

@@ -290,11 +290,11 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createPTNodeList((TMySQLCreateTableOption)yyv[yysp].yyTParseTreeNode);
                     break;
                 case 487:
-                    ((ae)yyv[yysp - 1].yyTParseTreeNode).addElement(yyv[yysp].yyTParseTreeNode);
+                    ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addElement(yyv[yysp].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     break;
                 case 488:
-                    ((ae)yyv[yysp - 2].yyTParseTreeNode).addElement(yyv[yysp].yyTParseTreeNode);
+                    ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addElement(yyv[yysp].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     break;
                 case 489:
@@ -536,7 +536,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createPTNodeList((TSetAssignment)yyv[yysp].yyTParseTreeNode);
                     break;
                 case 562:
-                    ((ae)yyv[yysp - 2].yyTParseTreeNode).addElement(yyv[yysp].yyTParseTreeNode);
+                    ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addElement(yyv[yysp].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     break;
                 case 563:

@@ -863,7 +863,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 	  // The window definitions at yysp-0 come from rules 1315 and 1316. This node has no start or
 	  // end token set.
 	  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bml.getId());
-			  ((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((ae)yyv[yysp-0].yyTParseTreeNode);
+			  ((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
 			
 }
 
@@ -878,7 +878,7 @@ internal virtual   void yyaction_1199_1335(int yyruleno){
 }
 
 /*1316*/void case_1316() {
-	  ((ae)yyv[yysp-2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
+	  ((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 			  // The list that was extended in place is passed upward, so definitions keep their
 			  // source order.
 			  yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;

@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser
 			{
 				
 				case 1066:
-					((ae) yyv[yysp - 1].yyTParseTreeNode).addElement(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
+					((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addElement(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 				
 				case 1067:

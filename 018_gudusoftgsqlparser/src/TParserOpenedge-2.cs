@@ -348,7 +348,7 @@ namespace gudusoft.gsqlparser {
                     break;
                 case 655:
                     {
-                        ((ae)yyv[yysp - 2].yyTParseTreeNode).addNode((TQueryHint)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TQueryHint)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     }
                     break;
@@ -680,7 +680,7 @@ namespace gudusoft.gsqlparser {
                     break;
                 case 696:
                     {
-                        ((ae)yyv[yysp - 1].yyTParseTreeNode).addNode((TComputeClauseItem)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((TComputeClauseItem)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
                     }
                     // setEndToken is called once per trailing clause, from left to right, so the
@@ -725,7 +725,7 @@ namespace gudusoft.gsqlparser {
                 // nothing.
                 case 701:
                     {
-                        ((ae)yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr)yyv[yysp - 0].yyTParseTreeNode);
+                        ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     }
                     break;

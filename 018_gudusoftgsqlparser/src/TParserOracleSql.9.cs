@@ -441,7 +441,7 @@ namespace gudusoft.gsqlparser {
 					}
 				
 				case 702:  {
-						((gudusoft.gsqlparser.nodes.ae) yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.oracle.TSegmentAttributesItem) yyv[yysp - 0].yyTParseTreeNode);
+						((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.oracle.TSegmentAttributesItem) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						break;
 					}
@@ -525,7 +525,7 @@ namespace gudusoft.gsqlparser {
 					}
 				
 				case 713:  {
-						((gudusoft.gsqlparser.nodes.ae) yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.oracle.TPhysicalAttributesItem) yyv[yysp - 0].yyTParseTreeNode);
+						((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.oracle.TPhysicalAttributesItem) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						break;
 					}
@@ -591,7 +591,7 @@ namespace gudusoft.gsqlparser {
 					}
 				
 				case 722:  {
-						((gudusoft.gsqlparser.nodes.ae) yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.oracle.TStorageItem) yyv[yysp - 0].yyTParseTreeNode);
+						((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.oracle.TStorageItem) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						break;
 					}

@@ -594,7 +594,7 @@ namespace gudusoft.gsqlparser
 					{
 						yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
 						((TSelectSqlNode)yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
-						((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((ae)yyv[yysp - 1].yyTParseTreeNode);
+						((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
 						((TSelectSqlNode)yyval.yyTParseTreeNode).setLimitClause((TLimitClause)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 						// The end is set twice, and the last call names the final symbol of the
@@ -607,7 +607,7 @@ namespace gudusoft.gsqlparser
 					{
 						yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
 						((TSelectSqlNode)yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
-						((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((ae)yyv[yysp - 0].yyTParseTreeNode);
+						((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
 						((TSelectSqlNode)yyval.yyTParseTreeNode).setLimitClause((TLimitClause)yyv[yysp - 1].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -856,7 +856,7 @@ namespace gudusoft.gsqlparser
 						// WINDOW clause: holds the list of window definitions and starts at the
 						// keyword.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bml.getId());
-						((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((ae)yyv[yysp - 0].yyTParseTreeNode);
+						((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
@@ -880,7 +880,7 @@ namespace gudusoft.gsqlparser
 
 					case 1093:
 					{
-						((ae)yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
+						((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 						break;
 					}

@@ -599,7 +599,7 @@ internal partial class TParserPostgresql : TCustomParser{
  // is attached afterwards through setWhenClauses and must be the list type built by rules 158 to
  // 161.
  yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(),  yyv[yysp-5].yyTParseTreeNode, yyv[yysp-3].yyTParseTreeNode, yyv[yysp-1].yyTParseTreeNode ); 
-						((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses( (gudusoft.gsqlparser.nodes.ae)yyv[yysp-0].yyTParseTreeNode );
+						((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses( (gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode );
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken( (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode );
 			break;
@@ -655,10 +655,10 @@ internal partial class TParserPostgresql : TCustomParser{
  yyval.yyTParseTreeNode = nf.createPTNodeList((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); 
 			break;
 	  case 160 : 
- ((gudusoft.gsqlparser.nodes.ae)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
+ ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
 			break;
 	  case 161 : 
- ((gudusoft.gsqlparser.nodes.ae)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
+ ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
 			break;
 	  case 162 : 
  // WHEN clause type codes: 1 is the plain form, 3 adds the condition at yysp-2, 2 is the longer

@@ -121,7 +121,7 @@ namespace gudusoft.gsqlparser {
 				break;
 				case 1152:
 			{
-			((ae)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+			((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 			}
 				break;
@@ -245,7 +245,7 @@ namespace gudusoft.gsqlparser {
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-3].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-2].yyTParseTreeNodeList);
-			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-0].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 			// The start token is the first symbol of the rule, four places below the top of the
 			// stack, so the rule is five symbols long.
@@ -545,7 +545,7 @@ namespace gudusoft.gsqlparser {
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-4].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-3].yyTParseTreeNodeList);
-			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-1].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
 			// This rule has eleven symbols, with yysp-10 the first, and the column list sits seven
 			// places below the top. The referenced object, referenced columns and key actions are
 			// read at yysp-4, yysp-3 and yysp-1. Any change to the grammar production shifts every
@@ -567,7 +567,7 @@ namespace gudusoft.gsqlparser {
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-5].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-4].yyTParseTreeNodeList);
-			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-2].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
 			// Unlike rule 1206, the end is taken straight from the last token, because this
 			// production always closes on a terminal.
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
@@ -643,14 +643,14 @@ namespace gudusoft.gsqlparser {
 			  // This builds a list from two key actions, in source order. Their order decides
 			  // which action appears first in the constraint's key-action list.
 			  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-			  ((ae)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+			  ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode = tmpnode;
 				}
 				break;
 				case 1218:
 				{
 			  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);
-			  ((ae)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+			  ((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode = tmpnode;
 				}
 				break;
@@ -730,7 +730,7 @@ namespace gudusoft.gsqlparser {
 			  // before the arrays are attached. Its start token is left as it is.
 			  yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 			  ((TTypeName)yyval.yyTParseTreeNode).setDataTypeInTokens();
-			  ((TTypeName)yyval.yyTParseTreeNode).setArrays((ae)yyv[yysp-0].yyTParseTreeNode);
+			  ((TTypeName)yyval.yyTParseTreeNode).setArrays((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
 				}
 				break;
@@ -738,7 +738,7 @@ namespace gudusoft.gsqlparser {
 			{
 			yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 			((TTypeName)yyval.yyTParseTreeNode).setDataTypeInTokens();
-			((TTypeName)yyval.yyTParseTreeNode).setArrays((ae)yyv[yysp-0].yyTParseTreeNode);
+			((TTypeName)yyval.yyTParseTreeNode).setArrays((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
 			// This variant has one leading token, at yysp-2, and the start is moved back to that
 			// token.
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
@@ -779,7 +779,7 @@ namespace gudusoft.gsqlparser {
 			// rather than creating a new list. The list is mutated in place and then passed upward
 			// as the result.
 			yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
-			((ae)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+			((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
 			
 			}
 				break;
@@ -792,7 +792,7 @@ namespace gudusoft.gsqlparser {
 			tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			yyval.yyTParseTreeNode = yyv[yysp-3].yyTParseTreeNode;
-			((ae)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
+			((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode);
 			
 			}
 				break;

@@ -1102,7 +1102,7 @@ namespace gudusoft.gsqlparser
 			 {
 			 	  // In this form LIMIT is last and the locking clause precedes it. The end-token
 			 	  // calls go in source order, so LIMIT decides the end.
-			 	  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;  ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) (System.Object) yyv[yysp - 2].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((ae) (System.Object) yyv[yysp - 1].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) (System.Object) yyv[yysp - 0].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+			 	  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;  ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) (System.Object) yyv[yysp - 2].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) (System.Object) yyv[yysp - 1].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) (System.Object) yyv[yysp - 0].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 			 }
 			break;
 			
@@ -1111,7 +1111,7 @@ namespace gudusoft.gsqlparser
 			 	  // In this form the locking clause comes after LIMIT, so the slots for the two
 			 	  // clauses are swapped compared with the rule above. The end-token calls still go
 			 	  // in source order.
-			 	  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;  ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) (System.Object) yyv[yysp - 2].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((ae) (System.Object) yyv[yysp - 0].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) (System.Object) yyv[yysp - 1].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
+			 	  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;  ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) (System.Object) yyv[yysp - 2].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) (System.Object) yyv[yysp - 0].yyTParseTreeNode);  ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) (System.Object) yyv[yysp - 1].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 			 }
 			break;
 			

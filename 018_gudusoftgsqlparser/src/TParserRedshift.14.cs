@@ -85,7 +85,7 @@ namespace gudusoft.gsqlparser
                 // The new item is appended to the list built so far, and that same list instance
                 // is returned, so the order of items matches the source text.
                 case 290: 
-					((ae)(yyv[yysp - 1].yyTParseTreeNode)).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList)(yyv[yysp - 1].yyTParseTreeNode)).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;
 

@@ -1084,7 +1084,7 @@ namespace gudusoft.gsqlparser
 				case 258:
 				{
 					// Starts a generic node list from one TDummy. Rule 259 later casts this result
-					// to ae to append to it, so the object created here must support that cast.
+					// to TPTNodeList to append to it, so the object created here must support that cast.
 					yyval.yyTParseTreeNode = nf.createPTNodeList(((TDummy) yyv[yysp - 0].yyTParseTreeNode));
 					break;
 				}
@@ -1092,7 +1092,7 @@ namespace gudusoft.gsqlparser
 				
 				case 259:
 				{
-					((ae) yyv[yysp - 2].yyTParseTreeNode).addNode(((TDummy) yyv[yysp - 0].yyTParseTreeNode));
+					((TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode(((TDummy) yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				}

@@ -847,12 +847,12 @@ namespace gudusoft.gsqlparser
 				
 				case  1357: 
 					// This list of attribute options is held in the node slot. Rule 1358 appends
-					// to it there, through the ae cast.
+					// to it there, through the TPTNodeList cast.
 					yyval.yyTParseTreeNode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case  1358: 
-					((gudusoft.gsqlparser.nodes.ae) yyv[yysp - 2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TAttributeOption) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				

@@ -521,7 +521,7 @@ namespace gudusoft.gsqlparser
 
 					break;
 				case 1430: 
-					((ae)yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TLockingClause)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 
 					break;

@@ -49,7 +49,7 @@ case 1984 : {
 case 1985 : {
   // This constraint records the referenced object, its column list and the key actions. The
   // referencing column list sits seven symbols back, before the referenced object.
-  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-7].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-4].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-1].yyTParseTreeNode); 
+  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-7].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-4].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-1].yyTParseTreeNode); 
   yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-10].yyTSourceToken); 
   // setEndToken is called once for each trailing symbol, in order. The last call wins, so if the
   // later symbols are optional and reduced to null, the end stays on the last symbol that is
@@ -62,7 +62,7 @@ case 1986 : {
   // This is the same shape as the rule above with one more symbol. Each operand therefore sits one
   // place deeper, the key actions are read from yysp-2, and the span ends at a closing token
   // instead of at the trailing nodes.
-  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-8].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-5].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((ae)yyv[yysp-2].yyTParseTreeNode); 
+  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-8].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-5].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-2].yyTParseTreeNode); 
   yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-11].yyTSourceToken); 
   yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken); 
   break;
@@ -105,12 +105,12 @@ case 1992 : {
 case 1993 : {
   // Two actions in a row give a two-element list in source order: the action at yysp-1 first, then
   // the one at yysp-0.
-  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);((ae)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
   yyval.yyTParseTreeNode = tmpnode; 
   break;
  }
 case 1994 : {
-  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);((ae)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
+  tmpnode = nf.createPTNodeList((TKeyAction)yyv[yysp-1].yyTParseTreeNode);((TPTNodeList)tmpnode).addNode((TKeyAction)yyv[yysp-0].yyTParseTreeNode);
   yyval.yyTParseTreeNode = tmpnode; 
   break;
  }
@@ -169,7 +169,7 @@ case 2002 : {
 case 2003 : {
   // This reuses the base type node instead of creating a new one. setDataTypeInTokens runs before
   // the array suffix is attached, and then the end is moved out to cover the suffix.
-  yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; ((TTypeName)yyval.yyTParseTreeNode).setDataTypeInTokens(); ((TTypeName)yyval.yyTParseTreeNode).setArrays((ae)yyv[yysp-0].yyTParseTreeNode);
+  yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; ((TTypeName)yyval.yyTParseTreeNode).setDataTypeInTokens(); ((TTypeName)yyval.yyTParseTreeNode).setArrays((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
   yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
   break;
  }
@@ -189,14 +189,14 @@ case 2006 : {
    // tokens. The pair is appended to the list already built at yysp-2, so the dimensions keep
    // their source order.
    tmpnode = nf.createNode(ENodeType.bmn.getId(),(TSourceToken)null,null,null);tmpnode.setStartToken((TSourceToken)yyv[yysp-1].yyTSourceToken);tmpnode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
-   yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;((ae)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode); 
+   yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode); 
   break;
  }
 case 2007 : {
    // A sized bracket wraps the constant between the brackets in a simple expression and uses it as
    // the index. The node spans from the opening bracket at yysp-2 to the closing one at yysp-0.
    tmpnode = nf.createNode(ENodeType.bmn.getId(),(TSourceToken)null,nf.createSimpleExpression((TConstant)yyv[yysp-1].yyTParseTreeNode),null);tmpnode.setStartToken((TSourceToken)yyv[yysp-2].yyTSourceToken);tmpnode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
-   yyval.yyTParseTreeNode = yyv[yysp-3].yyTParseTreeNode;((ae)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode); 
+   yyval.yyTParseTreeNode = yyv[yysp-3].yyTParseTreeNode;((TPTNodeList)yyval.yyTParseTreeNode).addNode((TIndices)tmpnode); 
   break;
  }
 case 2008 : {

@@ -29,7 +29,7 @@ namespace gudusoft.gsqlparser
 				// appended to and passed up, not copied.
 				case 727: 
 				{
-					((gudusoft.gsqlparser.nodes.ae) yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 					break;
 				}

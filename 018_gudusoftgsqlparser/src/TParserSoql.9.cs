@@ -334,13 +334,13 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1028:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-4].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((ae)yyv[yysp-1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					break;
 				case 1029:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-5].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((ae)yyv[yysp-1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					break;
@@ -396,7 +396,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createPTNodeList((TColumnWithSortOrder)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1039:
-					((ae)yyv[yysp-2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TColumnWithSortOrder)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 					break;
 				case 1040:
@@ -491,7 +491,7 @@ namespace gudusoft.gsqlparser
 					// The target, source and join-condition nodes are read from the stack in that
 					// order, skipping the keyword slots between them.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(),yyv[yysp-7].yyTParseTreeNode,yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((ae)yyv[yysp-2].yyTParseTreeNode);
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
 					((TMergeSqlNode)yyval.yyTParseTreeNode).setOutputClause((TOutputClause)yyv[yysp-1].yyTParseTreeNode);
 					((TMergeSqlNode)yyval.yyTParseTreeNode).setOptionClause((TOptionClause)yyv[yysp-0].yyTParseTreeNode);
 				    // The start token comes from ten symbols back, the first symbol of an
@@ -517,13 +517,13 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1064:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-4].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((ae)yyv[yysp-1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					break;
 				case 1065:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-5].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((ae)yyv[yysp-2].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 					break;
@@ -543,11 +543,11 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createPTNodeList((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1070:
-					((ae)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 					break;
 				case 1071:
-					((ae)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 					break;
 				case 1072:

@@ -646,7 +646,7 @@ namespace gudusoft.gsqlparser {
                 break;
 
             case 1196:
-                ((gudusoft.gsqlparser.nodes.ae)yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)yyv[yysp - 0].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 1].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TIndices)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = (TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode;
                 break;
 
@@ -762,7 +762,7 @@ namespace gudusoft.gsqlparser {
 
             case 1213:
                 yyval.yyTParseTreeNode = (TParseTreeNode)nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.bml.getId());
-                ((gudusoft.gsqlparser.nodes.TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((gudusoft.gsqlparser.nodes.ae)yyv[yysp - 0].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
                 break;
 
             case 1214:
@@ -776,7 +776,7 @@ namespace gudusoft.gsqlparser {
                 break;
 
             case 1216:
-                ((gudusoft.gsqlparser.nodes.ae)yyv[yysp - 2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
+                ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = (TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode;
                 break;
 

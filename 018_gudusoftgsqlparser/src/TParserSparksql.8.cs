@@ -159,7 +159,7 @@ internal partial class TParserSparksql : gudusoft.gsqlparser.TCustomParser
 				// Two key actions in source order: the list is created from the left one and the
 				// right one is appended, so list order matches the text.
 				tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction) yyv[(yysp - 1)].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.ae) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[(yysp - 0)].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TPTNodeList) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[(yysp - 0)].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = tmpnode;
 				break;
 			}
@@ -167,7 +167,7 @@ internal partial class TParserSparksql : gudusoft.gsqlparser.TCustomParser
 			case 867: 
 			{
 				tmpnode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TKeyAction) yyv[(yysp - 1)].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.ae) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[(yysp - 0)].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TPTNodeList) tmpnode).addNode((gudusoft.gsqlparser.nodes.TKeyAction) yyv[(yysp - 0)].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = tmpnode;
 				break;
 			}
@@ -1063,7 +1063,7 @@ internal partial class TParserSparksql : gudusoft.gsqlparser.TCustomParser
 			// up, so no copy is made.
 			case 957: 
 			{
-				((gudusoft.gsqlparser.nodes.ae) yyv[(yysp - 1)].yyTParseTreeNode).addElement(yyv[(yysp - 0)].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[(yysp - 1)].yyTParseTreeNode).addElement(yyv[(yysp - 0)].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = yyv[(yysp - 1)].yyTParseTreeNode;
 				break;
 			}

@@ -71,6 +71,11 @@ namespace gudusoft.gsqlparser
 			return astext == null ? "" : astext;
 		}
 
+		public virtual string toString()
+		{
+			return ToString();
+		}
+
 		public virtual TSourceToken getNextTokenInChain()
 		{
 			return nextTokenInChain;

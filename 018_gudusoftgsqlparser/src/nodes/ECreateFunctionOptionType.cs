@@ -16,6 +16,15 @@ namespace gudusoft.gsqlparser.nodes
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/ECreateFunctionOptionType;>;")]
 	public sealed class ECreateFunctionOptionType : j.lang.Enum
 	{
+		/// <summary>The constants as numbers, for switch statements; each value is the constant's ordinal.</summary>
+		public enum __Enum
+		{
+			STMTS, BLOCK, LANGUAGE, WINDOW, COMMON, OBJFILE, CALLED_ON_NULL_INPUT, RETURNS_NULL_ON_NULL_INPUT, STRICT,
+			VOLATILE_OPTION, IMMUTABLE, COMMENT, EXECUTE_AS, akk, akl, ecfot_begin, ecfot_executeAsCaller, ecfot_externalName,
+			ecfot_language, ecfot_return, ecfot_serverFile, efoAsDefinition, efoBody, efoCalledOnNullInput, efoExecuteAs,
+			efoExternalObjectFile, efoImmutable, efoLanguage, efoOther, efoReturnsNullOnNullInput, efoStrict, efoVolatile
+		}
+
 		// Names that callers use and that this enum does not declare otherwise (see README); they take the
 		// ordinals after its own.
 		public static readonly ECreateFunctionOptionType akk = new ECreateFunctionOptionType("akk", 13),

@@ -16,6 +16,12 @@ namespace gudusoft.gsqlparser.nodes
         public static ENodeStatus nsFlattened;
 		public static ENodeStatus nsPartitial;
 		internal static ENodeStatus[] prv;
+
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ENodeStatus btp = new ENodeStatus("btp", 5), btq = new ENodeStatus("btq", 6),
+			btr = new ENodeStatus("btr", 7), bts = new ENodeStatus("bts", 8), btt = new ENodeStatus("btt", 9),
+			sStaticBindToSQLText = new ENodeStatus("sStaticBindToSQLText", 10);
 		private readonly System.String enumName;
 		private readonly int enumOrdinal;
 		

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// TO user_or_role [, user_or_role]...
 		/// [WITH ADMIN OPTION]
 		/// </summary>
-		private ae roleList;
+		private TPTNodeList roleList;
 		
 		/// <summary>
 		/// A list of users
@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.nodes
         public TGrantSqlNode()
 		{
 		}
-        public virtual ae getRoleList()
+        public virtual TPTNodeList getRoleList()
 		{
 			return roleList;
 		}
@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser.nodes
         public override void init(Object arg1, Object arg2)
 		{
             // Both arguments must match their types or the casts throw; null is stored as null.
-            roleList = (ae)((ae)arg1);
+            roleList = (TPTNodeList)((TPTNodeList)arg1);
             userList = (TObjectNameList)((TObjectNameList)arg2);
 		}
 	}

@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser.nodes
         // data conversion
         private java.util.ArrayList dataConversions;//ArrayList<TDataConversion>
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TObjectName getParameterName()
 		{
 			return parameterName;
@@ -91,7 +91,7 @@ namespace gudusoft.gsqlparser.nodes
 			varyPrecision = null;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public EParameterMode getParameterMode()
         {
             return parameterMode;
@@ -103,13 +103,13 @@ namespace gudusoft.gsqlparser.nodes
 			this.nocopy = nocopy;
 		}
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TTypeName getDataType()
 		{
 			return dataType;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual bool isNocopy()
 		{
 			return nocopy;
@@ -119,7 +119,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// Keeps mode and parameterMode in step; a code outside 1 to 6 changes mode only and leaves
 		/// parameterMode as it was.
 		/// </summary>
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setMode(int mode)
 		{
 			this.mode = mode;
@@ -146,55 +146,55 @@ namespace gudusoft.gsqlparser.nodes
 			}
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual int getMode()
 		{
 			return mode;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TExpression getDefaultValue()
 		{
 			return defaultValue;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setDefaultValue(TExpression defaultValue)
 		{
 			this.defaultValue = defaultValue;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setNotNull(java.lang.Boolean notNull)
 		{
 			this.NotNull = notNull;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual java.lang.Boolean getNotNull()
 		{
 			return NotNull;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual int getHowtoSetValue()
 		{
 			return howtoSetValue;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual bool isVarying()
 		{
 			return varying;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public void setParameterMode(EParameterMode parameterMode)
         {
             this.parameterMode = parameterMode;
         }
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TConstant getVaryPrecision()
 		{
 			return varyPrecision;
@@ -211,7 +211,7 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual java.util.ArrayList getDataConversions()
         {
             return dataConversions;
@@ -327,31 +327,31 @@ namespace gudusoft.gsqlparser.nodes
             v.postVisit(this);
         }
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public void setParameterName(TObjectName parameterName)
         {
             this.parameterName = parameterName;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public void setDataType(TTypeName dataType)
         {
             this.dataType = dataType;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public void setHowtoSetValue(int howtoSetValue)
         {
             this.howtoSetValue = howtoSetValue;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public void setVarying(bool isVarying)
         {
             this.varying = isVarying;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public void setVaryPrecision(TConstant varyPrecision)
         {
             this.varyPrecision = varyPrecision;

@@ -187,6 +187,13 @@ namespace gudusoft.gsqlparser.nodes
 		/// </summary>
 		/// <returns>      a string representation of the object.</returns>
 		public override String ToString( ) {
+			return toString( );
+		}
+
+		/// <summary>
+		///  The text of the node; subclasses override this one, as their callers call it.
+		/// </summary>
+		public virtual String toString( ) {
 
 			// Two passes over the same start-to-end span. The first pass marks some dpt tokens as
 			// ekt so that the second pass leaves them out. The mark stays on the tokens after this
@@ -824,7 +831,7 @@ namespace gudusoft.gsqlparser.nodes
 			int isSet =  isReplace ? 1 : 0;
 	
 			for (int i = start; i <= end; i++) {
-				if (i > stList.Count - 1) {
+				if (i > stList.size() - 1) {
 					break;
 				} 
 				if (i < 0) {
@@ -901,7 +908,7 @@ namespace gudusoft.gsqlparser.nodes
 			// The first and last tokens of the freshly tokenized list become the new span. This
 			// assumes getTokens returns at least one token for non-empty text.
 			TSourceToken startTokenNew = ( TSourceToken ) (list.get( 0 ));
-			TSourceToken endTokenNew = ( TSourceToken ) (list.get( list.Count - 1 ));
+			TSourceToken endTokenNew = ( TSourceToken ) (list.get( list.size() - 1 ));
 			this.setText( startTokenNew, endTokenNew );
 		}
 
@@ -942,7 +949,7 @@ namespace gudusoft.gsqlparser.nodes
 			if ( ( getStartToken( ) == null ) && ( getEndToken( ) == null ) )
 			{
 				this.setStartToken( ( TSourceToken ) ( list.get( 0 ) ) );
-				this.setEndToken( ( TSourceToken ) ( list.get( list.Count - 1 ) ) );
+				this.setEndToken( ( TSourceToken ) ( list.get( list.size() - 1 ) ) );
 			}
 			else
 			{
@@ -967,7 +974,7 @@ namespace gudusoft.gsqlparser.nodes
 				    }
 
 					// replace posinlist value
-				    for (int i=nStart;i < list.Count;i++)
+				    for (int i=nStart;i < list.size();i++)
 				    {
 				     TSourceToken ts = (TSourceToken)(list.get(i));
 					 ts.posinlist = i;
@@ -976,7 +983,7 @@ namespace gudusoft.gsqlparser.nodes
 				else
 				{
 					TSourceToken replacedStartToken = ( TSourceToken ) ( list.get( 0 ) );
-					TSourceToken replacedEndToken = ( TSourceToken ) ( list.get( list.Count - 1 ) );	
+					TSourceToken replacedEndToken = ( TSourceToken ) ( list.get( list.size() - 1 ) );	
 					
 					resetStartAndEndTokenBeforeRemoveTokens( list, nStart,nEnd, true, replacedStartToken, replacedEndToken);
 
@@ -988,7 +995,7 @@ namespace gudusoft.gsqlparser.nodes
 				    }
 
 					// replace posinlist value
-				    for (int i = nStart; i < list.Count; i++) {
+				    for (int i = nStart; i < list.size(); i++) {
 				    	TSourceToken tmp = (TSourceToken )(list.get(i));
 			            tmp.posinlist = i;
 			        }
@@ -1449,7 +1456,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		virtual public void setEndToken( TSourceTokenList endTokenList ) {
 			if ( endTokenList == null ) return;
-			setEndToken( endTokenList.get( endTokenList.Count - 1 ) );
+			setEndToken( endTokenList.get( endTokenList.size() - 1 ) );
 		}
 
 		virtual public void setEndToken( TFromTableList endNode ) {
@@ -1621,7 +1628,7 @@ namespace gudusoft.gsqlparser.nodes
 
             // reset all positions int target list.
 
-            for (int i = index; i < targetList.Count; i++)
+            for (int i = index; i < targetList.size(); i++)
             {
                 ((TSourceToken)targetList.get(i)).posinlist = i;
             }
@@ -1678,7 +1685,7 @@ namespace gudusoft.gsqlparser.nodes
 			// remove old tokens
 			for (int i=endTokenPos;i >= beginTokenPos;i--)
 			{
-				if (i > sourceTokenList.Count-1 ){
+				if (i > sourceTokenList.size()-1 ){
 					break;
 				} 
 				
@@ -1689,9 +1696,9 @@ namespace gudusoft.gsqlparser.nodes
 			}
 			
 			// replace posinlist value
-			for (int i=beginTokenPos;i < sourceTokenList.Count;i++)
+			for (int i=beginTokenPos;i < sourceTokenList.size();i++)
 			{
-				if (i > sourceTokenList.Count-1 ){
+				if (i > sourceTokenList.size()-1 ){
 					break;
 				} 
 				

@@ -416,6 +416,259 @@ public partial class TParseTreeVisitor : java.lang.Object {
     [LineNumberTable(2230)]
     public virtual void postVisit(TColumnAttributes tColumnAttributes) {
     }
+
+    // Hooks for the node kinds whose accept calls them and that had none.
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TObjectName node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TObjectName node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TPTNodeList node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TPTNodeList node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TParseTreeNode node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TParseTreeNode node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TVarDeclStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TVarDeclStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.hive.THiveClusterBy node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.hive.THiveClusterBy node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.hive.THiveDistributeBy node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.hive.THiveDistributeBy node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.hive.THiveLateralView node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.hive.THiveLateralView node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.hive.THiveSortBy node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.hive.THiveSortBy node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.mssql.TQueryHint node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.mssql.TQueryHint node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.mysql.TIndexHint node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.mysql.TIndexHint node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.oracle.TXMLAttributesClause node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.oracle.TXMLAttributesClause node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.oracle.TXMLPassingClause node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.oracle.TXMLPassingClause node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.db2.TDb2ForStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.db2.TDb2ForStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.db2.TDb2RepeatStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.db2.TDb2RepeatStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.db2.TDb2SignalStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.db2.TDb2SignalStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.db2.TDb2WhileStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.db2.TDb2WhileStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.hive.THiveAnalyzeTable node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.hive.THiveAnalyzeTable node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.hive.THiveLockTable node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.hive.THiveLockTable node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.hive.THiveMetaStoreCheck node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.hive.THiveMetaStoreCheck node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlBeginTran node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlBeginTran node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlBreak node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlBreak node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlCreateType node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlCreateType node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlDenyStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlDenyStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.mysql.TMySQLPrepareStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.mysql.TMySQLPrepareStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.oracle.TOracleCommentOnSqlStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.oracle.TOracleCommentOnSqlStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.oracle.TPlsqlExecImmeStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.oracle.TPlsqlExecImmeStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.postgresql.TDropTriggerSqlStatement node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.postgresql.TDropTriggerSqlStatement node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.postgresql.TExecuteSqlStatement node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.postgresql.TExecuteSqlStatement node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.postgresql.TGetDiagStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.postgresql.TGetDiagStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.postgresql.TPostgresqlCreateFunction node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.postgresql.TPostgresqlCreateFunction node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftAlterGroup node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftAlterGroup node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftCreateGroup node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftCreateGroup node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftDropDatabase node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftDropDatabase node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftDropGroup node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftDropGroup node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftSet node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftSet node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftShow node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftShow node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftStartTransaction node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.redshift.TRedshiftStartTransaction node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.snowflake.TCopyIntoStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.snowflake.TCopyIntoStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.snowflake.TListStmt node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.snowflake.TListStmt node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.teradata.TDropMacro node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.teradata.TDropMacro node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.teradata.TTeradataCreateMacro node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.teradata.TTeradataCreateMacro node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.stmt.teradata.TTeradataEndTransaction node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.stmt.teradata.TTeradataEndTransaction node) {
+    }
 }
 
 }

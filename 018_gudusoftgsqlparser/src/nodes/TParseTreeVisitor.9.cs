@@ -709,12 +709,12 @@ namespace gudusoft.gsqlparser.nodes
 		/// class.
 		/// </summary>
 		[global::IKVM.Attributes.LineNumberTable(2041)]
-		public virtual void preVisit(global::gudusoft.gsqlparser.nodes.ae node)
+		public virtual void preVisit(global::gudusoft.gsqlparser.nodes.TPTNodeList node)
 		{
 		}
 
 		[global::IKVM.Attributes.LineNumberTable(2042)]
-		public virtual void postVisit(global::gudusoft.gsqlparser.nodes.ae node)
+		public virtual void postVisit(global::gudusoft.gsqlparser.nodes.TPTNodeList node)
 		{
 		}
 

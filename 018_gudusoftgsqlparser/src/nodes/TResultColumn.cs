@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.nodes
 
 		private TQualifyClause qualifyClause;
 
-		private ae dataTypeConversionList;
+		private TPTNodeList dataTypeConversionList;
 
 		private TObjectNameList targetColumns;
 
@@ -471,7 +471,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// The list is stored on the expression, not in this node's own field, so the expression
 		/// must already be set.
 		/// </summary>
-		public virtual void setDataTypeConversionList(ae dataTypeConversionList)
+		public virtual void setDataTypeConversionList(TPTNodeList dataTypeConversionList)
 		{
 			expr.setDataTypeConversionList(dataTypeConversionList);
 		}

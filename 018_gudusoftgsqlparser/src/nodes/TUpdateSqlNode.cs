@@ -62,25 +62,25 @@ namespace gudusoft.gsqlparser.nodes
         /// Most accessors lock the instance; setIsolationClause, setInsertSqlNode and getUnSetTerms
         /// do not, so those three fields give no such ordering guarantee between threads.
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setUpdateToken(TSourceToken updateToken)
 		{
 			this.updateToken = updateToken;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setTargetTable(TFromTable targetTable)
         {
             this.targetTable = targetTable;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setResultColumnList(TResultColumnList resultColumnList)
         {
             this.resultColumnList = resultColumnList;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setWhereCondition(TWhereClause whereCondition)
         {
             this.whereCondition = whereCondition;
@@ -94,25 +94,25 @@ namespace gudusoft.gsqlparser.nodes
             this.isolationClause = isolationClause;
 		}
         
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setSourceTableList(TFromTableList sourceTableList)
 		{
 			this.sourceTableList = sourceTableList;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setReferenceTableList(TFromTableList referenceTableList)
 		{
 			this.referenceTableList = referenceTableList;
 		}
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setReturningClause(TReturningClause returningClause)
 		{
 			this.returningClause = returningClause;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setTopClause(TTopClause topClause)
         {
             this.topClause = topClause;
@@ -126,67 +126,67 @@ namespace gudusoft.gsqlparser.nodes
             this.insertSqlNode = insertSqlNode;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setUseKeyIndex(gudusoft.gsqlparser.nodes.couchbase.TUseKeyIndex useKeyIndex)
         {
             this.useKeyIndex = useKeyIndex;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         virtual public void setUnSetTerms(TResultColumnList unSetTerms)
         {
             this.unSetTerms = unSetTerms;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setLimitClause(TLimitClause limitClause)
         {
             this.limitClause = limitClause;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setOutputClause(TOutputClause outputClause)
         {
             this.outputClause = outputClause;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TSourceToken getUpdateToken()
 		{
 			return updateToken;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TTopClause getTopClause()
         {
             return topClause;
         }
         
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TFromTableList getSourceTableList()
 		{
 			return sourceTableList;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TFromTable getTargetTable()
         {
             return targetTable;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual gudusoft.gsqlparser.nodes.couchbase.TUseKeyIndex getUseKeyIndex()
         {
             return useKeyIndex;
         }
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TOutputClause getOutputClause()
 		{
 			return outputClause;
 		}
         
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual TResultColumnList getResultColumnList()
 		{
 			return resultColumnList;
@@ -200,55 +200,55 @@ namespace gudusoft.gsqlparser.nodes
             return unSetTerms;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TFromTableList getReferenceTableList()
         {
             return referenceTableList;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TOrderBy getOrderByClause()
         {
             return orderByClause;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TLimitClause getLimitClause()
         {
             return limitClause;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TWhereClause getWhereCondition()
         {
             return whereCondition;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TReturningClause getReturningClause()
         {
             return returningClause;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual gudusoft.gsqlparser.nodes.mssql.TOptionClause getOptionClause()
         {
             return optionClause;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual gudusoft.gsqlparser.nodes.oracle.TErrorLoggingClause getErrorLoggingClause()
         {
             return errorLoggingClause;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TInsertSqlNode getInsertSqlNode()
         {
             return insertSqlNode;
         }
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setOptionClause(gudusoft.gsqlparser.nodes.mssql.TOptionClause optionClause)
         {
             this.optionClause = optionClause;
@@ -275,19 +275,19 @@ namespace gudusoft.gsqlparser.nodes
 			isolationClause = null;
 		}
 
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual void setErrorLoggingClause(gudusoft.gsqlparser.nodes.oracle.TErrorLoggingClause errorLoggingClause)
         {
             this.errorLoggingClause = errorLoggingClause;
         }
 
-		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
 		public virtual void  setOrderByClause(TOrderBy orderByClause)
 		{
 			this.orderByClause = orderByClause;
 		}
         
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         public virtual TIsolationClause getIsolationClause()
         {
             return isolationClause;

@@ -205,7 +205,7 @@ namespace gudusoft.gsqlparser.nodes
         public override void init(object arg1)
         {
             elementName = (TObjectName)arg1;
-            elementName.ObjectType = whatDeclared_pragma_interface; //just use it as flag for interface(non-body) method
+            elementName.getObjectType() = whatDeclared_pragma_interface; //just use it as flag for interface(non-body) method
         }
 
         public override void init(object arg1, object arg2)

@@ -193,7 +193,7 @@ namespace gudusoft.gsqlparser.resolver
 					{
 						if (TBaseType.DUMP_RESOLVER_LOG_TO_CONSOLE)
 						{
-							TBaseType.log(java.lang.String.format("Star column link to %d candidates tables, guess strategy used to pickup table is: %s, current linked table is: %s, ", java.lang.Integer.valueOf(childCount), TBaseType.GUESS_COLUMN_STRATEGY_NAMES[TBaseType.GUESS_COLUMN_STRATEGY], TBaseType.GUESS_COLUMN_STRATEGY != GUESS_COLUMN_NO_PICKUP ? linkedTable.ToString() : "None"), LOG_LEVEL_WARNING, starColumn);
+							TBaseType.log(java.lang.String.format("Star column link to %d candidates tables, guess strategy used to pickup table is: %s, current linked table is: %s, ", java.lang.Integer.valueOf(childCount), TBaseType.GUESS_COLUMN_STRATEGY_MSG[TBaseType.GUESS_COLUMN_STRATEGY], TBaseType.GUESS_COLUMN_STRATEGY != GUESS_COLUMN_NO_PICKUP ? linkedTable.ToString() : "None"), LOG_LEVEL_WARNING, starColumn);
 						}
 						// With more than one candidate the column is marked unresolved and
 						// recorded as an orphan on the ancestor statement, even when a guess is

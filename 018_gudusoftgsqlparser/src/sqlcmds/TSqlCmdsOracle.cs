@@ -423,7 +423,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 
 			// Comments, SQL*Plus commands and semicolons never start a statement.
-			if ((token.tokencode == TBaseType.cmtdoublesolidus) || (token.tokencode == TBaseType.cmtdoubledash) ||
+			if ((token.tokencode == TBaseType.cmtdoublesolidus) || (token.tokencode == TBaseType.cmtdoublehyphen) ||
 				(token.tokencode == TBaseType.cmtslashstar) || (token.tokencode == TBaseType.sqlpluscmd) ||
 				(token.tokentype == ETokenType.ttsemicolon))
 				return null;

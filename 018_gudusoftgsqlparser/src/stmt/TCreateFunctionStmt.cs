@@ -418,7 +418,7 @@ namespace gudusoft.gsqlparser.stmt {
                         // Only elements with a named column definition become columns. Table
                         // constraints and other elements are skipped for both the environment
                         // table and the function's return columns.
-                        for (int i = 0; i < returnTableDefinitions.Count; i++) {
+                        for (int i = 0; i < returnTableDefinitions.size(); i++) {
                             if (returnTableDefinitions[i].getColumnDefinition() != null
                                     && returnTableDefinitions[i].getColumnDefinition().getColumnName() != null) {
                                 returnTable.addColumn(returnTableDefinitions[i].getColumnDefinition().getColumnName().toString());

@@ -127,7 +127,7 @@ namespace gudusoft.gsqlparser.stmt
 			private EShowType(string str, int i)
 				: base(str, i)
 			{
-				System.GC.KeepAlive(this);
+				global::System.GC.KeepAlive(this);
 			}
 
 			[LineNumberTable(13)]

@@ -15,7 +15,7 @@ public class TMdxCallNode : TParseTreeNode {
     [ModifiersAttribute(Modifiers.Public)]
     [LineNumberTable(16)]
     [SignatureAttribute("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-    public virtual ae getArgs() {
+    public virtual TPTNodeList getArgs() {
         return args;
     }
 
@@ -33,11 +33,11 @@ public class TMdxCallNode : TParseTreeNode {
     [LineNumberTable(new byte[] { 159, 136, 66, 109, 141 })]
     public override void init(object arg1, object arg2) {
         spName = (TMdxIdentifierNode)arg1;
-        args = (ae)arg2;
+        args = (TPTNodeList)arg2;
     }
 
     [SignatureAttribute("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-    private ae args;
+    private TPTNodeList args;
 
     private TMdxIdentifierNode spName;
 }

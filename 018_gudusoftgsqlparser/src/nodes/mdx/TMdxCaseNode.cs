@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 		private TMdxExpNode condition;
 
 		[Signature("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-		private ae whenList;
+		private TPTNodeList whenList;
 
 		private TMdxExpNode elseExpr;
 
@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 
 		[LineNumberTable(25)]
 		[Signature("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-		public virtual ae getWhenList()
+		public virtual TPTNodeList getWhenList()
 		{
 			return whenList;
 		}
@@ -56,7 +56,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 			// The argument order is condition, when-list, else. Any of the three may be null, and
 			// acceptChildren skips the null ones.
 			condition = (TMdxExpNode)arg1;
-			whenList = (ae)arg2;
+			whenList = (TPTNodeList)arg2;
 			elseExpr = (TMdxExpNode)arg3;
 		}
 

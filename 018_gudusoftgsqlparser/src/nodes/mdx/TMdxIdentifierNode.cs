@@ -21,7 +21,7 @@ public class TMdxIdentifierNode : TMdxExpNode {
 
     [LineNumberTable(new byte[] { 159, 139, 98, 233, 70 })]
     public TMdxIdentifierNode() {
-        segments = new ae();
+        segments = new TPTNodeList();
     }
 
     [ModifiersAttribute(Modifiers.Public)]
@@ -33,7 +33,7 @@ public class TMdxIdentifierNode : TMdxExpNode {
     [ModifiersAttribute(Modifiers.Public)]
     [SignatureAttribute("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/IMdxIdentifierSegment;>;")]
     [LineNumberTable(26)]
-    public virtual ae getSegments() {
+    public virtual TPTNodeList getSegments() {
         return segments;
     }
 
@@ -52,7 +52,7 @@ public class TMdxIdentifierNode : TMdxExpNode {
     [LineNumberTable(41)]
     [ModifiersAttribute(Modifiers.Public)]
     [SignatureAttribute("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/IMdxIdentifierSegment;>;")]
-    public virtual ae getSegmentList() {
+    public virtual TPTNodeList getSegmentList() {
         return segments;
     }
 
@@ -85,7 +85,7 @@ public class TMdxIdentifierNode : TMdxExpNode {
 
     [ModifiersAttribute(Modifiers.Private | Modifiers.Final)]
     [SignatureAttribute("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/IMdxIdentifierSegment;>;")]
-    private ae segments;
+    private TPTNodeList segments;
 }
 
 }

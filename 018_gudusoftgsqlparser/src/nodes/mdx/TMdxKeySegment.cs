@@ -18,9 +18,9 @@ public class TMdxKeySegment : TParseTreeNode, IMdxIdentifierSegment {
     [ModifiersAttribute(Modifiers.Public)]
     [LineNumberTable(new byte[] { 159, 139, 162, 109, 114, 116 })]
     public override void init(object subSegmentList) {
-        this.subSegmentList = (ae)subSegmentList;
-        setStartToken(((ae)subSegmentList).getStartToken());
-        setEndToken(((ae)subSegmentList).getEndToken());
+        this.subSegmentList = (TPTNodeList)subSegmentList;
+        setStartToken(((TPTNodeList)subSegmentList).getStartToken());
+        setEndToken(((TPTNodeList)subSegmentList).getEndToken());
     }
 
     [ModifiersAttribute(Modifiers.Public)]
@@ -40,12 +40,12 @@ public class TMdxKeySegment : TParseTreeNode, IMdxIdentifierSegment {
     [ModifiersAttribute(Modifiers.Public)]
     [SignatureAttribute("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxNameSegment;>;")]
     [LineNumberTable(29)]
-    public virtual ae getKeyParts() {
+    public virtual TPTNodeList getKeyParts() {
         return subSegmentList;
     }
 
     [SignatureAttribute("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxNameSegment;>;")]
-    private ae subSegmentList;
+    private TPTNodeList subSegmentList;
 }
 
 }

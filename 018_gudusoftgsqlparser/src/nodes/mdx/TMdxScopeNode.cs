@@ -14,14 +14,14 @@ public class TMdxScopeNode : TParseTreeNode {
     [ModifiersAttribute(Modifiers.Public)]
     [LineNumberTable(16)]
     [SignatureAttribute("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-    public virtual ae getExprList() {
+    public virtual TPTNodeList getExprList() {
         return exprList;
     }
 
     [SignatureAttribute("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/TParseTreeNode;>;")]
     [ModifiersAttribute(Modifiers.Public)]
     [LineNumberTable(20)]
-    public virtual ae getStatementList() {
+    public virtual TPTNodeList getStatementList() {
         return statementList;
     }
 
@@ -32,21 +32,21 @@ public class TMdxScopeNode : TParseTreeNode {
     [LineNumberTable(new byte[] { 159, 136, 66, 109 })]
     [ModifiersAttribute(Modifiers.Public)]
     public override void init(object arg1) {
-        exprList = (ae)arg1;
+        exprList = (TPTNodeList)arg1;
     }
 
     [ModifiersAttribute(Modifiers.Public)]
     [LineNumberTable(new byte[] { 159, 135, 66, 109, 109 })]
     public override void init(object arg1, object arg2) {
-        exprList = (ae)arg1;
-        statementList = (ae)arg2;
+        exprList = (TPTNodeList)arg1;
+        statementList = (TPTNodeList)arg2;
     }
 
     [SignatureAttribute("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-    private ae exprList;
+    private TPTNodeList exprList;
 
     [SignatureAttribute("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/TParseTreeNode;>;")]
-    private ae statementList;
+    private TPTNodeList statementList;
 }
 
 }

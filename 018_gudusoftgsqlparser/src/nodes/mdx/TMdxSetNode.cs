@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 	public class TMdxSetNode : TMdxExpNode
 	{
 		[Signature("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-		private ae tupleList;
+		private TPTNodeList tupleList;
 
 		[LineNumberTable(9)]
 		public TMdxSetNode()
@@ -24,7 +24,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 
 		[LineNumberTable(18)]
 		[Signature("()Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/mdx/TMdxExpNode;>;")]
-		public virtual ae getTupleList()
+		public virtual TPTNodeList getTupleList()
 		{
 			return tupleList;
 		}
@@ -37,7 +37,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 		{
 			// The tuple list must be set before acceptChildren is called, because that method does
 			// not check it for null.
-			tupleList = (ae)arg1;
+			tupleList = (TPTNodeList)arg1;
 		}
 
 		[LineNumberTable(new byte[]

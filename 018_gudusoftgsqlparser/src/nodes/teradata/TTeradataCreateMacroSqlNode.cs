@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
         public override void init(object arg1, object arg2)
         {
             _macroName = (TObjectName)arg1;
-            _macroName.DbObjectType = EDbObjectType.macro;
+            _macroName.setDbObjectType(EDbObjectType.macro);
 
             _stmts = (TStatementListSqlNode)arg2;
         }

@@ -83,25 +83,25 @@ namespace gudusoft.gsqlparser.stmt.db2
             }
             base.doParseStatement(psql);
             TForSqlNode forSqlNode = (TForSqlNode)rootNode;
-            loopName = forSqlNode.LoopName;
-            cursorName = forSqlNode.CursorName;
-            if (forSqlNode.SelectNode != null)
+            loopName = forSqlNode.getLoopName();
+            cursorName = forSqlNode.getCursorName();
+            if (forSqlNode.getSelectNode() != null)
             {
                 subquery = new TSelectSqlStatement(EDbVendor.dbvdb2);
-                subquery.rootNode = forSqlNode.SelectNode;
+                subquery.rootNode = forSqlNode.getSelectNode();
                 subquery.doParseStatement(this);
             }
 
             //parse statement list which belong to for statement body
-            if (forSqlNode.StmtListNode != null)
+            if (forSqlNode.getStmtListNode() != null)
             {
                 // The body list has to be parsed before its statements are read, because each Stmt
                 // is taken from its node only after doParse. Statements are added in source order,
                 // so a second call would append the same statements again.
-                forSqlNode.StmtListNode.doParse(this, ESqlClause.unknown);
-                for (int i = 0; i < forSqlNode.StmtListNode.size(); i++)
+                forSqlNode.getStmtListNode().doParse(this, ESqlClause.unknown);
+                for (int i = 0; i < forSqlNode.getStmtListNode().size(); i++)
                 {
-                    BodyStatements.add(forSqlNode.StmtListNode.getStatementSqlNode(i).Stmt);
+                    BodyStatements.add(forSqlNode.getStmtListNode().getStatementSqlNode(i).getStmt());
                 }
             }
 

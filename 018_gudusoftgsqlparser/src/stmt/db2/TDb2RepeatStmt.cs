@@ -44,14 +44,14 @@ namespace gudusoft.gsqlparser.stmt.db2
 
             TRepeatSqlNode repeatSqlNode = (TRepeatSqlNode)rootNode;
             base.doParseStatement(psql);
-            condition = repeatSqlNode.Condition;
+            condition = repeatSqlNode.getCondition();
 
             // Body statements are produced by parsing the list and are appended in order; calling
             // this again would duplicate them.
-            repeatSqlNode.Stmts.doParse(this, ESqlClause.unknown);
-            for (int i = 0; i < repeatSqlNode.Stmts.size(); i++)
+            repeatSqlNode.getStmts().doParse(this, ESqlClause.unknown);
+            for (int i = 0; i < repeatSqlNode.getStmts().size(); i++)
             {
-                BodyStatements.add(repeatSqlNode.Stmts.getStatementSqlNode(i).Stmt);
+                BodyStatements.add(repeatSqlNode.getStmts().getStatementSqlNode(i).getStmt());
             }
 
             return 0;

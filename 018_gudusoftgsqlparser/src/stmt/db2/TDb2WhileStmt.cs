@@ -44,12 +44,12 @@ namespace gudusoft.gsqlparser.stmt.db2
 
             TWhileSqlNode whileSqlNode = (TWhileSqlNode)rootNode;
             base.doParseStatement(psql);
-            condition = whileSqlNode.Condition;
+            condition = whileSqlNode.getCondition();
 
-            whileSqlNode.Stmts.doParse(this, ESqlClause.unknown);
-            for (int i = 0; i < whileSqlNode.Stmts.size(); i++)
+            whileSqlNode.getStmts().doParse(this, ESqlClause.unknown);
+            for (int i = 0; i < whileSqlNode.getStmts().size(); i++)
             {
-                BodyStatements.add(whileSqlNode.Stmts.getStatementSqlNode(i).Stmt);
+                BodyStatements.add(whileSqlNode.getStmts().getStatementSqlNode(i).getStmt());
             }
 
             return 0;

@@ -63,15 +63,15 @@ namespace gudusoft.gsqlparser.stmt.mssql
                 return -1;
             }
             TMssqlCreateTypeSqlNode pcreate = (TMssqlCreateTypeSqlNode)rootNode;
-            type_name = pcreate.Type_name;
+            type_name = pcreate.getType_name();
             // Type_name is assumed non-null. It is tagged as a type and listed as a database
             // object, so tools that read DatabaseObjects see the created type.
-            type_name.ObjectType = TObjectNameType.ontType;
+            type_name.setObjectType(TObjectNameType.ontType);
             this.DatabaseObjects.Add(type_name);
-            base_type = pcreate.Base_type;
+            base_type = pcreate.getBase_type();
             // Base_type and ExternalName are copied as they stand and may be null when the
             // statement gives no base type or external name.
-            externalName = pcreate.ExternalName;
+            externalName = pcreate.getExternalName();
             return 0;
         }
 

@@ -52,10 +52,10 @@ namespace gudusoft.gsqlparser.stmt.oracle
             }
             base.doParseStatement(psql);
             TCommentSqlNode pcmt = (TCommentSqlNode)rootNode;
-            objectName = pcmt.ObjectName;
-            message = pcmt.Message;
+            objectName = pcmt.getObjectName();
+            message = pcmt.getMessage();
             // The type code is stored exactly as the node gives it and is not interpreted here.
-            dbObjType = pcmt.DbObjType;
+            dbObjType = pcmt.getDbObjType();
             return 0;
         }
 

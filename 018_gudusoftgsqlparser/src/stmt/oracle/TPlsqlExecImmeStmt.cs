@@ -52,30 +52,30 @@ namespace gudusoft.gsqlparser.stmt.oracle
                 if (dynamicSQL != null) return dynamicSQL;
                 // dynamicStringExpr must already be set, which happens in doParseStatement, before
                 // this is read.
-                if (dynamicStringExpr.ExpressionType == EExpressionType.simple_constant_t)
+                if (dynamicStringExpr.getExpressionType() == EExpressionType.simple_constant_t)
                 {
                     dynamicSQL = TBaseType.getStringInsideLiteral(dynamicStringExpr.ToString());
                 }
-                else if (dynamicStringExpr.ExpressionType == EExpressionType.simple_object_name_t)
+                else if (dynamicStringExpr.getExpressionType() == EExpressionType.simple_object_name_t)
                 {
                     String varName = DynamicStringExpr.ToString();
-                    TCustomSqlStatement ntstmt = this.TopStatement;
+                    TCustomSqlStatement ntstmt = this.getTopStatement();
                     if (ntstmt is TBlockSqlStatement)
                     {
                         TCustomSqlStatement assignStmt = null;
                         // Only the first assignment to the variable in the top-level body is used;
                         // later reassignments and nested blocks are not searched.
-                        for (int i = 0; i < ((TBlockSqlStatement)ntstmt).BodyStatements.size(); i++)
+                        for (int i = 0; i < ((TBlockSqlStatement)ntstmt).getBodyStatements().size(); i++)
                         {
-                            assignStmt = ((TBlockSqlStatement)ntstmt).BodyStatements.get(i);
-                            if (assignStmt is TAssignStmt && String.Compare(((TAssignStmt)assignStmt).Left.ToString(), varName) == 0)
+                            assignStmt = ((TBlockSqlStatement)ntstmt).getBodyStatements().get(i);
+                            if (assignStmt is TAssignStmt && String.Compare(((TAssignStmt)assignStmt).getLeft().ToString(), varName) == 0)
                             {
-                                if (((TAssignStmt)assignStmt).Expression.ExpressionType == EExpressionType.simple_constant_t)
+                                if (((TAssignStmt)assignStmt).getExpression().getExpressionType() == EExpressionType.simple_constant_t)
                                 {
                                     // Drops the first and last characters, which are the quotes:
                                     // 'SELECT 1' becomes SELECT 1. An assignment from anything
                                     // other than a constant gives null.
-                                    dynamicSQL = ((TAssignStmt)assignStmt).Expression.ToString().Substring(1, ((TAssignStmt)assignStmt).Expression.ToString().Length - 2);
+                                    dynamicSQL = ((TAssignStmt)assignStmt).getExpression().ToString().Substring(1, ((TAssignStmt)assignStmt).getExpression().ToString().Length - 2);
                                 }
                                 else
                                 {

@@ -144,7 +144,7 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 
 			if (procedureNode.ExceptionClause != null) {
 				procedureNode.ExceptionClause.doParse(this, ESqlClause.unknown);
-				this.ExceptionClause = procedureNode.ExceptionClause;
+				this.setExceptionClause(procedureNode.ExceptionClause);
 			}
 
 			// Pops exactly as many entries as were pushed, declarations first and then parameters,
@@ -201,18 +201,18 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 		public override void acceptChildren(TParseTreeVisitor v)
 		{
 			v.preVisit(this);
-			if (this.ParameterDeclarations != null) {
-				this.ParameterDeclarations.accept(v);
+			if (this.getParameterDeclarations() != null) {
+				this.getParameterDeclarations().accept(v);
 			}
-			if (this.DeclareStatements.size() > 0) {
-				this.DeclareStatements.accept(v);
+			if (this.getDeclareStatements().size() > 0) {
+				this.getDeclareStatements().accept(v);
 			}
-			if (this.BodyStatements.size() > 0) {
-				this.BodyStatements.accept(v);
+			if (this.getBodyStatements().size() > 0) {
+				this.getBodyStatements().accept(v);
 			}
 
-			if (this.ExceptionClause != null) {
-				this.ExceptionClause.accept(v);
+			if (this.getExceptionClause() != null) {
+				this.getExceptionClause().accept(v);
 			}
 			v.postVisit(this);
 		}

@@ -49,14 +49,14 @@ namespace gudusoft.gsqlparser.stmt.snowflake
             // any other node type throws an invalid cast here.
             TCopyIntoNode copyIntoNode = ( TCopyIntoNode ) rootNode;
 
-            this.tableName = copyIntoNode.TableName;
+            this.tableName = copyIntoNode.getTableName();
 
-            if ( copyIntoNode.Subquery != null )
+            if ( copyIntoNode.getSubquery() != null )
             {
                 // The subquery gets its own select statement, parsed with this statement as
                 // parent, only when the node carries one; otherwise it stays null.
                 this.subQuery = new TSelectSqlStatement( dbvendor );
-                this.subQuery.rootNode = copyIntoNode.Subquery;
+                this.subQuery.rootNode = copyIntoNode.getSubquery();
                 this.subQuery.doParseStatement( this );
             }
 

@@ -102,7 +102,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             // Copies each parsed body statement into BodyStatements, keeping source order.
             for ( int i = 0; i < stmtlist.size( ); i++ )
             {
-                BodyStatements.add( stmtlist.getStatementSqlNode( i ).Stmt );
+                BodyStatements.add( stmtlist.getStatementSqlNode( i ).getStmt() );
             }
             
             //pop stack

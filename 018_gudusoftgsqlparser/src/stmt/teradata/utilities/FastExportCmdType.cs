@@ -113,7 +113,7 @@ namespace gudusoft.gsqlparser.stmt.teradata.utilities
 		private FastExportCmdType(string str, int i)
 			: base(str, i)
 		{
-			System.GC.KeepAlive(this);
+			global::System.GC.KeepAlive(this);
 		}
 
 		/// <summary>

@@ -37,13 +37,13 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			int num = isInBlock ? 1 : 0;
 			int num2 = stmts[0].EndToken.posinlist;
 			TCustomSqlStatement tCustomSqlStatement = stmts[0];
-			int colNumber = SourceTokenOperator.curColumnNumberVT(tCustomSqlStatement.StartToken);
+			int colNumber = SourceTokenOperator.curColumnNumberVT(tCustomSqlStatement.getStartToken());
 			SourceTokenTextTempMediator sourceTokenTextTempMediator = (SourceTokenTextTempMediator)(MediatorFactory.getMediator(typeof(SourceTokenTextTempMediator), opt.sessionId));
 			for (int i = 1; i < stmts.size(); i++)
 			{
 				TCustomSqlStatement tCustomSqlStatement2 = stmts[i];
-				TSourceToken startToken = tCustomSqlStatement2.StartToken;
-				TSourceToken endToken = tCustomSqlStatement2.EndToken;
+				TSourceToken startToken = tCustomSqlStatement2.getStartToken();
+				TSourceToken endToken = tCustomSqlStatement2.getEndToken();
 				TSourceToken tSourceToken = null;
 				if (startToken != null && endToken != null && startToken.posinlist >= 0)
 				{
@@ -55,7 +55,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					// The gap starts after the last non-blank token of the previous statement, so
 					// trailing returns inside the previous statement's range also count toward the
 					// gap.
-					var lastNotReturn = SourceTokenSearcher.lastNotWhitespaceAndReturnToken(endToken.container, tCustomSqlStatement.StartToken.posinlist, num2 + 1);
+					var lastNotReturn = SourceTokenSearcher.lastNotWhitespaceAndReturnToken(endToken.container, tCustomSqlStatement.getStartToken().posinlist, num2 + 1);
 					num2 = lastNotReturn.posinlist;
 					int num3 = 0;
 					int num4 = num2 + 1;
@@ -69,7 +69,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 							string text = sourceTokenTextTempMediator[tSourceToken2.posinlist];
 							if (text == null)
 							{
-								text = tSourceToken2.Astext;
+								text = tSourceToken2.getAstext();
 							}
 							// Counts only '\n' characters. "\r\n" counts as one line, and a lone
 							// '\r' counts as none.
@@ -80,7 +80,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 								// The newline is turned into empty whitespace instead of being
 								// removed, so token positions in the container stay valid while
 								// the loop is still indexing it.
-								tSourceToken2.Astext = "";
+								tSourceToken2.setAstext("");
 								tSourceToken2.tokentype = ETokenType.ttwhitespace;
 							}
 						}
@@ -263,9 +263,9 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				{
 					// Marker comments for no-format regions are not moved. Only a begin marker is
 					// forced onto a new line.
-					if (tSourceToken.Astext != null && (tSourceToken.Astext.Contains("--begin_no_format") || tSourceToken.Astext.Contains("--end_no_format")))
+					if (tSourceToken.getAstext() != null && (tSourceToken.getAstext().Contains("--begin_no_format") || tSourceToken.getAstext().Contains("--end_no_format")))
 					{
-						if (tSourceToken.Astext.Contains("--begin_no_format"))
+						if (tSourceToken.getAstext().Contains("--begin_no_format"))
 						{
 							SourceTokenOperator.addBefore(getOption(), tSourceToken, SourceTokenOperator.createReturnSourceToken());
 						}
@@ -281,7 +281,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 								TSourceToken tSourceToken2 = container[j];
 								if (tSourceToken2.tokentype != ETokenType.ttwhitespace)
 								{
-									if (tSourceToken2.Astext.StartsWith("/*+"))
+									if (tSourceToken2.getAstext().StartsWith("/*+"))
 									{
 										flag = true;
 									}
@@ -299,11 +299,11 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 									// comment's line.
 									if (tSourceToken3.tokentype == ETokenType.ttreturn)
 									{
-										tSourceToken3.Astext = "\n";
+										tSourceToken3.setAstext("\n");
 										break;
 									}
 									bool flag3 = false;
-									TSourceTokenList tokensBefore = tSourceToken3.TokensBefore;
+									TSourceTokenList tokensBefore = tSourceToken3.getTokensBefore();
 									if (tokensBefore != null)
 									{
 										for (int l = 0; l < tokensBefore.size(); l++)
@@ -321,7 +321,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 									}
 									// Tokens already replaced by EMPTY produce no output, so they
 									// are not moved.
-									if (tSourceToken3.ReplaceToken != SourceTokenConstant.EMPTY)
+									if (tSourceToken3.getReplaceToken() != SourceTokenConstant.EMPTY)
 									{
 										arrayList.Add(tSourceToken3);
 									}
@@ -341,7 +341,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 												break;
 											}
 											bool flag4 = false;
-											TSourceTokenList tokensBefore2 = tSourceToken4.TokensBefore;
+											TSourceTokenList tokensBefore2 = tSourceToken4.getTokensBefore();
 											if (tokensBefore2 != null)
 											{
 												for (int m = 0; m < tokensBefore2.size(); m++)
@@ -405,14 +405,14 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					// Skips tokens that will print nothing, meaning ones replaced by EMPTY or
 					// plain unreplaced whitespace. Along the way it watches for a return attached
 					// before them.
-					while ((tSourceToken8.ReplaceToken == SourceTokenConstant.EMPTY || (tSourceToken8.ReplaceToken == null && tSourceToken8.tokentype == ETokenType.ttwhitespace)) && tSourceToken8.posinlist < container.size() - 1)
+					while ((tSourceToken8.getReplaceToken() == SourceTokenConstant.EMPTY || (tSourceToken8.getReplaceToken() == null && tSourceToken8.tokentype == ETokenType.ttwhitespace)) && tSourceToken8.posinlist < container.size() - 1)
 					{
 						tSourceToken8 = container[tSourceToken8.posinlist + 1];
-						if (tSourceToken8.TokensBefore != null)
+						if (tSourceToken8.getTokensBefore() != null)
 						{
-							for (int num4 = 0; num4 < tSourceToken8.TokensBefore.size(); num4++)
+							for (int num4 = 0; num4 < tSourceToken8.getTokensBefore().size(); num4++)
 							{
-								TSourceToken tSourceToken9 = tSourceToken8.TokensBefore[num4];
+								TSourceToken tSourceToken9 = tSourceToken8.getTokensBefore()[num4];
 								if (tSourceToken9.tokentype == ETokenType.ttreturn)
 								{
 									flag5 = true;
@@ -423,11 +423,11 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					}
 					if (!flag5)
 					{
-						if (tSourceToken8.TokensBefore != null)
+						if (tSourceToken8.getTokensBefore() != null)
 						{
-							for (int num5 = 0; num5 < tSourceToken8.TokensBefore.size(); num5++)
+							for (int num5 = 0; num5 < tSourceToken8.getTokensBefore().size(); num5++)
 							{
-								TSourceToken tSourceToken10 = tSourceToken8.TokensBefore[num5];
+								TSourceToken tSourceToken10 = tSourceToken8.getTokensBefore()[num5];
 								if (tSourceToken10.tokentype == ETokenType.ttreturn)
 								{
 									flag5 = true;
@@ -436,18 +436,18 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 							}
 						}
 					}
-					if (!flag5 && tSourceToken8.ReplaceToken != SourceTokenConstant.EMPTY)
+					if (!flag5 && tSourceToken8.getReplaceToken() != SourceTokenConstant.EMPTY)
 					{
-						if (tSourceToken8.ReplaceToken != null)
+						if (tSourceToken8.getReplaceToken() != null)
 						{
-							if (tSourceToken8.ReplaceToken.Astext.IndexOf("\n") == -1)
+							if (tSourceToken8.getReplaceToken().getAstext().IndexOf("\n") == -1)
 							{
 								SourceTokenOperator.addBefore(getOption(), tSourceToken8, SourceTokenOperator.createReturnSourceToken());
 							}
 						}
 						else
 						{
-							if (tSourceToken8.Astext.IndexOf("\n") == -1)
+							if (tSourceToken8.getAstext().IndexOf("\n") == -1)
 							{
 								int colNumber = SourceTokenOperator.curColumnNumberVT(tSourceToken8);
 								SourceTokenOperator.addBefore(getOption(), tSourceToken8, SourceTokenOperator.createReturnSourceToken());
@@ -472,8 +472,8 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			for (int i = 0; i < stmts.size(); i = i + 1)
 			{
 				TCustomSqlStatement tCustomSqlStatement = stmts[i];
-				TSourceToken startToken = tCustomSqlStatement.StartToken;
-				TSourceToken endToken = tCustomSqlStatement.EndToken;
+				TSourceToken startToken = tCustomSqlStatement.getStartToken();
+				TSourceToken endToken = tCustomSqlStatement.getEndToken();
 				if (startToken != null && endToken != null && startToken.posinlist >= 0)
 				{
 					// Single-token statements have no inner lines to pad.
@@ -550,15 +550,15 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				TSourceToken tSourceToken = container[i];
 				if (tSourceToken.tokentype == ETokenType.ttsimplecomment || tSourceToken.tokentype == ETokenType.ttsinglelinecomment)
 				{
-					if (tSourceToken.Astext != null && (tSourceToken.Astext.Contains("--begin_no_format") || tSourceToken.Astext.Contains("--end_no_format")))
+					if (tSourceToken.getAstext() != null && (tSourceToken.getAstext().Contains("--begin_no_format") || tSourceToken.getAstext().Contains("--end_no_format")))
 					{
-						if (tSourceToken.Astext.Contains("--begin_no_format"))
+						if (tSourceToken.getAstext().Contains("--begin_no_format"))
 						{
 							SourceTokenOperator.addBefore(getOption(), tSourceToken, SourceTokenOperator.createNoFormatFlagToken());
 							flag = false;
 							continue;
 						}
-						if (tSourceToken.Astext.Contains("--end_no_format"))
+						if (tSourceToken.getAstext().Contains("--end_no_format"))
 						{
 							SourceTokenOperator.addBefore(getOption(), tSourceToken, SourceTokenOperator.createNoFormatFlagToken());
 							flag = true;
@@ -588,8 +588,8 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			for (int i = 0; i < stmts.size(); i = i + 1)
 			{
 				TCustomSqlStatement tCustomSqlStatement = stmts[i];
-				TSourceToken startToken = tCustomSqlStatement.StartToken;
-				TSourceToken endToken = tCustomSqlStatement.EndToken;
+				TSourceToken startToken = tCustomSqlStatement.getStartToken();
+				TSourceToken endToken = tCustomSqlStatement.getEndToken();
 				if (startToken == null)
 				{
 					continue;
@@ -610,7 +610,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 						}
 						else
 						{
-							tSourceToken.Astext = removeEndWhitespace(tSourceToken.Astext);
+							tSourceToken.setAstext(removeEndWhitespace(tSourceToken.getAstext()));
 						}
 					}
 				}
@@ -633,7 +633,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				int num = countLine(text);
 				if (num > 0)
 				{
-					TSourceTokenList tokensBefore = t.TokensBefore;
+					TSourceTokenList tokensBefore = t.getTokensBefore();
 					if (tokensBefore != null && tokensBefore.size() > 0)
 					{
 						for (int j = 0; j < tokensBefore.size(); j++)
@@ -662,11 +662,11 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				{
 					return;
 				}
-				t.Astext = "";
+				t.setAstext("");
 				t.tokentype = ETokenType.ttwhitespace;
-				if (t.TokensBefore != null)
+				if (t.getTokensBefore() != null)
 				{
-					t.TokensBefore.clear();
+					t.getTokensBefore().clear();
 				}
 				// Following whitespace and returns are removed too, so a blanked comment leaves no
 				// empty line behind.
@@ -734,7 +734,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			{
 				return true;
 			}
-			TSourceTokenList tokensAfter = firstToken.TokensAfter;
+			TSourceTokenList tokensAfter = firstToken.getTokensAfter();
 			if (tokensAfter.size() > 0)
 			{
 				for (int i = 0; i < tokensAfter.size(); i++)
@@ -745,7 +745,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					}
 				}
 			}
-			TSourceTokenList tokensBefore = secondToken.TokensBefore;
+			TSourceTokenList tokensBefore = secondToken.getTokensBefore();
 			if (tokensBefore.size() > 0)
 			{
 				for (int j = 0; j < tokensBefore.size(); j++)
@@ -770,30 +770,30 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			for (int i = 0; i < list.size(); i++)
 			{
 				TSourceToken tSourceToken = list[i];
-				TSourceTokenList tokensBefore = tSourceToken.TokensBefore;
+				TSourceTokenList tokensBefore = tSourceToken.getTokensBefore();
 				for (int j = 0; j < tokensBefore.size(); j++)
 				{
 					TSourceToken tSourceToken2 = tokensBefore[j];
 					TSourceToken tSourceToken3 = visitor.visit(tSourceToken2);
 					if (tSourceToken3 != null)
 					{
-						tSourceToken2.TokensAfter.add(tSourceToken3);
+						tSourceToken2.getTokensAfter().add(tSourceToken3);
 					}
 				}
 				TSourceToken tSourceToken4 = visitor.visit(tSourceToken);
-				TSourceTokenList tokensAfter = tSourceToken.TokensAfter;
+				TSourceTokenList tokensAfter = tSourceToken.getTokensAfter();
 				for (int k = 0; k < tokensAfter.size(); k++)
 				{
 					TSourceToken tSourceToken5 = tokensAfter[k];
 					TSourceToken tSourceToken6 = visitor.visit(tSourceToken5);
 					if (tSourceToken6 != null)
 					{
-						tSourceToken5.TokensAfter.add(tSourceToken6);
+						tSourceToken5.getTokensAfter().add(tSourceToken6);
 					}
 				}
 				if (tSourceToken4 != null)
 				{
-					tSourceToken.TokensAfter.add(tSourceToken4);
+					tSourceToken.getTokensAfter().add(tSourceToken4);
 				}
 			}
 		}
@@ -832,7 +832,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				{
 					// Comments that span several lines get a number after each embedded newline,
 					// but the first comment line is not numbered.
-					string[] array = token.Astext.Split('\n');
+					string[] array = token.getAstext().Split('\n');
 					var stringBuilder = new StringBuilder();
 					stringBuilder.Append(array[0]);
 					if (array.Length > 1)
@@ -845,19 +845,19 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 							stringBuilder.Append(array[i]);
 						}
 					}
-					token.Astext = stringBuilder.ToString();
+					token.setAstext(stringBuilder.ToString());
 				}
 				if (SourceTokenSearcher.isNewLineToken(token))
 				{
 					// A double newline is written into the text so that the blank line also gets a
 					// number. Any other newline gets a separate prefix token attached after it.
-					if (token.Astext.Equals("\n\n"))
+					if (token.getAstext().Equals("\n\n"))
 					{
 						string firstLineNumber = this.formatter.buildLineNumber(this.lineCount, this.lineNumberMaxLength, this.option.linenumberLeftMargin.intValue(), this.option.linenumberRightMargin.intValue());
 						this.lineCount++;
 						string secondLineNumber = this.formatter.buildLineNumber(this.lineCount, this.lineNumberMaxLength, this.option.linenumberLeftMargin.intValue(), this.option.linenumberRightMargin.intValue());
 						this.lineCount++;
-						token.Astext = "\n" + firstLineNumber + "\n" + secondLineNumber;
+						token.setAstext("\n" + firstLineNumber + "\n" + secondLineNumber);
 					}
 					else
 					{
@@ -895,7 +895,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				{
 					// A double newline counts as two lines, which matches the two numbers
 					// LineNumberVisitor writes for it.
-					if (token.Astext.Equals("\n\n"))
+					if (token.getAstext().Equals("\n\n"))
 					{
 						this.lineCount++;
 					}
