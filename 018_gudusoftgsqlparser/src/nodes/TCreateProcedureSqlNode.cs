@@ -62,8 +62,8 @@ namespace gudusoft.gsqlparser.nodes
 		private TConstant functionBody = null;
 		private TSourceTokenList functionBodyTokenList = null;
 		private TConstant procedureLanguage = null;
-		private TConstant objfile = null;
-		private TConstant linkSymbol = null;
+		protected internal TConstant objfile = null;
+		protected internal TConstant linkSymbol = null;
 		private TObjectName endlabelName = null;
 		private TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption> procedureOptions = null;
 		private bool forReplication = false;

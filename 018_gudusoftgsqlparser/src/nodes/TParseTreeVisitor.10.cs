@@ -671,4 +671,17 @@ public partial class TParseTreeVisitor : java.lang.Object {
     }
 }
 
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TTypeName node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TTypeName node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode node) {
+    }
+
+
 }

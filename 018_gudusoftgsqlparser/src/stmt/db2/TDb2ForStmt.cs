@@ -101,7 +101,7 @@ namespace gudusoft.gsqlparser.stmt.db2
                 forSqlNode.getStmtListNode().doParse(this, ESqlClause.unknown);
                 for (int i = 0; i < forSqlNode.getStmtListNode().size(); i++)
                 {
-                    BodyStatements.add(forSqlNode.getStmtListNode().getStatementSqlNode(i).getStmt());
+                    getBodyStatements().add(forSqlNode.getStmtListNode().getStatementSqlNode(i).getStmt());
                 }
             }
 
@@ -126,9 +126,9 @@ namespace gudusoft.gsqlparser.stmt.db2
             {
                 subquery.accept(v);
             }
-            if (BodyStatements.size() > 0)
+            if (getBodyStatements().size() > 0)
             {
-                BodyStatements.accept(v);
+                getBodyStatements().accept(v);
             }
 
             v.postVisit(this);

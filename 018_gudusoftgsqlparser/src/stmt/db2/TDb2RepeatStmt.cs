@@ -51,7 +51,7 @@ namespace gudusoft.gsqlparser.stmt.db2
             repeatSqlNode.getStmts().doParse(this, ESqlClause.unknown);
             for (int i = 0; i < repeatSqlNode.getStmts().size(); i++)
             {
-                BodyStatements.add(repeatSqlNode.getStmts().getStatementSqlNode(i).getStmt());
+                getBodyStatements().add(repeatSqlNode.getStmts().getStatementSqlNode(i).getStmt());
             }
 
             return 0;
@@ -82,7 +82,7 @@ namespace gudusoft.gsqlparser.stmt.db2
         {
             v.preVisit(this);
 
-            BodyStatements.accept(v);
+            getBodyStatements().accept(v);
 
             v.postVisit(this);
         }

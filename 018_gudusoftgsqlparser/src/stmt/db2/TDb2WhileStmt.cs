@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser.stmt.db2
             whileSqlNode.getStmts().doParse(this, ESqlClause.unknown);
             for (int i = 0; i < whileSqlNode.getStmts().size(); i++)
             {
-                BodyStatements.add(whileSqlNode.getStmts().getStatementSqlNode(i).getStmt());
+                getBodyStatements().add(whileSqlNode.getStmts().getStatementSqlNode(i).getStmt());
             }
 
             return 0;
@@ -82,7 +82,7 @@ namespace gudusoft.gsqlparser.stmt.db2
             v.preVisit(this);
 
             condition.accept(v);
-            BodyStatements.accept(v);
+            getBodyStatements().accept(v);
             v.postVisit(this);
         }
     }

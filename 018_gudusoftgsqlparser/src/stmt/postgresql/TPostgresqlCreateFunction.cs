@@ -94,22 +94,22 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 				return -1;
 			}
 
-			functionName = procedureNode.FunctionName;
+			functionName = procedureNode.getFunctionName();
 			// The function name is listed as a database object of this statement.
 			this.DatabaseObjects.Add(functionName);
 
-			procedureLanguage = procedureNode.ProcedureLanguage;
-			outerLabelName = procedureNode.LabelName;
-			this.objfile = procedureNode.Objfile;
-			this.linkSymbol = procedureNode.LinkSymbol;
+			procedureLanguage = procedureNode.getProcedureLanguage();
+			outerLabelName = procedureNode.getLabelName();
+			this.objfile = procedureNode.getObjfile();
+			this.linkSymbol = procedureNode.getLinkSymbol();
 
 
-			if (procedureNode.ReturnDataType != null) {
+			if (procedureNode.getReturnDataType() != null) {
 				this.returnMode = 1;
-				returnDataType = procedureNode.ReturnDataType;
-			} else if (procedureNode.ReturnTable != null) {
+				returnDataType = procedureNode.getReturnDataType();
+			} else if (procedureNode.getReturnTable() != null) {
 				returnMode = 2;
-				TDummy procNode = procedureNode.ReturnTable;
+				TDummy procNode = procedureNode.getReturnTable();
 				returnTableDefinitions = (TTableElementList)procNode.list1;
 				// The column list of the returned table is parsed in the context of this function.
 				returnTableDefinitions.doParse(this, ESqlClause.unknown);
@@ -117,47 +117,47 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 
 			// Each parameter is pushed onto the symbol table of the top statement before the body
 			// is parsed, so that body references can resolve to parameters.
-			ParameterDeclarations = procedureNode.Parameters;
-			if (ParameterDeclarations != null) {
-				for (int i = 0; i < ParameterDeclarations.size(); i++) {
-					TopStatement.SymbolTable.Push(new TSymbolTableItem(ESymbolTableItemType.param,
-				               this, ParameterDeclarations.getParameterDeclarationItem(i)));
+			setParameterDeclarations(procedureNode.getParameters());
+			if (getParameterDeclarations() != null) {
+				for (int i = 0; i < getParameterDeclarations().size(); i++) {
+					getTopStatement().SymbolTable.Push(new TSymbolTableItem(ESymbolTableItemType.param,
+				               this, getParameterDeclarations().getParameterDeclarationItem(i)));
 				}
 			}
 			// Declarations are pushed after the parameters, so they sit above them on the stack
 			// while the body is parsed.
-			if ( procedureNode.DeclareStmts != null) {
-				procedureNode.DeclareStmts.doParse(this, ESqlClause.unknown);
-				for (int i=0; i<procedureNode.DeclareStmts.size(); i++){
-					TopStatement.SymbolTable.Push(new TSymbolTableItem(ESymbolTableItemType.variable,
-				               this, procedureNode.DeclareStmts.getStatementSqlNode(i).Stmt));
-					DeclareStatements.add(procedureNode.DeclareStmts.getStatementSqlNode(i).Stmt);
+			if ( procedureNode.getDeclareStmts() != null) {
+				procedureNode.getDeclareStmts().doParse(this, ESqlClause.unknown);
+				for (int i=0; i<procedureNode.getDeclareStmts().size(); i++){
+					getTopStatement().SymbolTable.Push(new TSymbolTableItem(ESymbolTableItemType.variable,
+				               this, procedureNode.getDeclareStmts().getStatementSqlNode(i).Stmt));
+					getDeclareStatements().add(procedureNode.getDeclareStmts().getStatementSqlNode(i).Stmt);
 				}
 			}
 
-			if ( procedureNode.Stmts != null){
-				procedureNode.Stmts.doParse(this, ESqlClause.unknown);
-				for(int i=0;i<procedureNode.Stmts.size();i++){
-					BodyStatements.add(procedureNode.Stmts.getStatementSqlNode(i).Stmt);
+			if ( procedureNode.getStmts() != null){
+				procedureNode.getStmts().doParse(this, ESqlClause.unknown);
+				for(int i=0;i<procedureNode.getStmts().size();i++){
+					getBodyStatements().add(procedureNode.getStmts().getStatementSqlNode(i).Stmt);
 				}
 			}
 
-			if (procedureNode.ExceptionClause != null) {
-				procedureNode.ExceptionClause.doParse(this, ESqlClause.unknown);
-				this.setExceptionClause(procedureNode.ExceptionClause);
+			if (procedureNode.getExceptionClause() != null) {
+				procedureNode.getExceptionClause().doParse(this, ESqlClause.unknown);
+				this.setExceptionClause(procedureNode.getExceptionClause());
 			}
 
 			// Pops exactly as many entries as were pushed, declarations first and then parameters,
 			// in the reverse order of the pushes. Any change to the pushes must keep these counts
 			// equal, or the symbol table of the enclosing statement is left unbalanced.
-			if (procedureNode.DeclareStmts != null){
-				for(int i=0;i<procedureNode.DeclareStmts.size();i++){
-					TopStatement.SymbolTable.Pop();
+			if (procedureNode.getDeclareStmts() != null){
+				for(int i=0;i<procedureNode.getDeclareStmts().size();i++){
+					getTopStatement().SymbolTable.Pop();
 				}
 			}
-			if (ParameterDeclarations != null){
-				for (int i = 0; i < ParameterDeclarations.size(); i++) {
-					TopStatement.SymbolTable.Pop();
+			if (getParameterDeclarations() != null){
+				for (int i = 0; i < getParameterDeclarations().size(); i++) {
+					getTopStatement().SymbolTable.Pop();
 				}
 			}
 

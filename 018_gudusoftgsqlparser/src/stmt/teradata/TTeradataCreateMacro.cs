@@ -90,7 +90,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
                 // is parsed, so references inside the body resolve to these parameters.
                 for ( int i = 0; i < parameters.size( ); i++ )
                 {
-                    TopStatement.SymbolTable.Push( new TSymbolTableItem( TSymbolTableItem.SYM_PARAMETER,this, parameters.getParameterDeclarationItem( i ) ) );
+                    getTopStatement().SymbolTable.Push( new TSymbolTableItem( TSymbolTableItem.SYM_PARAMETER,this, parameters.getParameterDeclarationItem( i ) ) );
                 }
             }
             
@@ -102,7 +102,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             // Copies each parsed body statement into BodyStatements, keeping source order.
             for ( int i = 0; i < stmtlist.size( ); i++ )
             {
-                BodyStatements.add( stmtlist.getStatementSqlNode( i ).getStmt() );
+                getBodyStatements().add( stmtlist.getStatementSqlNode( i ).getStmt() );
             }
             
             //pop stack
@@ -112,7 +112,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
                 // statements outside the macro.
                 for ( int i = 0; i < parameters.size( ); i++ )
                 {
-                    TopStatement.SymbolTable.Pop( );
+                    getTopStatement().SymbolTable.Pop( );
                 }
             }
             return 0;
