@@ -20,7 +20,7 @@ namespace multithread
             double t0 = Environment.TickCount;
 
 
-            TGSqlParser sqlParser = new TGSqlParser(TDbVendor.DbVOracle);
+            TGSqlParser sqlParser = new TGSqlParser(EDbVendor.dbvoracle);
 
 
             Console.WriteLine("Main thread, load sql parser: {0} seconds\n"
@@ -29,7 +29,7 @@ namespace multithread
 
 
 
-            sqlParser.SqlText.Text = @"select last_name,job_id
+            sqlParser.sqltext = @"select last_name,job_id
                     from employee
                     order by hire_date";
 
@@ -38,7 +38,7 @@ namespace multithread
 
             for (int i = 0; i < 50000; ++i)
             {
-                int ret = sqlParser.Parse();
+                int ret = sqlParser.parse();
             }
             
 

@@ -18,18 +18,18 @@ namespace multithread
         {
             int t0 = Environment.TickCount;
 
-            TGSqlParser sqlParser = new TGSqlParser(TDbVendor.DbVOracle);
+            TGSqlParser sqlParser = new TGSqlParser(EDbVendor.dbvoracle);
 
             
 
-            sqlParser.SqlText.Text = @"select last_name,job_id
+            sqlParser.sqltext = @"select last_name,job_id
                 from employee
                 order by hire_date";
 
             // A repetitions of zero skips parsing, so only setup time is reported.
             for (int i = 0; i < repetitions; ++i)
             {
-                int ret = sqlParser.Parse();
+                int ret = sqlParser.parse();
             }
             System.Console.WriteLine("Parse {2} sqls in thread {1}: {0} seconds"
                 , String.Format("{0:0.00}", (Environment.TickCount - t0) / 1000.0)

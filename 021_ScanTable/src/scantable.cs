@@ -5,6 +5,7 @@ using System.Text;
 using System.Collections;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.stmt;
 
 namespace ScanTable
 {
@@ -33,31 +34,31 @@ namespace ScanTable
         /// </summary>
         private Hashtable tableMap = new Hashtable();
 
-        public scantable(string sql, TDbVendor dbVendor)
+        public scantable(string sql, EDbVendor dbVendor)
         {
             TGSqlParser sqlparser = new TGSqlParser(dbVendor);
-            sqlparser.SqlText.Text = sql;
+            sqlparser.sqltext = sql;
             analyzeSQL(sqlparser);
         }
 
-        public scantable(FileInfo file, TDbVendor dbVendor)
+        public scantable(FileInfo file, EDbVendor dbVendor)
         {
             TGSqlParser sqlparser = new TGSqlParser(dbVendor);
-            sqlparser.Sqlfilename= file.ToString();
+            sqlparser.sqlfilename= file.ToString();
             analyzeSQL(sqlparser);
         }
 
         private void analyzeSQL(TGSqlParser sqlparser)
         {
-            int ret = sqlparser.Parse();
+            int ret = sqlparser.parse();
 
             // A non-zero result means parsing failed, and the report then holds only the parser's
             // error messages.
             if (ret == 0)
             {
-                for (int i = 0; i < sqlparser.SqlStatements.Count(); i++)
+                for (int i = 0; i < sqlparser.sqlstatements.size(); i++)
                 {
-                    iterateStmt(sqlparser.SqlStatements[i]);
+                    iterateStmt(sqlparser.sqlstatements.get(i));
                 }
                 // Hashtable key order is not insertion order, so tables may be listed in a
                 // different order from the script.
@@ -85,7 +86,7 @@ namespace ScanTable
             }
             else
             {
-                builder.AppendLine(sqlparser.ErrorMessages);
+                builder.AppendLine(sqlparser.getErrormessage());
             }
         }
 
@@ -96,9 +97,9 @@ namespace ScanTable
 
         protected void iterateStmt(TCustomSqlStatement stmt)
         {
-            switch (stmt.SqlStatementType)
+            switch ((ESqlStatementType.__Enum)stmt.sqlstatementtype.ordinal())
             {
-                case TSqlStatementType.sstSelect:
+                case ESqlStatementType.__Enum.sstselect:
                     analyzeSelect((TSelectSqlStatement)stmt);
                     break;
                 default:
@@ -107,10 +108,10 @@ namespace ScanTable
 
             // Recurses into nested statements so that SELECTs inside other statements or
             // subqueries are analyzed too.
-            for (int j = 0; j < stmt.ChildNodes.Count(); j++)
+            for (int j = 0; j < stmt.getStatements().size(); j++)
             {
-                if (stmt.ChildNodes[j] is TCustomSqlStatement)
-                    iterateStmt((TCustomSqlStatement)stmt.ChildNodes[j]);
+                if (stmt.getStatements().get(j) is TCustomSqlStatement)
+                    iterateStmt(stmt.getStatements().get(j));
 
             }
         }
@@ -134,23 +135,23 @@ namespace ScanTable
 
         private void analyzeSelect(TSelectSqlStatement stmt)
         {
-            TSourceTokenList tableTokens = stmt.TableTokens;
-            TSourceToken tableToken = null;
-            for (int k = 0; k < tableTokens.Count(); k++)
+            TTableList tableTokens = stmt.getTables();
+            TObjectName tableToken = null;
+            for (int k = 0; k < tableTokens.size(); k++)
             {
                 tableInfo tableInfo = new tableInfo();
 
-                tableToken= tableTokens.get_SourceTokens(k);
-                tableInfo.table = tableToken;
+                tableToken= tableTokens.getTable(k).getTableName();
+                tableInfo.table = tableToken.getObjectToken();
 
-                // The parent token is taken as the schema and its parent as the database, so
-                // "db.sch.t" fills all three parts.
-                if (tableToken.ParentToken != null)
+                // The schema token is taken as the schema and the database token as the database,
+                // so "db.sch.t" fills all three parts.
+                if (tableToken.getSchemaToken() != null)
                 {
-                    tableInfo.schema = tableToken.ParentToken;
-                    if (tableToken.ParentToken.ParentToken != null)
+                    tableInfo.schema = tableToken.getSchemaToken();
+                    if (tableToken.getDatabaseToken() != null)
                     {
-                        tableInfo.database = tableToken.ParentToken.ParentToken;
+                        tableInfo.database = tableToken.getDatabaseToken();
                     }
                 }
                 // Same full name means same entry, so two references to one table merge their
@@ -159,81 +160,56 @@ namespace ScanTable
                 {
                     tableMap.Add(tableInfo.getTableFullName(), new Hashtable());
                 }
-                analyzeTableToken(stmt,tableToken, tableInfo);
+                analyzeTableToken(stmt,tableTokens.getTable(k), tableInfo);
             }
         }
 
-        private void analyzeTableToken(TSelectSqlStatement stmt, TSourceToken st, tableInfo tableInfo)
+        private void analyzeTableToken(TSelectSqlStatement stmt, TTable st, tableInfo tableInfo)
         {
             Hashtable columnInfos = tableMap[tableInfo.getTableFullName()] as Hashtable;
 
-            #region RelatedList
-            // Tokens related to the table's linked token are checked as well, and only their child
-            // tokens are recorded as columns.
-            if (st.RelatedToken != null)
-            {
-                TSourceToken targetSt = st.RelatedToken;
-                TSourceToken relatedSt = null;
-                for (int j = 0; j < targetSt.RelatedTokens.Count(); j++)
-                {
-                    relatedSt = targetSt.RelatedTokens.get_SourceTokens(j);
-                    if (relatedSt.ChildToken != null)
-                    {
-                        addColumn(columnInfos, relatedSt.ChildToken);
-                    }
-                }
-            }
-            #endregion RelatedList
-
             #region ChildList
-            TSourceToken childSt = null;
-            // A related token counts when it is itself a column; its child token, if any, is
-            // recorded too, so "t.c" yields "c".
-            for (int j = 0; j < st.RelatedTokens.Count(); j++)
+            TObjectName childSt = null;
+            // Every column linked to the table is recorded, whether it is qualified by the table's
+            // name, by its alias or not at all; "t.c" yields "c".
+            for (int j = 0; j < st.getLinkedColumns().size(); j++)
             {
-                childSt = st.RelatedTokens.get_SourceTokens(j);
-                if (childSt.DBObjType == TDBObjType.ttObjColumn)
-                {
-                    addColumn(columnInfos, childSt);
-                }
-                if (childSt.ChildToken != null)
-                {
-                    addColumn(columnInfos, childSt.ChildToken);
-                }
+                childSt = st.getLinkedColumns().getObjectName(j);
+                addColumn(columnInfos, childSt);
             }
             #endregion ChildList
 
 
         }
 
-        private void addColumn(Hashtable columnInfos, TSourceToken st)
+        private void addColumn(Hashtable columnInfos, TObjectName st)
         {
             List<string> columns;
-            // Display columns are grouped with the select list, and general conditions with WHERE.
-            if (st.Location == TLzOwnerLocation.lloResultColumn || st.Location == TLzOwnerLocation.lloDiaplayColumn)
+            // Columns of the select list are grouped together, whichever clause name it carries.
+            if (st.getLocation() == ESqlClause.resultColumn || st.getLocation() == ESqlClause.selectList)
             {
                 columns = getColumns(columnInfos, columnLocation.ResultColumn);
             }
-            else if (st.Location == TLzOwnerLocation.lloWhere || st.Location == TLzOwnerLocation.lloCondition)
+            else if (st.getLocation() == ESqlClause.where)
             {
                 columns = getColumns(columnInfos, columnLocation.Where);
             }
-            else if (st.Location == TLzOwnerLocation.lloHaving)
+            else if (st.getLocation() == ESqlClause.having)
             {
                 columns = getColumns(columnInfos, columnLocation.Having);
             }
-            else if (st.Location == TLzOwnerLocation.lloGroup)
+            else if (st.getLocation() == ESqlClause.groupby)
             {
                 columns = getColumns(columnInfos, columnLocation.GroupBy);
             }
-            else if (st.Location == TLzOwnerLocation.lloOrder)
+            else if (st.getLocation() == ESqlClause.orderby)
             {
                 columns = getColumns(columnInfos, columnLocation.OrderBy);
             }
-            else if (st.Location == TLzOwnerLocation.lloJoin)
+            else if (st.getLocation() == ESqlClause.join)
             {
                 columns = getColumns(columnInfos, columnLocation.Join);
-            }else if (st.Location == TLzOwnerLocation.lloJoinCondition)
+            }else if (st.getLocation() == ESqlClause.joinCondition)
             {
                 columns = getColumns(columnInfos, columnLocation.From);
             }
@@ -244,7 +220,7 @@ namespace ScanTable
 
             // Duplicates are dropped per location by exact text, so "col" and "COL" remain
             // separate entries.
-            if(!columns.Contains(st.AsText))columns.Add(st.AsText);
+            if(!columns.Contains(st.getColumnNameOnly()))columns.Add(st.getColumnNameOnly());
         }
 
         private List<string> getColumns(Hashtable columnInfos, columnLocation columnLocation)
@@ -295,7 +271,7 @@ namespace ScanTable
                 }
 
                 // Any unrecognised or missing /t value falls back to mssql.
-                TDbVendor dbVendor = TDbVendor.dbvMssql;
+                EDbVendor dbVendor = EDbVendor.dbvmssql;
 
                 index = Array.IndexOf(argarray, "/t");
                 if (index != -1 && args.Length > index + 1)
@@ -303,15 +279,15 @@ namespace ScanTable
                     // Matching is case-sensitive, so "Oracle" keeps the default.
                     if (args[index + 1].Equals("oracle"))
                     {
-                        dbVendor = TDbVendor.dbvOracle;
+                        dbVendor = EDbVendor.dbvoracle;
                     }
                     else if (args[index + 1].Equals("db2"))
                     {
-                        dbVendor = TDbVendor.dbvDb2;
+                        dbVendor = EDbVendor.dbvdb2;
                     }
                     else if (args[index + 1].Equals("mysql"))
                     {
-                        dbVendor = TDbVendor.dbvMysql;
+                        dbVendor = EDbVendor.dbvmysql;
                     }
                 }
 

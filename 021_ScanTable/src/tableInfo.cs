@@ -15,19 +15,19 @@ namespace ScanTable
         public string getDatabaseName()
         {
             if (database == null) return "";
-            return database.AsText;
+            return database.ToString();
         }
 
         public string getSchemaName()
         {
             if (schema == null) return "";
-            return schema.AsText;
+            return schema.ToString();
         }
 
         public string getTableName()
         {
             if (table == null) return "";
-            return table.AsText;
+            return table.ToString();
         }
 
         public string getTableFullName()

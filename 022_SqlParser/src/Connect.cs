@@ -5,7 +5,9 @@ using EnvDTE;
 using EnvDTE80;
 
 using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.Units;
+using gudusoft.gsqlparser.pp.para;
+using gudusoft.gsqlparser.pp.para.styleenums;
+using gudusoft.gsqlparser.pp.stmtformatter;
 
 namespace SqlParser
 {
@@ -20,6 +22,30 @@ namespace SqlParser
 
 		public Connect()
 		{
+		}
+
+		/// <summary>实现 IDTExtensibility2 接口的 OnConnection 方法。接收正在加载插件的通知。</summary>
+		/// <param term='application'>宿主应用程序的根对象 (DTE2)。</param>
+		/// <param term='connectMode'>描述插件的加载方式。</param>
+		/// <param term='addInInst'>表示此插件的对象。</param>
+		/// <seealso class='IDTExtensibility2' />
+		public void OnConnection(object application, Extensibility.ext_ConnectMode connectMode, object addInInst, ref Array custom)
+		{
+			_applicationObject = (DTE2)application;
+			_addInInstance = (AddIn)addInInst;
+			// The commands are registered once, when the host sets up the add-in's UI (the
+			// add-in file asks for it with CommandPreload); the host names them after the add-in,
+			// SqlParser.Connect.PrettyPrint and SqlParser.Connect.SqlFormatterOptions.
+			if (connectMode == Extensibility.ext_ConnectMode.ext_cm_UISetup)
+			{
+				object[] contextGUIDS = new object[] { };
+				Commands2 commands = (Commands2)_applicationObject.Commands;
+				int status = (int)vsCommandStatus.vsCommandStatusSupported + (int)vsCommandStatus.vsCommandStatusEnabled;
+				commands.AddNamedCommand2(_addInInstance, "PrettyPrint", "Format SQL", "Formats the selected SQL", true, 59, ref contextGUIDS,
+					status, (int)vsCommandStyle.vsCommandStylePictAndText, vsCommandControlType.vsCommandControlTypeButton);
+				commands.AddNamedCommand2(_addInInstance, "SqlFormatterOptions", "SQL Formatter Options...", "Options of the SQL formatter", true, 59, ref contextGUIDS,
+					status, (int)vsCommandStyle.vsCommandStylePictAndText, vsCommandControlType.vsCommandControlTypeButton);
+			}
 		}
 
 		/// <summary>实现 IDTExtensibility2 接口的 OnDisconnection 方法。接收插件的卸载通知。</summary>		
@@ -149,43 +175,44 @@ namespace SqlParser
 
 			// Any database name other than the three below, including "MSSQL", falls back to the
 			// SQL Server dialect.
-			TDbVendor msgDbVendor = TDbVendor.dbvmssql;
+			EDbVendor msgDbVendor = EDbVendor.dbvmssql;
 			switch (msgFormatOption.DataBase)
 			{
 				case "Oracle":
-					msgDbVendor=TDbVendor.dbvoracle;
+					msgDbVendor=EDbVendor.dbvoracle;
 					break;
 				case "MySQL":
-					msgDbVendor=TDbVendor.dbvmysql;
+					msgDbVendor=EDbVendor.dbvmysql;
 					break;
 				case "MSACCESS":
-					msgDbVendor=TDbVendor.dbvaccess;
+					msgDbVendor=EDbVendor.dbvaccess;
 					break;
 			}
 			
 			// The dialect is fixed when the parser is built, so the vendor has to be resolved
 			// before this line.
 			TGSqlParser msgGSqlParser = new TGSqlParser(msgDbVendor);
+			GFmtOpt gFmtOpt = GFmtOptFactory.newInstance();
 
 			#region Check Capital
 			// Check capital letter of keywords.
 			switch (msgFormatOption.KeyWords)
 			{
 				case "Lowercase":
-					// These settings go into a shared global options object on the parser library,
+					// These settings go into the parser library's options object of this thread,
 					// so every option below has to be assigned on each run or a value from an
 					// earlier run would linger.
-					lzbasetype.gFmtOpt.case_keywords = TCaseOption.cant_lowcase;
+					gFmtOpt.caseKeywords = TCaseOption.CoLowercase;
 					break;
 				case "InitCap":
-					lzbasetype.gFmtOpt.case_keywords = TCaseOption.cant_initcap;
+					gFmtOpt.caseKeywords = TCaseOption.CoInitCap;
 					break;
 				case "Unchanged":
-					lzbasetype.gFmtOpt.case_keywords = TCaseOption.cant_unchanged;
+					gFmtOpt.caseKeywords = TCaseOption.CoNoChange;
 					break;
 				default:
 					// Any other value, including "Uppercase", gives upper case keywords.
-					lzbasetype.gFmtOpt.case_keywords = TCaseOption.cant_upcase;
+					gFmtOpt.caseKeywords = TCaseOption.CoUppercase;
 					break;
 			}
 
@@ -193,18 +220,18 @@ namespace SqlParser
 			switch (msgFormatOption.Identifier)
 			{
 				case "Lowercase":
-					lzbasetype.gFmtOpt.case_identifier = TCaseOption.cant_lowcase;
+					gFmtOpt.caseIdentifier = TCaseOption.CoLowercase;
 					break;
 				case "InitCap":
-					lzbasetype.gFmtOpt.case_identifier = TCaseOption.cant_initcap;
+					gFmtOpt.caseIdentifier = TCaseOption.CoInitCap;
 					break;
 				case "Unchanged":
-					lzbasetype.gFmtOpt.case_identifier = TCaseOption.cant_unchanged;
+					gFmtOpt.caseIdentifier = TCaseOption.CoNoChange;
 					break;
 				default:
 					// Any unrecognised identifier case value also falls back to upper case, even
 					// though the saved default for identifiers is lower case.
-					lzbasetype.gFmtOpt.case_identifier = TCaseOption.cant_upcase;
+					gFmtOpt.caseIdentifier = TCaseOption.CoUppercase;
 					break;
 			}
 
@@ -212,16 +239,16 @@ namespace SqlParser
 			switch (msgFormatOption.Function)
 			{
 				case "Lowercase":
-					lzbasetype.gFmtOpt.case_funcname = TCaseOption.cant_lowcase;
+					gFmtOpt.caseFuncname = TCaseOption.CoLowercase;
 					break;
 				case "InitCap":
-					lzbasetype.gFmtOpt.case_funcname = TCaseOption.cant_initcap;
+					gFmtOpt.caseFuncname = TCaseOption.CoInitCap;
 					break;
 				case "Unchanged":
-					lzbasetype.gFmtOpt.case_funcname = TCaseOption.cant_unchanged;
+					gFmtOpt.caseFuncname = TCaseOption.CoNoChange;
 					break;
 				default:
-					lzbasetype.gFmtOpt.case_funcname = TCaseOption.cant_upcase;
+					gFmtOpt.caseFuncname = TCaseOption.CoUppercase;
 					break;
 			}
 			#endregion
@@ -233,167 +260,127 @@ namespace SqlParser
 			{
 				// One Stacked flag drives every list and clause style below; with Stacked true
 				// every list is stacked, otherwise inline.
-				lzbasetype.gFmtOpt.Select_Columnlist_Style = TAlignStyle.cass_stacked;
-				lzbasetype.gFmtOpt.Insert_Columnlist_Style = TAlignStyle.cass_stacked;
-				lzbasetype.gFmtOpt.Insert_Valuelist_Style = TAlignStyle.cass_stacked;
+				gFmtOpt.selectColumnlistStyle = TAlignStyle.AsStacked;
+				gFmtOpt.insertColumnlistStyle = TAlignStyle.AsStacked;
+				gFmtOpt.insertValuelistStyle = TAlignStyle.AsStacked;
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.Select_Columnlist_Style = TAlignStyle.cass_Inline;
-				lzbasetype.gFmtOpt.Insert_Columnlist_Style = TAlignStyle.cass_Inline;
-				lzbasetype.gFmtOpt.Insert_Valuelist_Style = TAlignStyle.cass_Inline;
+				gFmtOpt.selectColumnlistStyle = TAlignStyle.AsWrapped;
+				gFmtOpt.insertColumnlistStyle = TAlignStyle.AsWrapped;
+				gFmtOpt.insertValuelistStyle = TAlignStyle.AsWrapped;
 			}
 
 			// From Clause
 			if ( msgFormatOption.Stacked == bFalse)
 			{
-				lzbasetype.gFmtOpt.Select_fromclause_Style = TAlignStyle.cass_stacked;
+				gFmtOpt.selectFromclauseStyle = TAlignStyle.AsStacked;
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.Select_fromclause_Style = TAlignStyle.cass_Inline;
-			}
-
-			// Order By Clause
-			if ( msgFormatOption.Stacked == bFalse)
-			{
-				lzbasetype.gFmtOpt.Select_Orderby_Style = TAlignStyle.cass_stacked;
-			}
-			else
-			{
-				lzbasetype.gFmtOpt.Select_Orderby_Style = TAlignStyle.cass_Inline;
-			}
-
-			// Group By Clause
-			if ( msgFormatOption.Stacked == bFalse)
-			{
-				lzbasetype.gFmtOpt.Select_Groupby_Style = TAlignStyle.cass_stacked;
-			}
-			else
-			{
-				lzbasetype.gFmtOpt.Select_Groupby_Style = TAlignStyle.cass_Inline;
+				gFmtOpt.selectFromclauseStyle = TAlignStyle.AsWrapped;
 			}
 
 			// Assignment 
 			if ( msgFormatOption.Stacked == bFalse)
 			{
-				lzbasetype.gFmtOpt.Update_Columnlist_Style = TAlignStyle.cass_stacked;
+				gFmtOpt.defaultAligntype = TAlignStyle.AsStacked;
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.Update_Columnlist_Style = TAlignStyle.cass_Inline;
+				gFmtOpt.defaultAligntype = TAlignStyle.AsWrapped;
 			}
 
 			// Expression list
 			if ( msgFormatOption.Stacked == bFalse)
 			{
-				lzbasetype.gFmtOpt.Expression_Align_Style = TAlignStyle.cass_stacked;
+				gFmtOpt.functionCallParametersStyle = TAlignStyle.AsStacked;
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.Expression_Align_Style = TAlignStyle.cass_Inline;
+				gFmtOpt.functionCallParametersStyle = TAlignStyle.AsWrapped;
 			}
 
 			
 			// Parameters 
 			if ( msgFormatOption.Stacked == bFalse)
 			{
-				lzbasetype.gFmtOpt.Parameters_Style = TAlignStyle.cass_stacked;
+				gFmtOpt.parametersStyle = TAlignStyle.AsStacked;
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.Parameters_Style = TAlignStyle.cass_Inline;
+				gFmtOpt.parametersStyle = TAlignStyle.AsWrapped;
 			}
 
 			// Createtable field list 
 			if ( msgFormatOption.Stacked == bFalse)
 			{
-				lzbasetype.gFmtOpt.Createtable_Fieldlist_Style = TAlignStyle.cass_stacked;
+				gFmtOpt.defaultAligntype = TAlignStyle.AsStacked;
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.Createtable_Fieldlist_Style = TAlignStyle.cass_Inline;
+				gFmtOpt.defaultAligntype = TAlignStyle.AsWrapped;
 			}
 
 			// Alignment
 			if ( msgFormatOption.AlignLeft == bFalse)
 			{
-				// AlignLeft true left-aligns keywords for select, insert, delete and update, and
-				// also variables, parameters and create-table fields.
-				lzbasetype.gFmtOpt.Select_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenLeft;
-				lzbasetype.gFmtOpt.Insert_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenLeft;
-				lzbasetype.gFmtOpt.Delete_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenLeft;
-				lzbasetype.gFmtOpt.Update_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenLeft;
-				lzbasetype.gFmtOpt.VarAlign_option = TAlignOption.ao_alignTokenizeTokenLeft;
-				lzbasetype.gFmtOpt.Parameters_align_option = TAlignOption.ao_alignTokenizeTokenLeft;
-				lzbasetype.gFmtOpt.Createtable_Fieldlist_Style_option = TAlignOption.ao_alignTokenizeTokenLeft;
+				// AlignLeft true left-aligns the keywords of select and the create-table fields.
+				gFmtOpt.selectKeywordsAlignOption = TAlignOption.AloLeft;
+				gFmtOpt.createtableFieldlistAlignOption = TAlignOption.AloLeft;
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.Select_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenRight;
-				lzbasetype.gFmtOpt.Insert_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenRight;
-				lzbasetype.gFmtOpt.Delete_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenRight;
-				lzbasetype.gFmtOpt.Update_keywords_alignOption = TAlignOption.ao_alignTokenizeTokenRight;
-				lzbasetype.gFmtOpt.VarAlign_option = TAlignOption.ao_alignTokenizeTokenRight;
-				lzbasetype.gFmtOpt.Parameters_align_option = TAlignOption.ao_alignTokenizeTokenRight;
-				lzbasetype.gFmtOpt.Createtable_Fieldlist_Style_option = TAlignOption.ao_alignTokenizeTokenRight;
+				gFmtOpt.selectKeywordsAlignOption = TAlignOption.AloRight;
+				gFmtOpt.createtableFieldlistAlignOption = TAlignOption.AloRight;
 			}
 
 			// Linebreaks With Comma
 			switch (msgFormatOption.LinebreaksWithComma)
 			{
 				case "Before":
-					lzbasetype.gFmtOpt.LinefeedsComma_option = TLinefeedsCommaOption.lcoBeforeComma;
-					lzbasetype.gFmtOpt.Parameters_LinefeedsComma_option = TLinefeedsCommaOption.lcoBeforeComma;
-					lzbasetype.gFmtOpt.Createtable_Fieldlist_Comma_option = TLinefeedsCommaOption.lcoBeforeComma;
+					gFmtOpt.selectColumnlistComma = TLinefeedsCommaOption.LfBeforeComma;
+					gFmtOpt.parametersComma = TLinefeedsCommaOption.LfBeforeComma;
+					gFmtOpt.defaultCommaOption = TLinefeedsCommaOption.LfBeforeComma;
 					break;
 				case "BeforeWithSpace":
-					lzbasetype.gFmtOpt.LinefeedsComma_option = TLinefeedsCommaOption.lcoBeforeCommaAndSpace;
-					lzbasetype.gFmtOpt.Parameters_LinefeedsComma_option = TLinefeedsCommaOption.lcoBeforeCommaAndSpace;
-					lzbasetype.gFmtOpt.Createtable_Fieldlist_Comma_option = TLinefeedsCommaOption.lcoBeforeCommaAndSpace;
+					gFmtOpt.selectColumnlistComma = TLinefeedsCommaOption.LfbeforeCommaWithSpace;
+					gFmtOpt.parametersComma = TLinefeedsCommaOption.LfbeforeCommaWithSpace;
+					gFmtOpt.defaultCommaOption = TLinefeedsCommaOption.LfbeforeCommaWithSpace;
 					break;
 				default:
 					// Any value other than the two above, including "After", puts the line break
 					// after the comma.
-					lzbasetype.gFmtOpt.LinefeedsComma_option = TLinefeedsCommaOption.lcoAfterComma;
-					lzbasetype.gFmtOpt.Parameters_LinefeedsComma_option = TLinefeedsCommaOption.lcoAfterComma;
-					lzbasetype.gFmtOpt.Createtable_Fieldlist_Comma_option = TLinefeedsCommaOption.lcoAfterComma;
+					gFmtOpt.selectColumnlistComma = TLinefeedsCommaOption.LfAfterComma;
+					gFmtOpt.parametersComma = TLinefeedsCommaOption.LfAfterComma;
+					gFmtOpt.defaultCommaOption = TLinefeedsCommaOption.LfAfterComma;
 					break;
 			}
 			#endregion
 
 			// Whether use tab.
-			lzbasetype.gFmtOpt.UseTab = msgFormatOption.UseTab;
+			gFmtOpt.useTab = java.lang.Boolean.valueOf(msgFormatOption.UseTab);
 			// The tab size is only copied when tabs are on; otherwise the global keeps the size
 			// from an earlier run or the library's own value.
 			if (msgFormatOption.UseTab == true)
 			{
-				lzbasetype.gFmtOpt.TabSize = msgFormatOption.TabSize;
+				gFmtOpt.tabSize = java.lang.Integer.valueOf(msgFormatOption.TabSize);
 			}
 			
 			// Where And Or Under AndOrUnderWhere
-			lzbasetype.gFmtOpt.AndOrUnderWhere = msgFormatOption.AndOrUnderWhere;
-
-			// Remove LineBreak Before Parse
-			lzbasetype.gFmtOpt.RemoveLinebreakBeforeParse = msgFormatOption.RemoveLineBreakBeforeParse;
-
-			// TrimQuotedCharofEachLine
-			lzbasetype.gFmtOpt.TrimQuotedCharOfEachLine = msgFormatOption.TrimQuotedCharofEachLine;
-			lzbasetype.gFmtOpt.QuotedCharOfEachLine = msgFormatOption.QuotedChar;
-		
-			lzbasetype.gFmtOpt.OutputVarname = msgFormatOption.OutputVariableName;
+			gFmtOpt.andOrUnderWhere = msgFormatOption.AndOrUnderWhere;
 
 			// Compact
 			if (msgFormatOption.Compact) //if use compact mode
 			{
 				// In compact mode the line length limit applies; outside it MaxLengthPerLine is
 				// not copied and keeps its earlier global value.
-				lzbasetype.gFmtOpt.CompactMode = TCompactMode.cmSqlClient;
-				lzbasetype.gFmtOpt.MaxLengthPerLine = msgFormatOption.MaxLengthPerLine;
+				gFmtOpt.compactMode = TCompactMode.Cpmugly;
+				gFmtOpt.lineWidth = java.lang.Integer.valueOf(msgFormatOption.MaxLengthPerLine);
 			}
 			else
 			{
-				lzbasetype.gFmtOpt.CompactMode = TCompactMode.cmNone;
+				gFmtOpt.compactMode = TCompactMode.CpmNone;
 			}
 			TextDocument doc;
 			doc = _applicationObject.ActiveDocument.Object("TextDocument") as TextDocument;
@@ -404,65 +391,56 @@ namespace SqlParser
 			string paddingStr = "";
 
 			// Target
-			msgGSqlParser.SqlText.Text = doc.Selection.Text;
+			msgGSqlParser.sqltext = doc.Selection.Text;
 			string outputSql = string.Empty;
 			
 			// A return of 0 means success and -1 a fatal error; any other value is treated as an
 			// ordinary parse error.
-			retVal = msgGSqlParser.PrettyPrint(); //format sql
+			retVal = msgGSqlParser.parse(); //format sql
 
 			#region Output a language
 			
-			string outputVariableName = msgFormatOption.OutputVariableName;
-			// A blank or null variable name falls back to "sql" for the generated code.
-			if (outputVariableName == string.Empty || outputVariableName == null)
-			{
-				outputVariableName = "sql";
-			}
-
 			switch (msgFormatOption.Output)
 			{
 				case "SQL":
-					outputSql = msgGSqlParser.FormattedSqlText.Text;
+					gFmtOpt.outputFmt = GOutputFmt.ofSql;
 					break;
 				case "CS":
-					// Only the first parsed statement is turned into code; further statements in
-					// the selection are left out of every non-SQL output.
-					msgGSqlParser.SqlStatements[0].ToCSharp(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofCsharp;
 					break;
 				case "CSStringBuilder":
-					msgGSqlParser.SqlStatements[0].ToCSharpStringBuilder(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofCsharpsbd;
 					break;
 				case "Delphi":
-					msgGSqlParser.SqlStatements[0].ToPascal(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofpascal;
 					break;
 				case "Html":
-					msgGSqlParser.SqlStatements[0].ToHtml(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofhtml;
 					break;
 				case "Java":
-					msgGSqlParser.SqlStatements[0].ToJava(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofjava;
 					break;
 				case "JavaStringBuilder":
-					msgGSqlParser.SqlStatements[0].ToJavaStringBuffer(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofjavasbf;
 					break;
 				case "PHP":
-					msgGSqlParser.SqlStatements[0].ToPhp(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofphp;
 					break;
 				case "ProC":
-					msgGSqlParser.SqlStatements[0].ToProC(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofproc;
 					break;
 				case "ProCobol":
-					msgGSqlParser.SqlStatements[0].ToProCobol(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofprocobol;
 					break;
 				case "VBASP":
-					msgGSqlParser.SqlStatements[0].ToVb(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofvb;
 					break;
 				case "VC":
-					msgGSqlParser.SqlStatements[0].ToVc(outputVariableName, ref outputSql);
+					gFmtOpt.outputFmt = GOutputFmt.ofvc;
 					break;
 				// An unknown output value gives the formatted SQL, the same as "SQL".
 				default:
-					outputSql = msgGSqlParser.FormattedSqlText.Text;
+					gFmtOpt.outputFmt = GOutputFmt.ofSql;
 					break;
 			}
 			#endregion
@@ -480,6 +458,8 @@ namespace SqlParser
 			// the message is shown.
 			if ( retVal == 0)
 			{
+				// The parsed statements are formatted, or turned into code, in the chosen output.
+				outputSql = new SqlFormatter().format(msgGSqlParser, gFmtOpt);
 				doc.Selection.Delete(-1);
 				// With the selection starting at display column 5, four spaces are added after
 				// every CRLF so the lines after the first line up under the first; the first line
@@ -495,11 +475,11 @@ namespace SqlParser
 			}
 			else if (retVal == -1)
 			{
-				MessageBox.Show("fatal error:" + msgGSqlParser.ErrorMessages);
+				MessageBox.Show("fatal error:" + msgGSqlParser.getErrormessage());
 			}
 			else
 			{
-				MessageBox.Show(msgGSqlParser.ErrorMessages);
+				MessageBox.Show(msgGSqlParser.getErrormessage());
 			}
 		}
 	}
