@@ -62,6 +62,52 @@ namespace gudusoft.gsqlparser
 		}
 
 		/// <summary>
+		/// The case numbers that the splitters switch on: iuj for the state of the splitter, iuk for
+		/// the type of the statement found, iul for the stage of a routine. A state or type with no
+		/// number (0) takes the switch's default.
+		/// </summary>
+		internal partial class jj
+		{
+			static jj()
+			{
+				iuj = new int[EFindSqlStateType.values().Length];
+				iuj[EFindSqlStateType.sterror.ordinal()] = 1;
+				iuj[EFindSqlStateType.stnormal.ordinal()] = 2;
+				iuj[EFindSqlStateType.stsqlplus.ordinal()] = 3;
+				iuj[EFindSqlStateType.stsql.ordinal()] = 4;
+				iuj[EFindSqlStateType.ststoredprocedure.ordinal()] = 5;
+				iuj[EFindSqlStateType.stBigQueryIf.ordinal()] = 8;
+				iuj[EFindSqlStateType.stblock.ordinal()] = 13;
+				iuj[EFindSqlStateType.ststoredprocedurebody.ordinal()] = 15;
+
+				// Routines (2, 11, 32, 33, 35, 36 in HANA; 11 and 22 to 25 in Informix), the
+				// anonymous block (5 in BigQuery), TRY and CATCH (15, 16), GO (17), IF and WHILE (18, 19).
+				iuk = new int[ESqlStatementType.values().Length];
+				iuk[ESqlStatementType.sstcreateprocedure.ordinal()] = 2;
+				iuk[ESqlStatementType.sstAnonymousBlock.ordinal()] = 5;
+				iuk[ESqlStatementType.sstcreatetrigger.ordinal()] = 11;
+				iuk[ESqlStatementType.sstmssqlbegintry.ordinal()] = 15;
+				iuk[ESqlStatementType.sstmssqlbegincatch.ordinal()] = 16;
+				iuk[ESqlStatementType.sstmssqlgo.ordinal()] = 17;
+				iuk[ESqlStatementType.sstmssqlif.ordinal()] = 18;
+				iuk[ESqlStatementType.sstmssqlwhile.ordinal()] = 19;
+				iuk[ESqlStatementType.sstinformixCreateProcedure.ordinal()] = 22;
+				iuk[ESqlStatementType.sstinformixCreateFunction.ordinal()] = 23;
+				iuk[ESqlStatementType.sstcreatefunction.ordinal()] = 32;
+				iuk[ESqlStatementType.sstalterprocedure.ordinal()] = 33;
+				iuk[ESqlStatementType.sstalterfunction.ordinal()] = 35;
+				iuk[ESqlStatementType.sstaltertrigger.ordinal()] = 36;
+
+				iul = new int[stored_procedure_status.values().Length];
+				iul[stored_procedure_status.start.ordinal()] = 1;
+				iul[stored_procedure_status.is_as.ordinal()] = 2;
+				iul[stored_procedure_status.body.ordinal()] = 3;
+				iul[stored_procedure_status.bodyend.ordinal()] = 4;
+				iul[stored_procedure_status.end.ordinal()] = 5;
+			}
+		}
+
+		/// <summary>
 		/// Hands the lexer the text to read: the file named by sqlfilename, else the stream given to
 		/// setSqlInputStream, else sqltext. A byte order mark chooses the charset of a file or stream,
 		/// else the one given to setSqlCharset is used. The token list, statements and errors of an
