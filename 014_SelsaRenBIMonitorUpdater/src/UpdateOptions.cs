@@ -1,5 +1,6 @@
 using SelsaRen.BIMonitor.Shared;
 using SelsaRen.Common.UI;
+using SelsaRen.Updater;
 using System;
 
 namespace SelsaRen.BIMonitor.Updater

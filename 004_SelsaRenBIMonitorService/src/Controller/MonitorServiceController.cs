@@ -15,7 +15,6 @@ using SelsaRen.BIMonitor.Shared;
 using SelsaRen.BIMonitor.Shared.Classes;
 using SelsaRen.BIMonitor.Service.NtService;
 using SelsaRen.BIMonitor.Communication.Properties;
-using SelsaRen.Monitoring.Core.UrlAcl;
 using SelsaRen.Monitoring.Shared.Classes;
 using SelsaRen.Monitoring.Shared.Poco;
 using SelsaRen.Common.Logging;
@@ -316,7 +315,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
                 {
                     Logger.Info("Database exists, checking credentials");
                     //1 means confirmed exists, 0 - not exists
-                    string query = string.Format("SELECT COUNT(*) FROM [SelsaRen].[MonitorUsers] WHERE Role = '{0}' AND Password <> ''", (int)UserRole.SuperAdmin);
+                    string query = string.Format("SELECT COUNT(*) FROM [SelsaRen].[MonitorUsers] WHERE Role = '{0}' AND Password <> ''", (int)UserRole.Administrator);
                     using (SqlServerConnection conn = new SqlServerConnection(new SqlConnectionParams(server, "", "", true, database), timeout))
                     {
                         // COUNT(*) returns the number of SuperAdmin rows with a password. The
@@ -663,7 +662,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
             InitializeLogging(args);
             // When run by the service control manager, UserInteractive is false and the process
             // hosts the service instead of parsing commands.
-            if (Environment.UserInteractive)
+            if (IsInteractive(args))
             {
                 return RunInteractive(args);
             }
@@ -933,7 +932,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
                                 Username = "admin",
                                 Password = insertedPass.EncryptPassword(),
                                 ParentUser = "SelsaRen",
-                                Role = UserRole.SuperAdmin
+                                Role = UserRole.Administrator
                             };
                             insertedUser.HashCode = insertedUser.UserHashCode();
                             if (user.HashCode != insertedUser.HashCode)
@@ -1153,7 +1152,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
         {
             FileConstants.InitializeLogging("SelsaRenBIMonitorService.log", "MONITOR");
 
-            if (Environment.UserInteractive)
+            if (IsInteractive(args))
             {
                 // Interactive runs with any command except --run log to the installer file.
                 // --logTestInfo switches again to the test file, so the last call made here
@@ -1164,7 +1163,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
                 }
             }
 
-            if (Environment.UserInteractive)
+            if (IsInteractive(args))
             {
                 if (args.Length != 0 && args[0] == "--logTestInfo")
                 {
@@ -1172,11 +1171,21 @@ namespace SelsaRen.BIMonitor.Service.Controller
                 }
             }
 
-            if (Environment.UserInteractive)
+            if (IsInteractive(args))
             {
                 // Interactive runs echo every log message to the console.
                 Logger.MessageLogged += Logger_MessageLogged;
             }
+        }
+
+        /// <summary>
+        /// True when run from a console rather than by the service manager. Mono reports no process as
+        /// interactive; there a console run is told by its option (mono-service starts the service with none).
+        /// </summary>
+        /// <param name="args">Command line arguments.</param>
+        private static bool IsInteractive(string[] args)
+        {
+            return Environment.UserInteractive || (Type.GetType("Mono.Runtime") != null && args.Length != 0);
         }
 
         /// <summary>

@@ -62,21 +62,26 @@ namespace SelsaRen.BIMonitor.Service.NtService
 
         /// <summary>
         /// Runs when a service is started in debug mode. Starts the
-        /// service without arguments and keeps the process alive.
+        /// service without arguments and keeps the process alive until Ctrl+C, then stops it.
         /// </summary>
         internal static int DebugStart()
         {
-            // OnStart never reads its arguments, so passing null is fine here. OnStop is never
-            // called on this path, so the web server and engine keep running until the process is
-            // killed.
-            new BIMonitorService().OnStart(null);
+            // OnStart never reads its arguments, so passing null is fine here.
+            BIMonitorService service = new BIMonitorService();
+            service.OnStart(null);
 
             //we are running without service installation prevent service termination
-            while (true)
+            using (var stopRequested = new System.Threading.ManualResetEvent(false))
             {
-                // The loop never exits, so this method never returns its int result.
-                System.Threading.Thread.Sleep(100);
+                ConsoleCancelEventHandler onCancel = (sender, e) => { e.Cancel = true; stopRequested.Set(); };
+                Console.CancelKeyPress += onCancel;
+                stopRequested.WaitOne();
+                Console.CancelKeyPress -= onCancel;
             }
+
+            // Stopped as the service control manager would stop it: web server first, then the engine.
+            service.OnStop();
+            return 0;
         }
 
         /// <summary>
@@ -102,7 +107,7 @@ namespace SelsaRen.BIMonitor.Service.NtService
                 Scheduler.ScheduleReportsCallBack = ReportsManager.ScheduleReports;
 
                 MonitoringEngine.Initialize(MonitorOptions.Instance, BIMonitorCache.Instance, SelsaRen.BIMonitor.Communication.Classes.Alerter.Instance, MonitorDatabaseManager.Instance,
-                    MeasurementController.Instance, Communication.Instance, DllActivationManager<BIMonitor2018ActivationManager>.Instance);
+                    MeasurementController.Instance, SelsaRen.BIMonitor.Communication.Communication.Instance, DllActivationManager<BIMonitor2018ActivationManager>.Instance);
 
                 // Start comes before the connection factory, auto purge and web server. If it
                 // throws, none of those steps run and the catch below fails the start.
