@@ -238,13 +238,13 @@ namespace gudusoft.gsqlparser.pp.processor
 			{
 				return null;
 			}
-			// The cache key is option.dew, the class name and each parameter's text, joined as
-			// "dew:className:" followed by the parameters with no separator between them. For dew
+			// The cache key is option.sessionId, the class name and each parameter's text, joined as
+			// "sessionId:className:" followed by the parameters with no separator between them. For sessionId
 			// "s1", a class named p.X and parameters {true, 4}, the key is "s1:p.X:true4".
 			global::java.lang.StringBuilder stringBuilder = new global::java.lang.StringBuilder();
-			// The key starts with option.dew, which is what lets clear(sessionId) find every entry
+			// The key starts with option.sessionId, which is what lets clear(sessionId) find every entry
 			// built for one session by prefix.
-			stringBuilder.append(option.dew).append(":");
+			stringBuilder.append(option.sessionId).append(":");
 			stringBuilder.append(type.getName()).append(":");
 			// A null parameters array adds nothing, so the key ends at "className:" and the entry
 			// is shared with every call that passes an empty array.

@@ -64,7 +64,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter
 				pt_.print(tgsp.sqlstatements.get(0).getStartToken().container);
 				// Clears the shared factory state left by this print, so it does not leak into the
 				// format pass that follows.
-				FormatterFactory.clearAllObject(opt.dew);
+				FormatterFactory.clearAllObject(opt.sessionId);
 
 				return sw.ToString();
 			}
@@ -152,7 +152,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter
 				}
 				pt.print(parser.sqlstatements.get(0).getStartToken().container);
 			}
-			FormatterFactory.clearAllObject(option.dew);
+			FormatterFactory.clearAllObject(option.sessionId);
 
 			return sw.ToString();
 		}

@@ -1,6 +1,5 @@
 using IKVM.Attributes;
 using IKVM.Runtime;
-using gudusoft.gsqlparser.dlineage.@internal;
 using gudusoft.gsqlparser.dlineage.util;
 using java.util;
 

@@ -31,6 +31,12 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.builder
 			return null;
 		}
 
+		/// <summary>The formatter that a subclass makes, whichever type its newInstanceFormatter returns.</summary>
+		protected internal virtual AbstractStmtFormatter newAbstractInstanceFormatter()
+		{
+			return newInstanceFormatter();
+		}
+
 		public virtual GFmtOpt getOption()
 		{
 			return option;
@@ -40,7 +46,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.builder
 		{
 			// The session id is set before any processor is added, and the common expression
 			// processor is added before the special ones.
-			AbstractStmtFormatter af = newInstanceFormatter();
+			AbstractStmtFormatter af = newAbstractInstanceFormatter();
 			af.setSessionId(getOption().sessionId);
 			initCommonProcessorsForFormatter(af);
 			initSpecialProcessorForFormatter(af);

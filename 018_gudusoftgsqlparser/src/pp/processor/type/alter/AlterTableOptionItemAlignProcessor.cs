@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.alter
                 int iCurrentIndent = 0;
                 // The mediator is fetched per item, so every option gets the current level indent,
                 // never less than 0.
-                KeywordAlignMediator keyMediator = (KeywordAlignMediator)MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().dew);
+                KeywordAlignMediator keyMediator = (KeywordAlignMediator)MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().sessionId);
                 if (keyMediator.getCurLevelIndentLen() > iCurrentIndent)
                 {
                     iCurrentIndent = keyMediator.getCurLevelIndentLen();

@@ -1,4 +1,3 @@
-using file = System.IO.File;
 using jlStringBuilder = java.lang.StringBuilder;
 using IKVM.Attributes;
 using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;

@@ -1,5 +1,4 @@
 using System;
-using file = System.IO.File;
 using jlStringBuilder = java.lang.StringBuilder;
 using IKVM.Attributes;
 using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;
@@ -53,7 +52,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
 
                 // The keyword starts at the mediator's current indent level, never less than 0.
                 int maxSize = 0;
-                KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator<KeywordAlignMediator>(getOption().dew);
+                KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().sessionId);
                 if (mediator.getCurLevelIndentLen() > maxSize)
                     maxSize = mediator.getCurLevelIndentLen();
 

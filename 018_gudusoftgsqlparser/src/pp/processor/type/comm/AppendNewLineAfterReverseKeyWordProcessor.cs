@@ -1,5 +1,4 @@
 using System;
-using file = System.IO.File;
 using jlStringBuilder = java.lang.StringBuilder;
 using IKVM.Attributes;
 using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;
@@ -29,7 +28,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
             if (tmp != null)
             {
                 int curColumnNumber = gudusoft.gsqlparser.pp.utils.SourceTokenOperator.curColumnNumberVT(tmp);
-                KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator<KeywordAlignMediator>(getOption().dew);
+                KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().sessionId);
                 mediator.addIndentLevelItem(tmp, curColumnNumber);
                 SourceTokenOperator.removeWhitespaceAndReturnFromEnd(getOption(), start);
                 if (isNewLine)

@@ -1,5 +1,4 @@
 using System;
-using file = System.IO.File;
 using jlStringBuilder = java.lang.StringBuilder;
 using IKVM.Attributes;
 using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;
@@ -25,7 +24,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
             if (tmp != null)
             {
                 int maxSize = 0;
-                KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator<KeywordAlignMediator>(this.getOption().dew);
+                KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator(typeof(KeywordAlignMediator), this.getOption().sessionId);
                 if (mediator.getCurLevelIndentLen() > maxSize)
                     maxSize = mediator.getCurLevelIndentLen();
 

@@ -1,5 +1,4 @@
 using System;
-using file = System.IO.File;
 using jlStringBuilder = java.lang.StringBuilder;
 using IKVM.Attributes;
 using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;

@@ -1,4 +1,3 @@
-using file = System.IO.File;
 using jlStringBuilder = java.lang.StringBuilder;
 using IKVM.Attributes;
 using MethodImplAttribute = System.Runtime.CompilerServices.MethodImplAttribute;
@@ -40,7 +39,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
                     // below.
                     if (t.posinlist > 0)
                     {
-                        SourceTokenTextTempMediator mediator = (SourceTokenTextTempMediator)gudusoft.gsqlparser.pp.mediator.MediatorFactory.getMediator<SourceTokenTextTempMediator>(getOption().dew);
+                        SourceTokenTextTempMediator mediator = (SourceTokenTextTempMediator)gudusoft.gsqlparser.pp.mediator.MediatorFactory.getMediator(typeof(SourceTokenTextTempMediator), getOption().sessionId);
                         // The original text of the return is kept by position so it can be
                         // restored later.
                         mediator.set(java.lang.Integer.valueOf(t.posinlist), t.getAstext());

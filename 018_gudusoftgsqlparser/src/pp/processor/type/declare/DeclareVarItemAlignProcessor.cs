@@ -28,7 +28,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.declare
             return new String(empty);
         }
 
-        public virtual void process(TDeclareVariableList vars)
+        public override void process(TDeclareVariableList vars)
         {
             if (vars == null || vars.size() == 0)
             {

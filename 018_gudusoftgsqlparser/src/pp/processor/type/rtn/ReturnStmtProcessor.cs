@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.rtn
     /// </summary>
     public class ReturnStmtProcessor : AbstractProcessor<TMssqlReturn>
     {
-        public virtual void process(TMssqlReturn node)
+        public override void process(TMssqlReturn node)
         {
             TSourceToken first = node.getStartToken();
             if (first == null)

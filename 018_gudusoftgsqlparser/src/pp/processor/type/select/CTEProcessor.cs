@@ -28,7 +28,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select {
 			return getFirstSelectStmt(select.getLeftStmt());
 		}
 		
-		public virtual void process(TCustomSqlStatement node) {
+		public override void process(TCustomSqlStatement node) {
 			if(node.getCteList() == null || node.getCteList().size() == 0) {
 				return;
 			}
@@ -38,7 +38,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select {
 			bool newline = getParameter<System.Boolean>(typeof(System.Boolean)) == true;
 			
 
-			KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.newInstance<KeywordAlignMediator>(typeof(KeywordAlignMediator));
+			KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.newInstance(typeof(KeywordAlignMediator));
 			
 			//调整with语句始位置
 			TSourceToken record = SourceTokenSearcher.backforwardSearch(node.getCteList().getStartToken(), 5, "with");

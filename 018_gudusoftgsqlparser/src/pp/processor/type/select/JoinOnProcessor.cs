@@ -138,7 +138,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select
                                 SourceTokenOperator.createReturnSourceToken());
                         if(alignRightToJoin)
                         {
-                            KeywordAlignMediator kam = (KeywordAlignMediator) MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().dew);
+                            KeywordAlignMediator kam = (KeywordAlignMediator) MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().sessionId);
                             SourceTokenOperator.addBefore(getOption(), beginJoinToken,
                                     SourceTokenOperator.createWhitespaceSourceToken(kam.getCurLevelIndentLen()));
                         }else

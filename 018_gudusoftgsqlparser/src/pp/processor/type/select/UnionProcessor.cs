@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select
     /// </summary>
     public class UnionProcessor : AbstractProcessor<TSelectSqlStatement>
     {
-        public virtual void process(TSelectSqlStatement sql)
+        public override void process(TSelectSqlStatement sql)
         {
             // some keyword
             if (sql.getRightStmt() != null && sql.getLeftStmt() != null)
@@ -44,7 +44,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select
                     }
                     int indent = SourceTokenOperator.curColumnNumberVT(start);
 
-                    KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator<KeywordAlignMediator>(getOption().dew);
+                    KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().sessionId);
                     // The indent is at least the next indent level's width, so the operator never
                     // sits left of that level.
                     if (mediator.getLevelIndentLen(mediator.getCurrentIndentLevel() + 1) > indent)

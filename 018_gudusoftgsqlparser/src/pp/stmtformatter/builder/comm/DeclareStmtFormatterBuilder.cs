@@ -17,7 +17,6 @@ using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
 using java.util;
 using java.io;
-using gudusoft.gsqlparser.@internal;
 
 
 
@@ -62,7 +61,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.builder.comm
 		[global::IKVM.Attributes.LineNumberTable(11)]
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Protected | global::IKVM.Attributes.Modifiers.Bridge | global::IKVM.Attributes.Modifiers.Synthetic)]
 		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected internal virtual AbstractStmtFormatter __n5a46dab534045368ecdccd4f()
+		protected internal override AbstractStmtFormatter newAbstractInstanceFormatter()
 		{
 			return this.newInstanceFormatter();
 		}

@@ -27,7 +27,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.@builder.comm
 		}
 
 		[EditorBrowsableAttribute(EditorBrowsableState.Never)]
-		protected internal virtual gudusoft.gsqlparser.pp.stmtformatter.type.AbstractStmtFormatter newAbstractInstanceFormatter()
+		protected internal override gudusoft.gsqlparser.pp.stmtformatter.type.AbstractStmtFormatter newAbstractInstanceFormatter()
 		{
 			return newInstanceFormatter();
 		}

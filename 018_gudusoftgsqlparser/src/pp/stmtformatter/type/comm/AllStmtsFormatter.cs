@@ -273,7 +273,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					else
 					{
 						bool hasReturnBefore = dealReturnComment(container, sourceTokenTextTempMediator, i, tSourceToken);
-						if (tSourceToken.tokentype == ETokenType.ttsimplecomment && !getOption().compactMode.Equals(TCompactMode.ctNormal))
+						if (tSourceToken.tokentype == ETokenType.ttsimplecomment && !getOption().compactMode.Equals(TCompactMode.CpmNone))
 						{
 							bool flag = false;
 							for (int j = tSourceToken.posinlist - 1; j >= 0; j--)
@@ -398,7 +398,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			for (int num3 = 0; num3 < container.size(); num3 = num3 + 1)
 			{
 				TSourceToken tSourceToken7 = container[num3];
-				if (tSourceToken7.tokentype == ETokenType.ttsimplecomment && !getOption().compactMode.Equals(TCompactMode.ctNormal) && tSourceToken7.posinlist + 1 < container.size())
+				if (tSourceToken7.tokentype == ETokenType.ttsimplecomment && !getOption().compactMode.Equals(TCompactMode.CpmNone) && tSourceToken7.posinlist + 1 < container.size())
 				{
 					TSourceToken tSourceToken8 = container[tSourceToken7.posinlist + 1];
 					bool flag5 = false;
