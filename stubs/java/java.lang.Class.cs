@@ -150,6 +150,7 @@ namespace java.lang
             catch (MissingMethodException e) { throw new InstantiationException(getName() + ": " + e.Message); }
             catch (TargetInvocationException e) { throw Throwable.map(e.InnerException); }
         }
+        public object newInstance(ikvm.@internal.CallerID callerID) => newInstance();
 
         public object[] getEnumConstants()
         {

@@ -23,6 +23,7 @@ namespace java.lang
             this.cause = cause; causeSet = true;
         }
         protected Throwable(string message, global::System.Exception cause, bool enableSuppression, bool writableStackTrace) : this(message, cause) { }
+        protected Throwable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { }
 
         public override string Message => detail ?? "";
         public virtual string getMessage() => detail;
@@ -139,8 +140,8 @@ namespace java.lang
     }
 
     // One Java exception class per name the code throws or catches; each keeps Java's four constructors.
-    [Serializable] public class Exception : Throwable { public Exception() { } public Exception(string m) : base(m) { } public Exception(string m, global::System.Exception c) : base(m, c) { } public Exception(global::System.Exception c) : base(c) { } }
-    [Serializable] public class RuntimeException : Exception { public RuntimeException() { } public RuntimeException(string m) : base(m) { } public RuntimeException(string m, global::System.Exception c) : base(m, c) { } public RuntimeException(global::System.Exception c) : base(c) { } }
+    [Serializable] public class Exception : Throwable { public Exception() { } public Exception(string m) : base(m) { } public Exception(string m, global::System.Exception c) : base(m, c) { } public Exception(global::System.Exception c) : base(c) { } protected Exception(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { } }
+    [Serializable] public class RuntimeException : Exception { public RuntimeException() { } public RuntimeException(string m) : base(m) { } public RuntimeException(string m, global::System.Exception c) : base(m, c) { } public RuntimeException(global::System.Exception c) : base(c) { } protected RuntimeException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { } }
     [Serializable] public class Error : Throwable { public Error() { } public Error(string m) : base(m) { } public Error(string m, global::System.Exception c) : base(m, c) { } public Error(global::System.Exception c) : base(c) { } }
     [Serializable] public class IllegalArgumentException : RuntimeException { public IllegalArgumentException() { } public IllegalArgumentException(string m) : base(m) { } public IllegalArgumentException(string m, global::System.Exception c) : base(m, c) { } public IllegalArgumentException(global::System.Exception c) : base(c) { } }
     [Serializable] public class IllegalStateException : RuntimeException { public IllegalStateException() { } public IllegalStateException(string m) : base(m) { } public IllegalStateException(string m, global::System.Exception c) : base(m, c) { } public IllegalStateException(global::System.Exception c) : base(c) { } }

@@ -1,3 +1,4 @@
+using gudusoft.gsqlparser.pp.output.html;
 using System;
 
 namespace gudusoft.gsqlparser.pp.output

@@ -115,8 +115,8 @@ namespace gudusoft.gsqlparser.pp.stmtformatter
 		public virtual string format(TGSqlParser parser, GFmtOpt option)
 		{
 
-			// removeComment is read with .Value, so a null option throws here.
-			if (option.removeComment.Value)
+			// removeComment is read with booleanValue, so a null option throws here.
+			if (option.removeComment.booleanValue())
 			{
 				parser = preHandleRemoveComment(parser);
 			}

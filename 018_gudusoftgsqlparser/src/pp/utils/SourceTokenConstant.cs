@@ -30,6 +30,10 @@ namespace gudusoft.gsqlparser.pp.utils {
             get => whitespaceToken;
         }
 
+        // A name that callers use and that this class does not declare otherwise (see README): a token
+        // of its own, with no text.
+        public static TSourceToken ddp { get; } = new TSourceToken("");
+
         [IKVM.Attributes.LineNumberTableAttribute(7)]
         public SourceTokenConstant() {
         }

@@ -88,7 +88,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter
 		/// <summary>True when the token, or the statement's first token, lies in a no-format region.</summary>
 		public static bool isNotNeedFormat(TSourceToken token)
 		{
-			return token != null && token.getTokensBefore().contains(SourceTokenOperator.createNoFormatFlagToken());
+			return token != null && token.getTokensBefore().indexOf(SourceTokenOperator.createNoFormatFlagToken()) >= 0;
 		}
 
 		public static bool isNotNeedFormat(TCustomSqlStatement stmt)

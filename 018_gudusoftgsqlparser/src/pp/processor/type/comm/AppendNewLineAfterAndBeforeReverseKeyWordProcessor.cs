@@ -22,10 +22,10 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
 
         public override void process(gudusoft.gsqlparser.nodes.TParseTreeNode node)
         {
-            bool isNewLine = ((java.lang.Boolean)getParameter<java.lang.Boolean>()).booleanValue();
-            string keyword = (string)getParameter<string>(1);
-            string secondKeyword = (string)getParameter<string>(2);
-            TSourceToken currentPrefixComment = (TSourceToken)getParameter<TSourceToken>(3);
+            bool isNewLine = (bool)getParameter(typeof(bool));
+            string keyword = (string)getParameter(typeof(string), 1);
+            string secondKeyword = (string)getParameter(typeof(string), 2);
+            TSourceToken currentPrefixComment = (TSourceToken)getParameter(typeof(TSourceToken), 3);
             TSourceToken lastKeywordToken = null;
 
             TSourceToken tmp = null;

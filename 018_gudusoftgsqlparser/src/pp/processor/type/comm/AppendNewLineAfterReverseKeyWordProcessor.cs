@@ -21,8 +21,8 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
             if (node == null)
                 return;
 
-            bool isNewLine = ((java.lang.Boolean)getParameter<java.lang.Boolean>()).booleanValue();
-            string keyword = (string)getParameter<string>(1);
+            bool isNewLine = (bool)getParameter(typeof(bool));
+            string keyword = (string)getParameter(typeof(string), 1);
             TSourceToken start = node.getStartToken();
             TSourceToken tmp=gudusoft.gsqlparser.pp.utils.SourceTokenSearcher.backforwardSearch(start,10,keyword);
             if (tmp != null)

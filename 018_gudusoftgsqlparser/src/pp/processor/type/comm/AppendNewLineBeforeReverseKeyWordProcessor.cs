@@ -18,8 +18,8 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
 
         public override void process(gudusoft.gsqlparser.nodes.TParseTreeNode node)
         {
-            bool isNewLine = ((java.lang.Boolean)this.getParameter<java.lang.Boolean>()).booleanValue();
-            string keyword = (string)this.getParameter<string>(1);
+            bool isNewLine = (bool)this.getParameter(typeof(bool));
+            string keyword = (string)this.getParameter(typeof(string), 1);
             TSourceToken tmp = gudusoft.gsqlparser.pp.utils.SourceTokenSearcher.backforwardSearch(node.getStartToken(), 5, keyword);
             if (tmp != null)
             {

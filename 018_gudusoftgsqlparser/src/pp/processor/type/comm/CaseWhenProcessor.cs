@@ -15,8 +15,8 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
     {
         public virtual void process(gudusoft.gsqlparser.nodes.TParseTreeNodeList columns)
         {
-            java.lang.Boolean alignWhen = (java.lang.Boolean)this.getParameter<java.lang.Boolean>();
-            java.lang.Integer newline = (java.lang.Integer)this.getParameter<java.lang.Integer>();
+            java.lang.Boolean alignWhen = (java.lang.Boolean)this.getParameter(typeof(java.lang.Boolean));
+            java.lang.Integer newline = (java.lang.Integer)this.getParameter(typeof(java.lang.Integer), 1);
             if (columns == null || columns.size() == 0)
                 return;
 

@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
                         SourceTokenTextTempMediator mediator = (SourceTokenTextTempMediator)gudusoft.gsqlparser.pp.mediator.MediatorFactory.getMediator(typeof(SourceTokenTextTempMediator), getOption().sessionId);
                         // The original text of the return is kept by position so it can be
                         // restored later.
-                        mediator.set(java.lang.Integer.valueOf(t.posinlist), t.getAstext());
+                        mediator.set(t.posinlist, t.getAstext());
 
                         // A return next to a space is emptied instead of turned into another
                         // space, so runs like space-return-space end up as one space.

@@ -73,7 +73,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm {
         /// </summary>
         public virtual void process(TExpression node) {
 
-            Boolean? isAndOrUnderWhere = (Boolean?) getParameter(typeof(Boolean));
+            Boolean? isAndOrUnderWhere = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean)))?.booleanValue();
 
             if (isAndOrUnderWhere == null) {
                 isAndOrUnderWhere = false;
@@ -84,11 +84,11 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm {
                 // Long flattened chains of more than 100 operands are walked in a loop over the
                 // flat list rather than by recursing through left and right operands, so recursion
                 // depth stays bounded on very long AND/OR chains.
-                if ((node.getExpressionType() == EExpressionType.dig || node.getExpressionType() == EExpressionType.dih) && node.getFlattedAndOrExprs().Count > 100) {
-                    ArrayList flattedAndOrExprs = node.getFlattedAndOrExprs();
+                if ((node.getExpressionType() == EExpressionType.dig || node.getExpressionType() == EExpressionType.dih) && node.getFlattedAndOrExprs().size() > 100) {
+                    java.util.ArrayList flattedAndOrExprs = node.getFlattedAndOrExprs();
                     TExpression lastExpr = null;
-                    for (int i = 0; i < flattedAndOrExprs.Count; i++) {
-                        TExpression expr = (TExpression) flattedAndOrExprs[i];
+                    for (int i = 0; i < flattedAndOrExprs.size(); i++) {
+                        TExpression expr = (TExpression) flattedAndOrExprs.get(i);
                         if (lastExpr == null) {
                             process(expr);
                         }
@@ -154,7 +154,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm {
             // with indentLen 2 gives 6 spaces.
             if (ETokenType.drs.Equals(firstTokenForOperator.tokentype)) {
                 SourceTokenOperator.addBefore(getOption(), firstTokenForOperator, SourceTokenOperator.createReturnSourceToken());
-                SourceTokenOperator.addBefore(getOption(), firstTokenForOperator, SourceTokenOperator.createWhitespaceSourceToken(startColumn0 + getOption().indentLen));
+                SourceTokenOperator.addBefore(getOption(), firstTokenForOperator, SourceTokenOperator.createWhitespaceSourceToken(startColumn0 + getOption().indentLen.intValue()));
             }
             else if (string.Equals("and", firstTokenForOperator.getAstext(), StringComparison.OrdinalIgnoreCase) || string.Equals("or", firstTokenForOperator.getAstext(), StringComparison.OrdinalIgnoreCase)) {
 
@@ -447,7 +447,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm {
                     SourceTokenOperator.removeWhitespaceAndReturnFromEnd(getOption(), sm);
 
                     SourceTokenOperator.addBefore(getOption(), sm, SourceTokenOperator.createReturnSourceToken());
-                    SourceTokenOperator.addBefore(getOption(), sm, SourceTokenOperator.createWhitespaceSourceToken(startColumn + getOption().indentCaseFromSwitch));
+                    SourceTokenOperator.addBefore(getOption(), sm, SourceTokenOperator.createWhitespaceSourceToken(startColumn + getOption().indentCaseFromSwitch.intValue()));
 
                     // THEN is found as the last non-blank token before the return expression; it
                     // is moved only if that token really is THEN.
@@ -461,7 +461,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm {
                             SourceTokenOperator.addBefore(getOption(), tp, SourceTokenOperator.createReturnSourceToken());
                             // A THEN on its own line is indented further by indentCaseThen past
                             // the WHEN column, for example 12 + 2 = 14.
-                            SourceTokenOperator.addBefore(getOption(), tp, SourceTokenOperator.createWhitespaceSourceToken(startColumn + getOption().indentCaseFromSwitch + getOption().indentCaseThen));
+                            SourceTokenOperator.addBefore(getOption(), tp, SourceTokenOperator.createWhitespaceSourceToken(startColumn + getOption().indentCaseFromSwitch.intValue() + getOption().indentCaseThen.intValue()));
                         }
 
                     }
@@ -482,7 +482,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm {
                 if (string.Equals("else", tp.getAstext(), StringComparison.OrdinalIgnoreCase)) {
                     SourceTokenOperator.removeWhitespaceAndReturnFromEnd(getOption(), tp);
                     SourceTokenOperator.addBefore(getOption(), tp, SourceTokenOperator.createReturnSourceToken());
-                    SourceTokenOperator.addBefore(getOption(), tp, SourceTokenOperator.createWhitespaceSourceToken(startColumn + getOption().indentCaseFromSwitch));
+                    SourceTokenOperator.addBefore(getOption(), tp, SourceTokenOperator.createWhitespaceSourceToken(startColumn + getOption().indentCaseFromSwitch.intValue()));
                 }
                 process(caseExpr.getElse_expr());
             }

@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.createtable
         {
             // A size of 0 gives an empty string; only positive sizes are passed here.
             char[] ret = new char[size];
-            System.Array.Fill<char>(ret, ' ');
+            java.util.Arrays.fill(ret, ' ');
             return new String(ret);
         }
 

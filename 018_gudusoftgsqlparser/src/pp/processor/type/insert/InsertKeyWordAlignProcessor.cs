@@ -7,7 +7,6 @@ namespace gudusoft.gsqlparser.pp.processor.type.insert
     using SourceTokenSearcher = gudusoft.gsqlparser.pp.utils.SourceTokenSearcher;
     using TCustomSqlStatement = gudusoft.gsqlparser.TCustomSqlStatement;
     using TInsertIntoValue = gudusoft.gsqlparser.nodes.TInsertIntoValue;
-    using TInsertIntoValueList = gudusoft.gsqlparser.nodes.TInsertIntoValueList;
     using TInsertSqlStatement = gudusoft.gsqlparser.stmt.TInsertSqlStatement;
     using TMultiTargetList = gudusoft.gsqlparser.nodes.TMultiTargetList;
     using TSourceToken = gudusoft.gsqlparser.TSourceToken;

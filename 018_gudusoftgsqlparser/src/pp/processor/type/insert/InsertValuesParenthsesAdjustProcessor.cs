@@ -7,7 +7,6 @@ namespace gudusoft.gsqlparser.pp.processor.type.insert
     using SourceTokenOperator = gudusoft.gsqlparser.pp.utils.SourceTokenOperator;
     using TCustomSqlStatement = gudusoft.gsqlparser.TCustomSqlStatement;
     using TInsertIntoValue = gudusoft.gsqlparser.nodes.TInsertIntoValue;
-    using TInsertIntoValueList = gudusoft.gsqlparser.nodes.TInsertIntoValueList;
     using TInsertSqlStatement = gudusoft.gsqlparser.stmt.TInsertSqlStatement;
     using TMultiTarget = gudusoft.gsqlparser.nodes.TMultiTarget;
     using TMultiTargetList = gudusoft.gsqlparser.nodes.TMultiTargetList;

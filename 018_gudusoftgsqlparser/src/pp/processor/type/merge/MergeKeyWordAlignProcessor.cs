@@ -8,7 +8,6 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
     using TCustomSqlStatement = gudusoft.gsqlparser.TCustomSqlStatement;
     using TMergeSqlStatement = gudusoft.gsqlparser.stmt.TMergeSqlStatement;
     using TMergeWhenClause = gudusoft.gsqlparser.nodes.TMergeWhenClause;
-    using TMergeWhenClauseList = gudusoft.gsqlparser.nodes.TMergeWhenClauseList;
     using TSourceToken = gudusoft.gsqlparser.TSourceToken;
 
     [Signature("Lgudusoft/gsqlparser/pp/processor/type/comm/AbstractKeyWordAlignProcessor<Lgudusoft/gsqlparser/stmt/TMergeSqlStatement;>;")]

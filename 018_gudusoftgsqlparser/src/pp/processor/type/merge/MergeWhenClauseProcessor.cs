@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
     using TCustomSqlStatement = gudusoft.gsqlparser.TCustomSqlStatement;
     using TMergeSqlStatement = gudusoft.gsqlparser.stmt.TMergeSqlStatement;
     using TMergeWhenClause = gudusoft.gsqlparser.nodes.TMergeWhenClause;
-    using TMergeWhenClauseList = gudusoft.gsqlparser.nodes.TMergeWhenClauseList;
+    using gudusoft.gsqlparser.nodes;
 
     [Signature("Lgudusoft/gsqlparser/pp/processor/type/comm/AbstractProcessor<Lgudusoft/gsqlparser/stmt/TMergeSqlStatement;>;")]
     public class MergeWhenClauseProcessor : AbstractProcessor
@@ -60,7 +60,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
             // A null WHEN list is skipped. An empty list simply runs no iterations.
             if (sql.getWhenClauses() != null)
             {
-                TMergeWhenClauseList whenList = sql.getWhenClauses();
+                TPTNodeList<TMergeWhenClause> whenList = sql.getWhenClauses();
                 for (int i = 0; i < whenList.size(); i++)
                 {
                     TMergeWhenClause whenClause = (TMergeWhenClause)(whenList.getElement(i));

@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select {
 			
 			// The parameter decides whether each as keyword goes on its own line or stays on the
 			// CTE name's line.
-			bool newline = getParameter<System.Boolean>(typeof(System.Boolean)) == true;
+			bool newline = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean)))?.booleanValue() == true;
 			
 
 			KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.newInstance(typeof(KeywordAlignMediator));

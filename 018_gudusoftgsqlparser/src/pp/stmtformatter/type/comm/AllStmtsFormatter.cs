@@ -35,13 +35,13 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		public static void processEmptyLine(TStatementList stmts, GFmtOpt opt, bool isInBlock)
 		{
 			int num = isInBlock ? 1 : 0;
-			int num2 = stmts[0].EndToken.posinlist;
-			TCustomSqlStatement tCustomSqlStatement = stmts[0];
+			int num2 = stmts.get(0).getEndToken().posinlist;
+			TCustomSqlStatement tCustomSqlStatement = stmts.get(0);
 			int colNumber = SourceTokenOperator.curColumnNumberVT(tCustomSqlStatement.getStartToken());
 			SourceTokenTextTempMediator sourceTokenTextTempMediator = (SourceTokenTextTempMediator)(MediatorFactory.getMediator(typeof(SourceTokenTextTempMediator), opt.sessionId));
 			for (int i = 1; i < stmts.size(); i++)
 			{
-				TCustomSqlStatement tCustomSqlStatement2 = stmts[i];
+				TCustomSqlStatement tCustomSqlStatement2 = stmts.get(i);
 				TSourceToken startToken = tCustomSqlStatement2.getStartToken();
 				TSourceToken endToken = tCustomSqlStatement2.getEndToken();
 				TSourceToken tSourceToken = null;
@@ -61,12 +61,12 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					int num4 = num2 + 1;
 					while (num4 < posinlist)
 					{
-						TSourceToken tSourceToken2 = startToken.container[num4];
+						TSourceToken tSourceToken2 = startToken.container.get(num4);
 						// Text that an earlier pass stored in the mediator counts in place of the
 						// token's own text, so returns produced by earlier passes are counted too.
-						if (SourceTokenSearcher.isNewLineToken(tSourceToken2) || sourceTokenTextTempMediator[tSourceToken2.posinlist] != null)
+						if (SourceTokenSearcher.isNewLineToken(tSourceToken2) || sourceTokenTextTempMediator.get(tSourceToken2.posinlist) != null)
 						{
-							string text = sourceTokenTextTempMediator[tSourceToken2.posinlist];
+							string text = sourceTokenTextTempMediator.get(tSourceToken2.posinlist);
 							if (text == null)
 							{
 								text = tSourceToken2.getAstext();
@@ -217,21 +217,21 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			if (leftMargin > 0)
 			{
 				char[] value = new char[leftMargin];
-				Array.Fill<char>(value, ' ');
+				java.util.Arrays.fill(value, ' ');
 				stringBuilder.Append(value);
 			}
 			int num = lineNumberMaxLength - lineCount.ToString().Length;
 			if (num > 0)
 			{
 				char[] value2 = new char[num];
-				Array.Fill<char>(value2, '0');
+				java.util.Arrays.fill(value2, '0');
 				stringBuilder.Append(value2);
 			}
 			stringBuilder.Append(lineCount);
 			if (rightMargin > 0)
 			{
 				char[] value3 = new char[rightMargin];
-				Array.Fill<char>(value3, ' ');
+				java.util.Arrays.fill(value3, ' ');
 				stringBuilder.Append(value3);
 			}
 			return stringBuilder.ToString();
@@ -249,7 +249,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			{
 				return;
 			}
-			TSourceToken startToken = stmts[0].StartToken;
+			TSourceToken startToken = stmts.get(0).getStartToken();
 			if (startToken == null)
 			{
 				return;
@@ -258,7 +258,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			SourceTokenTextTempMediator sourceTokenTextTempMediator = ((SourceTokenTextTempMediator)(MediatorFactory.getMediator(typeof(SourceTokenTextTempMediator), getOption().sessionId)));
 			for (int i = 0; i < container.size(); i = i + 1)
 			{
-				TSourceToken tSourceToken = container[i];
+				TSourceToken tSourceToken = container.get(i);
 				if (tSourceToken.tokentype == ETokenType.ttsimplecomment || tSourceToken.tokentype == ETokenType.ttsinglelinecomment)
 				{
 					// Marker comments for no-format regions are not moved. Only a begin marker is
@@ -278,7 +278,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 							bool flag = false;
 							for (int j = tSourceToken.posinlist - 1; j >= 0; j--)
 							{
-								TSourceToken tSourceToken2 = container[j];
+								TSourceToken tSourceToken2 = container.get(j);
 								if (tSourceToken2.tokentype != ETokenType.ttwhitespace)
 								{
 									if (tSourceToken2.getAstext().StartsWith("/*+"))
@@ -293,7 +293,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 								List<TSourceToken> arrayList = new List<TSourceToken>();
 								for (int k = tSourceToken.posinlist + 1; k < container.size(); k = k + 1)
 								{
-									TSourceToken tSourceToken3 = container[k];
+									TSourceToken tSourceToken3 = container.get(k);
 									// Stops at the first return, which is normalised to a bare
 									// "\n". Tokens found before it are the code that shares the
 									// comment's line.
@@ -308,7 +308,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 									{
 										for (int l = 0; l < tokensBefore.size(); l++)
 										{
-											if (tokensBefore[l].tokentype == ETokenType.ttreturn)
+											if (tokensBefore.get(l).tokentype == ETokenType.ttreturn)
 											{
 												flag3 = true;
 												break;
@@ -335,7 +335,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 										// moved token lands before any earlier code on that line.
 										for (; num >= 0; num--)
 										{
-											TSourceToken tSourceToken4 = container[num];
+											TSourceToken tSourceToken4 = container.get(num);
 											if (tSourceToken4.tokentype == ETokenType.ttreturn)
 											{
 												break;
@@ -346,7 +346,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 											{
 												for (int m = 0; m < tokensBefore2.size(); m++)
 												{
-													if (tokensBefore2[m].tokentype == ETokenType.ttreturn)
+													if (tokensBefore2.get(m).tokentype == ETokenType.ttreturn)
 													{
 														flag4 = true;
 														break;
@@ -379,7 +379,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 									// index lookups by posinlist would point at the wrong tokens.
 									for (int num2 = num + n + 1; num2 < tSourceToken6.posinlist; num2++)
 									{
-										container[num2].posinlist++;
+										container.get(num2).posinlist++;
 									}
 									container.add(num + n + 1, tSourceToken6);
 									tSourceToken6.posinlist = num + n + 1;
@@ -397,22 +397,22 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			// break before it, a return is inserted and the token's column is kept.
 			for (int num3 = 0; num3 < container.size(); num3 = num3 + 1)
 			{
-				TSourceToken tSourceToken7 = container[num3];
+				TSourceToken tSourceToken7 = container.get(num3);
 				if (tSourceToken7.tokentype == ETokenType.ttsimplecomment && !getOption().compactMode.Equals(TCompactMode.CpmNone) && tSourceToken7.posinlist + 1 < container.size())
 				{
-					TSourceToken tSourceToken8 = container[tSourceToken7.posinlist + 1];
+					TSourceToken tSourceToken8 = container.get(tSourceToken7.posinlist + 1);
 					bool flag5 = false;
 					// Skips tokens that will print nothing, meaning ones replaced by EMPTY or
 					// plain unreplaced whitespace. Along the way it watches for a return attached
 					// before them.
 					while ((tSourceToken8.getReplaceToken() == SourceTokenConstant.EMPTY || (tSourceToken8.getReplaceToken() == null && tSourceToken8.tokentype == ETokenType.ttwhitespace)) && tSourceToken8.posinlist < container.size() - 1)
 					{
-						tSourceToken8 = container[tSourceToken8.posinlist + 1];
+						tSourceToken8 = container.get(tSourceToken8.posinlist + 1);
 						if (tSourceToken8.getTokensBefore() != null)
 						{
 							for (int num4 = 0; num4 < tSourceToken8.getTokensBefore().size(); num4++)
 							{
-								TSourceToken tSourceToken9 = tSourceToken8.getTokensBefore()[num4];
+								TSourceToken tSourceToken9 = tSourceToken8.getTokensBefore().get(num4);
 								if (tSourceToken9.tokentype == ETokenType.ttreturn)
 								{
 									flag5 = true;
@@ -427,7 +427,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 						{
 							for (int num5 = 0; num5 < tSourceToken8.getTokensBefore().size(); num5++)
 							{
-								TSourceToken tSourceToken10 = tSourceToken8.getTokensBefore()[num5];
+								TSourceToken tSourceToken10 = tSourceToken8.getTokensBefore().get(num5);
 								if (tSourceToken10.tokentype == ETokenType.ttreturn)
 								{
 									flag5 = true;
@@ -471,7 +471,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			}
 			for (int i = 0; i < stmts.size(); i = i + 1)
 			{
-				TCustomSqlStatement tCustomSqlStatement = stmts[i];
+				TCustomSqlStatement tCustomSqlStatement = stmts.get(i);
 				TSourceToken startToken = tCustomSqlStatement.getStartToken();
 				TSourceToken endToken = tCustomSqlStatement.getEndToken();
 				if (startToken != null && endToken != null && startToken.posinlist >= 0)
@@ -484,7 +484,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					TSourceToken last = startToken;
 					for (int j = startToken.posinlist + 1; j <= endToken.posinlist; j = j + 1)
 					{
-						TSourceToken tSourceToken = startToken.container[j];
+						TSourceToken tSourceToken = startToken.container.get(j);
 						if (containNewLine(last, tSourceToken))
 						{
 							int i2 = SourceTokenOperator.curIndentLenVT(tSourceToken) % getOption().tabSize.intValue();
@@ -515,7 +515,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			{
 				return;
 			}
-			TSourceTokenList container = stmts[0].StartToken.container;
+			TSourceTokenList container = stmts.get(0).getStartToken().container;
 			AllStmtsFormatter.LineCountVisitor lineCountVisitor = new AllStmtsFormatter.LineCountVisitor(this);
 			visitAllSourceTokens(container, lineCountVisitor);
 			// Example: 120 counted lines give a width of 3, so line 5 prints as "005".
@@ -524,7 +524,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			AllStmtsFormatter.LineNumberVisitor lineNumberVisitor = new AllStmtsFormatter.LineNumberVisitor(this, option, length);
 			visitAllSourceTokens(container, lineNumberVisitor);
 			TSourceToken token = new TSourceToken(buildLineNumber(option.linenumberZeroBased.booleanValue() ? 0 : 1, length, option.linenumberLeftMargin.intValue(), option.linenumberRightMargin.intValue()));
-			SourceTokenOperator.addBefore(getOption(), container[0], token);
+			SourceTokenOperator.addBefore(getOption(), container.get(0), token);
 		}
 
 		/// <summary>
@@ -534,11 +534,11 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		/// </summary>
 		private void processFormatFlag(TStatementList stmts)
 		{
-			if (stmts == null || stmts.size() == 0 || stmts[0] == null)
+			if (stmts == null || stmts.size() == 0 || stmts.get(0) == null)
 			{
 				return;
 			}
-			TSourceToken startToken = stmts[0].StartToken;
+			TSourceToken startToken = stmts.get(0).getStartToken();
 			if (startToken == null)
 			{
 				return;
@@ -547,7 +547,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			bool flag = true;
 			for (int i = 0; i < container.size(); i = i + 1)
 			{
-				TSourceToken tSourceToken = container[i];
+				TSourceToken tSourceToken = container.get(i);
 				if (tSourceToken.tokentype == ETokenType.ttsimplecomment || tSourceToken.tokentype == ETokenType.ttsinglelinecomment)
 				{
 					if (tSourceToken.getAstext() != null && (tSourceToken.getAstext().Contains("--begin_no_format") || tSourceToken.getAstext().Contains("--end_no_format")))
@@ -584,10 +584,10 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			{
 				return;
 			}
-			int colNumber = SourceTokenOperator.curColumnNumberVT(stmts[0].StartToken);
+			int colNumber = SourceTokenOperator.curColumnNumberVT(stmts.get(0).getStartToken());
 			for (int i = 0; i < stmts.size(); i = i + 1)
 			{
-				TCustomSqlStatement tCustomSqlStatement = stmts[i];
+				TCustomSqlStatement tCustomSqlStatement = stmts.get(i);
 				TSourceToken startToken = tCustomSqlStatement.getStartToken();
 				TSourceToken endToken = tCustomSqlStatement.getEndToken();
 				if (startToken == null)
@@ -598,10 +598,10 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				// 2 or later.
 				if (startToken.posinlist - 1 > 0)
 				{
-					TSourceToken tSourceToken = startToken.container[startToken.posinlist - 1];
+					TSourceToken tSourceToken = startToken.container.get(startToken.posinlist - 1);
 					if (SourceTokenSearcher.isNewLineToken(tSourceToken))
 					{
-						if (i > 0 && tSourceToken == stmts[i - 1].EndToken)
+						if (i > 0 && tSourceToken == stmts.get(i - 1).getEndToken())
 						{
 							if (!(tCustomSqlStatement is TMssqlGo) && !(tCustomSqlStatement is TMssqlSet))
 							{
@@ -628,8 +628,8 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			bool flag = false;
 			if (i > 1)
 			{
-				TSourceToken tSourceToken = list[i - 1];
-				string text = mediator[tSourceToken.posinlist];
+				TSourceToken tSourceToken = list.get(i - 1);
+				string text = mediator.get(tSourceToken.posinlist);
 				int num = countLine(text);
 				if (num > 0)
 				{
@@ -638,7 +638,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					{
 						for (int j = 0; j < tokensBefore.size(); j++)
 						{
-							if (SourceTokenSearcher.isNewLineToken(tokensBefore[j]))
+							if (SourceTokenSearcher.isNewLineToken(tokensBefore.get(j)))
 							{
 								flag = true;
 								break;
@@ -739,7 +739,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			{
 				for (int i = 0; i < tokensAfter.size(); i++)
 				{
-					if (SourceTokenSearcher.isNewLineToken(tokensAfter[i]))
+					if (SourceTokenSearcher.isNewLineToken(tokensAfter.get(i)))
 					{
 						return true;
 					}
@@ -750,7 +750,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 			{
 				for (int j = 0; j < tokensBefore.size(); j++)
 				{
-					if (SourceTokenSearcher.isNewLineToken(tokensBefore[j]))
+					if (SourceTokenSearcher.isNewLineToken(tokensBefore.get(j)))
 					{
 						return true;
 					}
@@ -769,11 +769,11 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		{
 			for (int i = 0; i < list.size(); i++)
 			{
-				TSourceToken tSourceToken = list[i];
+				TSourceToken tSourceToken = list.get(i);
 				TSourceTokenList tokensBefore = tSourceToken.getTokensBefore();
 				for (int j = 0; j < tokensBefore.size(); j++)
 				{
-					TSourceToken tSourceToken2 = tokensBefore[j];
+					TSourceToken tSourceToken2 = tokensBefore.get(j);
 					TSourceToken tSourceToken3 = visitor.visit(tSourceToken2);
 					if (tSourceToken3 != null)
 					{
@@ -784,7 +784,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				TSourceTokenList tokensAfter = tSourceToken.getTokensAfter();
 				for (int k = 0; k < tokensAfter.size(); k++)
 				{
-					TSourceToken tSourceToken5 = tokensAfter[k];
+					TSourceToken tSourceToken5 = tokensAfter.get(k);
 					TSourceToken tSourceToken6 = visitor.visit(tSourceToken5);
 					if (tSourceToken6 != null)
 					{

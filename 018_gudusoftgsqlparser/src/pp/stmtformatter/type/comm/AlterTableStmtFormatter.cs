@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 	/// </summary>
 	public class AlterTableStmtFormatter : AbstractStmtFormatter<TAlterTableStatement>
 	{
-		private List<AbstractProcessor> itemListProcessors;
+		private java.util.List itemListProcessors;
 
 
 		protected internal override void doFormat(TAlterTableStatement stmt)
@@ -38,9 +38,9 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		{
 			if (itemListProcessors == null)
 			{
-				itemListProcessors = new List<AbstractProcessor>();
+				itemListProcessors = new java.util.ArrayList();
 			}
-			itemListProcessors.Add(p);
+			itemListProcessors.add(p);
 		}
 	}
 

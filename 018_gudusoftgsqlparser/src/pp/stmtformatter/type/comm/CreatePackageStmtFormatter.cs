@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 	/// </summary>
 	public class CreatePackageStmtFormatter : AbstractStmtFormatter<TStoredProcedureSqlStatement>
 	{
-		private List<AbstractProcessor> parameterListProcessors;
+		private java.util.List parameterListProcessors;
 
 		protected internal override void doFormat(TStoredProcedureSqlStatement stmt)
 		{
@@ -30,9 +30,9 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		{
 			if (parameterListProcessors == null)
 			{
-				parameterListProcessors = new List<AbstractProcessor>();
+				parameterListProcessors = new java.util.ArrayList();
 			}
-			parameterListProcessors.Add(p);
+			parameterListProcessors.add(p);
 		}
 	}
 

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 	/// </summary>
 	public class CreateViewStmtFormatter : AbstractStmtFormatter<TCreateViewSqlStatement>
 	{
-		private List<AbstractProcessor> parameterListProcessors;
+		private java.util.List parameterListProcessors;
 
 
 		protected internal override void doFormat(TCreateViewSqlStatement stmt)
@@ -31,9 +31,9 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		{
 			if (parameterListProcessors == null)
 			{
-				parameterListProcessors = new List<AbstractProcessor>();
+				parameterListProcessors = new java.util.ArrayList();
 			}
-			parameterListProcessors.Add(p);
+			parameterListProcessors.add(p);
 		}
 	}
 

@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 {
 	public class DeleteStmtFormatter : AbstractStmtFormatter<TDeleteSqlStatement>
 	{
-		private List<AbstractProcessor> whereClauseProcessors;
+		private java.util.List whereClauseProcessors;
 
 		/// <summary>
 		/// WHERE processors run before the expression processors on the same condition; a DELETE
@@ -35,9 +35,9 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		{
 			if (whereClauseProcessors == null)
 			{
-				whereClauseProcessors = new List<AbstractProcessor>();
+				whereClauseProcessors = new java.util.ArrayList();
 			}
-			whereClauseProcessors.Add(p);
+			whereClauseProcessors.add(p);
 		}
 	}
 

@@ -46,7 +46,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 					runProcessor(valueListProcessors, multi.getColumnList());
 					for (int j = 0; j < multi.getColumnList().size(); j++)
 					{
-						ResultColumn rc = multi.getColumnList().getResultColumn(j);
+						TResultColumn rc = multi.getColumnList().getResultColumn(j);
 						if (rc.getExpr() != null)
 						{
 							runProcessor(getExpressionProcessors(), rc.getExpr());

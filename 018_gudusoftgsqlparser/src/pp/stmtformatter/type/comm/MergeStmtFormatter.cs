@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 	/// </summary>
 	public class MergeStmtFormatter : AbstractStmtFormatter<TMergeSqlStatement>
 	{
-		private List<AbstractProcessor> onExpProcessors;
+		private java.util.List onExpProcessors;
 
 		protected internal override void doFormat(TMergeSqlStatement stmt)
 		{
@@ -33,9 +33,9 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		{
 			if (onExpProcessors == null)
 			{
-				onExpProcessors = new List<AbstractProcessor>();
+				onExpProcessors = new java.util.ArrayList();
 			}
-			onExpProcessors.Add(p);
+			onExpProcessors.add(p);
 		}
 	}
 

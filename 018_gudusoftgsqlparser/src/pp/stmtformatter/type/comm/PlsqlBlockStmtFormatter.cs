@@ -15,11 +15,11 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 	/// </summary>
 	public class PlsqlBlockStmtFormatter : AbstractStmtFormatter<TCommonBlock>
 	{
-		private List<AbstractProcessor> declareProcessors;
+		private java.util.List declareProcessors;
 
-		private List<AbstractProcessor> bodyProcessors;
+		private java.util.List bodyProcessors;
 
-		private List<AbstractProcessor> beginAndEndProcessors;
+		private java.util.List beginAndEndProcessors;
 
 
 		protected internal override void doFormat(TCommonBlock stmt)
@@ -46,27 +46,27 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 		{
 			if (declareProcessors == null)
 			{
-				declareProcessors = new List<AbstractProcessor>();
+				declareProcessors = new java.util.ArrayList();
 			}
-			declareProcessors.Add(p);
+			declareProcessors.add(p);
 		}
 
 		public virtual void addBodyProcessor(AbstractProcessor p)
 		{
 			if (bodyProcessors == null)
 			{
-				bodyProcessors = new List<AbstractProcessor>();
+				bodyProcessors = new java.util.ArrayList();
 			}
-			bodyProcessors.Add(p);
+			bodyProcessors.add(p);
 		}
 
 		public virtual void addBeginAndEndProcessor(AbstractProcessor p)
 		{
 			if (beginAndEndProcessors == null)
 			{
-				beginAndEndProcessors = new List<AbstractProcessor>();
+				beginAndEndProcessors = new java.util.ArrayList();
 			}
-			beginAndEndProcessors.Add(p);
+			beginAndEndProcessors.add(p);
 		}
 	}
 

@@ -16,7 +16,6 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 	using TResultColumnList = gudusoft.gsqlparser.nodes.TResultColumnList;
 	using TTable = gudusoft.gsqlparser.nodes.TTable;
 	using TTableList = gudusoft.gsqlparser.nodes.TTableList;
-	using TVariableList = gudusoft.gsqlparser.nodes.TVariableList;
 	using TSelectSqlStatement = gudusoft.gsqlparser.stmt.TSelectSqlStatement;
 	using SignatureAttribute = IKVM.Attributes.SignatureAttribute;
 	using LineNumberTableAttribute = IKVM.Attributes.LineNumberTableAttribute;

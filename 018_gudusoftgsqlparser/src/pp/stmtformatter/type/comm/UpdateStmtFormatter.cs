@@ -37,7 +37,7 @@ namespace gudusoft.gsqlparser.pp.stmtformatter.type.comm
 				runProcessor(setClauseProcessors, sql.getResultColumnList());
 				for (int i = 0; i < sql.getResultColumnList().size(); i++)
 				{
-					ResultColumn rc = sql.getResultColumnList().getResultColumn(i);
+					TResultColumn rc = sql.getResultColumnList().getResultColumn(i);
 					if (rc.getExpr() != null && rc.getExpr().getRightOperand() != null && rc.getExpr().getRightOperand().getSubQuery() != null)
 					{
 						ExpressionProcessor.processParenthesesNodeInSubQuery(getOption(), rc.getExpr().getRightOperand().getSubQuery(), rc.getExpr().getRightOperand().getSubQuery().getStartToken(), rc.getExpr().getRightOperand().getSubQuery().getEndToken());
