@@ -23,6 +23,7 @@ namespace java.lang
         public static implicit operator Class(Type t) => forType(t);
 
         public static Class forName(string name) => forName(name, true, null);
+        public static Class forName(string name, ikvm.@internal.CallerID callerID) => forName(name);
         public static Class forName(string name, bool initialize, ClassLoader loader)
         {
             string net = name.Replace('$', '+');

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using gudusoft.gsqlparser.util;
+using ikvm.extensions;
 
 
 namespace gudusoft.gsqlparser.sqlenv
@@ -37,7 +38,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			// failed lookup as null rather than an error.
 			try
 			{
-				java.util.List<String> parts = SQLUtil.parseNames(qualifiedName);
+				java.util.List parts = SQLUtil.parseNames(qualifiedName);
 				if (parts.isEmpty())
 					return null;
 
@@ -48,19 +49,19 @@ namespace gudusoft.gsqlparser.sqlenv
 				{
 					case 1:
 						// single名称：在当前 catalog/schema 下查找
-						return findInCurrentSchema(env, parts.get(0), objectType);
+						return findInCurrentSchema(env, (String)parts.get(0), objectType);
 					case 2:
 						// schema.name
-						String schemaName = parts.get(0);
-						String name = parts.get(1);
+						String schemaName = (String)parts.get(0);
+						String name = (String)parts.get(1);
 						// Passing a null catalog makes findInSchema fall back to the environment's
 						// default catalog.
 						return findInSchema(env, null, schemaName, name, objectType);
 					case 3:
 						// catalog.schema.name
-						String catalog = parts.get(0);
-						String schema = parts.get(1);
-						String objName = parts.get(2);
+						String catalog = (String)parts.get(0);
+						String schema = (String)parts.get(1);
+						String objName = (String)parts.get(2);
 						return findInSchema(env, catalog, schema, objName, objectType);
 					// Names with four or more parts are not resolved and return null.
 					default:
@@ -174,7 +175,7 @@ namespace gudusoft.gsqlparser.sqlenv
 		/// <summary>
 		/// Find all columns in Table.
 		/// </summary>
-		public virtual java.util.List<TSQLColumn> findAllColumns(TSQLTable table)
+		public virtual java.util.List findAllColumns(TSQLTable table)
 		{
 			// Unlike the other lookups, this method ignores the feature switch and returns an
 			// empty list, never null, when the table is missing or reading its columns fails.

@@ -336,6 +336,8 @@ namespace gudusoft.gsqlparser.sqlenv
             internal string collation;
             internal bool redshiftCaseSensitive;
             internal bool snowflakeIgnoreCase;
+            // A name that callers use and that this class does not declare otherwise (see README).
+            public string ekh;
 
             /// <summary>
             /// The defaults are: lower-case table names mode 0, the given SQL Server style

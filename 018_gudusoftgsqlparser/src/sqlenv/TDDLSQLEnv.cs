@@ -549,7 +549,7 @@ namespace gudusoft.gsqlparser.sqlenv
             }
             if (!SQLUtil.isEmpty(commentBeforeNode) && (commentBeforeNode.Contains("db") || commentBeforeNode.Contains("schema")))
             {
-                Properties properties = new Properties();
+                java.util.Properties properties = new java.util.Properties();
                 try
                 {
                     string text = commentBeforeNode.Replace("--", "").Trim().Replace(",", "\n");

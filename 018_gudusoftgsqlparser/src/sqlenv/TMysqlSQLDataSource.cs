@@ -28,7 +28,7 @@ namespace gudusoft.gsqlparser.sqlenv
 				}
 				catch (global::System.Exception ex)
 				{
-					TSQLDataSource.LOGGER.log(global::java.util.logging.Level.SEVERE, "Connect data source failed.", ex);
+					TSQLDataSource.logger.log(global::java.util.logging.Level.SEVERE, "Connect data source failed.", ex);
 					return;
 				}
 			}
@@ -125,7 +125,7 @@ namespace gudusoft.gsqlparser.sqlenv
 				}
 				else
 				{
-					TSQLDataSource.LOGGER.log(global::java.util.logging.Level.SEVERE, "Connect data source failed.", ex);
+					TSQLDataSource.logger.log(global::java.util.logging.Level.SEVERE, "Connect data source failed.", ex);
 				}
 			}
 		}

@@ -223,7 +223,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			this.hostName = hostName;
 			// The category is looked up by vendor and may be null for a vendor missing from the
 			// table, which would later break the operation lookup in the exports.
-			dbCategory = (string)DbTypeConstant.dbCategories.get(vendor);
+			dbCategory = (string)DbTypeConstant.vendorTypes.get(vendor);
 			// Subclasses may replace dbType with a version-specific value; until then it equals
 			// the category.
 			dbType = dbCategory; //default same to dbCategory
@@ -280,7 +280,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			this.vendor = vendor;
 			this.driver = driver;
 			this.jdbcUrl = jdbcUrl;
-			dbCategory = (string)DbTypeConstant.dbCategories.get(vendor);
+			dbCategory = (string)DbTypeConstant.vendorTypes.get(vendor);
 			dbType = dbCategory; //default same to dbCategory
 			this.account = account;
 			this.password = password;

@@ -54,6 +54,9 @@ namespace gudusoft.gsqlparser.sqlenv
 		
 		private static bool usedBySqlflow;
 		
+		// Vendor tables that callers use under names this class does not declare otherwise (see README).
+		public static java.util.Map ekk, ekl, ekm, ekn, eko;
+
 		public static java.util.Map columnCollationCaseSensitive
 		{
 			get

@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.sqlenv.catalog
 
         [IKVM.Attributes.Signature("()Ljava/util/List<Lgudusoft/gsqlparser/sqlenv/TSQLCatalog;>;")]
 
-        java.util.List getAllCatalogs();
+        System.Collections.Generic.List<TSQLCatalog> getAllCatalogs();
 
 	    System.String getDefaultCatalogName();
 

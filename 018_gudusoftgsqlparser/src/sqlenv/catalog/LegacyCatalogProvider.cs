@@ -112,7 +112,7 @@ namespace gudusoft.gsqlparser.sqlenv.catalog
             {
                 foreach (TSQLSchema schema in catalog.getSchemaList())
                 {
-                    total += schema.getSchemaObjectList().Count;
+                    total += schema.getSchemaObjectList().size();
                 }
             }
             return total;

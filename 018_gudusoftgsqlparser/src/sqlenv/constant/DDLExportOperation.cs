@@ -4,7 +4,7 @@ namespace gudusoft.gsqlparser.sqlenv.constant
     /// Operation keys for exporting each vendor's metadata as DDL. Each value is the vendor key
     /// followed by "2DDL".
     /// </summary>
-    public interface DDLExportOperation
+    public static class DDLExportOperation
     {
 
         public const string MySQL = "mysql2DDL";

@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.sqlenv.constant
 	/// Lower-case names of the supported databases. MySQLV5 and MySQLV8 are not in dbs and have no
 	/// entry in DbTypeConstant, so code that looks them up there finds nothing.
 	/// </summary>
-	public interface DbConstant
+	public static class DbConstant
 	{
 		public const string MySQL = "mysql";
 		public const string MySQLV5 = "mySQLV5";

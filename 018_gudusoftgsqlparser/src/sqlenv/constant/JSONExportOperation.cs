@@ -4,7 +4,7 @@ namespace gudusoft.gsqlparser.sqlenv.constant
     /// Operation keys for exporting each vendor's metadata as JSON. This list covers more vendors
     /// than the DDL list, including Azure SQL, Hive and Impala.
     /// </summary>
-    public interface JSONExportOperation
+    public static class JSONExportOperation
     {
 
         public const string MySQL = "mysql2JSON";

@@ -1,9 +1,9 @@
 namespace gudusoft.gsqlparser.sqlenv.constant
 {
 	/// <summary>
-	/// These constants are read through the interface, as SystemConstant.version.
+	/// These constants are read through the class, as SystemConstant.version.
 	/// </summary>
-	public interface SystemConstant
+	public static class SystemConstant
 	{
         /// <summary> System name. </summary>
 		public const System.String name = "sqlflow";

@@ -34,11 +34,11 @@ namespace gudusoft.gsqlparser.sqlenv.metadata
 
         private string exportId;
 
-        private List<Database> databases;
+        private java.util.List databases;
 
-        private List<Query> queries;
+        private java.util.List queries;
 
-        private List<DBLink> dbLinks;
+        private java.util.List dbLinks;
 
         private string customSqlSetName = "";
 
@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser.sqlenv.metadata
         }
 
 
-        public virtual List<Query> getQueries()
+        public virtual java.util.List getQueries()
         {
             return queries;
         }
@@ -130,58 +130,58 @@ namespace gudusoft.gsqlparser.sqlenv.metadata
         /// Appends rather than replaces. Two calls with lists of 2 and 3 queries leave 5. A null
         /// argument changes nothing, and a field that is still null stays null.
         /// </summary>
-        public virtual void appendQueries(List<Query> queries)
+        public virtual void appendQueries(java.util.List queries)
         {
             if (queries != null)
             {
                 if (this.queries == null)
                 {
-                    this.queries = new List<Query>();
+                    this.queries = new java.util.ArrayList();
                 }
 
                 // Only the elements are added, so later changes to the caller's list don't show
                 // here. The query objects themselves are shared.
-                this.queries.AddRange(queries);
+                this.queries.addAll(queries);
             }
         }
 
 
-        public virtual List<DBLink> getDbLinks()
+        public virtual java.util.List getDbLinks()
         {
             return dbLinks;
         }
 
 
-        public virtual void appendDbLinks(List<DBLink> dbLinks)
+        public virtual void appendDbLinks(java.util.List dbLinks)
         {
             if (dbLinks != null)
             {
                 if (this.dbLinks == null)
                 {
-                    this.dbLinks = new List<DBLink>();
+                    this.dbLinks = new java.util.ArrayList();
                 }
 
-                this.dbLinks.AddRange(dbLinks);
+                this.dbLinks.addAll(dbLinks);
             }
         }
 
 
-        public virtual List<Database> getDatabases()
+        public virtual java.util.List getDatabases()
         {
             return databases;
         }
 
 
-        public virtual void appendDatabases(List<Database> databases)
+        public virtual void appendDatabases(java.util.List databases)
         {
             if (databases != null)
             {
                 if (this.databases == null)
                 {
-                    this.databases = new List<Database>();
+                    this.databases = new java.util.ArrayList();
                 }
 
-                this.databases.AddRange(databases);
+                this.databases.addAll(databases);
             }
         }
 

@@ -8,6 +8,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser
 	using java.util.logging;
 	using gudusoft.gsqlparser.util.json;
 	using gudusoft.gsqlparser.util;
+	using Logger = java.util.logging.Logger;
 
 	/// <summary>
 	/// Turns a JSON metadata export into TSQLEnv objects; any parse or cast failure is logged as a
@@ -190,7 +191,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser
 					result = null;
 				}
 			}
-			catch (System.Exception ex)
+			catch (global::System.Exception ex)
 			{
 				Exception exception = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
 				// Only exceptions that map to a java.lang.Exception are logged and swallowed;
@@ -267,7 +268,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser
 					result = null;
 				}
 			}
-			catch (System.Exception ex)
+			catch (global::System.Exception ex)
 			{
 				Exception exception = ByteCodeHelper.MapException<Exception>(ex, ByteCodeHelper.MapFlags.None);
 				if (exception == null)

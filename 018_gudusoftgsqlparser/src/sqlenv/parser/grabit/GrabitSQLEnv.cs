@@ -9,6 +9,12 @@ namespace gudusoft.gsqlparser.sqlenv.parser.grabit
     /// </summary>
     public class GrabitSQLEnv : TSQLEnv
     {
+    	// The class initialisation that callers run before constructing one (see README: names used,
+    	// declared); C# initialises the class by itself.
+    	public static void jml()
+    	{
+    	}
+
         private java.util.Map jsonContent;
         private java.lang.Boolean init = java.lang.Boolean.valueOf(false);
 

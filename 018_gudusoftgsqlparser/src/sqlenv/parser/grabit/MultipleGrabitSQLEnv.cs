@@ -12,6 +12,12 @@ namespace gudusoft.gsqlparser.sqlenv.parser.grabit
     /// </summary>
     public class MultipleGrabitSQLEnv : TSQLEnv
     {
+    	// The class initialisation that callers run before constructing one (see README: names used,
+    	// declared); C# initialises the class by itself.
+    	public static void jmj()
+    	{
+    	}
+
         private java.util.List jsonArray;
         private java.lang.Boolean init = java.lang.Boolean.valueOf(false);
 

@@ -9,6 +9,12 @@ namespace gudusoft.gsqlparser.sqlenv.parser.sqldep
 	/// </summary>
 	public class SQLDepSQLEnv : TSQLEnv
 	{
+		// The class initialisation that callers run before constructing one (see README: names used,
+		// declared); C# initialises the class by itself.
+		public static void eiw()
+		{
+		}
+
 		private Map jsonContent;
 
 		private Boolean init;

@@ -1,3 +1,4 @@
+using Logger = java.util.logging.Logger;
 using gudusoft.gsqlparser.util;
 using gudusoft.gsqlparser.sqlenv.parser.sqldep;
 using java.lang;
@@ -13,6 +14,12 @@ namespace gudusoft.gsqlparser.sqlenv.parser.sqlflow
 	/// </summary>
 	public class SqlflowSQLEnv : TSQLEnv
 	{
+		// The class initialisation that callers run before constructing one (see README: names used,
+		// declared); C# initialises the class by itself.
+		public static void eiu()
+		{
+		}
+
 		private Map server;
 
 		private Boolean init;

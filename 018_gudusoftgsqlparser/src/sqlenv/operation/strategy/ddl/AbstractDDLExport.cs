@@ -9,7 +9,6 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl
 {
 
 	using DbOperationService = gudusoft.gsqlparser.sqlenv.operation.DbOperationService;
-	using StringUtil = gudusoft.gsqlparser.util.StringUtil;
 
 
 	/// <summary>
@@ -19,7 +18,12 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl
 	public abstract class AbstractDDLExport : DbOperationService
 	{
 
-		public abstract object operate(TSQLDataSource datasource);
+		public abstract gudusoft.gsqlparser.sqlenv.metadata.DDL operate(TSQLDataSource datasource);
+
+		object DbOperationService.operate(TSQLDataSource datasource)
+		{
+			return operate(datasource);
+		}
 
 		/// <summary>
 		/// Closes a stream, statement or result set without throwing. Failures are printed rather

@@ -72,7 +72,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
             }
         }
 
-        public virtual gudusoft.gsqlparser.sqlenv.metadata.DDL operate(TSQLDataSource datasource)
+        public override gudusoft.gsqlparser.sqlenv.metadata.DDL operate(TSQLDataSource datasource)
         {
             gudusoft.gsqlparser.sqlenv.metadata.DDL result = new gudusoft.gsqlparser.sqlenv.metadata.DDL(datasource);
             java.sql.Statement stmt = null;

@@ -347,7 +347,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
             70, 104, 104, 236, 159, 136, 246, 160, 118, 104, 
             104, 10, 104, 104, 234, 59, 99, 151, 104, 104, 
             10, 134, 134 })]
-        public virtual DDL operate(TSQLDataSource datasource)
+        public override DDL operate(TSQLDataSource datasource)
         {
             DDL ddl = new DDL(datasource);
             Statement statement = null;

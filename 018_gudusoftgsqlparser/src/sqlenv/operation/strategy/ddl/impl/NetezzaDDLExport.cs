@@ -77,7 +77,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 			return null;
 		}
 
-		public virtual DDL operate(TSQLDataSource datasource)
+		public override DDL operate(TSQLDataSource datasource)
 		{
 			DDL result = new DDL(datasource);
 			Statement statement = null;

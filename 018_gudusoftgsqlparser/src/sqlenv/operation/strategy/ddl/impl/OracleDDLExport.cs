@@ -1,3 +1,4 @@
+using Logger = java.util.logging.Logger;
 using IKVM.Runtime;
 using global::java.lang;
 using global::java.sql;
@@ -15,6 +16,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 {
     public partial class OracleDDLExport : AbstractDDLExport
     {
+        // The logger and caller id fields that the members below use (see README: names used, declared).
+        private static Logger euv;
+        private static CallerID euw;
 
         [System.Runtime.CompilerServices.SpecialName]
         public static void ensureInitialized()
@@ -159,7 +163,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
             }
         }
 
-        public virtual DDL operate(TSQLDataSource datasource)
+        public override DDL operate(TSQLDataSource datasource)
         {
             // An empty database name is rejected before any connection is opened, because every
             // collected statement is filed under this name.

@@ -15,6 +15,26 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 
 		private static CallerID callerId;
 
+		// The helper functions that generateTableDDL calls: showcreatetable(schema, table) returns the
+		// CREATE TABLE statement, built from the catalog by showcreatetable_columns.
+		private const string dropFunctionSql1 = "DROP FUNCTION IF EXISTS showcreatetable(text, text);";
+
+		private const string dropFunctionSql2 = "DROP FUNCTION IF EXISTS showcreatetable_columns(text, text);";
+
+		private const string createFunctionSql1 =
+			"CREATE OR REPLACE FUNCTION showcreatetable_columns(p_schema text, p_table text) RETURNS text LANGUAGE sql AS $$\n" +
+			"  SELECT string_agg('  ' || quote_ident(a.attname) || ' ' || format_type(a.atttypid, a.atttypmod)\n" +
+			"         || CASE WHEN a.attnotnull THEN ' NOT NULL' ELSE '' END, E',\\n' ORDER BY a.attnum)\n" +
+			"  FROM pg_attribute a JOIN pg_class c ON c.oid = a.attrelid JOIN pg_namespace n ON n.oid = c.relnamespace\n" +
+			"  WHERE n.nspname = p_schema AND c.relname = p_table AND a.attnum > 0 AND NOT a.attisdropped\n" +
+			"$$;";
+
+		private const string createFunctionSql2 =
+			"CREATE OR REPLACE FUNCTION showcreatetable(p_schema text, p_table text) RETURNS text LANGUAGE sql AS $$\n" +
+			"  SELECT 'CREATE TABLE ' || quote_ident(p_schema) || '.' || quote_ident(p_table) || E' (\\n'\n" +
+			"         || showcreatetable_columns(p_schema, p_table) || E'\\n);'\n" +
+			"$$;";
+
 		[SpecialName]
 		public static void evf()
 		{
@@ -88,8 +108,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 			finally
 			{
 				// Both close calls run on success, on failure and on the early return.
-				AbstractDDLExport.close(resultSet);
-				AbstractDDLExport.close((global::java.sql.Statement)statement);
+				close(resultSet);
+				close((global::java.sql.Statement)statement);
 			}
 		}
 
@@ -148,7 +168,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 			24, 160, 146, 104, 49, 104, 234, 59, 99, 104,
 			146, 104, 42, 6, 195
 		})]
-		public virtual DDL operate(TSQLDataSource datasource)
+		public override DDL operate(TSQLDataSource datasource)
 		{
 			DDL ddl = new DDL(datasource);
 			global::java.sql.Statement statement = null;
@@ -385,7 +405,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 			finally
 			{
 				// Closes whichever statement was opened last.
-				AbstractDDLExport.close(statement);
+				close(statement);
 			}
 			return ddl;
 		}

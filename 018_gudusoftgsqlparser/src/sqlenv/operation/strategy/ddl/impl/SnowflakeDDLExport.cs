@@ -1,3 +1,4 @@
+using Logger = java.util.logging.Logger;
 using java.lang;
 using java.util;
 using java.util.logging;
@@ -254,7 +255,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
         /// one database is printed and the walk continues. Only a failure to connect or to list
         /// databases returns null.
         /// </summary>
-        public virtual gudusoft.gsqlparser.sqlenv.metadata.DDL operate(TSQLDataSource datasource)
+        public override gudusoft.gsqlparser.sqlenv.metadata.DDL operate(TSQLDataSource datasource)
         {
             gudusoft.gsqlparser.sqlenv.metadata.DDL result = new gudusoft.gsqlparser.sqlenv.metadata.DDL(datasource);
             java.sql.Statement statement = null;

@@ -4,6 +4,27 @@ public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.
 {
     public static java.util.logging.Logger logger { get; }
 
+    // The helper procedure that generateTableDDL calls: for one "schema.table" name it returns the
+    // CREATE TABLE statement, read from the catalog views.
+    private const string drop_ddl_procedure = "IF OBJECT_ID(N'[dbo].[sp_gettableddl]', N'P') IS NOT NULL DROP PROCEDURE [dbo].[sp_gettableddl];";
+
+    private const string ddl_procedure =
+        "CREATE PROCEDURE [dbo].[sp_gettableddl] @TableName NVARCHAR(512) AS\n" +
+        "BEGIN\n" +
+        "  SET NOCOUNT ON;\n" +
+        "  DECLARE @columns NVARCHAR(MAX) = N'';\n" +
+        "  SELECT @columns = @columns + CASE WHEN @columns = N'' THEN N'' ELSE N',' + CHAR(10) END + N'  ' + QUOTENAME(c.name) + N' ' +\n" +
+        "    CASE WHEN t.name IN (N'varchar', N'char', N'varbinary', N'binary') THEN t.name + N'(' + CASE WHEN c.max_length = -1 THEN N'MAX' ELSE CAST(c.max_length AS NVARCHAR(10)) END + N')'\n" +
+        "         WHEN t.name IN (N'nvarchar', N'nchar') THEN t.name + N'(' + CASE WHEN c.max_length = -1 THEN N'MAX' ELSE CAST(c.max_length / 2 AS NVARCHAR(10)) END + N')'\n" +
+        "         WHEN t.name IN (N'decimal', N'numeric') THEN t.name + N'(' + CAST(c.precision AS NVARCHAR(10)) + N',' + CAST(c.scale AS NVARCHAR(10)) + N')'\n" +
+        "         ELSE t.name END +\n" +
+        "    CASE WHEN c.is_nullable = 1 THEN N' NULL' ELSE N' NOT NULL' END\n" +
+        "  FROM sys.columns c JOIN sys.types t ON t.user_type_id = c.user_type_id\n" +
+        "  WHERE c.object_id = OBJECT_ID(@TableName)\n" +
+        "  ORDER BY c.column_id;\n" +
+        "  SELECT N'CREATE TABLE ' + QUOTENAME(PARSENAME(@TableName, 2)) + N'.' + QUOTENAME(PARSENAME(@TableName, 1)) + N' (' + CHAR(10) + @columns + CHAR(10) + N');';\n" +
+        "END";
+
     static SqlServerDDLExport()
     {
         logger = java.util.logging.Logger.getLogger(typeof(SqlServerDDLExport).FullName);
@@ -79,7 +100,7 @@ public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.
     /// and that object is skipped; a failure anywhere else prints the error and makes the whole
     /// result null.
     /// </summary>
-    public virtual gudusoft.gsqlparser.sqlenv.metadata.DDL operate(gudusoft.gsqlparser.sqlenv.TSQLDataSource datasource)
+    public override gudusoft.gsqlparser.sqlenv.metadata.DDL operate(gudusoft.gsqlparser.sqlenv.TSQLDataSource datasource)
     {
         gudusoft.gsqlparser.sqlenv.metadata.DDL ddl = new gudusoft.gsqlparser.sqlenv.metadata.DDL(datasource);
         java.sql.Statement stmt = null;

@@ -77,7 +77,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                 return false;
             // A non-empty include list takes precedence: the exclude list is then never consulted.
             // Only "*" or a vendor-equal name is accepted.
-            if (!CollectionUtil.isEmpty((object[]) databaseSqlDataSource.getExtractedDatabases()))
+            if (!CollectionUtil.isEmpty(databaseSqlDataSource.getExtractedDatabases()))
             {
                 foreach (string extractedDatabase in databaseSqlDataSource.getExtractedDatabases())
                 {
@@ -93,7 +93,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
 
             // The exclude list applies only when no include list is set. A "*" entry excludes
             // everything.
-            if (!CollectionUtil.isEmpty((object[]) databaseSqlDataSource.getExcludedDatabases()))
+            if (!CollectionUtil.isEmpty(databaseSqlDataSource.getExcludedDatabases()))
             {
                 foreach (string excludedDatabase in databaseSqlDataSource.getExcludedDatabases())
                 {

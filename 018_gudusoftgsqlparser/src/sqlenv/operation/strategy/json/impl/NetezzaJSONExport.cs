@@ -16,6 +16,14 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
 	/// </summary>
 	public class NetezzaJSONExport : AbstractJSONExport
 	{
+		/// <summary>
+		/// The columns of a query row, at the positions that AbstractJSONExport reads them from.
+		/// </summary>
+		private static class queryResource
+		{
+			internal const int QuerySource = 1, QueryType = 2, QueryName = 3, QueryGroup = 4, QueryDatabase = 5, QuerySchema = 6;
+		}
+
 		public NetezzaJSONExport()
 		{
 		}

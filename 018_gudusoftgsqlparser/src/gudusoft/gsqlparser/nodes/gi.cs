@@ -1,0 +1,8 @@
+// Declared, not decoded: the type that the object size tool (sqlenv TSqlCreator.cs) makes under this
+// obfuscated name; nothing else names it or ties it to a readable class (see README).
+namespace gudusoft.gsqlparser.nodes
+{
+	public class gi
+	{
+	}
+}
