@@ -1,7 +1,6 @@
 namespace gudusoft.gsqlparser.nodes
 {
 	using System;
-	using EClausePhrase = gudusoft.gsqlparser.EClausePhrase;
 	using ESqlClause = gudusoft.gsqlparser.ESqlClause;
 	using TCustomSqlStatement = gudusoft.gsqlparser.TCustomSqlStatement;
 	using THiveIndexProperties = gudusoft.gsqlparser.nodes.hive.THiveIndexProperties;

@@ -6,7 +6,6 @@ namespace gudusoft.gsqlparser.nodes
 	using System.Collections;
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
 	using EErrorType = gudusoft.gsqlparser.EErrorType;
-	using TReturningClauseType = gudusoft.gsqlparser.TReturningClauseType;
 	using EExpressionType = gudusoft.gsqlparser.EExpressionType;
 
 	/// <summary>

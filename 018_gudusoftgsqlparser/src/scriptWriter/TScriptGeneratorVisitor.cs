@@ -3,7 +3,6 @@
 namespace gudusoft.gsqlparser.scriptWriter
 {
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
-	using ExpressionVisitor = gudusoft.gsqlparser.ExpressionVisitor;
 	using TCustomSqlStatement = gudusoft.gsqlparser.TCustomSqlStatement;
 	using TSourceToken = gudusoft.gsqlparser.TSourceToken;
 	using TStatementList = gudusoft.gsqlparser.TStatementList;

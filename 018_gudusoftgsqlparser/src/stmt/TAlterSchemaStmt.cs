@@ -1,11 +1,9 @@
 namespace gudusoft.gsqlparser.stmt
 {
 	using System;
-	using AbstractSqlParser = gudusoft.gsqlparser.AbstractSqlParser;
 	using ESqlStatementType = gudusoft.gsqlparser.ESqlStatementType;
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
 	using TAlterSchemaSqlNode = gudusoft.gsqlparser.nodes.TAlterSchemaSqlNode;
-	using TExceptionHandle = gudusoft.gsqlparser.nodes.TExceptionHandle;
 	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
 	using TObjectNameList = gudusoft.gsqlparser.nodes.TObjectNameList;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;

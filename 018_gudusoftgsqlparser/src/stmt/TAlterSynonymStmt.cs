@@ -12,8 +12,6 @@ namespace gudusoft.gsqlparser.stmt
 	using TParseTreeNodeList = gudusoft.gsqlparser.nodes.TParseTreeNodeList;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
 	using TTable = gudusoft.gsqlparser.nodes.TTable;
-	using TTableOption = gudusoft.gsqlparser.nodes.TTableOption;
-	using TTableOptionList = gudusoft.gsqlparser.nodes.TTableOptionList;
 	using TTableElement = gudusoft.gsqlparser.nodes.TTableElement;
 	using TTableElementList = gudusoft.gsqlparser.nodes.TTableElementList;
 	using TCreateIndexSqlNode = gudusoft.gsqlparser.nodes.TCreateIndexSqlNode;

@@ -7,15 +7,12 @@ namespace gudusoft.gsqlparser.stmt
 	
 	using ESqlClause = gudusoft.gsqlparser.ESqlClause;
 	using TSourceToken = gudusoft.gsqlparser.TSourceToken;
-	using TCustomExpressionVisitor = gudusoft.gsqlparser.TCustomExpressionVisitor;
 	using TFrame = gudusoft.gsqlparser.compiler.TFrame;
-	using TFrameStack = gudusoft.gsqlparser.compiler.TFrameStack;
 
 	using TCompoundSqlNode = gudusoft.gsqlparser.nodes.TCompoundSqlNode;
 	using TParseTreeNodeList = gudusoft.gsqlparser.nodes.TParseTreeNodeList;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
 	using TDoExecuteBlockSqlNode = gudusoft.gsqlparser.nodes.TDoExecuteBlockSqlNode;
-	using TCteList = gudusoft.gsqlparser.nodes.TCteList;
 
 	/// <summary>
 	/// Anonymous executable block (DO / EXECUTE BLOCK). It parses the block body inside its own

@@ -6,7 +6,6 @@ namespace gudusoft.gsqlparser.stmt
 	using EDbObjectType = gudusoft.gsqlparser.EDbObjectType;
 	using ESqlStatementType = gudusoft.gsqlparser.ESqlStatementType;
 	using TSourceToken = gudusoft.gsqlparser.TSourceToken;
-	using TListSqlNode = gudusoft.gsqlparser.nodes.TListSqlNode;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
 	using TTable = gudusoft.gsqlparser.nodes.TTable;
 

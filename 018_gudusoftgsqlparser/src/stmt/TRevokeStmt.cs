@@ -7,13 +7,9 @@ namespace gudusoft.gsqlparser.stmt
 	using ESqlStatementType = gudusoft.gsqlparser.ESqlStatementType;
 	using TSourceToken = gudusoft.gsqlparser.TSourceToken;
 	using TRevokeSqlNode = gudusoft.gsqlparser.nodes.TRevokeSqlNode;
-	using TGrantee = gudusoft.gsqlparser.nodes.TGrantee;
-	using TGranteeList = gudusoft.gsqlparser.nodes.TGranteeList;
 	using TParseTreeNodeList = gudusoft.gsqlparser.nodes.TParseTreeNodeList;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
 	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
-	using TPrivilegeType = gudusoft.gsqlparser.nodes.TPrivilegeType;
-	using TViolateToken = gudusoft.gsqlparser.nodes.TViolateToken;
 
 	/// <summary>
 	/// REVOKE statement. It keeps no parts of its own beyond what the base class parses, and

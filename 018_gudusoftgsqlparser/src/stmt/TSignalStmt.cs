@@ -7,7 +7,6 @@ namespace gudusoft.gsqlparser.stmt
 	using TSignalSqlNode = gudusoft.gsqlparser.nodes.TSignalSqlNode;
 	using TStubStmtSqlNode = gudusoft.gsqlparser.nodes.TStubStmtSqlNode;
 	using TExpression = gudusoft.gsqlparser.nodes.TExpression;
-	using TCursor = gudusoft.gsqlparser.nodes.TCursor;
 	using TExpressionList = gudusoft.gsqlparser.nodes.TExpressionList;
 	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
 	using TParseTreeNodeList = gudusoft.gsqlparser.nodes.TParseTreeNodeList;

@@ -8,7 +8,6 @@ using gudusoft.gsqlparser.dlineage.metadata;
 using gudusoft.gsqlparser.dlineage.dataflow.sqlenv;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.sqlenv;
-using Function = gudusoft.gsqlparser.nodes.Function;
 using gudusoft.gsqlparser.util;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.resolver;

@@ -1,6 +1,5 @@
 namespace gudusoft.gsqlparser.nodes.oracle
 {
-	using TPTNode = gudusoft.gsqlparser.nodes.TPTNode;
 	using TParseTreeNode = gudusoft.gsqlparser.nodes.TParseTreeNode;
 
 	/// <summary>

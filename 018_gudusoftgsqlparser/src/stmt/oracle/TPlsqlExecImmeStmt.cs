@@ -191,10 +191,10 @@ namespace gudusoft.gsqlparser.stmt.oracle
             }
             base.doParseStatement(psql);
             TExecImmeNode pexeimme = (TExecImmeNode)rootNode;
-            bindArguments = pexeimme.BindArguments;
-            intoVariables = pexeimme.IntoVariables;
-            dynamicStringExpr = pexeimme.DynamicStringExpr;
-            returnNames = pexeimme.ReturnNames;
+            bindArguments = pexeimme.getBindArguments();
+            intoVariables = pexeimme.getIntoVariables();
+            dynamicStringExpr = pexeimme.getDynamicStringExpr();
+            returnNames = pexeimme.getReturnNames();
             return 0;
         }
 

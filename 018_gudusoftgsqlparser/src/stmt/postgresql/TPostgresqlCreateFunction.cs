@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			setParameterDeclarations(procedureNode.getParameters());
 			if (getParameterDeclarations() != null) {
 				for (int i = 0; i < getParameterDeclarations().size(); i++) {
-					getTopStatement().SymbolTable.Push(new TSymbolTableItem(ESymbolTableItemType.param,
+					getTopStatement().getSymbolTable().Push(new TSymbolTableItem(ESymbolTableItemType.param,
 				               this, getParameterDeclarations().getParameterDeclarationItem(i)));
 				}
 			}
@@ -129,16 +129,16 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			if ( procedureNode.getDeclareStmts() != null) {
 				procedureNode.getDeclareStmts().doParse(this, ESqlClause.unknown);
 				for (int i=0; i<procedureNode.getDeclareStmts().size(); i++){
-					getTopStatement().SymbolTable.Push(new TSymbolTableItem(ESymbolTableItemType.variable,
-				               this, procedureNode.getDeclareStmts().getStatementSqlNode(i).Stmt));
-					getDeclareStatements().add(procedureNode.getDeclareStmts().getStatementSqlNode(i).Stmt);
+					getTopStatement().getSymbolTable().Push(new TSymbolTableItem(ESymbolTableItemType.variable,
+				               this, procedureNode.getDeclareStmts().getStatementSqlNode(i).getStmt()));
+					getDeclareStatements().add(procedureNode.getDeclareStmts().getStatementSqlNode(i).getStmt());
 				}
 			}
 
 			if ( procedureNode.getStmts() != null){
 				procedureNode.getStmts().doParse(this, ESqlClause.unknown);
 				for(int i=0;i<procedureNode.getStmts().size();i++){
-					getBodyStatements().add(procedureNode.getStmts().getStatementSqlNode(i).Stmt);
+					getBodyStatements().add(procedureNode.getStmts().getStatementSqlNode(i).getStmt());
 				}
 			}
 
@@ -152,12 +152,12 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			// equal, or the symbol table of the enclosing statement is left unbalanced.
 			if (procedureNode.getDeclareStmts() != null){
 				for(int i=0;i<procedureNode.getDeclareStmts().size();i++){
-					getTopStatement().SymbolTable.Pop();
+					getTopStatement().getSymbolTable().Pop();
 				}
 			}
 			if (getParameterDeclarations() != null){
 				for (int i = 0; i < getParameterDeclarations().size(); i++) {
-					getTopStatement().SymbolTable.Pop();
+					getTopStatement().getSymbolTable().Pop();
 				}
 			}
 

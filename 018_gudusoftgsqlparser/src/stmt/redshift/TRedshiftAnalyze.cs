@@ -1,10 +1,8 @@
 namespace gudusoft.gsqlparser.stmt.redshift
 {
-	using AbstractSqlParser = gudusoft.gsqlparser.AbstractSqlParser;
 	using ESqlStatementType = gudusoft.gsqlparser.ESqlStatementType;
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
 	using TDummy = gudusoft.gsqlparser.nodes.TDummy;
-	using TExceptionHandle = gudusoft.gsqlparser.nodes.TExceptionHandle;
 	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
 	using TObjectNameList = gudusoft.gsqlparser.nodes.TObjectNameList;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;

@@ -1,9 +1,7 @@
 namespace gudusoft.gsqlparser.stmt.redshift
 {
-	using AbstractSqlParser = gudusoft.gsqlparser.AbstractSqlParser;
 	using ESqlStatementType = gudusoft.gsqlparser.ESqlStatementType;
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
-	using TExceptionHandle = gudusoft.gsqlparser.nodes.TExceptionHandle;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
 
 	/// <summary> Parser for    

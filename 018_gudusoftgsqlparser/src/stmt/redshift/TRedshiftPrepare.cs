@@ -1,10 +1,8 @@
 namespace gudusoft.gsqlparser.stmt.redshift
 {
-	using AbstractSqlParser = gudusoft.gsqlparser.AbstractSqlParser;
 	using ESqlStatementType = gudusoft.gsqlparser.ESqlStatementType;
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
 	using TDummy = gudusoft.gsqlparser.nodes.TDummy;
-	using TExceptionHandle = gudusoft.gsqlparser.nodes.TExceptionHandle;
 	using TObjectName = gudusoft.gsqlparser.nodes.TObjectName;
 	using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
 	using TTypeNameList = gudusoft.gsqlparser.nodes.TTypeNameList;

@@ -4,7 +4,7 @@ using java.sql;
 namespace gudusoft.gsqlparser.sqlenv.connect.impl
 {
     using ConnectConstant = gudusoft.gsqlparser.sqlenv.constant.ConnectConstant;
-    using TSnowflakeSQLDataSource = gudusoft.gsqlparser.sqlenv.datasource.TSnowflakeSQLDataSource;
+    using TSnowflakeSQLDataSource = gudusoft.gsqlparser.sqlenv.TSnowflakeSQLDataSource;
     using ConnectUtil = gudusoft.gsqlparser.sqlenv.util.ConnectUtil;
     using SQLUtil = gudusoft.gsqlparser.util.SQLUtil;
 

@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqldep
 {
     using dataflow = global::gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow;
     using MetadataAnalyzer = global::gudusoft.gsqlparser.dlineage.dataflow.metadata.MetadataAnalyzer;
-    using MetadataReader = global::gudusoft.gsqlparser.dlineage.dataflow.metadata.xml.MetadataReader;
+    using MetadataReader = global::gudusoft.gsqlparser.dlineage.dataflow.metadata.MetadataReader;
     using ModelBindingManager = global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager;
     using Pair3 = global::gudusoft.gsqlparser.dlineage.util.Pair3;
     using XML2Model = global::gudusoft.gsqlparser.dlineage.util.XML2Model;

@@ -1,0 +1,33 @@
+// Own missing code: the statement object of SAP HANA's CREATE FULLTEXT INDEX, as the visitor names it (written like
+// the other HANA statements of stmt/hana).
+using gudusoft.gsqlparser.nodes;
+
+namespace gudusoft.gsqlparser.stmt.hana
+{
+	public class TCreateFulltextIndexStmt : TCustomSqlStatement
+	{
+		public TCreateFulltextIndexStmt(EDbVendor dbvendor) : base(dbvendor)
+		{
+			sqlstatementtype = ESqlStatementType.sstcreatefulltextindex;
+		}
+
+		public override int doParseStatement(TCustomSqlStatement psql)
+		{
+			if (rootNode == null) return -1;
+			base.doParseStatement(psql);
+			return 0;
+		}
+
+		public override void accept(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+
+		public override void acceptChildren(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
+	}
+}
