@@ -10,6 +10,14 @@ namespace gudusoft.gsqlparser {
 	[Serializable]
 	public sealed class EAggregateType : Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EAggregateType all_t = new EAggregateType("all_t", 4),
+			atAll = new EAggregateType("atAll", 5), atDistinct = new EAggregateType("atDistinct", 6),
+			distinct_t = new EAggregateType("distinct_t", 7), fckt_all = new EAggregateType("fckt_all", 8),
+			fckt_distinct = new EAggregateType("fckt_distinct", 9), fkn = new EAggregateType("fkn", 10),
+			fko = new EAggregateType("fko", 11), fkp = new EAggregateType("fkp", 12), fkq = new EAggregateType("fkq", 13);
+
 		internal static EAggregateType _none;
 
 		internal static EAggregateType _all;
@@ -57,6 +65,8 @@ namespace gudusoft.gsqlparser {
 				_distinct,
 				_unique
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, all_t, atAll, atDistinct, distinct_t, fckt_all,
+				fckt_distinct, fkn, fko, fkp, fkq);
 		}
 
 		private EAggregateType(string str, int i)

@@ -190,6 +190,11 @@ namespace gudusoft.gsqlparser
 				__ResetOptions, __SetStorage, __SetDataType, __AddGenerated, __AlterGenericOptions,
 				__AlterIdentity, __Comment, __unknown
 			};
+			valueList = gudusoft.gsqlparser.EnumExtras.append(valueList, addIdentity, alterColumnOption, cbd, cbe, cbf, cbk,
+				cbl, cbm, cbn, cbo, cbp, cbt, cbu, changeDataType, changeType, genericOptions, resetAttributeOption,
+				setAttributeOption, setGenerated, setStatisticsValue, tostAlterColumnSetDataType, tostDbDefault, tostFromLiteral,
+				tostSearchOptimizationEquality, tostSearchOptimizationNoneValue, tostSearchOptimizationSubstring,
+				tostSetStorageName, tostSetStorageNameNone, tostTargetDbDefault, tostToNone);
 		}
 
 

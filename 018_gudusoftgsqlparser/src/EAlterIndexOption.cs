@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser
 	///Represent the option of an "alter index" statement
 	///</summary>
 	[Serializable]
-	public sealed class EAlterIndexOption : java.lang.Enum<EAlterIndexOption>
+	public sealed class EAlterIndexOption : java.lang.Enum
 	{
         // Names that callers use and that this enum does not declare otherwise (see README); they take the
         // ordinals after its own.
@@ -48,37 +48,37 @@ namespace gudusoft.gsqlparser
         /// Each option is exposed as a read-only property over an internal static field, and the
         /// field is built with the matching __Enum value as its ordinal.
         /// </summary>
-        public static EAlterIndexOption unknown{ [java.attr.HideFromJava] get{return _unknown;} }
+        public static EAlterIndexOption unknown{ [IKVM.Attributes.HideFromJava] get{return _unknown;} }
         internal static EAlterIndexOption _unknown = new EAlterIndexOption("unknown", (int)__Enum.unknown);
-        public static EAlterIndexOption toCluster{ [java.attr.HideFromJava] get{return _toCluster;} }
+        public static EAlterIndexOption toCluster{ [IKVM.Attributes.HideFromJava] get{return _toCluster;} }
         internal static EAlterIndexOption _toCluster = new EAlterIndexOption("toCluster", (int)__Enum.toCluster);
-        public static EAlterIndexOption toNotCluster{ [java.attr.HideFromJava] get{return _toNotCluster;} }
+        public static EAlterIndexOption toNotCluster{ [IKVM.Attributes.HideFromJava] get{return _toNotCluster;} }
         internal static EAlterIndexOption _toNotCluster = new EAlterIndexOption("toNotCluster", (int)__Enum.toNotCluster);
-        public static EAlterIndexOption rebuild{ [java.attr.HideFromJava] get{return _rebuild;} }
+        public static EAlterIndexOption rebuild{ [IKVM.Attributes.HideFromJava] get{return _rebuild;} }
         internal static EAlterIndexOption _rebuild = new EAlterIndexOption("rebuild", (int)__Enum.rebuild);
-        public static EAlterIndexOption setProperties{ [java.attr.HideFromJava] get{return _setProperties;} }
+        public static EAlterIndexOption setProperties{ [IKVM.Attributes.HideFromJava] get{return _setProperties;} }
         internal static EAlterIndexOption _setProperties = new EAlterIndexOption("setProperties", (int)__Enum.setProperties);
-        public static EAlterIndexOption disable{ [java.attr.HideFromJava] get{return _disable;} }
+        public static EAlterIndexOption disable{ [IKVM.Attributes.HideFromJava] get{return _disable;} }
         internal static EAlterIndexOption _disable = new EAlterIndexOption("disable", (int)__Enum.disable);
-        public static EAlterIndexOption reorganize{ [java.attr.HideFromJava] get{return _reorganize;} }
+        public static EAlterIndexOption reorganize{ [IKVM.Attributes.HideFromJava] get{return _reorganize;} }
         internal static EAlterIndexOption _reorganize = new EAlterIndexOption("reorganize", (int)__Enum.reorganize);
-        public static EAlterIndexOption resume{ [java.attr.HideFromJava] get{return _resume;} }
+        public static EAlterIndexOption resume{ [IKVM.Attributes.HideFromJava] get{return _resume;} }
         internal static EAlterIndexOption _resume = new EAlterIndexOption("resume", (int)__Enum.resume);
-        public static EAlterIndexOption pause{ [java.attr.HideFromJava] get{return _pause;} }
+        public static EAlterIndexOption pause{ [IKVM.Attributes.HideFromJava] get{return _pause;} }
         internal static EAlterIndexOption _pause = new EAlterIndexOption("pause", (int)__Enum.pause);
-        public static EAlterIndexOption abort{ [java.attr.HideFromJava] get{return _abort;} }
+        public static EAlterIndexOption abort{ [IKVM.Attributes.HideFromJava] get{return _abort;} }
         internal static EAlterIndexOption _abort = new EAlterIndexOption("abort", (int)__Enum.abort);
-        public static EAlterIndexOption rename{ [java.attr.HideFromJava] get{return _rename;} }
+        public static EAlterIndexOption rename{ [IKVM.Attributes.HideFromJava] get{return _rename;} }
         internal static EAlterIndexOption _rename = new EAlterIndexOption("rename", (int)__Enum.rename);
-        public static EAlterIndexOption setTablespace{ [java.attr.HideFromJava] get{return _setTablespace;} }
+        public static EAlterIndexOption setTablespace{ [IKVM.Attributes.HideFromJava] get{return _setTablespace;} }
         internal static EAlterIndexOption _setTablespace = new EAlterIndexOption("setTablespace", (int)__Enum.setTablespace);
-        public static EAlterIndexOption attachPartition{ [java.attr.HideFromJava] get{return _attachPartition;} }
+        public static EAlterIndexOption attachPartition{ [IKVM.Attributes.HideFromJava] get{return _attachPartition;} }
         internal static EAlterIndexOption _attachPartition = new EAlterIndexOption("attachPartition", (int)__Enum.attachPartition);
-        public static EAlterIndexOption set{ [java.attr.HideFromJava] get{return _set;} }
+        public static EAlterIndexOption set{ [IKVM.Attributes.HideFromJava] get{return _set;} }
         internal static EAlterIndexOption _set = new EAlterIndexOption("set", (int)__Enum.set);
-        public static EAlterIndexOption reset{ [java.attr.HideFromJava] get{return _reset;} }
+        public static EAlterIndexOption reset{ [IKVM.Attributes.HideFromJava] get{return _reset;} }
         internal static EAlterIndexOption _reset = new EAlterIndexOption("reset", (int)__Enum.reset);
-        public static EAlterIndexOption alterAllIndexes{ [java.attr.HideFromJava] get{return _alterAllIndexes;} }
+        public static EAlterIndexOption alterAllIndexes{ [IKVM.Attributes.HideFromJava] get{return _alterAllIndexes;} }
         internal static EAlterIndexOption _alterAllIndexes = new EAlterIndexOption("alterAllIndexes", (int)__Enum.alterAllIndexes);
         /// <summary>
         /// This array backs values(); its order has to match the ordinals given above.
@@ -125,6 +125,13 @@ namespace gudusoft.gsqlparser
 		public static new EAlterIndexOption valueOf(String name)
 		{
 			return (EAlterIndexOption)java.lang.Enum.valueOf(typeof(EAlterIndexOption), name);
+		}
+
+
+		static EAlterIndexOption()
+		{
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, jmy, jmz, jna, jnb, jnc, jnd, jne, jnf, jng, jnh, jni,
+				jnj, jnk, jnl, jnm, jnn);
 		}
 	}
 }

@@ -71,5 +71,15 @@ namespace gudusoft.gsqlparser
             // Delegates to the Java enum lookup by exact constant name, such as "ebtCurrentRow".
             return (EBoundaryType)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<EBoundaryType>.Value, name);
         }
+
+
+		static EBoundaryType()
+		{
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, CurrentRow, Following, Preceding, UnboundedFollowing,
+				UnboundedPreceding, ckeep_expression_t, current_row, ent_current_row, ent_unbounded_following,
+				ent_unbounded_preceding, ent_value_following, ent_value_preceding, et_current_row, et_following, et_preceding,
+				et_unbounded_following, et_unbounded_preceding, etk, etl, etm, etn, eto, offset_following, offset_preceding,
+				unbounded_following, unbounded_preceding);
+		}
     }
 }

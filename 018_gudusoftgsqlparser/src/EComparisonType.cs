@@ -91,9 +91,6 @@ namespace gudusoft.gsqlparser
 			242,
 			42
 		})]
-		static EComparisonType()
-		{
-		}
 
 		/// <summary>
 		/// This is the default for a condition whose operator was not recognised. It has ordinal 0,
@@ -465,6 +462,14 @@ namespace gudusoft.gsqlparser
 			DOUBLE_EQUALS_OP, EQUALS_OP, GREATERTHANOREQUALS_OP, GREATERTHAN_OP, LESSTHANOREQUALS_OP, LESSTHAN_OP, LTGT_OP,
 			NEGEQUALS_OP, NEGGREATERTHAN_OP, NEGLESSTHAN_OP, NOTEQUALS_OP, NOTGREATERTHAN_OP, NOTLESSTHAN_OP, assignment, dco,
 			dcp, dcq, dcr, dcs, dct, dcu, dcv, dcw, dcx, dcy, dcz, dda, ddb, dde, ddf, ddg, ddh, ddi, ddj
+		}
+
+		static EComparisonType()
+		{
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, DOUBLE_EQUALS_OP, EQUALS_OP, GREATERTHANOREQUALS_OP,
+				GREATERTHAN_OP, LESSTHANOREQUALS_OP, LESSTHAN_OP, LTGT_OP, NEGEQUALS_OP, NEGGREATERTHAN_OP, NEGLESSTHAN_OP,
+				NOTEQUALS_OP, NOTGREATERTHAN_OP, NOTLESSTHAN_OP, assignment, dco, dcp, dcq, dcr, dcs, dct, dcu, dcv, dcw, dcx,
+				dcy, dcz, dda, ddb, dde, ddf, ddg, ddh, ddi, ddj);
 		}
 	}
 }

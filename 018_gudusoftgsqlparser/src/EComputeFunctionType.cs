@@ -91,6 +91,9 @@ namespace gudusoft.gsqlparser
 				EComputeFunctionType.cftVarpValue,
 				EComputeFunctionType.cftSumValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, Avg, ComputeStdev, ComputeStdevp, ComputeVar,
+				ComputeVarp, Count, Max, Min, None, Sum, avg, cftCountBig, count, countBig, czx, czy, czz, daa, dab, dac, dad,
+				dae, daf, dag, max, min, stdev, stdevp, sum, var, varp);
 		}
 
 		public static EComputeFunctionType cftNone

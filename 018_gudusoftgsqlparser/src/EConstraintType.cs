@@ -277,6 +277,20 @@ namespace gudusoft.gsqlparser
 				_fake_maked_with, _fake_fuzzy_search_index, _fake_load_unit, _fake_column_generated_as_expr, _fake_column_generated_as_identity, _fake_default_expr, _attr_deferrable, _attr_not_deferrable, _attr_initially_deferred, _attr_initially_immediate,
 				_cluster, _encrypted, _fake_compress_off
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, AutoIncrement, Collate, Comment, DefaultValue,
+				ForeignKey, FulltextIndex, GeneratedColumn, Null, PrimaryKey, _default, auto_increment, collate, columnAttribute,
+				column_attribute, column_primary_key, column_unique, comment, cttAutoIncrement, cttCheckJson, cttKeyReference,
+				cttNotNull, cttNullable, cttShadowNameExpr, cttTimestamp, cttVirtualMaskingPolicy, defaultValue,
+				default_expression, deferrable, dnd, dne, dnf, dng, dnh, dni, dnj, dnk, dnl, dnm, dno, dnq, dnr, dns, dnt, dnu,
+				dnv, dnw, dnx, dny, dnz, doa, dob, dod, doe, dof, dog, doh, dok, enforced, foreignKey, foreignkey,
+				fuzzy_search_index, generated, generated_always, generated_by_default, generated_column, hidden, identity,
+				including, including_all, initially_defered, initially_deferred, initially_immediate, keywordOption,
+				materialized, noReplicationAcknowledgement, norely, not_deferrable, not_enforced, not_null, null_,
+				null_constraint, null_ns, null_value, nullable, on_update, oracle_clause, pairedKeywordOption, primaryKey,
+				references, rely, secondPairedKeywordOption, table_check, tdSingleSqlLog, teradataAsDeferredFor,
+				teradataDMLStatementIsolationLevelRead, teradataDefaultTranIsolationLevelRowLevelSecurity,
+				teradataDefaultTranIsolationlevelReplicationAck, teradataDefaultTransIsolationLevelRead,
+				teradataDefaultTransIsolationLevelSerializable, thirdPairedKeywordOption, validate);
 		}
 
 		/// <summary>

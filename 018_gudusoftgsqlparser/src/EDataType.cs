@@ -610,6 +610,23 @@ namespace gudusoft.gsqlparser
                 global::gudusoft.gsqlparser.EDataType.decfloatValue, global::gudusoft.gsqlparser.EDataType.structValue, global::gudusoft.gsqlparser.EDataType.int64Value, global::gudusoft.gsqlparser.EDataType.float64Value, global::gudusoft.gsqlparser.EDataType.anyTypeValue, global::gudusoft.gsqlparser.EDataType.mapValue, global::gudusoft.gsqlparser.EDataType.rowValue, global::gudusoft.gsqlparser.EDataType.resultsetValue, global::gudusoft.gsqlparser.EDataType.tdAnytypeValue, global::gudusoft.gsqlparser.EDataType.charByteValue,
                 global::gudusoft.gsqlparser.EDataType.fixedValue, global::gudusoft.gsqlparser.EDataType.stGeometryValue
             };
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, BLOB_WITHLEN_T, CHAR_VARYING_T, CLOB_WITHLEN_T,
+				LONG_VARCHAR_WITHLEN_T, NUMBERSTRING_ARRAY_T, NUMBERSTRING_ROW_T, TIMESTAMPTZ_T, T_Boolean, T_Char,
+				T_CharVarying, T_Date, T_DatetimeInterval, T_Decimal, T_IntervalDay, T_IntervalHour, T_IntervalMinute,
+				T_IntervalMonth, T_LongVarchar, T_LongVarchar2, T_NChar, T_Number, T_Numeric, T_RawType, T_Timestamp, T_VarChar,
+				T_VarChar2, T_Varchar2, USER_DEFINE_T, USING_T, UUID_T, any_datatype, bint_t, byteStringArray_t, char2_t,
+				char_varying_t, character_varying_t, compositeType, date, datetime, duf, dug, duh, duj, dun, duo, duq, dur, dut,
+				duv, duw, dux, duz, dvc, dve, dvf, dvg, dvj, dvk, dvl, dvm, dvn, dvo, dvp, dvq, dvr, dvs, dvt, dvx, dvy, dvz,
+				dwa, dwb, dwc, dwd, dwe, dwf, dwg, dwh, dwi, dwj, dwk, dwl, dwm, dwn, dwo, dwq, dwr, dws, dwt, dwu, dwv, dww,
+				dwz, dxa, dxb, dxd, dxe, dxg, dxh, dxi, dxj, dxk, dxn, dxo, dxr, dxs, dyb, dye, dyf, dyg, dyh, dyi, dyk, dyl,
+				dym, dyn, dyp, dyq, dyr, dys, dyu, dyv, dyy, dyz, dzb, dzd, dzk, dzl, dzm, dzu, dzv, dzw, dzy, dzz, eab, eac,
+				ead, eag, eal, eam, ean, eao, eap, eaq, eas, eat, eau, eav, eaw, eax, eay, ebb, ebc, ebd, fixed_decimal,
+				fixed_float, gbit, gchar, gcustom, gdouble, generalString_t, gvarbit, gvarchar, idDq_t, int1_t, integer2_t,
+				jsArray_t, list_t, longvarbinary_t, longvarchar_t, m_long_t, multiset_t, mysql_datetime_t, mysql_double_t,
+				mysql_integer_t, mysql_real_t, mysql_row_t, mysql_string_t, national_char_t, national_varchar_t, natl_char_t,
+				nnumeric_t, objectString_t, ordimage_t, otherSingleTokenType, ref_cursor_t, rowtype_t, scalar_float,
+				singleTokenType, smalldecimal_t, stringArray_t, structure_t, timeInterval_t, timestampltz_p, timestampltz_t,
+				timestamps_t, timestamptz_p, timestamptz_t, timetz_p, varrawt);
         }
 
         /// <summary>

@@ -674,6 +674,10 @@ namespace gudusoft.gsqlparser
 				deferredT,
 				locatorT
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, After, Asynch, Before, DefaultChar, Dump, ErrorTable,
+				Format, Init, InitiationPeriod, MaxDelay, NoDump, NotCaseSpecific, Separator, Title, UpperCase, VARYING_T,
+				WITHOUT_TIME_ZONE, edtaName, gpercent, graw, jdd, jde, jdg, jdh, jdm, jdo, jdp, jdq, jdr, jdt, jdu, jdv, jdx,
+				jdy, jea, jeb, notNull, nullDef, percent_rowtype_t, percent_type_t, true_BatchMode, true_LcFirst, true_UcFirst);
 		}
 
 		/// <summary>

@@ -112,6 +112,10 @@ namespace gudusoft.gsqlparser
                 conditionsValue, handlersValue, statementValue, returnCodeValue, aliasForValue,
                 tableTypeValue, continueHandlersValue, exitHandlersValue
             };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, aee, aef, aeh, aeo, aep, aeq, aer, aes, aet, aeu,
+				alias, continueHandler, dt_handler, dt_variable, exitHandler, forloopvar, function, galias, galiasof,
+				gpercent_rowtype, gplpgsql, gpost_percent_type, gstrict, gsyscursor, none, pragma, simple, subtypes, umcursor,
+				umhandler);
         }
 
         /// <summary>

@@ -52,6 +52,14 @@ namespace gudusoft.gsqlparser
 	   {
 		   return (EErrorType) java.lang.Enum.valueOf((java.lang.Class)IKVM.Runtime.ClassLiteral<EErrorType>.Value, name);
 	   }
+
+
+		static EErrorType()
+		{
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, cwv, cwy, cwz, cxd, emptyBlock,
+				errorhint_findorphancolumn, geeInvalidStatement, hintw_checkresultcolumn, hintwarning, spfatal, spl,
+				spsyntaxerror, syntaxError);
+		}
    }
 
 

@@ -157,6 +157,9 @@ public sealed class EExecType : java.lang.Enum
             _module_with_params,
             _exec_string_cmd
           };
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, comment, cpp, cpr, cps, cpt, cpu, dsp_cpp,
+				dsp_execImmedi, dsp_routine, dynamicSql, et_batch, exec, execute, executeString, functionCallName,
+				moduleWithArgs, nKeyWords, pl, preparedStatement, preparedValue, spName, stmtString);
     }
 
     [LineNumberTable((ushort)3)]

@@ -94,6 +94,8 @@ namespace gudusoft.gsqlparser
 				EExecuteAsOption.loginValue,
 				EExecuteAsOption.userValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, caller, login, owner, self, stringLiteral, user,
+				userName);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -67,6 +67,7 @@ namespace gudusoft.gsqlparser
       EExecuteOptionKind.recompileValue,
       EExecuteOptionKind.resultSetsValue
             };
+			ENUM_ARRAY = gudusoft.gsqlparser.EnumExtras.append(ENUM_ARRAY, cxz, resultSets);
         }
 
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -169,6 +169,10 @@ namespace gudusoft.gsqlparser
 				_json, 
 				_unknown
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, _version, _versionAsOf, _versionFunction, avro,
+				ffGeneric, ffInputOutputFormat, ffStorageHandler, ff_type, inputOutputFormat, ivi, ivj, ivk, ivl, ivm, ivn, ivo,
+				orcFile, sequenceFile, sffFileFormat, sffInputOutputFormat, sffOrcFile, sffRcFile, sffSequenceFile, sffTextFile,
+				storedBy, textFile);
 		}
 		
 		public static EFileFormat sffTBLSEQUENCEFILE

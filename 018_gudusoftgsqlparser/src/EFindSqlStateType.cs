@@ -243,6 +243,8 @@ namespace gudusoft.gsqlparser
 				_stGaussDBPkgBodyEnd,
 				_stBigQueryIf
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, fme, fmf, fmg, fmh, fmi, fmj, fmk, fml, fmm, fmn, fmo,
+				fmp, fmq, fmr, fms, fmt, fmu, fmv, fmw, fmx, fmy, stisddl, stprocedurebody);
 		}
 
 		/// <summary>

@@ -40,6 +40,7 @@ namespace gudusoft.gsqlparser
 			// Ordinals 0, 1, 2 follow this array order; reordering changes what ordinal() and
 			// values() return.
 			allValues = new EFunctionReturnsType[] { scalarValue, inlineTableValue, multiStatementTableValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, poScalar, poTable, poTableVariable);
 		}
 
 		public static EFunctionReturnsType frtScalar

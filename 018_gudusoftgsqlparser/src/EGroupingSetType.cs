@@ -79,6 +79,8 @@ namespace gudusoft.gsqlparser
 				EGroupingSetType.expr,
 				EGroupingSetType.list
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, ALL, DISTINCT, cqn, cqo, cqp, cqq, cqr, exprList,
+				expression, groupingSets, none);
 		}
 
 		/// <summary>

@@ -119,6 +119,11 @@ namespace gudusoft.gsqlparser
 			// Length 9 must equal the number of kinds created above, or values() would miss kinds
 			// or hold nulls.
 			_values = new EIndexType[9] { _itNormal, _itUnique, _itBitMap, _itFulltext, _itSpatial, _itDatasourceDefault, _itDatasourceView, _itDatasourceGSI, _itDatasourceFTS };
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, NoPrimaryIndex, PartitionBy, PrimaryAmp, PrimaryIndex,
+				SecondaryIndex, UniquePrimaryIndex, UniqueSecondaryIndex, allValues, bitmap, clustered, dmy, dmz, dna, fulltext,
+				indexValue, noPrimaryIndexValue, noPrimaryKeyValue, partitionByValue, primaryAmpValue, primaryIndexValue,
+				primaryKeyValue, simple, spatial, uniqueIndexValue, uniqueKeyValue, uniquePrimaryIndexValue,
+				uniquePrimaryKeyValue);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -253,6 +253,15 @@ public sealed class EIntervalType : java.lang.Enum
             _itMicroSeconds,
             _itUnknown
         };
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, T_DAY_ONLY, T_DAY_TO_HOUR, T_DAY_TO_SECOND, T_HOUR,
+				T_HOUR_ONLY, T_HOUR_TO_MINUTE, T_HOUR_TO_SECOND, T_MINUTE, T_MINUTE_ONLY, T_MINUTE_TO_SECOND, T_MONTH_ONLY,
+				T_MONTH_TO_MONTH, T_SECOND_ONLY, T_YEAR_MONTH, T_YEAR_TO_MONTH, _day, _day_to_hour, _day_to_minute,
+				_day_to_month, _day_to_second, _hour, _hour_to_hour, _hour_to_minute, _hour_to_second, _minute,
+				_minute_to_minute, _minute_to_second, _month, _month_to_year, _second, _year, _year_to_month,
+				_year_to_month_year, coc, cod, cof, cog, coi, coj, cok, coo, cop, coq, cor, cot, cov, cow, cox, coy, cpa, cpb,
+				cpc, cpd, cpe, cpf, day, dayToDay, dayToHour, dayToMinute, dayToSecond, day_to_second, hour, hourToHour,
+				hourToMinute, hourToSecond, minute, minuteToMinute, minuteToSecond, month, monthToMonth, second, year,
+				yearToMonth, yearToYear, year_to_month);
     }
 
     /// <summary>

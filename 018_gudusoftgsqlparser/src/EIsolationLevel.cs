@@ -102,6 +102,9 @@ namespace gudusoft.gsqlparser
 				serializableValue,
 				unknownValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, isolationLevel_snapshot,
+				isolationlevel_read_committed, isolationlevel_read_uncommitted, isolationlevel_repeatable_read,
+				isolationlevel_serializable, unspecified);
 		}
 
 		[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]

@@ -524,6 +524,13 @@ namespace gudusoft.gsqlparser
 				caseJoinType,
 				asofType
 			};
+			allTypes = gudusoft.gsqlparser.EnumExtras.append(allTypes, cross_redshift, cross_t, crossjoin, ffl, ffm, ffn, ffo,
+				ffp, ffq, ffr, ffs, fft, ffu, ffv, ffy, ffz, fga, fgb, fgc, fgd, fge, fgf, fgg, fgh, fgi, fgj, fgk, fgm,
+				fullJoin, fullOuterJoin, fulljoin, fullsemi, innerHash, innerJoin, inner_hiveql, join_on, jtNested,
+				leftInnerJoin, leftJoin, leftNaturalJoin, leftOuterJoin, leftSemiJoin, leftmerge, naturalinner, naturalleft,
+				naturalleftouter, naturalright, naturalrightouter, nest, outer, placing, rightInnerJoin, rightJoin,
+				rightNaturalJoin, rightNaturalOuterJoin, rightOuterJoin, rightanti, rightmerge, rightsemi, semiJoin, semianti,
+				stepinto, straightjoin, unionJoin);
 		}
 
 		/// <summary>

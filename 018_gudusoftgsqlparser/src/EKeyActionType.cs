@@ -53,6 +53,8 @@ namespace gudusoft.gsqlparser
 			// The array must be built after both constants exist. Building it earlier would store
 			// nulls in values().
 			EKeyActionType.valueArray = new EKeyActionType[] { EKeyActionType.deleteValue, EKeyActionType.updateValue };
+			valueArray = gudusoft.gsqlparser.EnumExtras.append(valueArray, ActionDelete, ActionInsert, ON_DELETE, ON_UPDATE,
+				ahc, ahd, deleterule, kaDelete, kaUpdate, on_delete, on_update, updaterule);
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

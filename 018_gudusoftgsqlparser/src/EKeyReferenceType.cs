@@ -93,6 +93,10 @@ namespace gudusoft.gsqlparser
       EKeyReferenceType.setNullValue,
       EKeyReferenceType.setDefaultValue
             };
+			ENUM_ARRAY = gudusoft.gsqlparser.EnumExtras.append(ENUM_ARRAY, cascadeType, cyf, cyg, cyh, cyi, cyj,
+				eKeyReferenceNewtable, eKeyReferenceOldTable, eKeyReferenceOldViaNew, krCascade, krNoAction, krRestrict,
+				krSetDefault, krSetNull, noAction, noaction, none, notset, restrictType, setDefault, setNull, setdefault,
+				setnull);
         }
 
         [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -69,6 +69,7 @@ namespace gudusoft.gsqlparser
 				EKeywordType.reservedWord,
 				EKeywordType.nonReservedKeyword
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, cqi, cqj, cqk);
 		}
 
 		[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]

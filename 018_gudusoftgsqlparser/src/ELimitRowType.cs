@@ -39,5 +39,12 @@ namespace gudusoft.gsqlparser{
 			return (ELimitRowType)java.lang.Enum.valueOf(typeof(ELimitRowType), name);
 		}
 
+
+
+		static ELimitRowType()
+		{
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, Row, bzz, caa, elrInt, elrIntPercent, llimit_number,
+				llimit_percent, lrt_row, lrt_rows);
+		}
 	}
 }

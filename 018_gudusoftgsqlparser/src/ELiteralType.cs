@@ -231,6 +231,13 @@ namespace gudusoft.gsqlparser
 				_array_literals, _etFakeDate, _etStar, _etJson, _etPeriod, _etAny, _etDefault, _etMaxValue,
 				_etArray, _etMap, _etRow, _etSet
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, T_HOUR, T_INTERVAL, T_MINUTE, T_SECOND, bindVariable,
+				blt_date, blt_national_char_string_literal, blt_timestamp, dar, das, dat, date, date_t, datetime_literal, dau,
+				dav, daw, day, daz, dba, dbb, dbc, dbd, dbe, dblquoted_t, dbn, dbs, dbt, dbu, dbv, dbw, dbx, dca, dcb, dcf,
+				etCompression, etIndexOption, etKeyword, etMinValue, etObject, etPartitionBoundary, identifier_t,
+				interval_literal, interval_t, keyword_literal, ltDate, ltDatetime, ltDefault, ltInt, ltNumber, ltSQLDAY,
+				ltString, ltTLM, ltTRC, ltTime, ltTitle, number, number_et, sglquoted_t, time_t, timestamp, timestamp_t,
+				tstBoolean, tstNumeric, tstSignedInteger, tstString);
 		}
 
 		/// <summary>

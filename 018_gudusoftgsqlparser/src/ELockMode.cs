@@ -115,6 +115,8 @@ namespace gudusoft.gsqlparser
 				shareRowExclusiveValue,
 				accessExclusiveValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, ExclusiveLock, ExclusiveNoWait, Impicit,
+				SharedForUpdate, SharedForUpdateNoWait, SharetNoWait, share);
 		}
 
 		[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]

@@ -64,6 +64,7 @@ namespace gudusoft.gsqlparser
 			// Builds the array only after all three constants exist, so values() never holds a
 			// null entry.
 			allValues = new gudusoft.gsqlparser.ENullOrder[]{notSetValue, nullsFirstValue, nullsLastValue};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, cax, cay, caz);
 		}
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]
 		public static gudusoft.gsqlparser.ENullOrder notSet

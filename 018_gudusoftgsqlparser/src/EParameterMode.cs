@@ -132,6 +132,8 @@ namespace gudusoft.gsqlparser
 				_variadic, 
 				_notSpecified
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, InputOutput, Min, Minout, Mout, Mvariadic, PM_inout,
+				PM_out, Variable, defaultMode, in_out, input, iuq, iur, ius, iut, iuw);
 		}
 		
 		public static EParameterMode defaultValue

@@ -154,6 +154,11 @@ namespace gudusoft.gsqlparser
 				returnsNullOnNullInputOption,
 				calledOnNullInputOption
 			};
+			allOptions = gudusoft.gsqlparser.EnumExtras.append(allOptions, CalledOnNullInput, Encryption, ExecuteAsCaller,
+				NativeCompilation, Recompile, ReturnsNullOnNullInput, SchemaBinding, bvl, bvm, bvn, bvp, bvq, bvr,
+				poCalledOnNullInput, poEncryption, poExecuteAs, poNativeCompilation, poRecompile, poReturnsNullOnNullInput,
+				poSchemaBinding, popEncryption, popExecuteAs, popExecuteAsCaller, popNativeCompilation, popRecompile,
+				popSchemaBinding);
 		}
 
 		/// <summary>

@@ -47,6 +47,7 @@ namespace gudusoft.gsqlparser
 			// Array order must match the ordinals 0 to 3, since values() and ordinal-based code
 			// rely on it.
 			allValues = new EQuoteType[] { notQuotedValue, squareBracketValue, doubleQuoteValue, backtickValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, eop, eoq, eor, eos);
 		}
 
 		public static EQuoteType notQuoted

@@ -112,6 +112,7 @@ namespace gudusoft.gsqlparser
 				exceptionValue,
 				noneValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, eDebug, eException, eInfo, eLog, eNotice, eWarning);
 		}
 
 		[Modifiers(Modifiers.Final | Modifiers.Public | Modifiers.Static | Modifiers.Enum)]

@@ -95,6 +95,7 @@ namespace gudusoft.gsqlparser
 				global::gudusoft.gsqlparser.ERestrictionType.withCascadedCheckOptionValue,
 				global::gudusoft.gsqlparser.ERestrictionType.withNoRowMovementValue
 			};
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, cni, cnj, cnk, cnl, cnm, withNoCheckOption);
 		}
 
 		/// <summary>

@@ -65,6 +65,7 @@ namespace gudusoft.gsqlparser
 			// The order of this array must follow the ordinals, so that values()[i].ordinal() ==
 			// i.
 			enumValues = new EResultSetType[] { inlineValue, objectValue, typeValue, forXmlValue };
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, inline, rst_SchemaObject);
 		}
 		
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -82,6 +82,7 @@ namespace gudusoft.gsqlparser
 				global::gudusoft.gsqlparser.EResultSetsOptionKind.rsoNoneValue,
 				global::gudusoft.gsqlparser.EResultSetsOptionKind.rsoResultSetsDefinedValue
 			};
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, cnp, cnq, cnr);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -128,6 +128,9 @@ namespace gudusoft.gsqlparser
       ESelectModifier.distinctValue,
       ESelectModifier.distinctRowValue
             };
+			ENUM_ARRAY = gudusoft.gsqlparser.EnumExtras.append(ENUM_ARRAY, _all, _distinct, _distinctrow, _high_priority,
+				_sql_big_result, _sql_buffer_result, _sql_cache, _sql_calc_found_rows, _sql_no_cache, _sql_small_result,
+				_straight_join, cxm, cxn, cxo, cxp, cxq, cxr, cxs, cxt, cxu, cxv, cxw, low_priority, max_statement_time, quick);
         }
 
         /// <summary>

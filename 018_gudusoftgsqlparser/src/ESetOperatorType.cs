@@ -84,6 +84,7 @@ namespace gudusoft.gsqlparser
             // The array order must match the ordinals 0 to 4 given above, because values() hands
             // back this order and callers may index it by ordinal.
             allOperators = new global::gudusoft.gsqlparser.ESetOperatorType[] { noneOperator, unionOperator, exceptOperator, intersectOperator, minusOperator };
+			allOperators = gudusoft.gsqlparser.EnumExtras.append(allOperators, cae);
         }
         
         [global::IKVM.Attributes.HideFromJava]

@@ -38,6 +38,7 @@ namespace gudusoft.gsqlparser
             sessionValue = new ESetScope("session", 2);
             // Array order must match the ordinals 0, 1, 2 given above.
             allValues = new ESetScope[] { defaultScopeValue, globalValue, sessionValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, none);
         }
 
         public static ESetScope defaultScope

@@ -135,6 +135,10 @@ namespace gudusoft.gsqlparser
 				_reset, 
 				_xmloption
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, characterSet, dts, dtt, dtz, dua, dub,
+				mysqlSetSystemVariable, mysqlSetTransaction, mysqlSetUserVariable, mysqlSetVariable, mysqlSetVariableWithoutSet,
+				role, setOption, setVariable, sstAssignment, sstpostgresqlguc, sstpostgresqltimezone, sstsetqueryband,
+				transactionIsolationLevel);
 		}
 
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

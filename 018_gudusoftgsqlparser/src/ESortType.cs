@@ -52,6 +52,7 @@ namespace gudusoft.gsqlparser
 				ESortType.ascValue,
 				ESortType.descValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, afc, afd, afe, ascending, descending);
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

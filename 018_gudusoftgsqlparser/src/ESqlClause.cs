@@ -148,6 +148,17 @@ static ESqlClause()
 	// values() and ordinal lookups depend on that match, so a new constant goes at the end with
 	// the next ordinal (62) rather than being inserted in the middle.
 	_values = new ESqlClause[] { _unknown, _resultColumn, _where, _having, _groupby, _orderby, _joinCondition, _join, _hierarchical, _compute, _windowClause, _top, _set, _insertValues, _selectInto, _qualify, _sample, _teradataWith, _expandOn, _limit, _sortby, _selectValue, _viewAlias, _cte, _forUpdate, _output, _returning, _setVariable, _lockingClause, _transformClause, _distributeBy, _index, _tableHint, _elTable, _createTable, _constraintRef, _insertColumn, _setValue, _columnAlias, _unSet, _tableFunction, _tableExpr, _containsTable, _openrowset, _openxml, _opendatasource, _openquery, _datachangeTable, _rowList, _pivoted_table, _xmltable, _outerTable, _mergeInsert, _selectList, _spAssignValue, _tdUnPivot, _xmlElementName, _tableIndexOption, _jsonTable, _pivot_in, _cluster, _valueClause };
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, accessPolicy, after, caseExpression,
+				cls_plsqlcreateprocedurestmts, clusterBy, columnList, columnName, computeClause, correlatedTable, create,
+				createIndex, cteInsert, ctforeignKey, dataset, ddl, ddlCreateFunction, deleteTop, doTransformStates, dummy,
+				eLimit, eList, eOrder, eSet, elz, emb, eme, emf, emg, emk, eml, emm, ems, emv, emw, emy, emz, ena, enf, eng, enh,
+				eni, enk, enn, eno, enp, enq, enr, ens, enu, enumTable, enw, enx, eny, enz, eoa, eob, eoe, eog, eoh, eoj,
+				esc_ExceptionClause, explainStatement, forUpdateClause, fromClause, hierarch, insertColumnList, limitClause,
+				mergeDeleteWhere, mergeMatched, mergeinsert_3, mergeinsert_columnlist, mergeupdate_setclause_list,
+				mrInsertResultSet, mrInsertWhereClause, mrUpdateSetColumn, mssqlinto, none, on, onCreateTrigger, outputClause,
+				pivot, returningClause, s_resultColumn, sccSPStmt, sclAny, selectClause, setClause, showwhere, spList,
+				sqlBlockBody, sqlcodeinexpr, ssBlockOfStmts, ssValuesExprssions, sscsql, stmtList, stored, tableColumn,
+				tableOption, theAssignmentExpression, ummpivot, valuesClause, whereClause, window, with, withClause, xmlSchema);
 }
 /// <summary>
 /// This nested enum mirrors the Java constants so .NET callers can switch on a plain enum. Its

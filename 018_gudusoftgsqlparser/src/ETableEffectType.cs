@@ -470,6 +470,9 @@ namespace gudusoft.gsqlparser
             // out copies of it, and a constant left out here would never appear in a listing even
             // though its field and property still work.
             allValues = new ETableEffectType[] { unknown, select, insert, delete, update, merge, create, drop, alter, triggerOn, output, constraintReference, selectInto, createAs, implicitLateralDerivedTable, upsert, createIndexRef, alterTableRename, createMaterializedViewLog, alterTableSwapWith, triggerInsert, triggerDelete, triggerUpdate, triggerInsteadOf, copy, pivot, truncate };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, doq, dor, dot, dow, doy, dpg, dpj, dpk, dpl, dpm,
+				ettReturnedDataSource, ettShouldBeEndWithStar, sstselect, teInsert, teUpdate, tetAbort, tetAsShortcut,
+				tetKeyReference, toPivotedTable, ttepostupdate);
         }
 
         /// <summary>

@@ -47,6 +47,8 @@ namespace gudusoft.gsqlparser
 			// Order here fixes both values() and the ordinals; adding a value means appending it
 			// with the next ordinal, 4.
 			allValues = new ETableElementType[] { columnDefValue, tableConstraintValue, tableLikeValue, supplementalLoggingValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, Other, constraint, eox, eoy, eoz, epa,
+				tableLikeClause);
 		}
 
 		public static ETableElementType column_def

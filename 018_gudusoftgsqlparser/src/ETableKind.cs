@@ -12,6 +12,26 @@ namespace gudusoft.gsqlparser {
 	[Serializable]
 	public sealed class ETableKind : Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETableKind Temporary = new ETableKind("Temporary", 19, 0),
+			external = new ETableKind("external", 20, 0), fjs = new ETableKind("fjs", 21, 0),
+			fjt = new ETableKind("fjt", 22, 0), fju = new ETableKind("fju", 23, 0), fjv = new ETableKind("fjv", 24, 0),
+			fjw = new ETableKind("fjw", 25, 0), fjx = new ETableKind("fjx", 26, 0), fjy = new ETableKind("fjy", 27, 0),
+			fjz = new ETableKind("fjz", 28, 0), fka = new ETableKind("fka", 29, 0), fkb = new ETableKind("fkb", 30, 0),
+			fkf = new ETableKind("fkf", 31, 0), fkh = new ETableKind("fkh", 32, 0), fkj = new ETableKind("fkj", 33, 0),
+			globalTemp = new ETableKind("globalTemp", 34, 0), globalTemporary = new ETableKind("globalTemporary", 35, 0),
+			localTemp = new ETableKind("localTemp", 36, 0), localTemporary = new ETableKind("localTemporary", 37, 0),
+			temp = new ETableKind("temp", 38, 0), temporary = new ETableKind("temporary", 39, 0),
+			tkOrReplaceTable = new ETableKind("tkOrReplaceTable", 40, 0),
+			tkTemporaryTable = new ETableKind("tkTemporaryTable", 41, 0),
+			ttGlobalTemp = new ETableKind("ttGlobalTemp", 42, 0),
+			ttGlobalTempPreserve = new ETableKind("ttGlobalTempPreserve", 43, 0),
+			ttGlobalTempUsed = new ETableKind("ttGlobalTempUsed", 44, 0), ttLocalTemp = new ETableKind("ttLocalTemp", 45, 0),
+			ttLocalTempPreserve = new ETableKind("ttLocalTempPreserve", 46, 0),
+			ttLocalTempUsed = new ETableKind("ttLocalTempUsed", 47, 0), ttUnlogged = new ETableKind("ttUnlogged", 48, 0),
+			unlogged = new ETableKind("unlogged", 49, 0);
+
 		internal static ETableKind _etkBase;
 
 		internal static ETableKind _etkTemporary;
@@ -239,6 +259,10 @@ namespace gudusoft.gsqlparser {
 				ETableKind eTableKind = array[num2];
 				map.put(Integer.valueOf(eTableKind.value), eTableKind);
 			}
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, Temporary, external, fjs, fjt, fju, fjv, fjw, fjx,
+				fjy, fjz, fka, fkb, fkf, fkh, fkj, globalTemp, globalTemporary, localTemp, localTemporary, temp, temporary,
+				tkOrReplaceTable, tkTemporaryTable, ttGlobalTemp, ttGlobalTempPreserve, ttGlobalTempUsed, ttLocalTemp,
+				ttLocalTempPreserve, ttLocalTempUsed, ttUnlogged, unlogged);
 		}
 
 		private ETableKind(string str, int i, int value)

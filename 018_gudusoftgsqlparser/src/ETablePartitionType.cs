@@ -144,6 +144,7 @@ namespace gudusoft.gsqlparser
 				__reference, __system, __consistent_hash, __consistent_hash_with_subpartition,
 				__partitionset_clauses, __vertica
 			};
+			valueList = gudusoft.gsqlparser.EnumExtras.append(valueList, cbx, cby, cca, tptCompositeRange, verticaPartitionBy);
 		}
 
 

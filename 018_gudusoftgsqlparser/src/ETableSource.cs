@@ -285,6 +285,11 @@ namespace gudusoft.gsqlparser
 				_caseJoin,
 				_stageReference
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, columnDefinitionTable, columnDefinitions, cte,
+				dataSource, fla, flb, fld, fle, flf, flg, flh, fli, flj, flk, fll, flm, fln, flo, flp, flr, fls, flt, flu, flv,
+				flw, flx, fly, flz, fmb, fmc, fromHiveQuery, fromTableList, function2, informix_outer, lateral_view,
+				mergeSqlNode, ojClause, pivoted, pivotedTable, postgresqlCreateTrigger, tableList, tdUnpivot, tsJoin,
+				tsObjectName, unpivoted_table, valueClause, valueClauseTable);
 		}
 		
 		/// <summary>

@@ -164,6 +164,8 @@ namespace gudusoft.gsqlparser
 				global::gudusoft.gsqlparser.ETokenStatus.tsoriginalValue, global::gudusoft.gsqlparser.ETokenStatus.tsdeletedValue, global::gudusoft.gsqlparser.ETokenStatus.tsignorebyyaccValue, global::gudusoft.gsqlparser.ETokenStatus.tsmarkdeletedinppdowhitespaceValue, global::gudusoft.gsqlparser.ETokenStatus.tsaddedinppValue, global::gudusoft.gsqlparser.ETokenStatus.tsdeletedinppValue, global::gudusoft.gsqlparser.ETokenStatus.tsalreadlyaddedtolistValue, global::gudusoft.gsqlparser.ETokenStatus.tssynataxerrorValue, global::gudusoft.gsqlparser.ETokenStatus.tssynataxerrorprocessedValue, global::gudusoft.gsqlparser.ETokenStatus.tsaddbyhandValue,
 				global::gudusoft.gsqlparser.ETokenStatus.tsaddedintokensinscriptValue, global::gudusoft.gsqlparser.ETokenStatus.tsignoredbygetrawstatementValue, global::gudusoft.gsqlparser.ETokenStatus.tsdummystatusValue, global::gudusoft.gsqlparser.ETokenStatus.tschangedValue, global::gudusoft.gsqlparser.ETokenStatus.tsOriginalAfterParseValue, global::gudusoft.gsqlparser.ETokenStatus.tsDetachedValue, global::gudusoft.gsqlparser.ETokenStatus.tsFlattenedValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, ET_IGNORE_NEXT, eks, ekt, eku, eld, elf,
+				tsignorebydelimiter, tsignorecase, tsignoredInAsCanonical, tsignoredbyyacc, tsinctedirtytoken, ttskeywordremove);
 		}
 		
 		/// <summary>

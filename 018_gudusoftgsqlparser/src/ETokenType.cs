@@ -1078,6 +1078,12 @@ namespace gudusoft.gsqlparser
 				ETokenType._ttBTEQCmd,
 				ETokenType._ttRemoved
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, dpt, dpu, dpv, dpw, dpx, dpy, dpz, dqa, dqb, dqc, dqd,
+				dqf, dqg, dqh, dqi, dqj, dqk, dql, dqm, dqn, dqo, dqp, dqq, dqr, dqs, dqt, dqu, dqx, dqz, dra, drf, drg, drj,
+				drl, drm, drn, drp, drq, drr, drs, drt, dru, drv, drw, drx, dry, drz, ttbacktickstring, ttblockcomment,
+				ttbracketstring, ttcomment, ttcomparisonoperator, tterrortoken, ttinvalidtoken, ttlinebreak, ttok_invalidtoken,
+				ttordinaryFunction, ttparameter, ttpercentage, ttrelationaloperator, ttreservedAlias, ttsinglelinecomment, ttsq,
+				ttterminalinvalidtoken, ttunrecognizedvalue);
 		}
 		
 		/// <summary>

@@ -105,6 +105,8 @@ namespace gudusoft.gsqlparser
 				readUncommittedLevel,
 				serializableLevel
 			};
+			allLevels = gudusoft.gsqlparser.EnumExtras.append(allLevels, mysqlGlobalLevel, mysqlSessionCharacterLevel,
+				mysqlSessionLevel, mysqlSessionOther);
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -91,6 +91,7 @@ namespace gudusoft.gsqlparser
 				_tatInsteadOf, 
 				_tatFor
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, after, before, insteadOf);
 		}
 		
 		public static ETriggerActionTime tatAfter

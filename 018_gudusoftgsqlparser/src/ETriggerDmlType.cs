@@ -14,6 +14,12 @@ namespace gudusoft.gsqlparser
     [IKVM.Attributes.Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/ETriggerDmlType;>;")]
     public sealed class ETriggerDmlType : Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly ETriggerDmlType Default = new ETriggerDmlType("Default", 4),
+			Delete = new ETriggerDmlType("Delete", 5), Update = new ETriggerDmlType("Update", 6),
+			insert = new ETriggerDmlType("insert", 7);
+
 		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
 		internal static ETriggerDmlType deleteValue;
 		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
@@ -67,6 +73,7 @@ namespace gudusoft.gsqlparser
 			// The array order must follow the ordinals 0 to 3, since values() hands out copies of
 			// it in this order.
 			allValues = new ETriggerDmlType[]{deleteValue, insertValue, updateValue, eventValue};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, Default, Delete, Update, insert);
 		}
 		
 		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Public | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final | IKVM.Attributes.Modifiers.Enum)]
@@ -120,7 +127,8 @@ namespace gudusoft.gsqlparser
 			tdtDelete = 0,
 			tdtInsert = 1,
 			tdtUpdate = 2,
-			tdtEvent = 3
+			tdtEvent = 3,
+			Default = 4, Delete = 5, Update = 6, insert = 7
 		}
 	}
 }

@@ -71,6 +71,9 @@ public sealed class ETriggerGranularity : java.lang.Enum
             _forEachRowModeDB2SQL,
             _forEachRowModeNotSecured
         };
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, gtrigForEachRow, gtrigForEachSecured_TableAS,
+				gtrigForEachStatement_DB2AS, gtrigForEachStatement_SQLServer, tgForEachRow, triggerForEachRow,
+				triggerForEachStatement);
     }
 
     /// <summary>

@@ -139,6 +139,8 @@ namespace gudusoft.gsqlparser
 				global::gudusoft.gsqlparser.ETriggerTimingPoint.insteadOfPoint,
 				global::gudusoft.gsqlparser.ETriggerTimingPoint.forPoint
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, ttpInsteadOf, ttpNone, ttpUnknown,
+				twstTiming_Unknown);
 		}
 	}
 }

@@ -150,6 +150,8 @@ namespace gudusoft.gsqlparser
 				uniqueValue,
 				normalizeValue
 			};
+			valueArray = gudusoft.gsqlparser.EnumExtras.append(valueArray, ALL, All, DISTINCT, Distinct, NONE, ROW, SET_ALL,
+				TUNKNOWN, UNIQUE, all, cao, cap, caq, cas, distinct, distinctOn, unique, ur_all, ur_distinct);
 		}
 
 		[SpecialName]

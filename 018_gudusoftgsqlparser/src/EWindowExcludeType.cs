@@ -84,6 +84,7 @@ namespace gudusoft.gsqlparser
 			_noOthers = new EWindowExcludeType("noOthers", 3);
 			// Array order equals ordinal order: currentRow at 0 through noOthers at 3.
 			_values = new EWindowExcludeType[4] { _currentRow, _ties, _group, _noOthers };
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, current_row_, dmm, dmn, dmo, dmp);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -691,27 +691,27 @@ public virtual int do_yyparse(int [] p_yyd ,
 			}
 		}
 
-internal virtual object yacclcons(object obj,IParseTreeNodeList parseTreeNodeList, bool IsParse) 
+internal virtual object yacclcons(object obj,TParseTreeNodeList parseTreeNodeList, bool IsParse) 
 {
 	return null;
 }
 
-internal virtual IParseTreeNodeList yaccmakeList1(object x1, bool IsParse) 
+internal virtual TParseTreeNodeList yaccmakeList1(object x1, bool IsParse) 
 {
 	return null;
 }
 
-internal virtual IParseTreeNodeList yaccmakeList2(object x1,object x2, bool IsParse) 
+internal virtual TParseTreeNodeList yaccmakeList2(object x1,object x2, bool IsParse) 
 {
 	return null;
 }
 
-internal virtual IParseTreeNodeList yaccnconc(IParseTreeNodeList l1, IParseTreeNodeList l2) 
+internal virtual TParseTreeNodeList yaccnconc(TParseTreeNodeList l1, TParseTreeNodeList l2) 
 {
 	return null;
 }
 
-internal virtual IParseTreeNodeList yacclappend(IParseTreeNodeList parseTreeNodeList, object obj, bool IsParse) 
+internal virtual TParseTreeNodeList yacclappend(TParseTreeNodeList parseTreeNodeList, object obj, bool IsParse) 
 {
 	return null;
 }

@@ -171,6 +171,7 @@ namespace gudusoft.gsqlparser
 					identitySafe, 
 					groupingFriendly
 				};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, DEFAULT, MASK_DATE_LITERALS);
 			}
 
 			[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

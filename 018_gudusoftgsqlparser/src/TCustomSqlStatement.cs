@@ -327,6 +327,7 @@ namespace gudusoft.gsqlparser
 			renameValue = new EAlterTriggerOption("rename", 2);
 			compileValue = new EAlterTriggerOption("compile", 3);
 			allValues = new EAlterTriggerOption[]{enableValue, disableValue, renameValue, compileValue};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, cqa, cqb, cqc, cqd);
 		}
 
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -346,6 +346,10 @@ private static gudusoft.gsqlparser.ESequenceOptionType[] _values;
 					gudusoft.gsqlparser.ESequenceOptionType._Keep,
 					gudusoft.gsqlparser.ESequenceOptionType._ownedBy,
 					gudusoft.gsqlparser.ESequenceOptionType._sequenceName};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, cacheType, cycleType, cyr, cys, cyt, cyu, cyv, cyw, cyx,
+				cyy, cyz, cza, czb, czc, czd, cze, czf, czg, czh, czi, czj, czk, czl, czm, czn, incrementByType, increment_by,
+				maxvalueType, minvalueType, noCycleType, noMaxValueType, noMinValueType, no_cache, no_cycle, no_minvalue,
+				ownedByType, ownerType, restartType, restartWithType, restart_with, startType, start_with);
 		}
 		
 		/// <summary>

@@ -131,6 +131,8 @@ namespace gudusoft.gsqlparser {
             // values() is expected to list constants by ordinal. Adding a hint means adding it
             // here as well, in ordinal position.
             allValues = new EQueryHint[] { unknown, hashGroup, orderGroup, concatUnion, hashUnion, mergeUnion, loopJoin, mergeJoin, hashJoin, expandViews, fast, forceOrder, ignoreNonclusteredColumnstoreIndex, keepPlan, keepfixedPlan, maxdop, maxrecursion, optimizeFor, parameterization, recompile, robustPlan, usePlan, tableHint, querytraceon, label };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, epn, epo, epp, epq, epr, eps, ept, epu, epv, epw,
+				epx, epy, eqa, eqb, eqc, eqd, eqe, eqg, eqh, eqj, eqk, eql);
         }
         
         public static EQueryHint E_QUERY_HINT_UNKNOWN {

@@ -267,6 +267,10 @@ namespace gudusoft.gsqlparser.nodes
 			// Must list every constant in ordinal order, or values() and ordinal-indexed tables
 			// fall out of step.
 			VALUES = new ECreateFunctionOptionType[13] { STMTS, BLOCK, LANGUAGE, WINDOW, COMMON, OBJFILE, CALLED_ON_NULL_INPUT, RETURNS_NULL_ON_NULL_INPUT, STRICT, VOLATILE_OPTION, IMMUTABLE, COMMENT, EXECUTE_AS };
+			VALUES = gudusoft.gsqlparser.EnumExtras.append(VALUES, akk, akl, ecfot_begin, ecfot_executeAsCaller,
+				ecfot_externalName, ecfot_language, ecfot_return, ecfot_serverFile, efoAsDefinition, efoBody,
+				efoCalledOnNullInput, efoExecuteAs, efoExternalObjectFile, efoImmutable, efoLanguage, efoOther,
+				efoReturnsNullOnNullInput, efoStrict, efoVolatile);
 		}
 	}
 }

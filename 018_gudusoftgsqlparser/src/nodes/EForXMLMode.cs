@@ -100,6 +100,7 @@ namespace gudusoft.gsqlparser.nodes
 				global::gudusoft.gsqlparser.nodes.EForXMLMode.explicitMode,
 				global::gudusoft.gsqlparser.nodes.EForXMLMode.pathMode
 			};
+			allModes = gudusoft.gsqlparser.EnumExtras.append(allModes, eye, eyf, eyg, eyh);
 		}
 
 		[global::System.Serializable]

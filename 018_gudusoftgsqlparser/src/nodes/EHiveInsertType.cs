@@ -76,6 +76,8 @@ namespace gudusoft.gsqlparser.nodes
 				EHiveInsertType.intoTable,
 				EHiveInsertType.intoUnknown
 			};
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, _insert_into, _insert_overwrite,
+				_insert_overwrite_directory, _insert_overwrite_directory_with_path, apd, insert, into, overwrite);
 		}
 	}
 }

@@ -87,6 +87,7 @@ namespace gudusoft.gsqlparser.nodes
 			// nsRemoved has the highest ordinal, 4, even though it is declared second.
 			nsRemoved = new ENodeStatus("nsRemoved", 4);
 			prv = new ENodeStatus[]{nsNormal, nsDetached, nsFlattened, nsPartitial, nsRemoved};
+			prv = gudusoft.gsqlparser.EnumExtras.append(prv, btp, btq, btr, bts, btt, sStaticBindToSQLText);
 		}
 	}
 }

@@ -228,6 +228,7 @@ namespace gudusoft.gsqlparser.nodes
 					TAlterRoleSqlNode.EAlterRoleType.RESET,
 					TAlterRoleSqlNode.EAlterRoleType.OPTIONS
 				};
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, eyk, eyl, eym, eyn);
 			}
 		}
 	}

@@ -130,6 +130,7 @@ namespace gudusoft.gsqlparser.nodes
 					iamRoleType,
 					accessKeyType
 				};
+			allTypes = gudusoft.gsqlparser.EnumExtras.append(allTypes, aht, ahu);
 			}
 		}
 

@@ -1,3 +1,4 @@
+using ikvm.extensions;
 namespace gudusoft.gsqlparser.nodes
 {
 	using System;

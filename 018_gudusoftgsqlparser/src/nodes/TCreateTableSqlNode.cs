@@ -265,7 +265,7 @@ public class TCreateTableSqlNode : TParseTreeNode
         }
         else if ( st.ToString( ).Equals("multiset", StringComparison.OrdinalIgnoreCase) )
         {
-            tableKinds.add( ETableKind.etkMultiSet );
+            tableKinds.add( ETableKind.etkMultiset );
         }
         else if ( st.ToString( ).Equals("volatile", StringComparison.OrdinalIgnoreCase) )
         {

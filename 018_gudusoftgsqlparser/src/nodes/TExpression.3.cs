@@ -856,7 +856,7 @@ namespace gudusoft.gsqlparser.nodes
 			{
 				return columnsInsideExpression;
 			}
-			columnVisitor columnFinder = new columnVisitor(columnsInsideExpression);
+			gudusoft.gsqlparser.util.columnVisitor columnFinder = new gudusoft.gsqlparser.util.columnVisitor(columnsInsideExpression);
 			acceptChildren(columnFinder);
 			return columnsInsideExpression;
 		}

@@ -213,6 +213,7 @@ public class THandlerForCondition : TParseTreeNode
             notfoundValue = new EHandlerForType("NOTFOUND", 4);
             // The order here is the order values() returns.
             allValues = new EHandlerForType[5] { sqlstateValue, conditionNameValue, sqlexceptionValue, sqlwarningValue, notfoundValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, eyv, eyw, eyx, eyy, eyz);
         }
     }
 }

@@ -61,6 +61,8 @@ namespace gudusoft.gsqlparser.nodes
 					arrayAccess,
 					qualifiedName
 				};
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, anx, anz, empty_bracket, iTPostgresqlDot,
+				iTPostgresqlIndicesWithBlacket);
 			}
 			[Signature("()V")]
 			[LineNumberTable(130)]

@@ -15,14 +15,14 @@ namespace gudusoft.gsqlparser.nodes
     {
         private string fileFormat; //for hive
         private string fileOptions;// for hive
-        private TStringToken sourceValueTable; // for hive
+        private TObjectName sourceValueTable; // for hive
         private Boolean insertAll = false; // for oracle
         private Boolean insertFirst = false; // for oracle
         private TErrorLoggingClause errorLoggingClause; //oracle
         private EHiveInsertType hiveInsertType = EHiveInsertType.into; // for hive
 
 
-        private TStringToken directoryName; //for hive 
+        private TObjectName directoryName; //for hive 
 
         private TPTNodeList<TInsertCondition> insertConditions = null; // for oracle
         private TPTNodeList<TInsertIntoValue> elseIntoValues = null; // for oracle
@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser.nodes
         private TSelectSqlNode subQueryNode;
         private TExecuteSqlNode executeSqlNode;
         private TFunctionCall functionCall;
-        private TStringToken recordName;
+        private TObjectName recordName;
         private TResultColumnList setColumnValues;
         private TIsolationClause isolationClause;
 
@@ -102,10 +102,10 @@ namespace gudusoft.gsqlparser.nodes
                     setColumnValues = (TResultColumnList)dummyNode.list1;
                     break;
                 case 8:
-                    recordName = (TStringToken)dummyNode.node1;
+                    recordName = (TObjectName)dummyNode.node1;
                     break;
                 case 12: // hive
-                    sourceValueTable = (TStringToken)dummyNode.node1;
+                    sourceValueTable = (TObjectName)dummyNode.node1;
                     break;
             }
         }
@@ -181,7 +181,7 @@ namespace gudusoft.gsqlparser.nodes
             }
         }
 
-        public virtual TStringToken getSourceValueTable()
+        public virtual TObjectName getSourceValueTable()
         {
             return sourceValueTable;
         }
@@ -216,7 +216,7 @@ namespace gudusoft.gsqlparser.nodes
             return errorLoggingClause;
         }
 
-        public virtual void setDirectoryName(TStringToken directoryName)
+        public virtual void setDirectoryName(TObjectName directoryName)
         {
             this.directoryName = directoryName;
         }
@@ -249,7 +249,7 @@ namespace gudusoft.gsqlparser.nodes
             return hiveInsertType;
         }
 
-        public virtual TStringToken getDirectoryName()
+        public virtual TObjectName getDirectoryName()
         {
             return directoryName;
         }
@@ -260,7 +260,7 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void init(object arg1)
         {
-            directoryName = (TStringToken)arg1;
+            directoryName = (TObjectName)arg1;
         }
 
         public virtual TCTEList getCteList()
@@ -431,7 +431,7 @@ namespace gudusoft.gsqlparser.nodes
             return functionCall;
         }
 
-        public virtual TStringToken getRecordName()
+        public virtual TObjectName getRecordName()
         {
             return recordName;
         }

@@ -217,6 +217,7 @@ public class TTablePartitionItem : TParseTreeNode
 					TTablePartitionItem.ETablePartitionItemType.hashByQuantityItem,
 					TTablePartitionItem.ETablePartitionItemType.listItem
 				};
+			allItems = gudusoft.gsqlparser.EnumExtras.append(allItems, partition, partition_t, partitions_t);
 			}
 
 			public static TTablePartitionItem.ETablePartitionItemType range

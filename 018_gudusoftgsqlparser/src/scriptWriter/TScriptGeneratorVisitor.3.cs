@@ -339,13 +339,13 @@ node.getFunctionName().accept(this);
 				}
 				
 				int TMP_1;
-				{					TMP_1 = node.getAggregateType().ordinal();}					if(TMP_1 == EAggregateType._distinct){
+				{					TMP_1 = node.getAggregateType().ordinal();}					if(TMP_1 == EAggregateType.distinct){
 										acceptKeyword("distinct");
 										}else 
-if(TMP_1 == EAggregateType._all){
+if(TMP_1 == EAggregateType.all){
 										acceptKeyword("all");
 										}else 
-if(TMP_1 == EAggregateType._unique){
+if(TMP_1 == EAggregateType.unique){
 										acceptKeyword("unique");
 										}
 				

@@ -96,18 +96,18 @@ namespace gudusoft.gsqlparser.scriptWriter
                 // DistinctOn writes "distinct on", and the expression list below supplies its
                 // parenthesized keys. Any filter value not listed here writes no keyword, but its
                 // expression list is still written.
-                switch (node.getSelectDistinct().getUniqueRowFilter())
+                switch ((EUniqueRowFilterType.__Enum)node.getSelectDistinct().getUniqueRowFilter().ordinal())
                 {
-                    case EUniqueRowFilter.Distinct:
+                    case EUniqueRowFilterType.__Enum.urfDistinct:
                         acceptKeyword("distinct");
                         break;
-                    case EUniqueRowFilter.All:
+                    case EUniqueRowFilterType.__Enum.urfAll:
                         acceptKeyword("all");
                         break;
-                    case EUniqueRowFilter.Unique:
+                    case EUniqueRowFilterType.__Enum.urfUnique:
                         acceptKeyword("unique");
                         break;
-                    case EUniqueRowFilter.DistinctOn:
+                    case EUniqueRowFilterType.__Enum.urfDistinctOn:
                         acceptKeyword("distinct");
                         acceptKeyword("on");
                         break;
@@ -511,15 +511,15 @@ namespace gudusoft.gsqlparser.scriptWriter
         /// </summary>
         public override void preVisit(TDmlEventItem node)
         {
-            switch (node.getDmlType())
+            switch ((ESqlStatementType.__Enum)node.getDmlType().ordinal())
             {
-                case EDmlEventType.Insert:
+                case ESqlStatementType.__Enum.sstinsert:
                     acceptKeyword("insert");
                     break;
-                case EDmlEventType.Delete:
+                case ESqlStatementType.__Enum.sstdelete:
                     acceptKeyword("delete");
                     break;
-                case EDmlEventType.Update:
+                case ESqlStatementType.__Enum.sstupdate:
                     acceptKeyword("update");
                     if (node.getColumnList() != null)
                     {
@@ -549,18 +549,18 @@ namespace gudusoft.gsqlparser.scriptWriter
 
             clause.getTableName().accept(this);
             acceptNewline();
-            switch (node.getActionTime())
+            switch ((ETriggerActionTime.__Enum)node.getActionTime().ordinal())
             {
-                case ETriggerDmlActionTime.For:
+                case ETriggerActionTime.__Enum.tatFor:
                     acceptKeyword("for");
                     break;
-                case ETriggerDmlActionTime.Before:
+                case ETriggerActionTime.__Enum.tatBefore:
                     acceptKeyword("before");
                     break;
-                case ETriggerDmlActionTime.After:
+                case ETriggerActionTime.__Enum.tatAfter:
                     acceptKeyword("after");
                     break;
-                case ETriggerDmlActionTime.InsteadOf:
+                case ETriggerActionTime.__Enum.tatInsteadOf:
                     // "instead of" is written as a single keyword string holding both words.
                     acceptKeyword("instead of");
                     break;

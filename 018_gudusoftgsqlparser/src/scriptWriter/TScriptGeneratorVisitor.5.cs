@@ -1,3 +1,4 @@
+using ikvm.extensions;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.mssql;
@@ -161,8 +162,8 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 	}
 
 	public override void preVisit(TAlterTableOption node) {
-		switch (node.getOptionType()) {
-			case EAlterTableOption.addColumn:
+		switch ((EAlterTableOptionType.__Enum)node.getOptionType().ordinal()) {
+			case EAlterTableOptionType.__Enum.addColumn:
 				this.acceptKeyword("add");
 				// MySQL gets several added columns without surrounding parentheses; other vendors
 				// get "add (c1 ..., c2 ...)". A single column is never parenthesised. The vendor
@@ -175,16 +176,16 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 					this.acceptSymbol(")");
 				}
 				break;
-			case EAlterTableOption.alterColumn:
+			case EAlterTableOptionType.__Enum.alterColumn:
 				this.acceptKeyword("alter");
 				this.acceptKeyword("column");
 				node.getColumnName().accept(this);
 				break;
-			case EAlterTableOption.changeColumn:
+			case EAlterTableOptionType.__Enum.changeColumn:
 				this.acceptKeyword("change");
 				node.getColumnName().accept(this);
 				break;
-			case EAlterTableOption.dropColumn:
+			case EAlterTableOptionType.__Enum.dropColumn:
 				this.acceptKeyword("drop");
 				this.acceptKeyword("column");
 				if (node.getColumnNameList().size() > 1) {
@@ -195,7 +196,7 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 					this.acceptSymbol(")");
 				}
 				break;
-			case EAlterTableOption.modifyColumn:
+			case EAlterTableOptionType.__Enum.modifyColumn:
 				this.acceptKeyword("modify");
 				this.acceptKeyword("column");
 				// Unlike addColumn, this wraps multiple definitions in parentheses for every
@@ -208,14 +209,14 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 					this.acceptSymbol(")");
 				}
 				break;
-			case EAlterTableOption.renameColumn:
+			case EAlterTableOptionType.__Enum.renameColumn:
 				this.acceptKeyword("rename");
 				this.acceptKeyword("column");
 				node.getColumnName().accept(this);
 				this.acceptKeyword("to");
 				node.getNewColumnName().accept(this);
 				break;
-			case EAlterTableOption.addConstraint:
+			case EAlterTableOptionType.__Enum.addConstraint:
 				this.acceptKeyword("add");
 				node.getConstraintList().accept(this);
 				break;

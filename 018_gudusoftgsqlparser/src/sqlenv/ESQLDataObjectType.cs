@@ -126,6 +126,11 @@ namespace gudusoft.gsqlparser.sqlenv
                     unknownType, catalogType, schemaType, tableType, columnType, routineType, oraclePackageType, procedureType, functionType, triggerType, 
                     synonymsType, dblinkType, dataTypeType, parameterType
                 };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, EDot_column, EDot_database, EDot_schema, EDot_table,
+				_column, _database, _function, _procedure, _schema, _table, _trigger, _view, column, database, dotPackage,
+				dotServer, eDatabaseObject, eSQLObjectInExport, eSQLObjectOutExport, eiz, ejFunction, ejProcedure, ejTable, eja,
+				ejb, ejc, ejd, ejf, ejg, ejh, eji, eldColumn, eldFunction, eldTable, etCatalog, etSchema, etot_Column, evi, evj,
+				evk, evo, evp, function, oraclePackage, parameter, procedure, schema, synonyms, table, trigger);
         }
 
         [Signature("()V")]

@@ -145,6 +145,12 @@ public sealed class AlterType : global::java.lang.Enum
 				addDrop = 9,
 				cre = 10, crg = 11, crh = 12, cri = 13, crm = 14, crn = 15, cro = 16, refreshFunction = 17
 			}
+
+
+		static AlterType()
+		{
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, cre, crg, crh, cri, crm, crn, cro, refreshFunction);
+		}
 		}
 
 

@@ -49,6 +49,12 @@ namespace gudusoft.gsqlparser.stmt
 				// Throws through java.lang.Enum.valueOf when no constant has this exact name.
 				return (AlterType) java.lang.Enum.valueOf((Class) typeof(AlterType), name);
 			}
+
+
+		static AlterType()
+		{
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, ctb, ctc, ctd, ctf, ctg, cth);
+		}
 		}
 		internal gudusoft.gsqlparser.nodes.TObjectName ownerName;
 		internal AlterType alterType;

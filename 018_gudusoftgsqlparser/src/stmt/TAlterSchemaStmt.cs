@@ -73,6 +73,8 @@ namespace gudusoft.gsqlparser.stmt
 			static AlterType()
 			{
 				valuesArray = new AlterType[]{renameTo, ownerTo, authoriaztionTo, setPath, set, defaultSchemaPrivileges, includeSchemaPrivileges, excludeSchemaPrivileges, swapWith};
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, InfaCompileVer, InfaModifyOptPar,
+				InfaModifyResLevel, alter_change, alter_just, alter_rename, alter_to, ijg, ijh, ijk, ijo);
 			}
 		}
 		

@@ -111,6 +111,7 @@ namespace gudusoft.gsqlparser.stmt
                 SET = new gudusoft.gsqlparser.stmt.TAlterSessionStatement.AlterSessionType("SET", 0);
                 UNSET = new gudusoft.gsqlparser.stmt.TAlterSessionStatement.AlterSessionType("UNSET", 1);
                 enumValues = new gudusoft.gsqlparser.stmt.TAlterSessionStatement.AlterSessionType[] { SET, UNSET };
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, cul, cum);
             }
         }
     }

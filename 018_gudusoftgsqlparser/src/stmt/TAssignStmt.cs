@@ -40,6 +40,12 @@ namespace gudusoft.gsqlparser.stmt
 			{
 				return (AssignType) java.lang.Enum.valueOf((Class) typeof(AssignType), name);
 			}
+
+
+		static AssignType()
+		{
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, ijs, ijt, iju);
+		}
 		}
 		private AssignType assignType;
 		private gudusoft.gsqlparser.nodes.TSelectSqlNode queryNode;

@@ -37,6 +37,7 @@ public sealed class ECopyType : java.lang.Enum {
             toType = new ECopyType("to", 1);
             fromType = new ECopyType("from", 2);
             allValues = new ECopyType[] { unknownType, toType, fromType };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, crx, cry);
         }
 
         public static ECopyType[] values() {

@@ -1,3 +1,4 @@
+using ikvm.extensions;
 using System;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;

@@ -20,13 +20,13 @@ namespace gudusoft.gsqlparser.stmt
 		private string fileFormat;
 		private string fileOptions = null;
 	    
-	    private ObjectName sourceValueTable;
+	    private TObjectName sourceValueTable;
 
 		private bool insertAll = false;
 		private bool insertFirst = false;
 	    private TErrorLoggingClause errorLoggingClause;
 	    private EHiveInsertType hiveInsertType = EHiveInsertType.insert;
-		private ObjectName directoryName = null;
+		private TObjectName directoryName = null;
 
 	    [Signature("Lgudusoft/gsqlparser/nodes/TPTNodeList<Lgudusoft/gsqlparser/nodes/TInsertCondition;>;")]
 	    private TPTNodeList insertConditions;
@@ -38,7 +38,7 @@ namespace gudusoft.gsqlparser.stmt
 		private TSelectSqlStatement subQuery = null;
 		private TFunctionCall functionCall = null;
 		private TMssqlExecute executeStmt = null;
-		private ObjectName recordName = null;
+		private TObjectName recordName = null;
 		private EInsertSource insertSource = EInsertSource.values;
 
 	    private TMultiTargetList values = null;
@@ -156,7 +156,7 @@ namespace gudusoft.gsqlparser.stmt
 			    columnList = nodeInsert.getColumnList();
 				for (int i = 0; i < nodeInsert.getColumnList().size(); i++)
 				{
-				    ObjectName objName = nodeInsert.getColumnList().getObjectName(i);
+				    TObjectName objName = nodeInsert.getColumnList().getObjectName(i);
 				    objName.setLocation( ESqlClause.insertColumnList);
 					// Each listed column is registered both as a reference and as a linked column
 					// of the target table, and points back to that table. getTargetTable() must
@@ -360,7 +360,7 @@ namespace gudusoft.gsqlparser.stmt
 			return functionCall;
 		}
 
-	    public virtual ObjectName getRecordName()
+	    public virtual TObjectName getRecordName()
 		{
 			return recordName;
 		}
@@ -380,7 +380,7 @@ namespace gudusoft.gsqlparser.stmt
 		    return fileOptions;
 		}
 
-	    public virtual ObjectName getSourceValueTable( )
+	    public virtual TObjectName getSourceValueTable( )
 	    {
 	        return sourceValueTable;
 	    }
@@ -410,7 +410,7 @@ namespace gudusoft.gsqlparser.stmt
 			return hiveInsertType;
 		}
 
-	    public virtual ObjectName getDirectoryName()
+	    public virtual TObjectName getDirectoryName()
 		{
 			// Computed lazily and cached in directoryName. When no directory was parsed,
 			// fileOptions is split on commas. The first item starting with 'path' gives its second
@@ -426,7 +426,7 @@ namespace gudusoft.gsqlparser.stmt
 					{
 					    if(item.Trim().StartsWith("'path'"))
 					    {
-					        directoryName = ObjectName.createObjectName(dbvendor, EDbObjectType.directory, new TSourceToken(item.Split(' ')[1]));
+					        directoryName = TObjectName.createObjectName(dbvendor, EDbObjectType.directory, new TSourceToken(item.Split(' ')[1]));
 					        break;
 					    }
 					}
@@ -595,7 +595,7 @@ namespace gudusoft.gsqlparser.stmt
 			this.hiveInsertType = hiveInsertType;
 		}
 
-	    public virtual void setDirectoryName( ObjectName directoryName )
+	    public virtual void setDirectoryName( TObjectName directoryName )
 		{
 			this.directoryName = directoryName;
 		}
@@ -622,7 +622,7 @@ namespace gudusoft.gsqlparser.stmt
 			this.executeStmt = executeStmt;
 		}
 
-	    public virtual void setRecordName( ObjectName recordName )
+	    public virtual void setRecordName( TObjectName recordName )
 		{
 			this.recordName = recordName;
 		}

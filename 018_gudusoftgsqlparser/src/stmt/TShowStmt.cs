@@ -89,6 +89,11 @@ namespace gudusoft.gsqlparser.stmt
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public sealed class EShowType : Enum
 		{
+			// Names that callers use and that this enum does not declare otherwise (see README); they take the
+			// ordinals after its own.
+			public static readonly EShowType iim = new EShowType("iim", 3), iin = new EShowType("iin", 4),
+				iio = new EShowType("iio", 5);
+
 			[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 			internal static EShowType parameterValue;
 
@@ -152,6 +157,7 @@ namespace gudusoft.gsqlparser.stmt
 				transactionValue = new EShowType("transaction", 1);
 				replicaStatusValue = new EShowType("replicaStatus", 2);
 				allValues = new EShowType[3] {parameterValue, transactionValue, replicaStatusValue};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, iim, iin, iio);
 			}
 
 			[System.Serializable]
@@ -160,7 +166,8 @@ namespace gudusoft.gsqlparser.stmt
 			{
 				parameter = 0,
 				transaction = 1,
-				replicaStatus = 2
+				replicaStatus = 2,
+				iim = 3, iin = 4, iio = 5
 			}
 		}
 	}

@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt
         /// <summary>
         /// Always null here; a subclass that knows the procedure name has to override this.
         /// </summary>
-        public virtual ident getStoredProcedureName()
+        public virtual TObjectName getStoredProcedureName()
         {
             return null;
         }

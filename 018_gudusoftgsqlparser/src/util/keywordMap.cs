@@ -1,3 +1,4 @@
+using ikvm.extensions;
 namespace gudusoft.gsqlparser.util {
 	using cli = global::java.io;
 	using global::System;

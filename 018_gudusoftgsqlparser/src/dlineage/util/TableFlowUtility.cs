@@ -130,7 +130,7 @@ namespace gudusoft.gsqlparser.dlineage.util
                     // whatever its sources are.
                     bool remove = !"fdd".Equals(current4.getType());
 
-                    if (current4.getSources() != null && current4.getSources().Count > 0)
+                    if (current4.getSources() != null && current4.getSources().size() > 0)
                     {
                         List<sourceColumn> sources = current4.getSources();
                         for (int sourceIndex = sources.Count - 1; sourceIndex >= 0; sourceIndex--)
@@ -157,7 +157,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 
                         // A relationship whose sources were all stripped carries no lineage and is
                         // removed, even if it was of type "fdd".
-                        if (current4.getSources().Count == 0)
+                        if (current4.getSources().size() == 0)
                         {
                             remove = true;
                         }

@@ -49,6 +49,7 @@ namespace gudusoft.gsqlparser.nodes.couchbase
 			anyEveryValue = new ECollectionType("anyEvery", 3);
 			someEveryValue = new ECollectionType("someEvery", 4);
 			allValues = new ECollectionType[] { anyValue, someValue, everyValue, anyEveryValue, someEveryValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, exp, exq, exr, exs, exu);
 		}
 
 		public static ECollectionType any

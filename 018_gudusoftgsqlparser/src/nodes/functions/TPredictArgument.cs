@@ -157,6 +157,7 @@ namespace gudusoft.gsqlparser.nodes.functions
 					INPUT_DATA,
 					STRUCT
 				};
+			VALUES = gudusoft.gsqlparser.EnumExtras.append(VALUES, fbn, fbo, fbp);
 			}
 
 			private EArgumentType(string name, int ordinal) : base(name, ordinal)

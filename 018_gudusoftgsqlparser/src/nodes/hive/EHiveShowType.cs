@@ -83,6 +83,9 @@ namespace gudusoft.gsqlparser.nodes.hive
 			indexes = new EHiveShowType("stIndexes", 10);
 			// Order must match the ordinals above, since values() exposes this order.
 			valuesArray = new EHiveShowType[] { database, schema, tables, columns, functions, partitions, createTable, tableStatus, tableProperties, locks, indexes };
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, anb, ane, anf, ang, anh, ani, anj, ank, anl, anm,
+				showColumns, showCreateTable, showDatabases, showFunctions, showIndexes, showLocks, showPartitions,
+				showTableExtended, showTables, showTblProperties);
 		}
 
 		public static EHiveShowType stDatabase

@@ -457,6 +457,7 @@ namespace gudusoft.gsqlparser.nodes.hive
 			extendedOption = new EHiveDescOption("doExtended", 1);
 			prettyOption = new EHiveDescOption("doPretty", 2);
 			allOptions = new EHiveDescOption[] { formattedOption, extendedOption, prettyOption };
+			allOptions = gudusoft.gsqlparser.EnumExtras.append(allOptions, extended, formatted, pretty);
 		}
 		/// <summary>
 		/// Returns a copy so callers cannot reorder or replace the shared set of constants.

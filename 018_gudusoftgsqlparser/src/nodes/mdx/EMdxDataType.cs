@@ -16,6 +16,11 @@ namespace gudusoft.gsqlparser.nodes.mdx
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class EMdxDataType : Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EMdxDataType bun = new EMdxDataType("bun", 10), buq = new EMdxDataType("buq", 11),
+			bur = new EMdxDataType("bur", 12), bus = new EMdxDataType("bus", 13);
+
 		/// <summary>
 		/// Unknown is the type returned by the binary operator, function, empty and calculated
 		/// property nodes.
@@ -108,6 +113,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 				missingValue,
 				flagValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, bun, buq, bur, bus);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -227,7 +233,8 @@ namespace gudusoft.gsqlparser.nodes.mdx
 			Level,
 			Hierarchy,
 			Missing,
-			Flag
+			Flag,
+			bun, buq, bur, bus
 		}
 	}
 }

@@ -264,6 +264,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 				EMdxExpSyntax.ampersandQuotedPropertySyntax,
 				EMdxExpSyntax.emptySyntax
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, fea, feb, fec, feh, fei, fej);
 		}
 	}
 }

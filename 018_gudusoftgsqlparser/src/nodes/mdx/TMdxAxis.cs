@@ -71,6 +71,11 @@ namespace gudusoft.gsqlparser.nodes.mdx
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/mdx/EMdxQuoting;>;")]
 	public sealed class EMdxQuoting : Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EMdxQuoting bui = new EMdxQuoting("bui", 3), buj = new EMdxQuoting("buj", 4),
+			buk = new EMdxQuoting("buk", 5);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static EMdxQuoting unquotedValue;
 
@@ -118,6 +123,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 				quotedValue,
 				keyValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, bui, buj, buk);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -160,7 +166,8 @@ namespace gudusoft.gsqlparser.nodes.mdx
 		{
 			UNQUOTED,
 			QUOTED,
-			KEY
+			KEY,
+			bui, buj, buk
 		}
 	}
 }

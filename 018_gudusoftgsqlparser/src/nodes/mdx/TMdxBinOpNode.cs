@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 		[LineNumberTable(14)]
 		public override EMdxDataType getMdxDataType()
 		{
-			return EMdxDataType.unknownValue;
+			return EMdxDataType.Unknown;
 		}
 
 		[LineNumberTable(18)]

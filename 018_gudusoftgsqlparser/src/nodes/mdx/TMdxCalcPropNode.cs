@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 		[LineNumberTable(12)]
 		public virtual EMdxDataType getMdxDataType()
 		{
-			return EMdxDataType.unknownValue;
+			return EMdxDataType.Unknown;
 		}
 
 		[LineNumberTable(16)]

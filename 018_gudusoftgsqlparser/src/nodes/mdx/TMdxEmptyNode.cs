@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 		[LineNumberTable(11)]
 		public override EMdxDataType getMdxDataType()
 		{
-			return EMdxDataType.unknownValue;
+			return EMdxDataType.Unknown;
 		}
 
 		[LineNumberTable(15)]

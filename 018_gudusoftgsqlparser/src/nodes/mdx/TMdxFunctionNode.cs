@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser.nodes.mdx
 		[LineNumberTable(58)]
 		public override EMdxDataType getMdxDataType()
 		{
-			return EMdxDataType.unknownValue;
+			return EMdxDataType.Unknown;
 		}
 
 		[LineNumberTable(62)]

@@ -71,6 +71,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
 				TYPE = new EXMLCommonDirectiveType("TYPE", 1);
 				ROOT = new EXMLCommonDirectiveType("ROOT", 2);
 				enumValues = new EXMLCommonDirectiveType[3] { BINARY_BASE64, TYPE, ROOT };
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, fag, fah, fai);
 			}
 		}
 

@@ -281,5 +281,11 @@ namespace gudusoft.gsqlparser.nodes.netezza
         {
             return (EReclaimChoice)java.lang.Enum.valueOf(IKVM.Runtime.ClassLiteral<EReclaimChoice>.Value, name);
         }
+
+
+		static EReclaimChoice()
+		{
+			allChoices = gudusoft.gsqlparser.EnumExtras.append(allChoices, backupsetId, defaultBackupset);
+		}
     }
 }

@@ -17,6 +17,15 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/oracle/EMvRefreshType;>;")]
 	public sealed class EMvRefreshType : _Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EMvRefreshType complete = new EMvRefreshType("complete", 11),
+			exk = new EMvRefreshType("exk", 12), fast = new EMvRefreshType("fast", 13),
+			force = new EMvRefreshType("force", 14), next = new EMvRefreshType("next", 15),
+			onCommit = new EMvRefreshType("onCommit", 16), onDemand = new EMvRefreshType("onDemand", 17),
+			startWith = new EMvRefreshType("startWith", 18), withPrimaryKey = new EMvRefreshType("withPrimaryKey", 19),
+			withRowid = new EMvRefreshType("withRowid", 20);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static EMvRefreshType refreshFast;
 
@@ -67,7 +76,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 			mrtRefreshNext,
 			mrtRefreshWithPrimaryKey,
 			mrtRefreshWithRowid,
-			mrtRefreshUsing
+			mrtRefreshUsing,
+			complete, exk, fast, force, next, onCommit, onDemand, startWith, withPrimaryKey, withRowid
 		}
 
 		[SpecialName]
@@ -111,6 +121,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 				EMvRefreshType.refreshWithRowid,
 				EMvRefreshType.refreshUsing
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, complete, exk, fast, force, next, onCommit, onDemand,
+				startWith, withPrimaryKey, withRowid);
 		}
 
 		[Signature("()V")]

@@ -17,6 +17,12 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class EOrganizationType : _Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EOrganizationType eot_external = new EOrganizationType("eot_external", 3),
+			eot_index = new EOrganizationType("eot_index", 4), ewv = new EOrganizationType("ewv", 5),
+			eww = new EOrganizationType("eww", 6), ewx = new EOrganizationType("ewx", 7);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static EOrganizationType heap;
 
@@ -35,7 +41,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 		{
 			otHeap,
 			otIndex,
-			otExternal
+			otExternal,
+			eot_external, eot_index, ewv, eww, ewx
 		}
 
 		[SpecialName]
@@ -57,6 +64,7 @@ namespace gudusoft.gsqlparser.nodes.oracle
 				EOrganizationType.index,
 				EOrganizationType.external
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, eot_external, eot_index, ewv, eww, ewx);
 		}
 
 		[Signature("()V")]

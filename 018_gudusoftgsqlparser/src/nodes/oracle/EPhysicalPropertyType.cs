@@ -18,6 +18,15 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/nodes/oracle/EPhysicalPropertyType;>;")]
 	public sealed class EPhysicalPropertyType : _Enum
 	{
+		// Names that callers use and that this enum does not declare otherwise (see README); they take the
+		// ordinals after its own.
+		public static readonly EPhysicalPropertyType ewp = new EPhysicalPropertyType("ewp", 4),
+			ewq = new EPhysicalPropertyType("ewq", 5), ewr = new EPhysicalPropertyType("ewr", 6),
+			ews = new EPhysicalPropertyType("ews", 7),
+			ppt_cluster_clause = new EPhysicalPropertyType("ppt_cluster_clause", 8),
+			ppt_organization_clause = new EPhysicalPropertyType("ppt_organization_clause", 9),
+			ppt_segment_attributes_clause = new EPhysicalPropertyType("ppt_segment_attributes_clause", 10);
+
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		internal static EPhysicalPropertyType segment;
 
@@ -40,7 +49,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 			ppSegment,
 			ppOrganization,
 			ppCluster,
-			ppResultCache
+			ppResultCache,
+			ewp, ewq, ewr, ews, ppt_cluster_clause, ppt_organization_clause, ppt_segment_attributes_clause
 		}
 
 		[SpecialName]
@@ -66,6 +76,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 				EPhysicalPropertyType.cluster,
 				EPhysicalPropertyType.resultCache
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, ewp, ewq, ewr, ews, ppt_cluster_clause,
+				ppt_organization_clause, ppt_segment_attributes_clause);
 		}
 
 		[Signature("()V")]

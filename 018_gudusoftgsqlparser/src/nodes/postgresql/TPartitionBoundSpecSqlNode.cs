@@ -107,6 +107,8 @@ namespace gudusoft.gsqlparser.nodes.postgresql
 				TYPE_WITH = new ESpecType("typeWith", 2);
 				TYPE_DEFAULT = new ESpecType("typeDefault", 3);
 				VALUES = new ESpecType[4] { TYPE_IN, TYPE_FROM_TO, TYPE_WITH, TYPE_DEFAULT };
+			VALUES = gudusoft.gsqlparser.EnumExtras.append(VALUES, Default, Hash, List, Range, defaultPartition,
+				forValuesFromTo, forValuesIn, forValuesWith);
 			}
 		}
 

@@ -76,5 +76,12 @@ namespace gudusoft.gsqlparser.nodes.redshift
             backup = 4, distKey = 5, distStyle = 6, sortKey = 7, tatDiststyle = 8, tatDiststyleDistkey = 9,
             tatSortKey = 10, tatUnknown = 11
         }
+
+
+		static ETableAttributeType()
+		{
+			enumValues = gudusoft.gsqlparser.EnumExtras.append(enumValues, backup, distKey, distStyle, sortKey, tatDiststyle,
+				tatDiststyleDistkey, tatSortKey, tatUnknown);
+		}
     }
 }

@@ -374,6 +374,8 @@ namespace gudusoft.gsqlparser.nodes.snowflake
 				ETaskOptionType.after,
 				ETaskOptionType.when
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, copyGrants, fbz, fca, fcb, fcc, fcd, fce, fcf, fcg,
+				fch, fci, fcj, fck, fcl, fcm, fcn, logLevel, sessionParameters);
 		}
 	}
 }

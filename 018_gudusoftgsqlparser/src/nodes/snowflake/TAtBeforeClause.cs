@@ -170,6 +170,7 @@ namespace gudusoft.gsqlparser.nodes.snowflake
         TAtBeforeClause.ClauseType.atValue,
         TAtBeforeClause.ClauseType.beforeValue
                 };
+			valueArray = gudusoft.gsqlparser.EnumExtras.append(valueArray, auw, aux);
             }
 
             [ms(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

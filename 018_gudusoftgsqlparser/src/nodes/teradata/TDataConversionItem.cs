@@ -132,6 +132,8 @@ namespace gudusoft.gsqlparser.nodes.teradata
                 // Array order must follow the ordinals, because values() returns the constants in
                 // this order.
                 allValues = new EDataConversionype[2] { dataTypeValue, dataAttributeValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, DataConversionype_DataAttributeSpecifier,
+				DataConversionype_NamePhrase, edctpAS);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -148,6 +148,8 @@ namespace gudusoft.gsqlparser.nodes.teradata
                 EDataDefinitionType eDataDefinitionType = new EDataDefinitionType("columnStorage", 2);
                 columnStorageValue = eDataDefinitionType;
                 allValues = new EDataDefinitionType[3] { columnConstraintValue, dataAttributeValue, eDataDefinitionType };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, account, ati, atj, atk, password_identifier,
+				password_literal);
             }
 
             [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -92,6 +92,7 @@ namespace gudusoft.gsqlparser.nodes.teradata
 					gudusoft.gsqlparser.nodes.teradata.TIndexDefinition.EIndexType.uniquePrimaryIndexValue,
 					gudusoft.gsqlparser.nodes.teradata.TIndexDefinition.EIndexType.primaryIndexValue
 				};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, SecondaryIndex, UniqueSecondaryIndex);
 			}
             /// <summary>
             /// Property view for .NET callers; hidden from the Java side, which reads the constant

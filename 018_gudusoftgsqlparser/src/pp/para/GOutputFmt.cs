@@ -263,6 +263,7 @@ namespace gudusoft.gsqlparser.pp.para
 				global::gudusoft.gsqlparser.pp.para.GOutputFmt._ofFromPascal,
 				global::gudusoft.gsqlparser.pp.para.GOutputFmt._ofUnknown
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, ofText);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -144,6 +144,8 @@ namespace gudusoft.gsqlparser.sqlenv.constant
 				mysqlV5Value, mysqlV8Value, oracleValue, db2Value, postgreSqlValue, sqlServerValue, azureSqlValue, snowflakeValue,
 				sybaseValue, informixValue, netezzaValue, hiveValue, impalaValue, teradataValue, greenplumValue, redshiftValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, AZURE_SQL, GREENPLUM_ALTERNATIVE, MYSQL_V5, MYSQL_V8,
+				SQL_SERVER);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

@@ -59,6 +59,7 @@ namespace gudusoft.gsqlparser.sqlenv.constant
 			createValue = new DDLOperator("create", 1);
 			// The array order must match the ordinals given above, because values() reports it.
 			allValues = new DDLOperator[2] { dropValue, createValue };
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, CREATE_TABLE, CREATE_VIEW, DROP_TABLE, cdg, cdh);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

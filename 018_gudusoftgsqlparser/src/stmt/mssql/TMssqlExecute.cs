@@ -12,17 +12,17 @@ namespace gudusoft.gsqlparser.stmt.mssql{
     public class TMssqlExecute : TCustomSqlStatement
     {
         private string sqlText;   
-        private ident moduleName;
-        private ident returnStatus;
+        private TObjectName moduleName;
+        private TObjectName returnStatus;
         private TExecParameterList parameters;
         private TExpressionList stringValues;
         private int execType;
         private TExpression preparedValue;
         private TExecuteOption executeOption;
         private EExecType executeType;
-        private ident intoVariable;
+        private TObjectName intoVariable;
         private TExpressionList usingVariables;
-        private ident linkServerName;
+        private TObjectName linkServerName;
         /// <summary>
         /// Decides whether a statement that did not parse as an execute node still looks like a
         /// bare procedure call; false means the syntax error in err should be reported. Needs at
@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
             return sqlText;
         }
 
-        public virtual ident getModuleName()
+        public virtual TObjectName getModuleName()
         {
             return moduleName;
         }
@@ -130,7 +130,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
             return parameters;
         }
 
-        public virtual ident getReturnStatus()
+        public virtual TObjectName getReturnStatus()
         {
             return returnStatus;
         }
@@ -160,7 +160,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
             return executeType;
         }
 
-        public virtual ident getIntoVariable()
+        public virtual TObjectName getIntoVariable()
         {
             return intoVariable;
         }
@@ -222,7 +222,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
                     TExecParameter exprParameter = parameters.getExecParameter(0);
                     if (exprParameter.getParameterValue().getExpressionType() == EExpressionType.identifier_t)
                     {
-                        ident identifier = exprParameter.getParameterValue().getObjectOperand();
+                        TObjectName identifier = exprParameter.getParameterValue().getObjectOperand();
                         if (identifier.getDbObjectType() == EDbObjectType.variant)
                         {
                             TVariable var_r = TSymbolTableManager.searchSymbolVariable(getFrameStack(), identifier.ToString());
@@ -251,7 +251,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
                     {
                         foreach(TExecParameter param in parameters)
                         {
-                            ident id = ident.createObjectName(dbvendor, EDbObjectType.variant, new TSourceToken("$" + k));
+                            TObjectName id = TObjectName.createObjectName(dbvendor, EDbObjectType.variant, new TSourceToken("$" + k));
                             var_r = new TVariable(id, param, moduleName);
                             var_r.setVariableStr(TBaseType.getStringInsideLiteral(param.getParameterValue().ToString()));
                             // Symbols go to the enclosing statement's scope when there is one,
@@ -276,7 +276,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
                 // null.
                 if (stringValues.getExpression(0).getExpressionType() == EExpressionType.identifier_t)
                 {
-                    ident identifier = stringValues.getExpression(0).getObjectOperand();
+                    TObjectName identifier = stringValues.getExpression(0).getObjectOperand();
                     if (identifier.getDbObjectType() == EDbObjectType.variant)
                     {
                         TVariable var_r = TSymbolTableManager.searchSymbolVariable(getFrameStack(), identifier.ToString());
@@ -300,7 +300,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
                     {
                         parseerrormessagehandle(err);
                     }
-                    moduleName = new ident();
+                    moduleName = new TObjectName();
                     moduleName.setGsqlparser(this.getGsqlparser());
                     int j = 0;
                     // j counts tokens before the first whitespace, line break or semicolon, so
@@ -347,7 +347,7 @@ namespace gudusoft.gsqlparser.stmt.mssql{
             return 0;
         }
 
-        public virtual ident getLinkServerName()
+        public virtual TObjectName getLinkServerName()
         {
             return linkServerName;
         }
@@ -365,11 +365,11 @@ namespace gudusoft.gsqlparser.stmt.mssql{
             v.postVisit(this);
         }
 
-        public virtual void setModuleName(ident moduleName)
+        public virtual void setModuleName(TObjectName moduleName)
         {
             this.moduleName = moduleName;
         }
-        public virtual void setReturnStatus(ident returnStatus)
+        public virtual void setReturnStatus(TObjectName returnStatus)
         {
             this.returnStatus = returnStatus;
         }

@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			setParameterDeclarations(procedureNode.getParameters());
 			if (getParameterDeclarations() != null) {
 				for (int i = 0; i < getParameterDeclarations().size(); i++) {
-					getTopStatement().getSymbolTable().Push(new TSymbolTableItem(ESymbolTableItemType.param,
+					getTopStatement().getSymbolTable().push(new TSymbolTableItem(ESymbolTableItemType.param,
 				               this, getParameterDeclarations().getParameterDeclarationItem(i)));
 				}
 			}
@@ -129,7 +129,7 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			if ( procedureNode.getDeclareStmts() != null) {
 				procedureNode.getDeclareStmts().doParse(this, ESqlClause.unknown);
 				for (int i=0; i<procedureNode.getDeclareStmts().size(); i++){
-					getTopStatement().getSymbolTable().Push(new TSymbolTableItem(ESymbolTableItemType.variable,
+					getTopStatement().getSymbolTable().push(new TSymbolTableItem(ESymbolTableItemType.variable,
 				               this, procedureNode.getDeclareStmts().getStatementSqlNode(i).getStmt()));
 					getDeclareStatements().add(procedureNode.getDeclareStmts().getStatementSqlNode(i).getStmt());
 				}
@@ -152,12 +152,12 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			// equal, or the symbol table of the enclosing statement is left unbalanced.
 			if (procedureNode.getDeclareStmts() != null){
 				for(int i=0;i<procedureNode.getDeclareStmts().size();i++){
-					getTopStatement().getSymbolTable().Pop();
+					getTopStatement().getSymbolTable().pop();
 				}
 			}
 			if (getParameterDeclarations() != null){
 				for (int i = 0; i < getParameterDeclarations().size(); i++) {
-					getTopStatement().getSymbolTable().Pop();
+					getTopStatement().getSymbolTable().pop();
 				}
 			}
 

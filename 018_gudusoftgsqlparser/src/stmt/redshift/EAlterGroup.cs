@@ -42,6 +42,7 @@ namespace gudusoft.gsqlparser.stmt.redshift
 			dropUserValue = new EAlterGroup("eagDropUser", 1);
 			renameValue = new EAlterGroup("eagRename", 2);
 			allValues = new EAlterGroup[]{addUserValue, dropUserValue, renameValue};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, addUser, dropUser, renameTo);
 		}
 		
 		private EAlterGroup(string str, int i) : base(str, i)

@@ -194,6 +194,7 @@ namespace gudusoft.gsqlparser.stmt.snowflake
 				global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType.viewValue = new global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType("view", 2);
 				global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType.stageValue = new global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType("stage", 3);
 				global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType.valuesArray = new global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType[]{global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType.tableValue, global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType.externalTableValue, global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType.viewValue, global::gudusoft.gsqlparser.stmt.snowflake.TCreateStreamStmt.ECreateOnObjectType.stageValue};
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, iti, itj, itk, itl);
 			}
 
 			/// <summary>

@@ -90,7 +90,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
                 // is parsed, so references inside the body resolve to these parameters.
                 for ( int i = 0; i < parameters.size( ); i++ )
                 {
-                    getTopStatement().getSymbolTable().Push( new TSymbolTableItem( TSymbolTableItem.SYM_PARAMETER,this, parameters.getParameterDeclarationItem( i ) ) );
+                    getTopStatement().getSymbolTable().push( new TSymbolTableItem( TSymbolTableItem.SYM_PARAMETER,this, parameters.getParameterDeclarationItem( i ) ) );
                 }
             }
             
@@ -112,7 +112,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
                 // statements outside the macro.
                 for ( int i = 0; i < parameters.size( ); i++ )
                 {
-                    getTopStatement().getSymbolTable().Pop( );
+                    getTopStatement().getSymbolTable().pop( );
                 }
             }
             return 0;

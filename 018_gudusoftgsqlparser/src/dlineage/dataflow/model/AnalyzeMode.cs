@@ -64,6 +64,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
             array[1] = AnalyzeMode.crudValue;
             array[2] = AnalyzeMode.dynamicValue;
             AnalyzeMode.valuesArray = array;
+			valuesArray = gudusoft.gsqlparser.EnumExtras.append(valuesArray, CIS);
         }
       
         [Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

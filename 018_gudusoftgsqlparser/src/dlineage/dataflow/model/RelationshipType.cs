@@ -130,6 +130,8 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			erValue,
 			crudValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, CONTROL_ER, CONTROL_IMPACT, CONTROL_INDIRECT_IMPACT,
+				chk, chl, chm, chn, cho, chp, chq, chr);
 		}
 
 		[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)16409)]

@@ -139,6 +139,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			argumentValue,
 			tempTableValue
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, CTE, cie, cif);
 		}
 
 		[global::IKVM.Attributes.Modifiers((global::IKVM.Attributes.Modifiers)16409)]

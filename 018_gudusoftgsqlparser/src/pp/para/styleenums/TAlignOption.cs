@@ -105,6 +105,7 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 				.para.styleenums.TAlignOption
 				[2]
 				{ aloLeft, aloRight };
+			valueArray = gudusoft.gsqlparser.EnumExtras.append(valueArray, dey, dez);
 		}
 	}
 }

@@ -100,6 +100,7 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 				global::gudusoft.gsqlparser.pp.para.styleenums.TAlignStyle._AsStacked,
 				global::gudusoft.gsqlparser.pp.para.styleenums.TAlignStyle._AsWrapped
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, AS_Stacked, Lower, izm, izn);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

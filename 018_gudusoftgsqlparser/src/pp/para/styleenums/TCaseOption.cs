@@ -112,6 +112,7 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 				TCaseOption.coNoChange,
 				TCaseOption.coInitCap
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, Lower, izv, izw, izy);
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

@@ -99,6 +99,7 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 				global::gudusoft.gsqlparser.pp.para.styleenums.TCompactMode._CpmNone,
 				global::gudusoft.gsqlparser.pp.para.styleenums.TCompactMode._Cpmugly
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, ctNormal);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

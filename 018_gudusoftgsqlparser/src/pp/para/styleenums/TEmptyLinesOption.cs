@@ -105,6 +105,7 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 				global::gudusoft.gsqlparser.pp.para.styleenums.TEmptyLinesOption._EloRemove,
 				global::gudusoft.gsqlparser.pp.para.styleenums.TEmptyLinesOption._EloPreserve
 			};
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, ekeep, eremoveAll, evertical);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]

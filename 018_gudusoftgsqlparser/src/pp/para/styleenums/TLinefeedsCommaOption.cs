@@ -103,6 +103,8 @@ namespace gudusoft.gsqlparser.pp.para.styleenums
 				global::gudusoft.gsqlparser.pp.para.styleenums.TLinefeedsCommaOption.lfbeforeCommaWithSpace,
 				global::gudusoft.gsqlparser.pp.para.styleenums.TLinefeedsCommaOption.lfBeforeComma
 			};
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, Const, LF_AfterComma, LF_BeforeComma,
+				LF_BeforeCommaWithSpace, jab, jac);
 		}
 
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Public | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final | global::IKVM.Attributes.Modifiers.Enum)]

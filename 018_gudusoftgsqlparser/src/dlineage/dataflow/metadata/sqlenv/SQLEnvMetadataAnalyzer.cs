@@ -169,12 +169,12 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 				if (isView_int != 0)
 				{
 					tbl.setType("view");
-					dataflow.getViews().Add(tbl);
+					dataflow.getViews().add(tbl);
 				}
 				else
 				{
 					tbl.setType("table");
-					dataflow.getTables().Add(tbl);
+					dataflow.getTables().add(tbl);
 				}
 				tableMap[fullName] = tbl;
 			}
@@ -199,7 +199,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 				{
 					columnObj.setCoordinate((new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
 				}
-				tableThis.getColumns().Add(columnObj);
+				tableThis.getColumns().add(columnObj);
 				columnMap[fullNameColumn] = columnObj;
 			}
 		}
@@ -297,7 +297,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 				{
 					oraclePackageObj.setCoordinate((new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
 				}
-				dataflow.getPackages().Add(oraclePackageObj);
+				dataflow.getPackages().add(oraclePackageObj);
 				oraclePackageMap[fullName] = oraclePackageObj;
 			}
 			return (oraclePackage)oraclePackageMap[fullName];
@@ -401,11 +401,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 				// go to the top-level list.
 				if (!(oraclePackage is null))
 				{
-					oraclePackage.getProcedures().Add(procedureObj);
+					oraclePackage.getProcedures().add(procedureObj);
 				}
 				else
 				{
-					dataflow.getProcedures().Add(procedureObj);
+					dataflow.getProcedures().add(procedureObj);
 				}
 				procedureMap[fullName] = procedureObj;
 			}
@@ -528,7 +528,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 					// A name that parses into several parts is wrapped in double quotes. This
 					// keeps its inner dots from being read as separators when it is joined into a
 					// key or printed.
-					if (SQLUtil.parseNames(catalogName).Count > 1)
+					if (SQLUtil.parseNames(catalogName).size() > 1)
 					{
 						catalogName = "\"" + catalogName + "\"";
 					}
@@ -546,7 +546,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 						TSQLSchema tSQLDatabase = (TSQLSchema)databaseList[j];
 
 						string databaseName = tSQLDatabase.getName();
-						if (SQLUtil.parseNames(databaseName).Count > 1)
+						if (SQLUtil.parseNames(databaseName).size() > 1)
 						{
 							databaseName = "\"" + databaseName + "\"";
 						}
