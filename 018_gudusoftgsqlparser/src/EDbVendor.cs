@@ -605,6 +605,7 @@ namespace gudusoft.gsqlparser
 					aliasMap.put(java.lang.String.instancehelper_toLowerCase(alias), vendor);
 				}
 			}
+			ownVendorCount = allVendors.Length;
 			allVendors = gudusoft.gsqlparser.EnumExtras.append(allVendors, EDBVENDOR_NETEZZA, Snowflake, dbrockset,
 				dbvactiansql, dbvazure, dbvcommon, dbvdb2890, dbvdb297, dbvdefaultvalue, dbvduckdb, dbvfirebird15, dbvjissen,
 				dbvkingbase, dbvrdb, dbvredshift2, dbvredshift3, dbvredshift4, dbvsqlazure, dbvsqlserver, elm, elq, elu, frn,
@@ -739,6 +740,9 @@ namespace gudusoft.gsqlparser
 		/// </summary>
 		[Modifiers(Modifiers.Final | Modifiers.Private | Modifiers.Static | Modifiers.Synthetic)]
 		private static EDbVendor[] allVendors;
+
+		/// <summary>How many of the vendors are this enum's own (the rest are names declared because callers use them).</summary>
+		internal static int ownVendorCount;
 
 		[Serializable]
 		[HideFromJava]

@@ -10,7 +10,6 @@ using gudusoft.gsqlparser.util;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
 using java.io;
-using gudusoft.gsqlparser.@internal;
 
 
 

@@ -122,7 +122,7 @@ namespace gudusoft.gsqlparser
 		[global::IKVM.Attributes.Signature("()V")]
 		[LineNumberTable(6)]
 		private ETokenStatus(string str, int i)
-			: base((global::System.Object)str, i)
+			: base(str, i)
 		{
 		}
 		

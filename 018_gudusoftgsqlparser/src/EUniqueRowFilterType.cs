@@ -154,7 +154,7 @@ namespace gudusoft.gsqlparser
 				TUNKNOWN, UNIQUE, all, cao, cap, caq, cas, distinct, distinctOn, unique, ur_all, ur_distinct);
 		}
 
-		[SpecialName]
+		[System.Runtime.CompilerServices.SpecialName]
 		public static void TriggerStaticInitialization()
 		{
 		}

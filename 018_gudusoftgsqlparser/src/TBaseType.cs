@@ -2311,9 +2311,9 @@ namespace gudusoft.gsqlparser
 			{
 				return str;
 			}
-			bool hasLeft = str.indexOf(leftChar) >= 0;
-			bool hasRight = str.indexOf(rightChar) >= 0;
-			bool hasDoubleQuote = doublequote && str.indexOf(34) >= 0;
+			bool hasLeft = str.indexOf((char)leftChar) >= 0;
+			bool hasRight = str.indexOf((char)rightChar) >= 0;
+			bool hasDoubleQuote = doublequote && str.indexOf((char)34) >= 0;
 			if (!hasLeft && !hasRight && !hasDoubleQuote)
 			{
 				return str;
@@ -3228,7 +3228,7 @@ namespace gudusoft.gsqlparser
 			// The timestamp is formatted when the entry is created, so a later dump shows when the
 			// event happened rather than when it was written out.
 			java.sql.Timestamp timestamp = new java.sql.Timestamp(java.lang.System.currentTimeMillis());
-			tLog.timestamp = TLog.dateFormat.format(timestamp);
+			tLog.timestamp = TLog.sdf3.format(timestamp);
 			// The list only ever grows here, and nothing in this class removes entries. Each dump
 			// method prints the whole history.
 			logs.add(tLog);

@@ -142,7 +142,7 @@ namespace gudusoft.gsqlparser
 					// through this branch again.
 					pJoinExpr.setJointype(pJoinExpr.original_jontype);
 					retJoin.setJoin(analyzeJoin(pJoinExpr, null, Boolean.valueOf(true)));
-					retJoin.setKind(JoinTerm.join);
+					retJoin.setKind(TBaseType.join_source_join);
 					retJoin.getJoin().setAliasClause(pJoinExpr.getAliasClause());
 					retJoin.getJoin().setWithParen(true);
 					retJoin.getJoin().setNestedParen(pJoinExpr.getNestedParen());
@@ -179,7 +179,7 @@ namespace gudusoft.gsqlparser
 				TTable joinTable = analyzeFromTable(pJoinExpr.getLeftOperand(), Boolean.valueOf(true), ESqlClause.emg);
 				joinTable.setEffectType(ETableEffectType.doq);
 				retJoin.setTable(joinTable);
-				retJoin.setKind(JoinTerm.table);
+				retJoin.setKind(TBaseType.join_source_table);
 				pJoinExpr.setLeftTable(joinTable);
 			}
 			else
@@ -218,7 +218,7 @@ namespace gudusoft.gsqlparser
 					ji.setTable(joinTable);
 					ji.setStartToken(ji.getTable().getStartToken());
 					ji.setEndToken(ji.getTable().getEndToken());
-					ji.setKind(JoinTerm.table);
+					ji.setKind(TBaseType.join_source_table);
 					retJoin.getJoinItems().addJoinItem(ji);
 					pJoinExpr.setRightTable(joinTable);
 				}
@@ -228,7 +228,7 @@ namespace gudusoft.gsqlparser
 				if (retJoin != null)
 				{
 					ji = new TJoinItem();
-					ji.setKind(JoinTerm.join);
+					ji.setKind(TBaseType.join_source_join);
 					TJoinExpr rhjt = pJoinExpr.getRightOperand().getJoinExpr();
 					ji.setJoin(analyzeJoin(pJoinExpr.getRightOperand().getJoinExpr(), null, Boolean.valueOf(false)));
 					ji.getJoin().setAliasClause(rhjt.getAliasClause());

@@ -1,3 +1,4 @@
+using gudusoft.gsqlparser;
 using java.io;
 using java.lang;
 using java.util;

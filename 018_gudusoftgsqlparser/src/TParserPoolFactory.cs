@@ -175,11 +175,11 @@ namespace gudusoft.gsqlparser {
             }
 
             public global::java.util.function.Function andThen(global::java.util.function.Function p0) {
-                return global::java.util.function.Function.__n371e0bbe69d3da72c8a9571a(this, p0);
+                return global::java.util.function.Function.__DefaultMethods.andThen(this, p0);
             }
 
             public global::java.util.function.Function compose(global::java.util.function.Function p0) {
-                return global::java.util.function.Function.__n67dba47f1395bfb0dcac5b18(this, p0);
+                return global::java.util.function.Function.__DefaultMethods.compose(this, p0);
             }
         }
 
@@ -200,7 +200,7 @@ namespace gudusoft.gsqlparser {
             }
 
             public global::java.util.function.Consumer andThen(global::java.util.function.Consumer p0) {
-                return global::java.util.function.Consumer.__n371e0bbe69d3da72c8a9571a(this, p0);
+                return global::java.util.function.Consumer.__DefaultMethods.andThen(this, p0);
             }
         }
 
@@ -219,7 +219,7 @@ namespace gudusoft.gsqlparser {
             }
 
             public global::java.util.function.BiConsumer andThen(global::java.util.function.BiConsumer p0) {
-                return global::java.util.function.BiConsumer.__n371e0bbe69d3da72c8a9571a(this, p0);
+                return global::java.util.function.BiConsumer.__DefaultMethods.andThen(this, p0);
             }
         }
     }

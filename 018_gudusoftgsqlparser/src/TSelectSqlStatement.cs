@@ -742,7 +742,7 @@ if ( select.getLockingClauses( ) != null )
 
 { select.getLockingClauses( ).doParse( this, ESqlClause.lockingClause );
 
-this.lockingClauses = select.getLockingClauses( );
+this.lockingClauses = (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TLockingClause>)(select.getLockingClauses( ));
 
 }
 

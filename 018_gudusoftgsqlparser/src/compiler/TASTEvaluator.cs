@@ -722,7 +722,7 @@ namespace gudusoft.gsqlparser.compiler
 			
 			// Overloads are looked up by name plus the runtime classes of the evaluated arguments,
 			// so an argument that evaluated to a Double does not match an Integer-only signature.
-			TSymbol fun = scope.getFunction(node.getFunctionName().ToString(), argTypes, null);
+			TSymbol fun = scope.getFunction(node.getFunctionName().ToString(), System.Array.ConvertAll(argTypes, c => (System.Type)c), null);
 			
 			if (fun == null)
 			{

@@ -82,17 +82,17 @@ namespace gudusoft.gsqlparser.compiler
 				return false;
 			}
 
-			IList<IType> type1ParamTypes = type1.getParamTypes();
-			IList<IType> type2ParamTypes = type2.getParamTypes();
+			java.util.List type1ParamTypes = type1.getParamTypes();
+			java.util.List type2ParamTypes = type2.getParamTypes();
 
-			if (type1ParamTypes.Count != type2ParamTypes.Count)
+			if (type1ParamTypes.size() != type2ParamTypes.size())
 			{
 				return false;
 			}
 
-			for (int i = 0; i < type1ParamTypes.Count; i++)
+			for (int i = 0; i < type1ParamTypes.size(); i++)
 			{
-				if (!type1ParamTypes[i].isType(type2ParamTypes[i]))
+				if (!((IType)type1ParamTypes.get(i)).isType((IType)type2ParamTypes.get(i)))
 				{
 					return false;
 				}
@@ -129,6 +129,22 @@ namespace gudusoft.gsqlparser.compiler
 				}
 			}
 			return match;
+		}
+
+		// IFunctionType hands the parameter types over as Java lists.
+		java.util.List IFunctionType.getParamTypes()
+		{
+			return java.util.Arrays.asList(System.Linq.Enumerable.ToArray<object>(paramTypes));
+		}
+
+		bool IFunctionType.matchParameterTypes(java.util.List paramTypes)
+		{
+			List<IType> types = new List<IType>();
+			for (int i = 0; i < paramTypes.size(); i++)
+			{
+				types.Add((IType)paramTypes.get(i));
+			}
+			return matchParameterTypes(types);
 		}
 	}
 }

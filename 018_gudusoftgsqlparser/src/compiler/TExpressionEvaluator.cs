@@ -1,3 +1,4 @@
+using gudusoft.gsqlparser.compiler.expr;
 using java.lang;
 using java.util;
 using gudusoft.gsqlparser.nodes;

@@ -57,7 +57,7 @@ namespace gudusoft.gsqlparser.compiler
             {
                 // A failed lookup leaves the status as it was, so the caller or an outer pass can
                 // still report or retry it.
-                objectName.setResolveStatus(EResolveStatus.RS_RESOLVED);
+                objectName.setResolveStatus(TBaseType.RESOLVED_AND_FOUND);
             }
             return tSymbol;
         }

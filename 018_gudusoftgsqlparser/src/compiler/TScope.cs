@@ -276,7 +276,7 @@ namespace gudusoft.gsqlparser.compiler
 			return getClass(this, name);
 		}
 
-		protected internal static TFunction getFunction(TScope scope, String name, IList<IType> paramTypes)
+		protected internal static TFunction getFunction(TScope scope, String name, java.util.List paramTypes)
 		{
 			TFunction symbol = null;
 
@@ -298,12 +298,12 @@ namespace gudusoft.gsqlparser.compiler
 			return symbol;
 		}
 
-		protected internal virtual TFunction getFunction(String name, IList<IType> paramTypes)
+		protected internal virtual TFunction getFunction(String name, java.util.List paramTypes)
 		{
 			return getFunction(this, name, paramTypes);
 		}
 
-		protected internal static TVariable getFunctionVariable(TScope scope, String name, IList<IType> paramTypes)
+		protected internal static TVariable getFunctionVariable(TScope scope, String name, java.util.List paramTypes)
 		{
 			TVariable functionVar = null;
 
@@ -326,7 +326,7 @@ namespace gudusoft.gsqlparser.compiler
 			return functionVar;
 		}
 
-		protected internal virtual TVariable getFunctionVariable(String name, IList<IType> paramTypes)
+		protected internal virtual TVariable getFunctionVariable(String name, java.util.List paramTypes)
 		{
 			return getFunctionVariable(this, name, paramTypes);
 		}

@@ -1,3 +1,4 @@
+using gudusoft.gsqlparser.compiler.expr;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;

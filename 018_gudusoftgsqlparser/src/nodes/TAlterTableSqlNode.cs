@@ -6,7 +6,7 @@ namespace gudusoft.gsqlparser.nodes
     public class TAlterTableSqlNode : TParseTreeNode
     {
 
-        private TIdentifier tableName = null;
+        private TObjectName tableName = null;
         private TAlterTableOptionList alterTableOptionList = null;
         /// <summary>
         /// Set only through the setter; neither init touches this or partitionSpec.
@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.nodes
         private TPTNodeList<TMySQLCreateTableOption> mySQLTableOptionList = null;
         private TPartitionExtensionClause partitionSpec = null;
 
-        public virtual TIdentifier getTableName()
+        public virtual TObjectName getTableName()
         {
             return tableName;
         }
@@ -57,7 +57,7 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void init(Object arg1)
         {
-            tableName = (TIdentifier)arg1;
+            tableName = (TObjectName)arg1;
             tableName.setObjectType(3);
         }
 
@@ -67,7 +67,7 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void init(Object arg1, Object arg2)
         {
-            tableName = (TIdentifier)arg1;
+            tableName = (TObjectName)arg1;
             tableName.setObjectType(3);
             if (arg2 != null)
             {

@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.nodes
     public class TExecParameter : TParseTreeNode
     {
 
-        private TIdentifier parameterName = null;
+        private TObjectName parameterName = null;
         private TExpression parameterValue = null;
         private int parameterMode = 0;
 
@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser.nodes
             init(arg1);
             if (arg2 != null)
             {
-                parameterName = (TIdentifier)arg2;
+                parameterName = (TObjectName)arg2;
             }
         }
 
@@ -71,7 +71,7 @@ namespace gudusoft.gsqlparser.nodes
             return parameterMode;
         }
 
-        public virtual TIdentifier getParameterName()
+        public virtual TObjectName getParameterName()
         {
             return parameterName;
         }
@@ -104,7 +104,7 @@ namespace gudusoft.gsqlparser.nodes
             v.postVisit(this);
         }
 
-        public virtual void setParameterName(TIdentifier parameterName)
+        public virtual void setParameterName(TObjectName parameterName)
         {
             this.parameterName = parameterName;
         }

@@ -680,7 +680,7 @@ namespace gudusoft.gsqlparser.nodes
                 rightOperand.setParentExpr(this);
         }
         
-        public override void  init(System.Object arg1)
+        public override void  init(global::System.Object arg1)
         {
             // arg1 must be an EExpressionType, or the cast throws. Only the two AND/OR kinds get a
             // flatten visitor, which getFlattedAndOrExprs needs.

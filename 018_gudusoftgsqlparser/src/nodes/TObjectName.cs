@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.nodes
 	/// same tokens are moved between slots when the kind is decided later, and the reads below
 	/// depend on which slots are filled.
 	/// </summary>
-	public class TObjectName : TParseTreeNode, Cloneable
+	public class TObjectName : TParseTreeNode, Cloneable, IDBObjName
 	{
 		private TExceptReplaceClause exceptReplaceClause;
 		private ETableKind tableKind;
@@ -2682,9 +2682,6 @@ namespace gudusoft.gsqlparser.nodes
 			return columnsLinkedToStar;
 		}
 
-		public virtual void TObjectName( )
-		{
-		}
 
 		public virtual bool isSubscripts( )
 		{

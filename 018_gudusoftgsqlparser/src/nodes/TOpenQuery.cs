@@ -7,7 +7,7 @@ namespace gudusoft.gsqlparser.nodes
 {
     public class TOpenQuery : TParseTreeNode
     {
-        private TIdentifier linkedServer;
+        private TObjectName linkedServer;
         private TSourceToken queryToken;
         private TSelectSqlStatement subquery;
 
@@ -51,7 +51,7 @@ namespace gudusoft.gsqlparser.nodes
             subquery = null;
         }
 
-        public virtual TIdentifier getLinkedServer()
+        public virtual TObjectName getLinkedServer()
         {
             return linkedServer;
         }
@@ -63,7 +63,7 @@ namespace gudusoft.gsqlparser.nodes
 
         public override void init(Object arg1, Object arg2)
         {
-            linkedServer = (TIdentifier)arg1;
+            linkedServer = (TObjectName)arg1;
             queryToken = (TSourceToken)arg2;
         }
 

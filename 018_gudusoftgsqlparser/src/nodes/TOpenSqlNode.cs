@@ -8,9 +8,9 @@ namespace gudusoft.gsqlparser.nodes
     /// </summary>
     public class TOpenSqlNode : TParseTreeNode
     {
-        private TIdentifier cursorName = null;
+        private TObjectName cursorName = null;
 
-        public virtual TIdentifier getCursorName()
+        public virtual TObjectName getCursorName()
         {
             return cursorName;
         }
@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.nodes
 
         public override void init(Object arg1)
         {
-            cursorName = (TIdentifier)arg1;
+            cursorName = (TObjectName)arg1;
         }
     }
 }

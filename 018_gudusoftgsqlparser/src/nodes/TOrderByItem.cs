@@ -109,9 +109,6 @@ namespace gudusoft.gsqlparser.nodes
 			this.sortKey = sortKey;
 		}
 		
-		public virtual void  TOrderByItem()
-		{
-		}
 		
 		/// <summary>
 		/// Superseded by getSortOrder; setSortOrder does not update this value, so the two can

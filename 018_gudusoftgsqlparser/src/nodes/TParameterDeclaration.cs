@@ -97,7 +97,7 @@ namespace gudusoft.gsqlparser.nodes
             return parameterMode;
         }
 
-		[System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
+		[global::System.Runtime.CompilerServices.MethodImpl(MethodImplOptions.Synchronized)]
 		public virtual void  setNocopy(bool nocopy)
 		{
 			this.nocopy = nocopy;

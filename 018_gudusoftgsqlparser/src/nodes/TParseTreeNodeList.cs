@@ -392,10 +392,6 @@ namespace gudusoft.gsqlparser.nodes
 			return this.listSeparatedByComma;
 		}
 
-		[global::IKVM.Attributes.LineNumberTable(59)]
-		public virtual void TParseTreeNodeList()
-		{
-		}
 
 		[global::IKVM.Attributes.LineNumberTable(new byte[]
 		{

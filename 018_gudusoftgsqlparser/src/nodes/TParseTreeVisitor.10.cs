@@ -424,22 +424,10 @@ public partial class TParseTreeVisitor : java.lang.Object {
     public virtual void postVisit(gudusoft.gsqlparser.nodes.TObjectName node) {
     }
 
-    public virtual void preVisit(gudusoft.gsqlparser.nodes.TPTNodeList node) {
-    }
-
-    public virtual void postVisit(gudusoft.gsqlparser.nodes.TPTNodeList node) {
-    }
-
     public virtual void preVisit(gudusoft.gsqlparser.nodes.TParseTreeNode node) {
     }
 
     public virtual void postVisit(gudusoft.gsqlparser.nodes.TParseTreeNode node) {
-    }
-
-    public virtual void preVisit(gudusoft.gsqlparser.nodes.TVarDeclStmt node) {
-    }
-
-    public virtual void postVisit(gudusoft.gsqlparser.nodes.TVarDeclStmt node) {
     }
 
     public virtual void preVisit(gudusoft.gsqlparser.nodes.hive.THiveClusterBy node) {
@@ -669,19 +657,12 @@ public partial class TParseTreeVisitor : java.lang.Object {
 
     public virtual void postVisit(gudusoft.gsqlparser.stmt.teradata.TTeradataEndTransaction node) {
     }
-}
-
-    public virtual void preVisit(gudusoft.gsqlparser.nodes.TTypeName node) {
-    }
-
-    public virtual void postVisit(gudusoft.gsqlparser.nodes.TTypeName node) {
-    }
 
     public virtual void preVisit(gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode node) {
     }
 
     public virtual void postVisit(gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode node) {
     }
-
+}
 
 }

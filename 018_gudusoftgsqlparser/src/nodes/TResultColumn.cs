@@ -476,9 +476,6 @@ namespace gudusoft.gsqlparser.nodes
 			expr.setDataTypeConversionList(dataTypeConversionList);
 		}
 
-		public virtual void TResultColumn()
-		{
-		}
 
 		public virtual TObjectName getColumnFullname()
 		{

@@ -32,13 +32,13 @@ namespace gudusoft.gsqlparser.resolver
 
         private TStatementList sqlStatements;
 
-        private System.Collections.Generic.Stack<TContext> scopeStack;
+        private global::System.Collections.Generic.Stack<TContext> scopeStack;
 
         public TRelationResolver2(TStatementList sqls, TContext scope)
         {
             globalScope = scope;
             sqlStatements = sqls;
-            scopeStack = new System.Collections.Generic.Stack<TContext>();
+            scopeStack = new global::System.Collections.Generic.Stack<TContext>();
             // The global scope sits at the bottom of the stack, so the stack is never empty while
             // resolving.
             scopeStack.Push(globalScope);

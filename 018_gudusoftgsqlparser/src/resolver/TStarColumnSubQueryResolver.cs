@@ -252,7 +252,7 @@ namespace gudusoft.gsqlparser.resolver
 
         public override void postVisit(TJoinExpr joinExpr)
         {
-            joinExpr.initAttributes();
+            joinExpr.initAttributes(0);
         }
     }
 }

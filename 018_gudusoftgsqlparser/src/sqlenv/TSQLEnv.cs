@@ -104,6 +104,24 @@ namespace gudusoft.gsqlparser.sqlenv
 				return TSQLEnv.aliasReferenceForbiddenMap;
 			}
 		}
+		/// <summary>
+		/// Per vendor: whether identifiers keep their case, and whether a select list alias may be
+		/// used by the items after it (a lateral alias). The statements read these; nothing here
+		/// sets a vendor to true, so every vendor folds identifiers and takes no lateral alias.
+		/// </summary>
+		public static readonly java.util.Map identifierCaseSensitive = vendorFlags();
+		public static readonly java.util.Map isuppreferences_lateralalias = vendorFlags();
+
+		private static java.util.Map vendorFlags()
+		{
+			java.util.HashMap flags = new java.util.HashMap();
+			foreach (EDbVendor vendor in EDbVendor.values())
+			{
+				flags.put(vendor, java.lang.Boolean.FALSE);
+			}
+			return flags;
+		}
+
 		public abstract void initSQLEnv();
 		
 		/// <summary>
@@ -1602,7 +1620,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			TSQLEnv.columnCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvvertica, java.lang.Boolean.valueOf(false));
 			TSQLEnv.columnCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvdatabricks, java.lang.Boolean.valueOf(false));
 			TSQLEnv.columnCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvduckdb, java.lang.Boolean.valueOf(false));
-			if (TSQLEnv.columnCollationMap.size() != EDbVendor.values().Length)
+			if (TSQLEnv.columnCollationMap.size() != EDbVendor.ownVendorCount)
 			{
 				string detailMessage = "columnCollationCaseSensitive map must contain all EDbVendor values";
 				throw new java.lang.IllegalStateException(detailMessage);
@@ -1645,7 +1663,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			TSQLEnv.functionCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvvertica, java.lang.Boolean.valueOf(false));
 			TSQLEnv.functionCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvdatabricks, java.lang.Boolean.valueOf(false));
 			TSQLEnv.functionCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvduckdb, java.lang.Boolean.valueOf(false));
-			if (TSQLEnv.functionCollationMap.size() != EDbVendor.values().Length)
+			if (TSQLEnv.functionCollationMap.size() != EDbVendor.ownVendorCount)
 			{
 				string detailMessage2 = "functionCollationCaseSensitive map must contain all EDbVendor values";
 				throw new java.lang.IllegalStateException(detailMessage2);
@@ -1689,7 +1707,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			TSQLEnv.tableCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvvertica, java.lang.Boolean.valueOf(false));
 			TSQLEnv.tableCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvdatabricks, java.lang.Boolean.valueOf(false));
 			TSQLEnv.tableCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvduckdb, java.lang.Boolean.valueOf(false));
-			if (TSQLEnv.tableCollationMap.size() != EDbVendor.values().Length)
+			if (TSQLEnv.tableCollationMap.size() != EDbVendor.ownVendorCount)
 			{
 				string detailMessage3 = "tableCollationCaseSensitive map must contain all EDbVendor values";
 				throw new java.lang.IllegalStateException(detailMessage3);
@@ -1732,7 +1750,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			TSQLEnv.catalogCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvvertica, java.lang.Boolean.valueOf(false));
 			TSQLEnv.catalogCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvdatabricks, java.lang.Boolean.valueOf(false));
 			TSQLEnv.catalogCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvduckdb, java.lang.Boolean.valueOf(false));
-			if (TSQLEnv.catalogCollationMap.size() != EDbVendor.values().Length)
+			if (TSQLEnv.catalogCollationMap.size() != EDbVendor.ownVendorCount)
 			{
 				string detailMessage4 = "catalogCollationCaseSensitive map must contain all EDbVendor values";
 				throw new java.lang.IllegalStateException(detailMessage4);
@@ -1776,7 +1794,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			TSQLEnv.defaultCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvvertica, java.lang.Boolean.valueOf(false));
 			TSQLEnv.defaultCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvdatabricks, java.lang.Boolean.valueOf(false));
 			TSQLEnv.defaultCollationMap.put(gudusoft.gsqlparser.EDbVendor.dbvduckdb, java.lang.Boolean.valueOf(false));
-			if (TSQLEnv.defaultCollationMap.size() != EDbVendor.values().Length)
+			if (TSQLEnv.defaultCollationMap.size() != EDbVendor.ownVendorCount)
 			{
 				string detailMessage5 = "defaultCollationCaseSensitive map must contain all EDbVendor values";
 				throw new java.lang.IllegalStateException(detailMessage5);
@@ -1818,7 +1836,7 @@ namespace gudusoft.gsqlparser.sqlenv
 			TSQLEnv.aliasReferenceForbiddenMap.put(gudusoft.gsqlparser.EDbVendor.dbvvertica, java.lang.Boolean.valueOf(false));
 			TSQLEnv.aliasReferenceForbiddenMap.put(gudusoft.gsqlparser.EDbVendor.dbvdatabricks, java.lang.Boolean.valueOf(true));
 			TSQLEnv.aliasReferenceForbiddenMap.put(gudusoft.gsqlparser.EDbVendor.dbvduckdb, java.lang.Boolean.valueOf(true));
-			if (TSQLEnv.aliasReferenceForbiddenMap.size() != EDbVendor.values().Length)
+			if (TSQLEnv.aliasReferenceForbiddenMap.size() != EDbVendor.ownVendorCount)
 			{
 				string detailMessage6 = "isAliasReferenceForbidden map must contain all EDbVendor values";
 				throw new java.lang.IllegalStateException(detailMessage6);

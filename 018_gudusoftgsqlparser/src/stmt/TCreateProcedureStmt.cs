@@ -249,7 +249,7 @@ namespace gudusoft.gsqlparser.stmt
 			{
 				for (int i = 0; i < this.getParameterDeclarations().size(); i++)
 				{
-					this.getTopStatement().getSymbolTable().push(new TSymbolTableItem((int)ESymbolTableItemType.subroutineArgs, this, this.getParameterDeclarations().getParameterDeclarationItem(i)));
+					this.getTopStatement().getSymbolTable().push(new TSymbolTableItem(TObjectName.ttobjParameter, this, this.getParameterDeclarations().getParameterDeclarationItem(i)));
 					gudusoft.gsqlparser.nodes.TParameterDeclaration p = this.getParameterDeclarations().getParameterDeclarationItem(i);
 					if (p.getParameterName() != null)
 					{
@@ -278,7 +278,7 @@ namespace gudusoft.gsqlparser.stmt
 								compoundSqlNode.getDeclareStmts().doParse(this, ESqlClause.unknown);
 								for (int i = 0; i < compoundSqlNode.getDeclareStmts().size(); i++)
 								{
-									this.getTopStatement().getSymbolTable().push(new TSymbolTableItem((int)ESymbolTableItemType.localVariables, this, compoundSqlNode.getDeclareStmts().getStatementSqlNode(i).getStmt()));
+									this.getTopStatement().getSymbolTable().push(new TSymbolTableItem(TObjectName.ttobjVariable, this, compoundSqlNode.getDeclareStmts().getStatementSqlNode(i).getStmt()));
 									this.getDeclareStatements().add(compoundSqlNode.getDeclareStmts().getStatementSqlNode(i).getStmt());
 								}
 							}
@@ -340,7 +340,7 @@ namespace gudusoft.gsqlparser.stmt
 						node.getDeclareStmts().doParse(this, ESqlClause.unknown);
 						for (int i = 0; i < node.getDeclareStmts().size(); i++)
 						{
-							this.getTopStatement().getSymbolTable().push(new TSymbolTableItem((int)ESymbolTableItemType.localVariables, this, node.getDeclareStmts().getStatementSqlNode(i).getStmt()));
+							this.getTopStatement().getSymbolTable().push(new TSymbolTableItem(TObjectName.ttobjVariable, this, node.getDeclareStmts().getStatementSqlNode(i).getStmt()));
 							this.getDeclareStatements().add(node.getDeclareStmts().getStatementSqlNode(i).getStmt());
 						}
 					}

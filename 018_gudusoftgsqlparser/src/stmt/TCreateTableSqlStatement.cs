@@ -396,7 +396,7 @@ public class TCreateTableSqlStatement : TCustomSqlStatement {
 		if (createtable.getNetezzaExternalTableOption() != null){
 			externalTableOption = new TExternalTableOption(createtable.getNetezzaExternalTableOption().toString());
 		}
-		mySQLTableOptionList = createtable.getMySQLTableOptionList();
+		mySQLTableOptionList = (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TMySQLCreateTableOption>)createtable.getMySQLTableOptionList();
 		tableOptions = createtable.getTableOptions();
 		// Each generic table option is parsed in the context of this statement with no specific
 		// clause.

@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser.stmt
             base.doParseStatement(psql);
             TGrantSqlNode rootNode = (TGrantSqlNode) this.rootNode;
             this.userList = rootNode.getUserList();
-            this.roleList = rootNode.getRoleList();
+            this.roleList = (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.couchbase.TRoleSpec>)rootNode.getRoleList();
             return 0;
         }
 

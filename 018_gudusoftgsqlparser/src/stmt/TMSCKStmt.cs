@@ -3,11 +3,11 @@ using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser.stmt{public class TMSCKStmt:TCustomSqlStatement{
 private bool repair;
 private TObjectName tableName;
-private List<TPartitionExtensionClause> partitionSpecList;
+private java.util.ArrayList partitionSpecList;
 public TMSCKStmt( EDbVendor dbvendor ) : 
 base(dbvendor) {
 sqlstatementtype = ESqlStatementType.sstmsck;}
-public virtual List<TPartitionExtensionClause> getPartitionSpecList(  )
+public virtual java.util.ArrayList getPartitionSpecList(  )
 {
 return partitionSpecList;
 }
@@ -40,7 +40,7 @@ v.postVisit(this);
 public override void acceptChildren( TParseTreeVisitor v ){
 v.preVisit(this);
 if ( partitionSpecList != null ){
-for ( int i=0;i<partitionSpecList.Count;i++ )((TPartitionExtensionClause)partitionSpecList[i]).acceptChildren(v);
+for ( int i=0;i<partitionSpecList.size();i++ )((TPartitionExtensionClause)partitionSpecList.get(i)).acceptChildren(v);
 }
 v.postVisit(this);
 }
@@ -53,7 +53,7 @@ this.repair = temp == 1;
 public virtual void setTableName( TObjectName tableName ){
 this.tableName = tableName;
 }
-public virtual void setPartitionSpecList( List<TPartitionExtensionClause> partitionSpecList )
+public virtual void setPartitionSpecList( java.util.ArrayList partitionSpecList )
 {
 this.partitionSpecList = partitionSpecList;
 }

@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser.stmt{
 				objectType = ((TDummy)rootNode).objectType;
 			}else if(rootNode is TSetSqlNode){
 				TSetSqlNode setSqlNode = (TSetSqlNode)rootNode;
-				assignments = setSqlNode.getAssignments();
+				assignments = (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TSetAssignment>)setSqlNode.getAssignments();
 				// Only a single assignment is examined, so a list of two or more leaves the name
 				// null and the type unknown.
 				if ((assignments != null) && (assignments.size() == 1))

@@ -129,7 +129,7 @@ namespace gudusoft.gsqlparser.stmt
 			switch ( (EDbVendor.__Enum)dbvendor.ordinal() )
 			{
 				case EDbVendor.__Enum.dbvaccess :
-					assignments = setSqlNode.getAssignments();
+					assignments = (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TSetAssignment>)setSqlNode.getAssignments();
 					// Only a GUC-style SET has its parameter values resolved here; other set kinds
 					// keep their raw assignments.
 					if ( setStatementType == ESetStatementType.sstpostgresqlguc )

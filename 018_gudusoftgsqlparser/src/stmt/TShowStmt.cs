@@ -84,7 +84,7 @@ namespace gudusoft.gsqlparser.stmt
 		/// below.
 		/// </summary>
 		[Signature("Ljava/lang/Enum<Lgudusoft/gsqlparser/stmt/TShowStmt$EShowType;>;")]
-		[System.Serializable]
+		[global::System.Serializable]
 		[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 		[InnerClass(null, Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public sealed class EShowType : Enum
@@ -160,7 +160,7 @@ namespace gudusoft.gsqlparser.stmt
 			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, iim, iin, iio);
 			}
 
-			[System.Serializable]
+			[global::System.Serializable]
 			[HideFromJava]
 			public enum __Enum
 			{

@@ -1,3 +1,4 @@
+using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser.stmt {
     public class TStartTransactionStmt : TCustomSqlStatement
 {

@@ -492,7 +492,7 @@ namespace gudusoft.gsqlparser.stmt
             else
             {
                 // A missing SET list is only logged; the walk goes on with the remaining clauses.
-                TBaseType.log("set clause in update stmt is null", LogType.ERROR);
+                TBaseType.log("set clause in update stmt is null", TLog.ERROR);
             }
             if (getWhereClause() != null)
             {

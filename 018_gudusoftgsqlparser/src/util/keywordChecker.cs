@@ -382,43 +382,43 @@ namespace gudusoft.gsqlparser.util
 			[HideFromJava]
 			public Comparator thenComparing(Comparator other)
 			{
-				return Comparator.__n992a14a2cb15bee3f22bad92(this, other);
+				return Comparator.__DefaultMethods.thenComparing(this, other);
 			}
 
 			[HideFromJava]
 			public Comparator reversed()
 			{
-				return Comparator.__n0fc25931f46fc65a052dbe47(this);
+				return Comparator.__DefaultMethods.reversed(this);
 			}
 
 			[HideFromJava]
 			public Comparator thenComparing(java.util.function.Function keyExtractor, Comparator keyComparator)
 			{
-				return Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor, keyComparator);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor, keyComparator);
 			}
 
 			[HideFromJava]
 			public Comparator thenComparing(java.util.function.Function keyExtractor)
 			{
-				return Comparator.__n992a14a2cb15bee3f22bad92(this, keyExtractor);
+				return Comparator.__DefaultMethods.thenComparing(this, keyExtractor);
 			}
 
 			[HideFromJava]
 			public Comparator thenComparingInt(java.util.function.ToIntFunction keyExtractor)
 			{
-				return Comparator.__nb04b953c84fde04b7646fdaf(this, keyExtractor);
+				return Comparator.__DefaultMethods.thenComparingInt(this, keyExtractor);
 			}
 
 			[HideFromJava]
 			public Comparator thenComparingLong(java.util.function.ToLongFunction keyExtractor)
 			{
-				return Comparator.__na9863834c1fecd6e3862a9ac(this, keyExtractor);
+				return Comparator.__DefaultMethods.thenComparingLong(this, keyExtractor);
 			}
 
 			[HideFromJava]
 			public Comparator thenComparingDouble(java.util.function.ToDoubleFunction keyExtractor)
 			{
-				return Comparator.__nf585929e0bbd59de4c59f838(this, keyExtractor);
+				return Comparator.__DefaultMethods.thenComparingDouble(this, keyExtractor);
 			}
 
 			bool Comparator.equals(object obj)

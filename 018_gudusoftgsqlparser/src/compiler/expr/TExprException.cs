@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser.compiler.expr
 		/// </summary>
 		[HideFromJava]
 		protected TExprException(SerializationInfo info, StreamingContext context)
-			: base(info, context)
+			: base(info.GetString("Message"))
 		{
 		}
 	}

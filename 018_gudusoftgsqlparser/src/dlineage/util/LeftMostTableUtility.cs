@@ -192,13 +192,13 @@ namespace gudusoft.gsqlparser.dlineage.util
 				return this.compare((string) obj1, (string) obj2);
 			}
 
-			public Comparator thenComparing(Comparator a) => Comparator.__n992a14a2cb15bee3f22bad92(this, a);
-			public Comparator reversed() => Comparator.__n0fc25931f46fc65a052dbe47(this);
-			public Comparator thenComparing(Function a, Comparator b) => Comparator.__n992a14a2cb15bee3f22bad92(this, a, b);
-			public Comparator thenComparing(Function a) => Comparator.__n992a14a2cb15bee3f22bad92(this, a);
-			public Comparator thenComparingInt(ToIntFunction a) => Comparator.__nb04b953c84fde04b7646fdaf(this, a);
-			public Comparator thenComparingLong(ToLongFunction a) => Comparator.__na9863834c1fecd6e3862a9ac(this, a);
-			public Comparator thenComparingDouble(ToDoubleFunction a) => Comparator.__nf585929e0bbd59de4c59f838(this, a);
+			public Comparator thenComparing(Comparator a) => Comparator.__DefaultMethods.thenComparing(this, a);
+			public Comparator reversed() => Comparator.__DefaultMethods.reversed(this);
+			public Comparator thenComparing(Function a, Comparator b) => Comparator.__DefaultMethods.thenComparing(this, a, b);
+			public Comparator thenComparing(Function a) => Comparator.__DefaultMethods.thenComparing(this, a);
+			public Comparator thenComparingInt(ToIntFunction a) => Comparator.__DefaultMethods.thenComparingInt(this, a);
+			public Comparator thenComparingLong(ToLongFunction a) => Comparator.__DefaultMethods.thenComparingLong(this, a);
+			public Comparator thenComparingDouble(ToDoubleFunction a) => Comparator.__DefaultMethods.thenComparingDouble(this, a);
 			bool Comparator.equals(object a) => Object.instancehelper_equals(this, a);
 		}
 	}

@@ -9,9 +9,9 @@ namespace gudusoft.gsqlparser.nodes.bigquery
     public class TExportDataSqlNode : TParseTreeNode
     {
         private TSelectSqlNode query_statement;
-        private TIdentifier connectName;
+        private TObjectName connectName;
 
-        public virtual TIdentifier getConnectName()
+        public virtual TObjectName getConnectName()
         {
             return connectName;
         }
@@ -31,7 +31,7 @@ namespace gudusoft.gsqlparser.nodes.bigquery
         public override void init(Object arg1, Object arg2)
         {
             query_statement = (TSelectSqlNode)arg1;
-            connectName = (TIdentifier)arg2;
+            connectName = (TObjectName)arg2;
         }
     }
 }

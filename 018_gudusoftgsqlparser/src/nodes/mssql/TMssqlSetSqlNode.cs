@@ -10,17 +10,24 @@ namespace gudusoft.gsqlparser.nodes.mssql
 	/// </summary>
 	public class TMssqlSetSqlNode : TParseTreeNode
 	{
+		/// <summary>The kinds of SET that the parser marks the node with (setSetType).</summary>
+		public const int normal = 1;
+		public const int subquery = 2;
+		public const int stmt_stub = 3;
+		public const int xmlMethod = 4;
+		public const int local = 5;
+
 		private int setType;
 
 		private TExpressionList variable_expr_list;
 
 		private TObjectName varName;
 
-		private TSelectSqlNode subquery;
+		private TSelectSqlNode subqueryNode;
 
 		private TExpression varExpr;
 
-		private TFunctionCall xmlMethod;
+		private TFunctionCall xmlMethodCall;
 
 		/// <summary>
 		/// The set type defaults to 0 and is set only through this setter, never by init.
@@ -32,9 +39,9 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		}
 
 		[LineNumberTable(new byte[] { 159, 135, 98, 104 })]
-		public virtual void setXmlMethod(TFunctionCall xmlMethod)
+		public virtual void setXmlMethod(TFunctionCall xmlMethodCall)
 		{
-			this.xmlMethod = xmlMethod;
+			this.xmlMethodCall = xmlMethodCall;
 		}
 
 		[LineNumberTable(16)]
@@ -64,13 +71,13 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		[LineNumberTable(38)]
 		public virtual TSelectSqlNode getSubquery()
 		{
-			return subquery;
+			return subqueryNode;
 		}
 
 		[LineNumberTable(34)]
 		public virtual TFunctionCall getXmlMethod()
 		{
-			return xmlMethod;
+			return xmlMethodCall;
 		}
 
 		[LineNumberTable(new byte[] { 159, 141, 130, 105, 232, 80, 104, 104, 104 })]
@@ -78,9 +85,9 @@ namespace gudusoft.gsqlparser.nodes.mssql
 		{
 			setType = 0;
 			varName = null;
-			subquery = null;
+			subqueryNode = null;
 			varExpr = null;
-			xmlMethod = null;
+			xmlMethodCall = null;
 		}
 
 		/// <summary>
@@ -116,7 +123,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
 				}
 				else if (arg2 is TSelectSqlNode)
 				{
-					subquery = (TSelectSqlNode)arg2;
+					subqueryNode = (TSelectSqlNode)arg2;
 				}
 			}
 		}

@@ -116,7 +116,7 @@ namespace gudusoft.gsqlparser.stmt.db2
 					{
 						// One symbol table entry is pushed per declaration; the pop loop below
 						// must use the same count to keep the stack balanced.
-						this.getTopStatement().getSymbolTable().push( new TSymbolTableItem(ESymbolType.stVariable,this,compoundSqlNode.getDeclareStmts().getStatementSqlNode(i).getStmt()));
+						this.getTopStatement().getSymbolTable().push( new TSymbolTableItem(TObjectName.ttobjVariable,this,compoundSqlNode.getDeclareStmts().getStatementSqlNode(i).getStmt()));
 						getDeclareStatements().add(compoundSqlNode.getDeclareStmts().getStatementSqlNode(i).getStmt());
 					}
 				}

@@ -56,7 +56,7 @@ namespace gudusoft.gsqlparser.stmt.db2
                 TSetSqlNode tsetsqlnode = (TSetSqlNode)rootNode;
                 // Assignments come straight from the set node; a null list here makes the loop
                 // below throw.
-                assignments = tsetsqlnode.getAssignments();
+                assignments = (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TSetAssignment>)tsetsqlnode.getAssignments();
                 // Each value expression is parsed with this statement as its parent, so column and
                 // variable names inside it resolve in this context.
                 for (int i = 0; i <= assignments.size() - 1; i++)

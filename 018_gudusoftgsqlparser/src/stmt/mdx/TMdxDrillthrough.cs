@@ -12,7 +12,7 @@ public class TMdxDrillthrough : TCustomSqlStatement
 	private TMdxDrillthroughNode drillthroughNode;
 	public virtual TPTNodeList<TMdxExpNode> getReturnAttrs()
 	{
-		return drillthroughNode.getReturnAttrs();
+		return (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mdx.TMdxExpNode>)drillthroughNode.getReturnAttrs();
 	}
 
 	private TMdxSelect subQuery;

@@ -16,7 +16,7 @@ public class TMdxScope : TCustomSqlStatement
 
 	public virtual TPTNodeList<TMdxExpNode> getExprList()
 	{
-		return this.scopeNode.getExprList();
+		return (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mdx.TMdxExpNode>)this.scopeNode.getExprList();
 	}
 
 	private TMdxScopeNode scopeNode;

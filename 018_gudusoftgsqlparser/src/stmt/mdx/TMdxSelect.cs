@@ -53,12 +53,12 @@ public class TMdxSelect : TCustomSqlStatement
 	/// </summary>
 	public virtual TPTNodeList<TMdxWithNode> getWiths()
 	{
-		return this.selectNode.getWiths();
+		return (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mdx.TMdxWithNode>)this.selectNode.getWiths();
 	}
 
 	public virtual TPTNodeList<TMdxAxisNode> getAxes()
 	{
-		return this.selectNode.getAxes();
+		return (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mdx.TMdxAxisNode>)this.selectNode.getAxes();
 	}
 
 	private TMdxSelect subQuery;
@@ -120,7 +120,7 @@ public class TMdxSelect : TCustomSqlStatement
 
 	public virtual TPTNodeList<TMdxExpNode> getCellProps()
 	{
-		return this.selectNode.getCellProps();
+		return (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mdx.TMdxExpNode>)this.selectNode.getCellProps();
 	}
 
 	private TMdxCreateMeasure withMeasure;

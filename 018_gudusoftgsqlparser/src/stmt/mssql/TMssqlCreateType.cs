@@ -66,7 +66,7 @@ namespace gudusoft.gsqlparser.stmt.mssql
             type_name = pcreate.getType_name();
             // Type_name is assumed non-null. It is tagged as a type and listed as a database
             // object, so tools that read DatabaseObjects see the created type.
-            type_name.setObjectType(TObjectNameType.ontType);
+            type_name.setObjectType(TObjectName.ttobjDatatype);
             this.DatabaseObjects.Add(type_name);
             base_type = pcreate.getBase_type();
             // Base_type and ExternalName are copied as they stand and may be null when the

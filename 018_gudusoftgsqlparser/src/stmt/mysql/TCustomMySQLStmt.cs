@@ -19,7 +19,7 @@ public class TCustomMySQLStmt : TCustomSqlStatement{
    }
 
 
-   override internal void iterate(TVisitorAbs pvisitor){}
+   internal virtual void iterate(TVisitorAbs pvisitor){}
      
 
 /* ******  c o n s t r u c t o r  ***** */
@@ -31,7 +31,7 @@ public class TCustomMySQLStmt : TCustomSqlStatement{
 /// <summary>
 /// Does nothing and reports success, so subclasses must do their own detail parsing.
 /// </summary>
-override internal int doparsestatement(TCustomSqlStatement  psql){
+internal virtual int doparsestatement(TCustomSqlStatement  psql){
 return 0;
 }
 

@@ -31,7 +31,7 @@ override internal string getasprettytext(){
 return "";
 }
 
-override internal void iterate(TVisitorAbs pvisitor){
+internal virtual void iterate(TVisitorAbs pvisitor){
 }
 
 public override TObjectName getStoredProcedureName(){

@@ -18,7 +18,7 @@ override internal string getasprettytext(){
 return "";
 }
 
-override internal void iterate(TVisitorAbs pvisitor){
+internal virtual void iterate(TVisitorAbs pvisitor){
 }
 
 /// <summary>

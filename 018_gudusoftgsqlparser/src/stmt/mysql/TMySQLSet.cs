@@ -94,7 +94,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 			base.doParseStatement(psql);
 			TSetSqlNode @this = (TSetSqlNode)rootNode;
 			setStatementType = @this.getSetStatementType();
-			assignments = @this.getAssignments();
+			assignments = (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TSetAssignment>)(@this.getAssignments());
 			// Only the assignment form has value expressions to parse; the other SET forms keep
 			// names and levels as the node gave them.
 			if (setStatementType == ESetStatementType.sstAssignment)

@@ -1,6 +1,6 @@
 namespace gudusoft.gsqlparser.stmt.oracle
 {
-    using TPTNodeList = gudusoft.gsqlparser.nodes.TPTNodeList;
+    using gudusoft.gsqlparser.nodes;
     using TCompoundTriggerBodyNode = gudusoft.gsqlparser.nodes.oracle.TCompoundTriggerBodyNode;
     using TParseTreeVisitor = gudusoft.gsqlparser.nodes.TParseTreeVisitor;
     using TStatementListSqlNode = gudusoft.gsqlparser.nodes.TStatementListSqlNode;

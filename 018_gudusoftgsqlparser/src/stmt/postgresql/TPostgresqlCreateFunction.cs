@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			setParameterDeclarations(procedureNode.getParameters());
 			if (getParameterDeclarations() != null) {
 				for (int i = 0; i < getParameterDeclarations().size(); i++) {
-					getTopStatement().getSymbolTable().push(new TSymbolTableItem(ESymbolTableItemType.param,
+					getTopStatement().getSymbolTable().push(new TSymbolTableItem(TObjectName.ttobjParameter,
 				               this, getParameterDeclarations().getParameterDeclarationItem(i)));
 				}
 			}
@@ -182,11 +182,8 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			}
 		}
 
-		public override TObjectName StoredProcedureName{
-			get{
+		public override TObjectName getStoredProcedureName(){
 				return this.functionName;
-			}
-
 		}
 
 		public override void accept(TParseTreeVisitor v) {

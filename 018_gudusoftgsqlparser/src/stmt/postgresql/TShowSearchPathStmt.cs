@@ -1,3 +1,4 @@
+using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser.stmt.postgresql
 {
 	public class TShowSearchPathStmt : TCustomSqlStatement

@@ -1,6 +1,6 @@
 namespace gudusoft.gsqlparser.compiler.expr.function
 {
-	using IEvaluationContext = gudusoft.gsqlparser.compiler.expr.IEvaluationContext;
+	using IEvaluationContext = gudusoft.gsqlparser.compiler.IEvaluationContext;
 	using TExprException = gudusoft.gsqlparser.compiler.expr.TExprException;
 	
 	public interface IFunctionProvider

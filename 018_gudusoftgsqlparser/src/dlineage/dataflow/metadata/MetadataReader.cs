@@ -251,19 +251,19 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata
             [SpecialName]
             public Predicate and(Predicate a)
             {
-                return Predicate.__n25bf7eae7cd432260432898c(this, a);
+                return Predicate.__DefaultMethods.and(this, a);
             }
 
             [SpecialName]
             public Predicate negate()
             {
-                return Predicate.__nb80c15481f5b7b3aabb3d495(this);
+                return Predicate.__DefaultMethods.negate(this);
             }
 
             [SpecialName]
             public Predicate or(Predicate a)
             {
-                return Predicate.__n5ac97d0c1e6e613eb5ff74ff(this, a);
+                return Predicate.__DefaultMethods.or(this, a);
             }
         }
 	}

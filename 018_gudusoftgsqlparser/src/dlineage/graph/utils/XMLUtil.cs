@@ -81,7 +81,7 @@ public class XMLUtil : Object
                 tmpWriter.close();
             }
         }
-        catch (System.Exception localException)
+        catch (global::System.Exception localException)
         {
             // Only Java exceptions are logged and mapped to a null result; anything that maps to
             // null is rethrown unchanged.
@@ -167,7 +167,7 @@ public class XMLUtil : Object
                 tmpReader.close();
             }
         }
-        catch (System.Exception localException)
+        catch (global::System.Exception localException)
         {
             java.lang.Exception exception = ByteCodeHelper.MapException<java.lang.Exception>(localException, ByteCodeHelper.MapFlags.None);
             if (exception == null)

@@ -307,19 +307,9 @@ namespace gudusoft.gsqlparser.nodes
 			return datatypeAttributeList;
 		}
 
-		/// <summary>Sets the type back to having no size or attributes.</summary>
-		public virtual void initialize()
+		/// <summary>Runs the static initialization of the class before the first type name is made.</summary>
+		public static void initialize()
 		{
-			length = null;
-			precision = null;
-			scale = null;
-			fractionalSecondsPrecision = null;
-			secondsPrecision = null;
-			varying = null;
-			charUnit = null;
-			byteUnit = null;
-			charsetName = null;
-			collationName = null;
 		}
 
 		public virtual TTypeName clone()

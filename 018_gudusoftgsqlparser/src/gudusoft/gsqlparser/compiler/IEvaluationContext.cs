@@ -1,10 +1,10 @@
 // Own missing code: what the expression evaluator and the functions it calls ask of the context they run
 // in (TSimpleEvaluationContext is one).
-namespace gudusoft.gsqlparser.compiler.expr
+namespace gudusoft.gsqlparser.compiler
 {
 	public interface IEvaluationContext
 	{
 		/// <summary>Evaluates a function call; the functions known to the context decide how.</summary>
-		object evaluateFunction(TExprFunction function);
+		object evaluateFunction(gudusoft.gsqlparser.compiler.expr.TExprFunction function);
 	}
 }
