@@ -45,7 +45,7 @@ namespace SelsaRen.Updater
                     update.IsPatch ? "Patch" : "Release", update.CoveredByLicense ? "Covered" : "Needs a renewal", update.Notes }));
             }
 
-            var bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 72, Padding = new Padding(8), FlowDirection = FlowDirection.LeftToRight };
+            var bottom = new FlowLayoutPanel { Dock = DockStyle.Bottom, AutoSize = true, Padding = new Padding(8), FlowDirection = FlowDirection.LeftToRight };
             int uncovered = updates?.Count(u => !u.CoveredByLicense) ?? 0;
             if (uncovered > 0 && !options.DontShowRenewal)
             {
