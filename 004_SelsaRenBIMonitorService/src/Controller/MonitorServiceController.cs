@@ -318,7 +318,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
                     string query = string.Format("SELECT COUNT(*) FROM [SelsaRen].[MonitorUsers] WHERE Role = '{0}' AND Password <> ''", (int)UserRole.Administrator);
                     using (SqlServerConnection conn = new SqlServerConnection(new SqlConnectionParams(server, "", "", true, database), timeout))
                     {
-                        // COUNT(*) returns the number of SuperAdmin rows with a password. The
+                        // COUNT(*) returns the number of administrator rows with a password. The
                         // result is 1 only when exactly one row matches; two or more return a
                         // higher value.
                         rCode = conn.Query<int>(query).FirstOrDefault();
