@@ -25,7 +25,7 @@ namespace SelsaRen.Common.Logging
         /// <summary>First line of every new log file.</summary>
         public static string Header { get; set; }
 
-        /// <summary>Raised for every message that passes <see cref="Level"/>.</summary>
+        /// <summary>Raised for every message, whatever <see cref="Level"/> lets into the file.</summary>
         public static event MessageLoggedEventHandler MessageLogged;
 
         /// <summary>Full path of the log file, or null while no file name is set.</summary>
@@ -72,9 +72,6 @@ namespace SelsaRen.Common.Logging
 
         private static void Log(LoggingLevel level, string format, object[] args)
         {
-            if (level < Level)
-                return;
-
             string message = format ?? string.Empty;
             if (args != null && args.Length > 0)
             {
@@ -87,6 +84,11 @@ namespace SelsaRen.Common.Logging
                     message = message + " " + string.Join(" ", args);
                 }
             }
+
+            // Every message reaches the listeners; the file takes those at or above Level.
+            MessageLogged?.Invoke(level, message);
+            if (level < Level)
+                return;
 
             string line = string.Format(CultureInfo.InvariantCulture, "{0:yyyy-MM-dd HH:mm:ss.fff} [{1}] {2}: {3}",
                 DateTime.Now, System.Threading.Thread.CurrentThread.ManagedThreadId, level, message);
@@ -108,8 +110,6 @@ namespace SelsaRen.Common.Logging
                     }
                 }
             }
-
-            MessageLogged?.Invoke(level, message);
         }
 
         private static void Write(string path, string line)
