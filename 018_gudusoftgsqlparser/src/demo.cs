@@ -1026,7 +1026,7 @@ public class demo
 	}
 	internal static void testSQLPlus()
 	{
-		Console.Out.WriteLine(TSqlplusCmdStatement.searchCmd("rem"));
+		Console.Out.WriteLine(TSqlplusCmdStatement.searchCmd("rem", null));
 		Console.Out.WriteLine(TSqlplusCmdStatement.searchCmd("rem", (TSourceToken)null));
 	}
 	internal static void printMemoryUsage()
@@ -1128,7 +1128,7 @@ public class demo
 				TStatementList stmt2 = mcp.getDeclareStatements();
 				Console.Out.WriteLine("declare statements: " + stmt2.size());
 				TCustomSqlStatement stmt3 = null;
-				TVarDeclStmt vadecl = null;
+				gudusoft.gsqlparser.stmt.TVarDeclStmt vadecl = null;
 				for (int i = 0; i < stmt2.size(); i++)
 				{
 					stmt3 = stmt2.get(i);
@@ -1141,7 +1141,7 @@ public class demo
 					}
 					else
 					{
-						vadecl = (TVarDeclStmt)stmt3;
+						vadecl = (gudusoft.gsqlparser.stmt.TVarDeclStmt)stmt3;
 						// getWhatDeclared() is read as a number here: case 1 prints a variable
 						// with its type, case 3 an exception, and anything else prints nothing.
 						switch (vadecl.getWhatDeclared())

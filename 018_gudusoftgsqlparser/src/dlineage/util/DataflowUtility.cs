@@ -852,44 +852,44 @@ namespace gudusoft.gsqlparser.dlineage.util
 						// Either end of a call may be a database object or a procedure. When an id
 						// is in both maps, the database object wins, in line with the containsKey
 						// checks below.
-						if (dataflowDbObjMap.get(pair.getFirst()) != null || procedureMap.get(pair.getFirst()) != null)
+						if (dataflowDbObjMap.get(pair.first) != null || procedureMap.get(pair.first) != null)
 						{
-							if (dataflowDbObjMap.get(pair.getSecond()) != null || procedureMap.get(pair.getSecond()) != null)
+							if (dataflowDbObjMap.get(pair.second) != null || procedureMap.get(pair.second) != null)
 							{
 								gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship callRelationship = new gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship();
 								callRelationship.setType(relationshipType.name());
 								callRelationship.setId("" + atomicLong.incrementAndGet());
-								callRelationship.setCallStmt(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship)pair.getRelation()).getCallStmt());
-								callRelationship.setCallCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship)pair.getRelation()).getCallCoordinate());
+								callRelationship.setCallStmt(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship)pair.third).getCallStmt());
+								callRelationship.setCallCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship)pair.third).getCallCoordinate());
 								gudusoft.gsqlparser.dlineage.dataflow.model.xml.targetColumn targetColumn = new gudusoft.gsqlparser.dlineage.dataflow.model.xml.targetColumn();
-								if (dataflowDbObjMap.containsKey(pair.getFirst()))
+								if (dataflowDbObjMap.containsKey(pair.first))
 								{
-									targetColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getFirst())).getId());
-									targetColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getFirst())).getName());
-									targetColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getFirst())).getCoordinate());
+									targetColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.first)).getId());
+									targetColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.first)).getName());
+									targetColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.first)).getCoordinate());
 								}
 								else
 								{
-									targetColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.getFirst())).getId());
-									targetColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.getFirst())).getName());
-									targetColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.getFirst())).getCoordinate());
+									targetColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.first)).getId());
+									targetColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.first)).getName());
+									targetColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.first)).getCoordinate());
 								}
 								gudusoft.gsqlparser.dlineage.dataflow.model.xml.sourceColumn sourceColumn = new gudusoft.gsqlparser.dlineage.dataflow.model.xml.sourceColumn();
-								if (dataflowDbObjMap.containsKey(pair.getSecond()))
+								if (dataflowDbObjMap.containsKey(pair.second))
 								{
-									sourceColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getSecond())).getId());
-									sourceColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getSecond())).getName());
-									sourceColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getSecond())).getCoordinate());
+									sourceColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.second)).getId());
+									sourceColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.second)).getName());
+									sourceColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.second)).getCoordinate());
 								}
 								else
 								{
-									sourceColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.getSecond())).getId());
-									sourceColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.getSecond())).getName());
-									sourceColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.getSecond())).getCoordinate());
+									sourceColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.second)).getId());
+									sourceColumn.setName(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.second)).getName());
+									sourceColumn.setCoordinate(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)procedureMap.get(pair.second)).getCoordinate());
 								}
 								callRelationship.setCaller(targetColumn);
 								callRelationship.setCallees(Arrays.asList(new gudusoft.gsqlparser.dlineage.dataflow.model.xml.sourceColumn[] { sourceColumn }));
-								callRelationship.setBuiltIn(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship)pair.getRelation()).getBuiltIn());
+								callRelationship.setBuiltIn(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship)pair.third).getBuiltIn());
 								relationships.add(callRelationship);
 							}
 						}
@@ -904,21 +904,21 @@ namespace gudusoft.gsqlparser.dlineage.util
 						// A table-level link is kept only when both its target parent and its
 						// source parent are objects in the map. Pairs that point at ids outside
 						// the map are dropped without notice.
-						if (dataflowDbObjMap.get(pair.getFirst()) != null && dataflowDbObjMap.get(pair.getSecond()) != null)
+						if (dataflowDbObjMap.get(pair.first) != null && dataflowDbObjMap.get(pair.second) != null)
 						{
 							gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship tableRelationship = new gudusoft.gsqlparser.dlineage.dataflow.model.xml.relationship();
 							tableRelationship.setType(relationshipType.name());
 							tableRelationship.setId("" + atomicLong.incrementAndGet());
 							gudusoft.gsqlparser.dlineage.dataflow.model.xml.targetColumn targetColumn = new gudusoft.gsqlparser.dlineage.dataflow.model.xml.targetColumn();
-							targetColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getFirst())).getColumns().get(0)).getId());
-							targetColumn.setColumn(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getFirst())).getColumns().get(0)).getName());
-							targetColumn.setParent_id((string)pair.getFirst());
-							targetColumn.setParent_name(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getFirst())).getName());
+							targetColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.first)).getColumns().get(0)).getId());
+							targetColumn.setColumn(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.first)).getColumns().get(0)).getName());
+							targetColumn.setParent_id((string)pair.first);
+							targetColumn.setParent_name(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.first)).getName());
 							gudusoft.gsqlparser.dlineage.dataflow.model.xml.sourceColumn sourceColumn = new gudusoft.gsqlparser.dlineage.dataflow.model.xml.sourceColumn();
-							sourceColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getSecond())).getColumns().get(0)).getId());
-							sourceColumn.setColumn(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getSecond())).getColumns().get(0)).getName());
-							sourceColumn.setParent_id((string)pair.getSecond());
-							sourceColumn.setParent_name(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.getSecond())).getName());
+							sourceColumn.setId(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.second)).getColumns().get(0)).getId());
+							sourceColumn.setColumn(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.column)((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.second)).getColumns().get(0)).getName());
+							sourceColumn.setParent_id((string)pair.second);
+							sourceColumn.setParent_name(((gudusoft.gsqlparser.dlineage.dataflow.model.xml.table)dataflowDbObjMap.get(pair.second)).getName());
 							tableRelationship.setTarget(targetColumn);
 							tableRelationship.setSources(Arrays.asList(new gudusoft.gsqlparser.dlineage.dataflow.model.xml.sourceColumn[] { sourceColumn }));
 							relationships.add(tableRelationship);
@@ -957,7 +957,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 			long id = 0L;
 			for (int pairIndex = 0; pairIndex < pairs.size(); pairIndex++)
 			{
-				gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow dataflow = (gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(pairIndex)).getSecond();
+				gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow dataflow = (gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(pairIndex)).second;
 				Map dataflowDbObjMap = DataflowUtility.getDataflowDbObjMap(dataflow);
 				Map idMap = new HashMap();
 				Iterator entryIterator = dataflowDbObjMap.entrySet().iterator();
@@ -1058,8 +1058,8 @@ namespace gudusoft.gsqlparser.dlineage.util
 					}
 				}
 			}
-			gudusoft.gsqlparser.dlineage.dataflow.model.json.Dataflow sqlflowJSONModel = DataFlowAnalyzer.getSqlflowJSONModel((EDbVendor)((Pair)pairs.get(0)).getFirst(), (gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(0)).getSecond(), false);
-			Map dataflowDbObjNameMap = DataflowUtility.getDataflowDbObjNameMap((gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(0)).getSecond());
+			gudusoft.gsqlparser.dlineage.dataflow.model.json.Dataflow sqlflowJSONModel = DataFlowAnalyzer.getSqlflowJSONModel((EDbVendor)((Pair)pairs.get(0)).first, (gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(0)).second, false);
+			Map dataflowDbObjNameMap = DataflowUtility.getDataflowDbObjNameMap((gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(0)).second);
 			Sqlflow dbobjs = sqlflowJSONModel.getDbobjs();
 			List relationships = new ArrayList();
 			if (sqlflowJSONModel.getRelationships() != null && sqlflowJSONModel.getRelationships().Length > 0)
@@ -1080,8 +1080,8 @@ namespace gudusoft.gsqlparser.dlineage.util
 			{
 				// Objects with the same full name in later dataflows replace earlier ones, so CSV
 				// lines attach to the last one seen.
-				dataflowDbObjNameMap.putAll(DataflowUtility.getDataflowDbObjNameMap((gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(j)).getSecond()));
-				gudusoft.gsqlparser.dlineage.dataflow.model.json.Dataflow otherJSONModel = DataFlowAnalyzer.getSqlflowJSONModel((EDbVendor)((Pair)pairs.get(j)).getFirst(), (gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(j)).getSecond(), false);
+				dataflowDbObjNameMap.putAll(DataflowUtility.getDataflowDbObjNameMap((gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(j)).second));
+				gudusoft.gsqlparser.dlineage.dataflow.model.json.Dataflow otherJSONModel = DataFlowAnalyzer.getSqlflowJSONModel((EDbVendor)((Pair)pairs.get(j)).first, (gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow)((Pair)pairs.get(j)).second, false);
 				if (otherJSONModel.getDbobjs().getServers() != null && otherJSONModel.getDbobjs().getServers().size() > 0)
 				{
 					if (dbobjs.getServers() == null)

@@ -407,9 +407,9 @@ namespace gudusoft.gsqlparser.dlineage.util
 				for (java.util.Iterator iterator = ((java.util.Map) fddMap).keySet().iterator(); iterator.hasNext(); )
 				{
 					Pair3 pair = (Pair3) iterator.next();
-					string sourceId = (string) pair.cmz;
-					string targetId = (string) pair.cna;
-					string processId = (string) pair.cnb;
+					string sourceId = (string) pair.first;
+					string targetId = (string) pair.second;
+					string processId = (string) pair.third;
 					table sourceTable = (table) ((java.util.Map) tableMap).get(sourceId);
 					table targetTable = (table) ((java.util.Map) tableMap).get(targetId);
 					process processRelation = (process) ((java.util.Map) processMap).get(processId);

@@ -13,6 +13,8 @@ using gudusoft.gsqlparser.util.json;
 
 namespace gudusoft.gsqlparser.dlineage.util
 {
+    using dataflow = gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow;
+
     public class TableFlowUtility
     {
         private static Logger logger = LoggerFactory.getLogger(typeof(TableFlowUtility));

@@ -92,8 +92,8 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             gudusoft.gsqlparser.dlineage.util.SqlInfoHelper helper = sqlInfoHelper;
             // Pair3 fields are unboxed as java.lang.Long line and column values plus a string key.
             // A position built with other boxed types fails the cast here.
-            gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate startCoordinate = new gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate(((global::java.lang.Long)this.startPosition.cmz).longValue(), ((global::java.lang.Long)this.startPosition.cna).longValue(), (string)this.startPosition.cnb);
-            gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate endCoordinate = new gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate(((global::java.lang.Long)this.endPosition.cmz).longValue(), ((global::java.lang.Long)this.endPosition.cna).longValue(), (string)this.endPosition.cnb);
+            gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate startCoordinate = new gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate(((global::java.lang.Long)this.startPosition.first).longValue(), ((global::java.lang.Long)this.startPosition.second).longValue(), (string)this.startPosition.third);
+            gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate endCoordinate = new gudusoft.gsqlparser.dlineage.dataflow.model.json.Coordinate(((global::java.lang.Long)this.endPosition.first).longValue(), ((global::java.lang.Long)this.endPosition.second).longValue(), (string)this.endPosition.third);
             // A non-null result supplies both the origin offsets and the file. Otherwise only the
             // file is looked up, through the SQL-info map.
             DbObjectPosition dbObjectPosition = helper.getSelectedDbObjectInfo(startCoordinate, endCoordinate);
@@ -106,8 +106,8 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
                 {
                     // Entries hold java.lang.Integer parts, which are widened to Long to match how
                     // origin pairs are stored.
-                    this.originStartPosition = new gudusoft.gsqlparser.dlineage.util.Pair(global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(0)).cnd).longValue()), global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(0)).cne).longValue()));
-                    this.originEndPosition = new gudusoft.gsqlparser.dlineage.util.Pair(global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(1)).cnd).longValue()), global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(1)).cne).longValue()));
+                    this.originStartPosition = new gudusoft.gsqlparser.dlineage.util.Pair(global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(0)).first).longValue()), global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(0)).second).longValue()));
+                    this.originEndPosition = new gudusoft.gsqlparser.dlineage.util.Pair(global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(1)).first).longValue()), global::java.lang.Long.valueOf(((global::java.lang.Integer)((gudusoft.gsqlparser.dlineage.util.Pair)dbObjectPosition.getPositions().get(1)).second).longValue()));
                 }
                 // A null file or path leaves the value set earlier through the setters in place.
                 if (dbObjectPosition.getFile() != null)
@@ -123,7 +123,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             {
                 // The third part of the start position is the key into the analyzer's SQL-info
                 // map. When that map has no list for the key, the file fields stay unchanged.
-                global::java.util.List sqlInfos2 = (global::java.util.List)dataFlowAnalyzer.getSqlInfos().get(this.startPosition.cnb);
+                global::java.util.List sqlInfos2 = (global::java.util.List)dataFlowAnalyzer.getSqlInfos().get(this.startPosition.third);
                 if (sqlInfos2 != null && sqlInfos2.size() > 0)
                 {
                     // When several SQL-info entries share the key, only the first one supplies the
@@ -185,11 +185,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             stringBuilder.append("Error Type   : ").append(this.errorType).append("\n");
             if (this.startPosition != null)
             {
-                stringBuilder.append("Start Position: ").append(this.startPosition.cmz).append(", ").append(this.startPosition.cna).append("\n");
+                stringBuilder.append("Start Position: ").append(this.startPosition.first).append(", ").append(this.startPosition.second).append("\n");
             }
             if (this.endPosition != null)
             {
-                stringBuilder.append("End Position: ").append(this.endPosition.cmz).append(", ").append(this.endPosition.cna).append("\n");
+                stringBuilder.append("End Position: ").append(this.endPosition.first).append(", ").append(this.endPosition.second).append("\n");
             }
             stringBuilder.append("File Path   : ").append(this.filePath).append("\n");
             return stringBuilder.toString();

@@ -31,6 +31,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 
 		private static Logger logger = LoggerFactory.getLogger(typeof(ResultSet));
 
+		/// <summary>Runs the class initialisation, which C# does by itself (see README: names used, declared).</summary>
+		public static void cip()
+		{
+		}
+
 		private java.util.Map aliasMap = new java.util.HashMap();
 
 		public virtual bool isTarget()

@@ -25,6 +25,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 		}
 
 		[global::IKVM.Attributes.HideFromJava]
+		public SelectResultSet(global::gudusoft.gsqlparser.stmt.TSelectSqlStatement select, bool isTarget) : base(select, isTarget)
+		{
+			selectObject = select;
+		}
+
 		static SelectResultSet()
 		{
 			global::gudusoft.gsqlparser.dlineage.dataflow.model.ResultSet.cip();

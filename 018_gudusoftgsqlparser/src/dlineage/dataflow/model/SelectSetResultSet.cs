@@ -57,6 +57,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 		}
 
 		[HideFromJava]
+		public SelectSetResultSet(TSelectSqlStatement select, bool isTarget) : base(select, isTarget)
+		{
+			selectObject = select;
+		}
+
 		static SelectSetResultSet()
 		{
 			ResultSet.cip();

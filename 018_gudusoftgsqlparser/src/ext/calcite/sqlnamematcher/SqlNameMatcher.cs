@@ -20,47 +20,51 @@ namespace gudusoft.gsqlparser.ext.calcite.sqlnamematcher {
 
 		int indexOf(java.lang.Iterable names, string name);
 
-		/// <summary>
-		/// Keeps the first occurrence of each name in its original order. A case-insensitive
-		/// matcher turns ["A","a","b"] into ["A","b"].
-		/// </summary>
-		public static List distinctCopyOf(SqlNameMatcher matcher, java.lang.Iterable names)
+		// The default methods of the interface, as static methods that take the matcher.
+		public static class __DefaultMethods
 		{
-			List list = new ArrayList();
-			Set set = matcher.createSet();
-			Iterator enumerator = names.iterator();
-			while (enumerator.hasNext())
+			/// <summary>
+			/// Keeps the first occurrence of each name in its original order. A case-insensitive
+			/// matcher turns ["A","a","b"] into ["A","b"].
+			/// </summary>
+			public static List distinctCopyOf(SqlNameMatcher matcher, java.lang.Iterable names)
 			{
-				string text = (string)enumerator.next();
-				if (set.add(text))
+				List list = new ArrayList();
+				Set set = matcher.createSet();
+				Iterator enumerator = names.iterator();
+				while (enumerator.hasNext())
 				{
-					((java.util.List)list).add((object)text);
+					string text = (string)enumerator.next();
+					if (set.add(text))
+					{
+						((java.util.List)list).add((object)text);
+					}
 				}
+				return list;
 			}
-			return list;
-		}
 
-		/// <summary>
-		/// Gives the zero-based position of the first matching name, or -1 when none matches or the
-		/// sequence is empty.
-		/// </summary>
-		public static int indexOfMatch(SqlNameMatcher matcher, java.lang.Iterable names, string name)
-		{
-			int num = 0;
-			Iterator enumerator = names.iterator();
-			while (true)
+			/// <summary>
+			/// Gives the zero-based position of the first matching name, or -1 when none matches or the
+			/// sequence is empty.
+			/// </summary>
+			public static int indexOfMatch(SqlNameMatcher matcher, java.lang.Iterable names, string name)
 			{
-				if (!enumerator.hasNext())
+				int num = 0;
+				Iterator enumerator = names.iterator();
+				while (true)
 				{
-					return -1;
+					if (!enumerator.hasNext())
+					{
+						return -1;
+					}
+					if (matcher.matches((string)enumerator.next(), name))
+					{
+						break;
+					}
+					num = (num + 1);
 				}
-				if (matcher.matches((string)enumerator.next(), name))
-				{
-					break;
-				}
-				num = (num + 1);
+				return num;
 			}
-			return num;
 		}
 	}
 }

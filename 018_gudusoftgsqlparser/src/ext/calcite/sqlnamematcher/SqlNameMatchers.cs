@@ -110,9 +110,9 @@ namespace gudusoft.gsqlparser.ext.calcite.sqlnamematcher {
 			/// </summary>
 			public virtual Set createSet() => (!isCaseSensitive()) ? (Set)new TreeSet(String.CASE_INSENSITIVE_ORDER) : (Set)new LinkedHashSet();
 
-			public virtual List distinctCopy(java.lang.Iterable names) => SqlNameMatcher.distinctCopyOf(this, names);
+			public virtual List distinctCopy(java.lang.Iterable names) => SqlNameMatcher.__DefaultMethods.distinctCopyOf(this, names);
 
-			public virtual int indexOf(java.lang.Iterable names, string name) => SqlNameMatcher.indexOfMatch(this, names, name);
+			public virtual int indexOf(java.lang.Iterable names, string name) => SqlNameMatcher.__DefaultMethods.indexOfMatch(this, names, name);
 		}
 
 		internal class LiberalNameMatcher : SqlNameMatchers.BaseMatcher

@@ -4,64 +4,68 @@ namespace org.jvnet.fastinfoset
 	/// <summary> This interface represents a Fast Infoset serializer.</summary>
 	public interface FastInfosetSerializer
 	{
-		/// <summary> Ignore the external DTD subset.
-		/// </summary>
-		public const System.String IGNORE_DTD_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/DTD";
+		// The constants of the interface, in the class that holds them (.NET Framework interfaces hold none).
+		public static class __Fields
+		{
+			/// <summary> Ignore the external DTD subset.
+			/// </summary>
+			public const System.String IGNORE_DTD_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/DTD";
 		
-		/// <summary> Ignore comments.
-		/// </summary>
-		public const System.String IGNORE_COMMENTS_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/comments";
+			/// <summary> Ignore comments.
+			/// </summary>
+			public const System.String IGNORE_COMMENTS_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/comments";
 		
-		/// <summary> Ignore processing instructions.
-		/// </summary>
-		public const System.String IGNORE_PROCESSING_INSTRUCTIONS_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/processingInstructions";
+			/// <summary> Ignore processing instructions.
+			/// </summary>
+			public const System.String IGNORE_PROCESSING_INSTRUCTIONS_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/processingInstructions";
 		
-		/// <summary> Filter out character content that is white space.
-		/// </summary>
-		public const System.String IGNORE_WHITE_SPACE_TEXT_CONTENT_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/whiteSpaceTextContent";
+			/// <summary> Filter out character content that is white space.
+			/// </summary>
+			public const System.String IGNORE_WHITE_SPACE_TEXT_CONTENT_FEATURE = "http://jvnet.org/fastinfoset/serializer/feature/ignore/whiteSpaceTextContent";
 		
-		/// <summary>
-		/// Holds the same URI string as FastInfosetParser.BUFFER_SIZE_PROPERTY, so the two
-		/// constants are equal.
-		/// </summary>
-		public const System.String BUFFER_SIZE_PROPERTY = "http://jvnet.org/fastinfoset/parser/properties/buffer-size";
+			/// <summary>
+			/// Holds the same URI string as FastInfosetParser.BUFFER_SIZE_PROPERTY, so the two
+			/// constants are equal.
+			/// </summary>
+			public const System.String BUFFER_SIZE_PROPERTY = "http://jvnet.org/fastinfoset/parser/properties/buffer-size";
 		
-		/// <summary> The property for parsing and converting encoding algorithm data.
-		/// A mapping from URI to {@link EncodingAlgorithm}.
-		/// </summary>
-		public const System.String REGISTERED_ENCODING_ALGORITHMS_PROPERTY = "http://jvnet.org/fastinfoset/parser/properties/registered-encoding-algorithms";
+			/// <summary> The property for parsing and converting encoding algorithm data.
+			/// A mapping from URI to {@link EncodingAlgorithm}.
+			/// </summary>
+			public const System.String REGISTERED_ENCODING_ALGORITHMS_PROPERTY = "http://jvnet.org/fastinfoset/parser/properties/registered-encoding-algorithms";
 		
-		/// <summary> The property for parsing encoded data that
-		/// makes reference to external vocabulary tables.
-		/// A mapping from URI to {@link ExternalVocabulary}.
-		/// </summary>
-		public const System.String EXTERNAL_VOCABULARIES_PROPERTY = "http://jvnet.org/fastinfoset/parser/properties/external-vocabularies";
+			/// <summary> The property for parsing encoded data that
+			/// makes reference to external vocabulary tables.
+			/// A mapping from URI to {@link ExternalVocabulary}.
+			/// </summary>
+			public const System.String EXTERNAL_VOCABULARIES_PROPERTY = "http://jvnet.org/fastinfoset/parser/properties/external-vocabularies";
 		
-		/// <summary> The value used to represent a minimum character content chunk size.
-		/// </summary>
-		public const int MIN_CHARACTER_CONTENT_CHUNK_SIZE = 0;
+			/// <summary> The value used to represent a minimum character content chunk size.
+			/// </summary>
+			public const int MIN_CHARACTER_CONTENT_CHUNK_SIZE = 0;
 
-        /// <summary> The value used to represent a maximum character content chunk size.</summary>
-		public const int MAX_CHARACTER_CONTENT_CHUNK_SIZE = 32;
+	        /// <summary> The value used to represent a maximum character content chunk size.</summary>
+			public const int MAX_CHARACTER_CONTENT_CHUNK_SIZE = 32;
 
-        /// <summary> The value used to indicate no memory constraint when encoding character content chunks.</summary>
-		public const int CHARACTER_CONTENT_CHUNK_MAP_MEMORY_CONSTRAINT = System.Int32.MaxValue;
+	        /// <summary> The value used to indicate no memory constraint when encoding character content chunks.</summary>
+			public const int CHARACTER_CONTENT_CHUNK_MAP_MEMORY_CONSTRAINT = System.Int32.MaxValue;
 
-        /// <summary> The value used to represent a minimum attribute value  size.
-        /// </summary>
-		public const int MIN_ATTRIBUTE_VALUE_SIZE = 0;
+	        /// <summary> The value used to represent a minimum attribute value  size.
+	        /// </summary>
+			public const int MIN_ATTRIBUTE_VALUE_SIZE = 0;
 
-        /// <summary> The value used to represent a maximum attribute value size.</summary>
-		public const int MAX_ATTRIBUTE_VALUE_SIZE = 32;
+	        /// <summary> The value used to represent a maximum attribute value size.</summary>
+			public const int MAX_ATTRIBUTE_VALUE_SIZE = 32;
 
-        /// <summary> The value used to indicate no memory constraint when encoding attribute values.</summary>
-		public const int ATTRIBUTE_VALUE_MAP_MEMORY_CONSTRAINT = System.Int32.MaxValue;
+	        /// <summary> The value used to indicate no memory constraint when encoding attribute values.</summary>
+			public const int ATTRIBUTE_VALUE_MAP_MEMORY_CONSTRAINT = System.Int32.MaxValue;
 		
-		/// <summary> The UTF-8 character encoding.</summary>
-		public const System.String UTF_8 = "UTF-8";
+			/// <summary> The UTF-8 character encoding.</summary>
+			public const System.String UTF_8 = "UTF-8";
 		
-		/// <summary> The UTF-16BE character encoding.</summary>
-		public const System.String UTF_16BE = "UTF-16BE";
+			/// <summary> The UTF-16BE character encoding.</summary>
+			public const System.String UTF_16BE = "UTF-16BE";
+		}
 		
 		/// <summary>
 		/// Each ignore flag pairs with one of the IGNORE_..._FEATURE URIs above.

@@ -8,17 +8,21 @@ namespace org.jvnet.fastinfoset.sax
 	/// </summary>
 	public interface FastInfosetReader:FastInfosetParser, org.xml.sax.XMLReader
 	{
-		/// <summary> <p>Encoding algorithm content handler.</p>
-		/// 
-		/// <p>Value is {@link EncodingAlgorithmContentHandler}.</p>
-		/// </summary>
-		public const System.String ENCODING_ALGORITHM_CONTENT_HANDLER_PROPERTY = "http://jvnet.org/fastinfoset/sax/properties/encoding-algorithm-content-handler";
+		// The constants of the interface, in the class that holds them (.NET Framework interfaces hold none).
+		public static class __Fields
+		{
+			/// <summary> <p>Encoding algorithm content handler.</p>
+			/// 
+			/// <p>Value is {@link EncodingAlgorithmContentHandler}.</p>
+			/// </summary>
+			public const System.String ENCODING_ALGORITHM_CONTENT_HANDLER_PROPERTY = "http://jvnet.org/fastinfoset/sax/properties/encoding-algorithm-content-handler";
 		
-		/// <summary> <p>Primitive type content handler.</p>
-		/// 
-		/// <p>Value is {@link PrimitiveTypeContentHandler}.</p>
-		/// </summary>
-		public const System.String PRIMITIVE_TYPE_CONTENT_HANDLER_PROPERTY = "http://jvnet.org/fastinfoset/sax/properties/primitive-type-content-handler";
+			/// <summary> <p>Primitive type content handler.</p>
+			/// 
+			/// <p>Value is {@link PrimitiveTypeContentHandler}.</p>
+			/// </summary>
+			public const System.String PRIMITIVE_TYPE_CONTENT_HANDLER_PROPERTY = "http://jvnet.org/fastinfoset/sax/properties/primitive-type-content-handler";
+		}
 		
 		/// <summary>
 		/// Reads from a raw InputStream and can fail with IOException, FastInfosetException or
