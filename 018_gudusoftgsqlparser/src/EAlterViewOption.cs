@@ -31,6 +31,8 @@ namespace gudusoft.gsqlparser
 		suspendRecluster, 
 		resumeRecluster, 
 		suspend, 
-		resume
+		resume,
+		// Names that callers use and that this enum does not declare otherwise (see README).
+		cuz, cvb, cvc, cvd, cve, cvg, cvh, cvl
 	}
 }

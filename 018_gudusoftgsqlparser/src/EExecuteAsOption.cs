@@ -15,12 +15,9 @@ namespace gudusoft.gsqlparser
 	[Modifiers(Modifiers.Public | Modifiers.Final | Modifiers.Super | Modifiers.Enum)]
 	public sealed class EExecuteAsOption : java.lang.Enum
 	{
-		// Names that callers use and that this enum does not declare otherwise (see README); they take the
-		// ordinals after its own.
-		public static readonly EExecuteAsOption caller = new EExecuteAsOption("caller", 6),
-			login = new EExecuteAsOption("login", 7), owner = new EExecuteAsOption("owner", 8),
-			self = new EExecuteAsOption("self", 9), stringLiteral = new EExecuteAsOption("stringLiteral", 10),
-			user = new EExecuteAsOption("user", 11), userName = new EExecuteAsOption("userName", 12);
+		// Name that callers use and that this enum does not declare otherwise (see README); it takes the
+		// ordinal after its own.
+		public static readonly EExecuteAsOption userName = new EExecuteAsOption("userName", 6);
 
 		[Modifiers(Modifiers.Static | Modifiers.Final | Modifiers.Public | Modifiers.Enum)]
 		internal static EExecuteAsOption callerValue;
@@ -94,8 +91,7 @@ namespace gudusoft.gsqlparser
 				EExecuteAsOption.loginValue,
 				EExecuteAsOption.userValue
 			};
-			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, caller, login, owner, self, stringLiteral, user,
-				userName);
+			allValues = gudusoft.gsqlparser.EnumExtras.append(allValues, userName);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -172,7 +168,7 @@ namespace gudusoft.gsqlparser
 			eaoString = 3,
 			eaoLogin = 4,
 			eaoUser = 5,
-			caller = 6, login = 7, owner = 8, self = 9, stringLiteral = 10, user = 11, userName = 12
+			userName = 6
 		}
 	}
 }

@@ -209,5 +209,23 @@ namespace gudusoft.gsqlparser
 				DEFAULT = 2, MASK_DATE_LITERALS = 3
 			}
 		}
+
+		private System.Collections.Generic.List<TObjectName> databaseObjects;
+
+		/// <summary>
+		/// The database objects that this statement creates (a function, a macro), as the statements
+		/// that create them list them.
+		/// </summary>
+		public System.Collections.Generic.List<TObjectName> DatabaseObjects
+		{
+			get
+			{
+				if (databaseObjects == null)
+				{
+					databaseObjects = new System.Collections.Generic.List<TObjectName>();
+				}
+				return databaseObjects;
+			}
+		}
 	}
 }

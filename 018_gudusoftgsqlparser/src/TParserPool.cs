@@ -293,6 +293,10 @@ namespace gudusoft.gsqlparser
 
 			public int availableParsers { get; private set; }
 
+			// Name that the pool factory reads and that this class does not declare otherwise (see
+			// README).
+			public int etr;
+
 			public PoolStatistics(int totalParsers, int borrowCount, int returnCount, int createCount, int availableParsers)
 			{
 				this.totalParsers = totalParsers;

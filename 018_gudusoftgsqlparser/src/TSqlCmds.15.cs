@@ -855,7 +855,7 @@ namespace gudusoft.gsqlparser
                     result = new gudusoft.gsqlparser.stmt.TCreateSynonymStmt(pdbvendor);
                     break;
                 case ESqlStatementType.__Enum.sstmssqlcreatetype:
-                    result = new gudusoft.gsqlparser.stmt.mssql.TMssqlCreateType(pdbvendor);
+                    result = new gudusoft.gsqlparser.stmt.TMssqlCreateType(pdbvendor);
                     break;
 				default:
 					// Any other detected type still starts a statement, keeping that type in an

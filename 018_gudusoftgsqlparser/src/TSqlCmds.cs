@@ -26,6 +26,28 @@ namespace gudusoft.gsqlparser
         /// <summary>
         /// All lists start empty. finddbcmd on an empty list returns sstinvalid.
         /// </summary>
+        /// <summary>
+        /// The command list that this class keeps for a dialect; null for a dialect it keeps none for.
+        /// </summary>
+        internal virtual ArrayList getSqlCmdList(EDbVendor vendor)
+        {
+            if (vendor == EDbVendor.dbvmssql) return mssqlcmds;
+            if (vendor == EDbVendor.dbvoracle) return oraclecmds;
+            if (vendor == EDbVendor.dbvdb2) return db2cmds;
+            if (vendor == EDbVendor.dbvmysql) return mysqlcmds;
+            if (vendor == EDbVendor.dbvaccess) return accesscmds;
+            if (vendor == EDbVendor.dbvmdx) return mdxcmds;
+            if (vendor == EDbVendor.dbvteradata) return teradatacmds;
+            if (vendor == EDbVendor.dbvpostgresql) return postgresqlcmds;
+            if (vendor == EDbVendor.dbvnetezza) return netezzacmds;
+            if (vendor == EDbVendor.dbvsybase) return sybasecmds;
+            if (vendor == EDbVendor.dbvinformix) return informixcmds;
+            if (vendor == EDbVendor.dbvhive) return hivecmds;
+            if (vendor == EDbVendor.dbvgreenplum) return greenplumcmds;
+            if (vendor == EDbVendor.dbvredshift) return redshiftcmds;
+            return null;
+        }
+
         public TSqlCmds()
         {
             this.mssqlcmds = new ArrayList();

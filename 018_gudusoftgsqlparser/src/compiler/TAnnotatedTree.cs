@@ -213,7 +213,7 @@ using System = java.lang.System;
 		{ 159, 93, 66, 127, 5, 125, 136, 102 })]
 		private TFunction getFunctionOnlyByName(TScope scope, string name)
 		{
-			java.util.Iterator iterator = java.util.Arrays.asList(System.Linq.Enumerable.ToArray(scope.symbols)).iterator();
+			java.util.Iterator iterator = java.util.Arrays.asList(global::System.Linq.Enumerable.ToArray(scope.symbols)).iterator();
 			while (iterator.hasNext())
 			{
 				TSymbol tSymbol = (TSymbol)iterator.next();
@@ -260,7 +260,7 @@ using System = java.lang.System;
 		private void scopeToString(StringBuffer sb, TScope scope, string indent)
 		{
 			sb.append(indent).append(scope).append('\n');
-			java.util.Iterator iterator = java.util.Arrays.asList(System.Linq.Enumerable.ToArray(scope.symbols)).iterator();
+			java.util.Iterator iterator = java.util.Arrays.asList(global::System.Linq.Enumerable.ToArray(scope.symbols)).iterator();
 			while (iterator.hasNext())
 			{
 				TSymbol tSymbol = (TSymbol)iterator.next();

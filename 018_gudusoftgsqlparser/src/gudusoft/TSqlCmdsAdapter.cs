@@ -37,8 +37,8 @@ namespace sqlcmds
             {
                 // For vendors other than fsg and fsr, the result is always ftz, whatever this list
                 // holds.
-                TSqlCmds.TSqlCmdList cmdList = monolithicCmds.getSqlCmdList(vendor);
-                if (cmdList == null || cmdList.size() == 0)
+                System.Collections.ArrayList cmdList = monolithicCmds.getSqlCmdList(vendor);
+                if (cmdList == null || cmdList.Count == 0)
                 {
                     return ESqlStatementType.sstunknown;
                 }

@@ -21,7 +21,7 @@ public class TCreateMaterializedViewSqlNode : TParseTreeNode
 	/// Stays null unless setTableAttributes is called; callers must check for null rather than
 	/// empty.
 	/// </summary>
-	private List<TRedshiftTableAttributes> tableAttributes = null; 
+	private java.util.List tableAttributes = null; 
 	
 	public virtual void setViewAliasClause(TViewAliasClause viewAliasClause)
 	{
@@ -59,7 +59,7 @@ public class TCreateMaterializedViewSqlNode : TParseTreeNode
 		return forUpdate;
 	}
 
-	public virtual List<TRedshiftTableAttributes> getTableAttributes()
+	public virtual java.util.List getTableAttributes()
 	{
 		return tableAttributes;
 	}
@@ -82,7 +82,7 @@ public class TCreateMaterializedViewSqlNode : TParseTreeNode
 		this.forUpdate = false;
 	}
 
-	public virtual void setTableAttributes(List<TRedshiftTableAttributes> tableAttributes)
+	public virtual void setTableAttributes(java.util.List tableAttributes)
 	{
 		this.tableAttributes = tableAttributes;
 	}

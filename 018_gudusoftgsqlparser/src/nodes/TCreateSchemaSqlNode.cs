@@ -121,7 +121,7 @@ namespace gudusoft.gsqlparser.nodes
 					fromSource = EFromSource.dataCatalog;
 					break;
 				case 2:
-					fromSource = EFromSource.hiveMetastore;
+					fromSource = EFromSource.hiveMetestore;
 					break;
 				case 3:
 					fromSource = EFromSource.postgres;

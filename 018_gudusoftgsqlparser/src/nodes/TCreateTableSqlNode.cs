@@ -24,7 +24,7 @@ public class TCreateTableSqlNode : TParseTreeNode
     private TSourceToken optionEndParenthesis;
 
     // DB2
-    private TCreateTableSqlStatement.TableSourceType tableSourceType = TCreateTableSqlStatement.TableSourceType.definitionOnly;
+    private TCreateTableSqlStatement.TableSourceType tableSourceType = TCreateTableSqlStatement.TableSourceType.normal;
     private TObjectName cloneSourceTable = null;
 
     // greenplum or hiveql or netezza etc
@@ -112,7 +112,7 @@ public class TCreateTableSqlNode : TParseTreeNode
             this.subQueryNode = subQueryNode;
             // Moving to subQuery here wins over any earlier source type, including likeTableName
             // or cloneTableName.
-            this.tableSourceType = TCreateTableSqlStatement.TableSourceType.subQuery;
+            this.tableSourceType = TCreateTableSqlStatement.TableSourceType.subquery;
         }
     }
 
@@ -223,14 +223,14 @@ public class TCreateTableSqlNode : TParseTreeNode
     }
 
     /// <summary>
-    /// LIKE only changes the source type while it is still definitionOnly, so a subquery or clone
+    /// LIKE only changes the source type while it is still normal, so a subquery or clone
     /// set earlier keeps its type; the name is stored in every case, even when null.
     /// </summary>
     public virtual void setLikeTableName( TObjectName likeTableName )
     {
-        if ( likeTableName != null && this.tableSourceType == TCreateTableSqlStatement.TableSourceType.definitionOnly )
+        if ( likeTableName != null && this.tableSourceType == TCreateTableSqlStatement.TableSourceType.normal )
         {
-            this.tableSourceType = TCreateTableSqlStatement.TableSourceType.likeTableName;
+            this.tableSourceType = TCreateTableSqlStatement.TableSourceType.like;
         }
         this.likeTableName = likeTableName;
     }
@@ -240,7 +240,7 @@ public class TCreateTableSqlNode : TParseTreeNode
         this.cloneSourceTable = cloneSourceTable;
         // Unlike setLikeTableName, this always overwrites the source type, even when the argument
         // is null.
-        this.tableSourceType = TCreateTableSqlStatement.TableSourceType.cloneTableName;
+        this.tableSourceType = TCreateTableSqlStatement.TableSourceType.clone;
     }
 
     public virtual void setExternal( bool external )
@@ -671,12 +671,12 @@ public class TCreateTableSqlNode : TParseTreeNode
     }
 
     /// <summary>
-    /// Repeats the field defaults, so every new node starts as definitionOnly with no kinds and no
+    /// Repeats the field defaults, so every new node starts as normal with no kinds and no
     /// table.
     /// </summary>
     public TCreateTableSqlNode( )
     {
-        tableSourceType = TCreateTableSqlStatement.TableSourceType.definitionOnly;
+        tableSourceType = TCreateTableSqlStatement.TableSourceType.normal;
         cloneSourceTable = null;
         netezzaExternalTableOption = null;
         onFilegroup = null;

@@ -318,7 +318,7 @@ namespace gudusoft.gsqlparser.nodes
         private TColumnDefinitionList colDefList = null;
 
         /// <summary>
-        /// The result selects the doParse branch through SwitchMap.expressionTypes.
+        /// The result selects the doParse branch through hd.fbx.
         /// </summary>
         public virtual EExpressionType getExpressionType()
         {
@@ -357,11 +357,11 @@ namespace gudusoft.gsqlparser.nodes
             // The location is recorded on this node before any child is parsed, and the same
             // plocation is then passed down to every child.
             base.setLocation(plocation);
-            // The case labels are positions looked up through SwitchMap.expressionTypes from the
+            // The case labels are positions looked up through hd.fbx from the
             // ordinal of expressionType, not the enum ordinals themselves, so reordering
             // EExpressionType or the map changes which branch runs. A value with no matching label
             // does nothing, and its children are not walked.
-            switch (SwitchMap.expressionTypes[expressionType.ordinal()])
+            switch (hd.fbx[expressionType.ordinal()])
             {
                 case 23:
                     // Both link calls are made for the same name and location.

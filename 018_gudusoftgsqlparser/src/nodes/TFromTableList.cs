@@ -26,7 +26,7 @@ namespace gudusoft.gsqlparser.nodes
         [LineNumberTable(new byte[] {159, 138, 98, 106})]
         public virtual void addFromTable(TFromTable fromtable)
         {
-            addElement((object) fromtable);
+            addElement(fromtable);
         }
 
         /// <summary>

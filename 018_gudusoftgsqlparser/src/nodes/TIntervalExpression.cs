@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// </summary>
 		public override void  acceptChildren(TParseTreeVisitor v)
 		{
-			if (v.preVisit(this))
+			v.preVisit(this);
 			{
 			}
 			v.postVisit(this);
@@ -43,7 +43,7 @@ namespace gudusoft.gsqlparser.nodes
 		
 		public override void  accept(TParseTreeVisitor v)
 		{
-			if (v.preVisit(this))
+			v.preVisit(this);
 			{
 			}
 			v.postVisit(this);

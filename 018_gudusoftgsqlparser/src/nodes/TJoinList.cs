@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.nodes
         [LineNumberTable(new byte[] {159, 137, 66, 106})]
         public virtual void addJoin(TJoin join)
         {
-            this.addElement((object) join);
+            this.addElement(join);
         }
 
         /// <summary>

@@ -24,7 +24,7 @@ public class TLateralView : TParseTreeNode
 		// Each column alias becomes a linked column of the new table, in list order; a null list
 		// leaves the table with no linked columns.
 		if (columnAliasList != null){
-			System.Collections.IEnumerator i = columnAliasList.GetEnumerator();
+			System.Collections.IEnumerator i = ((System.Collections.IEnumerable)columnAliasList).GetEnumerator();
 			while(i.MoveNext()){
 				TObjectName col = (TObjectName)i.Current;
 				lateral.getLinkedColumns().addObjectName(col);

@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void  accept(TParseTreeVisitor v)
 		{
-			if ( v.preVisit(this) ){
+			v.preVisit(this);{
 			// no child.
 
 			}
@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.nodes
 
         public override void  acceptChildren(TParseTreeVisitor v)
 		{
-			if ( v.preVisit(this) ){
+			v.preVisit(this);{
 			// no child.
 
 			}

@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void accept(TParseTreeVisitor v)
         {
-            if (v.preVisit(this) == true)
+            v.preVisit(this);
             {
             }
             v.postVisit(this);

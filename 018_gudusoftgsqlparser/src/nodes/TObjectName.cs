@@ -1388,7 +1388,7 @@ namespace gudusoft.gsqlparser.nodes
 				{
 					if ( TBaseType.DUMP_RESOLVER_LOG_TO_CONSOLE )
 					{
-						TBaseType.log( ( String.Format("Remove <{0}> at addr: {1} from table <{2}> that found in old algorithm, new linked table is: {3}", toString( ), java.lang.Integer.toHexString( this.hashCode( ) ), sourceTable.toString(), newSourceTable.toString() ) ), 2, this );
+						TBaseType.log( ( String.Format("Remove <{0}> at addr: {1} from table <{2}> that found in old algorithm, new linked table is: {3}", toString( ), java.lang.Integer.toHexString( this.GetHashCode( ) ), sourceTable.toString(), newSourceTable.toString() ) ), 2, this );
 					}
 				}
 			}

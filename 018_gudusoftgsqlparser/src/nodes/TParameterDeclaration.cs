@@ -81,7 +81,7 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			mode = 0;
 			nocopy = false;
-            parameterMode = EParameterMode.@default;
+            parameterMode = EParameterMode.defaultValue;
 			parameterName = null;
 			dataType = null;
 			defaultValue = null;

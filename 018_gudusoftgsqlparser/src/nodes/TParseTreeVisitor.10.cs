@@ -532,12 +532,6 @@ public partial class TParseTreeVisitor : java.lang.Object {
     public virtual void postVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlBreak node) {
     }
 
-    public virtual void preVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlCreateType node) {
-    }
-
-    public virtual void postVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlCreateType node) {
-    }
-
     public virtual void preVisit(gudusoft.gsqlparser.stmt.mssql.TMssqlDenyStmt node) {
     }
 
@@ -662,6 +656,18 @@ public partial class TParseTreeVisitor : java.lang.Object {
     }
 
     public virtual void postVisit(gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TMySQLCreateTableOptionList node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TMySQLCreateTableOptionList node) {
+    }
+
+    public virtual void preVisit(gudusoft.gsqlparser.nodes.TAliasedExpression node) {
+    }
+
+    public virtual void postVisit(gudusoft.gsqlparser.nodes.TAliasedExpression node) {
     }
 }
 

@@ -471,7 +471,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// The list is stored on the expression, not in this node's own field, so the expression
 		/// must already be set.
 		/// </summary>
-		public virtual void setDataTypeConversionList(TPTNodeList dataTypeConversionList)
+		public virtual void setDataTypeConversionList(TPTNodeList<TExplicitDataTypeConversion> dataTypeConversionList)
 		{
 			expr.setDataTypeConversionList(dataTypeConversionList);
 		}

@@ -152,7 +152,7 @@ namespace gudusoft.gsqlparser.nodes
             // columns keep their end.
             for (int i = 0; i < lastT.getNodesEndWithThisToken().Count; i++)
             {
-                TParseTreeNode node = ((ArrayList)lastT.getNodesEndWithThisToken())[i] as TParseTreeNode;
+                TParseTreeNode node = lastT.getNodesEndWithThisToken()[i];
                 if (!(node is TResultColumn))
                 {
                     node.setEndToken(rc.getEndToken());
@@ -181,7 +181,7 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void accept(TParseTreeVisitor v)
         {
-            if (v.preVisit(this))
+            v.preVisit(this);
             {
             }
             v.postVisit(this);

@@ -46,7 +46,7 @@ namespace gudusoft.gsqlparser.nodes
         /// </summary>
         public override void accept(TParseTreeVisitor v)
         {
-            if (v.preVisit(this))
+            v.preVisit(this);
             {
             }
             v.postVisit(this);
@@ -54,7 +54,7 @@ namespace gudusoft.gsqlparser.nodes
 
         public override void acceptChildren(TParseTreeVisitor v)
         {
-            if (v.preVisit(this))
+            v.preVisit(this);
             {
             }
             v.postVisit(this);

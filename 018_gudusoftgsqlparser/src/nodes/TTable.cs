@@ -923,7 +923,7 @@ public class TTable : TNodeWithAliasClause, IRelation
         {
             return;
         }
-        if (this.getValueClause().getRows().size() == 0)
+        if (this.getValueClause().getRows().Count == 0)
         {
             return;
         }
@@ -937,7 +937,7 @@ public class TTable : TNodeWithAliasClause, IRelation
         }
         // Column names come only from the first row. Later rows are assumed to have the same
         // shape.
-        Iterator iterator = ((TResultColumnList)this.getValueClause().getRows().get(0)).iterator();
+        Iterator iterator = ((TResultColumnList)this.getValueClause().getRows()[0]).iterator();
         while (iterator.hasNext())
         {
             TResultColumn resultColumn = (TResultColumn)iterator.next();

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.nodes
         [LineNumberTable(new byte[] {159, 139, 130, 106})]
         public virtual void addTableReference(TTableReference objectReference)
         {
-            this.addElement((object) objectReference);
+            this.addElement(objectReference);
         }
 
         [LineNumberTable(new byte[] {159, 140, 98, 105})]

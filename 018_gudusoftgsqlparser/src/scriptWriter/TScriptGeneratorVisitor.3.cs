@@ -61,7 +61,7 @@ if(TMP_3 == TLiteralType._literal_interval){
 					acceptToken(node.getValueToken());
 
 					int TMP_4;
-					{						TMP_4 = node.getIntervalType().ordinal();}						if(TMP_4 == EIntervalType._year){
+					{						TMP_4 = node.getIntervalType().ordinal();}						if(TMP_4 == EIntervalType._year.ordinal()){
 											acceptKeyword("year");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -70,18 +70,7 @@ if(TMP_3 == TLiteralType._literal_interval){
 												acceptSymbol(")");
 											}
 										}else 
-if(TMP_4 == EIntervalType._year_to_month){
-											acceptKeyword("year");
-											if (node.getLeadingPrecision() != null)
-											{
-												acceptSymbol("(");
-												acceptToken(node.getLeadingPrecision());
-												acceptSymbol(")");
-											}
-											acceptKeyword("to");
-											acceptKeyword("year");
-										}else 
-if(TMP_4 == EIntervalType._year_to_month_year){
+if(TMP_4 == EIntervalType._year_to_month.ordinal()){
 											acceptKeyword("year");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -90,19 +79,10 @@ if(TMP_4 == EIntervalType._year_to_month_year){
 												acceptSymbol(")");
 											}
 											acceptKeyword("to");
-											acceptKeyword("month");
+											acceptKeyword("year");
 										}else 
-if(TMP_4 == EIntervalType._month){
-											acceptKeyword("month");
-											if (node.getLeadingPrecision() != null)
-											{
-												acceptSymbol("(");
-												acceptToken(node.getLeadingPrecision());
-												acceptSymbol(")");
-											}
-										}else 
-if(TMP_4 == EIntervalType._month_to_year){
-											acceptKeyword("month");
+if(TMP_4 == EIntervalType._year_to_month_year.ordinal()){
+											acceptKeyword("year");
 											if (node.getLeadingPrecision() != null)
 											{
 												acceptSymbol("(");
@@ -112,7 +92,27 @@ if(TMP_4 == EIntervalType._month_to_year){
 											acceptKeyword("to");
 											acceptKeyword("month");
 										}else 
-if(TMP_4 == EIntervalType._day){
+if(TMP_4 == EIntervalType._month.ordinal()){
+											acceptKeyword("month");
+											if (node.getLeadingPrecision() != null)
+											{
+												acceptSymbol("(");
+												acceptToken(node.getLeadingPrecision());
+												acceptSymbol(")");
+											}
+										}else 
+if(TMP_4 == EIntervalType._month_to_year.ordinal()){
+											acceptKeyword("month");
+											if (node.getLeadingPrecision() != null)
+											{
+												acceptSymbol("(");
+												acceptToken(node.getLeadingPrecision());
+												acceptSymbol(")");
+											}
+											acceptKeyword("to");
+											acceptKeyword("month");
+										}else 
+if(TMP_4 == EIntervalType._day.ordinal()){
 											acceptKeyword("day");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -121,7 +121,7 @@ if(TMP_4 == EIntervalType._day){
 												acceptSymbol(")");
 											}
 										}else 
-if(TMP_4 == EIntervalType._day_to_month){
+if(TMP_4 == EIntervalType._day_to_month.ordinal()){
 											acceptKeyword("day");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -132,7 +132,7 @@ if(TMP_4 == EIntervalType._day_to_month){
 											acceptKeyword("to");
 											acceptKeyword("day");
 										}else 
-if(TMP_4 == EIntervalType._day_to_hour){
+if(TMP_4 == EIntervalType._day_to_hour.ordinal()){
 											acceptKeyword("day");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -143,7 +143,7 @@ if(TMP_4 == EIntervalType._day_to_hour){
 											acceptKeyword("to");
 											acceptKeyword("hour");
 										}else 
-if(TMP_4 == EIntervalType._day_to_minute){
+if(TMP_4 == EIntervalType._day_to_minute.ordinal()){
 											acceptKeyword("day");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -154,7 +154,7 @@ if(TMP_4 == EIntervalType._day_to_minute){
 											acceptKeyword("to");
 											acceptKeyword("minute");
 										}else 
-if(TMP_4 == EIntervalType._day_to_second){
+if(TMP_4 == EIntervalType._day_to_second.ordinal()){
 											acceptKeyword("day");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -173,7 +173,7 @@ if(TMP_4 == EIntervalType._day_to_second){
 												acceptSymbol(")");
 											}
 										}else 
-if(TMP_4 == EIntervalType._hour){
+if(TMP_4 == EIntervalType._hour.ordinal()){
 											acceptKeyword("hour");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -182,18 +182,7 @@ if(TMP_4 == EIntervalType._hour){
 												acceptSymbol(")");
 											}
 										}else 
-if(TMP_4 == EIntervalType._hour_to_hour){
-											acceptKeyword("hour");
-											if (node.getLeadingPrecision() != null)
-											{
-												acceptSymbol("(");
-												acceptToken(node.getLeadingPrecision());
-												acceptSymbol(")");
-											}
-											acceptKeyword("to");
-											acceptKeyword("hour");
-										}else 
-if(TMP_4 == EIntervalType._hour_to_minute){
+if(TMP_4 == EIntervalType._hour_to_hour.ordinal()){
 											acceptKeyword("hour");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -202,36 +191,10 @@ if(TMP_4 == EIntervalType._hour_to_minute){
 												acceptSymbol(")");
 											}
 											acceptKeyword("to");
-											acceptKeyword("minute");
-										}else 
-if(TMP_4 == EIntervalType._hour_to_second){
 											acceptKeyword("hour");
-											if (node.getLeadingPrecision() != null)
-											{
-												acceptSymbol("(");
-												acceptToken(node.getLeadingPrecision());
-												acceptSymbol(")");
-											}
-											acceptKeyword("to");
-											acceptKeyword("second");
-											if (node.getFractionalSecondsPrecision() != null)
-											{
-												acceptSymbol("(");
-												acceptToken(node.getFractionalSecondsPrecision());
-												acceptSymbol(")");
-											}
 										}else 
-if(TMP_4 == EIntervalType._minute){
-											acceptKeyword("minute");
-											if (node.getLeadingPrecision() != null)
-											{
-												acceptSymbol("(");
-												acceptToken(node.getLeadingPrecision());
-												acceptSymbol(")");
-											}
-										}else 
-if(TMP_4 == EIntervalType._minute_to_minute){
-											acceptKeyword("minute");
+if(TMP_4 == EIntervalType._hour_to_minute.ordinal()){
+											acceptKeyword("hour");
 											if (node.getLeadingPrecision() != null)
 											{
 												acceptSymbol("(");
@@ -241,8 +204,8 @@ if(TMP_4 == EIntervalType._minute_to_minute){
 											acceptKeyword("to");
 											acceptKeyword("minute");
 										}else 
-if(TMP_4 == EIntervalType._minute_to_second){
-											acceptKeyword("minute");
+if(TMP_4 == EIntervalType._hour_to_second.ordinal()){
+											acceptKeyword("hour");
 											if (node.getLeadingPrecision() != null)
 											{
 												acceptSymbol("(");
@@ -258,7 +221,44 @@ if(TMP_4 == EIntervalType._minute_to_second){
 												acceptSymbol(")");
 											}
 										}else 
-if(TMP_4 == EIntervalType._second){
+if(TMP_4 == EIntervalType._minute.ordinal()){
+											acceptKeyword("minute");
+											if (node.getLeadingPrecision() != null)
+											{
+												acceptSymbol("(");
+												acceptToken(node.getLeadingPrecision());
+												acceptSymbol(")");
+											}
+										}else 
+if(TMP_4 == EIntervalType._minute_to_minute.ordinal()){
+											acceptKeyword("minute");
+											if (node.getLeadingPrecision() != null)
+											{
+												acceptSymbol("(");
+												acceptToken(node.getLeadingPrecision());
+												acceptSymbol(")");
+											}
+											acceptKeyword("to");
+											acceptKeyword("minute");
+										}else 
+if(TMP_4 == EIntervalType._minute_to_second.ordinal()){
+											acceptKeyword("minute");
+											if (node.getLeadingPrecision() != null)
+											{
+												acceptSymbol("(");
+												acceptToken(node.getLeadingPrecision());
+												acceptSymbol(")");
+											}
+											acceptKeyword("to");
+											acceptKeyword("second");
+											if (node.getFractionalSecondsPrecision() != null)
+											{
+												acceptSymbol("(");
+												acceptToken(node.getFractionalSecondsPrecision());
+												acceptSymbol(")");
+											}
+										}else 
+if(TMP_4 == EIntervalType._second.ordinal()){
 											acceptKeyword("second");
 											if (node.getLeadingPrecision() != null)
 											{
@@ -339,18 +339,18 @@ node.getFunctionName().accept(this);
 				}
 				
 				int TMP_1;
-				{					TMP_1 = node.getAggregateType().ordinal();}					if(TMP_1 == EAggregateType.distinct){
+				{					TMP_1 = node.getAggregateType().ordinal();}					if(TMP_1 == EAggregateType.distinct.ordinal()){
 										acceptKeyword("distinct");
 										}else 
-if(TMP_1 == EAggregateType.all){
+if(TMP_1 == EAggregateType.all.ordinal()){
 										acceptKeyword("all");
 										}else 
-if(TMP_1 == EAggregateType.unique){
+if(TMP_1 == EAggregateType.unique.ordinal()){
 										acceptKeyword("unique");
 										}
 				
 				int TMP_2;
-			{					TMP_2 = node.getFunctionType().ordinal();}				if(TMP_2 == EFunctionType._common_t){
+			{					TMP_2 = node.getFunctionType().ordinal();}				if(TMP_2 == EFunctionType._common_t.ordinal()){
 					if (node.getArgs() !=null){
 						node.getArgs().accept(this);
 					}
@@ -360,7 +360,7 @@ if(TMP_1 == EAggregateType.unique){
 					}
 				}
 				else if
-				(TMP_2 == EFunctionType._aggregate_t)
+				(TMP_2 == EFunctionType._aggregate_t.ordinal())
 				{
 					if (node.getArgs() !=null){
 						node.getArgs().accept(this);
@@ -371,7 +371,7 @@ if(TMP_1 == EAggregateType.unique){
 						node.getWindowDef().accept(this);
 					}
 				}
-				else if (TMP_2 == EFunctionType._window_t)
+				else if (TMP_2 == EFunctionType._window_t.ordinal())
 				{
 					if (node.getArgs() != null)
 					{
@@ -383,7 +383,7 @@ if(TMP_1 == EAggregateType.unique){
 						node.getWindowDef().accept(this);
 					}
 				}
-				else if (TMP_2 == EFunctionType._cast_t)
+				else if (TMP_2 == EFunctionType._cast_t.ordinal())
 				{
 					if (node.getExpr1() != null)
 					{
@@ -417,7 +417,7 @@ if(TMP_1 == EAggregateType.unique){
 					}
 
                 }
-				else if (TMP_2 == EFunctionType._convert_t)
+				else if (TMP_2 == EFunctionType._convert_t.ordinal())
 				{
 					// CONVERT writes the type first, then the value and the style, each after a
 					// comma, e.g. convert(varchar, col, 103).
@@ -437,7 +437,7 @@ if(TMP_1 == EAggregateType.unique){
 						node.getStyle().accept(this);
 					}
 				}
-				else if (TMP_2 == EFunctionType._trim_t)
+				else if (TMP_2 == EFunctionType._trim_t.ordinal())
 				{
 					if (node.getTrimArgument() != null)
 					{
@@ -470,7 +470,7 @@ if(TMP_1 == EAggregateType.unique){
 						trimArg.getStringExpression().accept(this);
 					}
 				}
-				else if (TMP_2 == EFunctionType._extract_t)
+				else if (TMP_2 == EFunctionType._extract_t.ordinal())
 				{
 					// Argument-list form is written as is. Otherwise the unit token's text is
 					// written as a keyword, giving extract(year from d).
@@ -488,12 +488,12 @@ if(TMP_1 == EAggregateType.unique){
 						}
 					} 
 				}
-				else if (TMP_2 == EFunctionType._xmlelement_t)
+				else if (TMP_2 == EFunctionType._xmlelement_t.ordinal())
 				{
 					node.getExpr1().accept(this);
 					node.getTypename().accept(this);
 				}
-				else if (TMP_2 == EFunctionType._xmlforest_t){
+				else if (TMP_2 == EFunctionType._xmlforest_t.ordinal()){
 					if (node.getExpr1() != null)
 					{
 						node.getExpr1().accept(this);
@@ -506,18 +506,18 @@ if(TMP_1 == EAggregateType.unique){
 						}
 					}
 				}
-				else if(TMP_2 == EFunctionType._field_t)
+				else if(TMP_2 == EFunctionType._field_t.ordinal())
 				{
 					node.getExpr1().accept(this);
 					acceptSymbol(",");
 					node.getExpr2().accept(this);
 
 				}
-				else if (TMP_2 == EFunctionType._group_concat_t)
+				else if (TMP_2 == EFunctionType._group_concat_t.ordinal())
 				{
 					
 					node.getGroupConcatParam().accept(this);
-				}else if((TMP_2==EFunctionType._datediff_t)||(TMP_2==EFunctionType._timestampdiff_t)){
+				}else if((TMP_2==EFunctionType._datediff_t.ordinal())||(TMP_2==EFunctionType._timestampdiff_t.ordinal())){
 					// The interval unit comes first as a bare keyword, then both expressions, e.g.
 					// datediff(day, a, b). expr1 and expr2 must both be non-null here.
 					acceptKeyword(node.getIntervalUnit());
@@ -753,37 +753,37 @@ return;}
 /// </summary>
 public override void preVisit(TSelectModifier node) {
 int TMP_6;
-{						TMP_6 = node.getSelectModifier().ordinal();}						if(TMP_6 == ESelectModifier._high_priority){
+{						TMP_6 = node.getSelectModifier().ordinal();}						if(TMP_6 == ESelectModifier._high_priority.ordinal()){
 											acceptKeyword("HIGH_PRIORITY");
 										}else 
-if(TMP_6 == ESelectModifier._straight_join){
+if(TMP_6 == ESelectModifier._straight_join.ordinal()){
 											acceptKeyword("STRAIGHT_JOIN");
 										}else 
-if(TMP_6 == ESelectModifier._sql_small_result){
+if(TMP_6 == ESelectModifier._sql_small_result.ordinal()){
 											acceptKeyword("SQL_SMALL_RESULT");
 										}else 
-if(TMP_6 == ESelectModifier._sql_big_result){
+if(TMP_6 == ESelectModifier._sql_big_result.ordinal()){
 											acceptKeyword("SQL_BIG_RESULT");
 										}else 
-if(TMP_6 == ESelectModifier._sql_buffer_result){
+if(TMP_6 == ESelectModifier._sql_buffer_result.ordinal()){
 											acceptKeyword("SQL_BUFFER_RESULT");
 										}else 
-if(TMP_6 == ESelectModifier._sql_no_cache){
+if(TMP_6 == ESelectModifier._sql_no_cache.ordinal()){
 											acceptKeyword("SQL_NO_CACHE");
 										}else 
-if(TMP_6 == ESelectModifier._sql_calc_found_rows){
+if(TMP_6 == ESelectModifier._sql_calc_found_rows.ordinal()){
 											acceptKeyword("SQL_CALC_FOUND_ROWS");
 										}else 
-if(TMP_6 == ESelectModifier._sql_cache){
+if(TMP_6 == ESelectModifier._sql_cache.ordinal()){
 											acceptKeyword("SQL_CACHE");
 										}else 
-if(TMP_6 == ESelectModifier._all){
+if(TMP_6 == ESelectModifier._all.ordinal()){
 											acceptKeyword("ALL");
 										}else 
-if(TMP_6 == ESelectModifier._distinct){
+if(TMP_6 == ESelectModifier._distinct.ordinal()){
 											acceptKeyword("DISTINCT");
 										}else 
-if(TMP_6 == ESelectModifier._distinctrow){
+if(TMP_6 == ESelectModifier._distinctrow.ordinal()){
 											acceptKeyword("DISTINCTROW");
 										}
 }}}

@@ -105,22 +105,22 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 
 		if (stmt.getExecuteAsOption() != null) {
 			switch ((EExecuteAsOption.__Enum)stmt.getExecuteAsOption().ordinal()) {
-				case EExecuteAsOption.__Enum.caller:
+				case EExecuteAsOption.__Enum.eaoCaller:
 					this.acceptKeyword("caller");
 					break;
-				case EExecuteAsOption.__Enum.login:
+				case EExecuteAsOption.__Enum.eaoLogin:
 					this.acceptKeyword("login");
 					break;
-				case EExecuteAsOption.__Enum.owner:
+				case EExecuteAsOption.__Enum.eaoOwner:
 					this.acceptKeyword("owner");
 					break;
-				case EExecuteAsOption.__Enum.self:
+				case EExecuteAsOption.__Enum.eaoSelf:
 					this.acceptKeyword("self");
 					break;
-				case EExecuteAsOption.__Enum.@string:
+				case EExecuteAsOption.__Enum.eaoString:
 					this.acceptKeyword("string");
 					break;
-				case EExecuteAsOption.__Enum.user:
+				case EExecuteAsOption.__Enum.eaoUser:
 					this.acceptKeyword("user");
 					break;
 			}
@@ -550,7 +550,7 @@ public partial class TScriptGeneratorVisitor : TParseTreeVisitor {
 			node.getStartWithClause().accept(this);
 		}
 		for (int i = 0; i < node.getConnectByList().size(); i++) {
-			node.getConnectByList().getElement(i).accept(this);
+			((TParseTreeNode)node.getConnectByList().getElement(i)).accept(this);
 			if (i != node.getConnectByList().size() - 1) {
 				this.acceptNewline();
 			}

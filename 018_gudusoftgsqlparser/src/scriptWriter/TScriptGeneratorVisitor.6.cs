@@ -378,17 +378,17 @@ namespace gudusoft.gsqlparser.scriptWriter
 		}
 		public override void preVisit(TForUpdate node)
 		{
-			if (node.getForUpdateType() == EForUpdateType.forReadOnly)
+			if (node.getForUpdateType() == TForUpdate.EForUpdateType.forReadOnly)
 			{
 				this.acceptKeyword("read");
 				this.acceptKeyword("only");
 			}
-			else if (node.getForUpdateType() == EForUpdateType.forUpdate)
+			else if (node.getForUpdateType() == TForUpdate.EForUpdateType.forUpdate)
 			{
 				this.acceptKeyword("for");
 				this.acceptKeyword("update");
 			}
-			else if (node.getForUpdateType() == EForUpdateType.forUpdateOf)
+			else if (node.getForUpdateType() == TForUpdate.EForUpdateType.forUpdateOf)
 			{
 				this.acceptKeyword("for");
 				this.acceptKeyword("update");

@@ -839,5 +839,47 @@ namespace gudusoft.gsqlparser.scriptWriter
                 useDataBase.getDatabaseName().accept(this);
             }
         }
+            /// <summary>
+        /// The case tables of the constraint and data type switches above: ftt gives the case number
+        /// of each constraint kind, ftu that of each data type. Only the kinds that a case's own body
+        /// names (the keywords it writes, the parts it reads) are listed; a kind with no number (0)
+        /// takes no case.
+        /// </summary>
+        internal static class ie
+        {
+            internal static readonly int[] ftt = new int[EConstraintType.values().Length];
+            internal static readonly int[] ftu = new int[EDataType.values().Length];
+
+            static ie()
+            {
+                ftt[EConstraintType.notnull.ordinal()] = 1;
+                ftt[EConstraintType.unique.ordinal()] = 3;
+                ftt[EConstraintType.check.ordinal()] = 4;
+                ftt[EConstraintType.primary_key.ordinal()] = 5;
+                ftt[EConstraintType.foreign_key.ordinal()] = 6;
+                ftt[EConstraintType.reference.ordinal()] = 7;
+                ftt[EConstraintType.default_value.ordinal()] = 8;
+
+                // Precision and scale, as in "decimal(10,2)".
+                foreach (EDataType t in new EDataType[] { EDataType.T_Decimal, EDataType.T_Number, EDataType.T_Numeric,
+                    EDataType.fixed_decimal, EDataType.nnumeric_t, EDataType.smalldecimal_t })
+                    ftu[t.ordinal()] = 1;
+                // Length alone, as in "raw(16)".
+                foreach (EDataType t in new EDataType[] { EDataType.T_RawType, EDataType.BLOB_WITHLEN_T,
+                    EDataType.CLOB_WITHLEN_T, EDataType.LONG_VARCHAR_WITHLEN_T })
+                    ftu[t.ordinal()] = 23;
+                // Character types: VARYING, length with its unit, character set.
+                foreach (EDataType t in new EDataType[] { EDataType.T_Char, EDataType.T_NChar, EDataType.T_VarChar,
+                    EDataType.T_VarChar2, EDataType.T_Varchar2, EDataType.T_CharVarying, EDataType.CHAR_VARYING_T,
+                    EDataType.char_varying_t, EDataType.character_varying_t, EDataType.national_char_t,
+                    EDataType.national_varchar_t, EDataType.natl_char_t, EDataType.char2_t })
+                    ftu[t.ordinal()] = 39;
+                ftu[EDataType.T_Timestamp.ordinal()] = 47;
+                foreach (EDataType t in new EDataType[] { EDataType.TIMESTAMPTZ_T, EDataType.timestamptz_t, EDataType.timestamptz_p })
+                    ftu[t.ordinal()] = 49;
+                foreach (EDataType t in new EDataType[] { EDataType.timestampltz_t, EDataType.timestampltz_p })
+                    ftu[t.ordinal()] = 50;
+            }
+        }
     }
 }

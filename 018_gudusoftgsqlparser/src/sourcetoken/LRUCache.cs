@@ -20,13 +20,19 @@ public partial class LRUCache : Object
         [Modifiers(Modifiers.Final)]
         internal LRUCache owner;
 
+        internal LruLinkedHashMap(LRUCache owner, int initialCapacity, float loadFactor, bool accessOrder)
+            : base(initialCapacity, loadFactor, accessOrder)
+        {
+            this.owner = owner;
+        }
+
         /// <summary>
         /// The map calls this after each insertion. Returning true drops the eldest entry. With
         /// maxSize 2, a third distinct key evicts the least recently accessed one.
         /// </summary>
         [LineNumberTable(21)]
         [Signature("(Ljava/util/Map$Entry<TK;TV;>;)Z")]
-        protected internal override bool removeEldestEntry(Map.Entry eldest)
+        protected override bool removeEldestEntry(Map.Entry eldest)
         {
             return size() > owner.maxSize;
         }

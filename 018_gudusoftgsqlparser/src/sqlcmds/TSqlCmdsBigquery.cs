@@ -433,7 +433,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			}
 			else if (object.ReferenceEquals(gnewsqlstatementtype, gudusoft.gsqlparser.ESqlStatementType.sstexecutestmt))
 			{
-				TExecImmeStmt.iii();
+				TExecImmeStmt.ensureInitialized();
 				ret = new TExecImmeStmt(this.vendor);
 			}
 			else if (object.ReferenceEquals(gnewsqlstatementtype, gudusoft.gsqlparser.ESqlStatementType.sstifstmt))

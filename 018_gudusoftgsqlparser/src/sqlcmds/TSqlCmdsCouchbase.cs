@@ -339,7 +339,7 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
                 break;
             
             case ESqlStatementType.__Enum.sstExecute:
-                TExecuteSqlStatement.crr();
+                gudusoft.gsqlparser.stmt.TExecuteSqlStatement.ensureInitialized();
                 lcsqlstatement = new TExecuteSqlStatement(vendor);
                 break;
 

@@ -536,7 +536,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					break;
 				case 29:
 					// The static call on the class runs before its constructor.
-					TExecImmeStmt.iii();
+					TExecImmeStmt.ensureInitialized();
 					result = new TExecImmeStmt(this.vendor);
 					break;
 				case 30:
@@ -584,8 +584,8 @@ namespace gudusoft.gsqlparser.sqlcmds
 					result = new TTruncateStatement(EDbVendor.frz);
 					break;
 				case 43:
-					TExecuteSqlStatement.crr();
-					result = new TExecuteSqlStatement(EDbVendor.frz);
+					gudusoft.gsqlparser.stmt.TExecuteSqlStatement.ensureInitialized();
+					result = new gudusoft.gsqlparser.stmt.TExecuteSqlStatement(EDbVendor.frz);
 					break;
 				case 44:
 					result = new TSelectSqlStatement(EDbVendor.frz);

@@ -461,7 +461,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 			result = new TDropViewSqlStatement(vendor);
 			break;
 		case 23:
-			TExecuteSqlStatement.crr();
+			gudusoft.gsqlparser.stmt.TExecuteSqlStatement.ensureInitialized();
 			result = new TExecuteSqlStatement(vendor);
 			break;
 		case 24:

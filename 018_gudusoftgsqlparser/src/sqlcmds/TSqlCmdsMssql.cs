@@ -1362,7 +1362,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
                 sqlstatement_result = new TCreateSynonymStmt(vendor);
                 break;
             case ESqlStatementType.__Enum.sstmssqlcreatetype:
-                sqlstatement_result = new TMssqlCreateType(vendor);
+                sqlstatement_result = new gudusoft.gsqlparser.stmt.TMssqlCreateType(vendor);
                 break;
             case ESqlStatementType.__Enum.sstmssqlcreatexmlschemacollection:
                 sqlstatement_result = new TMssqlCreateXmlSchemaCollectionStmt(vendor);

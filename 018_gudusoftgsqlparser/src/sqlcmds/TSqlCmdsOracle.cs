@@ -731,7 +731,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 					((TPlsqlCreateTrigger)lkb).sqlstatementtype = gnewsqlstatementtype;
 					break;
 				case ESqlStatementType.__Enum.sstexecuteimmediate:
-					TExecImmeStmt.iii();
+					TExecImmeStmt.ensureInitialized();
 					lkb = new gudusoft.gsqlparser.stmt.TExecImmeStmt(vendor);
 					break;
 				// A package body uses the package statement class, and its type is overwritten

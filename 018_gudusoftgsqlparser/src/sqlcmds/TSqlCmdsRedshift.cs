@@ -487,7 +487,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                 {
                     // The static crr call is made before every EXECUTE statement object is
                     // created.
-                    TExecuteSqlStatement.crr();
+                    gudusoft.gsqlparser.stmt.TExecuteSqlStatement.ensureInitialized();
                     statement = new TExecuteSqlStatement(vendor);
                     break;
                 }

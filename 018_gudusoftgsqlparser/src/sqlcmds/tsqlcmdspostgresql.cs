@@ -612,7 +612,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                 result = new TTruncateStatement(this.vendor);
                 break;
             case 32:
-                result = new TExecuteSqlStatement(this.vendor);
+                result = new gudusoft.gsqlparser.stmt.postgresql.TExecuteSqlStatement(this.vendor);
                 break;
             case 33:
                 result = new TDropTableSqlStatement(this.vendor);
@@ -670,7 +670,7 @@ namespace gudusoft.gsqlparser.sqlcmds
                 result = new TDropFunctionStmt(this.vendor);
                 break;
             case 52:
-                result = new TDropTriggerSqlStatement(this.vendor);
+                result = new gudusoft.gsqlparser.stmt.postgresql.TDropTriggerSqlStatement(this.vendor);
                 break;
             case 53:
                 result = new TDropProcedureStmt(this.vendor);

@@ -119,7 +119,7 @@ namespace gudusoft.gsqlparser.stmt {
                         getBodyStatements().add(tempParser.getSqlstatements().get(0));
                     }else{
                         for(int i=0;i<tempParser.getErrorCount();i++){
-                            parseerrormessagehandle(tempParser.getSyntaxErrors().get(i));
+                            parseerrormessagehandle((TSyntaxError)tempParser.getSyntaxErrors().get(i));
                         }
                     }
                 }
@@ -194,7 +194,7 @@ namespace gudusoft.gsqlparser.stmt {
                         }
                     }else{
                         for(int i=0;i<tempParser.getErrorCount();i++){
-                            parseerrormessagehandle(tempParser.getSyntaxErrors().get(i));
+                            parseerrormessagehandle((TSyntaxError)tempParser.getSyntaxErrors().get(i));
                         }
                     }
                 }
@@ -323,7 +323,7 @@ namespace gudusoft.gsqlparser.stmt {
                     getBodyStatements().add(tempParser.getSqlstatements().get(0));
                 }else{
                     for(int i=0;i<tempParser.getErrorCount();i++){
-                        parseerrormessagehandle(tempParser.getSyntaxErrors().get(i));
+                        parseerrormessagehandle((TSyntaxError)tempParser.getSyntaxErrors().get(i));
                     }
                 }
             }
@@ -420,10 +420,10 @@ namespace gudusoft.gsqlparser.stmt {
                         // constraints and other elements are skipped for both the environment
                         // table and the function's return columns.
                         for (int i = 0; i < returnTableDefinitions.size(); i++) {
-                            if (returnTableDefinitions[i].getColumnDefinition() != null
-                                    && returnTableDefinitions[i].getColumnDefinition().getColumnName() != null) {
-                                returnTable.addColumn(returnTableDefinitions[i].getColumnDefinition().getColumnName().toString());
-                                returnFunction.addReturnColumn(returnTableDefinitions[i].getColumnDefinition().getColumnName().toString());
+                            if (returnTableDefinitions.getTableElement(i).getColumnDefinition() != null
+                                    && returnTableDefinitions.getTableElement(i).getColumnDefinition().getColumnName() != null) {
+                                returnTable.addColumn(returnTableDefinitions.getTableElement(i).getColumnDefinition().getColumnName().toString());
+                                returnFunction.addReturnColumn(returnTableDefinitions.getTableElement(i).getColumnDefinition().getColumnName().toString());
                             }
                         }
                     }

@@ -80,13 +80,13 @@ namespace gudusoft.gsqlparser.stmt
 						// The delimiter text adds a line, so the padding goes back two lines
 						// instead of one so that the body's tokens keep their original line and
 						// column.
-						procedureDefinition = "plpgsql_function_delimiter\n" + TBaseType.stringBlock(createProcedureNode.getFunctionBody().getStartToken().lineNo - 2, createProcedureNode.getFunctionBody().getStartToken().columnNo) + body;
+						procedureDefinition = "plpgsql_function_delimiter\n" + TBaseType.stringBlock((int)createProcedureNode.getFunctionBody().getStartToken().lineNo - 2, (int)createProcedureNode.getFunctionBody().getStartToken().columnNo) + body;
 					}
 					else
 					{
 						// A body that does not open a block is parsed as a single statement,
 						// padded by one line to keep the original positions.
-						procedureDefinition = TBaseType.stringBlock(createProcedureNode.getFunctionBody().getStartToken().lineNo - 1, createProcedureNode.getFunctionBody().getStartToken().columnNo) + body;
+						procedureDefinition = TBaseType.stringBlock((int)createProcedureNode.getFunctionBody().getStartToken().lineNo - 1, (int)createProcedureNode.getFunctionBody().getStartToken().columnNo) + body;
 						parseFunctionBodyAsBlock=0;
 					}
 				}
@@ -103,7 +103,7 @@ namespace gudusoft.gsqlparser.stmt
 						procedureDefinition += createProcedureNode.getFunctionBodyTokenList().get(i).ToString();
 					}
 					//add fake plpgsql
-					procedureDefinition = "plpgsql_function_delimiter "+TBaseType.stringBlock(createProcedureNode.getFunctionBodyTokenList().get(0).lineNo - 1, createProcedureNode.getFunctionBodyTokenList().get(0).columnNo) + procedureDefinition;
+					procedureDefinition = "plpgsql_function_delimiter "+TBaseType.stringBlock((int)createProcedureNode.getFunctionBodyTokenList().get(0).lineNo - 1, (int)createProcedureNode.getFunctionBodyTokenList().get(0).columnNo) + procedureDefinition;
 					parseFunctionBodyAsBlock = 1;
 				}
 			}

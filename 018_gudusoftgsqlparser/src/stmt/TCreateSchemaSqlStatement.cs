@@ -153,6 +153,10 @@ namespace gudusoft.gsqlparser.stmt
 					return TCreateSchemaSqlStatement.EFromSource.naValue;
 				}
 			}
+
+			// Name that the node uses and that this enum does not declare otherwise (see README); it takes
+			// the ordinal after its own.
+			public static readonly TCreateSchemaSqlStatement.EFromSource msk = new TCreateSchemaSqlStatement.EFromSource("msk", 7);
 		}
 
 		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Super | IKVM.Attributes.Modifiers.Synthetic)]

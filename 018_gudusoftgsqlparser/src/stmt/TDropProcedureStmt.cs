@@ -5,7 +5,7 @@ namespace gudusoft.gsqlparser.stmt
 {
 	public class TDropProcedureStmt : TCustomSqlStatement
 	{
-		private List<TFunctionHeader> procedures;
+		private java.util.ArrayList procedures;
 		
 		private TObjectName procedureName;
 		
@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser.stmt
 			sqlstatementtype = ESqlStatementType.sstdropprocedure;
 		}
 		
-		public virtual List<TFunctionHeader> getProcedures()
+		public virtual java.util.ArrayList getProcedures()
 		{
 			return procedures;
 		}
@@ -71,7 +71,7 @@ namespace gudusoft.gsqlparser.stmt
 				// read above.
 				if (procedures != null)
 				{
-					procedureName = ((TFunctionHeader) procedures[0]).getFunctionName();
+					procedureName = ((TFunctionHeader) procedures.get(0)).getFunctionName();
 					procedureName.setDbObjectType(EDbObjectType.procedure);
 				}
 				

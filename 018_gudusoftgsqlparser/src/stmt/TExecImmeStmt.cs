@@ -22,6 +22,14 @@ namespace gudusoft.gsqlparser.stmt
 		/// </summary>
 		internal static TGSqlParser sqlparser;
 
+		/// <summary>
+		/// Called by the statement factories before they make this statement: touching the class
+		/// runs its static constructor, which builds the shared parser.
+		/// </summary>
+		internal static void ensureInitialized()
+		{
+		}
+
 		static TExecImmeStmt()
 		{
 			sqlparser = null;

@@ -84,6 +84,14 @@ namespace gudusoft.gsqlparser.stmt
 		protected TCustomSqlStatement stmt;
 		internal static TGSqlParser sqlparser;
 		/// <summary>
+		/// Called by the statement factories before they make this statement: touching the class
+		/// runs its static constructor, which builds the shared parser.
+		/// </summary>
+		internal static void ensureInitialized()
+		{
+		}
+
+		/// <summary>
 		/// One MySQL parser shared by every instance, whatever the vendor of this statement;
 		/// getDynamicStatements is synchronized to serialize use of it through this statement.
 		/// </summary>
@@ -141,13 +149,13 @@ namespace gudusoft.gsqlparser.stmt
 						if (iret == 0)
 						{
 							// Only the first statement of the dollar-quoted body is kept.
-							stmt = dollarParser.sqlstatements[0];
+							stmt = dollarParser.sqlstatements.get(0);
 						}
 						else
 						{
 							for (int i = 0;i < dollarParser.getErrorCount();i++)
 							{
-								TSyntaxError err = (TSyntaxError)dollarParser.getSyntaxErrors()[i];
+								TSyntaxError err = (TSyntaxError)dollarParser.getSyntaxErrors().get(i);
 								parseerrormessagehandle(err);
 							}
 						}
@@ -256,7 +264,7 @@ namespace gudusoft.gsqlparser.stmt
 				
 				for (int i = 0;i < sqlparser.getErrorCount();i++)
 				{
-					TSyntaxError err = (TSyntaxError)sqlparser.getSyntaxErrors()[i];
+					TSyntaxError err = (TSyntaxError)sqlparser.getSyntaxErrors().get(i);
 					parseerrormessagehandle(err);
 				}
 				
@@ -270,10 +278,10 @@ namespace gudusoft.gsqlparser.stmt
 					// Parsed statements are attached to this statement's parent when one exists,
 					// so they appear at the same level as this statement rather than beneath it.
 					if (getParentStmt() == null)
-						sqlparser.sqlstatements[i].setParentStmt(this);
+						sqlparser.sqlstatements.get(i).setParentStmt(this);
 					else
-						sqlparser.sqlstatements[i].setParentStmt(getParentStmt());
-					dynamicStatements.add(sqlparser.sqlstatements[i]);
+						sqlparser.sqlstatements.get(i).setParentStmt(getParentStmt());
+					dynamicStatements.add(sqlparser.sqlstatements.get(i));
 				}
 				return dynamicStatements;
 			}

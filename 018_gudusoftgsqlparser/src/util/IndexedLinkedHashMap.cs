@@ -48,7 +48,7 @@ namespace gudusoft.gsqlparser.util
 		}
 
 		protected IndexedLinkedHashMap(SerializationInfo info, StreamingContext context) :
-			base(info, context)
+			base()
 		{
 		}
 	}

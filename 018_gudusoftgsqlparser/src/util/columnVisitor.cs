@@ -11,6 +11,12 @@ namespace gudusoft.gsqlparser.util
     {
         internal java.util.ArrayList columns;
 
+        /// <summary>Collects into the list that the caller hands in.</summary>
+        internal columnVisitor(java.util.ArrayList columns)
+        {
+            this.columns = columns;
+        }
+
         public override void preVisit(TObjectName node)
         {
             if (node.getDbObjectType() != EDbObjectType.column)

@@ -137,7 +137,7 @@ namespace gudusoft.gsqlparser.util
 						.toString());
 					if (inputStream != null)
 					{
-						Properties properties = new Properties();
+						java.util.Properties properties = new java.util.Properties();
 						try
 						{
 							properties.load(inputStream);
@@ -147,7 +147,7 @@ namespace gudusoft.gsqlparser.util
 						{
 							// The message names only "<text>.properties", not the full resource
 							// file name.
-							Logger.getLogger(((Class)ClassLiteral<functionLoader>.Value).getName())
+							java.util.logging.Logger.getLogger(((Class)ClassLiteral<functionLoader>.Value).getName())
 								.log(Level.WARNING, new java.lang.StringBuilder().append("Load ").append(text).append(".properties")
 									.append(" failed.")
 									.toString(), ex);
@@ -158,7 +158,7 @@ namespace gudusoft.gsqlparser.util
 						// resource reaches the warning below.
 						return;
 					}
-					Logger.getLogger(((Class)ClassLiteral<functionLoader>.Value).getName())
+					java.util.logging.Logger.getLogger(((Class)ClassLiteral<functionLoader>.Value).getName())
 						.log(Level.WARNING, new java.lang.StringBuilder().append("Doesn't implement ").append(vendor).toString());
 					// Caches null as the marker for a vendor that has no list.
 					functionMap.put(vendor, null);
@@ -175,10 +175,10 @@ namespace gudusoft.gsqlparser.util
 		/// null for a null vendor, an unlisted vendor, a missing resource or a failed read.
 		/// </summary>
 		[LineNumberTable(new byte[] { 159, 104, 130, 103 })]
-		public static Properties getFunctionList(EDbVendor vendor)
+		public static java.util.Properties getFunctionList(EDbVendor vendor)
 		{
 			loadFunctionList(vendor);
-			return (Properties)functionMap.get(vendor);
+			return (java.util.Properties)functionMap.get(vendor);
 		}
 
 		/// <summary>

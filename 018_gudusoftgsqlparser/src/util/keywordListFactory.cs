@@ -133,7 +133,7 @@ namespace gudusoft.gsqlparser.util
                 // The map is stored even when no properties are found, so a vendor without
                 // settings is not looked up again.
                 keywordMap keywordMap = new keywordMap();
-                Properties properties = keywordLoader.getKeywordList(dbvendor);
+                java.util.Properties properties = keywordLoader.getKeywordList(dbvendor);
                 if (properties != null)
                 {
                     // Version names come from key prefixes before the first underscore; for

@@ -179,7 +179,7 @@ namespace gudusoft.gsqlparser.util
 						InputStream inputStream = ((Class)ClassLiteral<keywordLoader>.Value).getResourceAsStream(new java.lang.StringBuilder().append("/gudusoft/gsqlparser/util/").append(s).append("_keyword.properties").toString());
 						if (inputStream != null)
 						{
-							Properties properties = new Properties();
+							java.util.Properties properties = new java.util.Properties();
 							try
 							{
 								properties.load(inputStream);
@@ -190,12 +190,12 @@ namespace gudusoft.gsqlparser.util
 							}
 							catch (IOException ex)
 							{
-								Logger.getLogger(((Class)ClassLiteral<keywordLoader>.Value).getName(), getCallerID()).log(Level.WARNING, new java.lang.StringBuilder().append("Load ").append(s).append(".properties").append(" failed.").toString(), ex);
+								java.util.logging.Logger.getLogger(((Class)ClassLiteral<keywordLoader>.Value).getName(), getCallerID()).log(Level.WARNING, new java.lang.StringBuilder().append("Load ").append(s).append(".properties").append(" failed.").toString(), ex);
 							}
 						}
 						else
 						{
-							Logger.getLogger(((Class)ClassLiteral<keywordLoader>.Value).getName(), getCallerID()).log(Level.WARNING, new java.lang.StringBuilder().append("Doesn't implement ").append((object)vendor).toString());
+							java.util.logging.Logger.getLogger(((Class)ClassLiteral<keywordLoader>.Value).getName(), getCallerID()).log(Level.WARNING, new java.lang.StringBuilder().append("Doesn't implement ").append((object)vendor).toString());
 						}
 						// Reached when the resource is missing or fails to load. Storing null
 						// marks the vendor as tried, so later calls skip the load and
@@ -214,10 +214,10 @@ namespace gudusoft.gsqlparser.util
 		/// Returns null for a null vendor, or when the vendor's list is missing or failed to load.
 		/// The first call per vendor does the loading, and later calls read from the cache.
 		/// </summary>
-		public static Properties getKeywordList(EDbVendor vendor)
+		public static java.util.Properties getKeywordList(EDbVendor vendor)
 		{
 			loadKeywordList(vendor);
-			Properties properties = (Properties)keywordMap.@get((object)vendor);
+			java.util.Properties properties = (java.util.Properties)keywordMap.@get((object)vendor);
 			return properties;
 		}
 

@@ -11,12 +11,12 @@ public class TFlattenFunction : TTableFunction
   }
 
   /// <summary>
-  /// arg1 must be an ISyntaxElement and arg2 a TExpressionList, or the casts throw.
+  /// arg1 must be a TObjectName and arg2 a TExpressionList, or the casts throw.
   /// </summary>
   public override void init(object arg1, object arg2)
   {
     this.functionType = EFunctionType.Flatten;
-    this.functionName = (ISyntaxElement) arg1;
+    this.functionName = (TObjectName) arg1;
     this.Args = (TExpressionList) arg2;
   }
 

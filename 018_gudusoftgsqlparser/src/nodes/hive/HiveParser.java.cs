@@ -313,31 +313,31 @@ namespace gudusoft.gsqlparser.nodes.hive
 			switch (((TSourceToken) arg1).tokencode)
 			{
 				case 301:
-					privilegeType = EHivePrivilegeType.ptSelect;
+					privilegeType = EHivePrivilegeType.select;
 					break;
 				case 304:
-					privilegeType = EHivePrivilegeType.ptUpdate;
+					privilegeType = EHivePrivilegeType.update;
 					break;
 				case 540:
-					privilegeType = EHivePrivilegeType.ptShowDatabase;
+					privilegeType = EHivePrivilegeType.show_database;
 					break;
 				case 426:
-					privilegeType = EHivePrivilegeType.ptAlter;
+					privilegeType = EHivePrivilegeType.alter;
 					break;
 				case 473:
-					privilegeType = EHivePrivilegeType.ptLock;
+					privilegeType = EHivePrivilegeType.@lock;
 					break;
 				case 307:
-					privilegeType = EHivePrivilegeType.ptCreate;
+					privilegeType = EHivePrivilegeType.create;
 					break;
 				case 339:
-					privilegeType = EHivePrivilegeType.ptAll;
+					privilegeType = EHivePrivilegeType.all;
 					break;
 				case 314:
-					privilegeType = EHivePrivilegeType.ptDrop;
+					privilegeType = EHivePrivilegeType.drop;
 					break;
 				case 309:
-					privilegeType = EHivePrivilegeType.ptIndex;
+					privilegeType = EHivePrivilegeType.index;
 					break;
 			}
 			// Columns are stored whatever the keyword, so a column-level privilege keeps its list

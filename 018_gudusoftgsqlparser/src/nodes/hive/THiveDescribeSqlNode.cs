@@ -72,15 +72,15 @@ namespace gudusoft.gsqlparser.nodes.hive
         {
             describleType = (EHiveDescribleType)arg1;
 
-            switch (describleType)
+            switch (describleType.name())
             {
-                case EHiveDescribleType.TABLE:
+                case "dtTablePartition":
                     tablePartition = (THiveDescTablePartition)arg2;
                     break;
-                case EHiveDescribleType.FUNCTION:
+                case "dtFunction":
                     functionName = (TObjectName)arg2;
                     break;
-                case EHiveDescribleType.DATABASE:
+                case "dtDatabase":
                     dbName = (TObjectName)arg2;
                     break;
             }

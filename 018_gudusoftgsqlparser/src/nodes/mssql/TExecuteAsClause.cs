@@ -46,7 +46,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
 				// A quoted token is kept whole, quotes included, for example 'dbo'.
 				if (((string)text).StartsWith("'"))
 				{
-					executeAsOption = EExecuteAsOption.stringLiteral;
+					executeAsOption = EExecuteAsOption.eaoString;
 					userName = text;
 				}
 				else
@@ -54,19 +54,19 @@ namespace gudusoft.gsqlparser.nodes.mssql
 					// Keywords match case-insensitively, so Owner and OWNER both give owner.
 					if (((string)text).Equals("OWNER", System.StringComparison.OrdinalIgnoreCase))
 					{
-						executeAsOption = EExecuteAsOption.owner;
+						executeAsOption = EExecuteAsOption.eaoOwner;
 					}
 					else
 					{
 						if (((string)text).Equals("CALLER", System.StringComparison.OrdinalIgnoreCase))
 						{
-							executeAsOption = EExecuteAsOption.caller;
+							executeAsOption = EExecuteAsOption.eaoCaller;
 						}
 						else
 						{
 							if (((string)text).Equals("SELF", System.StringComparison.OrdinalIgnoreCase))
 							{
-								executeAsOption = EExecuteAsOption.self;
+								executeAsOption = EExecuteAsOption.eaoSelf;
 							}
 							else
 							{

@@ -29,7 +29,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
                 transactionName = (TObjectName)arg1;
                 // Tagging the name as a transaction lets later passes tell it from table or column
                 // names.
-                transactionName.setObjectType(EDbObjectType.t_transaction);
+                transactionName.setDbObjectType(EDbObjectType.t_transaction);
             }
         }
 

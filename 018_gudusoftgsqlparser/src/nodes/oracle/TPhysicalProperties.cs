@@ -22,17 +22,17 @@ namespace gudusoft.gsqlparser.nodes.oracle
         public override void init(Object arg1, Object arg2)
         {
             init(arg1);
-            switch (physicalPropertyType)
+            switch ((EPhysicalPropertyType.__Enum)physicalPropertyType.ordinal())
             {
-                case EPhysicalPropertyType.ppt_segment_attributes_clause:
+                case EPhysicalPropertyType.__Enum.ppt_segment_attributes_clause:
                     segmentAttributesClause = (TSegmentAttributesClause)arg2;
                     break;
-                case EPhysicalPropertyType.ppt_organization_clause:
+                case EPhysicalPropertyType.__Enum.ppt_organization_clause:
                     // Unboxing requires arg2 to be a boxed EOrganizationType; a boxed int or
                     // another enum type throws InvalidCastException.
                     organizationType = (EOrganizationType)arg2;
                     break;
-                case EPhysicalPropertyType.ppt_cluster_clause:
+                case EPhysicalPropertyType.__Enum.ppt_cluster_clause:
                     clusterName = (TObjectName)arg2;
                     break;
             }
@@ -75,23 +75,23 @@ namespace gudusoft.gsqlparser.nodes.oracle
             // This must run first, because the switch below reads physicalPropertyType and
             // organizationType as set by the two-argument init.
             init(arg1, arg2);
-            switch (physicalPropertyType)
+            switch ((EPhysicalPropertyType.__Enum)physicalPropertyType.ordinal())
             {
-                case EPhysicalPropertyType.ppt_segment_attributes_clause:
+                case EPhysicalPropertyType.__Enum.ppt_segment_attributes_clause:
                     // For segment attributes the third argument is ignored.
                     break;
-                case EPhysicalPropertyType.ppt_organization_clause:
-                    switch (organizationType)
+                case EPhysicalPropertyType.__Enum.ppt_organization_clause:
+                    switch ((EOrganizationType.__Enum)organizationType.ordinal())
                     {
                         // Only INDEX and EXTERNAL organizations carry a trailing segment
                         // attributes clause; for any other organization type arg3 is dropped.
-                        case EOrganizationType.eot_index:
-                        case EOrganizationType.eot_external:
+                        case EOrganizationType.__Enum.eot_index:
+                        case EOrganizationType.__Enum.eot_external:
                             segmentAttributesClause = (TSegmentAttributesClause)arg3;
                             break;
                     }
                     break;
-                case EPhysicalPropertyType.ppt_cluster_clause:
+                case EPhysicalPropertyType.__Enum.ppt_cluster_clause:
                     clusterColumnList = (TObjectNameList)arg3;
                     break;
             }

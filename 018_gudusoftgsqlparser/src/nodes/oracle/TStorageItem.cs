@@ -49,8 +49,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
 			}
 			else if (storageType == EStorageType.stMinExtents
 				|| storageType == EStorageType.stPctIncrease
-				|| storageType == EStorageType.stFreeLists
-				|| storageType == EStorageType.stFreeListGroups)
+				|| storageType == EStorageType.stFreelists
+				|| storageType == EStorageType.stFreelistGroups)
 			{
 				// These four items only take a plain constant, so sizeClause and the token fields
 				// stay null.
@@ -65,7 +65,7 @@ namespace gudusoft.gsqlparser.nodes.oracle
 				else if (arg2 is TSourceToken token)
 					unlimitedToken = token;
 			}
-			else if (storageType == EStorageType.stMaxSize)
+			else if (storageType == EStorageType.stMaxsize)
 			{
 				// MAXSIZE takes a size clause or the UNLIMITED token, so callers check sizeClause
 				// before unlimitedToken.

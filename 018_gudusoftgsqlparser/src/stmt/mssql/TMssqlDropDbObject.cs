@@ -68,7 +68,7 @@ namespace gudusoft.gsqlparser.stmt.mssql
                     // below.
                     for (int i = 0; i < objectNameList.size(); i++)
                     {
-                        objectNameList.getObjectName(i).setObjectType(EDbObjectType.table);
+                        objectNameList.getObjectName(i).setDbObjectType(EDbObjectType.table);
                     }
 
                 }

@@ -93,11 +93,11 @@ namespace gudusoft.gsqlparser.stmt.mssql {
 			// user option.
 			string loginType = pnode.getLoginToken().toString();
 			if (string.Equals(loginType, "user", StringComparison.OrdinalIgnoreCase)) {
-				executeAsOption = EExecuteAsOption.user;
+				executeAsOption = EExecuteAsOption.eaoUser;
 			} else if (string.Equals(loginType, "caller", StringComparison.OrdinalIgnoreCase)) {
-				executeAsOption = EExecuteAsOption.caller;
+				executeAsOption = EExecuteAsOption.eaoCaller;
 			} else if (string.Equals(loginType, "login", StringComparison.OrdinalIgnoreCase)) {
-				executeAsOption = EExecuteAsOption.login;
+				executeAsOption = EExecuteAsOption.eaoLogin;
 			}
 			loginName = pnode.getLoginName();
 			// The NO REVERT flag and cookie are copied from the node as is; the cookie is null

@@ -61,7 +61,7 @@ namespace gudusoft.gsqlparser.stmt.mysql{
             this.stmtName = nameNode.StmtName;
 			// Only a source whose value token has code 262 is parsed again. Any other source, such
 			// as a user variable, leaves PreparableStmt null.
-			if ( nameNode.PreparableStmt.getvalueToken().tokencode == 262) {
+			if ( nameNode.PreparableStmt.getValueToken().tokencode == 262) {
 				// Every single quote is removed, including any inside the statement itself, not
 				// just the outer pair.
 				preparableStmtStr = nameNode.PreparableStmt.ToString().Replace("'", "");

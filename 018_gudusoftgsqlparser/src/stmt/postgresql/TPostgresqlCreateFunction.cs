@@ -129,7 +129,7 @@ namespace gudusoft.gsqlparser.stmt.postgresql{
 			if ( procedureNode.getDeclareStmts() != null) {
 				procedureNode.getDeclareStmts().doParse(this, ESqlClause.unknown);
 				for (int i=0; i<procedureNode.getDeclareStmts().size(); i++){
-					getTopStatement().getSymbolTable().push(new TSymbolTableItem(ESymbolTableItemType.variable,
+					getTopStatement().getSymbolTable().push(new TSymbolTableItem(TObjectName.ttobjVariable,
 				               this, procedureNode.getDeclareStmts().getStatementSqlNode(i).getStmt()));
 					getDeclareStatements().add(procedureNode.getDeclareStmts().getStatementSqlNode(i).getStmt());
 				}

@@ -90,7 +90,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
                 // is parsed, so references inside the body resolve to these parameters.
                 for ( int i = 0; i < parameters.size( ); i++ )
                 {
-                    getTopStatement().getSymbolTable().push( new TSymbolTableItem( TSymbolTableItem.SYM_PARAMETER,this, parameters.getParameterDeclarationItem( i ) ) );
+                    getTopStatement().getSymbolTable().push( new TSymbolTableItem( TObjectName.ttobjParameter,this, parameters.getParameterDeclarationItem( i ) ) );
                 }
             }
             

@@ -11,7 +11,9 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		private ESetSessionType setSessionType = ESetSessionType.unknown;
 		public enum ESetSessionType
 		{
-			unknown, database
+			unknown, database,
+			// Names that callers use and that this enum does not declare otherwise (see README).
+			itd, other, option
 		}
 
 		public TTeradataSetSession(EDbVendor dbvendor) : base(dbvendor)

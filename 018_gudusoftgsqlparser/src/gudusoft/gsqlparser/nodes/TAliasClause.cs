@@ -12,6 +12,8 @@ namespace gudusoft.gsqlparser.nodes
 		private TObjectNameList columns;
 		private TSourceToken asToken;
 		private bool teradataNamedAlais;
+		private bool sybaseIndexHint;
+		private TParseTreeNode tableHints;
 
 		public override void init(object arg1)
 		{
@@ -70,6 +72,47 @@ namespace gudusoft.gsqlparser.nodes
 		public virtual bool isHasAs()
 		{
 			return asToken != null;
+		}
+
+		/// <summary>
+		/// The position of a column among the alias's column names, compared by the column's own
+		/// name ignoring case; -1 when the alias names no columns or none matches.
+		/// </summary>
+		public virtual int searchColumn(TObjectName pColumn)
+		{
+			if (columns == null || pColumn == null)
+			{
+				return -1;
+			}
+			for (int i = 0; i < columns.size(); i++)
+			{
+				if (string.Compare(columns.getObjectName(i).toString(), pColumn.getColumnNameOnly(), System.StringComparison.OrdinalIgnoreCase) == 0)
+				{
+					return i;
+				}
+			}
+			return -1;
+		}
+
+		/// <summary>A Sybase index hint that the parser put in the alias's place.</summary>
+		public virtual bool isSybaseIndexHint()
+		{
+			return sybaseIndexHint;
+		}
+
+		public virtual void setSybaseIndexHint(bool sybaseIndexHint)
+		{
+			this.sybaseIndexHint = sybaseIndexHint;
+		}
+
+		public virtual TPTNodeList<TTableHint> getTableHints()
+		{
+			return tableHints as TPTNodeList<TTableHint>;
+		}
+
+		public virtual void setTableHints(TParseTreeNode tableHints)
+		{
+			this.tableHints = tableHints;
 		}
 
 		public virtual bool isTeradataNamedAlais()

@@ -14,5 +14,11 @@ namespace gudusoft.gsqlparser.nodes
 
 		public virtual TExpression getExpr() { return expr; }
 		public virtual TAliasClause getAliasClause() { return aliasClause; }
+
+		public override void accept(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
 	}
 }

@@ -74,7 +74,9 @@ namespace gudusoft.gsqlparser.nodes
 		/// <summary>AS 'class name' (Hive, Spark SQL).</summary>
 		public virtual string getClassName() { return className; }
 		public virtual void setClassNameByToken(TSourceToken token) { className = token == null ? null : token.ToString(); }
-		public virtual string getAsName() { return className; }
+		private TObjectName asName;
+		/// <summary>The AS name that Hive's statement reads; no parser action of this version sets it.</summary>
+		public virtual TObjectName getAsName() { return asName; }
 
 		/// <summary>USING JAR|FILE|ARCHIVE 'uri' (Spark SQL): the kind in st1, the location in st2.</summary>
 		public virtual void setSparkSqlResourceLocation(TDummy location)

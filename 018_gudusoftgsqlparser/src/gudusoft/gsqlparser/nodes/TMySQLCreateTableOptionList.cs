@@ -3,5 +3,10 @@ namespace gudusoft.gsqlparser.nodes
 {
 	public class TMySQLCreateTableOptionList : TParseTreeNodeList<gudusoft.gsqlparser.nodes.TMySQLCreateTableOption>
 	{
+		public override void accept(TParseTreeVisitor v)
+		{
+			v.preVisit(this);
+			v.postVisit(this);
+		}
 	}
 }
