@@ -116,6 +116,7 @@ namespace java.lang
         public java.lang.reflect.Method[] getDeclaredMethods() => Array.ConvertAll(Array.FindAll(type.GetMethods(Declared), m => !m.IsSpecialName), m => new java.lang.reflect.Method(m));
         public java.lang.reflect.Method[] getMethods() => Array.ConvertAll(Array.FindAll(type.GetMethods(PublicAll), m => !m.IsSpecialName), m => new java.lang.reflect.Method(m));
         public java.lang.reflect.Field[] getDeclaredFields() => Array.ConvertAll(type.GetFields(Declared), f => new java.lang.reflect.Field(f));
+        public java.lang.reflect.Field[] getDeclaredFields(ikvm.@internal.CallerID callerID) => getDeclaredFields();
         public java.lang.reflect.Field[] getFields() => Array.ConvertAll(type.GetFields(PublicAll), f => new java.lang.reflect.Field(f));
         public java.lang.reflect.Method getMethod(string name, params Class[] parameterTypes) => FindMethod(type.GetMethods(PublicAll), name, parameterTypes);
         public java.lang.reflect.Method getDeclaredMethod(string name, params Class[] parameterTypes) => FindMethod(type.GetMethods(Declared), name, parameterTypes);

@@ -279,6 +279,7 @@ namespace java.lang.reflect
         public int getModifiers() => (f.IsPublic ? Modifier.PUBLIC : 0) | (f.IsPrivate ? Modifier.PRIVATE : 0) | (f.IsStatic ? Modifier.STATIC : 0) | (f.IsInitOnly ? Modifier.FINAL : 0);
         public void setAccessible(bool b) { }
         public object get(object target) => f.GetValue(target);
+        public object get(object target, ikvm.@internal.CallerID callerID) => get(target);
         public void set(object target, object value) => f.SetValue(target, value);
         public override string toString() => f.ToString();
     }

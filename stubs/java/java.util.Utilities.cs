@@ -263,6 +263,10 @@ namespace java.util
         public static string toString(long[] a) => a == null ? "null" : "[" + string.Join(", ", a) + "]";
         public static string toString(byte[] a) => a == null ? "null" : "[" + string.Join(", ", Array.ConvertAll(a, b => (sbyte)b)) + "]";
         public static string toString(char[] a) => a == null ? "null" : "[" + string.Join(", ", a) + "]";
+        public static string toString(short[] a) => a == null ? "null" : "[" + string.Join(", ", a) + "]";
+        public static string toString(bool[] a) => a == null ? "null" : "[" + string.Join(", ", Array.ConvertAll(a, b => b ? "true" : "false")) + "]";
+        public static string toString(double[] a) => a == null ? "null" : "[" + string.Join(", ", Array.ConvertAll(a, d => JavaSemantics.ToJavaString(d))) + "]";
+        public static string toString(float[] a) => a == null ? "null" : "[" + string.Join(", ", Array.ConvertAll(a, f => JavaSemantics.ToJavaString(f))) + "]";
         public static java.util.stream.Stream stream(object[] a) => new java.util.stream.Stream(a);
     }
 

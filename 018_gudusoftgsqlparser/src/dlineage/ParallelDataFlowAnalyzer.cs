@@ -552,7 +552,7 @@ namespace gudusoft.gsqlparser.dlineage
 				}
 				else
 				{
-					SQLUtil.endTrim(builder);
+					builder.setLength(SQLUtil.endTrim(builder.toString()).Length);
 					builder.append(";").append("\n");
 				}
 			}

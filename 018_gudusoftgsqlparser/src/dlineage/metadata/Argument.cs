@@ -97,7 +97,7 @@ namespace gudusoft.gsqlparser.dlineage.metadata{
 		})]
 		public virtual Coordinate[] getCoordinates()
 		{
-			ModelBindingManager globalOption = ModelBindingManager.getGlobalOption();
+			Option globalOption = ModelBindingManager.getGlobalOption();
 			// When coordinates are ignored, this returns null even if coordinates were set before
 			// the option was turned on.
 			bool flag = globalOption != null && globalOption.isIgnoreCoordinate();
@@ -124,7 +124,7 @@ namespace gudusoft.gsqlparser.dlineage.metadata{
 		})]
 		public virtual void setCoordinates(Coordinate[] coordinates)
 		{
-			ModelBindingManager globalOption = ModelBindingManager.getGlobalOption();
+			Option globalOption = ModelBindingManager.getGlobalOption();
 			bool flag = globalOption != null && globalOption.isIgnoreCoordinate();
 			// While the option is on, new coordinates are discarded and the old value is kept.
 			if (!flag)

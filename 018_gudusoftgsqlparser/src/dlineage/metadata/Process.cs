@@ -237,7 +237,7 @@ namespace gudusoft.gsqlparser.dlineage.metadata{
 		{
 			// When the global option says to ignore coordinates, this returns null even if
 			// coordinates were stored earlier.
-			ModelBindingManager globalOption = ModelBindingManager.getGlobalOption();
+			Option globalOption = ModelBindingManager.getGlobalOption();
 			bool flag = globalOption != null && globalOption.isIgnoreCoordinate();
 			Coordinate[] result;
 			if (flag)
@@ -263,7 +263,7 @@ namespace gudusoft.gsqlparser.dlineage.metadata{
 		})]
 		public virtual void setCoordinates(Coordinate[] coordinates)
 		{
-			ModelBindingManager globalOption = ModelBindingManager.getGlobalOption();
+			Option globalOption = ModelBindingManager.getGlobalOption();
 			bool flag = globalOption != null && globalOption.isIgnoreCoordinate();
 			// While coordinates are ignored, the call is dropped and the previously stored value
 			// stays as it was.

@@ -140,10 +140,8 @@ namespace gudusoft.gsqlparser.dlineage.util
 					// together here, so checking and adding stay atomic across threads.
 					lock (this.distinctSet)
 					{
-						var iterator = set.iterator();
-						while (iterator.hasNext())
+						foreach (string text in set)
 						{
-							var text = (string) iterator.next();
 							var text2 = String.instancehelper_toLowerCase(text);
 							if (!this.distinctSet.contains(text2))
 							{
@@ -194,8 +192,8 @@ namespace gudusoft.gsqlparser.dlineage.util
 
 			public Comparator thenComparing(Comparator a) => Comparator.__DefaultMethods.thenComparing(this, a);
 			public Comparator reversed() => Comparator.__DefaultMethods.reversed(this);
-			public Comparator thenComparing(Function a, Comparator b) => Comparator.__DefaultMethods.thenComparing(this, a, b);
-			public Comparator thenComparing(Function a) => Comparator.__DefaultMethods.thenComparing(this, a);
+			public Comparator thenComparing(java.util.function.Function a, Comparator b) => Comparator.__DefaultMethods.thenComparing(this, a, b);
+			public Comparator thenComparing(java.util.function.Function a) => Comparator.__DefaultMethods.thenComparing(this, a);
 			public Comparator thenComparingInt(ToIntFunction a) => Comparator.__DefaultMethods.thenComparingInt(this, a);
 			public Comparator thenComparingLong(ToLongFunction a) => Comparator.__DefaultMethods.thenComparingLong(this, a);
 			public Comparator thenComparingDouble(ToDoubleFunction a) => Comparator.__DefaultMethods.thenComparingDouble(this, a);

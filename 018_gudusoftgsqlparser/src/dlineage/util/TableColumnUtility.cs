@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 
 					((List)tables).add(Table);
 
-					if (!Objects.isNull(table.getColumns()))
+					if (!java.util.Objects.isNull(table.getColumns()))
 					{
 						Iterator columnIterator = ((List)table.getColumns()).iterator();
 						while (true)
@@ -94,7 +94,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 					HashMap effectMap = new HashMap();
 					// Every relationship in the whole dataflow is scanned once per kept table.
 					// Only ends whose id is in this table's columnMap are recorded.
-					if (!Objects.isNull(dataflow.getRelationships()))
+					if (!java.util.Objects.isNull(dataflow.getRelationships()))
 					{
 						Iterator relationshipIterator = ((List)dataflow.getRelationships()).iterator();
 						while (true)
@@ -114,7 +114,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 							targetColumn target = relationship.getTarget();
 							// A relationship with no target is still examined on its source side
 							// below.
-							if (!Objects.isNull(target))
+							if (!java.util.Objects.isNull(target))
 							{
 								// 只有目标表字段为当前修改的表，才会记录，重复的值需要记录 coordinate 到 set 集合中
 								if (columnMap.containsKey(target.getId()))
@@ -320,7 +320,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 				((List)tables).add(Table);
 				// A table with a null columns collection gets no columns list at all, which is
 				// different from getting an empty one.
-				if (!Objects.isNull(table.getColumns()))
+				if (!java.util.Objects.isNull(table.getColumns()))
 				{
 					ArrayList columns = new ArrayList();
 					Iterator columnIterator = table.getColumns().iterator();
@@ -548,7 +548,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 				{
 					return true;
 				}
-				else if (Objects.isNull(obj))
+				else if (java.util.Objects.isNull(obj))
 				{
 					return false;
 				}

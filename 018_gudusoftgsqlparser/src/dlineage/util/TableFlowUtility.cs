@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Text;
 using System.Text.RegularExpressions;
 using gudusoft.gsqlparser;
@@ -18,6 +19,29 @@ namespace gudusoft.gsqlparser.dlineage.util
     public class TableFlowUtility
     {
         private static Logger logger = LoggerFactory.getLogger(typeof(TableFlowUtility));
+
+        /// <summary>The items in a java.util.List, as the dataflow model holds its lists.</summary>
+        private static java.util.List javaList(System.Collections.IEnumerable items)
+        {
+            java.util.ArrayList list = new java.util.ArrayList();
+            foreach (object item in items)
+            {
+                list.add(item);
+            }
+            return list;
+        }
+
+        /// <summary>Removes from the model's list every table that is not kept.</summary>
+        private static void retain(java.util.List tables, HashSet<table> keep)
+        {
+            for (int i = tables.size() - 1; i >= 0; i--)
+            {
+                if (!keep.Contains((table)tables.get(i)))
+                {
+                    tables.remove(i);
+                }
+            }
+        }
 
         public static dataflow generateLeftMostTableFlow(DataFlowAnalyzer analyzer, dataflow instance, string tableNamePattern, string tableColumn, bool isSimple)
         {
@@ -39,7 +63,7 @@ namespace gudusoft.gsqlparser.dlineage.util
             try
             {
                 dataflow dataflow2 = instance;
-                if (!flag3 && instance.getResultsets() != null && instance.getResultsets().Count > 0)
+                if (!flag3 && instance.getResultsets() != null && instance.getResultsets().size() > 0)
                 {
                     dataflow2 = analyzer.getSimpleDataflow(instance, true);
                 }
@@ -51,10 +75,10 @@ namespace gudusoft.gsqlparser.dlineage.util
                     return dataflow2;
                 }
 
-                List<relationship> list = dataflow2.getRelationships();
+                java.util.List list = dataflow2.getRelationships();
                 // Without relationships, the flow is returned as is. No resultsets are cleared in
                 // that case.
-                if (list == null || list.Count == 0)
+                if (list == null || list.size() == 0)
                 {
                     return dataflow2;
                 }
@@ -63,51 +87,51 @@ namespace gudusoft.gsqlparser.dlineage.util
                 // first "-", with underscores dropped, is parsed and multiplied by 100 (e.g.
                 // "45_2-x" gives 4520 and then 452000). A non-numeric prefix throws and ends in
                 // the catch below, which returns an empty dataflow.
-                long num = long.Parse(list[list.Count - 1].getId().Split("-")[0].Replace("_", "")) * 100;
+                long num = long.Parse(((relationship)list.get(list.size() - 1)).getId().Split('-')[0].Replace("_", "")) * 100;
                 List<table> list2 = new List<table>();
                 if (dataflow2.getTables() != null)
                 {
-                    list2.AddRange(dataflow2.getTables());
+                    list2.AddRange(dataflow2.getTables().Cast<table>());
                 }
 
                 if (dataflow2.getPaths() != null)
                 {
-                    list2.AddRange(dataflow2.getPaths());
+                    list2.AddRange(dataflow2.getPaths().Cast<table>());
                 }
 
                 if (dataflow2.getStages() != null)
                 {
-                    list2.AddRange(dataflow2.getStages());
+                    list2.AddRange(dataflow2.getStages().Cast<table>());
                 }
 
                 if (dataflow2.getSequences() != null)
                 {
-                    list2.AddRange(dataflow2.getSequences());
+                    list2.AddRange(dataflow2.getSequences().Cast<table>());
                 }
 
                 if (dataflow2.getDatasources() != null)
                 {
-                    list2.AddRange(dataflow2.getDatasources());
+                    list2.AddRange(dataflow2.getDatasources().Cast<table>());
                 }
 
                 if (dataflow2.getDatabases() != null)
                 {
-                    list2.AddRange(dataflow2.getDatabases());
+                    list2.AddRange(dataflow2.getDatabases().Cast<table>());
                 }
 
                 if (dataflow2.getSchemas() != null)
                 {
-                    list2.AddRange(dataflow2.getSchemas());
+                    list2.AddRange(dataflow2.getSchemas().Cast<table>());
                 }
 
                 if (dataflow2.getVariables() != null)
                 {
-                    list2.AddRange(dataflow2.getVariables());
+                    list2.AddRange(dataflow2.getVariables().Cast<table>());
                 }
 
                 if (dataflow2.getViews() != null)
                 {
-                    list2.AddRange(dataflow2.getViews());
+                    list2.AddRange(dataflow2.getViews().Cast<table>());
                 }
 
                 // Ids are assumed unique across all kinds. A later duplicate overwrites an earlier
@@ -122,28 +146,28 @@ namespace gudusoft.gsqlparser.dlineage.util
                     }
                 }
 
-                List<relationship> relationships = dataflow2.getRelationships();
+                java.util.List relationships = dataflow2.getRelationships();
                 // Iterates backwards so that RemoveAt does not shift entries that have not been
                 // visited yet. The same holds for the inner loop over sources.
-                for (int index = relationships.Count - 1; index >= 0; index--)
+                for (int index = relationships.size() - 1; index >= 0; index--)
                 {
-                    relationship current4 = relationships[index];
+                    relationship current4 = (relationship)relationships.get(index);
                     // Only relationships of type "fdd" survive. Every other type is dropped,
                     // whatever its sources are.
                     bool remove = !"fdd".Equals(current4.getType());
 
                     if (current4.getSources() != null && current4.getSources().size() > 0)
                     {
-                        List<sourceColumn> sources = current4.getSources();
-                        for (int sourceIndex = sources.Count - 1; sourceIndex >= 0; sourceIndex--)
+                        java.util.List sources = current4.getSources();
+                        for (int sourceIndex = sources.size() - 1; sourceIndex >= 0; sourceIndex--)
                         {
-                            sourceColumn current5 = sources[sourceIndex];
+                            sourceColumn current5 = (sourceColumn)sources.get(sourceIndex);
                             // A source with the same id as the relationship's own target is a
                             // self-reference. It is dropped so the trace cannot point a column
                             // back at itself.
                             if (current5.getId().Equals(current4.getTarget().getId()))
                             {
-                                sources.RemoveAt(sourceIndex);
+                                sources.remove(sourceIndex);
                                 continue;
                             }
 
@@ -153,7 +177,7 @@ namespace gudusoft.gsqlparser.dlineage.util
                             table table = dictionary[current5.getParent_id()];
                             if (table.isFile())
                             {
-                                sources.RemoveAt(sourceIndex);
+                                sources.remove(sourceIndex);
                             }
                         }
 
@@ -167,7 +191,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 
                     if (remove)
                     {
-                        relationships.RemoveAt(index);
+                        relationships.remove(index);
                     }
                 }
 
@@ -175,7 +199,7 @@ namespace gudusoft.gsqlparser.dlineage.util
                 // only from the relationships that survived the pruning above. The key is
                 // "parentId.columnId" of each target.
                 Dictionary<string, HashSet<relationship>> dictionary2 = new Dictionary<string, HashSet<relationship>>();
-                using (IEnumerator<relationship> enumerator4 = list.GetEnumerator())
+                using (IEnumerator<relationship> enumerator4 = list.Cast<relationship>().GetEnumerator())
                 {
                     while (enumerator4.MoveNext())
                     {
@@ -195,7 +219,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 
                 List<relationship> list3 = new List<relationship>();
                 HashSet<table> hashSet = new HashSet<table>();
-                using (IEnumerator<relationship> enumerator5 = dataflow2.getRelationships().GetEnumerator())
+                using (IEnumerator<relationship> enumerator5 = dataflow2.getRelationships().Cast<relationship>().GetEnumerator())
                 {
                     while (enumerator5.MoveNext())
                     {
@@ -241,7 +265,7 @@ namespace gudusoft.gsqlparser.dlineage.util
                         // The original relationship is cloned so that its sources can be replaced
                         // with the left-most ones without changing the input relationship.
                         relationship relationship2 = (relationship)current7.clone();
-                        relationship2.setSources(new List<sourceColumn>(hashSet2));
+                        relationship2.setSources(javaList(hashSet2));
                         num++;
                         // Ids stay unique because num only grows from a base above every existing
                         // id.
@@ -264,59 +288,59 @@ namespace gudusoft.gsqlparser.dlineage.util
 
                 // From here on, the flow holds only the traced relationships. Every container
                 // below keeps only the tables referenced as a target or as a resolved source.
-                dataflow2.setRelationships(list3);
+                dataflow2.setRelationships(javaList(list3));
                 if (dataflow2.getTables() != null)
                 {
-                    dataflow2.getTables().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getTables(), hashSet);
                 }
 
                 if (dataflow2.getPaths() != null)
                 {
-                    dataflow2.getPaths().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getPaths(), hashSet);
                 }
 
                 if (dataflow2.getStages() != null)
                 {
-                    dataflow2.getStages().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getStages(), hashSet);
                 }
 
                 if (dataflow2.getSequences() != null)
                 {
-                    dataflow2.getSequences().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getSequences(), hashSet);
                 }
 
                 if (dataflow2.getDatasources() != null)
                 {
-                    dataflow2.getDatasources().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getDatasources(), hashSet);
                 }
 
                 if (dataflow2.getDatabases() != null)
                 {
-                    dataflow2.getDatabases().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getDatabases(), hashSet);
                 }
 
                 if (dataflow2.getSchemas() != null)
                 {
-                    dataflow2.getSchemas().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getSchemas(), hashSet);
                 }
 
                 if (dataflow2.getVariables() != null)
                 {
-                    dataflow2.getVariables().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getVariables(), hashSet);
                 }
 
                 if (dataflow2.getViews() != null)
                 {
-                    dataflow2.getViews().RemoveAll(item => !hashSet.Contains(item));
+                    retain(dataflow2.getViews(), hashSet);
                 }
 
                 // Procedures, processes, resultsets and errors are emptied outright. These getters
                 // are assumed to return non-null lists here, because a null would throw into the
                 // catch.
-                dataflow2.getProcedures().Clear();
-                dataflow2.getProcesses().Clear();
-                dataflow2.getResultsets().Clear();
-                dataflow2.getErrors().Clear();
+                dataflow2.getProcedures().clear();
+                dataflow2.getProcesses().clear();
+                dataflow2.getResultsets().clear();
+                dataflow2.getErrors().clear();
                 return dataflow2;
             }
             catch (Exception e)
@@ -336,8 +360,8 @@ namespace gudusoft.gsqlparser.dlineage.util
             // The key here is "parentId:columnId". It is split back on ":" below to recover the
             // table id and the column id.
             Dictionary<string, HashSet<relationship>> dictionary = new Dictionary<string, HashSet<relationship>>();
-            List<relationship> list = dataflow.getRelationships();
-            using (IEnumerator<relationship> enumerator = list.GetEnumerator())
+            java.util.List list = dataflow.getRelationships();
+            using (IEnumerator<relationship> enumerator = list.Cast<relationship>().GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
@@ -359,47 +383,47 @@ namespace gudusoft.gsqlparser.dlineage.util
             List<table> list2 = new List<table>();
             if (dataflow.getTables() != null)
             {
-                list2.AddRange(dataflow.getTables());
+                list2.AddRange(dataflow.getTables().Cast<table>());
             }
 
             if (dataflow.getPaths() != null)
             {
-                list2.AddRange(dataflow.getPaths());
+                list2.AddRange(dataflow.getPaths().Cast<table>());
             }
 
             if (dataflow.getStages() != null)
             {
-                list2.AddRange(dataflow.getStages());
+                list2.AddRange(dataflow.getStages().Cast<table>());
             }
 
             if (dataflow.getSequences() != null)
             {
-                list2.AddRange(dataflow.getSequences());
+                list2.AddRange(dataflow.getSequences().Cast<table>());
             }
 
             if (dataflow.getDatasources() != null)
             {
-                list2.AddRange(dataflow.getDatasources());
+                list2.AddRange(dataflow.getDatasources().Cast<table>());
             }
 
             if (dataflow.getDatabases() != null)
             {
-                list2.AddRange(dataflow.getDatabases());
+                list2.AddRange(dataflow.getDatabases().Cast<table>());
             }
 
             if (dataflow.getSchemas() != null)
             {
-                list2.AddRange(dataflow.getSchemas());
+                list2.AddRange(dataflow.getSchemas().Cast<table>());
             }
 
             if (dataflow.getVariables() != null)
             {
-                list2.AddRange(dataflow.getVariables());
+                list2.AddRange(dataflow.getVariables().Cast<table>());
             }
 
             if (dataflow.getViews() != null)
             {
-                list2.AddRange(dataflow.getViews());
+                list2.AddRange(dataflow.getViews().Cast<table>());
             }
 
             Dictionary<string, table> dictionary2 = new Dictionary<string, table>();
@@ -419,8 +443,8 @@ namespace gudusoft.gsqlparser.dlineage.util
                 while (enumerator3.MoveNext())
                 {
                     string text = enumerator3.Current;
-                    string str = text.Split(":")[0];
-                    string str2 = text.Split(":")[1];
+                    string str = text.Split(':')[0];
+                    string str2 = text.Split(':')[1];
                     bool flag = false;
                     if (!treeDictionary.ContainsKey(text))
                     {
@@ -428,7 +452,7 @@ namespace gudusoft.gsqlparser.dlineage.util
                         // not in the flow. The flow from generateLeftMostTableFlow keeps all
                         // matched target tables, so that holds for its output.
                         table table = dictionary2[str];
-                        using (IEnumerator<column> enumerator4 = table.getColumns().GetEnumerator())
+                        using (IEnumerator<column> enumerator4 = table.getColumns().Cast<column>().GetEnumerator())
                         {
                             while (enumerator4.MoveNext())
                             {
@@ -467,8 +491,8 @@ namespace gudusoft.gsqlparser.dlineage.util
                         while (enumerator5.MoveNext())
                         {
                             relationship current5 = enumerator5.Current;
-                            List<sourceColumn> sources = current5.getSources();
-                            using (IEnumerator<sourceColumn> enumerator6 = sources.GetEnumerator())
+                            java.util.List sources = current5.getSources();
+                            using (IEnumerator<sourceColumn> enumerator6 = sources.Cast<sourceColumn>().GetEnumerator())
                             {
                                 while (enumerator6.MoveNext())
                                 {
@@ -597,7 +621,7 @@ namespace gudusoft.gsqlparser.dlineage.util
             SortedSet<string> treeSet = new SortedSet<string>((IComparer<string>) new LineComparator());
             if (leftMostSourceTable.getAttributes() != null)
             {
-                StringWriter stringWriter = new StringWriter();
+                java.io.StringWriter stringWriter = new java.io.StringWriter();
                 // Only the first character of delimiter is used. A null or empty delimiter throws
                 // here, before the try.
                 CsvWriter csvWriter = new CsvWriter(stringWriter, delimiter[0]);
@@ -814,8 +838,8 @@ namespace gudusoft.gsqlparser.dlineage.util
             // own target is collected, and the walk stops there.
             if (relationSet.Contains(relation))
             {
-                List<sourceColumn> sources = relation.getSources();
-                using (IEnumerator<sourceColumn> enumerator = sources.GetEnumerator())
+                java.util.List sources = relation.getSources();
+                using (IEnumerator<sourceColumn> enumerator = sources.Cast<sourceColumn>().GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
@@ -832,8 +856,8 @@ namespace gudusoft.gsqlparser.dlineage.util
             }
 
             relationSet.Add(relation);
-            List<sourceColumn> sources2 = relation.getSources();
-            using (IEnumerator<sourceColumn> enumerator2 = sources2.GetEnumerator())
+            java.util.List sources2 = relation.getSources();
+            using (IEnumerator<sourceColumn> enumerator2 = sources2.Cast<sourceColumn>().GetEnumerator())
             {
                 while (enumerator2.MoveNext())
                 {

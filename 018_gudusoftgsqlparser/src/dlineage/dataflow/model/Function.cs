@@ -108,7 +108,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 					}
 					// This is a separate check, not an else branch. A TFunctionCall never matches
 					// it, so at most one block runs.
-					if (((object)function) is TPascalObjectName)
+					if (((object)function) is TObjectName)
 					{
 						EDbVendor globalVendor2 = ModelBindingManager.getGlobalVendor();
 						string text2 = function.toString();
@@ -123,7 +123,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 								}
 							}
 						}
-						if (KeywordUtil.isKeyword((TPascalObjectName)(object)function))
+						if (KeywordUtil.isKeyword((TObjectName)(object)function))
 						{
 							return false;
 						}
@@ -168,7 +168,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			159, 130, 66, 159, 7, 136, 109, 141, 127, 8, 
 			191, 26, 114
 		})]
-		public Function(TPascalObjectName functionName)
+		public Function(TObjectName functionName)
 			: base(functionName, isShowFunction() && isSimpleShowUdfFunctionOnly(functionName))
 		{
 			this.functionObject = functionName;

@@ -150,7 +150,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			// two keys, db=sales and schema=hr.
 			if (!SQLUtil.isEmpty(commentBeforeNode) && ((String.instancehelper_indexOf(commentBeforeNode, "db") != -1) || (String.instancehelper_indexOf(commentBeforeNode, "schema") != -1)))
 			{
-				Properties properties = new Properties();
+				java.util.Properties properties = new java.util.Properties();
 				try
 				{
 					string propertiesText = String.instancehelper_trim(commentBeforeNode.Replace("--", ""));

@@ -580,7 +580,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			}
 			else
 			{
-				type = gspObject.getClass().getSimpleName();
+				type = java.lang.Object.instancehelper_getClass(gspObject).getSimpleName();
 			}
 			if (server == null && !global::java.lang.String.instancehelper_equals("DEFAULT_SERVER", getDefaultServer()))
 			{

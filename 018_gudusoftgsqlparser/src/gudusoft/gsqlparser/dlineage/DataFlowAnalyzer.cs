@@ -216,7 +216,7 @@ namespace gudusoft.gsqlparser.dlineage
 			ModelBindingManager.setGlobalDatabase(null);
 			ModelBindingManager.setGlobalSchema(null);
 
-			if (MetadataReader.isMetadata(sql))
+			if (MetadataReader.isGrabit(sql) || MetadataReader.isSqlflow(sql) || MetadataReader.isMetadata(sql))
 			{
 				analyzeMetadata(sqlInfo, sql);
 				return;
@@ -273,7 +273,7 @@ namespace gudusoft.gsqlparser.dlineage
 			errorInfos.add(info);
 		}
 
-		/// <summary>Exported metadata (SQLDep, Grabit or SQLFlow JSON) gives its data flow directly.</summary>
+		/// <summary>Exported lineage (Grabit or SQLFlow JSON, SQLDep CSV) gives its data flow directly.</summary>
 		private void analyzeMetadata(SqlInfo sqlInfo, string json)
 		{
 			try
@@ -452,7 +452,7 @@ namespace gudusoft.gsqlparser.dlineage
 			{
 				return;
 			}
-			Table table = tableOf(name);
+			Table table = tableOf(stmt, name);
 			table.setView(isView);
 			manager.bindModel(stmt, table);
 			ResultSet query = analyzeSelect(subquery);
@@ -607,13 +607,14 @@ namespace gudusoft.gsqlparser.dlineage
 			return model;
 		}
 
-		private Table tableOf(TObjectName name)
+		/// <summary>The table that the statement declares (a view or a table made from a query).</summary>
+		private Table tableOf(TCustomSqlStatement stmt, TObjectName name)
 		{
 			string key = DlineageUtil.getIdentifierNormalTableName(DlineageUtil.getTableFullName(name.toString()));
 			Table model = (Table)tablesByName.get(key);
 			if (model == null)
 			{
-				model = new Table(name);
+				model = new Table(stmt, name);
 				tablesByName.put(key, model);
 				tables.add(model);
 			}

@@ -388,7 +388,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqldep
         /// Moves RelationRows columns after all others; two ordinary columns compare equal, and
         /// since the sort is stable they keep their order.
         /// </summary>
-        internal class TableColumnComparator : Comparator
+        internal class TableColumnComparator : java.lang.Object, Comparator
         {
             public virtual int compare(column t1, column t2)
             {
@@ -407,7 +407,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqldep
             => this.compare((column) obj1, (column) obj2);
         }
 
-        internal class ResultSetColumnComparator : Comparator
+        internal class ResultSetColumnComparator : java.lang.Object, Comparator
         {
             public virtual int compare(column t1, column t2)
             {

@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 	/// is created once per qualified name, and each gets an id from the shared ModelBindingManager
 	/// counter.
 	/// </summary>
-	public class SQLEnvMetadataAnalyzer : MetadataAnalyzer<TSQLEnv>
+	public class SQLEnvMetadataAnalyzer : MetadataAnalyzer
 	{
 		/// <summary>
 		/// These maps are keyed by the raw, dot-joined names from getFullName, not by the lowered
@@ -164,7 +164,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 					// The -1, -1 positions mark an item that comes from metadata and has no place
 					// in SQL text. Only the index of the global hash is real, and it is written
 					// twice as start and end.
-					tbl.setCoordinate((new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
+					tbl.setCoordinate((new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
 				}
 				if (isView_int != 0)
 				{
@@ -197,7 +197,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 				}
 				if (ModelBindingManager.getGlobalSqlInfo() != null)
 				{
-					columnObj.setCoordinate((new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
+					columnObj.setCoordinate((new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
 				}
 				tableThis.getColumns().add(columnObj);
 				columnMap[fullNameColumn] = columnObj;
@@ -295,7 +295,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 				oraclePackageObj.setId(Convert.ToString((ModelBindingManager.get().TABLE_COLUMN_ID = ModelBindingManager.get().TABLE_COLUMN_ID + 1)));
 				if (ModelBindingManager.getGlobalSqlInfo() != null)
 				{
-					oraclePackageObj.setCoordinate((new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
+					oraclePackageObj.setCoordinate((new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
 				}
 				dataflow.getPackages().add(oraclePackageObj);
 				oraclePackageMap[fullName] = oraclePackageObj;
@@ -393,7 +393,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 				procedureObj.setId(Convert.ToString((ModelBindingManager.get().TABLE_COLUMN_ID = ModelBindingManager.get().TABLE_COLUMN_ID + 1)));
 				if (ModelBindingManager.getGlobalSqlInfo() != null)
 				{
-					procedureObj.setCoordinate((new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3<long, long, int>(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
+					procedureObj.setCoordinate((new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString() + "," + (new Pair3(- 1L, - 1L, ModelBindingManager.getGlobalSqlInfo().getIndexOf(ModelBindingManager.getGlobalHash()))).ToString());
 				}
 				// The type is the data object type's enum name with "dot" removed, in lower case.
 				procedureObj.setType(sqlProcedure.getDataObjectType().ToString().Replace("dot", "").ToLower());
@@ -438,11 +438,19 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 		/// Sorts in place so that callers holding the list see the new order. OrderBy is stable, so
 		/// columns that compare equal keep their original order.
 		/// </summary>
-		private static void sortColumns(List<column> columns, IComparer<column> comparator)
+		private static void sortColumns(java.util.List columns, IComparer<column> comparator)
 		{
-			List<column> sorted = columns.OrderBy(c => c, comparator).ToList();
-			columns.Clear();
-			columns.AddRange(sorted);
+			List<column> sorted = new List<column>();
+			for (int i = 0; i < columns.size(); i++)
+			{
+				sorted.Add((column)columns.get(i));
+			}
+			sorted = sorted.OrderBy(c => c, comparator).ToList();
+			columns.clear();
+			foreach (column c in sorted)
+			{
+				columns.add(c);
+			}
 		}
 
 		internal class ComparatorAnonymousInnerClass : IComparer<column>
@@ -495,6 +503,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 			return sb.ToString();
 		}
 
+		public virtual dataflow analyzeMetadata(EDbVendor vendor, object metadata)
+		{
+			return analyzeMetadata(vendor, (TSQLEnv)metadata);
+		}
+
 		/// <summary>
 		/// Synchronized because the dedupe maps are instance fields shared across the whole run.
 		/// </summary>
@@ -516,12 +529,12 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 			int supportCatalog_int = TSQLEnv.supportCatalog(vendor) ? 1 : 0;
 			int supportSchema_int = TSQLEnv.supportSchema(vendor) ? 1 : 0;
 
-			IList<TSQLCatalog> catalogs = sqlenv.getCatalogList();
+			java.util.List catalogs = sqlenv.getCatalogList();
 			if (!(catalogs is null))
 			{
-				for (int i = 0; i < catalogs.Count; i++)
+				for (int i = 0; i < catalogs.size(); i++)
 				{
-					TSQLCatalog tSQLCatalog = (TSQLCatalog)catalogs[i];
+					TSQLCatalog tSQLCatalog = (TSQLCatalog)catalogs.get(i);
 
 					string catalogName = tSQLCatalog.getName();
 
@@ -535,15 +548,15 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 
 					// What TSQLEnv calls a schema under a catalog is passed on as the schema
 					// argument. The catalog goes in as the database.
-					IList<TSQLSchema> databaseList = tSQLCatalog.getSchemaList();
+					java.util.List databaseList = tSQLCatalog.getSchemaList();
 
 					if (databaseList is null)
 					{
 						continue;
 					}
-					for (int j = 0; j < databaseList.Count; j++)
+					for (int j = 0; j < databaseList.size(); j++)
 					{
-						TSQLSchema tSQLDatabase = (TSQLSchema)databaseList[j];
+						TSQLSchema tSQLDatabase = (TSQLSchema)databaseList.get(j);
 
 						string databaseName = tSQLDatabase.getName();
 						if (SQLUtil.parseNames(databaseName).size() > 1)
@@ -551,15 +564,15 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 							databaseName = "\"" + databaseName + "\"";
 						}
 
-						IList<TSQLSchemaObject> tableList = tSQLDatabase.getSchemaObjectList();
+						java.util.List tableList = tSQLDatabase.getSchemaObjectList();
 
 						if (tableList is null)
 						{
 							continue;
 						}
-						for (int k = 0; k < tableList.Count; k++)
+						for (int k = 0; k < tableList.size(); k++)
 						{
-							TSQLSchemaObject sqlobject = tableList[k];
+							TSQLSchemaObject sqlobject = (TSQLSchemaObject)tableList.get(k);
 							if (sqlobject is TSQLTable)
 							{
 								TSQLTable sqlTable = (TSQLTable)sqlobject;
@@ -567,7 +580,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 								string tableName = sqlTable.getName();
 
 								int isView_int = sqlTable.isView() ? 1 : 0;
-								IList<TSQLColumn> columnList = sqlTable.getColumnList();
+								java.util.List columnList = sqlTable.getColumnList();
 
 								// A table with no column list is skipped entirely. A table is only
 								// emitted through its columns, so one whose columns are all empty
@@ -576,9 +589,9 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata.sqlenv
 								{
 									continue;
 								}
-								for (int m = 0; m < columnList.Count; m++)
+								for (int m = 0; m < columnList.size(); m++)
 								{
-									TSQLColumn sqlColumn = (TSQLColumn)columnList[m];
+									TSQLColumn sqlColumn = (TSQLColumn)columnList.get(m);
 
 									string columnName = sqlColumn.getName();
 

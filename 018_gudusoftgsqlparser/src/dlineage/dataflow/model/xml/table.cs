@@ -10,7 +10,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml
 	/// <summary>
 	/// PropOrder fixes the order used by JAXB; every name listed here must match a bound property.
 	/// </summary>
-	[XmlType(PropOrder = new string[]
+	[XmlType(propOrder = new string[]
 	{
 		"id",
 		"server",

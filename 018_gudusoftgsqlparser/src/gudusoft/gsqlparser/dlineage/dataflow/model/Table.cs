@@ -165,6 +165,12 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			return tableObject;
 		}
 
+		/// <summary>The statement that declares the table (CREATE VIEW, a cursor…), or null.</summary>
+		public virtual TCustomSqlStatement getSqlStatement()
+		{
+			return tableObject as TCustomSqlStatement;
+		}
+
 		public virtual java.util.List getColumns()
 		{
 			return columns;
