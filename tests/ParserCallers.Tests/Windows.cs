@@ -30,7 +30,7 @@ namespace ParserCallers.Tests
             thread.Start();
         }
 
-        /// <summary>Runs the action; each window it shows is handed to look (if given), then closed. Returns their titles.</summary>
+        /// <summary>Runs the action; each window it shows is handed to look (if given), then closed. Returns their titles (a message box: title and message).</summary>
         public static List<string> Run(Action action, Action<Form> look = null)
         {
             var titles = new List<string>();
@@ -44,7 +44,9 @@ namespace ParserCallers.Tests
                     foreach (Form form in new List<Form>(System.Linq.Enumerable.Cast<Form>(Application.OpenForms)))
                     {
                         if (!form.Visible || !seen.Add(form)) continue;
-                        titles.Add(form.Text);
+                        // A message box (mono's MessageBoxForm) keeps its message in a field of its own.
+                        var message = form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                        titles.Add(message == null ? form.Text : form.Text + ": " + message.GetValue(form));
                         look?.Invoke(form);
                         if (form.Visible) form.Close();
                     }

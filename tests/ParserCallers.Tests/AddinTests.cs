@@ -1,0 +1,35 @@
+using System.IO;
+using SqlParser;
+using SqlParser.Example;
+using Xunit;
+
+namespace ParserCallers.Tests
+{
+    /// <summary>022's add-in, loaded by the example host that stands in for Visual Studio.</summary>
+    public class AddinTests
+    {
+        [Fact]
+        public void TheAddinRegistersItsCommandsAndShowsTheParsersErrorLeavingTheSelection()
+        {
+            File.Delete(FormatOption.FileName);
+            var host = new Host("select a from t");
+            var output = new StringWriter();
+            var windows = Windows.Run(() => host.Run(output));
+            Assert.Equal(new[] { "SqlParser.Connect.PrettyPrint", "SqlParser.Connect.SqlFormatterOptions" }, host.Commands);
+            Assert.Contains("SqlParser.Connect.PrettyPrint: handled True", output.ToString());
+            Assert.Contains(windows, title => title.StartsWith(": ") && title.Contains("mssql"));
+            Assert.Equal("Format Options", windows[windows.Count - 1]);
+            Assert.Equal("select a from t", host.Text);
+        }
+
+        [Fact]
+        public void WithNothingSelectedTheFormatCommandIsUnsupported()
+        {
+            var host = new Host("");
+            var output = new StringWriter();
+            Windows.Run(() => host.Run(output));
+            Assert.Contains("SqlParser.Connect.PrettyPrint: vsCommandStatusUnsupported", output.ToString());
+            Assert.DoesNotContain("SqlParser.Connect.PrettyPrint: handled", output.ToString());
+        }
+    }
+}
