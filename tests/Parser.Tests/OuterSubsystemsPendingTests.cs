@@ -1,0 +1,136 @@
+using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.dlineage;
+using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
+using gudusoft.gsqlparser.pp.para;
+using gudusoft.gsqlparser.pp.print;
+using gudusoft.gsqlparser.pp.utils;
+using gudusoft.gsqlparser.sqlenv;
+using gudusoft.gsqlparser.sqlenv.parser;
+using Xunit;
+
+namespace Parser.Tests
+{
+	/// <summary>
+	/// Rules of the outer subsystems that need the parser's core classes (tokens, the SQL
+	/// environment, the lineage models) and run without a parse table: a formatting rule over the
+	/// tokens of a script, the SQL environment read from JSON and its table lookup, lineage read
+	/// from a CSV export, and the table-to-table flow.
+	/// </summary>
+	public class OuterSubsystemsPendingTests
+	{
+		[Fact]
+		public void ALineBreakAddedBeforeAKeywordIsPrintedAndMovesTheColumnsAfterIt()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
+			parser.sqltext = "select a, b from t";
+			parser.tokenizeSqltext();
+			GFmtOpt option = GFmtOptFactory.newInstance("parserext-tokens");
+			TSourceToken select = parser.sourcetokenlist.get(0);
+
+			TSourceToken from = SourceTokenSearcher.forwardSearch(select, 20, "FROM");
+			TSourceToken table = SourceTokenSearcher.forwardSearch(select, 20, "t");
+			Assert.Equal(17, SourceTokenOperator.curColumnNumberVT(table));
+			SourceTokenOperator.addBefore(option, from, SourceTokenOperator.createReturnSourceToken());
+
+			java.io.ByteArrayOutputStream output = new java.io.ByteArrayOutputStream();
+			PrinterFactory.createTextPrinter(output).print(parser.sourcetokenlist);
+			Assert.Equal("select a, b \nfrom t", output.toString());
+			Assert.Equal(5, SourceTokenOperator.curColumnNumberVT(table));
+			Assert.Null(SourceTokenSearcher.forwardSearch(select, 2, "from"));
+		}
+
+		[Fact]
+		public void TheSqlEnvironmentReadFromJsonFindsItsTablesByQualifiedName()
+		{
+			string json = "{\"createdBy\":\"sqldep\",\"databases\":[{\"name\":\"sales\",\"tables\":["
+				+ "{\"schema\":\"dbo\",\"name\":\"Orders\",\"columns\":[{\"name\":\"id\"},{\"name\":\"amount\"}]}]}]}";
+
+			TSQLEnv[] envs = new TJSONSQLEnvParser(null, null, null).parseSQLEnv(EDbVendor.dbvmssql, json);
+
+			Assert.Equal(1, envs.Length);
+			TSQLEnv env = envs[0];
+			TSQLTable orders = env.searchTable("sales.dbo.orders");
+			Assert.NotNull(orders);
+			Assert.Equal(2, orders.getColumnList().size());
+			Assert.Null(env.searchTable("sales.dbo.customers"));
+			Assert.Null(env.searchTable("other.dbo.orders"));
+		}
+
+		[Fact]
+		public void LineageExportedAsCsvBecomesTablesAndAColumnRelationship()
+		{
+			// The reader skips the first row after the header, as an export's type row.
+			string csv = "source_db,source_schema,source_table,source_column,target_db,target_schema,target_table,target_column\n"
+				+ "varchar,varchar,varchar,varchar,varchar,varchar,varchar,varchar\n"
+				+ "sales,dbo,orders,amount,dw,dbo,fact_sales,total\n";
+
+			DataFlowAnalyzer analyzer = new DataFlowAnalyzer(csv, EDbVendor.dbvmssql, false);
+			analyzer.generateDataFlow();
+			dataflow flow = analyzer.getDataFlow();
+
+			Assert.Equal(2, flow.getTables().size());
+			Assert.Equal(1, flow.getRelationships().size());
+			relationship relation = (relationship)flow.getRelationships().get(0);
+			Assert.Equal("total", relation.getTarget().getColumn());
+			Assert.Equal("dw.dbo.fact_sales", relation.getTarget().getParent_name());
+			sourceColumn source = (sourceColumn)relation.getSources().get(0);
+			Assert.Equal("amount", source.getColumn());
+			Assert.Equal("sales.dbo.orders", source.getParent_name());
+			Assert.Equal(0, analyzer.getErrorMessages().size());
+		}
+
+		[Fact]
+		public void TheSimpleFlowLinksTablesThroughTheResultSetsBetweenThem()
+		{
+			dataflow flow = new dataflow();
+			flow.getTables().add(tableOf("1", "orders", "2", "amount"));
+			flow.getResultsets().add(tableOf("3", "select_list-3", "4", "amount"));
+			flow.getTables().add(tableOf("5", "fact_sales", "6", "total"));
+			flow.getRelationships().add(relationOf("10", "3", "4", "1", "2"));
+			flow.getRelationships().add(relationOf("11", "5", "6", "3", "4"));
+
+			dataflow simple = new DataFlowAnalyzer("", EDbVendor.dbvmssql, false).getSimpleDataflow(flow, true);
+
+			Assert.Equal(0, simple.getResultsets().size());
+			Assert.Equal(1, simple.getRelationships().size());
+			relationship relation = (relationship)simple.getRelationships().get(0);
+			Assert.Equal("6", relation.getTarget().getId());
+			Assert.Equal(1, relation.getSources().size());
+			sourceColumn source = (sourceColumn)relation.getSources().get(0);
+			Assert.Equal("2", source.getId());
+			Assert.Equal("1", source.getParent_id());
+			Assert.Contains("fact_sales.total <- orders.amount", DataFlowAnalyzer.getTextOutput(simple));
+		}
+
+		private static table tableOf(string id, string name, string columnId, string columnName)
+		{
+			table table = new table();
+			table.setId(id);
+			table.setName(name);
+			column column = new column();
+			column.setId(columnId);
+			column.setName(columnName);
+			table.getColumns().add(column);
+			return table;
+		}
+
+		private static relationship relationOf(string id, string targetTable, string targetColumn, string sourceTable, string sourceColumnId)
+		{
+			relationship relation = new relationship();
+			relation.setId(id);
+			targetColumn target = new targetColumn();
+			target.setParent_id(targetTable);
+			target.setId(targetColumn);
+			target.setParent_name(targetTable == "5" ? "fact_sales" : "select_list-3");
+			target.setColumn(targetTable == "5" ? "total" : "amount");
+			relation.setTarget(target);
+			sourceColumn source = new sourceColumn();
+			source.setParent_id(sourceTable);
+			source.setId(sourceColumnId);
+			source.setParent_name(sourceTable == "1" ? "orders" : "select_list-3");
+			source.setColumn("amount");
+			relation.getSources().add(source);
+			return relation;
+		}
+	}
+}
