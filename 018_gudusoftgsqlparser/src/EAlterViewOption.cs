@@ -33,6 +33,8 @@ namespace gudusoft.gsqlparser
 		suspend, 
 		resume,
 		// Names that callers use and that this enum does not declare otherwise (see README).
-		cuz, cvb, cvc, cvd, cve, cvg, cvh, cvl
+		cuz, cvb, cvc, cvd, cve, cvg, cvh, cvl, av_edition, av_read, av_read_only, av_read_write, cvf, cva,
+		dropAllRowAccessPolicies, addRowAccessPolicy, dropRowAccessPolicy, setTag, unsetTag, modifyColumn,
+		modifyColumnComment, IncludeSchemaPrivileges, ExcludeSchemaPrivileges, MaterializeSchemaPrivileges, asQuery
 	}
 }

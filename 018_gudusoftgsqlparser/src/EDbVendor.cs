@@ -12,7 +12,8 @@ namespace gudusoft.gsqlparser
 	{
 		// Names that callers use and that this enum does not declare otherwise (see README); they take the
 		// ordinals after its own.
-		public static readonly EDbVendor EDBVENDOR_NETEZZA = new EDbVendor("EDBVENDOR_NETEZZA", 36, new[] { "EDBVENDOR_NETEZZA" }, "EDBVENDOR_NETEZZA", 0),
+		public static readonly EDbVendor
+			EDBVENDOR_NETEZZA = new EDbVendor("EDBVENDOR_NETEZZA", 36, new[] { "EDBVENDOR_NETEZZA" }, "EDBVENDOR_NETEZZA", 0),
 			Snowflake = new EDbVendor("Snowflake", 37, new[] { "Snowflake" }, "Snowflake", 0),
 			dbrockset = new EDbVendor("dbrockset", 38, new[] { "dbrockset" }, "dbrockset", 0),
 			dbvactiansql = new EDbVendor("dbvactiansql", 39, new[] { "dbvactiansql" }, "dbvactiansql", 0),
@@ -30,26 +31,15 @@ namespace gudusoft.gsqlparser
 			dbvredshift3 = new EDbVendor("dbvredshift3", 51, new[] { "dbvredshift3" }, "dbvredshift3", 0),
 			dbvredshift4 = new EDbVendor("dbvredshift4", 52, new[] { "dbvredshift4" }, "dbvredshift4", 0),
 			dbvsqlazure = new EDbVendor("dbvsqlazure", 53, new[] { "dbvsqlazure" }, "dbvsqlazure", 0),
-			dbvsqlserver = new EDbVendor("dbvsqlserver", 54, new[] { "dbvsqlserver" }, "dbvsqlserver", 0), elm = new EDbVendor("elm", 55, new[] { "elm" }, "elm", 0),
-			elq = new EDbVendor("elq", 56, new[] { "elq" }, "elq", 0), elu = new EDbVendor("elu", 57, new[] { "elu" }, "elu", 0),
-			frn = new EDbVendor("frn", 58, new[] { "frn" }, "frn", 0), fro = new EDbVendor("fro", 59, new[] { "fro" }, "fro", 0),
-			frp = new EDbVendor("frp", 60, new[] { "frp" }, "frp", 0), frq = new EDbVendor("frq", 61, new[] { "frq" }, "frq", 0),
-			frr = new EDbVendor("frr", 62, new[] { "frr" }, "frr", 0), frs = new EDbVendor("frs", 63, new[] { "frs" }, "frs", 0),
-			frt = new EDbVendor("frt", 64, new[] { "frt" }, "frt", 0), fru = new EDbVendor("fru", 65, new[] { "fru" }, "fru", 0),
-			frv = new EDbVendor("frv", 66, new[] { "frv" }, "frv", 0), frw = new EDbVendor("frw", 67, new[] { "frw" }, "frw", 0),
-			frx = new EDbVendor("frx", 68, new[] { "frx" }, "frx", 0), fry = new EDbVendor("fry", 69, new[] { "fry" }, "fry", 0),
-			frz = new EDbVendor("frz", 70, new[] { "frz" }, "frz", 0), fsa = new EDbVendor("fsa", 71, new[] { "fsa" }, "fsa", 0),
-			fsb = new EDbVendor("fsb", 72, new[] { "fsb" }, "fsb", 0), fsc = new EDbVendor("fsc", 73, new[] { "fsc" }, "fsc", 0),
-			fsd = new EDbVendor("fsd", 74, new[] { "fsd" }, "fsd", 0), fse = new EDbVendor("fse", 75, new[] { "fse" }, "fse", 0),
-			fsf = new EDbVendor("fsf", 76, new[] { "fsf" }, "fsf", 0), fsg = new EDbVendor("fsg", 77, new[] { "fsg" }, "fsg", 0),
-			fsh = new EDbVendor("fsh", 78, new[] { "fsh" }, "fsh", 0), fsi = new EDbVendor("fsi", 79, new[] { "fsi" }, "fsi", 0),
-			fsj = new EDbVendor("fsj", 80, new[] { "fsj" }, "fsj", 0), fsk = new EDbVendor("fsk", 81, new[] { "fsk" }, "fsk", 0),
-			fsl = new EDbVendor("fsl", 82, new[] { "fsl" }, "fsl", 0), fsm = new EDbVendor("fsm", 83, new[] { "fsm" }, "fsm", 0),
-			fsn = new EDbVendor("fsn", 84, new[] { "fsn" }, "fsn", 0), fso = new EDbVendor("fso", 85, new[] { "fso" }, "fso", 0),
-			fsp = new EDbVendor("fsp", 86, new[] { "fsp" }, "fsp", 0), fsq = new EDbVendor("fsq", 87, new[] { "fsq" }, "fsq", 0),
-			fsr = new EDbVendor("fsr", 88, new[] { "fsr" }, "fsr", 0), fss = new EDbVendor("fss", 89, new[] { "fss" }, "fss", 0),
-			fst = new EDbVendor("fst", 90, new[] { "fst" }, "fst", 0), fsu = new EDbVendor("fsu", 91, new[] { "fsu" }, "fsu", 0),
-			fsv = new EDbVendor("fsv", 92, new[] { "fsv" }, "fsv", 0), fsw = new EDbVendor("fsw", 93, new[] { "fsw" }, "fsw", 0);
+			dbvsqlserver = new EDbVendor("dbvsqlserver", 54, new[] { "dbvsqlserver" }, "dbvsqlserver", 0),
+			elm = new EDbVendor("elm", 55, new[] { "elm" }, "elm", 0),
+			elq = new EDbVendor("elq", 56, new[] { "elq" }, "elq", 0),
+			elu = new EDbVendor("elu", 57, new[] { "elu" }, "elu", 0);
+
+		// The names that callers use for the vendors (the keyword file each names, the parser or command
+		// set it is given to); the static constructor makes each the vendor it stands for.
+		public static readonly EDbVendor frn, fro, frp, frq, frr, frs, frt, fru, frv, frw, frx, fry, frz, fsa, fsb, fsc,
+			fsd, fse, fsf, fsg, fsh, fsi, fsj, fsk, fsl, fsm, fsn, fso, fsp, fsq, fsr, fss, fst, fsu, fsv, fsw;
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
 		public static EDbVendor dbvaccess
@@ -585,6 +575,42 @@ namespace gudusoft.gsqlparser
 			verticaVendor = new EDbVendor("dbvvertica", 33, new[] { "vertica" }, "Vertica", 1);
 			databricksVendor = new EDbVendor("dbvdatabricks", 34, new[] { "databricks" }, "Databricks", 1);
 			gaussdbVendor = new EDbVendor("dbvgaussdb", 35, new[] { "gaussdb" }, "GaussDB", 1);
+			frn = accessVendor;
+			fro = ansiVendor;
+			frp = athenaVendor;
+			frq = azuresqlVendor;
+			frr = bigqueryVendor;
+			frs = clickhouseVendor;
+			frt = couchbaseVendor;
+			fru = daxVendor;
+			frv = db2Vendor;
+			frw = exasolVendor;
+			frx = firebirdVendor;
+			fry = genericVendor;
+			frz = greenplumVendor;
+			fsa = hanaVendor;
+			fsb = hiveVendor;
+			fsc = impalaVendor;
+			fsd = informixVendor;
+			fse = mdxVendor;
+			fsf = mysqlVendor;
+			fsg = mssqlVendor;
+			fsh = netezzaVendor;
+			fsi = odbcVendor;
+			fsj = openedgeVendor;
+			fsk = oracleVendor;
+			fsl = postgresqlVendor;
+			fsm = prestoVendor;
+			fsn = redshiftVendor;
+			fso = snowflakeVendor;
+			fsp = soqlVendor;
+			fsq = sparksqlVendor;
+			fsr = sybaseVendor;
+			fss = teradataVendor;
+			fst = trinoVendor;
+			fsu = verticaVendor;
+			fsv = databricksVendor;
+			fsw = gaussdbVendor;
 			// The order here defines values() and must stay aligned with the ordinals passed to
 			// the constructors and with __Enum.
 			allVendors = new[] { accessVendor, ansiVendor, athenaVendor, azuresqlVendor, bigqueryVendor, clickhouseVendor, couchbaseVendor, daxVendor, db2Vendor, exasolVendor, firebirdVendor, genericVendor, greenplumVendor, hanaVendor, hiveVendor, impalaVendor, informixVendor, mdxVendor, mysqlVendor, mssqlVendor, netezzaVendor, odbcVendor, openedgeVendor, oracleVendor, postgresqlVendor, prestoVendor, redshiftVendor, snowflakeVendor, soqlVendor, sparksqlVendor, sybaseVendor, teradataVendor, trinoVendor, verticaVendor, databricksVendor, gaussdbVendor };
@@ -608,9 +634,7 @@ namespace gudusoft.gsqlparser
 			ownVendorCount = allVendors.Length;
 			allVendors = gudusoft.gsqlparser.EnumExtras.append(allVendors, EDBVENDOR_NETEZZA, Snowflake, dbrockset,
 				dbvactiansql, dbvazure, dbvcommon, dbvdb2890, dbvdb297, dbvdefaultvalue, dbvduckdb, dbvfirebird15, dbvjissen,
-				dbvkingbase, dbvrdb, dbvredshift2, dbvredshift3, dbvredshift4, dbvsqlazure, dbvsqlserver, elm, elq, elu, frn,
-				fro, frp, frq, frr, frs, frt, fru, frv, frw, frx, fry, frz, fsa, fsb, fsc, fsd, fse, fsf, fsg, fsh, fsi, fsj,
-				fsk, fsl, fsm, fsn, fso, fsp, fsq, fsr, fss, fst, fsu, fsv, fsw);
+				dbvkingbase, dbvrdb, dbvredshift2, dbvredshift3, dbvredshift4, dbvsqlazure, dbvsqlserver, elm, elq, elu);
 		}
 
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -819,10 +843,13 @@ namespace gudusoft.gsqlparser
 			dbvdatabricks,
 
 			dbvgaussdb,
-			EDBVENDOR_NETEZZA, Snowflake, dbrockset, dbvactiansql, dbvazure, dbvcommon, dbvdb2890, dbvdb297, dbvdefaultvalue,
-			dbvduckdb, dbvfirebird15, dbvjissen, dbvkingbase, dbvrdb, dbvredshift2, dbvredshift3, dbvredshift4, dbvsqlazure,
-			dbvsqlserver, elm, elq, elu, frn, fro, frp, frq, frr, frs, frt, fru, frv, frw, frx, fry, frz, fsa, fsb, fsc, fsd,
-			fse, fsf, fsg, fsh, fsi, fsj, fsk, fsl, fsm, fsn, fso, fsp, fsq, fsr, fss, fst, fsu, fsv, fsw
+			EDBVENDOR_NETEZZA = 36, Snowflake = 37, dbrockset = 38, dbvactiansql = 39, dbvazure = 40, dbvcommon = 41,
+			dbvdb2890 = 42, dbvdb297 = 43, dbvdefaultvalue = 44, dbvduckdb = 45, dbvfirebird15 = 46, dbvjissen = 47,
+			dbvkingbase = 48, dbvrdb = 49, dbvredshift2 = 50, dbvredshift3 = 51, dbvredshift4 = 52, dbvsqlazure = 53,
+			dbvsqlserver = 54, elm = 55, elq = 56, elu = 57, frn = 0, fro = 1, frp = 2, frq = 3, frr = 4, frs = 5, frt = 6,
+			fru = 7, frv = 8, frw = 9, frx = 10, fry = 11, frz = 12, fsa = 13, fsb = 14, fsc = 15, fsd = 16, fse = 17,
+			fsf = 18, fsg = 19, fsh = 20, fsi = 21, fsj = 22, fsk = 23, fsl = 24, fsm = 25, fsn = 26, fso = 27, fsp = 28,
+			fsq = 29, fsr = 30, fss = 31, fst = 32, fsu = 33, fsv = 34, fsw = 35
 		}
 	}
 }

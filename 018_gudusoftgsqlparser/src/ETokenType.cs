@@ -11,34 +11,27 @@ namespace gudusoft.gsqlparser
 	{
 		// Names that callers use and that this enum does not declare otherwise (see README); they take the
 		// ordinals after its own.
-		public static readonly ETokenType dpt = new ETokenType("dpt", 60), dpu = new ETokenType("dpu", 61),
-			dpv = new ETokenType("dpv", 62), dpw = new ETokenType("dpw", 63), dpx = new ETokenType("dpx", 64),
-			dpy = new ETokenType("dpy", 65), dpz = new ETokenType("dpz", 66), dqa = new ETokenType("dqa", 67),
-			dqb = new ETokenType("dqb", 68), dqc = new ETokenType("dqc", 69), dqd = new ETokenType("dqd", 70),
-			dqf = new ETokenType("dqf", 71), dqg = new ETokenType("dqg", 72), dqh = new ETokenType("dqh", 73),
-			dqi = new ETokenType("dqi", 74), dqj = new ETokenType("dqj", 75), dqk = new ETokenType("dqk", 76),
-			dql = new ETokenType("dql", 77), dqm = new ETokenType("dqm", 78), dqn = new ETokenType("dqn", 79),
-			dqo = new ETokenType("dqo", 80), dqp = new ETokenType("dqp", 81), dqq = new ETokenType("dqq", 82),
-			dqr = new ETokenType("dqr", 83), dqs = new ETokenType("dqs", 84), dqt = new ETokenType("dqt", 85),
-			dqu = new ETokenType("dqu", 86), dqx = new ETokenType("dqx", 87), dqz = new ETokenType("dqz", 88),
-			dra = new ETokenType("dra", 89), drf = new ETokenType("drf", 90), drg = new ETokenType("drg", 91),
-			drj = new ETokenType("drj", 92), drl = new ETokenType("drl", 93), drm = new ETokenType("drm", 94),
-			drn = new ETokenType("drn", 95), drp = new ETokenType("drp", 96), drq = new ETokenType("drq", 97),
-			drr = new ETokenType("drr", 98), drs = new ETokenType("drs", 99), drt = new ETokenType("drt", 100),
-			dru = new ETokenType("dru", 101), drv = new ETokenType("drv", 102), drw = new ETokenType("drw", 103),
-			drx = new ETokenType("drx", 104), dry = new ETokenType("dry", 105), drz = new ETokenType("drz", 106),
-			ttbacktickstring = new ETokenType("ttbacktickstring", 107),
-			ttblockcomment = new ETokenType("ttblockcomment", 108), ttbracketstring = new ETokenType("ttbracketstring", 109),
-			ttcomment = new ETokenType("ttcomment", 110), ttcomparisonoperator = new ETokenType("ttcomparisonoperator", 111),
-			tterrortoken = new ETokenType("tterrortoken", 112), ttinvalidtoken = new ETokenType("ttinvalidtoken", 113),
-			ttlinebreak = new ETokenType("ttlinebreak", 114), ttok_invalidtoken = new ETokenType("ttok_invalidtoken", 115),
-			ttordinaryFunction = new ETokenType("ttordinaryFunction", 116), ttparameter = new ETokenType("ttparameter", 117),
-			ttpercentage = new ETokenType("ttpercentage", 118),
-			ttrelationaloperator = new ETokenType("ttrelationaloperator", 119),
-			ttreservedAlias = new ETokenType("ttreservedAlias", 120),
-			ttsinglelinecomment = new ETokenType("ttsinglelinecomment", 121), ttsq = new ETokenType("ttsq", 122),
-			ttterminalinvalidtoken = new ETokenType("ttterminalinvalidtoken", 123),
-			ttunrecognizedvalue = new ETokenType("ttunrecognizedvalue", 124);
+		public static readonly ETokenType dqa = new ETokenType("dqa", 60), dqb = new ETokenType("dqb", 61),
+			dqk = new ETokenType("dqk", 62), drl = new ETokenType("drl", 63), drr = new ETokenType("drr", 64),
+			drt = new ETokenType("drt", 65), dru = new ETokenType("dru", 66), drv = new ETokenType("drv", 67),
+			drw = new ETokenType("drw", 68), drx = new ETokenType("drx", 69), dry = new ETokenType("dry", 70),
+			drz = new ETokenType("drz", 71), ttbacktickstring = new ETokenType("ttbacktickstring", 72),
+			ttblockcomment = new ETokenType("ttblockcomment", 73), ttbracketstring = new ETokenType("ttbracketstring", 74),
+			ttcomment = new ETokenType("ttcomment", 75), ttcomparisonoperator = new ETokenType("ttcomparisonoperator", 76),
+			tterrortoken = new ETokenType("tterrortoken", 77), ttinvalidtoken = new ETokenType("ttinvalidtoken", 78),
+			ttlinebreak = new ETokenType("ttlinebreak", 79), ttok_invalidtoken = new ETokenType("ttok_invalidtoken", 80),
+			ttordinaryFunction = new ETokenType("ttordinaryFunction", 81), ttparameter = new ETokenType("ttparameter", 82),
+			ttpercentage = new ETokenType("ttpercentage", 83),
+			ttrelationaloperator = new ETokenType("ttrelationaloperator", 84),
+			ttreservedAlias = new ETokenType("ttreservedAlias", 85),
+			ttsinglelinecomment = new ETokenType("ttsinglelinecomment", 86), ttsq = new ETokenType("ttsq", 87),
+			ttterminalinvalidtoken = new ETokenType("ttterminalinvalidtoken", 88),
+			ttunrecognizedvalue = new ETokenType("ttunrecognizedvalue", 89);
+
+		// The names that the lexer sets for the kinds it names (a space token, a new line, a comma…);
+		// the static constructor makes each the kind that the rest of the code reads under its own name.
+		public static readonly ETokenType dpt, dpu, dpv, dpw, dpx, dpy, dpz, dqc, dqd, dqf, dqg, dqh, dqi, dqj, dql, dqm,
+			dqn, dqo, dqp, dqq, dqr, dqs, dqt, dqu, dqx, dqz, dra, drf, drg, drj, drm, drn, drp, drq, drs;
 
 		/// <summary>
 		/// This mirror enum has to keep exactly the same members in exactly the same order as the
@@ -126,11 +119,15 @@ namespace gudusoft.gsqlparser
 			ttCPPComment,
 			ttBTEQCmd,
 			ttRemoved,
-			dpt, dpu, dpv, dpw, dpx, dpy, dpz, dqa, dqb, dqc, dqd, dqf, dqg, dqh, dqi, dqj, dqk, dql, dqm, dqn, dqo, dqp, dqq,
-			dqr, dqs, dqt, dqu, dqx, dqz, dra, drf, drg, drj, drl, drm, drn, drp, drq, drr, drs, drt, dru, drv, drw, drx, dry,
-			drz, ttbacktickstring, ttblockcomment, ttbracketstring, ttcomment, ttcomparisonoperator, tterrortoken,
-			ttinvalidtoken, ttlinebreak, ttok_invalidtoken, ttordinaryFunction, ttparameter, ttpercentage,
-			ttrelationaloperator, ttreservedAlias, ttsinglelinecomment, ttsq, ttterminalinvalidtoken, ttunrecognizedvalue
+			dpt = 1, dpu = 2, dpv = 3, dpw = 4, dpx = 5, dpy = 6, dpz = 7, dqa = 60, dqb = 61, dqc = 10, dqd = 11, dqf = 13,
+			dqg = 14, dqh = 15, dqi = 16, dqj = 17, dqk = 62, dql = 19, dqm = 20, dqn = 21, dqo = 22, dqp = 23, dqq = 24,
+			dqr = 25, dqs = 26, dqt = 27, dqu = 28, dqx = 31, dqz = 33, dra = 34, drf = 39, drg = 40, drj = 43, drl = 63,
+			drm = 46, drn = 47, drp = 49, drq = 50, drr = 64, drs = 52, drt = 65, dru = 66, drv = 67, drw = 68, drx = 69,
+			dry = 70, drz = 71, ttbacktickstring = 72, ttblockcomment = 73, ttbracketstring = 74, ttcomment = 75,
+			ttcomparisonoperator = 76, tterrortoken = 77, ttinvalidtoken = 78, ttlinebreak = 79, ttok_invalidtoken = 80,
+			ttordinaryFunction = 81, ttparameter = 82, ttpercentage = 83, ttrelationaloperator = 84,
+			ttreservedAlias = 85, ttsinglelinecomment = 86, ttsq = 87, ttterminalinvalidtoken = 88,
+			ttunrecognizedvalue = 89
 		}
 		
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -1078,12 +1075,45 @@ namespace gudusoft.gsqlparser
 				ETokenType._ttBTEQCmd,
 				ETokenType._ttRemoved
 			};
-			_values = gudusoft.gsqlparser.EnumExtras.append(_values, dpt, dpu, dpv, dpw, dpx, dpy, dpz, dqa, dqb, dqc, dqd,
-				dqf, dqg, dqh, dqi, dqj, dqk, dql, dqm, dqn, dqo, dqp, dqq, dqr, dqs, dqt, dqu, dqx, dqz, dra, drf, drg, drj,
-				drl, drm, drn, drp, drq, drr, drs, drt, dru, drv, drw, drx, dry, drz, ttbacktickstring, ttblockcomment,
-				ttbracketstring, ttcomment, ttcomparisonoperator, tterrortoken, ttinvalidtoken, ttlinebreak, ttok_invalidtoken,
-				ttordinaryFunction, ttparameter, ttpercentage, ttrelationaloperator, ttreservedAlias, ttsinglelinecomment, ttsq,
-				ttterminalinvalidtoken, ttunrecognizedvalue);
+			dpt = _ttreturn;
+			dpu = _ttwhitespace;
+			dpv = _ttsimplecomment;
+			dpw = _ttbracketedcomment;
+			dpx = _ttnumber;
+			dpy = _ttsqstring;
+			dpz = _ttdqstring;
+			dqc = _ttidentifier;
+			dqd = _ttkeyword;
+			dqf = _ttsemicolon;
+			dqg = _ttcolon;
+			dqh = _ttcomma;
+			dqi = _ttperiod;
+			dqj = _ttequals;
+			dql = _ttplussign;
+			dqm = _ttminussign;
+			dqn = _ttasterisk;
+			dqo = _ttslash;
+			dqp = _ttgreaterthan;
+			dqq = _ttlessthan;
+			dqr = _ttleftparenthesis;
+			dqs = _ttrightparenthesis;
+			dqt = _ttleftbracket;
+			dqu = _ttrightbracket;
+			dqx = _ttcaret;
+			dqz = _ttampersand;
+			dra = _ttverticalbar;
+			drf = _ttatsign;
+			drg = _ttdolorsign;
+			drj = _tttilde;
+			drm = _ttbindvar;
+			drn = _ttsqlvar;
+			drp = _ttstmt_delimiter;
+			drq = _ttsinglecharoperator;
+			drs = _ttconcatenationop;
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, dqa, dqb, dqk, drl, drr, drt, dru, drv, drw, drx, dry,
+				drz, ttbacktickstring, ttblockcomment, ttbracketstring, ttcomment, ttcomparisonoperator, tterrortoken,
+				ttinvalidtoken, ttlinebreak, ttok_invalidtoken, ttordinaryFunction, ttparameter, ttpercentage,
+				ttrelationaloperator, ttreservedAlias, ttsinglelinecomment, ttsq, ttterminalinvalidtoken, ttunrecognizedvalue);
 		}
 		
 		/// <summary>

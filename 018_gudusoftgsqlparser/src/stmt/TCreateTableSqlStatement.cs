@@ -23,7 +23,9 @@ public class TCreateTableSqlStatement : TCustomSqlStatement {
 	private TTableProperties tableProperties;
 
 	public enum TableSourceType{
-		normal, subquery, like, clone, copy, partitionOf,forExchangeWith
+		normal, subquery, like, clone, copy, partitionOf,forExchangeWith,
+		// Names that callers use and that this enum does not declare otherwise (see README).
+		iie, LIKE_KEYWORD, CTAS, CTE
 	}
 
 	private TableSourceType tableSourceType = TableSourceType.normal;

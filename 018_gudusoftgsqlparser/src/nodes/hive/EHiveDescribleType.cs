@@ -13,6 +13,10 @@ namespace gudusoft.gsqlparser.nodes.hive
         public static readonly EHiveDescribleType dtFunction = new EHiveDescribleType("dtFunction", 1);
 
         public static readonly EHiveDescribleType dtDatabase = new EHiveDescribleType("dtDatabase", 2);
+        // Names that callers use and that this enum does not declare otherwise (see README); they take
+        // the ordinals after its own.
+        public static readonly EHiveDescribleType amo = new EHiveDescribleType("amo", 3),
+            amp = new EHiveDescribleType("amp", 4), amq = new EHiveDescribleType("amq", 5);
 
         /// <summary>
         /// The array order must match the ordinals 0 to 2, since values() hands out a copy of this

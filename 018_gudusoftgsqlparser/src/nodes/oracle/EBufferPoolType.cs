@@ -10,7 +10,9 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	{
 		bpKeep,
 		bpRecycle,
-		bpDefault
+		bpDefault,
+		// Names that callers use and that this enum does not declare otherwise (see README).
+		aqw, aqx, aqy
 	}
 
 }

@@ -10,7 +10,9 @@ namespace gudusoft.gsqlparser.nodes.oracle
 	{
 		oltLogging,
 		oltNoLogging,
-		oltFilesystemLikeLogging
+		oltFilesystemLikeLogging,
+		// Names that callers use and that this enum does not declare otherwise (see README).
+		aqn, aqo, aqp
 	}
 
 }

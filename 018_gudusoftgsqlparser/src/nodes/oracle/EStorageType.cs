@@ -22,6 +22,8 @@ namespace gudusoft.gsqlparser.nodes.oracle
         /// The names follow the STORAGE keywords listed above, in the same order, so any code that
         /// relies on the ordinals depends on that order.
         /// </summary>
-        stInitial, stNext, stMinExtents, stMaxExtents, stMaxsize, stPctIncrease, stFreelists, stFreelistGroups, stOptimal, stBufferPool, stFlashCache, stEncrypt
+        stInitial, stNext, stMinExtents, stMaxExtents, stMaxsize, stPctIncrease, stFreelists, stFreelistGroups, stOptimal, stBufferPool, stFlashCache, stEncrypt,
+        // Names that callers use and that this enum does not declare otherwise (see README).
+        evw, evx, evy, evz, ewa, ewb, ewc, ewd, ewe, ewf, ewg, ewh
     }
 }

@@ -285,6 +285,8 @@ public class TStageLocation : TParseTreeNode
 		external,
 		location,
 		unknown,
+		// Names that callers use and that this enum does not declare otherwise (see README).
+		ass, asu, asv, asx
 	}
 
 	private TStageLocation.EStageLocationType stageLocationType;
