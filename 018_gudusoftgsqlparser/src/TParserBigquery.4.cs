@@ -265,11 +265,11 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode = null;
                 break;
             case 1286:
-                yyval.yyArrayList = new ArrayList();
+                yyval.yyArrayList = new java.util.ArrayList();
                 // Starts the list with the first item. The cast fails at runtime if the reduced
                 // child is not a TReplaceExprAsIdentifier, so the grammar must only deliver that
                 // node type here.
-                yyval.yyArrayList.Add((TReplaceExprAsIdentifier) yyv[yysp-0].yyTParseTreeNode);
+                yyval.yyArrayList.add((TReplaceExprAsIdentifier) yyv[yysp-0].yyTParseTreeNode);
                 break;
             case 1287:
                 // Reuses the list built for the earlier items and appends to it, so items keep
@@ -277,7 +277,7 @@ namespace gudusoft.gsqlparser
                 // give one ArrayList of size 3, built by one pass through the single-item case and
                 // two through this case.
                 yyval.yyArrayList = yyv[yysp-2].yyArrayList;
-                yyval.yyArrayList.Add((TReplaceExprAsIdentifier) yyv[yysp-0].yyTParseTreeNode);
+                yyval.yyArrayList.add((TReplaceExprAsIdentifier) yyv[yysp-0].yyTParseTreeNode);
                 break;
             case 1288:
                 // Pairs the expression with its alias identifier. The span covers both children.

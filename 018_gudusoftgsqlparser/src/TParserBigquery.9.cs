@@ -1,7 +1,6 @@
 using java.lang;
 namespace gudusoft.gsqlparser
 {
-    using EExpressionType = gudusoft.gsqlparser.nodes.EExpressionType;
     using ENodeType = gudusoft.gsqlparser.nodes.ENodeType;
     using gudusoft.gsqlparser.nodes;
     using java.util;

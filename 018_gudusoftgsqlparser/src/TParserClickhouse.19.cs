@@ -357,7 +357,7 @@ namespace gudusoft.gsqlparser
 				case 96 : 
 					// The end position is taken from the role-option list, so the list reaching
 					// this rule must not be empty.
-					yyval.yyTParseTreeNode = nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.bng.getId(), (object)gudusoft.gsqlparser.nodes.TAlterRoleSqlNode.EAlterRoleType.eyn, (gudusoft.gsqlparser.nodes.TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode, (System.Collections.ArrayList)yyv[yysp - 0].yyArrayList);
+					yyval.yyTParseTreeNode = nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.bng.getId(), (object)gudusoft.gsqlparser.nodes.TAlterRoleSqlNode.EAlterRoleType.eyn, (gudusoft.gsqlparser.nodes.TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode, (java.util.ArrayList)yyv[yysp - 0].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyArrayList);
 					break;
@@ -396,14 +396,14 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = null;
 					break;
 				case 105 : 
-					yyval.yyArrayList = new System.Collections.ArrayList();
-					yyval.yyArrayList.Add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 106 : 
 					// Left-recursive list growth: the list built by case 105 is reused and
 					// extended in place, not copied. The new option is added last, so options stay
 					// in source order.
-					yyv[yysp - 1].yyArrayList.Add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
+					yyv[yysp - 1].yyArrayList.add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyArrayList = yyv[yysp - 1].yyArrayList;
 					break;
 				case 107 : 
@@ -508,7 +508,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTSourceToken = null;
 					break;
 				case 127 : 
-					yyval.yyTParseTreeNode = nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.bnf.getId(), (gudusoft.gsqlparser.nodes.TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode, (System.Collections.ArrayList)yyv[yysp - 0].yyArrayList);
+					yyval.yyTParseTreeNode = nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.bnf.getId(), (gudusoft.gsqlparser.nodes.TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode, (java.util.ArrayList)yyv[yysp - 0].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyArrayList);
 					break;
@@ -519,12 +519,12 @@ namespace gudusoft.gsqlparser
 					yyval.yyArrayList = null;
 					break;
 				case 130 : 
-					yyval.yyArrayList = new System.Collections.ArrayList();
-					yyval.yyArrayList.Add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 131 : 
 					// Same in-place append as case 106, for a separate list started by case 130.
-					yyv[yysp - 1].yyArrayList.Add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
+					yyv[yysp - 1].yyArrayList.add((TRoleOption)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyArrayList = yyv[yysp - 1].yyArrayList;
 					break;
 				case 132 : 

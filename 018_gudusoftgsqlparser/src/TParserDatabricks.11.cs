@@ -253,9 +253,9 @@ namespace gudusoft.gsqlparser
 					
 					case 1028: 
 					{
-						yyval.yyArrayList = new ArrayList(1);
+						yyval.yyArrayList = new java.util.ArrayList(1);
 						// The first lateral view starts a new list with capacity for one.
-						yyval.yyArrayList.Add((TLateralView) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyArrayList.add((TLateralView) yyv[yysp-0].yyTParseTreeNode);
 					}
 						break;
 					
@@ -266,7 +266,7 @@ namespace gudusoft.gsqlparser
 						// and extended in place, so the views keep source order. It must already
 						// exist, which rule 1028 ensures.
 						yyval.yyArrayList = yyv[yysp-1].yyArrayList;
-						yyval.yyArrayList.Add((TLateralView) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyArrayList.add((TLateralView) yyv[yysp-0].yyTParseTreeNode);
 					}
 						break;
 					
@@ -846,10 +846,10 @@ namespace gudusoft.gsqlparser
 					
 					case 1089: 
 					{
-						yyval.yyArrayList = new ArrayList(1);
+						yyval.yyArrayList = new java.util.ArrayList(1);
 						// This starts a partition clause list, which rule 1090 then extends in
 						// place.
-						yyval.yyArrayList.Add((TPartitionExtensionClause) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyArrayList.add((TPartitionExtensionClause) yyv[yysp-0].yyTParseTreeNode);
 					}
 						break;
 					
@@ -857,7 +857,7 @@ namespace gudusoft.gsqlparser
 					case 1090: 
 					{
 						yyval.yyArrayList = yyv[yysp-1].yyArrayList;
-						yyval.yyArrayList.Add((TPartitionExtensionClause) yyv[yysp-0].yyTParseTreeNode);
+						yyval.yyArrayList.add((TPartitionExtensionClause) yyv[yysp-0].yyTParseTreeNode);
 					}
 						break;
 					

@@ -4,7 +4,6 @@ using gudusoft.gsqlparser.nodes;
 namespace gudusoft.gsqlparser
 {
 
-	using EExpressionType = gudusoft.gsqlparser.EExpressionType;
 	using ENodeType = gudusoft.gsqlparser.nodes.ENodeType;
 	using TExpression = gudusoft.gsqlparser.nodes.TExpression;
 	using TExpressionList = gudusoft.gsqlparser.nodes.TExpressionList;

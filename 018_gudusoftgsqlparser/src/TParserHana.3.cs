@@ -1,6 +1,5 @@
 namespace gudusoft.gsqlparser
 {
-	using EExpressionType = gudusoft.gsqlparser.EExpressionType;
 	using ENodeType = gudusoft.gsqlparser.nodes.ENodeType;
 	using TMultiTarget = gudusoft.gsqlparser.nodes.TMultiTarget;
 	using TResultColumnList = gudusoft.gsqlparser.nodes.TResultColumnList;

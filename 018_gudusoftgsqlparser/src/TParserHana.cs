@@ -45,10 +45,10 @@ internal partial class TParserHana : TCustomParser
 
 
 
-switch (st)
+switch ((ESqlStatementType.__Enum)st.ordinal())
 {
 
-case ESqlStatementType.sstschemaprocedure: 
+case ESqlStatementType.__Enum.sstschemaprocedure: 
 {
 	  // Steps curtokenpos back one before the first read. The if-family cases step forward one
 	  // instead, so the two groups do not start from the same place.
@@ -102,11 +102,11 @@ case ESqlStatementType.sstschemaprocedure:
 }
 break;
 
-case ESqlStatementType.sstexception:
-case ESqlStatementType.sstbeginend:
-case ESqlStatementType.sstloop:
-case ESqlStatementType.sstwhile:
-case ESqlStatementType.sstrepeat:
+case ESqlStatementType.__Enum.sstexception:
+case ESqlStatementType.__Enum.sstbeginend:
+case ESqlStatementType.__Enum.sstloop:
+case ESqlStatementType.__Enum.sstwhile:
+case ESqlStatementType.__Enum.sstrepeat:
 {
 		// Blocks, loops and exception sections start reading at curtokenpos as it stands, with no
 		// step back or forward.
@@ -151,8 +151,8 @@ case ESqlStatementType.sstrepeat:
 }
 break;
 
-case ESqlStatementType.sstfunction:
-case ESqlStatementType.sstcreateindex:
+case ESqlStatementType.__Enum.sstfunction:
+case ESqlStatementType.__Enum.sstcreateindex:
 {
 		// Function and index scans stop only on a semicolon or end of input. BEGIN, END and code
 		// 276 inside them are taken as part of the statement.
@@ -186,14 +186,14 @@ case ESqlStatementType.sstcreateindex:
 }
 break;
 
-case ESqlStatementType.sstifthenreplacement:
-case ESqlStatementType.sstifthenbeginend:
-case ESqlStatementType.sstcasewhen:
-case ESqlStatementType.sstifthenelse:
-case ESqlStatementType.sstif:
-case ESqlStatementType.sstifthen:
-case ESqlStatementType.sstifthenrepeat:
-case ESqlStatementType.sstifthenloop:
+case ESqlStatementType.__Enum.sstifthenreplacement:
+case ESqlStatementType.__Enum.sstifthenbeginend:
+case ESqlStatementType.__Enum.sstcasewhen:
+case ESqlStatementType.__Enum.sstifthenelse:
+case ESqlStatementType.__Enum.sstif:
+case ESqlStatementType.__Enum.sstifthen:
+case ESqlStatementType.__Enum.sstifthenrepeat:
+case ESqlStatementType.__Enum.sstifthenloop:
 {
 	  // Steps curtokenpos forward one before the first read, the opposite of the procedure case.
 	  curtokenpos++;

@@ -611,15 +611,15 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 225: 
-					yyval.yyArrayList = new System.Collections.ArrayList();
-					yyval.yyArrayList.Add((TPartitionExtensionClause)yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TPartitionExtensionClause)yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				
 				case 226: 
 					// Reuses the list from the left operand and appends to it in place, so all
 					// partition specs of one statement end up in a single list, in source order.
 					yyval.yyArrayList = yyv[yysp - 2].yyArrayList;
-					yyval.yyArrayList.Add((TPartitionExtensionClause)yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyArrayList.add((TPartitionExtensionClause)yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				
 				case 227: 

@@ -474,15 +474,15 @@ namespace gudusoft.gsqlparser
 				case 756: 
 					// A new ArrayList is made for the first option, and later options are appended
 					// to it in source order.
-					yyval.yyArrayList = new ArrayList(); 
-					yyval.yyArrayList.Add((TSequenceOption) yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyArrayList = new java.util.ArrayList(); 
+					yyval.yyArrayList.add((TSequenceOption) yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				
 				case 757: 
 					// Reuses the list from the left-recursive symbol, so the list is shared rather
 					// than copied.
 					yyval.yyArrayList = yyv[yysp - 1].yyArrayList; 
-					yyval.yyArrayList.Add((TSequenceOption) yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyArrayList.add((TSequenceOption) yyv[yysp - 0].yyTParseTreeNode); 
 					break;
 				
 				case 758: 

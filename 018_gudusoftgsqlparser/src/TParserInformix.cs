@@ -56,9 +56,9 @@ partial class TParserInformix: TCustomParser
 	{
             int yychar;
             pnode.setSqlStatementType(st);
-            switch (st)
+            switch ((ESqlStatementType.__Enum)st.ordinal())
             {
-                case ESqlStatementType.sstcreatetrigger:
+                case ESqlStatementType.__Enum.sstcreatetrigger:
                     // Steps back one token so the token at the current position is read again by
                     // the scan.
                     curtokenpos--;
@@ -89,11 +89,11 @@ partial class TParserInformix: TCustomParser
                         pnode.setEndToken(yylval.yyTSourceToken);
                     }
                     break;
-                case ESqlStatementType.sstcreateprocedure:
-                case ESqlStatementType.sstcreatefunction:
-                case ESqlStatementType.sstcreateview:
-                case ESqlStatementType.sstcreatepackage:
-                case ESqlStatementType.sstcreatepackagebody:
+                case ESqlStatementType.__Enum.sstcreateprocedure:
+                case ESqlStatementType.__Enum.sstcreatefunction:
+                case ESqlStatementType.__Enum.sstcreateview:
+                case ESqlStatementType.__Enum.sstcreatepackage:
+                case ESqlStatementType.__Enum.sstcreatepackagebody:
                     while (true)
                     {
                         yychar = yylexwrap(false);
@@ -120,7 +120,7 @@ partial class TParserInformix: TCustomParser
                         pnode.setEndToken(yylval.yyTSourceToken);
                     }
                     break;
-                case ESqlStatementType.sstexecimmediate:
+                case ESqlStatementType.__Enum.sstexecimmediate:
                     while (true)
                     {
                         yychar = yylexwrap(false);
@@ -138,7 +138,7 @@ partial class TParserInformix: TCustomParser
                         pnode.setEndToken(yylval.yyTSourceToken);
                     }
                     break;
-                case ESqlStatementType.sstifstmt:
+                case ESqlStatementType.__Enum.sstifstmt:
                     // Skips one token ahead before scanning, unlike the trigger case, which steps
                     // back.
                     curtokenpos++;

@@ -46,10 +46,10 @@ namespace gudusoft.gsqlparser
             // The statement type chooses which tokens end the skip. This always happens in order:
             // input runs out, a dqf token is met, or a token maps to a statement type other than
             // fua after the keyword overrides are applied.
-            switch (st)
+            switch ((ESqlStatementType.__Enum)st.ordinal())
             {
 
-              case ESqlStatementType.fqf:
+              case ESqlStatementType.__Enum.fqf:
 
                 // The position is stepped back one token before scanning, so the first token read
                 // here is the one the caller has just consumed, not the one after it.
@@ -110,11 +110,11 @@ namespace gudusoft.gsqlparser
                 break;
 
 
-                case ESqlStatementType.fxx:
-                case ESqlStatementType.fyg:
-                case ESqlStatementType.fya:
-                case ESqlStatementType.fua:
-                case ESqlStatementType.fvj:
+                case ESqlStatementType.__Enum.fxx:
+                case ESqlStatementType.__Enum.fyg:
+                case ESqlStatementType.__Enum.fya:
+                case ESqlStatementType.__Enum.fua:
+                case ESqlStatementType.__Enum.fvj:
 
                     while (true)
                     {
@@ -163,8 +163,8 @@ namespace gudusoft.gsqlparser
                      }
                     break;
 
-                case ESqlStatementType.fxw:
-                case ESqlStatementType.fxa:
+                case ESqlStatementType.__Enum.fxw:
+                case ESqlStatementType.__Enum.fxa:
                
                     // parse to the end of session
                     while (true)
@@ -195,18 +195,18 @@ namespace gudusoft.gsqlparser
                      }
                     break;
 
-                case ESqlStatementType.fxs:
-                case ESqlStatementType.fuf:
-                case ESqlStatementType.fuy:
-                case ESqlStatementType.fuz:
-                case ESqlStatementType.fva:
-                case ESqlStatementType.fvs:
-                case ESqlStatementType.fvt:
-                case ESqlStatementType.fvu:
-                case ESqlStatementType.fvv:
-                case ESqlStatementType.fvw:
-                case ESqlStatementType.fvx:
-                case ESqlStatementType.fvy:
+                case ESqlStatementType.__Enum.fxs:
+                case ESqlStatementType.__Enum.fuf:
+                case ESqlStatementType.__Enum.fuy:
+                case ESqlStatementType.__Enum.fuz:
+                case ESqlStatementType.__Enum.fva:
+                case ESqlStatementType.__Enum.fvs:
+                case ESqlStatementType.__Enum.fvt:
+                case ESqlStatementType.__Enum.fvu:
+                case ESqlStatementType.__Enum.fvv:
+                case ESqlStatementType.__Enum.fvw:
+                case ESqlStatementType.__Enum.fvx:
+                case ESqlStatementType.__Enum.fvy:
                     // Unlike the other groups, this group first moves the position forward one
                     // token, so the token right after the one the caller stopped on is skipped
                     // before scanning starts.

@@ -90,8 +90,8 @@ internal partial class TParserMysqlSql : TCustomParser {
 			  break;
 			case  705 :
 			  
-			          yyval.yyArrayList = new ArrayList();
-			          yyval.yyArrayList.Add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
+			          yyval.yyArrayList = new java.util.ArrayList();
+			          yyval.yyArrayList.add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
 			        
 			  break;
 			case  706 :
@@ -99,7 +99,7 @@ internal partial class TParserMysqlSql : TCustomParser {
 			          // The left list is extended in place and passed up rather than copied, so
 			          // every reduction of this rule grows the same ArrayList.
 			          yyval.yyArrayList = yyv[yysp-2].yyArrayList;
-			          yyval.yyArrayList.Add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
+			          yyval.yyArrayList.add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
 			        
 			  break;
 			case  707 :

@@ -52,8 +52,8 @@ using gudusoft.gsqlparser.sqlenv;
             ((TMssqlStmtStubSqlNode)(pnode)).setSqlStatementType(st);
         }
 
-        switch(st){
-            case ESqlStatementType.sstcreatefunction: {
+        switch((ESqlStatementType.__Enum)st.ordinal()){
+            case ESqlStatementType.__Enum.sstcreatefunction: {
                 // Step back one token so the scan starts at the current token; the other statement
                 // kinds begin at the token after it.
                 curtokenpos--;
@@ -94,10 +94,10 @@ using gudusoft.gsqlparser.sqlenv;
                 }
                 break;
             }
-            case ESqlStatementType.sstcreateprocedure:
-            case ESqlStatementType.sstcreaterule:
-            case ESqlStatementType.sstcreatetrigger:
-            case ESqlStatementType.sstcreateview: {
+            case ESqlStatementType.__Enum.sstcreateprocedure:
+            case ESqlStatementType.__Enum.sstcreaterule:
+            case ESqlStatementType.__Enum.sstcreatetrigger:
+            case ESqlStatementType.__Enum.sstcreateview: {
                 for(;;){
                     yyn = yylexwrap(false);
                     if (yyn < 0) yyn = 0;
@@ -128,8 +128,8 @@ using gudusoft.gsqlparser.sqlenv;
                 }
                 break;
             }
-            case ESqlStatementType.sstcreatetable:
-            case ESqlStatementType.sstcreateindex : {
+            case ESqlStatementType.__Enum.sstcreatetable:
+            case ESqlStatementType.__Enum.sstcreateindex : {
                 for(;;){
                     yyn = yylexwrap(false);
                     if (yyn < 0) yyn = 0;
@@ -154,12 +154,12 @@ using gudusoft.gsqlparser.sqlenv;
                 }
                 break;
             }
-            case ESqlStatementType.sstmssqlif:
-            case ESqlStatementType.sstmysqlif:
-            case ESqlStatementType.sstmssqlelse:
-            case ESqlStatementType.sstmysqlelse:
-            case ESqlStatementType.sstmysqlelseif:
-            case ESqlStatementType.sstmssqlelseif: {
+            case ESqlStatementType.__Enum.sstmssqlif:
+            case ESqlStatementType.__Enum.sstmysqlif:
+            case ESqlStatementType.__Enum.sstmssqlelse:
+            case ESqlStatementType.__Enum.sstmysqlelse:
+            case ESqlStatementType.__Enum.sstmysqlelseif:
+            case ESqlStatementType.__Enum.sstmssqlelseif: {
                 // Skip one token past the current one before scanning, so the IF, ELSE or ELSEIF
                 // keyword itself is not taken as a boundary.
                 curtokenpos++;

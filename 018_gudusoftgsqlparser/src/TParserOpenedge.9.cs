@@ -1036,15 +1036,15 @@ namespace gudusoft.gsqlparser
                 {
 					// A fresh list for the first event. 588 appends to the list from yysp-2 and
 					// returns that same instance.
-					yyval.yyArrayList = new ArrayList();
-					yyval.yyArrayList.Add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
 				}
                 break;
                 case 588: 
                 
                 {
 					yyval.yyArrayList = yyv[yysp-2].yyArrayList;
-					yyval.yyArrayList.Add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TDmlEventItem)yyv[yysp-0].yyTParseTreeNode);
 				}
                 break;
                 case 589: 
@@ -1102,14 +1102,14 @@ namespace gudusoft.gsqlparser
 					// Appends in place. Every item must be a TTriggerReferencingItem or the cast
 					// throws.
 					yyval.yyArrayList = yyv[yysp-2].yyArrayList;
-					yyval.yyArrayList.Add((TTriggerReferencingItem)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TTriggerReferencingItem)yyv[yysp-0].yyTParseTreeNode);
 				}
                 break;
                 case 596: 
                 
                 {
-					yyval.yyArrayList = new ArrayList();
-					yyval.yyArrayList.Add((TTriggerReferencingItem)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TTriggerReferencingItem)yyv[yysp-0].yyTParseTreeNode);
 				}
                 break;
                 case 597: 

@@ -365,14 +365,14 @@ namespace gudusoft.gsqlparser
 					yyval.yyArrayList = null;
 					break;
 				case 1632 : 
-					yyval.yyArrayList = new ArrayList();
-					yyval.yyArrayList.Add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1633 : 
 					// The list is reused from the left symbol and appended to in place, which
 					// keeps the options in source order.
 					yyval.yyArrayList = yyv[yysp-1].yyArrayList;
-					yyval.yyArrayList.Add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1634 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableOption,
@@ -418,12 +418,12 @@ namespace gudusoft.gsqlparser
 					yyval.yyTSourceToken = null;
 					break;
 				case 1641 : 
-					yyval.yyArrayList = new ArrayList();
-					yyval.yyArrayList.Add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1642 : 
 					yyval.yyArrayList = yyv[yysp-1].yyArrayList;
-					yyval.yyArrayList.Add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1643 : 
 					 yyval.copy(yyv[yysp-0]); 
@@ -470,12 +470,12 @@ namespace gudusoft.gsqlparser
 					yyval.yyArrayList = null;
 					break;
 				case 1656 : 
-					yyval.yyArrayList = new ArrayList();
-					yyval.yyArrayList.Add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1657 : 
 					yyval.yyArrayList = yyv[yysp-1].yyArrayList;
-					yyval.yyArrayList.Add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TCreateTableOption)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1658 : 
 					 yyval.copy(yyv[yysp-0]); 
@@ -813,13 +813,13 @@ namespace gudusoft.gsqlparser
 					// reduction.
 					break;
 				case 1723 : 
-					yyval.yyArrayList = new ArrayList();
-					yyval.yyArrayList.Add((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1724 : 
 					// Appends in place to the list created by rule 1723, so attribute options stay
 					// in source order.
-					yyv[yysp-2].yyArrayList.Add((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+					yyv[yysp-2].yyArrayList.add((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyArrayList = yyv[yysp-2].yyArrayList;
 					break;
 				case 1725 : 

@@ -120,15 +120,15 @@ namespace gudusoft.gsqlparser
 				   case 2611: 
 					   // Starts the replace list with its first item; the rule below appends to
 					   // this same list object instead of copying it.
-					   yyval.yyArrayList = new ArrayList();
-									                                    yyval.yyArrayList.Add((TReplaceExprAsIdentifier)yyv[yysp-0].yyTParseTreeNode);
+					   yyval.yyArrayList = new java.util.ArrayList();
+									                                    yyval.yyArrayList.add((TReplaceExprAsIdentifier)yyv[yysp-0].yyTParseTreeNode);
 					   break;
 				   case 2612: 
 					   // Left-recursive list rule: the list built so far is reused and extended in
 					   // place, so items stay in source order, for example "a, b, c" gives [a, b,
 					   // c].
 					   yyval.yyArrayList = yyv[yysp-2].yyArrayList; 
-									                                    yyval.yyArrayList.Add((TReplaceExprAsIdentifier)yyv[yysp-0].yyTParseTreeNode);
+									                                    yyval.yyArrayList.add((TReplaceExprAsIdentifier)yyv[yysp-0].yyTParseTreeNode);
 					   break;
 				   case 2613: 
 					   // One "expression AS identifier" replace item; the keyword between them is
@@ -288,12 +288,12 @@ namespace gudusoft.gsqlparser
 				   case 2650: 
 					   // Starts the key-value list; the next rule extends this same list in place,
 					   // keeping pairs in source order.
-					   yyval.yyArrayList = new ArrayList();
-									                                    yyval.yyArrayList.Add((TKeyValueSqlNode)yyv[yysp-0].yyTParseTreeNode);
+					   yyval.yyArrayList = new java.util.ArrayList();
+									                                    yyval.yyArrayList.add((TKeyValueSqlNode)yyv[yysp-0].yyTParseTreeNode);
 					   break;
 				   case 2651: 
 					   yyval.yyArrayList = yyv[yysp-2].yyArrayList; 
-									                                    yyval.yyArrayList.Add((TKeyValueSqlNode)yyv[yysp-0].yyTParseTreeNode);
+									                                    yyval.yyArrayList.add((TKeyValueSqlNode)yyv[yysp-0].yyTParseTreeNode);
 					   break;
 				   case 2652: 
 					   yyval.copy(yyv[yysp-0]);

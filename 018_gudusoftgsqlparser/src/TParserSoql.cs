@@ -39,11 +39,11 @@ int token;
         (pnode as TMssqlStmtStubSqlNode).setSqlStatementType(st);
     }
 
-switch (st)
+switch ((ESqlStatementType.__Enum)st.ordinal())
 {
-	  case ESqlStatementType.sstcreatefunction
+	  case ESqlStatementType.__Enum.sstcreatefunction
       : 
-      case ESqlStatementType.sstcreateprocedure
+      case ESqlStatementType.__Enum.sstcreateprocedure
       : 
       
       
@@ -96,12 +96,12 @@ switch (st)
 			
 			break;
       
-			case ESqlStatementType.sstcreateview 
+			case ESqlStatementType.__Enum.sstcreateview 
       : 
-      case ESqlStatementType.sstcreatetrigger 
+      case ESqlStatementType.__Enum.sstcreatetrigger 
       : 
-			case ESqlStatementType.sstdeclare
-			:case ESqlStatementType.sstforupdate
+			case ESqlStatementType.__Enum.sstdeclare
+			:case ESqlStatementType.__Enum.sstforupdate
 			:
       
 				 for(;;)
@@ -170,7 +170,7 @@ switch (st)
 				
 			// A merge statement stops only at a semicolon or end of input; create, BEGIN and END
 			// do not end it.
-			case ESqlStatementType.sstmerge
+			case ESqlStatementType.__Enum.sstmerge
 			:
 				 for(;;)
 				{	
@@ -196,7 +196,7 @@ switch (st)
 
 				
 				
-            case ESqlStatementType.sstmergeWhenthenStart
+            case ESqlStatementType.__Enum.sstmergeWhenthenStart
 			:
                 curtokenpos++;
 				 for(;;)

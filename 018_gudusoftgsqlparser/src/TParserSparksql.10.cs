@@ -582,15 +582,15 @@ namespace gudusoft.gsqlparser
 				{
 					// Rule 651 starts the event list and rule 652 appends to the same instance,
 					// dropping the separator in between.
-					yyval.yyArrayList = new System.Collections.ArrayList();
-					yyval.yyArrayList.Add((TDmlEventItem) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyArrayList = new java.util.ArrayList();
+					yyval.yyArrayList.add((TDmlEventItem) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 				
 				case 652: 
 				{
 					yyval.yyArrayList = yyv[yysp - 2].yyArrayList;
-					yyval.yyArrayList.Add((TDmlEventItem) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TDmlEventItem) yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 				

@@ -568,16 +568,16 @@ namespace gudusoft.gsqlparser
 				case 222: 
 
                     // Starts a new ArrayList of lock clauses; case 223 appends to it in place.
-                    yyval.yyArrayList = new System.Collections.ArrayList();
+                    yyval.yyArrayList = new java.util.ArrayList();
 					// The cast fails with InvalidCastException when the symbol is not a
 					// TTeradataLockClause.
-					yyval.yyArrayList.Add((TTeradataLockClause)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TTeradataLockClause)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 223: 
 
                     yyval.yyArrayList = yyv[yysp - 1].yyArrayList;
-					yyval.yyArrayList.Add((TTeradataLockClause)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyArrayList.add((TTeradataLockClause)yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 224: 

@@ -36,9 +36,9 @@ namespace gudusoft.gsqlparser
 			p = -1;
 			pnode.setSqlStatementType(st);
 
-			switch (st)
+			switch ((ESqlStatementType.__Enum)st.ordinal())
 			{
-				case ESqlStatementType.sstcopy:
+				case ESqlStatementType.__Enum.sstcopy:
 				{
 					// Steps back one token before scanning, unlike the other branches, so the scan
 					// starts one token earlier.
@@ -95,43 +95,43 @@ namespace gudusoft.gsqlparser
 					break;
 				}
 
-				case ESqlStatementType.sstmysqlinsert:
-				case ESqlStatementType.sstmysqlupdate:
-				case ESqlStatementType.sstmysqldelete:
-				case ESqlStatementType.sstmysqlreplace:
-				case ESqlStatementType.sstmysqlmerge:
-				case ESqlStatementType.sstmysqlupsert:
-				case ESqlStatementType.sstmysqlselect:
-				case ESqlStatementType.sstmysqlcreatetable:
-				case ESqlStatementType.sstmysqlaltertable:
-				case ESqlStatementType.sstprestquery:
-				case ESqlStatementType.sstcreateschema:
-				case ESqlStatementType.sstcreatepackage:
-				case ESqlStatementType.sstdeletefrom:
-				case ESqlStatementType.sstcreateprofile:
-				case ESqlStatementType.sstcreateuser:
-				case ESqlStatementType.sstcreaterole:
-				case ESqlStatementType.sstcreaterule:
-				case ESqlStatementType.sstcreaterulesetmulti:
-				case ESqlStatementType.sstcreaterulesetsingle:
-				case ESqlStatementType.sstcreatedimension:
-				case ESqlStatementType.sstcreatematerializedview:
-				case ESqlStatementType.sstcreatematerializedview12:
-				case ESqlStatementType.sstmergeinto:
-				case ESqlStatementType.sstcreatescript:
-				case ESqlStatementType.sstupdatemulti:
-				case ESqlStatementType.sstmdxselect:
-				case ESqlStatementType.sstmdxdrillthrough:
-				case ESqlStatementType.sstmdxcreatecube:
-				case ESqlStatementType.sstmdxcreatedimension:
-				case ESqlStatementType.sstmdxcreatefunction:
-				case ESqlStatementType.sstmdxcreatecalculatedmember:
-				case ESqlStatementType.sstmdxcreatesolveorder:
-				case ESqlStatementType.sstmdxcreateset:
-				case ESqlStatementType.sstmdxalterdimension:
-				case ESqlStatementType.sstmdxaltercube:
-				case ESqlStatementType.sstmdxdropcube:
-				case ESqlStatementType.sstmdxdropdimension:
+				case ESqlStatementType.__Enum.sstmysqlinsert:
+				case ESqlStatementType.__Enum.sstmysqlupdate:
+				case ESqlStatementType.__Enum.sstmysqldelete:
+				case ESqlStatementType.__Enum.sstmysqlreplace:
+				case ESqlStatementType.__Enum.sstmysqlmerge:
+				case ESqlStatementType.__Enum.sstmysqlupsert:
+				case ESqlStatementType.__Enum.sstmysqlselect:
+				case ESqlStatementType.__Enum.sstmysqlcreatetable:
+				case ESqlStatementType.__Enum.sstmysqlaltertable:
+				case ESqlStatementType.__Enum.sstprestquery:
+				case ESqlStatementType.__Enum.sstcreateschema:
+				case ESqlStatementType.__Enum.sstcreatepackage:
+				case ESqlStatementType.__Enum.sstdeletefrom:
+				case ESqlStatementType.__Enum.sstcreateprofile:
+				case ESqlStatementType.__Enum.sstcreateuser:
+				case ESqlStatementType.__Enum.sstcreaterole:
+				case ESqlStatementType.__Enum.sstcreaterule:
+				case ESqlStatementType.__Enum.sstcreaterulesetmulti:
+				case ESqlStatementType.__Enum.sstcreaterulesetsingle:
+				case ESqlStatementType.__Enum.sstcreatedimension:
+				case ESqlStatementType.__Enum.sstcreatematerializedview:
+				case ESqlStatementType.__Enum.sstcreatematerializedview12:
+				case ESqlStatementType.__Enum.sstmergeinto:
+				case ESqlStatementType.__Enum.sstcreatescript:
+				case ESqlStatementType.__Enum.sstupdatemulti:
+				case ESqlStatementType.__Enum.sstmdxselect:
+				case ESqlStatementType.__Enum.sstmdxdrillthrough:
+				case ESqlStatementType.__Enum.sstmdxcreatecube:
+				case ESqlStatementType.__Enum.sstmdxcreatedimension:
+				case ESqlStatementType.__Enum.sstmdxcreatefunction:
+				case ESqlStatementType.__Enum.sstmdxcreatecalculatedmember:
+				case ESqlStatementType.__Enum.sstmdxcreatesolveorder:
+				case ESqlStatementType.__Enum.sstmdxcreateset:
+				case ESqlStatementType.__Enum.sstmdxalterdimension:
+				case ESqlStatementType.__Enum.sstmdxaltercube:
+				case ESqlStatementType.__Enum.sstmdxdropcube:
+				case ESqlStatementType.__Enum.sstmdxdropdimension:
 				{
 					while (true)
 					{
@@ -182,7 +182,7 @@ namespace gudusoft.gsqlparser
 					break;
 				}
 
-				case ESqlStatementType.sstcreatefunction:
+				case ESqlStatementType.__Enum.sstcreatefunction:
 				{
 					while (true)
 					{
@@ -218,15 +218,15 @@ namespace gudusoft.gsqlparser
 				}
 
 				/* mysql if statement,while, for */
-				case ESqlStatementType.sstmysqlcreateprocedure:
-				case ESqlStatementType.sstmysqlwhile:
-				case ESqlStatementType.sstcreatetrigger:
-				case ESqlStatementType.sstmysqlif:
-				case ESqlStatementType.sstmysqlrepeat:
-				case ESqlStatementType.sstmysqlloop:
-				case ESqlStatementType.sstteradatareplace:
-				case ESqlStatementType.sstteradatareplproc:
-				case ESqlStatementType.sstmysqlcreatefunction:
+				case ESqlStatementType.__Enum.sstmysqlcreateprocedure:
+				case ESqlStatementType.__Enum.sstmysqlwhile:
+				case ESqlStatementType.__Enum.sstcreatetrigger:
+				case ESqlStatementType.__Enum.sstmysqlif:
+				case ESqlStatementType.__Enum.sstmysqlrepeat:
+				case ESqlStatementType.__Enum.sstmysqlloop:
+				case ESqlStatementType.__Enum.sstteradatareplace:
+				case ESqlStatementType.__Enum.sstteradatareplproc:
+				case ESqlStatementType.__Enum.sstmysqlcreatefunction:
 				{
 					// Moves forward one token before scanning, the reverse of the step back in the
 					// copy branch.

@@ -1428,18 +1428,18 @@ namespace gudusoft.gsqlparser.nodes
 		/// Only the first element's start token is used. A null or empty list leaves the start
 		/// unchanged.
 		/// </summary>
-		virtual public void setStartToken( ArrayList startNode ) {
+		virtual public void setStartToken( java.util.ArrayList startNode ) {
 			if ( startNode == null ) return;
-			if (startNode.Count == 0) return;
-			TParseTreeNode node = ( TParseTreeNode ) startNode[ 0 ];
+			if (startNode.size() == 0) return;
+			TParseTreeNode node = ( TParseTreeNode ) startNode.get( 0 );
 			setStartToken( node.getStartToken( ) );
 		}
 
-		virtual public void setEndToken( ArrayList endNode ) {
+		virtual public void setEndToken( java.util.ArrayList endNode ) {
 			if ( endNode == null ) return;
-			if (endNode.Count == 0) return;
+			if (endNode.size() == 0) return;
 			// Only the last element's end token is used.
-			TParseTreeNode node = ( TParseTreeNode ) endNode[ endNode.Count - 1 ];
+			TParseTreeNode node = ( TParseTreeNode ) endNode.get( endNode.size() - 1 );
 			setEndToken( node.getEndToken( ) );
 		}
 
