@@ -602,7 +602,7 @@ namespace gudusoft.gsqlparser
 					// Apply join: the right operand is at yysp - 0 and there is no join condition.
 					// The two symbols between the operands are not stored.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JOIN_EXPR.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
-					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.crossApply);
+					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.crossapply);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -611,7 +611,7 @@ namespace gudusoft.gsqlparser
 				case 353: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JOIN_EXPR.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
-					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.outerApply);
+					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.outerapply);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -665,7 +665,7 @@ namespace gudusoft.gsqlparser
 					// The outer joins have one more keyword token, so the left operand is at yysp
 					// - 5.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JOIN_EXPR.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.leftOuter);
+					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.leftouter);
 					((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
@@ -675,7 +675,7 @@ namespace gudusoft.gsqlparser
 				case 359: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JOIN_EXPR.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.rightOuter);
+					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.rightouter);
 					((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
@@ -685,7 +685,7 @@ namespace gudusoft.gsqlparser
 				case 360: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JOIN_EXPR.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.fullOuter);
+					((TJoinExpr)yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.fullouter);
 					((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);

@@ -498,7 +498,7 @@ namespace gudusoft.gsqlparser
                 case 1684: 
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.constraint.getId());
-                    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.notNull);
+                    ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.notnull);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;

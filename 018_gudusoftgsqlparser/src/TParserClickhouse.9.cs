@@ -358,72 +358,72 @@ namespace gudusoft.gsqlparser
                     break;
 
                 case 1569:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setDefault);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetDefault);
                     ((gudusoft.gsqlparser.nodes.TAlterTableOption)yyval.yyTParseTreeNode).setDefaultExpr((gudusoft.gsqlparser.nodes.TExpression)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
 
                 case 1570:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.dropDefault);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.DropDefault);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1571:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.dropNotNull);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.DropNotNull);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1572:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setNotNull);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetNotNull);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1573:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.dropIdentity);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.DropIdentity);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1574:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.dropIdentityIfExists);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.DropIdentityIfExists);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1575:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setStatistics);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetStatistics);
                     ((gudusoft.gsqlparser.nodes.TAlterTableOption)yyval.yyTParseTreeNode).setStatisticsValue((gudusoft.gsqlparser.nodes.TConstant)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
 
                 case 1576:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setStatistics);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetStatistics);
                     ((gudusoft.gsqlparser.nodes.TAlterTableOption)yyval.yyTParseTreeNode).setStatisticsValue((gudusoft.gsqlparser.nodes.TConstant)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
 
                 case 1577:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.setOptions);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.SetOptions);
                     ((gudusoft.gsqlparser.nodes.TAlterTableOption)yyval.yyTParseTreeNode).setAttributeOptions(yyv[yysp - 1].yyArrayList);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1578:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.resetOptions);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.ResetOptions);
                     ((gudusoft.gsqlparser.nodes.TAlterTableOption)yyval.yyTParseTreeNode).setAttributeOptions(yyv[yysp - 1].yyArrayList);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1579:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setStorage);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetStorage);
                     ((gudusoft.gsqlparser.nodes.TAlterTableOption)yyval.yyTParseTreeNode).setStorageName((gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -444,13 +444,13 @@ namespace gudusoft.gsqlparser
                     break;
 
                 case 1582:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.dropExpression);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.DropExpression);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
 
                 case 1583:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.dropExpressionIfExists);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.DropExpressionIfExists);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
@@ -481,7 +481,7 @@ namespace gudusoft.gsqlparser
                     break;
 
                 case 1586:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode, (object)EAlterColumnSubType.setDataType);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode, (object)EAlterColumnSubType.SetDataType);
                     ((gudusoft.gsqlparser.nodes.TAlterTableOption)yyval.yyTParseTreeNode).setNewDataType((gudusoft.gsqlparser.nodes.TTypeName)yyv[yysp - 2].yyTParseTreeNode);
 
                     // A null here means the optional collation clause was empty (case 1560 yields
@@ -512,7 +512,7 @@ namespace gudusoft.gsqlparser
                     break;
 
                 case 1587:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 1].yyTParseTreeNode, (object)EAlterColumnSubType.alterIdentity);
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_AlterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 1].yyTParseTreeNode, (object)EAlterColumnSubType.AlterIdentity);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;

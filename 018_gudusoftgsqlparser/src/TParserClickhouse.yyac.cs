@@ -180,13 +180,13 @@ namespace gudusoft.gsqlparser
 								 break;
 				// The empty grouping set carries no node, only EMPTY with null. Its span still
 				// comes from the last symbol's node, as in the other cases.
-				case 1165: yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bah.getId(), EGroupingSetType.EMPTY, null);
+				case 1165: yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bah.getId(), EGroupingSetType.empty, null);
 								  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 								 break;
-				case 1166: yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bah.getId(), EGroupingSetType.SETS, yyv[yysp-0].yyTParseTreeNode);
+				case 1166: yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bah.getId(), EGroupingSetType.sets, yyv[yysp-0].yyTParseTreeNode);
 								  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 								 break;
-				case 1167: yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bah.getId(), EGroupingSetType.CUBE, yyv[yysp-0].yyTParseTreeNode);
+				case 1167: yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bah.getId(), EGroupingSetType.cube, yyv[yysp-0].yyTParseTreeNode);
 								  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 								 break;
 				// Cases 1168 and 1169 build the same node and differ only in the operation code, 2

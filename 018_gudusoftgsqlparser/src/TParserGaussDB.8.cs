@@ -854,7 +854,7 @@ namespace gudusoft.gsqlparser
 
                 case 2099:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setDefault);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetDefault);
                         ((TAlterTableOption)yyval.yyTParseTreeNode).setDefaultExpr((TExpression)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -863,7 +863,7 @@ namespace gudusoft.gsqlparser
 
                 case 2100:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.dropDefault);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.DropDefault);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -871,7 +871,7 @@ namespace gudusoft.gsqlparser
 
                 case 2101:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.dropNotNull);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.DropNotNull);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -879,7 +879,7 @@ namespace gudusoft.gsqlparser
 
                 case 2102:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setNotNull);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetNotNull);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -887,7 +887,7 @@ namespace gudusoft.gsqlparser
 
                 case 2103:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.dropIdentity);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.DropIdentity);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -895,7 +895,7 @@ namespace gudusoft.gsqlparser
 
                 case 2104:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.dropIdentityIfExists);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.DropIdentityIfExists);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -903,7 +903,7 @@ namespace gudusoft.gsqlparser
 
                 case 2105:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setStatistics);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetStatistics);
                         ((TAlterTableOption)yyval.yyTParseTreeNode).setStatisticsValue((TConstant)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -912,7 +912,7 @@ namespace gudusoft.gsqlparser
 
                 case 2106:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setStatistics);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetStatistics);
                         ((TAlterTableOption)yyval.yyTParseTreeNode).setStatisticsValue((TConstant)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -921,7 +921,7 @@ namespace gudusoft.gsqlparser
 
                 case 2107:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.setOptions);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.SetOptions);
                         ((TAlterTableOption)yyval.yyTParseTreeNode).setAttributeOptions(yyv[yysp - 1].yyArrayList);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -930,7 +930,7 @@ namespace gudusoft.gsqlparser
 
                 case 2108:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.resetOptions);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.ResetOptions);
                         ((TAlterTableOption)yyval.yyTParseTreeNode).setAttributeOptions(yyv[yysp - 1].yyArrayList);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -939,7 +939,7 @@ namespace gudusoft.gsqlparser
 
                 case 2109:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.setStorage);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, (object)EAlterColumnSubType.SetStorage);
                         ((TAlterTableOption)yyval.yyTParseTreeNode).setStorageName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -958,7 +958,7 @@ namespace gudusoft.gsqlparser
 
                 case 2111:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 1].yyTParseTreeNode, (object)EAlterColumnSubType.alterIdentity);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 1].yyTParseTreeNode, (object)EAlterColumnSubType.AlterIdentity);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                         // The end is taken from the list at yysp - 0, cast to a tree node.
                         yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNodeList);
@@ -967,7 +967,7 @@ namespace gudusoft.gsqlparser
 
                 case 2112:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.dropExpression);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, (object)EAlterColumnSubType.DropExpression);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -975,7 +975,7 @@ namespace gudusoft.gsqlparser
 
                 case 2113:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.dropExpressionIfExists);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, (object)EAlterColumnSubType.DropExpressionIfExists);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -1014,7 +1014,7 @@ namespace gudusoft.gsqlparser
                     {
                         // The column name is five symbols from the end, and the new type is at
                         // yysp - 2. Both offsets move if a keyword is added to the rule.
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 5].yyTParseTreeNode, (object)EAlterColumnSubType.setDataType);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.alterTableOption.getId(), (object)EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 5].yyTParseTreeNode, (object)EAlterColumnSubType.SetDataType);
                         ((TAlterTableOption)yyval.yyTParseTreeNode).setNewDataType((TTypeName)yyv[yysp - 2].yyTParseTreeNode);
                         // The collation clause is optional, and some empty alternatives in this
                         // method return a null node. The cast to TDummy and the read of node1 are

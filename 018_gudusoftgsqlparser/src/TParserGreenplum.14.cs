@@ -918,7 +918,7 @@ namespace gudusoft.gsqlparser
 				
 				case 156:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEventItem.getId(), (object) ESqlStatementType.ssttruncate);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEventItem.getId(), (object) ESqlStatementType.sstTruncate);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;

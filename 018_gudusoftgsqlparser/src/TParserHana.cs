@@ -106,7 +106,7 @@ case ESqlStatementType.__Enum.sstexception:
 case ESqlStatementType.__Enum.sstbeginend:
 case ESqlStatementType.__Enum.sstloop:
 case ESqlStatementType.__Enum.sstwhile:
-case ESqlStatementType.__Enum.sstrepeat:
+case ESqlStatementType.__Enum.sstRepeat:
 {
 		// Blocks, loops and exception sections start reading at curtokenpos as it stands, with no
 		// step back or forward.

@@ -791,7 +791,7 @@ namespace gudusoft.gsqlparser
 				case  756:
 				{
 					// The types are read back from the list built by rules 726 and 727.
-					yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.TTypeName, EDataType.uniontype_t);
+					yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.TTypeName, EDataType.unionType_t);
 					((TTypeName)yyval.yyTParseTreeNode).setColTypeList((PTNodeList)yyv[yysp-1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);

@@ -708,7 +708,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
             case 649: 
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.rcFile);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.rcfile);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;

@@ -514,7 +514,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 207: 
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.AsSelect, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.asSelect, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -522,19 +522,19 @@ namespace gudusoft.gsqlparser
 				case 208: 
 					// Rebuild without a partition spec passes two nodes; rule 210 adds the spec as
 					// a third argument, so the factory tells the forms apart by argument count.
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.Rebuild, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.rebuild, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					break;
 				
 				case 209: 
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.SetProperties, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.setProperties, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 210: 
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.Rebuild, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.rebuild, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					// The end token is the closing keyword at the top, while rule 208 ends at the
 					// node one slot below the top.
@@ -545,7 +545,7 @@ namespace gudusoft.gsqlparser
 					// The argument order differs from the slot order: the node three slots down is
 					// passed last, after the property list, so both SetProperties forms share
 					// their leading arguments.
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.SetProperties, yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterIndexSqlNode, EAlterIndexOption.setProperties, yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

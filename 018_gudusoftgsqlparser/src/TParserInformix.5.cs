@@ -503,7 +503,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1017: 
 					// Single-token type name: start and end are the same token at yysp - (0).
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.INT64_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.int64_t);
 					((TTypeName) yyval.yyTParseTreeNode).setType(76);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (0)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTSourceToken);
@@ -511,14 +511,14 @@ namespace gudusoft.gsqlparser
 				
 				case 1018: 
 					// Single-token type name, with start and end both at yysp - (0).
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.INT8_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.int8_t);
 					((TTypeName) yyval.yyTParseTreeNode).setType(77);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (0)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTSourceToken);
 					break;
 				
 				case 1019: 
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.DEC_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.dec_t);
 					((TTypeName) yyval.yyTParseTreeNode).setType(77);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (1)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (1)].yyTSourceToken);
@@ -526,7 +526,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1020: 
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.DECIMAL_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.decimal_t);
 					((TTypeName) yyval.yyTParseTreeNode).setType(77);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (1)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (1)].yyTSourceToken);

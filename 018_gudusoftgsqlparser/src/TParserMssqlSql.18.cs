@@ -489,14 +489,14 @@ internal partial class TParserMssqlSql : TCustomParser {
                 // Cases 112 and 113 build the same clause type and differ only in the operation
                 // value. The boundary value is the node one slot before the closing token.
                 yyval.yyTParseTreeNode = 
-                    this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_PartitionSplitMergeClause.getId(), nodes.mssql.TPartitionSplitMergeClause.Operation.split, 
+                    this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_PartitionSplitMergeClause.getId(), nodes.mssql.TPartitionSplitMergeClause.Operation.SPLIT, 
                     yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
             case 113: 
                 yyval.yyTParseTreeNode = 
-                    this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_PartitionSplitMergeClause.getId(), nodes.mssql.TPartitionSplitMergeClause.Operation.merge, 
+                    this.nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_PartitionSplitMergeClause.getId(), nodes.mssql.TPartitionSplitMergeClause.Operation.MERGE, 
                     yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);

@@ -440,7 +440,7 @@ namespace gudusoft.gsqlparser
 				yyval.yyTParseTreeNode.setEndToken((yyv[(yysp - 0)].yyTSourceToken));
 				break;
 			case 1679: 
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.minvalue, yyv[(yysp - 0)].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.minValue, yyv[(yysp - 0)].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken((yyv[(yysp - 1)].yyTSourceToken));
 				// The end comes from the value's own end token, so a signed value ends where its
 				// constant ends.

@@ -110,11 +110,11 @@ namespace gudusoft.gsqlparser
                 break;
 
 
-                case ESqlStatementType.__Enum.fxx:
-                case ESqlStatementType.__Enum.fyg:
-                case ESqlStatementType.__Enum.fya:
-                case ESqlStatementType.__Enum.fua:
-                case ESqlStatementType.__Enum.fvj:
+                case ESqlStatementType.__Enum.sstmssqlbackup:
+                case ESqlStatementType.__Enum.sstmssqlalterauthorization:
+                case ESqlStatementType.__Enum.sstmssqlgrant:
+                case ESqlStatementType.__Enum.sstinvalid:
+                case ESqlStatementType.__Enum.sst_elsifstmt:
 
                     while (true)
                     {
@@ -163,8 +163,8 @@ namespace gudusoft.gsqlparser
                      }
                     break;
 
-                case ESqlStatementType.__Enum.fxw:
-                case ESqlStatementType.__Enum.fxa:
+                case ESqlStatementType.__Enum.sstmssqlrestore:
+                case ESqlStatementType.__Enum.sstplsql_createfunction:
                
                     // parse to the end of session
                     while (true)
@@ -195,18 +195,18 @@ namespace gudusoft.gsqlparser
                      }
                     break;
 
-                case ESqlStatementType.__Enum.fxs:
-                case ESqlStatementType.__Enum.fuf:
-                case ESqlStatementType.__Enum.fuy:
-                case ESqlStatementType.__Enum.fuz:
-                case ESqlStatementType.__Enum.fva:
-                case ESqlStatementType.__Enum.fvs:
-                case ESqlStatementType.__Enum.fvt:
-                case ESqlStatementType.__Enum.fvu:
-                case ESqlStatementType.__Enum.fvv:
-                case ESqlStatementType.__Enum.fvw:
-                case ESqlStatementType.__Enum.fvx:
-                case ESqlStatementType.__Enum.fvy:
+                case ESqlStatementType.__Enum.sstmssqlif:
+                case ESqlStatementType.__Enum.sstcreatetable:
+                case ESqlStatementType.__Enum.sstmerge:
+                case ESqlStatementType.__Enum.sstTruncate:
+                case ESqlStatementType.__Enum.sstdescribe:
+                case ESqlStatementType.__Enum.sstGrant:
+                case ESqlStatementType.__Enum.sstRevoke:
+                case ESqlStatementType.__Enum.sstPrepare:
+                case ESqlStatementType.__Enum.sstcreateTablespace:
+                case ESqlStatementType.__Enum.sstExplain:
+                case ESqlStatementType.__Enum.sstExecutePreparedStmt:
+                case ESqlStatementType.__Enum.sstrename:
                     // Unlike the other groups, this group first moves the position forward one
                     // token, so the token right after the one the caller stopped on is skipped
                     // before scanning starts.

@@ -347,56 +347,56 @@ switch(yyruleno){
 		{
 			// Each modifier rule wraps one keyword token. That token is both the start and the end
 			// of the node.
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.high_priority);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.HIGH_PRIORITY);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 
 		break;
 		case 203:
 		{
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.straight_join);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.STRAIGHT_JOIN);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 
 		break;
 		case 204:
 		{
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.sql_small_result);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.SQL_SMALL_RESULT);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 
 		break;
 		case 205:
 		{
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.sql_big_result);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.SQL_BIG_RESULT);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 
 		break;
 		case 206:
 		{
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.sql_buffer_result);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.SQL_BUFFER_RESULT);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 
 		break;
 		case 207:
 		{
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.sql_cache);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.SQL_CACHE);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 
 		break;
 		case 208:
 		{
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.sql_no_cache);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.SQL_NO_CACHE);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 
 		break;
 		case 209:
 		{
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.sql_calc_found_rows);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectModifier.getId(), ESelectModifier.SQL_CALC_FOUND_ROWS);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 									} 

@@ -739,7 +739,7 @@ internal partial class TParserNetezza : TCustomParser
 				break;
 			case 409:
 			{  yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId());
-			((TDummy)yyval.yyTParseTreeNode).lockMode = ELockMode.Shared;
+			((TDummy)yyval.yyTParseTreeNode).lockMode = ELockMode.shared;
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
   }

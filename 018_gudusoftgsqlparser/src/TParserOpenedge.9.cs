@@ -297,7 +297,7 @@ namespace gudusoft.gsqlparser
 					// The declaration list is the node's child, and its end is taken from that
 					// list, so the span grows with the number of declared items.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DummyNode, yyv[yysp-0].yyTParseTreeNodeList);
-						((TDummy)yyval.yyTParseTreeNode).sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstmssqlDeclare;
+						((TDummy)yyval.yyTParseTreeNode).sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstmssqldeclare;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNodeList);	
 				}

@@ -375,7 +375,7 @@ namespace gudusoft.gsqlparser
                 case 1569:
                     // The column name sits three symbols left of the default expression, which is
                     // attached afterwards through setDefaultExpr.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.setDefault);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.SetDefault);
                     ((TAlterTableOption)yyval.yyTParseTreeNode).setDefaultExpr((TExpression)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -383,31 +383,31 @@ namespace gudusoft.gsqlparser
                 case 1570:
                     // The column is two symbols back and the statement ends on the final keyword
                     // token.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, EAlterColumnSubType.dropDefault);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, EAlterColumnSubType.DropDefault);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1571:
                     // The four symbols after the column name are consumed by the keywords, so the
                     // name is at yysp - 3.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.dropNotNull);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.DropNotNull);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1572:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.setNotNull);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.SetNotNull);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1573:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, EAlterColumnSubType.dropExpression);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 2].yyTParseTreeNode, EAlterColumnSubType.DropExpression);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1574:
                     // The IF EXISTS form adds two tokens, so the column moves to yysp - 4 and the
                     // start moves to yysp - 6.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.dropExpressionIfExists);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.DropExpressionIfExists);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
@@ -443,7 +443,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 1579:
                     // The storage mode is kept as an object name, not as a keyword token.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.setStorage);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.SetStorage);
                     ((TAlterTableOption)yyval.yyTParseTreeNode).setStorageName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -451,7 +451,7 @@ namespace gudusoft.gsqlparser
                 case 1580:
                     // The column is six symbols back. The trailing option list is rightmost and
                     // serves as the end marker.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 6].yyTParseTreeNode, EAlterColumnSubType.addGenerated);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 6].yyTParseTreeNode, EAlterColumnSubType.AddGenerated);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyArrayList);
                     break;
@@ -469,7 +469,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 1583:
                     // The column is four symbols back, after the keywords that follow it.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.dropIdentity);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.DropIdentity);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
@@ -521,7 +521,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 1587:
                     // A short form where the column is one symbol left of the final value.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 1].yyTParseTreeNode, EAlterColumnSubType.setStatistics);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggAlterTableOption.getId(), EAlterTableOptionType.alterColumn, (TObjectName)yyv[yysp - 1].yyTParseTreeNode, EAlterColumnSubType.SetStatistics);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;

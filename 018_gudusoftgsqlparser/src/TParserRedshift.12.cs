@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser
 				case 559:
 					// Credentials clause with a single value. The keyword at yysp - 3 starts the
 					// span, and the tokens at yysp - 2 and yysp - 0 go to the node.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AuthorizationClause.getId(), TAuthorizationClause.EAuthorizationType.credentials, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AuthorizationClause.getId(), TAuthorizationClause.EAuthorizationType.CREDENTIALS, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -26,7 +26,7 @@ namespace gudusoft.gsqlparser
 					// Credentials clause with three value tokens at yysp - 4, yysp - 2 and yysp -
 					// 0. The tokens between them are not stored. The span starts at the keyword at
 					// yysp - 5.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AuthorizationClause.getId(), TAuthorizationClause.EAuthorizationType.credentials, yyv[yysp - 4].yyTSourceToken, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AuthorizationClause.getId(), TAuthorizationClause.EAuthorizationType.CREDENTIALS, yyv[yysp - 4].yyTSourceToken, yyv[yysp - 2].yyTSourceToken, yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;

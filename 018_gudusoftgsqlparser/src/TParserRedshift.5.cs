@@ -34,36 +34,36 @@ namespace gudusoft.gsqlparser
                     // Five-symbol form: the node at yysp - 2 is passed to the factory as the type
                     // argument. The span runs from the first symbol to yysp - 1, then to the
                     // trailing node.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.CHAR_T, (object)yyv[yysp - 2].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.char_t, (object)yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1496:
                     // Same shape as rule 1495, but the argument at yysp - 2 is a source token, not
                     // a node.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.CHAR_T, (object)yyv[yysp - 2].yyTSourceToken);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.char_t, (object)yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1497:
                     // Two-symbol form: the span covers the type keyword, then the trailing node.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.CHAR_T); yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.char_t); yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1498:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.CHAR_T, (object)yyv[yysp - 2].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.char_t, (object)yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1499:
                     // Five symbols, but no argument is passed to the factory, so only the span
                     // covers the inner symbols.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.CHAR_T);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.char_t);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1500:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.CHAR_T); yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.char_t); yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1501:
@@ -91,48 +91,48 @@ namespace gudusoft.gsqlparser
                 case 1506:
                     // The data type is passed to the factory, and a separate numeric code is set
                     // afterwards with setType. The two are set independently of each other.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.BIGINT_T); ((TTypeName)yyval.yyTParseTreeNode).setType(64);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.bigint_t); ((TTypeName)yyval.yyTParseTreeNode).setType(64);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1507:
                     // Four symbols, with the argument node at yysp - 1 between the first and last
                     // symbols.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.BIGINT_T, (object)yyv[yysp - 1].yyTParseTreeNode); ((TTypeName)yyval.yyTParseTreeNode).setType(64);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.bigint_t, (object)yyv[yysp - 1].yyTParseTreeNode); ((TTypeName)yyval.yyTParseTreeNode).setType(64);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1508:
                     // BYTEINT_T and TINYINT_T use the same setType code and the same four-symbol
                     // span. They differ only in data type.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.BYTEINT_T); ((TTypeName)yyval.yyTParseTreeNode).setType(65);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.byteint_t); ((TTypeName)yyval.yyTParseTreeNode).setType(65);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1509:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.TINYINT_T); ((TTypeName)yyval.yyTParseTreeNode).setType(65);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.tinyint_t); ((TTypeName)yyval.yyTParseTreeNode).setType(65);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1510:
                     // Seven symbols: the argument node is the third of them, at yysp - 4, and the
                     // span covers all seven.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.BIGINT_T, (object)yyv[yysp - 4].yyTParseTreeNode); ((TTypeName)yyval.yyTParseTreeNode).setType(65);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.bigint_t, (object)yyv[yysp - 4].yyTParseTreeNode); ((TTypeName)yyval.yyTParseTreeNode).setType(65);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 6].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1511:
                     // Four symbols are spanned, but no argument is passed and setType is not
                     // called.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.SMALLINT_T);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.smallint_t);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1512:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.INT_T);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.int_t);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1513:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.INT_T);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.int_t);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1514:
                     // INT8_T gets its own setType code, and its span is the single keyword token.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.INT8_T); ((TTypeName)yyval.yyTParseTreeNode).setType(181);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TYPENAME.getId(), (object)EDataType.int8_t); ((TTypeName)yyval.yyTParseTreeNode).setType(181);
                     yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 1515:

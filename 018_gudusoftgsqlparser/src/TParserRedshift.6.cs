@@ -42,7 +42,7 @@ namespace gudusoft.gsqlparser
 					// A constraint spanning two tokens, yysp - 1 to yysp - 0; rule 1372 spans a
 					// single token.
 					this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.T_Constraint.getId());
-					((TConstraint)this.yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.notNull);
+					((TConstraint)this.yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.notnull);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 1].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;

@@ -120,7 +120,7 @@ using gudusoft.gsqlparser.nodes.redshift;
 	  //#line 7267 "TParserRedshift.y"
 	case 1089 :
 		{
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.rcFile);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.rcfile);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 
@@ -545,7 +545,7 @@ using gudusoft.gsqlparser.nodes.redshift;
 	  //#line 7637 "TParserRedshift.y"
 	case 1150 :
 		{
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnAttribute.getId(),EColumnAttributeType.distKey);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnAttribute.getId(),EColumnAttributeType.distkey);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
         }
@@ -553,7 +553,7 @@ using gudusoft.gsqlparser.nodes.redshift;
 	  //#line 7643 "TParserRedshift.y"
 	case 1151 :
 		{
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnAttribute.getId(),EColumnAttributeType.sortKey);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnAttribute.getId(),EColumnAttributeType.sortkey);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
         }
@@ -759,7 +759,7 @@ using gudusoft.gsqlparser.nodes.redshift;
 	  //#line 7810 "TParserRedshift.y"
 	case 1176 :
 		{
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_RedshiftTableAttributes.getId(), ETableAttributeType.distStyle, TRedshiftTableAttributes.EDistStyle.even);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_RedshiftTableAttributes.getId(), ETableAttributeType.distStyle, TRedshiftTableAttributes.EDistStyle.EVEN);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
         }
@@ -767,7 +767,7 @@ using gudusoft.gsqlparser.nodes.redshift;
 	  //#line 7814 "TParserRedshift.y"
 	case 1177 :
 		{
-            yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_RedshiftTableAttributes.getId(), ETableAttributeType.distStyle, TRedshiftTableAttributes.EDistStyle.all);
+            yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_RedshiftTableAttributes.getId(), ETableAttributeType.distStyle, TRedshiftTableAttributes.EDistStyle.ALL);
             yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
             yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
         }
@@ -775,7 +775,7 @@ using gudusoft.gsqlparser.nodes.redshift;
 	  //#line 7818 "TParserRedshift.y"
 	case 1178 :
 		{
-            yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_RedshiftTableAttributes.getId(), ETableAttributeType.distStyle, TRedshiftTableAttributes.EDistStyle.key);
+            yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_RedshiftTableAttributes.getId(), ETableAttributeType.distStyle, TRedshiftTableAttributes.EDistStyle.KEY);
             yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
             yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
         }

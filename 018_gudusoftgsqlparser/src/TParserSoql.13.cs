@@ -37,28 +37,28 @@ namespace gudusoft.gsqlparser
                     // the node to finish as a statement of the given type, with null for its last
                     // argument. Rules 312 to 319 differ only in how far back the first keyword
                     // sits on the stack: 0, 1 or 2 places.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 313:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 314:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 315:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 316:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 317:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 318:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 319:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlCommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlcommit, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 320:
                     yyval.copy(yyv[yysp - 0]);
@@ -240,7 +240,7 @@ namespace gudusoft.gsqlparser
                 case 376:
                     // A SET that this rule cannot break down further becomes a stub statement of
                     // type SET. Its span starts on the keyword one symbol back.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlSet, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlset, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 377:
                     // A SET on an XML method call. The function call spans from the method token
@@ -426,22 +426,22 @@ namespace gudusoft.gsqlparser
                     // Stub statements spelled with a single keyword. Start and subtype are both
                     // taken from yysp - 0. Rules 427 to 432 differ only in the statement type
                     // given to make_stmt.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlReadText, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlreadtext, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 428:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlWriteText, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlwritetext, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 429:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlReceive, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlreceive, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 430:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlReconfigure, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlreconfigure, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 431:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlRestore, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlrestore, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 432:
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstMssqlRevert, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bje.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); make_stmt(ESqlStatementType.sstmssqlrevert, (TMssqlStmtStubSqlNode)yyval.yyTParseTreeNode, null);
                     break;
                 case 433:
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjt.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);

@@ -963,7 +963,7 @@ using System.Runtime.Remoting;
 						// an alias, but any other kind is first saved in original_jontype so it is
 						// not lost.
 						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.joinExpr.getId(),yyv[yysp-3].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
-						((TJoinExpr) yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.crossApply);
+						((TJoinExpr) yyval.yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.crossapply);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTParseTreeNode);
 						// PIVOT: type 1. The single pivoted column yyv[yysp-5] is wrapped in a
 						// one-element objectNameList. The IN clause span runs from yyv[yysp-4] to

@@ -427,7 +427,7 @@ namespace gudusoft.gsqlparser
 				}
 				case 495:
 				{
-					this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.sffStorageHandler, this.nf.createObjectName(null, null, this.yyv[this.yysp - 0].yyTSourceToken));
+					this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.sffSTORAGEHANDLER, this.nf.createObjectName(null, null, this.yyv[this.yysp - 0].yyTSourceToken));
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 2].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
@@ -436,7 +436,7 @@ namespace gudusoft.gsqlparser
 				{
 					// A storage handler name with a trailing properties node. The node at yysp - 0
 					// also sets the end of the span.
-					this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.sffStorageHandler, this.nf.createObjectName(null, null, this.yyv[this.yysp - 3].yyTSourceToken), this.yyv[this.yysp - 0].yyTParseTreeNode);
+					this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.T_HiveTableFileFormat.getId(), EFileFormat.sffSTORAGEHANDLER, this.nf.createObjectName(null, null, this.yyv[this.yysp - 3].yyTSourceToken), this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 5].yyTSourceToken);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
 					break;

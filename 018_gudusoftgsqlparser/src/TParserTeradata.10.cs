@@ -685,7 +685,7 @@ internal partial class TParserTeradata:TCustomParser
 			{
 				// A unique primary index sets both flags, and the index name comes from the symbol
 				// two places before the column list.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.UniquePrimaryIndex, yyv[yysp - 1].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.uniquePrimaryIndex, yyv[yysp - 1].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setUnique(true);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setPrimary(true);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
@@ -695,7 +695,7 @@ internal partial class TParserTeradata:TCustomParser
 			
 			case 1430: 
 			{
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.NoPrimaryIndex);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.noPrimaryIndex);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				break;
@@ -703,7 +703,7 @@ internal partial class TParserTeradata:TCustomParser
 			
 			case 1431: 
 			{
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.PrimaryAmp);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.primaryAmp);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				break;
@@ -713,7 +713,7 @@ internal partial class TParserTeradata:TCustomParser
 			{
 				// A non-unique primary index sets setUnique(false) explicitly rather than relying
 				// on a default.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.PrimaryIndex, yyv[yysp - 1].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.primaryIndex, yyv[yysp - 1].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNode);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setUnique(false);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setPrimary(true);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -726,7 +726,7 @@ internal partial class TParserTeradata:TCustomParser
 				// A single partition expression is passed as it is. Case 1434 passes an array list
 				// of levels instead, and case 1435 wraps one item in a TPartitioningLevel. So the
 				// payload of a PartitionBy definition depends on which rule built it.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.PartitionBy, yyv[yysp - 0].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.partitionBy, yyv[yysp - 0].yyTParseTreeNode);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setUnique(false);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setPrimary(false);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
@@ -736,7 +736,7 @@ internal partial class TParserTeradata:TCustomParser
 			
 			case 1434: 
 			{
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.PartitionBy, yyv[yysp - 1].yyArrayList);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.partitionBy, yyv[yysp - 1].yyArrayList);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setUnique(false);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setPrimary(false);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
@@ -751,7 +751,7 @@ internal partial class TParserTeradata:TCustomParser
 				// exactly that expression.
 				tmpnode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 				tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.PartitionBy, tmpnode);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.partitionBy, tmpnode);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setUnique(false);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setPrimary(false);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);

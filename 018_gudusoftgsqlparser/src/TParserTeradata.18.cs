@@ -640,7 +640,7 @@ namespace gudusoft.gsqlparser
 					}
 					else
 					{
-						onparseerrorhandle(EErrorType.spError, " ", currentsourcetoken.astext, currentsourcetoken.lineNo, currentsourcetoken.columnNo, 10022);
+						onparseerrorhandle(EErrorType.sperror, " ", currentsourcetoken.astext, currentsourcetoken.lineNo, currentsourcetoken.columnNo, 10022);
 					}
 					isbeginofbatch = false;
 					break;

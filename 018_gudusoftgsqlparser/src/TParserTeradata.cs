@@ -38,7 +38,7 @@ namespace gudusoft.gsqlparser
 
 			switch ((ESqlStatementType.__Enum)st.ordinal())
 			{
-				case ESqlStatementType.__Enum.sstcopy:
+				case ESqlStatementType.__Enum.sstCopy:
 				{
 					// Steps back one token before scanning, unlike the other branches, so the scan
 					// starts one token earlier.
@@ -108,7 +108,7 @@ namespace gudusoft.gsqlparser
 				case ESqlStatementType.__Enum.sstcreateschema:
 				case ESqlStatementType.__Enum.sstcreatepackage:
 				case ESqlStatementType.__Enum.sstdeletefrom:
-				case ESqlStatementType.__Enum.sstcreateprofile:
+				case ESqlStatementType.__Enum.sstCreateProfile:
 				case ESqlStatementType.__Enum.sstcreateuser:
 				case ESqlStatementType.__Enum.sstcreaterole:
 				case ESqlStatementType.__Enum.sstcreaterule:

@@ -598,7 +598,7 @@ namespace gudusoft.gsqlparser {
                 {
                     // This is a three-symbol form such as keyword keyword value. The span starts
                     // two back, while MINVALUE-style options (case 1064) start one back.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.IncrementBy, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.incrementBy, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -606,7 +606,7 @@ namespace gudusoft.gsqlparser {
             case 1064:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.MinValue, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.minValue, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -615,7 +615,7 @@ namespace gudusoft.gsqlparser {
 
                 {
                     // A NO-form option carries no value node. Its span is the two keyword tokens.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.NoMinValue);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.noMinValue);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -623,7 +623,7 @@ namespace gudusoft.gsqlparser {
             case 1066:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.MaxValue, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.maxValue, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -631,7 +631,7 @@ namespace gudusoft.gsqlparser {
             case 1067:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.NoMaxValue);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.noMaxValue);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -639,7 +639,7 @@ namespace gudusoft.gsqlparser {
             case 1068:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.StartWith, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.startWith, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -647,7 +647,7 @@ namespace gudusoft.gsqlparser {
             case 1069:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.RestartWith, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.restartWith, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -656,7 +656,7 @@ namespace gudusoft.gsqlparser {
 
                 {
                     // CYCLE is a single token, so the option starts and ends on the same token.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.Cycle);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.cycle);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -664,7 +664,7 @@ namespace gudusoft.gsqlparser {
             case 1071:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.NoCycle);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.noCycle);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -672,7 +672,7 @@ namespace gudusoft.gsqlparser {
             case 1072:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.Cache, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.cache, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -750,7 +750,7 @@ namespace gudusoft.gsqlparser {
             case 1082:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.OwnerTo, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.ownerTo, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -760,7 +760,7 @@ namespace gudusoft.gsqlparser {
                 {
                     // SET SCHEMA has one more keyword between the view name and the target, so the
                     // view name moves to yysp-4 and the start to yysp-6.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.SetSchema, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.setSchema, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }

@@ -160,7 +160,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1151: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.GENERIC_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.generic_t);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -168,7 +168,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1152: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.GENERIC_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.generic_t);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -642,7 +642,7 @@ namespace gudusoft.gsqlparser
 				case 1209: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TKeyReference.getId());
-					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.NO_ACTION);
+					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.no_action);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -651,7 +651,7 @@ namespace gudusoft.gsqlparser
 				case 1210: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TKeyReference.getId());
-					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.RESTRICT);
+					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.restrict);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -660,7 +660,7 @@ namespace gudusoft.gsqlparser
 				case 1211: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TKeyReference.getId());
-					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.CASCADE);
+					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.cascade);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -669,7 +669,7 @@ namespace gudusoft.gsqlparser
 				case 1212: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TKeyReference.getId());
-					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.SET_NULL);
+					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.set_null);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -678,7 +678,7 @@ namespace gudusoft.gsqlparser
 				case 1213: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TKeyReference.getId());
-					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.SET_DEFAULT);
+					((TKeyReference) yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.set_default);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -872,7 +872,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1240: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.LONG_VARBINARY_T, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.long_varbinary_t, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -880,7 +880,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1241: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.LONG_VARBINARY_T, yyv[yysp - 3].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.long_varbinary_t, yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -888,7 +888,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1242: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.LONG_VARBINARY_T, yyv[yysp - 4].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.long_varbinary_t, yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -896,7 +896,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1243: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.LONG_VARCHAR_T, yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.long_varchar_t, yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -920,7 +920,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1246: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.LONG_VARCHAR_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.long_varchar_t);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -928,7 +928,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1247: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.BLOB_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.blob_t);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -952,7 +952,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1250: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.CLOB_T, yyv[yysp - 2].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.clob_t, yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -984,7 +984,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1254: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.INTERVAL_T, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.interval_t, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -1020,7 +1020,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1258: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.NUMBER_T, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.number_t, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -1072,7 +1072,7 @@ namespace gudusoft.gsqlparser
 					// Unlike the other type rules, this one does not fix the data type by an
 					// EDataType value alone. setDataTypeByToken reads the last token of the object
 					// name, so for a dotted name only the final part decides the type.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.GENERIC_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.generic_t);
 					((TTypeName) yyval.yyTParseTreeNode).setType(3);
 					((TTypeName) yyval.yyTParseTreeNode).setDataTypeByToken(((TObjectName) yyv[yysp - 1].yyTParseTreeNode).getEndToken());
 					// The type-modifier part of this rule is optional and reduces to null when it
@@ -1096,7 +1096,7 @@ namespace gudusoft.gsqlparser
 					// The data type code is set to 108 and a VARYING_T attribute is attached built
 					// from the last token. The attribute node gets its own start and end token, so
 					// a walk over the attribute list can locate that keyword in the source.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.GENERIC_T);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName.getId(), EDataType.generic_t);
 					((TTypeName) yyval.yyTParseTreeNode).setType(108);
 					// tmpnode is a shared field that is reused as a scratch slot by several rules.
 					// It is only valid until the end of the case that set it.
