@@ -1,5 +1,4 @@
 using System.Collections;
-using IKVM.@internal;
 using java.lang;
 using java.util;
 

@@ -126,6 +126,11 @@ namespace gudusoft.gsqlparser
 
 		public const int BOOL_VALUE_NOT_SET = 2;
 
+		// Type codes that the Teradata and Vertica actions give TTypeName.setType: names callers use that this class does not
+		// declare otherwise (see README).
+		public const int _char = 1, @decimal = 2, datetime = 3, period = 4, binary = 5, byte_t = 6, varbyte = 7, blob = 8, clob = 9,
+			smalldatetime = 10, unknown = 11;
+
 		public const int MATCH_COLUMN_RESULT_NOT_MATCH = -1;
 
 		public const int MATCH_COLUMN_RESULT_MATCHED = 0;

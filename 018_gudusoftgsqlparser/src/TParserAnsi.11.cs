@@ -565,7 +565,7 @@ namespace gudusoft.gsqlparser
 					// tokens between them. The when clauses are at -2, and the statement starts at
 					// -9.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TMergeWhenClauseList)yyv[yysp - 2].yyTParseTreeNode);
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					// The end is set three times, in order from the when clauses to the last
 					// symbol. Keep this order so that the last call made refers to the rightmost

@@ -696,7 +696,7 @@ namespace gudusoft.gsqlparser
 				case 739: 
 					yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
 					((TSelectSqlNode)yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
-					((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TSelectLocks)yyv[yysp - 1].yyTParseTreeNode);
+					((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
 					((TSelectSqlNode)yyval.yyTParseTreeNode).setLimitClause((TLimitClause)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -704,7 +704,7 @@ namespace gudusoft.gsqlparser
 				case 740: 
 					yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
 					((TSelectSqlNode)yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
-					((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TSelectLocks)yyv[yysp - 0].yyTParseTreeNode);
+					((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
 					((TSelectSqlNode)yyval.yyTParseTreeNode).setLimitClause((TLimitClause)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

@@ -12,7 +12,6 @@ namespace gudusoft.gsqlparser
 	using TParameterDeclaration = gudusoft.gsqlparser.nodes.TParameterDeclaration;
 	using TParameterDeclarationList = gudusoft.gsqlparser.nodes.TParameterDeclarationList;
 	using TParseTreeNode = gudusoft.gsqlparser.nodes.TParseTreeNode;
-	using TPTNodeList = gudusoft.gsqlparser.nodes.TPTNodeList;
 	using TTableElement = gudusoft.gsqlparser.nodes.TTableElement;
 	using TTableElementList = gudusoft.gsqlparser.nodes.TTableElementList;
 	using TTypeName = gudusoft.gsqlparser.nodes.TTypeName;
@@ -755,7 +754,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.Id, yyv[yysp - 6].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 5].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 3].yyTParseTreeNode);
-					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 2].yyTParseTreeNode);
+					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<TCreateFunctionOption>)yyv[yysp - 2].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setSqlExpression((TExpression)yyv[yysp - 0].yyTParseTreeNode);
 					// The function node starts eleven symbols back at yysp - 10 and ends at the
 					// SQL expression. The name is at yysp - 6, the parameter list at yysp - 5, the
@@ -770,7 +769,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.Id, yyv[yysp - 5].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 4].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 2].yyTParseTreeNode);
-					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
+					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
 					// This form has no trailing expression. The span therefore ends on the final
 					// token at yysp - 0, not on a node, and the other offsets sit one lower than
 					// in case 269.
@@ -783,7 +782,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.Id, yyv[yysp - 7].yyTParseTreeNode);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
 					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 4].yyTParseTreeNode);
-					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 3].yyTParseTreeNode);
+					((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<TCreateFunctionOption>)yyv[yysp - 3].yyTParseTreeNode);
 					// This form has one more symbol before the body than case 269, so it starts at
 					// yysp - 11 and every offset is one higher. The node at yysp - 0 sets EndToken
 					// only and is not stored as the SQL expression.
@@ -895,7 +894,7 @@ namespace gudusoft.gsqlparser
 				break;
 				case 288:
 				{
-					((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode).addNode((TCreateFunctionOption)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 				break;
@@ -967,7 +966,7 @@ namespace gudusoft.gsqlparser
 				break;
 				case 299:
 				{
-					((TPTNodeList<TDummy>)yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TPTNodeList<TDummy>)yyv[yysp - 1].yyTParseTreeNode).addNode((TDummy)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 				break;

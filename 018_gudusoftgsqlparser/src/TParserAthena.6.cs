@@ -1119,7 +1119,7 @@ namespace gudusoft.gsqlparser
 						// than copied. Any array suffix list at yysp - 0 is attached to it.
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						((TTypeName) yyval.yyTParseTreeNode).setDataTypeInTokens();
-						((TTypeName) yyval.yyTParseTreeNode).setArrays((PTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+						((TTypeName) yyval.yyTParseTreeNode).setArrays((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
 						// The end is moved to the array suffix, so the span covers the brackets
 						// after the base type.
 						yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
@@ -1130,7 +1130,7 @@ namespace gudusoft.gsqlparser
 					 {
 						yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 						((TTypeName) yyval.yyTParseTreeNode).setDataTypeInTokens();
-						((TTypeName) yyval.yyTParseTreeNode).setArrays((PTNodeList) yyv[yysp - 0].yyTParseTreeNode);
+						((TTypeName) yyval.yyTParseTreeNode).setArrays((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
 						// This variant has a leading keyword at yysp - 2, so the start is pulled
 						// back to include it.
 						yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 2].yyTSourceToken);

@@ -464,7 +464,7 @@ namespace gudusoft.gsqlparser
 					// The right side must be a TSQLParameterRef. It is wrapped in a simple
 					// expression before it becomes the right operand. The span runs from the left
 					// operand to the parameter node.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TExpression.getId(), EExpressionType.assignment_t, yyv[yysp - 1].yyTSourceToken, yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((TSQLParameterRef)yyv[yysp].yyTParseTreeNode));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TExpression.getId(), EExpressionType.assignment_t, yyv[yysp - 1].yyTSourceToken, yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression((TObjectName)yyv[yysp].yyTParseTreeNode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTParseTreeNode);
 					break;
@@ -555,7 +555,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTSourceToken);
 					break;
 				case 969:
-					yyval.yyTParseTreeNode = nf.createSimpleExpression((TSQLParameterRef)yyv[yysp].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTParseTreeNode);
 					break;

@@ -73,7 +73,7 @@ namespace gudusoft.gsqlparser
 				case 728:  
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId()); 
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dnd); 
-					((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>) yyv[yysp - 0].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
@@ -88,7 +88,7 @@ namespace gudusoft.gsqlparser
 				case 730:  
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId()); 
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dnq); 
-					((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>) yyv[yysp - 0].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
 					break;
@@ -125,7 +125,7 @@ namespace gudusoft.gsqlparser
 				case 735:  
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId()); 
 					((TConstraint) yyval.yyTParseTreeNode).setDefaultExpression((TExpression) yyv[yysp - 1].yyTParseTreeNode); 
-					((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setAutomaticProperties((TPTNodeList<TAutomaticProperty>) yyv[yysp - 0].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dnj); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
@@ -136,7 +136,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 3].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 2].yyTParseTreeNode); 
-					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken); 
 					// The end is set from each of the last four symbols in left-to-right order,
 					// with the rightmost applied last. The start is the first of five symbols.
@@ -255,7 +255,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp - 5].yyTParseTreeNode); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp - 4].yyTParseTreeNode); 
-					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList) yyv[yysp - 3].yyTParseTreeNode); 
+					((TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp - 3].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken); 
 					// The end is set from each symbol from yysp - 5 to the last one in turn. Keep
 					// the calls in left-to-right order so the rightmost symbol is applied last.

@@ -641,7 +641,7 @@ namespace gudusoft.gsqlparser
                             {
                                 ((TJoinExpr) yyv[yysp - 1].yyTParseTreeNode).original_jontype = ((TJoinExpr) yyv[yysp - 1].yyTParseTreeNode).getJointype();
                             }
-                            ((TJoinExpr) yyv[yysp - 1].yyTParseTreeNode).setJointype(gudusoft.gsqlparser.nodes.EJoinType.nested);
+                            ((TJoinExpr) yyv[yysp - 1].yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.nested);
                             // The existing join node is passed up rather than wrapped in a new
                             // one, and its span is widened to include the surrounding parentheses.
                             yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;

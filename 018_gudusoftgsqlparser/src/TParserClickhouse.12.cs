@@ -469,7 +469,7 @@ namespace gudusoft.gsqlparser
                     // left to right so that the later clause decides the end.
                     yyval.yyTParseTreeNode = (TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode;
                     ((TSelectSqlNode)yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
-                    ((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNode);
+                    ((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
                     ((TSelectSqlNode)yyval.yyTParseTreeNode).setLimitClause((TLimitClause)yyv[yysp - 0].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
@@ -480,7 +480,7 @@ namespace gudusoft.gsqlparser
                     // locking are swapped relative to rule 1072.
                     yyval.yyTParseTreeNode = (TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode;
                     ((TSelectSqlNode)yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy)yyv[yysp - 2].yyTParseTreeNode);
-                    ((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TParseTreeNodeList)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TSelectSqlNode)yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
                     ((TSelectSqlNode)yyval.yyTParseTreeNode).setLimitClause((TLimitClause)yyv[yysp - 1].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
@@ -735,7 +735,7 @@ namespace gudusoft.gsqlparser
                     // The window clause wraps the definition list. Its span runs from the keyword
                     // at yysp - 1 to the end of the list.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.bml.getId());
-                    ((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((TParseTreeNodeList)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TWindowClause)yyval.yyTParseTreeNode).setWindowDefs((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
 
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
@@ -749,7 +749,7 @@ namespace gudusoft.gsqlparser
                 case 1092:
                     // Starts the window definition list with one entry, whose span is that entry's
                     // span.
-                    yyval.yyTParseTreeNode = (TParseTreeNodeList)nf.createPTNodeList((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createPTNodeList((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
                     break;

@@ -191,9 +191,9 @@ internal partial class TParserClickhouse : TCustomParser
 				// call for yysp-1 runs last.
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId(), yyv[yysp - 8].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 7].yyTParseTreeNodeList);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 6].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 6].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setBlcok((gudusoft.gsqlparser.nodes.TBlockSqlNode)(TBlockSqlNode) yyv[yysp - 3].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				// The end is set several times from left to right so that trailing optional parts,
 				// when present, extend the span.
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
@@ -205,9 +205,9 @@ internal partial class TParserClickhouse : TCustomParser
 			case 473: 
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId(), yyv[yysp - 6].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 5].yyTParseTreeNodeList);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 4].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 4].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionBody((gudusoft.gsqlparser.nodes.TConstant) yyv[yysp - 2].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -217,8 +217,8 @@ internal partial class TParserClickhouse : TCustomParser
 			case 474: 
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId(), yyv[yysp - 7].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 6].yyTParseTreeNodeList);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 5].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 5].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -237,9 +237,9 @@ internal partial class TParserClickhouse : TCustomParser
 			case 476: 
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId(), yyv[yysp - 5].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 4].yyTParseTreeNodeList);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 3].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 3].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setBlcok((gudusoft.gsqlparser.nodes.TBlockSqlNode)(TBlockSqlNode) yyv[yysp - 2].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -250,9 +250,9 @@ internal partial class TParserClickhouse : TCustomParser
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 9].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 8].yyTParseTreeNodeList);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 7].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 6].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 6].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setBlcok((gudusoft.gsqlparser.nodes.TBlockSqlNode)(TBlockSqlNode) yyv[yysp - 3].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -263,14 +263,14 @@ internal partial class TParserClickhouse : TCustomParser
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 9].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 8].yyTParseTreeNodeList);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 7].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 6].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 6].yyTParseTreeNode);
 				// A bare statement body is wrapped in an ayb node whose span equals the statement,
 				// so it can be stored through setStmt.
 				tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayb.getId(), (TParseTreeNode) yyv[yysp - 3].yyTParseTreeNode);
 				tmpnode.setStartToken((gudusoft.gsqlparser.nodes.TParseTreeNode) yyv[yysp - 3].yyTParseTreeNode);
 				tmpnode.setEndToken((gudusoft.gsqlparser.nodes.TParseTreeNode) yyv[yysp - 3].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setStmt((gudusoft.gsqlparser.nodes.TStatementSqlNode)(TStatementSqlNode) tmpnode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -281,8 +281,8 @@ internal partial class TParserClickhouse : TCustomParser
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 8].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 7].yyTParseTreeNodeList);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 6].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 5].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 5].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -292,9 +292,9 @@ internal partial class TParserClickhouse : TCustomParser
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 7].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 6].yyTParseTreeNodeList);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 5].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 4].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 4].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionBody((gudusoft.gsqlparser.nodes.TConstant) yyv[yysp - 2].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -305,9 +305,9 @@ internal partial class TParserClickhouse : TCustomParser
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 10].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 9].yyTParseTreeNodeList);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 8].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 7].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 7].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionBody((gudusoft.gsqlparser.nodes.TConstant) yyv[yysp - 5].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -328,7 +328,7 @@ internal partial class TParserClickhouse : TCustomParser
 				
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setReturnTable((gudusoft.gsqlparser.nodes.TDummy) tmpnode);
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setBlcok((gudusoft.gsqlparser.nodes.TBlockSqlNode)(TBlockSqlNode) yyv[yysp - 3].yyTParseTreeNode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 15].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -352,7 +352,7 @@ internal partial class TParserClickhouse : TCustomParser
 				tmpnode.setEndToken((gudusoft.gsqlparser.nodes.TParseTreeNode) yyv[yysp - 3].yyTParseTreeNode);
 				
 				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setStmt((gudusoft.gsqlparser.nodes.TStatementSqlNode)(TStatementSqlNode) tmpnode);
-				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 15].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);

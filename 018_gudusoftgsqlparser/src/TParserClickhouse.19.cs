@@ -616,7 +616,7 @@ namespace gudusoft.gsqlparser
 					// offsets. The WHEN clause list at the top of the stack is attached afterward
 					// through setWhenClauses.
 					yyval.yyTParseTreeNode = nf.createNode((int)gudusoft.gsqlparser.nodes.ENodeType.ayo.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, (gudusoft.gsqlparser.nodes.TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((gudusoft.gsqlparser.nodes.TParseTreeNodeList)yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TMergeWhenClause>)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

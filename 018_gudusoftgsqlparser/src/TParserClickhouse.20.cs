@@ -21,10 +21,10 @@ namespace gudusoft.gsqlparser
             }
 
             /// <summary>
-            /// Deserialization constructor required because the map is marked serializable; it
-            /// restores state through the base HashMap and adds no entries of its own.
+            /// Deserialization constructor required because the map is marked serializable; the
+            /// java.util.HashMap stand-in keeps no serialized state, so it puts back the fixed entry.
             /// </summary>
-            private RollbackTokenMap(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context)
+            private RollbackTokenMap(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : this()
             {
             }
         }

@@ -41,7 +41,7 @@ namespace gudusoft.gsqlparser
 			int i15 = 0 ;
 			// The resource path is absolute within the assembly resources; if it is missing the
 			// stream is null and the reader fails before the try block.
-			BufferedReader br1 = new BufferedReader(new InputStreamReader(typeof(TParserCouchbase).getResourceAsStream(table_file))) ;
+			BufferedReader br1 = new BufferedReader(new InputStreamReader(((java.lang.Class)typeof(TParserCouchbase)).getResourceAsStream(table_file))) ;
 			string s0;
 			try
 			{

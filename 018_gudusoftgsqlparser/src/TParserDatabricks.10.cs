@@ -112,7 +112,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1141: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axu.getId(), yyv[yysp - 3].yyTParseTreeNode); 
-					((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setLikeTableName((gudusoft.gsqlparser.nodes.TTable) yyv[yysp - 1].yyTParseTreeNode); 
+					((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setLikeTableName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyArrayList); 
@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1142: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axu.getId(), yyv[yysp - 4].yyTParseTreeNode); 
-					((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setCloneSourceTable((gudusoft.gsqlparser.nodes.TTable) yyv[yysp - 1].yyTParseTreeNode); 
+					((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setCloneSourceTable((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyArrayList); 
@@ -486,7 +486,7 @@ namespace gudusoft.gsqlparser
 				case 1210: 
 					// The option node carries a fixed option kind and a typed object name built
 					// from the last token; the span covers only the keyword and that token.
-					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bec.getId(), ECreateTableOption.fgx, nf.createObjectNameWithType(EDbObjectType.cfo, yyv[yysp - 0].yyTSourceToken)); 
+					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bec.getId(), gudusoft.gsqlparser.nodes.ECreateTableOption.fgx, nf.createObjectNameWithType(EDbObjectType.cfo, yyv[yysp - 0].yyTSourceToken)); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken); 
 					break;
@@ -510,7 +510,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1215: 
-					((gudusoft.gsqlparser.nodes.TObjectNameList) yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((gudusoft.gsqlparser.nodes.TTable) yyv[yysp - 0].yyTParseTreeNode); 
+					((gudusoft.gsqlparser.nodes.TObjectNameList) yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 0].yyTParseTreeNode); 
 					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList; 
 					break;
 				
@@ -817,7 +817,7 @@ namespace gudusoft.gsqlparser
 				case 1273: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayg.getId(), yyv[yysp - 9].yyTParseTreeNode); 
 					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setIndexTypeViaToken(yyv[yysp - 12].yyTSourceToken); 
-					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.TTable) yyv[yysp - 7].yyTParseTreeNode); 
+					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 7].yyTParseTreeNode); 
 					((gudusoft.gsqlparser.nodes.TCreateIndexSqlNode) yyval.yyTParseTreeNode).setColumnNameList((gudusoft.gsqlparser.nodes.TOrderByItemList) yyv[yysp - 4].yyTParseTreeNodeList); 
 					// The rule has fourteen symbols: the start token is at yysp - 13, the index
 					// type keyword at yysp - 12, the index name at yysp - 9, the table at yysp - 7

@@ -546,7 +546,7 @@ namespace gudusoft.gsqlparser
 				
 				case 629:
 					{
-						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.nodes.EParameterMode.In);
+						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.EParameterMode.@in);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
@@ -554,7 +554,7 @@ namespace gudusoft.gsqlparser
 				
 				case 630:
 					{
-						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.nodes.EParameterMode.Out);
+						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.EParameterMode.@out);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
@@ -563,7 +563,7 @@ namespace gudusoft.gsqlparser
 				case 631:
 					{
 						// This single keyword maps to InputOutput.
-						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.nodes.EParameterMode.InputOutput);
+						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.EParameterMode.InputOutput);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
@@ -573,7 +573,7 @@ namespace gudusoft.gsqlparser
 					{
 						// The two-token form also maps to InputOutput. Its span covers both
 						// tokens.
-						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.nodes.EParameterMode.InputOutput);
+						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.EParameterMode.InputOutput);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
@@ -581,7 +581,7 @@ namespace gudusoft.gsqlparser
 				
 				case 633:
 					{
-						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.nodes.EParameterMode.Variable);
+						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.TParameterMode.getId(), gudusoft.gsqlparser.EParameterMode.Variable);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;

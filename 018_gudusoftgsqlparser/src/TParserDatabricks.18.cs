@@ -291,7 +291,7 @@ namespace gudusoft.gsqlparser
 					// offset 7, so the rule has eight symbols, and the node spans from the first
 					// keyword to the when-clause list.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_MergeSqlNode.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TMergeWhenClauseList)yyv[yysp - 0].yyTParseTreeNode);
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 0].yyTParseTreeNode);
 					// The start is the source token at the bottom of the rule, not a child node.
 					// That way the span also covers the leading keyword.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
@@ -331,7 +331,7 @@ namespace gudusoft.gsqlparser
 				}
 
 				case 59:  {
-					((TMergeWhenClauseList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
 					// The same list object is passed up, so clauses keep the order they appear in
 					// the source.
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
@@ -339,7 +339,7 @@ namespace gudusoft.gsqlparser
 				}
 
 				case 60:  {
-					((TMergeWhenClauseList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
 					// Same as above for the second clause form. The list is reused and not copied.
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					break;

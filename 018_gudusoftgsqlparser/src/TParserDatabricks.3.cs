@@ -125,7 +125,7 @@ namespace gudusoft.gsqlparser
                     // function. The tag is set on the node held in yyval, so the cast throws if
                     // the factory returned anything but a TObjectName.
                     yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
-                    ((gudusoft.gsqlparser.nodes.TObjectName) yyval.yyTParseTreeNode).setObjectType(gudusoft.gsqlparser.EDbObjectType.builtInFunction);
+                    ((gudusoft.gsqlparser.nodes.TObjectName) yyval.yyTParseTreeNode).setDbObjectType(gudusoft.gsqlparser.EDbObjectType.builtInFunction);
                     break;
                 
                 case 2056: 

@@ -268,11 +268,11 @@ namespace gudusoft.gsqlparser {
                     this.yyval.yyTParseTreeNodeList = null;
                     break;
                 case 1965:
-                    ((TResultColumnList)(this.yyv[(this.yysp - 2)].yyTParseTreeNodeList)).addResultColumn(((IResultColumn)(this.yyv[this.yysp].yyTParseTreeNode)));
+                    ((TResultColumnList)(this.yyv[(this.yysp - 2)].yyTParseTreeNodeList)).addResultColumn(((TResultColumn)(this.yyv[this.yysp].yyTParseTreeNode)));
                     this.yyval.yyTParseTreeNodeList = this.yyv[(this.yysp - 2)].yyTParseTreeNodeList;
                     break;
                 case 1966:
-                    this.yyval.yyTParseTreeNodeList = ((TResultColumnList)(this.nf.createNode(@ENodeType.azp.getId(), ((IResultColumn)(this.yyv[this.yysp].yyTParseTreeNode)))));
+                    this.yyval.yyTParseTreeNodeList = ((TResultColumnList)(this.nf.createNode(@ENodeType.azp.getId(), ((TResultColumn)(this.yyv[this.yysp].yyTParseTreeNode)))));
                     break;
                 case 1967:
                     this.yyval.yyTParseTreeNode = this.nf.createNode(@ENodeType.azq.getId(), this.yyv[this.yysp].yyTParseTreeNode);

@@ -1011,7 +1011,7 @@ namespace gudusoft.gsqlparser
 				case  1905: 
 					{
 									yyval.yyTParseTreeNode 				= nf.createFunctionCall(EFunctionType.ebo,nf.createObjectName(null,null, yyv[yysp-5].yyTSourceToken));
-									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionType.functionType_overlay); 
+									((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(TFunctionCall.fntOverlay); 
 									((TFunctionCall)yyval.yyTParseTreeNode).setExpr1((TExpression)yyv[yysp-3].yyTParseTreeNode);
 									((TFunctionCall)yyval.yyTParseTreeNode).setTypename((TTypeName)yyv[yysp-1].yyTParseTreeNode);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);

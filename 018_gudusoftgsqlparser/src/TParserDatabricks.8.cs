@@ -279,7 +279,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject(((TObjectName) yyv[yysp - 4].yyTParseTreeNode)); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList(((TObjectNameList) yyv[yysp - 3].yyTParseTreeNodeList)); 
-					((TConstraint) yyval.yyTParseTreeNode).setKeyActions(((TParseTreeNodeList) yyv[yysp - 1].yyTParseTreeNode)); 
+					((TConstraint) yyval.yyTParseTreeNode).setKeyActions(((TPTNodeList<TKeyAction>) yyv[yysp - 1].yyTParseTreeNode)); 
 					((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(((TSourceToken) yyv[yysp - 10].yyTSourceToken)); 
 					((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(((TParseTreeNode) yyv[yysp - 4].yyTParseTreeNode)); 
 					((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(((TParseTreeNode) yyv[yysp - 3].yyTParseTreeNodeList)); 
@@ -297,7 +297,7 @@ namespace gudusoft.gsqlparser
 					((TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedObject(((TObjectName) yyv[yysp - 5].yyTParseTreeNode)); 
 					((TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList(((TObjectNameList) yyv[yysp - 4].yyTParseTreeNodeList)); 
-					((TConstraint) yyval.yyTParseTreeNode).setKeyActions(((TParseTreeNodeList) yyv[yysp - 2].yyTParseTreeNode)); 
+					((TConstraint) yyval.yyTParseTreeNode).setKeyActions(((TPTNodeList<TKeyAction>) yyv[yysp - 2].yyTParseTreeNode)); 
 					((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(((TSourceToken) yyv[yysp - 11].yyTSourceToken)); 
 					((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(((TSourceToken) yyv[yysp - 0].yyTSourceToken)); 
 					break;

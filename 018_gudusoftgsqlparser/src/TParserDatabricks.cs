@@ -15,14 +15,14 @@ namespace gudusoft.gsqlparser
 			
 			string soureText = pst.ToString();
 			
-			if (SupportClass.StringSupport.StartsWith(soureText, "\'"))
+			if (soureText.StartsWith("\'"))
 			{
 				// Drops the first and last character, so the token text must be at least two
 				// characters long. Example: "'abc'" has length 5, giving Substring(1, 3) = "abc";
 				// "''" gives an empty string.
 				return soureText.Substring(1, (soureText.Length - 1) - (1));
 			}
-			else if (SupportClass.StringSupport.StartsWith(soureText, "$"))
+			else if (soureText.StartsWith("$"))
 			{
 				// For a dollar-quoted token the opening delimiter in dolqstart is cut from both
 				// ends, so the closing delimiter must be the same length. Example: "$tag$x$tag$"

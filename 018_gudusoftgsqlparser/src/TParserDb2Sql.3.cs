@@ -470,7 +470,7 @@ namespace gudusoft.gsqlparser
                     break;
 
                 case 1552:
-                    ((PTNodeList)yyv[yysp - 2].yyTParseTreeNode).addElement(yyv[yysp - 0].yyTParseTreeNode);
+                    ((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode).addElement(yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
                     break;
 

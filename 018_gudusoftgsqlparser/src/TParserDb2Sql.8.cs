@@ -20,7 +20,7 @@ namespace gudusoft.gsqlparser
 			  // three slots earlier, so the node covers the tokens before the column list as well.
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId(),yyv[yysp-6].yyTParseTreeNodeList);
 			  ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.reference  );
-			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (TReferencedObjectName)yyv[yysp-3].yyTParseTreeNode );
+			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (TObjectName)yyv[yysp-3].yyTParseTreeNode );
 			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList( (TObjectNameList)yyv[yysp-2].yyTParseTreeNode ); 
 			  ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 			  // The end token is set four times in a row; each call overwrites the previous one,
@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser
 			  // Same foreign-key shape as rule 810, with every offset shifted by one.
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Constraint.getId(),yyv[yysp-7].yyTParseTreeNodeList);
 			  ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.reference  );
-			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (TReferencedObjectName)yyv[yysp-4].yyTParseTreeNode );
+			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (TObjectName)yyv[yysp-4].yyTParseTreeNode );
 			  ((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList( (TObjectNameList)yyv[yysp-3].yyTParseTreeNode );
 			  ((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-1].yyTParseTreeNode);
 			  // Compared with rule 810, every operand here is one slot further from the top,

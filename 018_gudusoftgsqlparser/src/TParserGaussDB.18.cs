@@ -398,7 +398,7 @@ namespace gudusoft.gsqlparser
 					// It is then wrapped in an expression of type dhw, and the expression is
 					// wrapped in an azb node. The start of the outer node comes one slot earlier,
 					// from the leading keyword.
-					tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TParseTreeNode) yyv[yysp-2].yyTParseTreeNode);
+					tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp-2].yyTParseTreeNode);
 					tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 					tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					tmpnode2 = nf.createExpression(EExpressionType.dhw);
@@ -414,7 +414,7 @@ namespace gudusoft.gsqlparser
 				{
 					// The same chain as case 573, with an argument list. The closing parenthesis
 					// at yysp-0 ends both inner spans.
-					tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TParseTreeNode) yyv[yysp-3].yyTParseTreeNode);
+					tmpnode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp-3].yyTParseTreeNode);
 					((TFunctionCall) tmpnode).setArgs((TExpressionList) yyv[yysp-1].yyTParseTreeNodeList);
 					tmpnode.setStartToken(yyv[yysp-3].yyTParseTreeNode);
 					tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);

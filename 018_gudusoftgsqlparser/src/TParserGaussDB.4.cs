@@ -37,7 +37,6 @@ namespace gudusoft.gsqlparser
     using TSelectSqlNode = gudusoft.gsqlparser.nodes.TSelectSqlNode;
     using TIndirection = gudusoft.gsqlparser.nodes.TIndirection;
     using TIndices = gudusoft.gsqlparser.nodes.TIndices;
-    using TPTNodeList = gudusoft.gsqlparser.nodes.TPTNodeList;
     using TResultColumn = gudusoft.gsqlparser.nodes.TResultColumn;
     using TKeepDenseRankClause = gudusoft.gsqlparser.nodes.TKeepDenseRankClause;
     using TWindowClause = gudusoft.gsqlparser.nodes.TWindowClause;
@@ -261,7 +260,7 @@ namespace gudusoft.gsqlparser
                 
                 case 2726: 
                 {
-                    ((TPTNodeList<TIndices>)yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<TIndices>)yyv[yysp - 1].yyTParseTreeNode).addNode((TIndices)yyv[yysp - 0].yyTParseTreeNode);
                     // The same list object is passed up, so it builds in place and is never
                     // copied.
                     yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;

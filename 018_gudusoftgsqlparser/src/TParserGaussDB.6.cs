@@ -485,7 +485,7 @@ namespace gudusoft.gsqlparser
 				           // identified by its last word.
 				           yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId( ),EDataType.datetime);
 				           ((TTypeName)yyval.yyTParseTreeNode).setType(3);	
-				           ((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((TDataType)(yyv[yysp-1].yyTParseTreeNode)).getEndToken());
+				           ((TTypeName)yyval.yyTParseTreeNode).setDataTypeByToken(((TTypeName)(yyv[yysp-1].yyTParseTreeNode)).getEndToken());
 				           if((TDummy)yyv[yysp-0].yyTParseTreeNode != null) {
 				             ((TTypeName)yyval.yyTParseTreeNode).setTypeModifiers((TExpressionList)(((TDummy)yyv[yysp-0].yyTParseTreeNode)).list1);
 				           }

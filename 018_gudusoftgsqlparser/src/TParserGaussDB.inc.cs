@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser
                     // This is a binary form: left operand at yysp-2, operator token at yysp-1,
                     // right operand at yysp-0. The range runs from the first token of the left
                     // operand to the last token of the right one.
-                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.nodes.EExpressionType.dih);
+                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.EExpressionType.dih);
                     ((TExpression) yyval.yyTParseTreeNode).setLeftOperand((TExpression) yyv[yysp-2].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setRightOperand((TExpression) yyv[yysp-0].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setOperatorToken(yyv[yysp-1].yyTSourceToken);
@@ -33,7 +33,7 @@ namespace gudusoft.gsqlparser
                 case 2515:
                     // This is a unary form with no left operand. The range therefore starts at the
                     // operator token at yysp-1, not at a node.
-                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.nodes.EExpressionType.dij);
+                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.EExpressionType.dij);
                     ((TExpression) yyval.yyTParseTreeNode).setRightOperand((TExpression) yyv[yysp-0].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setOperatorToken(yyv[yysp-1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
@@ -44,7 +44,7 @@ namespace gudusoft.gsqlparser
                     // The left side is a parenthesised list. The opening token is at yysp-4, the
                     // list at yysp-3 and the closing token at yysp-2. It is wrapped in an
                     // expression whose range covers both brackets.
-                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.nodes.EExpressionType.dil);
+                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.EExpressionType.dil);
                     tmpnode = nf.createExpression(EExpressionType.dgj);
                     ((TExpression) tmpnode).setExprList((TExpressionList) yyv[yysp-3].yyTParseTreeNodeList);
                     // The wrapper's range is set separately from the outer node's range, so that
@@ -62,7 +62,7 @@ namespace gudusoft.gsqlparser
                     // This is the same shape as the case above with one extra token. The optional
                     // negation token sits at yysp-2 and pushes the list and its brackets one slot
                     // further left.
-                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.nodes.EExpressionType.dil);
+                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.EExpressionType.dil);
                     tmpnode = nf.createExpression(EExpressionType.dgj);
                     ((TExpression) tmpnode).setExprList((TExpressionList) yyv[yysp-4].yyTParseTreeNodeList);
                     tmpnode.setStartToken(yyv[yysp-5].yyTSourceToken);
@@ -78,7 +78,7 @@ namespace gudusoft.gsqlparser
                 case 2518:
                     // The left side is a single expression node rather than a bracketed list, so
                     // no wrapper is built.
-                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.nodes.EExpressionType.dil);
+                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.EExpressionType.dil);
                     ((TExpression) yyval.yyTParseTreeNode).setLeftOperand((TExpression) yyv[yysp-2].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setRightOperand((TExpression) yyv[yysp-0].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setOperatorToken(yyv[yysp-1].yyTSourceToken);
@@ -89,7 +89,7 @@ namespace gudusoft.gsqlparser
                 case 2519:
                     // This is the negated form of the case above. The operand moves from yysp-2 to
                     // yysp-3 because the negation token occupies yysp-2.
-                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.nodes.EExpressionType.dil);
+                    yyval.yyTParseTreeNode = nf.createExpression(gudusoft.gsqlparser.EExpressionType.dil);
                     ((TExpression) yyval.yyTParseTreeNode).setLeftOperand((TExpression) yyv[yysp-3].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setRightOperand((TExpression) yyv[yysp-0].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setNotToken(yyv[yysp-2].yyTSourceToken);

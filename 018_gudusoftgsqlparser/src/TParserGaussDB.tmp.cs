@@ -109,7 +109,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1613: 
 					{
-						((TResultColumnList)yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((IResultColumn)yyv[yysp - 0].yyTParseTreeNode);
+						((TResultColumnList)yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((TResultColumn)yyv[yysp - 0].yyTParseTreeNode);
 						// yysp - 1 is the separator token, so the new column is appended to the
 						// list two symbols to the left.
 						yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser
 					{
 						// The first result column starts the TResultColumnList that rule 1613
 						// keeps extending.
-						yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode(ENodeType.azp.Id, (IResultColumn)yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode(ENodeType.azp.Id, (TResultColumn)yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
@@ -158,8 +158,8 @@ namespace gudusoft.gsqlparser
 						// A single object name is wrapped in a one-item TObjectNameList. This
 						// gives the pivot node the same constructor shape as rule 1619, which
 						// passes a parsed list.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 4].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (IObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 1;
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 4].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (TObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
+						((TPivotClause)yyval.yyTParseTreeNode).setType(1);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 						// A second setStartToken call follows the first, one symbol further left.
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
@@ -173,7 +173,7 @@ namespace gudusoft.gsqlparser
 						// sits at yysp - 3, not yysp - 2, because a closing parenthesis comes
 						// between it and the next node.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 6].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNodeList, yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 1;
+						((TPivotClause)yyval.yyTParseTreeNode).setType(1);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -185,8 +185,8 @@ namespace gudusoft.gsqlparser
 						// The same as rule 1618, but with one more symbol before the aggregate
 						// list. That is why the aggregate list moves to yysp - 5 and the start
 						// tokens move to yysp - 7 and yysp - 8.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 5].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (IObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 1;
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 5].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (TObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
+						((TPivotClause)yyval.yyTParseTreeNode).setType(1);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -198,7 +198,7 @@ namespace gudusoft.gsqlparser
 						// The list form of rule 1620. It has the longest right-hand side in this
 						// family: its span starts ten symbols to the left of the top.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 7].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNodeList, yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 1;
+						((TPivotClause)yyval.yyTParseTreeNode).setType(1);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -226,8 +226,8 @@ namespace gudusoft.gsqlparser
 				
 				case 1624: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 4].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (IObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 2;
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 4].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (TObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
+						((TPivotClause)yyval.yyTParseTreeNode).setType(2);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -237,7 +237,7 @@ namespace gudusoft.gsqlparser
 				case 1625: 
 					{
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 6].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNodeList, yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 2;
+						((TPivotClause)yyval.yyTParseTreeNode).setType(2);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -246,8 +246,8 @@ namespace gudusoft.gsqlparser
 				
 				case 1626: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 5].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (IObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 2;
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 5].yyTParseTreeNodeList, (TObjectNameList)nf.createNode(ENodeType.axc.Id, (TObjectName)yyv[yysp - 2].yyTParseTreeNode), yyv[yysp - 1].yyTParseTreeNode);
+						((TPivotClause)yyval.yyTParseTreeNode).setType(2);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -257,7 +257,7 @@ namespace gudusoft.gsqlparser
 				case 1627: 
 					{
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.Id, yyv[yysp - 7].yyTParseTreeNodeList, yyv[yysp - 3].yyTParseTreeNodeList, yyv[yysp - 1].yyTParseTreeNode);
-						((TPivotClause)yyval.yyTParseTreeNode).Type = 2;
+						((TPivotClause)yyval.yyTParseTreeNode).setType(2);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -583,7 +583,7 @@ namespace gudusoft.gsqlparser
 					{
 						// An alias with no name, only a column list. AsToken and the start token
 						// both point at the token three symbols to the left.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, null, null, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).AsToken = yyv[yysp - 3].yyTSourceToken; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, null, null, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					}
 					break;
 				
@@ -610,7 +610,7 @@ namespace gudusoft.gsqlparser
 						// Any non-cross join type is saved in original_jontype before the join is
 						// forced to cross. When the join is already cross, the saved value is left
 						// as it was, so a second pass cannot overwrite it with cross.
-						if (((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).Jointype != EJoinType.cross) { ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).original_jontype = ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).Jointype; } ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).Jointype = EJoinType.cross; yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+						if (((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype() != EJoinType.cross) { ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).original_jontype = ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype(); } ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).setJointype(EJoinType.cross); yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					}
 					break;
 				
@@ -619,19 +619,19 @@ namespace gudusoft.gsqlparser
 						// Joins without a condition take the right table from yysp - 0. Joins with
 						// a condition (1677 and 1686 to 1692) take it from yysp - 1 and the
 						// condition from yysp - 0.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.inner; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.inner); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1677: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.left; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.left); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1678: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.full; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.full); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
@@ -639,85 +639,85 @@ namespace gudusoft.gsqlparser
 					{
 						// Two-word join keywords add a symbol, so the left table is at yysp - 4.
 						// Three-word forms put it at yysp - 5.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.outer; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.outer); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1680: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.leftouter; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.leftouter); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1681: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.rightouter; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.rightouter); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1682: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.leftsemi; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.leftsemi); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1683: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.leftanti; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.leftanti); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1684: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.rightsemi; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.rightsemi); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1685: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.rightanti; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.rightanti); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1686: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.inner; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.inner); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1687: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.join; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.join); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1688: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.left; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.left); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1689: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.full; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.full); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1690: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.leftouter; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.leftouter); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1691: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.outer; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.outer); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
 				case 1692: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).Jointype = EJoinType.rightouter; ((TJoinExpr)yyval.yyTParseTreeNode).JoinCondition = (TDummy)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azw.Id, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.rightouter); ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
@@ -749,13 +749,13 @@ namespace gudusoft.gsqlparser
 					{
 						// The alias name is at yysp - 3 and its column list is inside the
 						// parentheses. AsToken holds the keyword that comes before the name.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 3].yyTParseTreeNode, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).AsToken = yyv[yysp - 4].yyTSourceToken; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 3].yyTParseTreeNode, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					}
 					break;
 				
 				case 1698: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 0].yyTParseTreeNode);((TAliasClause)yyval.yyTParseTreeNode).AsToken = yyv[yysp - 1].yyTSourceToken; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 0].yyTParseTreeNode);((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
@@ -780,7 +780,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1702: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, null, null, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).AsToken = yyv[yysp - 3].yyTSourceToken; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, null, null, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					}
 					break;
 				
@@ -788,7 +788,7 @@ namespace gudusoft.gsqlparser
 					{
 						// The three-argument form passes null for the middle argument. That keeps
 						// the column list in the same position used by rule 1702.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 3].yyTParseTreeNode, null, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).AsToken = yyv[yysp - 4].yyTSourceToken; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 3].yyTParseTreeNode, null, (TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNodeList); ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 4].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					}
 					break;
 				
@@ -878,7 +878,7 @@ namespace gudusoft.gsqlparser
 					{
 						// Marks the clause with CurerntOf. The span reaches back three symbols
 						// past the node to cover the leading keywords.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azn.Id, yyv[yysp - 0].yyTParseTreeNode); ((TWhereClause)yyval.yyTParseTreeNode).CurerntOf = true; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azn.Id, yyv[yysp - 0].yyTParseTreeNode); ((TWhereClause)yyval.yyTParseTreeNode).setCurerntOf(true); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
@@ -893,7 +893,7 @@ namespace gudusoft.gsqlparser
 						// An insert with no column list. The token at yysp - 1 goes into the span
 						// but is not assigned to any property. The setEndToken calls go left to
 						// right over the trailing parts.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.axt.Id); ((TInsertSqlNode)yyval.yyTParseTreeNode).InsertToken = yyv[yysp - 6].yyTSourceToken; ((TInsertSqlNode)yyval.yyTParseTreeNode).TargetTable = (TFromTable)yyv[yysp - 3].yyTParseTreeNode; ((TInsertSqlNode)yyval.yyTParseTreeNode).Values = (TDummy)yyv[yysp - 2].yyTParseTreeNode; ((TInsertSqlNode)yyval.yyTParseTreeNode).ReturningClause = (TReturningClause)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.axt.Id); ((TInsertSqlNode)yyval.yyTParseTreeNode).setInsertToken(yyv[yysp - 6].yyTSourceToken); ((TInsertSqlNode)yyval.yyTParseTreeNode).setTargetTable((TFromTable)yyv[yysp - 3].yyTParseTreeNode); ((TInsertSqlNode)yyval.yyTParseTreeNode).setValues((TDummy)yyv[yysp - 2].yyTParseTreeNode); ((TInsertSqlNode)yyval.yyTParseTreeNode).setReturningClause((TReturningClause)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
@@ -901,7 +901,7 @@ namespace gudusoft.gsqlparser
 					{
 						// The same as rule 1719 with a column list at yysp - 4. That moves the
 						// INSERT token to yysp - 9 and the target table to yysp - 6.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.axt.Id); ((TInsertSqlNode)yyval.yyTParseTreeNode).InsertToken = yyv[yysp - 9].yyTSourceToken; ((TInsertSqlNode)yyval.yyTParseTreeNode).TargetTable = (TFromTable)yyv[yysp - 6].yyTParseTreeNode; ((TInsertSqlNode)yyval.yyTParseTreeNode).ColumnList = (TObjectNameList)yyv[yysp - 4].yyTParseTreeNodeList; ((TInsertSqlNode)yyval.yyTParseTreeNode).Values = (TDummy)yyv[yysp - 2].yyTParseTreeNode; ((TInsertSqlNode)yyval.yyTParseTreeNode).ReturningClause = (TReturningClause)yyv[yysp - 0].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.axt.Id); ((TInsertSqlNode)yyval.yyTParseTreeNode).setInsertToken(yyv[yysp - 9].yyTSourceToken); ((TInsertSqlNode)yyval.yyTParseTreeNode).setTargetTable((TFromTable)yyv[yysp - 6].yyTParseTreeNode); ((TInsertSqlNode)yyval.yyTParseTreeNode).setColumnList((TObjectNameList)yyv[yysp - 4].yyTParseTreeNodeList); ((TInsertSqlNode)yyval.yyTParseTreeNode).setValues((TDummy)yyv[yysp - 2].yyTParseTreeNode); ((TInsertSqlNode)yyval.yyTParseTreeNode).setReturningClause((TReturningClause)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				
@@ -930,7 +930,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1725: 
 					{
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 0].yyTParseTreeNode); ((TAliasClause)yyval.yyTParseTreeNode).AsToken = yyv[yysp - 1].yyTSourceToken; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.Id, yyv[yysp - 0].yyTParseTreeNode); ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					}
 					break;
 				

@@ -923,7 +923,7 @@ partial class TParserGaussDB
 			// The target, the source and the join condition are taken from fixed offsets. The
 			// when-clause list comes last and ends the span.
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode);
-			((TMergeSqlNode) yyval.yyTParseTreeNode).setWhenClauses(((nodes.TPTNodeList) yyv[yysp - 0].yyTParseTreeNode));
+			((TMergeSqlNode) yyval.yyTParseTreeNode).setWhenClauses(((TPTNodeList<TMergeWhenClause>) yyv[yysp - 0].yyTParseTreeNode));
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 			break;
@@ -931,7 +931,7 @@ partial class TParserGaussDB
 		case 508: 
 		{
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-			((TMergeSqlNode) yyval.yyTParseTreeNode).setWhenClauses(((nodes.TPTNodeList) yyv[yysp - 0].yyTParseTreeNode));
+			((TMergeSqlNode) yyval.yyTParseTreeNode).setWhenClauses(((TPTNodeList<TMergeWhenClause>) yyv[yysp - 0].yyTParseTreeNode));
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 			break;

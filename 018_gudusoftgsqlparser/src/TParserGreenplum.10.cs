@@ -1234,7 +1234,7 @@ namespace gudusoft.gsqlparser
 				{
 					yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - 2].yyTParseTreeNode);
-					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TLockingClauseList) yyv[yysp - 1].yyTParseTreeNode);
+					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - 0].yyTParseTreeNode);
 					// The end is first offered by the symbol at yysp - 1 and then by the one at
 					// yysp - 0, in source order. The later call decides the end whenever that
@@ -1248,7 +1248,7 @@ namespace gudusoft.gsqlparser
 				{
 					yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - 2].yyTParseTreeNode);
-					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TLockingClauseList) yyv[yysp - 0].yyTParseTreeNode);
+					((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - 1].yyTParseTreeNode);
 					// This follows the same order as the rule above: the second-to-last symbol
 					// first, then the last.

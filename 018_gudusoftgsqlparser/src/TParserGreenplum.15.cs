@@ -399,7 +399,7 @@ internal partial class TParserGreenplum : TCustomParser
 			}
 		}
 		
-		TGSqlParser.resetSeqNo(); // used for token seq no.
+		TGSqlParser.cvx(); // used for token seq no.
 		
 		TGSqlParser ghostParser = new TGSqlParser(EDbVendor.dbvgreenplum);
 		ghostParser.sqltext = (getQuotedString(pst)).Trim();

@@ -163,7 +163,7 @@ namespace gudusoft.gsqlparser
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.dng );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-4].yyTParseTreeNode );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);
-					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TKeyAction>)yyv[yysp-1].yyTParseTreeNode);
 						// The span starts at the first of eleven symbols.
 						yyval.yyTParseTreeNode.setStartToken( yyv[yysp-10].yyTSourceToken );
 						// The end is set once for each trailing symbol, moving from left to right,
@@ -186,7 +186,7 @@ namespace gudusoft.gsqlparser
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setConstraint_type( EConstraintType.dng );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedObject( (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp-5].yyTParseTreeNode );
 					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);
-					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
+					    ((gudusoft.gsqlparser.nodes.TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TKeyAction>)yyv[yysp-2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken( yyv[yysp-11].yyTSourceToken );
 						yyval.yyTParseTreeNode.setEndToken( yyv[yysp-0].yyTSourceToken );
 					} 

@@ -191,7 +191,7 @@ namespace gudusoft.gsqlparser
                     // The column name sits three slots below the top. The default expression is
                     // the rightmost symbol and is stored separately on the option.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbd);
+                        (TObjectName) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbd);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setDefaultExpr((TExpression) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -201,7 +201,7 @@ namespace gudusoft.gsqlparser
                 case 1285:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 2].yyTParseTreeNode, EAlterColumnSubType.cbe);
+                        (TObjectName) yyv[yysp - 2].yyTParseTreeNode, EAlterColumnSubType.cbe);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -209,7 +209,7 @@ namespace gudusoft.gsqlparser
                 case 1286:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbf);
+                        (TObjectName) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbf);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -217,7 +217,7 @@ namespace gudusoft.gsqlparser
                 case 1287:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbk);
+                        (TObjectName) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbk);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -225,7 +225,7 @@ namespace gudusoft.gsqlparser
                 case 1288:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbl);
+                        (TObjectName) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbl);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setStatisticsValue((TConstant) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -235,7 +235,7 @@ namespace gudusoft.gsqlparser
                 case 1289:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.cbm);
+                        (TObjectName) yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.cbm);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setAttributeOptions(yyv[yysp - 1].yyArrayList);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -244,7 +244,7 @@ namespace gudusoft.gsqlparser
                 case 1290:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.cbn);
+                        (TObjectName) yyv[yysp - 4].yyTParseTreeNode, EAlterColumnSubType.cbn);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setAttributeOptions(yyv[yysp - 1].yyArrayList);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -253,7 +253,7 @@ namespace gudusoft.gsqlparser
                 case 1291:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbo);
+                        (TObjectName) yyv[yysp - 3].yyTParseTreeNode, EAlterColumnSubType.cbo);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setStorageName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -266,7 +266,7 @@ namespace gudusoft.gsqlparser
                     // restrict token may be null when it was omitted.
                     TObjectNameList tmpnode =
                         (TObjectNameList) nf.createNode(ENodeType.axc.getId(),
-                            (IAttributes) yyv[yysp - 1].yyTParseTreeNode);
+                            (TObjectName) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jep,
                         tmpnode);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setDropRestrictType(yyv[yysp - 0].yyTSourceToken);
@@ -287,7 +287,7 @@ namespace gudusoft.gsqlparser
                 {
                     TObjectNameList tmpnode =
                         (TObjectNameList) nf.createNode(ENodeType.axc.getId(),
-                            (IAttributes) yyv[yysp - 1].yyTParseTreeNode);
+                            (TObjectName) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jep,
                         tmpnode);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setDropRestrictType(yyv[yysp - 0].yyTSourceToken);
@@ -299,7 +299,7 @@ namespace gudusoft.gsqlparser
                 case 1294:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jeo,
-                        (IAttributes) yyv[yysp - 5].yyTParseTreeNode, EAlterColumnSubType.cbp);
+                        (TObjectName) yyv[yysp - 5].yyTParseTreeNode, EAlterColumnSubType.cbp);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setNewDataType((TTypeName) yyv[yysp - 2]
                         .yyTParseTreeNode);
                     // The collate and using parts are optional and arrive as null when omitted.
@@ -356,7 +356,7 @@ namespace gudusoft.gsqlparser
                 case 1298:
                 {
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgo);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((IAttributes) yyv[yysp - 0]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 0]
                         .yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -366,10 +366,10 @@ namespace gudusoft.gsqlparser
                 {
                     TObjectNameList tmpnode =
                         (TObjectNameList) nf.createNode(ENodeType.axc.getId(),
-                            (IAttributes) yyv[yysp - 1].yyTParseTreeNode);
+                            (TObjectName) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgp,
                         tmpnode);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((IAttributes) yyv[yysp - 1]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1]
                         .yyTParseTreeNode);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setDropRestrictType(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -381,10 +381,10 @@ namespace gudusoft.gsqlparser
                 {
                     TObjectNameList tmpnode =
                         (TObjectNameList) nf.createNode(ENodeType.axc.getId(),
-                            (IAttributes) yyv[yysp - 1].yyTParseTreeNode);
+                            (TObjectName) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jgp,
                         tmpnode);
-                    ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((IAttributes) yyv[yysp - 1]
+                    ((TAlterTableOption) yyval.yyTParseTreeNode).setConstraintName((TObjectName) yyv[yysp - 1]
                         .yyTParseTreeNode);
                     ((TAlterTableOption) yyval.yyTParseTreeNode).setDropRestrictType(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);

@@ -28,11 +28,11 @@ namespace gudusoft.gsqlparser {
                         // A null ALL token means the keyword was omitted, so the distinct form of
                         // the operator is recorded; any token there selects the ALL variant.
                         if (yyv[yysp - 1].yyTSourceToken == null) {
-                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(EDBSetOperator._UNION);
+                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(gudusoft.gsqlparser.stmt.TSelectSqlStatement.setOperator_union);
                         }
 
                         else {
-                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(EDBSetOperator.UNION_ALL);
+                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(gudusoft.gsqlparser.stmt.TSelectSqlStatement.setOperator_unionall);
                         }
 
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
@@ -45,11 +45,11 @@ namespace gudusoft.gsqlparser {
                 case 866: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axq.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                         if (yyv[yysp - 1].yyTSourceToken == null) {
-                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(EDBSetOperator._INTERSECT);
+                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(gudusoft.gsqlparser.stmt.TSelectSqlStatement.setOperator_intersect);
                         }
 
                         else {
-                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(EDBSetOperator.INTERSECT_ALL);
+                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(gudusoft.gsqlparser.stmt.TSelectSqlStatement.setOperator_intersectall);
                         }
 
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
@@ -62,11 +62,11 @@ namespace gudusoft.gsqlparser {
                 case 867: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axq.getId(), yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                         if (yyv[yysp - 1].yyTSourceToken == null) {
-                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(EDBSetOperator._MINUS);
+                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(gudusoft.gsqlparser.stmt.TSelectSqlStatement.setOperator_minus);
                         }
 
                         else {
-                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(EDBSetOperator.MINUS_ALL);
+                            ((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyval.yyTParseTreeNode).setSetOperator(gudusoft.gsqlparser.stmt.TSelectSqlStatement.setOperator_minusall);
                         }
 
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
@@ -383,7 +383,7 @@ namespace gudusoft.gsqlparser {
                 // Plain DISTINCT: a single token, so start and end token are the same.
                 case 909: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azg.getId());
-                        ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setDistinctType(gudusoft.gsqlparser.ESelectDistinctType._DISTINCT);
+                        ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setDistinctType(gudusoft.gsqlparser.TBaseType.dtDistinct);
                         ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setUniqueRowFilter(gudusoft.gsqlparser.EUniqueRowFilterType.cap);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -394,7 +394,7 @@ namespace gudusoft.gsqlparser {
                 // from the DISTINCT token at yysp - 4 to the closing token.
                 case 910: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azg.getId(), yyv[yysp - 1].yyTParseTreeNodeList);
-                        ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setDistinctType(gudusoft.gsqlparser.ESelectDistinctType.DISTINCT_ON);
+                        ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setDistinctType(gudusoft.gsqlparser.TBaseType.dtDistinctOn);
                         ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setUniqueRowFilter(gudusoft.gsqlparser.EUniqueRowFilterType.caq);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -405,7 +405,7 @@ namespace gudusoft.gsqlparser {
                 // explicit ALL from an absent clause, which gives null.
                 case 911: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azg.getId());
-                        ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setDistinctType(gudusoft.gsqlparser.ESelectDistinctType._ALL);
+                        ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setDistinctType(gudusoft.gsqlparser.TBaseType.dtAll);
                         ((gudusoft.gsqlparser.nodes.TSelectDistinct)yyval.yyTParseTreeNode).setUniqueRowFilter(gudusoft.gsqlparser.EUniqueRowFilterType.cao);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -610,7 +610,7 @@ namespace gudusoft.gsqlparser {
                 // range runs from the keyword at yysp - 3 to the closing token.
                 case 938: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.baj.getId(), yyv[yysp - 1].yyTParseTreeNodeList);
-                        ((gudusoft.gsqlparser.nodes.TRollupCube)yyval.yyTParseTreeNode).setOperation(gudusoft.gsqlparser.ERollupCubeOperation.ROLLUP);
+                        ((gudusoft.gsqlparser.nodes.TRollupCube)yyval.yyTParseTreeNode).setOperation(gudusoft.gsqlparser.nodes.TRollupCube.rollup);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
@@ -618,7 +618,7 @@ namespace gudusoft.gsqlparser {
                     break;
                 case 939: {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.baj.getId(), yyv[yysp - 1].yyTParseTreeNodeList);
-                        ((gudusoft.gsqlparser.nodes.TRollupCube)yyval.yyTParseTreeNode).setOperation(gudusoft.gsqlparser.ERollupCubeOperation.CUBE);
+                        ((gudusoft.gsqlparser.nodes.TRollupCube)yyval.yyTParseTreeNode).setOperation(gudusoft.gsqlparser.nodes.TRollupCube.cube);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }

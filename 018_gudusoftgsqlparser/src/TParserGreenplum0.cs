@@ -4,10 +4,8 @@ namespace gudusoft.gsqlparser
 	using gudusoft.gsqlparser.nodes;
 	using System.Runtime.CompilerServices;
 	using EDbVendor = gudusoft.gsqlparser.EDbVendor;
-	using StringHelper = ikvm.@internal.StringHelper;
 	using Console = System.Console;
 	using IKVM.Attributes;
-	using JavaException = ikvm.@internal.JavaException;
 	
  	internal partial class TParserGreenplum : TCustomParser
 	{

@@ -409,18 +409,18 @@ namespace gudusoft.gsqlparser
                     break;
                 case 882:
                     // Both list forms below append in place, so column names keep source order.
-                    yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(), (object)(_Expression)yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(), (object)(TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 883:
-                    ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((_Expression)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     break;
                 case 884:
-                    ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((_Expression)yyv[yysp - 0].yyTParseTreeNode);
+                    ((TObjectNameList)yyv[yysp - 2].yyTParseTreeNodeList).addObjectName((TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
                     break;
                 case 885:
-                    yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(), (object)(_Expression)yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNodeList = (TObjectNameList)nf.createNode(ENodeType.axc.getId(), (object)(TObjectName)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 886:
                     yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp - 0].yyTSourceToken);
@@ -526,11 +526,11 @@ namespace gudusoft.gsqlparser
                     // The first hint starts the list, and later hints are appended to the same
                     // object.
                     yyval.yyArrayList = new java.util.ArrayList();
-                    yyval.yyArrayList.add((TQueryHint)yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyArrayList.add((gudusoft.gsqlparser.nodes.TQueryHint)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 907:
                     yyval.yyArrayList = yyv[yysp - 2].yyArrayList;
-                    yyval.yyArrayList.add((TQueryHint)yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyArrayList.add((gudusoft.gsqlparser.nodes.TQueryHint)yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 908:
                     yyval.copy(yyv[yysp - 0]);

@@ -924,7 +924,7 @@ namespace gudusoft.gsqlparser
 
 				// Same as the previous rule, with the object marked as a table.
 				case 2054:
-				{ yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp-0].yyTSourceToken);((TObjectName)yyval.yyTParseTreeNode).setObjectType(EDbObjectType.table);break;}
+				{ yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp-0].yyTSourceToken);((TObjectName)yyval.yyTParseTreeNode).setDbObjectType(EDbObjectType.table);break;}
 
 				case 2055:
 				{ yyval.copy(yyv[yysp-0]);break;}

@@ -1000,7 +1000,7 @@ namespace gudusoft.gsqlparser
 							yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_PlainConstraint.getId());
 							((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.reference);
 							((TConstraint)yyval.yyTParseTreeNode).setReferencedObject(((TObjectName)yyv[yysp-1].yyTParseTreeNode));
-							((TConstraint)yyval.yyTParseTreeNode).setKeyActions(((ReferentialAction)yyv[yysp-0].yyTParseTreeNode));
+							((TConstraint)yyval.yyTParseTreeNode).setKeyActions(((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode));
 							yyval.yyTParseTreeNode.setStartToken(((TSourceToken)yyv[yysp-2].yyTSourceToken));
 							yyval.yyTParseTreeNode.setEndToken(((TParseTreeNode)yyv[yysp-1].yyTParseTreeNode));
 							yyval.yyTParseTreeNode.setEndToken(((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode));

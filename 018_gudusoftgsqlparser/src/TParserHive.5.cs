@@ -586,7 +586,7 @@ namespace gudusoft.gsqlparser
 				break; 
 				case  727:
 				{
-					((PTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TTypeName)yyv[yysp-0].yyTParseTreeNode);
+					((TPTNodeList)yyv[yysp-2].yyTParseTreeNode).addNode((TTypeName)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 				}
 				break; 
@@ -792,7 +792,7 @@ namespace gudusoft.gsqlparser
 				{
 					// The types are read back from the list built by rules 726 and 727.
 					yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.TTypeName, EDataType.unionType_t);
-					((TTypeName)yyval.yyTParseTreeNode).setColTypeList((PTNodeList)yyv[yysp-1].yyTParseTreeNode);
+					((TTypeName)yyval.yyTParseTreeNode).setColTypeList((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 				}

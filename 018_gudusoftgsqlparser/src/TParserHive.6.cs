@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser
             switch (yyruleno)
             {
             case 502: 
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveDescribe.getId(), EHiveDescribleType.describeDatabase, yyv[yysp - 0].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveDescribe.getId(), EHiveDescribleType.dtDatabase, yyv[yysp - 0].yyTParseTreeNode);
                 ((THiveDescribeSqlNode)yyval.yyTParseTreeNode).setDescOption(yyv[yysp - 1].yyTSourceToken);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                 // The end token comes from the last child node rather than a token, so the node's
@@ -527,7 +527,7 @@ namespace gudusoft.gsqlparser
             case 608: 
                 // Each of the four delimiter sub-clauses may be null when it is left out.
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveRowFormat.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-                ((THiveRowFormat)yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.rfDelimited);
+                ((THiveRowFormat)yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.delimited);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
                 // The end is moved forward through each optional sub-clause in turn. A null clause
                 // should leave the previous end in place, so the final end is the last clause
@@ -541,7 +541,7 @@ namespace gudusoft.gsqlparser
                 break;
             case 609: 
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveRowFormat.getId(), nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken));
-                ((THiveRowFormat)yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.rfSerde);
+                ((THiveRowFormat)yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.serde);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 break;
@@ -549,7 +549,7 @@ namespace gudusoft.gsqlparser
                 // This is like rule 609, plus a trailing properties clause at yysp - 0, which also
                 // sets the span's end.
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_HiveRowFormat.getId(), nf.createObjectName(null, null, yyv[yysp - 3].yyTSourceToken), yyv[yysp - 0].yyTParseTreeNode);
-                ((THiveRowFormat)yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.rfSerde);
+                ((THiveRowFormat)yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.serde);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;

@@ -260,7 +260,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(
                         ENodeType.T_FromTable.getId(),
                         (TObjectName) yyv[yysp - 1].yyTParseTreeNode);
-                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TTableProperties) yyv[yysp - 0].yyTParseTreeNode);
+                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TPTNodeList<gudusoft.gsqlparser.nodes.hive.THiveKeyValueProperty>) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
@@ -272,7 +272,7 @@ namespace gudusoft.gsqlparser
                         ENodeType.T_FromTable.getId(),
                         (TObjectName) yyv[yysp - 2].yyTParseTreeNode,
                         yyv[yysp - 0].yyTParseTreeNode);
-                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TTableProperties) yyv[yysp - 1].yyTParseTreeNode);
+                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TPTNodeList<gudusoft.gsqlparser.nodes.hive.THiveKeyValueProperty>) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
@@ -283,7 +283,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(
                         ENodeType.T_FromTable.getId(),
                         (TObjectName) yyv[yysp - 2].yyTParseTreeNode);
-                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TTableProperties) yyv[yysp - 1].yyTParseTreeNode);
+                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TPTNodeList<gudusoft.gsqlparser.nodes.hive.THiveKeyValueProperty>) yyv[yysp - 1].yyTParseTreeNode);
                     ((TFromTable) yyval.yyTParseTreeNode).setTableSample((TTableSample) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -295,7 +295,7 @@ namespace gudusoft.gsqlparser
                         ENodeType.T_FromTable.getId(),
                         (TObjectName) yyv[yysp - 3].yyTParseTreeNode,
                         yyv[yysp - 0].yyTParseTreeNode);
-                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TTableProperties) yyv[yysp - 2].yyTParseTreeNode);
+                    ((TFromTable) yyval.yyTParseTreeNode).setTableProperties((TPTNodeList<gudusoft.gsqlparser.nodes.hive.THiveKeyValueProperty>) yyv[yysp - 2].yyTParseTreeNode);
                     ((TFromTable) yyval.yyTParseTreeNode).setTableSample((TTableSample) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

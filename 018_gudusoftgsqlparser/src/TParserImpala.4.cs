@@ -831,7 +831,7 @@ namespace gudusoft.gsqlparser
 								)yyv[yysp - 2].yyTParseTreeNode);
 						}
 						((gudusoft.gsqlparser.nodes.hive.THiveTransformClause)yyval.yyTParseTreeNode).setTransformType(gudusoft.gsqlparser.nodes.hive.THiveTransformClause
-							.ETransformType.transform);
+							.ETransformType.ettSelect);
 						// The start token is the keyword at yysp-9. The end token is moved out
 						// across the remaining symbols, from left to right.
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -977,7 +977,7 @@ namespace gudusoft.gsqlparser
 								)yyv[yysp - 2].yyTParseTreeNode);
 						}
 						((gudusoft.gsqlparser.nodes.hive.THiveTransformClause)yyval.yyTParseTreeNode).setTransformType(gudusoft.gsqlparser.nodes.hive.THiveTransformClause
-							.ETransformType.map);
+							.ETransformType.ettMap);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -995,7 +995,7 @@ namespace gudusoft.gsqlparser
 								)yyv[yysp - 2].yyTParseTreeNode);
 						}
 						((gudusoft.gsqlparser.nodes.hive.THiveTransformClause)yyval.yyTParseTreeNode).setTransformType(gudusoft.gsqlparser.nodes.hive.THiveTransformClause
-							.ETransformType.reduce);
+							.ETransformType.ettReduce);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -1013,7 +1013,7 @@ namespace gudusoft.gsqlparser
 								)yyv[yysp - 2].yyTParseTreeNode);
 						}
 						((gudusoft.gsqlparser.nodes.hive.THiveTransformClause)yyval.yyTParseTreeNode).setTransformType(gudusoft.gsqlparser.nodes.hive.THiveTransformClause
-							.ETransformType.map);
+							.ETransformType.ettMap);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -1031,7 +1031,7 @@ namespace gudusoft.gsqlparser
 								)yyv[yysp - 2].yyTParseTreeNode);
 						}
 						((gudusoft.gsqlparser.nodes.hive.THiveTransformClause)yyval.yyTParseTreeNode).setTransformType(gudusoft.gsqlparser.nodes.hive.THiveTransformClause
-							.ETransformType.reduce);
+							.ETransformType.ettReduce);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);

@@ -479,19 +479,19 @@ namespace gudusoft.gsqlparser
 				case 202: 
 					// The view options pass the view name and a payload to the factory; the
 					// factory decides how each EAlterViewOption reads that payload.
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.SetProperties, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.setTableProperties, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 203: 
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.UnsetProperties, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.unsetTableProperties, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 204: 
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.RenameTo, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.rename, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
@@ -499,7 +499,7 @@ namespace gudusoft.gsqlparser
 				case 205: 
 					// For views the partition list is passed straight to the factory as an
 					// ArrayList, with no wrapping option node.
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.AddPartition, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyArrayList);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.addPartitionSpecs, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyArrayList);
 					break;
@@ -507,7 +507,7 @@ namespace gudusoft.gsqlparser
 				case 206: 
 					// The partition list is one slot below the top, and the end is then moved to
 					// the trailing optional node when it is present.
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.DropPartition, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyArrayList);
+					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterViewSqlNode, EAlterViewOption.dropPartitionSpecs, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyArrayList);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

@@ -171,9 +171,9 @@ namespace gudusoft.gsqlparser
 				
 				case 702: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axu.Id, yyv[yysp - 4].yyTParseTreeNode); 
-					((TCreateTableSqlNode) yyval.yyTParseTreeNode).setRowTypeName((TTable) yyv[yysp - 1].yyTParseTreeNode); 
+					((TCreateTableSqlNode) yyval.yyTParseTreeNode).setRowTypeName((TObjectName) yyv[yysp - 1].yyTParseTreeNode); 
 					if ( yyv[yysp - 0].yyTParseTreeNode != null )
-						((TCreateTableSqlNode) yyval.yyTParseTreeNode).setSuperTableName((TTable) ((TDummy) yyv[yysp - 0].yyTParseTreeNode).node1); 
+						((TCreateTableSqlNode) yyval.yyTParseTreeNode).setSuperTableName((TObjectName) ((TDummy) yyv[yysp - 0].yyTParseTreeNode).node1); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
@@ -643,7 +643,7 @@ namespace gudusoft.gsqlparser
 					// 11, and it is null when absent (case 787 or 790).
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayg.Id, yyv[yysp - 7].yyTParseTreeNode); 
 					((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setIndexTypeViaToken((TSourceToken) yyv[yysp - 11].yyTSourceToken); 
-					((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((TTable) yyv[yysp - 5].yyTParseTreeNode); 
+					((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setTableName((TObjectName) yyv[yysp - 5].yyTParseTreeNode); 
 					((TCreateIndexSqlNode) yyval.yyTParseTreeNode).setColumnNameList((TOrderByItemList) yyv[yysp - 3].yyTParseTreeNodeList); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 12].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken); 
@@ -732,7 +732,7 @@ namespace gudusoft.gsqlparser
 				case 800: 
 					// Typed view: the row type name is stored in place of an alias clause.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.aya.Id, yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); 
-					((TCreateViewSqlNode) yyval.yyTParseTreeNode).setRowTypeName((TTable) yyv[yysp - 3].yyTParseTreeNode); 
+					((TCreateViewSqlNode) yyval.yyTParseTreeNode).setRowTypeName((TObjectName) yyv[yysp - 3].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 

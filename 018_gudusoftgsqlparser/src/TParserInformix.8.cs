@@ -252,7 +252,7 @@ namespace gudusoft.gsqlparser
 			        // the keyword between each. The WHEN clauses come last, and the span starts at
 			        // the MERGE token eight symbols back.
 			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.ayo,yyv[yysp - 5].yyTParseTreeNode,yyv[yysp - 3].yyTParseTreeNode,yyv[yysp - 1].yyTParseTreeNode);
-			        ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)yyv[yysp - 0].yyTParseTreeNode);
+			        ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;

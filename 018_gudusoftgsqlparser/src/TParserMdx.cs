@@ -647,13 +647,13 @@ yyval.yyTParseTreeNode.setEndToken( (yyv[yysp-0].yyTSourceToken));
 break; 
 case 46:  
 {
-((TParseTreeNodeList)yyv[yysp-2].yyTParseTreeNode).appendList((TParseTreeNodeList)yyv[yysp-0].yyTParseTreeNode);
+((TParseTreeNodeList)yyv[yysp-2].yyTParseTreeNode).addAll((TParseTreeNodeList)yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 }
 break; 
 case 47:  
 {
-((TParseTreeNodeList)yyv[yysp-2].yyTParseTreeNode).appendList((TParseTreeNodeList)yyv[yysp-0].yyTParseTreeNode);
+((TParseTreeNodeList)yyv[yysp-2].yyTParseTreeNode).addAll((TParseTreeNodeList)yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 }
 break; 
@@ -1668,7 +1668,7 @@ case 197:
 {
 // This creates a list with a null argument as its seed. Later rules add their elements to this
 // list.
-yyval.yyTParseTreeNode = nf.createPTNodeList(null);
+yyval.yyTParseTreeNode = nf.createPTNodeList<TParseTreeNode>(null);
 }
 break; 
 case 198:  
@@ -1731,7 +1731,7 @@ yyval.copy(yyv[yysp-0]);
 break; 
 case 208:  
 {
-yyval.yyTParseTreeNode = nf.createPTNodeList(null);
+yyval.yyTParseTreeNode = nf.createPTNodeList<TParseTreeNode>(null);
 }
 break; 
 case 209:  

@@ -13,12 +13,9 @@ using global::gudusoft.gsqlparser.dlineage.dataflow.model.xml;
 using global::gudusoft.gsqlparser.stmt;
 using global::gudusoft.gsqlparser.sqlenv;
 using global::System.IO;
-using global::gudusoft.gsqlparser.sqlenv.enums;
 using global::java.lang;
 using global::java.io;
 using global::java.util;
-using global::Galdenia.Antlr3.Runtime;
-
 namespace gudusoft.gsqlparser
 {
 	

@@ -487,21 +487,21 @@ namespace gudusoft.gsqlparser
 				case 1076:
                      		
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[0 + yysp-5].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[4 + yysp-5].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[4 + yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[5 + yysp-5].yyTSourceToken);
 					break;
 				case 1077:
                      		
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[0 + yysp-4].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[3 + yysp-4].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[3 + yysp-4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[4 + yysp-4].yyTSourceToken);
 					break;
 				case 1078:
                      		
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[0 + yysp-3].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[2 + yysp-3].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[2 + yysp-3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[3 + yysp-3].yyTSourceToken);
 					break;

@@ -19,7 +19,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode);
 					TCreateProcedureSqlNode procedure = (TCreateProcedureSqlNode)yyval.yyTParseTreeNode;
 					procedure.setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
-					procedure.setProcedureOptions((TPTNodeList)yyv[yysp - 5].yyTParseTreeNode);
+					procedure.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 5].yyTParseTreeNode);
 					// FOR REPLICATION is optional. An empty match leaves null at yysp - 4, which
 					// sets the flag to false.
 					procedure.setForReplication(yyv[yysp - 4].yyTParseTreeNode != null);
@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser
 					// smaller and the parameters stay unset.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(), yyv[yysp - 6].yyTParseTreeNode);
 					TCreateProcedureSqlNode procedure = (TCreateProcedureSqlNode)yyval.yyTParseTreeNode;
-					procedure.setProcedureOptions((TPTNodeList)yyv[yysp - 5].yyTParseTreeNode);
+					procedure.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 5].yyTParseTreeNode);
 					procedure.setForReplication(yyv[yysp - 4].yyTParseTreeNode != null);
 					procedure.setStartToken(yyv[yysp - 8].yyTSourceToken);
 					procedure.setEndToken(yyv[yysp].yyTParseTreeNode);
@@ -56,7 +56,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode);
 					TCreateFunctionSqlNode function = (TCreateFunctionSqlNode)yyval.yyTParseTreeNode;
 					function.setReturnDataType((TTypeName)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					// setBlcok is the existing setter name and must be kept as written.
 					function.setBlcok((TBlockSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -69,7 +69,7 @@ namespace gudusoft.gsqlparser
 					TCreateFunctionSqlNode function = (TCreateFunctionSqlNode)yyval.yyTParseTreeNode;
 					function.setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
 					function.setReturnDataType((TTypeName)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					function.setBlcok((TBlockSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 10].yyTSourceToken);
 					function.setEndToken(yyv[yysp].yyTParseTreeNode);
@@ -83,7 +83,7 @@ namespace gudusoft.gsqlparser
 					// yysp - 3 is cast by return form. Using the wrong rule number for a form
 					// gives an invalid cast at run time.
 					function.setReturnTable((TDummy)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					function.setBlcok((TBlockSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					function.setEndToken(yyv[yysp].yyTParseTreeNode);
@@ -95,7 +95,7 @@ namespace gudusoft.gsqlparser
 					TCreateFunctionSqlNode function = (TCreateFunctionSqlNode)yyval.yyTParseTreeNode;
 					function.setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
 					function.setReturnTable((TDummy)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					function.setBlcok((TBlockSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 10].yyTSourceToken);
 					function.setEndToken(yyv[yysp].yyTParseTreeNode);
@@ -106,7 +106,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode);
 					TCreateFunctionSqlNode function = (TCreateFunctionSqlNode)yyval.yyTParseTreeNode;
 					function.setReturnDataType((TTypeName)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					function.setReturnSqlNode((TReturnSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					function.setEndToken(yyv[yysp].yyTParseTreeNode);
@@ -118,7 +118,7 @@ namespace gudusoft.gsqlparser
 					TCreateFunctionSqlNode function = (TCreateFunctionSqlNode)yyval.yyTParseTreeNode;
 					function.setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
 					function.setReturnDataType((TTypeName)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					function.setReturnSqlNode((TReturnSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 10].yyTSourceToken);
 					function.setEndToken(yyv[yysp].yyTParseTreeNode);
@@ -129,7 +129,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 7].yyTParseTreeNode);
 					TCreateFunctionSqlNode function = (TCreateFunctionSqlNode)yyval.yyTParseTreeNode;
 					function.setReturnTable((TDummy)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					function.setReturnSqlNode((TReturnSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					function.setEndToken(yyv[yysp].yyTParseTreeNode);
@@ -141,7 +141,7 @@ namespace gudusoft.gsqlparser
 					TCreateFunctionSqlNode function = (TCreateFunctionSqlNode)yyval.yyTParseTreeNode;
 					function.setParameters((TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
 					function.setReturnTable((TDummy)yyv[yysp - 3].yyTParseTreeNode);
-					function.setProcedureOptions((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					function.setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
 					function.setReturnSqlNode((TReturnSqlNode)yyv[yysp].yyTParseTreeNode);
 					function.setStartToken(yyv[yysp - 10].yyTSourceToken);
 					function.setEndToken(yyv[yysp].yyTParseTreeNode);

@@ -139,7 +139,7 @@ namespace gudusoft.gsqlparser
 					// The hint list at yysp - 1 is set after construction, not passed to the
 					// factory. The span ends on the source token at yysp - 0.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azr.getId(), yyv[yysp - 4].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -149,7 +149,7 @@ namespace gudusoft.gsqlparser
 					// This is the same as rule 1253 with one more leading symbol, so the table
 					// node is at yysp - 5. The hint list is still at yysp - 1.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -398,7 +398,7 @@ namespace gudusoft.gsqlparser
 					// The end-token calls again run left to right, so the rightmost trailing
 					// clause is passed last.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayo.getId(), yyv[yysp - 7].yyTParseTreeNode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((gudusoft.gsqlparser.nodes.TParseTreeNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TMergeWhenClause>)yyv[yysp - 2].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TMergeSqlNode)yyval.yyTParseTreeNode).setOutputClause((gudusoft.gsqlparser.nodes.TOutputClause)yyv[yysp - 1].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TMergeSqlNode)yyval.yyTParseTreeNode).setOptionClause((gudusoft.gsqlparser.nodes.mssql.TOptionClause)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
@@ -424,7 +424,7 @@ namespace gudusoft.gsqlparser
 				case 1290:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azr.getId(), yyv[yysp - 4].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -434,7 +434,7 @@ namespace gudusoft.gsqlparser
 					// The node at yysp - 0 goes to the factory as a second argument and also
 					// supplies the end of the span. The hint list sits two slots below it.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
-					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TParseTreeNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TTableHint>)yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -825,7 +825,7 @@ namespace gudusoft.gsqlparser
 				
 				case 394: 
 				{
-					  ((gudusoft.gsqlparser.nodes.TParseTreeList) yyv[yysp-2].yyTParseTreeNode).addElement(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
+					  ((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp-2].yyTParseTreeNode).addElement(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 					  break;
 				}
 				
@@ -1093,7 +1093,7 @@ namespace gudusoft.gsqlparser
 				
 				case 424: 
 				{
-					   yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.k_nCreateTableNode.getId(), gudusoft.gsqlparser.stmt.TCreateTableSqlStatement.TableSourceType.CTAS, yyv[yysp - 2].yyTParseTreeNode);
+					   yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.k_nCreateTableNode.getId(), gudusoft.gsqlparser.stmt.TCreateTableSqlStatement.TableSourceType.subquery, yyv[yysp - 2].yyTParseTreeNode);
 					   // The table-kind prefix is optional, and its empty rule returns null. The
 					   // kind is added only when the prefix is there, so getTableKinds stays empty
 					   // otherwise.
@@ -1114,14 +1114,14 @@ namespace gudusoft.gsqlparser
 				{
 					   // This is the same as rule 424, with a table option list at yysp - 2, which
 					   // moves the table name and the kind prefix one more place to the left.
-					   yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.k_nCreateTableNode.getId(), gudusoft.gsqlparser.stmt.TCreateTableSqlStatement.TableSourceType.CTAS, yyv[yysp - 3].yyTParseTreeNode);
+					   yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.k_nCreateTableNode.getId(), gudusoft.gsqlparser.stmt.TCreateTableSqlStatement.TableSourceType.subquery, yyv[yysp - 3].yyTParseTreeNode);
 					   if (yyv[yysp - 6].yyTParseTreeNode != null)
 					   {
 						   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).getTableKinds().add(((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 6].yyTParseTreeNode).tableKind);
 					   }
 					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setTablePartition((gudusoft.gsqlparser.nodes.TBaseTablePartition) yyv[yysp - 1].yyTParseTreeNode);
 					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setSubQueryNode((gudusoft.gsqlparser.nodes.TSelectSqlNode) yyv[yysp - 0].yyTParseTreeNode);
-					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setMySQLTableOptionList((gudusoft.gsqlparser.nodes.TParseTreeList) yyv[yysp - 2].yyTParseTreeNode);
+					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setMySQLTableOptionList((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 2].yyTParseTreeNode);
 					   yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					   yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 					   yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -1139,7 +1139,7 @@ namespace gudusoft.gsqlparser
 						   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).getTableKinds().add(((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 9].yyTParseTreeNode).tableKind);
 					   }
 					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setTableElementList((gudusoft.gsqlparser.nodes.TTableElementList) yyv[yysp - 4].yyTParseTreeNodeList);
-					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setMySQLTableOptionList((gudusoft.gsqlparser.nodes.TParseTreeList) yyv[yysp - 2].yyTParseTreeNode);
+					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setMySQLTableOptionList((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 2].yyTParseTreeNode);
 					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setTablePartition((gudusoft.gsqlparser.nodes.TBaseTablePartition) yyv[yysp - 1].yyTParseTreeNode);
 					   ((gudusoft.gsqlparser.nodes.TCreateTableSqlNode) yyval.yyTParseTreeNode).setSubQueryNode((gudusoft.gsqlparser.nodes.TSelectSqlNode) yyv[yysp - 0].yyTParseTreeNode);
 					   // The first end token is the closing parenthesis after the element list, so

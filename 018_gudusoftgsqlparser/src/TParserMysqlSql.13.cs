@@ -677,7 +677,7 @@ namespace gudusoft.gsqlparser
 				case 141: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.btl.getId());
 					((TDummy) yyval.yyTParseTreeNode).objectType = EDbObjectType.cdq;
-					((TDummy) yyval.yyTParseTreeNode).objectNameListTPTNodeList = (gudusoft.gsqlparser.nodes.TParseTreeNodeList) yyv[yysp - 0].yyTParseTreeNode;
+					((TDummy) yyval.yyTParseTreeNode).objectNameListTPTNodeList = (gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 0].yyTParseTreeNode;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -172,7 +172,7 @@ internal partial class TParserMysqlSql : TCustomParser {
 			          // Mode 0 marks a parameter written with no leading mode keyword, so the span
 			          // starts at the name. Rules 718 to 720 set modes 1 to 3 and start one symbol
 			          // earlier, at the keyword.
-			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, (TDataTypeConvert)null);
+			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, null);
 			          ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(0);
 			          yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTParseTreeNode);
 			          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -180,7 +180,7 @@ internal partial class TParserMysqlSql : TCustomParser {
 			  break;
 			case  718 :
 			  
-			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, (TDataTypeConvert)null);
+			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, null);
 			          ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(1);
 			          yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -188,7 +188,7 @@ internal partial class TParserMysqlSql : TCustomParser {
 			  break;
 			case  719 :
 			  
-			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, (TDataTypeConvert)null);
+			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, null);
 			          ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(2);
 			          yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -196,7 +196,7 @@ internal partial class TParserMysqlSql : TCustomParser {
 			  break;
 			case  720 :
 			  
-			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, (TDataTypeConvert)null);
+			          yyval.yyTParseTreeNode= nf.createNode(ENodeType.T_ParameterDeclaration, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode, null);
 			          ((TParameterDeclaration)yyval.yyTParseTreeNode).setMode(3);
 			          yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);

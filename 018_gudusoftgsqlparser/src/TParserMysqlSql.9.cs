@@ -1,7 +1,6 @@
 using System;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mysql;
-using ikvm.io;
 using ikvm.runtime;
 
 namespace gudusoft.gsqlparser {

@@ -15,9 +15,6 @@ namespace gudusoft.gsqlparser {
 	using gudusoft.gsqlparser.compiler;
 
 	using gudusoft.gsqlparser.dlineage.dataflow.model;
-
-	using gudusoft.gsqlparser.parser;
-
 	using gudusoft.gsqlparser.stmt.mysql;
 
 	using gudusoft.gsqlparser.dlineage.dataflow.model.xml;

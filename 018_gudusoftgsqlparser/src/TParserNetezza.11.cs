@@ -144,7 +144,7 @@ internal partial class TParserNetezza : TCustomParser
 				break;
 			case 318:
 			{  yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(),yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNode,yyv[yysp-1].yyTParseTreeNode);
-			((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TParseTreeNodeList)yyv[yysp-0].yyTParseTreeNode);
+			((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
   }

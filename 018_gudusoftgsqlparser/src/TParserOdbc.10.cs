@@ -25,7 +25,6 @@ namespace gudusoft.gsqlparser
 	using TOrderByItemList = gudusoft.gsqlparser.nodes.TOrderByItemList;
 	using TParseTreeNode = gudusoft.gsqlparser.nodes.TParseTreeNode;
 	using TParseTreeNodeList = gudusoft.gsqlparser.nodes.TParseTreeNodeList;
-	using TPTNodeList = gudusoft.gsqlparser.nodes.TPTNodeList;
 	using TQueryHint = gudusoft.gsqlparser.nodes.TQueryHint;
 	using TResultColumnList = gudusoft.gsqlparser.nodes.TResultColumnList;
 	using TRollupCube = gudusoft.gsqlparser.nodes.TRollupCube;
@@ -178,7 +177,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					// The LinkToken pairing lets later token-level code jump from an opening
 					// parenthesis to its match. It has to be set before the node is handed upward.
-					yyv[yysp - 2].yyTSourceToken.LinkToken = yyv[yysp - 0].yyTSourceToken;
+					yyv[yysp - 2].yyTSourceToken.setLinkToken(yyv[yysp - 0].yyTSourceToken);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).incParenthesisCount();
 				}
 					break;
@@ -187,7 +186,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-					yyv[yysp - 2].yyTSourceToken.LinkToken = yyv[yysp - 0].yyTSourceToken;
+					yyv[yysp - 2].yyTSourceToken.setLinkToken(yyv[yysp - 0].yyTSourceToken);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).incParenthesisCount();
 				}
 					break;
@@ -196,7 +195,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-					yyv[yysp - 2].yyTSourceToken.LinkToken = yyv[yysp - 0].yyTSourceToken;
+					yyv[yysp - 2].yyTSourceToken.setLinkToken(yyv[yysp - 0].yyTSourceToken);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).incParenthesisCount();
 				}
 					break;
@@ -287,7 +286,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 392: 
 				{
-					((TPTNodeList<TQueryHint>) yyv[yysp - 2].yyTParseTreeNode).addNode((TQueryHint) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TPTNodeList<TQueryHint>) yyv[yysp - 2].yyTParseTreeNode).addNode((TQueryHint) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 				}
 					break;
@@ -675,7 +674,7 @@ namespace gudusoft.gsqlparser
 					tmpnode = yyv[yysp - 1].yyTParseTreeNode;
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-					yyv[yysp - 2].yyTSourceToken.LinkToken = yyv[yysp - 0].yyTSourceToken;
+					yyv[yysp - 2].yyTSourceToken.setLinkToken(yyv[yysp - 0].yyTSourceToken);
 					((TSelectSqlNode) tmpnode).incParenthesisCount();
 				
 					// The expression is created after the select node has been adjusted, so the
@@ -706,7 +705,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 439: 
 				{
-					((TPTNodeList<TComputeClauseItem>) yyv[yysp - 1].yyTParseTreeNode).addNode((TComputeClauseItem) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TPTNodeList<TComputeClauseItem>) yyv[yysp - 1].yyTParseTreeNode).addNode((TComputeClauseItem) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 					break;
@@ -738,7 +737,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 444: 
 				{
-					((TPTNodeList<TComputeExpr>) yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr) yyv[yysp - 0].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TPTNodeList<TComputeExpr>) yyv[yysp - 2].yyTParseTreeNode).addNode((TComputeExpr) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 				}
 					break;

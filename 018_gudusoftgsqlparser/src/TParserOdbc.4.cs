@@ -1203,7 +1203,7 @@ namespace gudusoft.gsqlparser
 					// yysp-1. The span covers from yysp-5 to the closing token.
 					yyval.yyTParseTreeNode = nf.createNode( ENodeType.bbf.getId( )
 															   ,yyv[yysp-3].yyTParseTreeNode as TWindowDef
-															   ,yyv[yysp-1].yyTParseTreeNode as TFrameExtent
+															   ,yyv[yysp-1].yyTParseTreeNode as TWindowFrame
 															   );
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);

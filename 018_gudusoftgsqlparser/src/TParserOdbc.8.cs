@@ -642,7 +642,7 @@ namespace gudusoft.gsqlparser
                 // Three setEndToken calls in a row. The last one, the option clause, decides the
                 // end unless setEndToken ignores its argument; the earlier calls cover the cases
                 // where it does.
-                yyval.yyTParseTreeNode.setEndToken(((TParseTreeList)yyv[yysp - 2].yyTParseTreeNode));
+                yyval.yyTParseTreeNode.setEndToken(((TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;

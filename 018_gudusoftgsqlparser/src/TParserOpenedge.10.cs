@@ -61,7 +61,7 @@ namespace gudusoft.gsqlparser
                     // Same layout as rule 328 but the last symbol is an external name rather than
                     // a base type with nullability.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MssqlCreateTypeSqlNode.getId(), yyv[yysp - 3].yyTParseTreeNode);
-                    ((TMssqlCreateTypeSqlNode)yyval.yyTParseTreeNode).setExternalName((TExternalName)yyv[yysp].yyTParseTreeNode);
+                    ((TMssqlCreateTypeSqlNode)yyval.yyTParseTreeNode).setExternalName((TObjectName)yyv[yysp].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTParseTreeNode);
                     break;

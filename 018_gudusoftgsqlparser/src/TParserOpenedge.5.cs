@@ -42,7 +42,7 @@ break;
                 case 1215: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbs.getId(), yyv[yysp-3].yyTParseTreeNodeList);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
-((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TTable) yyv[yysp-0].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 break;
@@ -50,7 +50,7 @@ break;
                 case 1216: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbs.getId(), yyv[yysp-5].yyTParseTreeNodeList);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
-((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TTable) yyv[yysp-2].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp-2].yyTParseTreeNode);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList) yyv[yysp-1].yyTParseTreeNode);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 // Same double call as in case 1213: the later setEndToken from the last symbol is the one that
@@ -62,7 +62,7 @@ break;
                 case 1217: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbs.getId(), yyv[yysp-5].yyTParseTreeNodeList);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
-((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TTable) yyv[yysp-2].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp-2].yyTParseTreeNode);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList) yyv[yysp-1].yyTParseTreeNode);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
@@ -72,7 +72,7 @@ break;
                 case 1218: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbs.getId(), yyv[yysp-4].yyTParseTreeNodeList);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
-((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TTable) yyv[yysp-1].yyTParseTreeNode);
+((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setReferencedObject((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp-1].yyTParseTreeNode);
 ((gudusoft.gsqlparser.nodes.TConstraint) yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp-0].yyTParseTreeNode);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);

@@ -697,7 +697,7 @@ namespace gudusoft.gsqlparser
 			case 931:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 4].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -705,7 +705,7 @@ namespace gudusoft.gsqlparser
 			case 932:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -948,7 +948,7 @@ namespace gudusoft.gsqlparser
 					// - 6, yysp - 4 and yysp - 2. The range starts nine symbols back, at the MERGE
 					// keyword.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode);
 					((TMergeSqlNode)yyval.yyTParseTreeNode).setOutputClause((TOutputClause)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					// As in the insert rules, the later setEndToken call, using the output clause,
@@ -976,7 +976,7 @@ namespace gudusoft.gsqlparser
 			case 969:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 4].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp - 1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -986,7 +986,7 @@ namespace gudusoft.gsqlparser
 					// The trailing symbol is passed to the factory as a second argument, and the
 					// hints sit in parentheses before it.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -595,7 +595,7 @@ namespace gudusoft.gsqlparser
 					// TBlockSqlNode at yysp-0. 545-548 use a return statement instead.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-7].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -607,7 +607,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-8].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-6].yyTParseTreeNodeList);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -620,7 +620,7 @@ namespace gudusoft.gsqlparser
 					// is the shape built by 550.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-7].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable((TDummy)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -632,7 +632,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-8].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-6].yyTParseTreeNodeList);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable((TDummy)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -643,7 +643,7 @@ namespace gudusoft.gsqlparser
                 {
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-7].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode((TReturnSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -655,7 +655,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-8].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-6].yyTParseTreeNodeList);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode((TReturnSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -666,7 +666,7 @@ namespace gudusoft.gsqlparser
                 {
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-7].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable((TDummy)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode((TReturnSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	
@@ -678,7 +678,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode, yyv[yysp-8].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-6].yyTParseTreeNodeList);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable((TDummy)yyv[yysp-3].yyTParseTreeNode);
-						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TProcedureOptionList)yyv[yysp-2].yyTParseTreeNode);
+						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions((TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp-2].yyTParseTreeNode);
 						((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode((TReturnSqlNode)yyv[yysp-0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	

@@ -36,6 +36,15 @@ namespace gudusoft.gsqlparser
 		internal static int[] yygh;
 		
 		internal static System.String table_file;
+
+		/// <summary>
+		/// make_stmt's case number for each statement type, by ordinal (0: no case). Nothing in the code
+		/// names which statement type goes to which case, so none is tied to one (see README).
+		/// </summary>
+		internal static class cx
+		{
+			internal static readonly int[] bzu = new int[ESqlStatementType.values().Length];
+		}
 		internal TParserOpenedge(TSourceTokenList sourcetokens):base(EDbVendor.fsj)
 		{
 			sourcetokenlist = sourcetokens;

@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser
 	using TSimpleDmlTriggerClause = gudusoft.gsqlparser.nodes.TSimpleDmlTriggerClause;
 	using TCompoundDmlTriggerClause = gudusoft.gsqlparser.nodes.TCompoundDmlTriggerClause;
 	using TNonDmlTriggerClause = gudusoft.gsqlparser.nodes.TNonDmlTriggerClause;
-	using BasePTNodeList = gudusoft.gsqlparser.nodes.BasePTNodeList;
+	using BasePTNodeList = gudusoft.gsqlparser.nodes.TPTNodeList;
 	using TStatementListSqlNode = gudusoft.gsqlparser.nodes.TStatementListSqlNode;
 	using TStatementSqlNode = gudusoft.gsqlparser.nodes.TStatementSqlNode;
 	using TTriggerReferencingClause = gudusoft.gsqlparser.nodes.TTriggerReferencingClause;

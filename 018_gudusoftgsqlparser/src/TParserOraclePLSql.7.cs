@@ -139,7 +139,7 @@ namespace gudusoft.gsqlparser
 						// ident.
 						if (((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1 != null)
 						{
-							((TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((ident) ((TDummy) ((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1).node1);
+							((TBlockSqlNode) yyval.yyTParseTreeNode).setLabelName((TObjectName) ((TDummy) ((TDummy) yyv[yysp - 5].yyTParseTreeNode).node1).node1);
 						}
 						if (((TDummy) yyv[yysp - 5].yyTParseTreeNode).list1 != null)
 						{
@@ -156,7 +156,7 @@ namespace gudusoft.gsqlparser
 					// repeating its name.
 					if (yyv[yysp - 0].yyTParseTreeNode != null)
 					{
-						((TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((ident) yyv[yysp - 0].yyTParseTreeNode);
+						((TBlockSqlNode) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					}
 					// The begin token is set first. The header at offset 5 then overrides it when
 					// present, so a labelled or declared block starts at its header. The overload
@@ -447,7 +447,7 @@ namespace gudusoft.gsqlparser
 				{
 					// Besides the terminator, an end label at offset 1 is stored on the wrapper.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 2].yyTParseTreeNode);
-					((TStatementSqlNode) yyval.yyTParseTreeNode).setEndlabelName((ident) yyv[yysp - 1].yyTParseTreeNode);
+					((TStatementSqlNode) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode) yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -605,7 +605,7 @@ namespace gudusoft.gsqlparser
 					// Variant of the two-child form with an end label at offset 1. The factory
 					// arguments stay in the same order as rule 323.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayb.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode);
-					((TStatementSqlNode) yyval.yyTParseTreeNode).setEndlabelName((ident) yyv[yysp - 1].yyTParseTreeNode);
+					((TStatementSqlNode) yyval.yyTParseTreeNode).setEndlabelName((TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -633,7 +633,7 @@ namespace gudusoft.gsqlparser
 					// start is moved back to the token before the label, so the span covers the
 					// label.
 					yyval.yyTParseTreeNode = yyv[yysp - 0].yyTParseTreeNode;
-					((TStatementSqlNode) yyval.yyTParseTreeNode).setLabelName((ident) yyv[yysp - 2].yyTParseTreeNode);
+					((TStatementSqlNode) yyval.yyTParseTreeNode).setLabelName((TObjectName) yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 3].yyTSourceToken);
 					break;
 				}
@@ -1160,7 +1160,7 @@ namespace gudusoft.gsqlparser
 				{
 					// An identifier or constant becomes a simple expression spanning exactly that
 					// operand.
-					yyval.yyTParseTreeNode = nf.createSimpleExpression((ident) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -456,7 +456,7 @@ namespace gudusoft.gsqlparser
 				  // it (yysp-2). The comparison operator at yysp-1 is outside the list's span.
 				  tmpnode.setStartToken(yyv[yysp-4].yyTSourceToken);
 				  tmpnode.setEndToken(yyv[yysp-2].yyTSourceToken);
-				  ((TExpression)yyval.yyTParseTreeNode).setLeftOperand(tmpnode);
+				  ((TExpression)yyval.yyTParseTreeNode).setLeftOperand((TExpression)tmpnode);
 				  ((TExpression)yyval.yyTParseTreeNode).setComparisonOperator(yyv[yysp-1].yyTSourceToken);
 				  
 				  // The subquery slot holds a TSelectSqlNode, not a TExpression, so it is wrapped
@@ -469,7 +469,7 @@ namespace gudusoft.gsqlparser
 				  // from the select node.
 				  tmpnode2.setStartToken(yyv[yysp-0].yyTParseTreeNode);
 				  tmpnode2.setEndToken(yyv[yysp-0].yyTParseTreeNode);
-				  ((TExpression)yyval.yyTParseTreeNode).setRightOperand(tmpnode2);
+				  ((TExpression)yyval.yyTParseTreeNode).setRightOperand((TExpression)tmpnode2);
 				  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
           yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
           
@@ -502,7 +502,7 @@ namespace gudusoft.gsqlparser
 				  ((TExpression)tmpnode).setExprList((TExpressionList)yyv[yysp-4].yyTParseTreeNodeList);
 				  tmpnode.setStartToken(yyv[yysp-5].yyTSourceToken);
 				  tmpnode.setEndToken(yyv[yysp-3].yyTSourceToken);
-				  ((TExpression)yyval.yyTParseTreeNode).setLeftOperand(tmpnode);
+				  ((TExpression)yyval.yyTParseTreeNode).setLeftOperand((TExpression)tmpnode);
 				  ((TExpression)yyval.yyTParseTreeNode).setComparisonOperator(yyv[yysp-2].yyTSourceToken);
 				  ((TExpression)yyval.yyTParseTreeNode).setQuantifier(yyv[yysp-1].yyTSourceToken);
 				  ((TExpression)yyval.yyTParseTreeNode).setRightOperand((TExpression)yyv[yysp-0].yyTParseTreeNode);
@@ -890,7 +890,7 @@ namespace gudusoft.gsqlparser
 			// cast throws if the slot holds another node type.
 			case 128:
 				  
-				  {yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectOperand)yyv[yysp-0].yyTParseTreeNode);
+				  {yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 				  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
           yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 				  }

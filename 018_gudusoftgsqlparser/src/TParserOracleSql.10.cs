@@ -511,7 +511,7 @@ namespace gudusoft.gsqlparser
 					  
 						// CREATE TABLE ... LIKE. The source type is fixed to LIKE_KEYWORD, and the
 						// referenced table name is the last symbol.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,TCreateTableSqlStatement.TableSourceType.LIKE_KEYWORD,yyv[yysp-5].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,TCreateTableSqlStatement.TableSourceType.like,yyv[yysp-5].yyTParseTreeNode);
 						if (yyv[yysp-7].yyTParseTreeNode != null)
 							((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-7].yyTParseTreeNode).tableKind);
 						((TCreateTableSqlNode)yyval.yyTParseTreeNode).setLikeTableName((TObjectName)yyv[yysp-0].yyTParseTreeNode);
@@ -718,7 +718,7 @@ namespace gudusoft.gsqlparser
 						// Subpartition type is fixed per rule (range, list or hash). The column
 						// list sits at yysp-2, and the optional trailing node at yysp-0 extends
 						// the span when present.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TSubPartitionByClause,TSubPartitionByClause.ESubPartitionByType.subpartition_by_range_t,yyv[yysp-2].yyTParseTreeNodeList);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TSubPartitionByClause,TSubPartitionByClause.ESubPartitionByType.range,yyv[yysp-2].yyTParseTreeNodeList);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -726,7 +726,7 @@ namespace gudusoft.gsqlparser
                        break;
                   case 592:
 					  
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TSubPartitionByClause,TSubPartitionByClause.ESubPartitionByType.subpartition_by_list_t,yyv[yysp-2].yyTParseTreeNodeList);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TSubPartitionByClause,TSubPartitionByClause.ESubPartitionByType.list,yyv[yysp-2].yyTParseTreeNodeList);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -734,7 +734,7 @@ namespace gudusoft.gsqlparser
                        break;
                   case 593:
 					  
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TSubPartitionByClause,TSubPartitionByClause.ESubPartitionByType.subpartition_by_hash_t,yyv[yysp-2].yyTParseTreeNodeList);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.TSubPartitionByClause,TSubPartitionByClause.ESubPartitionByType.hash,yyv[yysp-2].yyTParseTreeNodeList);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);

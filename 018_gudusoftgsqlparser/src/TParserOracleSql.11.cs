@@ -505,7 +505,7 @@ namespace gudusoft.gsqlparser {
 				// conditions.
 				case 483: 
   {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_InsertSqlNode.getId());
-			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-4].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-3].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertIntoValues(((TPTNodeList)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-4].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
+			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-4].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-3].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertIntoValues(((TPTNodeList<TInsertIntoValue>)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-4].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					break;
 				
 				// The conditional multi-table form stores WHEN conditions instead of plain INTO
@@ -513,33 +513,33 @@ namespace gudusoft.gsqlparser {
 				// otherwise at the subquery.
 				case 484: 
   {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_InsertSqlNode.getId());
-			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-4].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-3].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertConditions(((TPTNodeList)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-4].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
+			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-4].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-3].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertConditions(((TPTNodeList<TInsertCondition>)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-4].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					break;
 				
 				// The ELSE targets sit at yysp-2, between the condition list at yysp-4 and the
 				// subquery. The else keyword slot at yysp-3 is not stored.
 				case 485: 
   {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_InsertSqlNode.getId());
-			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-6].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-5].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertConditions(((TPTNodeList)yyv[yysp-4].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setElseIntoValues(((TPTNodeList<TInsertIntoValue>)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-6].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
+			((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertToken(yyv[yysp-6].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertAllOrFirst(yyv[yysp-5].yyTSourceToken);((TInsertSqlNode) yyval.yyTParseTreeNode).setInsertConditions(((TPTNodeList<TInsertCondition>)yyv[yysp-4].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setElseIntoValues(((TPTNodeList<TInsertIntoValue>)yyv[yysp-2].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setSubQueryNode(((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode));((TInsertSqlNode) yyval.yyTParseTreeNode).setErrorLoggingClause(((TErrorLoggingClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(yyv[yysp-6].yyTSourceToken);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					break;
 				
 				case 486: 
-  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken(yyv[yysp-0].yyTParseTreeNode);((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
+  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken(yyv[yysp-0].yyTParseTreeNode);((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					break;
 				
 				case 487: 
-  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-1].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
+  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-1].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
 			((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					break;
 				
 				case 488: 
-  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-1].yyTParseTreeNode));
+  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-1].yyTParseTreeNode));
 			((TFromTable) yyval.yyTParseTreeNode).setPartitionExtensionClause(((TPartitionExtensionClause)yyv[yysp-0].yyTParseTreeNode));((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken(yyv[yysp-1].yyTParseTreeNode);((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					// Without an alias or partition clause, the table span is just the name.
 					break;
 				
 				case 489: 
-  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-2].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
+  {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-2].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
 			((TFromTable) yyval.yyTParseTreeNode).setPartitionExtensionClause(((TPartitionExtensionClause)yyv[yysp-1].yyTParseTreeNode));((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken(yyv[yysp-2].yyTParseTreeNode);((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					// Token yysp-4 is linked to token yysp-2, so the pair of tokens around the
 					// wrapped node can be matched later. The span runs from the leading token at
@@ -636,7 +636,7 @@ namespace gudusoft.gsqlparser {
 				// tmpnode is a shared field that every case in this group overwrites. It is built
 				// and consumed within one case, and only the wrapping dummy node is returned.
 				case 507: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-0].yyTParseTreeNode));
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-0].yyTParseTreeNode));
 			tmpnode.setStartToken(yyv[yysp-0].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);;}
 					break;
@@ -644,13 +644,13 @@ namespace gudusoft.gsqlparser {
 				// node2 carries the parenthesized column list that follows the table. The table's
 				// own span stops at the name and does not reach the list.
 				case 508: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-3].yyTParseTreeNode));
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-3].yyTParseTreeNode));
 			tmpnode.setStartToken(yyv[yysp-3].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);((TDummy)yyval.yyTParseTreeNode).node2 = yyv[yysp-1].yyTParseTreeNodeList;;}
 					break;
 				
 				case 509: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-1].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-1].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-1].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);;}
 					break;
@@ -658,19 +658,19 @@ namespace gudusoft.gsqlparser {
 				// The alias at yysp-3 is part of the table node and ends its span. The column list
 				// goes to node2 on the dummy.
 				case 510: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-4].yyTParseTreeNode),yyv[yysp-3].yyTParseTreeNode);
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-4].yyTParseTreeNode),yyv[yysp-3].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-4].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);((TDummy)yyval.yyTParseTreeNode).node2 = yyv[yysp-1].yyTParseTreeNodeList;;}
 					break;
 				
 				case 511: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-0].yyTParseTreeNode));
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-0].yyTParseTreeNode));
 			tmpnode.setStartToken(yyv[yysp-0].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);;}
 					break;
 				
 				case 512: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-1].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-1].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
 			tmpnode.setStartToken(yyv[yysp-1].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);;}
 					break;
@@ -678,19 +678,19 @@ namespace gudusoft.gsqlparser {
 				// Partition extension clauses are attached by setter, not passed to createNode.
 				// The table span still runs from the name to the clause.
 				case 513: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-1].yyTParseTreeNode));
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-1].yyTParseTreeNode));
 			((TFromTable) tmpnode).setPartitionExtensionClause(((TPartitionExtensionClause)yyv[yysp-0].yyTParseTreeNode));tmpnode.setStartToken(yyv[yysp-1].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);;}
 					break;
 				
 				case 514: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-2].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-2].yyTParseTreeNode),yyv[yysp-0].yyTParseTreeNode);
 			((TFromTable) tmpnode).setPartitionExtensionClause(((TPartitionExtensionClause)yyv[yysp-1].yyTParseTreeNode));tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);;}
 					break;
 				
 				case 515: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-4].yyTParseTreeNode));
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-4].yyTParseTreeNode));
 			((TFromTable) tmpnode).setPartitionExtensionClause(((TPartitionExtensionClause)yyv[yysp-3].yyTParseTreeNode));tmpnode.setStartToken(yyv[yysp-4].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);((TDummy)yyval.yyTParseTreeNode).node2 = yyv[yysp-1].yyTParseTreeNodeList;;}
 					break;
@@ -698,7 +698,7 @@ namespace gudusoft.gsqlparser {
 				// With name, partition clause and alias all present, the table span is yysp-5 to
 				// yysp-3. The column list sits at yysp-1.
 				case 516: 
-  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TTableNameNode)yyv[yysp-5].yyTParseTreeNode),yyv[yysp-3].yyTParseTreeNode);
+  {tmpnode = nf.createNode(ENodeType.T_FromTable.getId(),((TObjectName)yyv[yysp-5].yyTParseTreeNode),yyv[yysp-3].yyTParseTreeNode);
 			((TFromTable) tmpnode).setPartitionExtensionClause(((TPartitionExtensionClause)yyv[yysp-4].yyTParseTreeNode));tmpnode.setStartToken(yyv[yysp-5].yyTParseTreeNode);tmpnode.setEndToken(yyv[yysp-3].yyTParseTreeNode);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(),tmpnode);((TDummy)yyval.yyTParseTreeNode).node2 = yyv[yysp-1].yyTParseTreeNodeList;;}
 					break;

@@ -34,7 +34,7 @@ namespace gudusoft.gsqlparser
             		// and the end token is skipped.
             		yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.xmlexists_t,nf.createObjectName(null, null, ((TSourceToken)yyv[yysp-4].yyTSourceToken)));
             		((TFunctionCall)yyval.yyTParseTreeNode).setArgs(((TExpressionList)yyv[yysp-2].yyTParseTreeNode));
-            		((TFunctionCall)yyval.yyTParseTreeNode).setPassingClause(((TXMLPassingClause)yyv[yysp-1].yyTParseTreeNode));
+            		((TFunctionCall)yyval.yyTParseTreeNode).setPassingClause(((gudusoft.gsqlparser.nodes.TXMLPassingClause)yyv[yysp-1].yyTParseTreeNode));
             		yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-4].yyTSourceToken);
             		yyval.yyTParseTreeNode.setEndToken( (TSourceToken)yyv[yysp-0].yyTSourceToken );
             }

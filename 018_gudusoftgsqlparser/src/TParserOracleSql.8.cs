@@ -938,7 +938,7 @@ namespace gudusoft.gsqlparser {
   case 901: 
 {
 				// The build type comes from which rule matched, not from the token text.
-				yyval.yyTParseTreeNode = nf.createNode( ENodeType.oracleBuildClause.getId(), EOracleBuildType.immediate );
+				yyval.yyTParseTreeNode = nf.createNode( ENodeType.oracleBuildClause.getId(), EOracleBuildType.obtImmediate );
 				yyval.yyTParseTreeNode.setStartToken( yyv[yysp-1].yyTSourceToken );
 				yyval.yyTParseTreeNode.setEndToken( yyv[yysp-0].yyTSourceToken );
 				
@@ -946,7 +946,7 @@ namespace gudusoft.gsqlparser {
    break;
   case 902: 
 {
-				yyval.yyTParseTreeNode = nf.createNode( ENodeType.oracleBuildClause.getId(), EOracleBuildType.deferred );
+				yyval.yyTParseTreeNode = nf.createNode( ENodeType.oracleBuildClause.getId(), EOracleBuildType.obtDeferred );
 				yyval.yyTParseTreeNode.setStartToken( yyv[yysp-1].yyTSourceToken );
 				yyval.yyTParseTreeNode.setEndToken( yyv[yysp-0].yyTSourceToken );
 				

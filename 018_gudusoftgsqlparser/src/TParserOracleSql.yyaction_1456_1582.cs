@@ -36,7 +36,7 @@ namespace gudusoft.gsqlparser
                   // Six-symbol rule: the length node is at yysp - 3, the char-unit token at yysp -
                   // 2 and the charset at yysp - 0. The token at yysp - 4 is kept only through the
                   // span.
-                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_CharVarying, (TLength) yyv[yysp - 3].yyTParseTreeNode);
+                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_CharVarying, (TConstant) yyv[yysp - 3].yyTParseTreeNode);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharUnit((TSourceToken) yyv[yysp - 2].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharsetNameByToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
                   yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 5].yyTSourceToken);
@@ -60,7 +60,7 @@ namespace gudusoft.gsqlparser
               case 1459: 
                 {
                   // Same six-symbol layout as rule 1457, building T_VarChar.
-                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_VarChar, (TLength) yyv[yysp - 3].yyTParseTreeNode);
+                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_VarChar, (TConstant) yyv[yysp - 3].yyTParseTreeNode);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharUnit((TSourceToken) yyv[yysp - 2].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharsetNameByToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
                   yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 5].yyTSourceToken);
@@ -81,7 +81,7 @@ namespace gudusoft.gsqlparser
               case 1461: 
                 {
                   // Same six-symbol layout as rule 1457, building T_VarChar2.
-                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_VarChar2, (TLength) yyv[yysp - 3].yyTParseTreeNode);
+                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_VarChar2, (TConstant) yyv[yysp - 3].yyTParseTreeNode);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharUnit((TSourceToken) yyv[yysp - 2].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharsetNameByToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
                   yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 5].yyTSourceToken);
@@ -104,7 +104,7 @@ namespace gudusoft.gsqlparser
                   // Seven-symbol rule: length at yysp - 4, char unit at yysp - 3, varying token at
                   // yysp - 1 and charset at yysp - 0. The end is walked from yysp - 2 through yysp
                   // - 0.
-                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_LongVarchar, (TLength) yyv[yysp - 4].yyTParseTreeNode);
+                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_LongVarchar, (TConstant) yyv[yysp - 4].yyTParseTreeNode);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharUnit((TSourceToken) yyv[yysp - 3].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setVarying((TSourceToken) yyv[yysp - 1].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharsetNameByToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
@@ -132,7 +132,7 @@ namespace gudusoft.gsqlparser
                   // Here the varying token comes before the length (yysp - 5 against yysp - 3),
                   // the reverse of rule 1463. The span starts at yysp - 6, so the rule has seven
                   // symbols.
-                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_LongVarchar, (TLength) yyv[yysp - 3].yyTParseTreeNode);
+                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_LongVarchar, (TConstant) yyv[yysp - 3].yyTParseTreeNode);
                   ((TTypeName) yyval.yyTParseTreeNode).setVarying((TSourceToken) yyv[yysp - 5].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharUnit((TSourceToken) yyv[yysp - 2].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharsetNameByToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
@@ -146,7 +146,7 @@ namespace gudusoft.gsqlparser
                   // Eight symbols: span from yysp - 7, varying at yysp - 5, length at yysp - 3,
                   // unit at yysp - 2 and charset at yysp - 0. The slots at yysp - 6 and yysp - 4
                   // are kept only in the span.
-                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_LongVarchar2, (TLength) yyv[yysp - 3].yyTParseTreeNode);
+                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_LongVarchar2, (TConstant) yyv[yysp - 3].yyTParseTreeNode);
                   ((TTypeName) yyval.yyTParseTreeNode).setVarying((TSourceToken) yyv[yysp - 5].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharUnit((TSourceToken) yyv[yysp - 2].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharsetNameByToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
@@ -171,7 +171,7 @@ namespace gudusoft.gsqlparser
               case 1468: 
                 {
                   // Same eight-symbol layout as rule 1466, building T_NChar.
-                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_NChar, (TLength) yyv[yysp - 3].yyTParseTreeNode);
+                  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(), EDataType.T_NChar, (TConstant) yyv[yysp - 3].yyTParseTreeNode);
                   ((TTypeName) yyval.yyTParseTreeNode).setVarying((TSourceToken) yyv[yysp - 5].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharUnit((TSourceToken) yyv[yysp - 2].yyTSourceToken);
                   ((TTypeName) yyval.yyTParseTreeNode).setCharsetNameByToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);

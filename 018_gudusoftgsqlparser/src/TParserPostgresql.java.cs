@@ -599,7 +599,7 @@ internal partial class TParserPostgresql : TCustomParser{
  // is attached afterwards through setWhenClauses and must be the list type built by rules 158 to
  // 161.
  yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(),  yyv[yysp-5].yyTParseTreeNode, yyv[yysp-3].yyTParseTreeNode, yyv[yysp-1].yyTParseTreeNode ); 
-						((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses( (gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp-0].yyTParseTreeNode );
+						((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses( (gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TMergeWhenClause>)yyv[yysp-0].yyTParseTreeNode );
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken( (TParseTreeNode)yyv[yysp-0].yyTParseTreeNode );
 			break;

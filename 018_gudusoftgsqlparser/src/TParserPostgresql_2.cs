@@ -38,7 +38,7 @@ namespace gudusoft.gsqlparser
                     // database part. It is typed as a table reference before being wrapped, so
                     // later resolution can treat the name as a table.
                     tmpnode = nf.createObjectName(null, null, yyv[yysp - 1].yyTSourceToken);
-                    (tmpnode as TObjectName).setObjectType(EDbObjectType.table);
+                    (tmpnode as TObjectName).setDbObjectType(EDbObjectType.table);
                     (tmpnode as TObjectName).setIndirection((TIndirection)yyv[yysp - 0].yyTParseTreeNode);
                     // The name node gets its own span as well as the wrapping expression, because
                     // both nodes are kept in the tree and each must report where it starts and
@@ -549,7 +549,7 @@ namespace gudusoft.gsqlparser
                             // extract_t type.
                             if (((TDummy)yyv[yysp - 1].yyTParseTreeNode).int1 == 2)
                             {
-                                (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionType.extract_expression_t);
+                                (yyval.yyTParseTreeNode as TFunctionCall).setFuncType(TFunctionCall.fntExtract);
                                 (yyval.yyTParseTreeNode as TFunctionCall).setExtractXMLArg((TExpressionList)((TDummy)yyv[yysp - 1].yyTParseTreeNode).node1);
                             }
                         }

@@ -210,7 +210,7 @@ namespace gudusoft.gsqlparser
    break;
   	case 452:{
    // Wraps the expression as a simple expression; its span is the wrapped symbol's span.
-   yyval.yyTParseTreeNode = nf.createSimpleExpression((IExpression)yyv[yysp-0].yyTParseTreeNode);
+   yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName)yyv[yysp-0].yyTParseTreeNode);
    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 }
@@ -465,13 +465,13 @@ namespace gudusoft.gsqlparser
 }
    break;
   	case 500:{
-   ((TObjectNameList)yyv[yysp-2].yyTParseTreeNode).addObjectName((IExpression)yyv[yysp-0].yyTParseTreeNode);
+   ((TObjectNameList)yyv[yysp-2].yyTParseTreeNode).addObjectName((TObjectName)yyv[yysp-0].yyTParseTreeNode);
                      yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 }
    break;
   	case 501:{
    // Creates the name list from its first element. Case 500 appends the rest.
-   yyval.yyTParseTreeNode = (TObjectNameList)(nf.createNode( ENodeType.axc.getId(), (IExpression)yyv[yysp-0].yyTParseTreeNode ));
+   yyval.yyTParseTreeNode = (TObjectNameList)(nf.createNode( ENodeType.axc.getId(), (TObjectName)yyv[yysp-0].yyTParseTreeNode ));
 }
    break;
   	case 502:{

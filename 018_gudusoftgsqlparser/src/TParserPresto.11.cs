@@ -762,7 +762,7 @@ namespace gudusoft.gsqlparser {
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 6].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 5].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 3].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setSqlExpression((gudusoft.gsqlparser.nodes.TExpression) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -773,7 +773,7 @@ namespace gudusoft.gsqlparser {
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 5].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 4].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 2].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 1].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
@@ -783,7 +783,7 @@ namespace gudusoft.gsqlparser {
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axw.getId(), yyv[yysp - 7].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 6].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((gudusoft.gsqlparser.nodes.TTypeName) yyv[yysp - 4].yyTParseTreeNode);
-                    ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList) yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 3].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;

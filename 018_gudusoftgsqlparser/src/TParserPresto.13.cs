@@ -419,7 +419,7 @@ namespace gudusoft.gsqlparser
 				curtokenpos = 0;
 				for (int i = 0; i < sourcetokenlist.size(); i++)
 				{
-					TSourceToken token = sourcetokenlist[i];
+					TSourceToken token = sourcetokenlist.get(i);
 					if (pst.lineNo == token.lineNo)
 					{
 						// Tokens on the first nested line are shifted right by the column where

@@ -245,7 +245,7 @@ namespace gudusoft.gsqlparser {
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dni);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-3].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-2].yyTParseTreeNodeList);
-			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-0].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 			// The start token is the first symbol of the rule, four places below the top of the
 			// stack, so the rule is five symbols long.
@@ -545,7 +545,7 @@ namespace gudusoft.gsqlparser {
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-4].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-3].yyTParseTreeNodeList);
-			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-1].yyTParseTreeNode);
 			// This rule has eleven symbols, with yysp-10 the first, and the column list sits seven
 			// places below the top. The referenced object, referenced columns and key actions are
 			// read at yysp-4, yysp-3 and yysp-1. Any change to the grammar production shifts every
@@ -567,7 +567,7 @@ namespace gudusoft.gsqlparser {
 			((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-5].yyTParseTreeNode);
 			((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList) yyv[yysp-4].yyTParseTreeNodeList);
-			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
+			((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-2].yyTParseTreeNode);
 			// Unlike rule 1206, the end is taken straight from the last token, because this
 			// production always closes on a terminal.
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);

@@ -156,7 +156,7 @@ break;
 {yyval.yyTParseTreeNode = nf.createPTNodeList((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);}
 break;
 	case 1019:
-{((TAttributeOptionList)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+{((TPTNodeList<TAttributeOption>)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
     yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;}
 break;
 	case 1020:

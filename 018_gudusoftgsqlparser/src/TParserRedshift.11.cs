@@ -277,11 +277,11 @@ namespace gudusoft.gsqlparser
 				
 				// Ordering, locking clauses and a limit in that order. The end token is set twice;
 				// the second call, which uses the last symbol, is the one that takes effect.
-				case 807:  {  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode; ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - 2].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TParseTreeNodeList) yyv[yysp - 1].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); break; } 
+				case 807:  {  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode; ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - 2].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) yyv[yysp - 1].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); break; } 
 				
 				// The same clauses as rule 807, but here the limit comes before the locking
 				// clauses, so the stack offsets for the two are swapped.
-				case 808:  {  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode; ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - 2].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TParseTreeNodeList) yyv[yysp - 0].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); break; } 
+				case 808:  {  yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode; ((TSelectSqlNode) yyval.yyTParseTreeNode).setOrderbyClause((TOrderBy) yyv[yysp - 2].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLockingClauses((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode); ((TSelectSqlNode) yyval.yyTParseTreeNode).setLimitClause((TLimitClause) yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); break; } 
 				
 				case 809:  {  yyval.copy(yyv[yysp - 0]); break; } 
 				
@@ -328,7 +328,7 @@ namespace gudusoft.gsqlparser
 				case 822:  {  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(), nf.createSimpleExpression((TConstant) yyv[yysp - 0].yyTParseTreeNode)); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); break; } 
 				
 				// This case sets no start or end token on the window clause.
-				case 823:  {  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_WindowClause.getId()); ((TWindowClause) yyval.yyTParseTreeNode).setWindowDefs((TParseTreeNodeList) yyv[yysp - 0].yyTParseTreeNode); break; } 
+				case 823:  {  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_WindowClause.getId()); ((TWindowClause) yyval.yyTParseTreeNode).setWindowDefs((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode); break; } 
 				
 				case 824:  {  yyval.yyTParseTreeNode = null; break; } 
 				

@@ -560,21 +560,21 @@ namespace gudusoft.gsqlparser
 				case 667:
 					// The schema name appears alone. The span runs from the first keyword at yysp
 					// - 3 to the name.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateSchemaSqlNode.getId(), TCreateSchemaSqlNode.ESchemaMode.schemaName, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateSchemaSqlNode.getId(), TCreateSchemaSqlNode.ESchemaMode.nameOnly, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 668:
 					// The schema name is at yysp - 2 and the authorization owner at yysp - 0, with
 					// the mode telling the node which of the two arguments is which.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateSchemaSqlNode.getId(), TCreateSchemaSqlNode.ESchemaMode.schemaNameWithAuthorization, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateSchemaSqlNode.getId(), TCreateSchemaSqlNode.ESchemaMode.nameWithAuthor, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 669:
 					// The owner is given without a schema name. The single argument is read as the
 					// owner because of the authorizationOnly mode, not because of its position.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateSchemaSqlNode.getId(), TCreateSchemaSqlNode.ESchemaMode.authorizationOnly, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateSchemaSqlNode.getId(), TCreateSchemaSqlNode.ESchemaMode.authorOnly, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -213,7 +213,7 @@ namespace gudusoft.gsqlparser
 					 // child nodes are at yysp-5, -3 and -1, and the when-clause list is
 					 // rightmost. The end token is taken from the list node, so the statement's
 					 // span ends at its last when-clause.
-					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_MergeSqlNode,yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNode,yyv[yysp-1].yyTParseTreeNode); ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TMergeWhenClauseList)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_MergeSqlNode,yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNode,yyv[yysp-1].yyTParseTreeNode); ((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 64 : 
 					 // This form carries no when-clause list, so setWhenClauses is never called.
@@ -230,19 +230,19 @@ namespace gudusoft.gsqlparser
 				case 67 : 
 					 // A table reference built from a name alone. The start and end come from that
 					 // one node.
-					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TBaseType)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TObjectName)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 68 : 
 					 // The same as the rule above, but the span also includes the token just
 					 // before the name.
-					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TBaseType)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TObjectName)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 69 : 
 					 // A name at yysp-1 with a second node at yysp-0, spanning both.
-					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TBaseType)yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TObjectName)yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 70 : 
-					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TBaseType)yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TableReference,(TObjectName)yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 71 : 
 					 yyval.copy(yyv[yysp-0]); 
@@ -264,10 +264,10 @@ namespace gudusoft.gsqlparser
 					 yyval.yyTParseTreeNode = nf.createPTNodeList((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 76 : 
-					 ((TMergeWhenClauseList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
+					 ((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
 					break;
 				case 77 : 
-					 ((TMergeWhenClauseList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
+					 ((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode; 
 					break;
 				case 78 : 
 					 // The when-clause type code is the only thing telling the four forms apart;
@@ -326,18 +326,18 @@ namespace gudusoft.gsqlparser
 					 yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_MergeInsert,yyv[yysp-3].yyTParseTreeNodeList,null,yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 91 : 
-					 ((TResultColumnList)yyv[yysp-2].yyTParseTreeNodeList).addResultColumn((TResultSetItem)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList; 
+					 ((TResultColumnList)yyv[yysp-2].yyTParseTreeNodeList).addResultColumn((TResultColumn)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList; 
 					break;
 				case 92 : 
 					 // The first result column creates the list that the rule above extends.
-					 yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode((int)ENodeType.T_ResultColumnList,(TResultSetItem)yyv[yysp-0].yyTParseTreeNode); 
+					 yyval.yyTParseTreeNodeList = (TResultColumnList)nf.createNode((int)ENodeType.T_ResultColumnList,(TResultColumn)yyv[yysp-0].yyTParseTreeNode); 
 					break;
 				case 93 : 
 					 		// A single-column assignment. The bare column name is wrapped in a
 					 		// simple expression so both sides of the assignment are expressions.
 					 		// The operator token at yysp-1 is kept on the set clause, and the
 					 		// clause is then wrapped in a set-clause item with the same span.
-					 		tmpnode = nf.createNode((int)ENodeType.T_UpdateSqlSetClause,EExpressionType.t_assignment,yyv[yysp-1].yyTSourceToken,nf.createSimpleExpression((TBaseType)yyv[yysp-2].yyTParseTreeNode),(TExpression)yyv[yysp-0].yyTParseTreeNode);
+					 		tmpnode = nf.createNode((int)ENodeType.T_UpdateSqlSetClause,EExpressionType.t_assignment,yyv[yysp-1].yyTSourceToken,nf.createSimpleExpression((TObjectName)yyv[yysp-2].yyTParseTreeNode),(TExpression)yyv[yysp-0].yyTParseTreeNode);
 	                        tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 	                        tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	                        
 	                        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_SetClauseItem,tmpnode);
@@ -349,7 +349,7 @@ namespace gudusoft.gsqlparser
 					 		// This action is identical to the one above. The two grammar rules
 					 		// differ only in the tokens they match, and both produce the same tree
 					 		// shape.
-					 		tmpnode = nf.createNode((int)ENodeType.T_UpdateSqlSetClause,EExpressionType.t_assignment,yyv[yysp-1].yyTSourceToken,nf.createSimpleExpression((TBaseType)yyv[yysp-2].yyTParseTreeNode),(TExpression)yyv[yysp-0].yyTParseTreeNode);
+					 		tmpnode = nf.createNode((int)ENodeType.T_UpdateSqlSetClause,EExpressionType.t_assignment,yyv[yysp-1].yyTSourceToken,nf.createSimpleExpression((TObjectName)yyv[yysp-2].yyTParseTreeNode),(TExpression)yyv[yysp-0].yyTParseTreeNode);
 	                        tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 	                        tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);	                        
 	                        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_SetClauseItem,tmpnode);
@@ -460,7 +460,7 @@ namespace gudusoft.gsqlparser
 					 // An output item written as a call with no arguments. The name is turned into
 					 // a function call, then wrapped in a function expression, and the item's span
 					 // starts one token earlier at yysp-3.
-					 tmpnode = nf.createFunctionCall(EFunctionType.none_t,(TBaseType)yyv[yysp-2].yyTParseTreeNode); tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode); tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+					 tmpnode = nf.createFunctionCall(EFunctionType.none_t,(TObjectName)yyv[yysp-2].yyTParseTreeNode); tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode); tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 					   tmpnode2 = nf.createExpression(EExpressionType.function_t); ((TExpression)tmpnode2).setFunctionCall((TFunctionCall)tmpnode); tmpnode2.setStartToken(yyv[yysp-2].yyTParseTreeNode); tmpnode2.setEndToken(yyv[yysp-0].yyTSourceToken);
 					   yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TOutputClauseItem,tmpnode2); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 					break;
@@ -468,7 +468,7 @@ namespace gudusoft.gsqlparser
 					 // The same construction as the rule above with an argument list at yysp-1.
 					 // The call, the expression and the item all end on the closing token at
 					 // yysp-0.
-					 tmpnode = nf.createFunctionCall(EFunctionType.none_t,(TBaseType)yyv[yysp-3].yyTParseTreeNode); ((TFunctionCall)tmpnode).setArgs((TExpressionList)yyv[yysp-1].yyTParseTreeNodeList);
+					 tmpnode = nf.createFunctionCall(EFunctionType.none_t,(TObjectName)yyv[yysp-3].yyTParseTreeNode); ((TFunctionCall)tmpnode).setArgs((TExpressionList)yyv[yysp-1].yyTParseTreeNodeList);
 					  tmpnode.setStartToken(yyv[yysp-3].yyTParseTreeNode); tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					  tmpnode2 = nf.createExpression(EExpressionType.function_t); ((TExpression)tmpnode2).setFunctionCall((TFunctionCall)tmpnode); tmpnode2.setStartToken(yyv[yysp-3].yyTParseTreeNode); tmpnode2.setEndToken(yyv[yysp-0].yyTSourceToken);
 					   yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_TOutputClauseItem,tmpnode2); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 

@@ -109,7 +109,7 @@ namespace gudusoft.gsqlparser
 		}
 		virtual internal void  parse_plpgsql_enter(TSourceToken pst)
 		{
-			TGSqlParser.initialize();
+			TGSqlParser.cvx();
 			TGSqlParser localparser = new TGSqlParser(EDbVendor.dbvredshift);
 			// The quoted body is parsed again as a stand-alone script, and it needs a closing ";"
 			// for its last statement to end.

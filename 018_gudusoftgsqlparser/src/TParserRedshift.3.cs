@@ -214,7 +214,7 @@ internal virtual void yyaction_2077_2293 ( int yyruleno ){
 	}
 	  case 2104: {
 		yyval.yyTParseTreeNode = nf.createObjectNameWithPart(yyv[yysp-0].yyTSourceToken);
-		((TObjectName)yyval.yyTParseTreeNode).setObjectType(EDbObjectType.aggfunction);
+		((TObjectName)yyval.yyTParseTreeNode).setDbObjectType(EDbObjectType.aggfunction);
 	    break;
 	}
 	  case 2105: {

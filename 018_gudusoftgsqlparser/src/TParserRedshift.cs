@@ -11,7 +11,7 @@ namespace gudusoft.gsqlparser
 	internal partial class TParserRedshift:TCustomParser
 	{
 
-		[System.Runtime.CompilerServices.SpecialName]
+		[global::System.Runtime.CompilerServices.SpecialName]
 		public static void  chi()
 		{
 			

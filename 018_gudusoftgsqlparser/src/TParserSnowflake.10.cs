@@ -8,7 +8,7 @@ using TAliasClause = gudusoft.gsqlparser.nodes.TAliasClause;
 using TResultColumn = gudusoft.gsqlparser.nodes.TResultColumn;
 using TSelectSqlNode = gudusoft.gsqlparser.nodes.TSelectSqlNode;
 using EConstraintType = gudusoft.gsqlparser.EConstraintType;
-using ECreateTableOption = gudusoft.gsqlparser.ECreateTableOption;
+using ECreateTableOption = gudusoft.gsqlparser.nodes.ECreateTableOption;
 using ETableOption = gudusoft.gsqlparser.ETableOption;
 using TSourceTokenList = gudusoft.gsqlparser.TSourceTokenList;
 using EExpressionType = gudusoft.gsqlparser.EExpressionType;
@@ -215,8 +215,8 @@ namespace gudusoft.gsqlparser
 					// The table-kind prefix is optional, and when present it is a TDummy that
 					// holds one tableKind. A null at this position means a plain table, and no
 					// kind is added.
-					if (yyv[yysp-8].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-8].yyTParseTreeNode).tableKind);}
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableElementList = (TTableElementList)yyv[yysp-2].yyTParseTreeNodeList;
+					if (yyv[yysp-8].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-8].yyTParseTreeNode).tableKind);}
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableElementList((TTableElementList)yyv[yysp-2].yyTParseTreeNodeList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-0].yyArrayList);
 
 					// The start is the first token of the statement, ten symbols to the left, so
@@ -229,9 +229,9 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1615 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-6].yyTParseTreeNode);
-					if (yyv[yysp-9].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-9].yyTParseTreeNode).tableKind);}
+					if (yyv[yysp-9].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-9].yyTParseTreeNode).tableKind);}
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-4].yyArrayList);
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableElementList = (TTableElementList)yyv[yysp-2].yyTParseTreeNodeList;
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableElementList((TTableElementList)yyv[yysp-2].yyTParseTreeNodeList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-0].yyArrayList, true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
@@ -239,7 +239,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1616 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-4].yyTParseTreeNode);
-					if (yyv[yysp-7].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-7].yyTParseTreeNode).tableKind);}
+					if (yyv[yysp-7].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-7].yyTParseTreeNode).tableKind);}
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-2].yyArrayList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
@@ -247,7 +247,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1617 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-7].yyTParseTreeNode);
-					if (yyv[yysp-10].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-10].yyTParseTreeNode).tableKind);}
+					if (yyv[yysp-10].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-10].yyTParseTreeNode).tableKind);}
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setColumnList((TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-2].yyArrayList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-0].yyTParseTreeNode);
@@ -256,8 +256,8 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1618 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-7].yyTParseTreeNode);
-					if (yyv[yysp-10].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-10].yyTParseTreeNode).tableKind);}
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableElementList = (TTableElementList)yyv[yysp-4].yyTParseTreeNodeList;
+					if (yyv[yysp-10].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-10].yyTParseTreeNode).tableKind);}
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableElementList((TTableElementList)yyv[yysp-4].yyTParseTreeNodeList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-2].yyArrayList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-12].yyTSourceToken);
@@ -265,8 +265,8 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1619 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-7].yyTParseTreeNode);
-					if (yyv[yysp-10].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-10].yyTParseTreeNode).tableKind);}
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableElementList = (TTableElementList)yyv[yysp-3].yyTParseTreeNodeList;
+					if (yyv[yysp-10].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-10].yyTParseTreeNode).tableKind);}
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableElementList((TTableElementList)yyv[yysp-3].yyTParseTreeNodeList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-5].yyArrayList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-12].yyTSourceToken);
@@ -274,7 +274,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1620 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-3].yyTParseTreeNode);
-					if (yyv[yysp-6].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-6].yyTParseTreeNode).tableKind);}
+					if (yyv[yysp-6].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-6].yyTParseTreeNode).tableKind);}
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setLikeTableName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-0].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
@@ -284,7 +284,7 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1621 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-6].yyTParseTreeNode);
-					if (yyv[yysp-9].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(((TDummy)yyv[yysp-9].yyTParseTreeNode).tableKind);}
+					if (yyv[yysp-9].yyTParseTreeNode != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(((TDummy)yyv[yysp-9].yyTParseTreeNode).tableKind);}
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setCloneSourceTable((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-1].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
@@ -294,8 +294,8 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1622 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-5].yyTParseTreeNode);
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).External = true;
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableElementList = (TTableElementList)yyv[yysp-2].yyTParseTreeNodeList;
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setExternal(true);
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableElementList((TTableElementList)yyv[yysp-2].yyTParseTreeNodeList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-0].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
@@ -304,14 +304,14 @@ namespace gudusoft.gsqlparser
 				case 1623 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-2].yyTParseTreeNode);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-0].yyArrayList);
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).External = true;
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setExternal(true);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyArrayList);
 					break;
 				case 1624 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-3].yyTParseTreeNode);
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(ETableKind.tkOrReplaceTable);
-					if (yyv[yysp-7].yyTSourceToken != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(ETableKind.tkTemporaryTable);}
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(ETableKind.tkOrReplaceTable);
+					if (yyv[yysp-7].yyTSourceToken != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(ETableKind.tkTemporaryTable);}
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-2].yyArrayList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-9].yyTSourceToken);
@@ -319,11 +319,11 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1625 : 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TCreateTableSqlNode,yyv[yysp-7].yyTParseTreeNode);
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(ETableKind.tkOrReplaceTable);
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(ETableKind.tkOrReplaceTable);
 					// This is the same optional temporary token as in rule 1624, moved four
 					// positions left by the element list in parentheses.
-					if (yyv[yysp-11].yyTSourceToken != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableKinds.add(ETableKind.tkTemporaryTable);}
-					((TCreateTableSqlNode)yyval.yyTParseTreeNode).TableElementList = (TTableElementList)yyv[yysp-4].yyTParseTreeNodeList;
+					if (yyv[yysp-11].yyTSourceToken != null) {((TCreateTableSqlNode)yyval.yyTParseTreeNode).getTableKinds().add(ETableKind.tkTemporaryTable);}
+					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableElementList((TTableElementList)yyv[yysp-4].yyTParseTreeNodeList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setTableOptions(yyv[yysp-2].yyArrayList);
 					((TCreateTableSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-13].yyTSourceToken);

@@ -662,7 +662,7 @@ namespace gudusoft.gsqlparser
 					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertToken(yyv[yysp - 4].yyTSourceToken);
 					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setOverwrite(yyv[yysp - 3].yyTSourceToken);
 					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertAllOrFirst(yyv[yysp - 2].yyTSourceToken);
-					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertIntoValues((TPTNodeList) (yyv[yysp - 1].yyTParseTreeNode));
+					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertIntoValues((TPTNodeList<TInsertIntoValue>) (yyv[yysp - 1].yyTParseTreeNode));
 					tmpnode = nf.createNode(ENodeType.btl.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					(((TDummy) (tmpnode))).int1 = 2;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -679,7 +679,7 @@ namespace gudusoft.gsqlparser
 					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertToken(yyv[yysp - 5].yyTSourceToken);
 					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setOverwrite(yyv[yysp - 4].yyTSourceToken);
 					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertAllOrFirst(yyv[yysp - 3].yyTSourceToken);
-					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertConditions((TPTNodeList) (yyv[yysp - 2].yyTParseTreeNode));
+					(((TInsertSqlNode) (yyval.yyTParseTreeNode))).setInsertConditions((TPTNodeList<TInsertCondition>) (yyv[yysp - 2].yyTParseTreeNode));
 					// The ELSE branch is optional, so the list is set only when present; otherwise
 					// it stays at whatever the node holds by default.
 					if (yyv[yysp - 1].yyTParseTreeNode != null)

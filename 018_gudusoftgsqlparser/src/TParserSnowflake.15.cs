@@ -37,7 +37,7 @@ namespace gudusoft.gsqlparser
 			{
 					// This cast fails at runtime unless the reduced symbol produced a node that
 					// implements IObjectOperand.
-					yyval.yyTParseTreeNode = nf.createSimpleExpression((IObjectOperand) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createSimpleExpression((TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
@@ -341,14 +341,14 @@ namespace gudusoft.gsqlparser
 
 			case 923: 
 			{
-					((TObjectNameList)yyv[yysp - 2].yyTParseTreeNode).addObjectName((IObjectOperand) yyv[yysp - 0].yyTParseTreeNode);
+					((TObjectNameList)yyv[yysp - 2].yyTParseTreeNode).addObjectName((TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 				}
 				break;
 
 			case 924: 
 			{
-					yyval.yyTParseTreeNode = (TObjectNameList) nf.createNode(ENodeType.TObjectNameList, (IObjectOperand) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = (TObjectNameList) nf.createNode(ENodeType.TObjectNameList, (TObjectName) yyv[yysp - 0].yyTParseTreeNode);
 				}
 				break;
 
@@ -586,7 +586,7 @@ namespace gudusoft.gsqlparser
 			{
 					// Each ALTER VIEW variant is told apart only by its EAlterViewOption value,
 					// and all variants share the same node type.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TAlterViewSqlNode, EAlterViewOption.av_compile, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.TAlterViewSqlNode, EAlterViewOption.compile, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}

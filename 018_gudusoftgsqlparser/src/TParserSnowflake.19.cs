@@ -824,7 +824,7 @@ namespace gudusoft.gsqlparser
 			case 297:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TMergeWhenClauseList)yyv[yysp - 0].yyTParseTreeNode);
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
@@ -848,7 +848,7 @@ namespace gudusoft.gsqlparser
 
 			case 300:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeUsingClause.getId(), (TMergeSourceNode)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeUsingClause.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
@@ -856,7 +856,7 @@ namespace gudusoft.gsqlparser
 
 			case 301:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeUsingClause.getId(), (TMergeSourceNode)yyv[yysp - 1].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeUsingClause.getId(), yyv[yysp - 1].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				}
@@ -876,14 +876,14 @@ namespace gudusoft.gsqlparser
 
 			case 304:
 				{
-					((TMergeWhenClauseList)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 				break;
 
 			case 305:
 				{
-					((TMergeWhenClauseList)yyv[yysp -1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
+					((TPTNodeList<TMergeWhenClause>)yyv[yysp -1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 				}
 				break;

@@ -175,7 +175,7 @@ namespace gudusoft.gsqlparser {
                 case 2142: 
                     // The right operand at yysp - 0 is a node, wrapped by createSimpleExpression
                     // before it is passed. Cases 2164 and 2165 repeat this pair.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.Id, EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression( yyv[yysp - 0].yyTParseTreeNode) );
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.Id, EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression( (TObjectName)yyv[yysp - 0].yyTParseTreeNode) );
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
@@ -328,7 +328,7 @@ namespace gudusoft.gsqlparser {
                     break;
 
                 case 2164: 
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.Id, EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression( yyv[yysp - 0].yyTParseTreeNode) );
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.awf.Id, EExpressionType.djk, yyv[yysp - 1].yyTSourceToken, yyv[yysp - 2].yyTParseTreeNode, nf.createSimpleExpression( (TObjectName)yyv[yysp - 0].yyTParseTreeNode) );
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;

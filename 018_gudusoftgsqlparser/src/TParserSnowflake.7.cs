@@ -49,7 +49,7 @@ case 1984 : {
 case 1985 : {
   // This constraint records the referenced object, its column list and the key actions. The
   // referencing column list sits seven symbols back, before the referenced object.
-  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-7].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-4].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-1].yyTParseTreeNode); 
+  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-7].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-4].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-3].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-1].yyTParseTreeNode); 
   yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-10].yyTSourceToken); 
   // setEndToken is called once for each trailing symbol, in order. The last call wins, so if the
   // later symbols are optional and reduced to null, the end stays on the last symbol that is
@@ -62,7 +62,7 @@ case 1986 : {
   // This is the same shape as the rule above with one more symbol. Each operand therefore sits one
   // place deeper, the key actions are read from yysp-2, and the span ends at a closing token
   // instead of at the trailing nodes.
-  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-8].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-5].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList)yyv[yysp-2].yyTParseTreeNode); 
+  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),yyv[yysp-8].yyTParseTreeNodeList); ((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.dng); ((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-5].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-2].yyTParseTreeNode); 
   yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-11].yyTSourceToken); 
   yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken); 
   break;

@@ -444,7 +444,7 @@ internal virtual  void  yyaction_1855_1981( int   yyruleno)
 			yyval.yyTParseTreeNode = nf.createPTNodeList((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
 			break;
 		case 1932:
-			((ArrayList)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
+			((TPTNodeList<TAttributeOption>)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 			break;
 		case 1933:
 			// key = value form: the key token becomes an object name, and the value node supplies
@@ -528,7 +528,7 @@ internal virtual  void  yyaction_1855_1981( int   yyruleno)
 			// The referenced table is at yysp-3, the column list at yysp-2 and the key actions at
 			// yysp-0. Each later part is applied as the end token in turn, so the rightmost part
 			// present sets the final end.
-			yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.cttKeyReference);((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-3].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList) yyv[yysp-2].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((gudusoft.gsqlparser.nodes.ArrayList) yyv[yysp-0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.cttKeyReference);((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName) yyv[yysp-3].yyTParseTreeNode);((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((gudusoft.gsqlparser.nodes.TObjectNameList) yyv[yysp-2].yyTParseTreeNodeList);((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>) yyv[yysp-0].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setStartToken( yyv[yysp-4].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(  yyv[yysp-3].yyTParseTreeNode);
 			// The column list is held in the list slot and is cast to a tree node only to read its

@@ -1040,7 +1040,7 @@ namespace gudusoft.gsqlparser
 					// parentheses. Cases 858 and 859 shorten the prefix while the hint list stays
 					// at yysp - 1.
 					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.azr.getId(), (object)yyv[yysp - 5].yyTParseTreeNode);
-					((TFromTable) yyval.yyTParseTreeNode).setTableHintList((nodes.ae) yyv[yysp - 1].yyTParseTreeNode);
+					((TFromTable) yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -1049,7 +1049,7 @@ namespace gudusoft.gsqlparser
 				case 858: 
 				{
 					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.azr.getId(), (object)yyv[yysp - 4].yyTParseTreeNode);
-					((TFromTable) yyval.yyTParseTreeNode).setTableHintList((nodes.ae) yyv[yysp - 1].yyTParseTreeNode);
+					((TFromTable) yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
@@ -1058,7 +1058,7 @@ namespace gudusoft.gsqlparser
 				case 859: 
 				{
 					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.azr.getId(), (object)yyv[yysp - 3].yyTParseTreeNode);
-					((TFromTable) yyval.yyTParseTreeNode).setTableHintList((nodes.ae) yyv[yysp - 1].yyTParseTreeNode);
+					((TFromTable) yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;

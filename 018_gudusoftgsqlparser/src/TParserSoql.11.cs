@@ -225,10 +225,10 @@ namespace gudusoft.gsqlparser
 			case 658:
 				// The first hint starts a node list, and rule 659 appends each later
 				// comma-separated hint to the same list.
-				yyval.yyTParseTreeNode = nf.createPTNodeList((TQueryHint)yyv[yysp-0].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createPTNodeList((gudusoft.gsqlparser.nodes.TQueryHint)yyv[yysp-0].yyTParseTreeNode);
 				break;
 			case 659:
-				((TPTNodeList<TQueryHint>)yyv[yysp-2].yyTParseTreeNode).addNode((TQueryHint)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
+				((TPTNodeList<gudusoft.gsqlparser.nodes.TQueryHint>)yyv[yysp-2].yyTParseTreeNode).addNode((gudusoft.gsqlparser.nodes.TQueryHint)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 				break;
 			case 660:
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.TQueryHint.getId(), EQueryHint.epo);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);

@@ -364,7 +364,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId
                     (), yyv[yysp - 4].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 2].yyTParseTreeNode != null ? 1 : 0) != 0);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts
@@ -381,7 +381,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters
                     ((gudusoft.gsqlparser.nodes.TParameterDeclarationList)yyv[yysp - 4].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 2].yyTParseTreeNode != null ? 1 : 0) != 0);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts
@@ -395,7 +395,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters
                     ((gudusoft.gsqlparser.nodes.TParameterDeclarationList)yyv[yysp - 5].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 2].yyTParseTreeNode != null ? 1 : 0) != 0);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts
@@ -407,7 +407,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId
                     (), yyv[yysp - 6].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 2].yyTParseTreeNode != null ? 1 : 0) != 0);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts
@@ -421,7 +421,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters
                     ((gudusoft.gsqlparser.nodes.TParameterDeclarationList)yyv[yysp - 4].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 2].yyTParseTreeNode != null ? 1 : 0) != 0);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts
@@ -435,7 +435,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters
                     ((gudusoft.gsqlparser.nodes.TParameterDeclarationList)yyv[yysp - 5].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 2].yyTParseTreeNode != null ? 1 : 0) != 0);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts
@@ -447,7 +447,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId
                     (), yyv[yysp - 6].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 3].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 2].yyTParseTreeNode != null ? 1 : 0) != 0);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setStmts
@@ -461,7 +461,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId
                     (), yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 1].yyTParseTreeNode != null ? 1 : 0) != 0);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
@@ -473,7 +473,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters
                     ((gudusoft.gsqlparser.nodes.TParameterDeclarationList)yyv[yysp - 3].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 1].yyTParseTreeNode != null ? 1 : 0) != 0);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
@@ -485,7 +485,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters
                     ((gudusoft.gsqlparser.nodes.TParameterDeclarationList)yyv[yysp - 6].yyTParseTreeNodeList);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 5].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 5].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 4].yyTParseTreeNode != null ? 1 : 0) != 0);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -495,7 +495,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId
                     (), yyv[yysp - 6].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 5].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 5].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setForReplication
                     ((yyv[yysp - 4].yyTParseTreeNode != null ? 1 : 0) != 0);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
@@ -520,7 +520,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType
                     ((gudusoft.gsqlparser.nodes.TTypeName)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok
                     ((gudusoft.gsqlparser.nodes.TBlockSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -534,7 +534,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType
                     ((gudusoft.gsqlparser.nodes.TTypeName)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok
                     ((gudusoft.gsqlparser.nodes.TBlockSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
@@ -546,7 +546,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable
                     ((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok
                     ((gudusoft.gsqlparser.nodes.TBlockSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -560,7 +560,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable
                     ((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setBlcok
                     ((gudusoft.gsqlparser.nodes.TBlockSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
@@ -572,7 +572,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType
                     ((gudusoft.gsqlparser.nodes.TTypeName)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode
                     ((gudusoft.gsqlparser.nodes.TReturnSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -586,7 +586,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType
                     ((gudusoft.gsqlparser.nodes.TTypeName)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode
                     ((gudusoft.gsqlparser.nodes.TReturnSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
@@ -598,7 +598,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable
                     ((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode
                     ((gudusoft.gsqlparser.nodes.TReturnSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
@@ -612,7 +612,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnTable
                     ((gudusoft.gsqlparser.nodes.TDummy)yyv[yysp - 3].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setProcedureOptions
-                    ((gudusoft.gsqlparser.nodes.TPTNodeList)yyv[yysp - 2].yyTParseTreeNode);
+                    ((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.mssql.TProcedureOption>)yyv[yysp - 2].yyTParseTreeNode);
                     ((gudusoft.gsqlparser.nodes.TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnSqlNode
                     ((gudusoft.gsqlparser.nodes.TReturnSqlNode)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);

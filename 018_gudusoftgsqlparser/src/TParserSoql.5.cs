@@ -608,7 +608,7 @@ namespace gudusoft.gsqlparser
 			  {
 			    // Analytic call with no arguments: func() OVER window. setEndToken is called
 			    // twice, and the second call, taking the window node, sets the end that remains.
-			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(IAggregateFunction)yyv[yysp-3].yyTParseTreeNode);
+			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(TObjectName)yyv[yysp-3].yyTParseTreeNode);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTParseTreeNode);
 			    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
@@ -619,7 +619,7 @@ namespace gudusoft.gsqlparser
 			  {
 			    // Analytic call with an argument list. It differs from 1677 only in the args at
 			    // yysp-2.
-			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(IAggregateFunction)yyv[yysp-4].yyTParseTreeNode);
+			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(TObjectName)yyv[yysp-4].yyTParseTreeNode);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)yyv[yysp-2].yyTParseTreeNodeList);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTParseTreeNode);
@@ -631,7 +631,7 @@ namespace gudusoft.gsqlparser
 			  {
 			    // ALL and DISTINCT variants (1679 and 1680) record the quantifier as the aggregate
 			    // type. The function node sits one symbol further back because of the keyword.
-			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(IAggregateFunction)yyv[yysp-5].yyTParseTreeNode);
+			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(TObjectName)yyv[yysp-5].yyTParseTreeNode);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setAggregateType(EAggregateType.all);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)yyv[yysp-2].yyTParseTreeNodeList);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
@@ -642,7 +642,7 @@ namespace gudusoft.gsqlparser
 			break;
 		  case  1680 : 
 			  {
-			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(IAggregateFunction)yyv[yysp-5].yyTParseTreeNode);
+			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(TObjectName)yyv[yysp-5].yyTParseTreeNode);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setAggregateType(EAggregateType.distinct);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)yyv[yysp-2].yyTParseTreeNodeList);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
@@ -655,7 +655,7 @@ namespace gudusoft.gsqlparser
 			  {
 			    // A single identifier argument, such as a star-like token, is wrapped into a
 			    // one-element expression list, so consumers always see args as a TExpressionList.
-			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(IAggregateFunction)yyv[yysp-4].yyTParseTreeNode);
+			    yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.analytic_t,(TObjectName)yyv[yysp-4].yyTParseTreeNode);
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)nf.createNode(ENodeType.T_ExpressionList.getId(),nf.createSimpleExpression(nf.createObjectName(null,null,yyv[yysp-2].yyTSourceToken))));
 			    ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp-0].yyTParseTreeNode);
 			    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTParseTreeNode);

@@ -1189,7 +1189,7 @@ namespace gudusoft.gsqlparser
 					// The constraint type is passed as a factory argument here, not set
 					// afterwards. The node taken from yysp-11 is paired with it, and the start at
 					// yysp-12 makes the rule thirteen symbols long.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(Object)EConstraintType.dno,(Object)yyv[yysp-11].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(object)EConstraintType.dno,(object)yyv[yysp-11].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-12].yyTSourceToken);
 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
@@ -1198,7 +1198,7 @@ namespace gudusoft.gsqlparser
 				break;
 				case 1338:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(Object)EConstraintType.dno,(Object)yyv[yysp-5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(object)EConstraintType.dno,(object)yyv[yysp-5].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setOnFilegroup((TDummy)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
 
@@ -1211,7 +1211,7 @@ namespace gudusoft.gsqlparser
 				break;
 				case 1339:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(Object)EConstraintType.dno,(Object)yyv[yysp-4].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(object)EConstraintType.dno,(object)yyv[yysp-4].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setOnFilegroup((TDummy)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 
@@ -1222,7 +1222,7 @@ namespace gudusoft.gsqlparser
 				break;
 				case 1340:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(Object)EConstraintType.dno,(Object)yyv[yysp-9].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbs.getId(),(object)EConstraintType.dno,(object)yyv[yysp-9].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setOnFilegroup((TDummy)yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
 

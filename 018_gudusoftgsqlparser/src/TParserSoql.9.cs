@@ -334,13 +334,13 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1028:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-4].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp-1].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					break;
 				case 1029:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-5].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp-1].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					break;
@@ -491,7 +491,7 @@ namespace gudusoft.gsqlparser
 					// The target, source and join-condition nodes are read from the stack in that
 					// order, skipping the keyword slots between them.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(),yyv[yysp-7].yyTParseTreeNode,yyv[yysp-5].yyTParseTreeNode,yyv[yysp-3].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp-2].yyTParseTreeNode);
 					((TMergeSqlNode)yyval.yyTParseTreeNode).setOutputClause((TOutputClause)yyv[yysp-1].yyTParseTreeNode);
 					((TMergeSqlNode)yyval.yyTParseTreeNode).setOptionClause((TOptionClause)yyv[yysp-0].yyTParseTreeNode);
 				    // The start token comes from ten symbols back, the first symbol of an
@@ -506,24 +506,24 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1062:
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),(TSimpleExpression)yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),(TObjectName)yyv[yysp-0].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1063:
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),(TSimpleExpression)yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),(TObjectName)yyv[yysp-1].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 1064:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-4].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-1].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp-1].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					break;
 				case 1065:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[yysp-5].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
-					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList)yyv[yysp-2].yyTParseTreeNode);
+					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp-2].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 					break;
@@ -689,7 +689,7 @@ namespace gudusoft.gsqlparser
 					// expression and the result column both carry the same span.
 					tmpnode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgi
 						,yyv[yysp-1].yyTSourceToken
-						,nf.createSimpleExpression((TSimpleExpression)yyv[yysp-2].yyTParseTreeNode)
+						,nf.createSimpleExpression((TObjectName)yyv[yysp-2].yyTParseTreeNode)
 						,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 				    tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 					tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -700,7 +700,7 @@ namespace gudusoft.gsqlparser
 				case 1094:
 					tmpnode = nf.createNode(ENodeType.awf.getId(),EExpressionType.dgi
 						,yyv[yysp-1].yyTSourceToken
-						,nf.createSimpleExpression((TSimpleExpression)yyv[yysp-2].yyTParseTreeNode)
+						,nf.createSimpleExpression((TObjectName)yyv[yysp-2].yyTParseTreeNode)
 						,(TExpression)yyv[yysp-0].yyTParseTreeNode);
 				    tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 					tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);

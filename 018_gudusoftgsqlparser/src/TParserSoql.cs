@@ -68,7 +68,7 @@ switch ((ESqlStatementType.__Enum)st.ordinal())
         
    if ( hint == ESqlStatementType.sstmssqlnull  )
      {
-      if ( yylval.yyTSourceToken.tokencode == (int) ETokenCode.ctoken )
+      if ( yylval.yyTSourceToken.tokencode == TBaseType.rrw_create )
       {
 		    hint = ESqlStatementType.sstcreate;
       }
@@ -120,7 +120,7 @@ switch ((ESqlStatementType.__Enum)st.ordinal())
         
      if ( hint == ESqlStatementType.sstmssqlnull  )
      {
-      if ( yylval.yyTSourceToken.tokencode == (int) ETokenCode.ctoken )
+      if ( yylval.yyTSourceToken.tokencode == TBaseType.rrw_create )
       {
 		    hint = ESqlStatementType.sstcreate;
       }
@@ -211,7 +211,7 @@ switch ((ESqlStatementType.__Enum)st.ordinal())
 				
 				
       ESqlStatementType hint = ESqlStatementType.sstmssqlnull;
-			if ( yylval.yyTSourceToken.tokencode == (int) ETokenCode.ctoken )
+			if ( yylval.yyTSourceToken.tokencode == TBaseType.rrw_create )
 			{
 				hint = ESqlStatementType.sstcreate;
 			}

@@ -462,7 +462,7 @@ namespace gudusoft.gsqlparser
 					// A DELIMITED row format. The four optional terminator clauses are passed
 					// positionally, and any of them may be null.
 					this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.T_HiveRowFormat.getId(), this.yyv[this.yysp - 4].yyTParseTreeNode, this.yyv[this.yysp - 3].yyTParseTreeNode, this.yyv[this.yysp - 2].yyTParseTreeNode, this.yyv[this.yysp - 1].yyTParseTreeNode);
-					((THiveRowFormat)this.yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.rftDelimited);
+					((THiveRowFormat)this.yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.delimited);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 7].yyTSourceToken);
 					// The end token is moved forward one optional piece at a time. When a trailing
 					// terminator clause reduces to null, the end stays on the last piece that is

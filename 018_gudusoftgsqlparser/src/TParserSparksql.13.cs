@@ -288,7 +288,7 @@ internal partial class TParserSparksql : TCustomParser
 			case 120:
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId());
 				((TDummy) yyval.yyTParseTreeNode).objectType = EDbObjectType.table;
-				((TDummy) yyval.yyTParseTreeNode).objectNameListTPTNodeList = (TParseTreeNodeList) yyv[yysp - 0].yyTParseTreeNode;
+				((TDummy) yyval.yyTParseTreeNode).objectNameListTPTNodeList = (TPTNodeList) yyv[yysp - 0].yyTParseTreeNode;
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				break;
@@ -424,7 +424,7 @@ internal partial class TParserSparksql : TCustomParser
 				break;
 			case 151:
 				yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
-				((TSelectSqlNode)yyval.yyTParseTreeNode).setQueryClauseList((TParseTreeNodeList) yyv[yysp - 0].yyTParseTreeNode);
+				((TSelectSqlNode)yyval.yyTParseTreeNode).setQueryClauseList((TPTNodeList) yyv[yysp - 0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				break;
 			case 152:

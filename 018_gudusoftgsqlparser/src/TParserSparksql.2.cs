@@ -21,7 +21,6 @@ namespace gudusoft.gsqlparser {
     using gudusoft.gsqlparser.nodes.netezza;
     using gudusoft.gsqlparser.nodes.redshift;
     using gudusoft.gsqlparser.nodes.vertica;
-    using TExpressionTypes = gudusoft.gsqlparser.nodes.TExpression.TExpressionTypes;
 
 	internal partial class TParserSparksql : TCustomParser  {
 		/// <summary>

@@ -291,7 +291,7 @@ namespace gudusoft.gsqlparser
 			{
 				// Old view name at yysp-3, new name at yysp-0. The rule has six symbols, so the
 				// start is yysp-5.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.renameTo,
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.rename,
 				yyv[yysp-3].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -301,7 +301,7 @@ namespace gudusoft.gsqlparser
 			{
 				// The property list sits at yysp-5 inside an eight-symbol rule. The closing token
 				// at yysp-0 ends the node.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.setProperties, yyv[yysp-5].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.setTableProperties, yyv[yysp-5].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			}
@@ -310,7 +310,7 @@ namespace gudusoft.gsqlparser
 			{
 				// Like set properties, but the rule is one symbol longer, so every offset moves by
 				// one.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.unsetProperties, yyv[yysp-6].yyTParseTreeNode);
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.unsetTableProperties, yyv[yysp-6].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			}
@@ -318,7 +318,7 @@ namespace gudusoft.gsqlparser
 			case 767:
 			{
 				// The view name is at yysp-2 and the query at yysp-0. The query ends the node.
-				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.asQuery,
+				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewOptionNode.getId(), EAlterViewOption.asSelect,
 				yyv[yysp-2].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);

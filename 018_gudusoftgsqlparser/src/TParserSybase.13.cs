@@ -50,7 +50,7 @@ namespace gudusoft.gsqlparser {
                 case 164:
                     // The string form carries only the expression list from yysp - 2, with no
                     // module node and no object name.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ExecuteSqlNode.getId(), EExecType.@string, yyv[yysp - 2].yyTParseTreeNodeList);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ExecuteSqlNode.getId(), EExecType.exec_string_cmd, yyv[yysp - 2].yyTParseTreeNodeList);
                     ((TExecuteSqlNode)yyval.yyTParseTreeNode).setExecType(1);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);

@@ -437,13 +437,13 @@ namespace gudusoft.gsqlparser
 			// is four or five symbols back depending on whether an alias comes before the hints.
 			case 906:
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(), yyv[yysp - 4].yyTParseTreeNode);
-				((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNode);
+				((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				return;
 			case 907:
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(), yyv[yysp - 5].yyTParseTreeNode);
-				((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TParseTreeNodeList)yyv[yysp - 1].yyTParseTreeNode);
+				((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				return;
@@ -637,7 +637,7 @@ namespace gudusoft.gsqlparser
 				tmpnode.setStartToken(yyv[yysp - 7].yyTParseTreeNode);
 				tmpnode.setEndToken(yyv[yysp - 7].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), tmpnode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
-				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TParseTreeNodeList)yyv[yysp - 2].yyTParseTreeNode);
+				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 2].yyTParseTreeNode);
 				// The three setEndToken calls run from left to right over symbols that may be
 				// empty, so the end settles on the last present one: the when-clause list, then
 				// yysp - 1, then yysp - 0. Keep this order if symbols are added, with the
@@ -652,7 +652,7 @@ namespace gudusoft.gsqlparser
 				tmpnode.setStartToken(yyv[yysp - 8].yyTParseTreeNode);
 				tmpnode.setEndToken(yyv[yysp - 7].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), tmpnode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
-				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TParseTreeNodeList)yyv[yysp - 2].yyTParseTreeNode);
+				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -664,7 +664,7 @@ namespace gudusoft.gsqlparser
 				tmpnode.setEndToken(yyv[yysp - 10].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), tmpnode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
 				((TMergeSqlNode)yyval.yyTParseTreeNode).setColumnList((TObjectNameList)yyv[yysp - 8].yyTParseTreeNodeList);
-				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TParseTreeNodeList)yyv[yysp - 2].yyTParseTreeNode);
+				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 13].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
@@ -676,7 +676,7 @@ namespace gudusoft.gsqlparser
 				tmpnode.setEndToken(yyv[yysp - 7].yyTParseTreeNode);
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MergeSqlNode.getId(), tmpnode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode);
 				((TMergeSqlNode)yyval.yyTParseTreeNode).setColumnList((TObjectNameList)yyv[yysp - 9].yyTParseTreeNodeList);
-				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TParseTreeNodeList)yyv[yysp - 2].yyTParseTreeNode);
+				((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 14].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);

@@ -3,6 +3,15 @@ namespace gudusoft.gsqlparser
 	internal partial class TParserSybase : gudusoft.gsqlparser.TCustomParser
 	{
 		/// <summary>
+		/// make_stmt's case number for each statement type, by ordinal (0: no case). Nothing in the code
+		/// names which statement type goes to which case, so none is tied to one (see README).
+		/// </summary>
+		private static class StatementTypeSwitchMap
+		{
+			internal static readonly int[] statementTypeCases = new int[gudusoft.gsqlparser.ESqlStatementType.values().Length];
+		}
+
+		/// <summary>
 		/// The token list passed in is stored as it is and shared, not copied.
 		/// </summary>
 		internal TParserSybase(gudusoft.gsqlparser.TSourceTokenList sourcetokens)

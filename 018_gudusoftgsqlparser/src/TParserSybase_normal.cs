@@ -50,7 +50,7 @@ internal partial class TParserSybase
 						}
 						else
 						{
-							((gudusoft.gsqlparser.nodes.TParameterDeclaration) yyval.yyTParseTreeNode).setParameterMode(EParameterMode.@default);
+							((gudusoft.gsqlparser.nodes.TParameterDeclaration) yyval.yyTParseTreeNode).setParameterMode(EParameterMode.defaultValue);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
 						}
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -70,7 +70,7 @@ internal partial class TParserSybase
 						}
 						else
 						{
-							((gudusoft.gsqlparser.nodes.TParameterDeclaration) yyval.yyTParseTreeNode).setParameterMode(EParameterMode.@default);
+							((gudusoft.gsqlparser.nodes.TParameterDeclaration) yyval.yyTParseTreeNode).setParameterMode(EParameterMode.defaultValue);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
 						}
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

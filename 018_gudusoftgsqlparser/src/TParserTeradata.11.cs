@@ -234,7 +234,7 @@ namespace gudusoft.gsqlparser
 				case 1267:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv
 						[yysp - 3].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TParseTreeNodeList)yyv[yysp - 0].yyTParseTreeNode
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 0].yyTParseTreeNode
 						);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -249,7 +249,7 @@ namespace gudusoft.gsqlparser
 					tmpnode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayo.getId(), yyv[yysp - 6].yyTParseTreeNode, tmpnode, yyv
 						[yysp - 1].yyTParseTreeNode);
-					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TParseTreeNodeList)yyv[yysp - 0].yyTParseTreeNode
+					((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses((TPTNodeList<TMergeWhenClause>)yyv[yysp - 0].yyTParseTreeNode
 						);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);

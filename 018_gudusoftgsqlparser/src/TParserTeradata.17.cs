@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser
 
                     // The node keeps the symbols at offsets 2 and 0 and an object-type tag; the
                     // start token sits five slots back, so the rule has six symbols in all.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.azm.Id, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode, gudusoft.gsqlparser.nodes.EDbObjectType.cdk);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.azm.Id, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode, gudusoft.gsqlparser.EDbObjectType.cdk);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;

@@ -496,7 +496,7 @@ namespace gudusoft.gsqlparser
 				case 2199: 
 					// Analytic call with no argument list: the function name is three slots down
 					// and the window definition is on top.
-					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (IWindowFunctionName) yyv[yysp - 3].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp - 3].yyTParseTreeNode);
 					((TFunctionCall) yyval.yyTParseTreeNode).setWindowDef((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
 					// The end is first set from the token just before the window definition. The
@@ -508,7 +508,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 2200: 
-					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (IWindowFunctionName) yyv[yysp - 4].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp - 4].yyTParseTreeNode);
 					((TFunctionCall) yyval.yyTParseTreeNode).setArgs((TExpressionList) yyv[yysp - 2].yyTParseTreeNodeList);
 					((TFunctionCall) yyval.yyTParseTreeNode).setWindowDef((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
@@ -519,7 +519,7 @@ namespace gudusoft.gsqlparser
 				case 2201: 
 					// The three rules from here differ only in the aggregate type they set. The
 					// name is five slots down because a modifier token sits before the arguments.
-					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (IWindowFunctionName) yyv[yysp - 5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp - 5].yyTParseTreeNode);
 					((TFunctionCall) yyval.yyTParseTreeNode).setAggregateType(EAggregateType.fko);
 					((TFunctionCall) yyval.yyTParseTreeNode).setArgs((TExpressionList) yyv[yysp - 2].yyTParseTreeNodeList);
 					((TFunctionCall) yyval.yyTParseTreeNode).setWindowDef((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
@@ -529,7 +529,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 2202: 
-					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (IWindowFunctionName) yyv[yysp - 5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp - 5].yyTParseTreeNode);
 					((TFunctionCall) yyval.yyTParseTreeNode).setAggregateType(EAggregateType.fkp);
 					((TFunctionCall) yyval.yyTParseTreeNode).setArgs((TExpressionList) yyv[yysp - 2].yyTParseTreeNodeList);
 					((TFunctionCall) yyval.yyTParseTreeNode).setWindowDef((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
@@ -539,7 +539,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 2203: 
-					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (IWindowFunctionName) yyv[yysp - 5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp - 5].yyTParseTreeNode);
 					((TFunctionCall) yyval.yyTParseTreeNode).setAggregateType(EAggregateType.fkq);
 					((TFunctionCall) yyval.yyTParseTreeNode).setArgs((TExpressionList) yyv[yysp - 2].yyTParseTreeNodeList);
 					((TFunctionCall) yyval.yyTParseTreeNode).setWindowDef((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
@@ -549,7 +549,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 2204: 
-					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (IWindowFunctionName) yyv[yysp - 4].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.ebg, (TObjectName) yyv[yysp - 4].yyTParseTreeNode);
 					((TFunctionCall) yyval.yyTParseTreeNode).setArgs((TExpressionList) nf.createNode(ENodeType.TExpressionList.getId(), nf.createSimpleExpression(nf.createObjectName(null, null, yyv[yysp - 2].yyTSourceToken))));
 					((TFunctionCall) yyval.yyTParseTreeNode).setWindowDef((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);

@@ -648,7 +648,7 @@ namespace gudusoft.gsqlparser {
 			// The name is made from the token at yysp-2 only, yet its span runs to yysp-0. The two
 			// tokens after it are covered by the span but are not part of the name.
 			TObjectName tmpnode = nf.createObjectName(null,null, yyv[yysp-2].yyTSourceToken);
-			((TObjectName)tmpnode).setObjectType(EDbObjectType.t_ConstantExpression);
+			((TObjectName)tmpnode).setDbObjectType(EDbObjectType.t_ConstantExpression);
 			tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			// The first item starts a new list; rule 2089 appends each later item to it.
@@ -657,7 +657,7 @@ namespace gudusoft.gsqlparser {
 		case 2089: 
 		{
 			TObjectName tmpnode = nf.createObjectName(null,null, yyv[yysp-2].yyTSourceToken);
-			((TObjectName)tmpnode).setObjectType(EDbObjectType.t_ConstantExpression);
+			((TObjectName)tmpnode).setDbObjectType(EDbObjectType.t_ConstantExpression);
 			tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
 			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			((TObjectNameList)yyv[yysp-4].yyTParseTreeNodeList).addObjectName((TObjectName)tmpnode);

@@ -95,7 +95,7 @@ namespace gudusoft.gsqlparser
 			        // yysp-2.
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.teradataDefaultTranIsolationlevelReplicationAck);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -108,7 +108,7 @@ namespace gudusoft.gsqlparser
 
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.teradataDefaultTranIsolationlevelReplicationAck);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
@@ -121,7 +121,7 @@ namespace gudusoft.gsqlparser
 
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.teradataDefaultTranIsolationlevelReplicationAck);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
@@ -137,7 +137,7 @@ namespace gudusoft.gsqlparser
 
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.teradataDefaultTranIsolationlevelReplicationAck);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-2].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
@@ -154,7 +154,7 @@ namespace gudusoft.gsqlparser
 			        // rules have one more leading symbol.
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -166,7 +166,7 @@ namespace gudusoft.gsqlparser
 
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
@@ -179,7 +179,7 @@ namespace gudusoft.gsqlparser
 
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
@@ -192,7 +192,7 @@ namespace gudusoft.gsqlparser
 
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId());
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-2].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
@@ -269,7 +269,7 @@ namespace gudusoft.gsqlparser
 			        // to the leading token at yysp-2. The value at yysp-0 must be a TConstraint,
 			        // or the cast fails.
 			        yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNode;
-					((TConstraint)yyval.yyTParseTreeNode).setConstraintName((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setConstraintName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 				
@@ -282,7 +282,7 @@ namespace gudusoft.gsqlparser
 			        // This is the same reuse pattern as rule 1655: name the existing constraint
 			        // and move its start token left.
 			        yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNode;
-					((TConstraint)yyval.yyTParseTreeNode).setConstraintName((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setConstraintName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 				
@@ -428,7 +428,7 @@ namespace gudusoft.gsqlparser
 
 				    yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId(),yyv[yysp-4].yyTParseTreeNodeList);
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-0].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-7].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
@@ -440,7 +440,7 @@ namespace gudusoft.gsqlparser
 
 				    yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId(),yyv[yysp-5].yyTParseTreeNodeList);
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
@@ -454,7 +454,7 @@ namespace gudusoft.gsqlparser
 
 				    yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId(),yyv[yysp-6].yyTParseTreeNodeList);
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-2].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-2].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setReferencedColumnList((TObjectNameList)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
@@ -468,7 +468,7 @@ namespace gudusoft.gsqlparser
 
 			        yyval.yyTParseTreeNode = nf.createNode(ENodeType.TConstraint.getId(),yyv[yysp-5].yyTParseTreeNodeList);
 					((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.noReplicationAcknowledgement);
-					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TAliasClause)yyv[yysp-1].yyTParseTreeNode);
+					((TConstraint)yyval.yyTParseTreeNode).setReferencedObject((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 					((TConstraint)yyval.yyTParseTreeNode).setKeyActions((TPTNodeList<TKeyAction>)yyv[yysp-0].yyTParseTreeNode);
 					
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);

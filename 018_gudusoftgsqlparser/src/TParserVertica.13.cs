@@ -517,7 +517,7 @@ namespace gudusoft.gsqlparser
 										// passed to the constructor, and the list of WHEN clauses
 										// is attached afterwards.
 										yyval.yyTParseTreeNode = nf.createNode(ENodeType.ENodeType_TMergeSqlNode.getId(),yyv[yysp-5].yyTParseTreeNode, yyv[yysp-3].yyTParseTreeNode, yyv[yysp-1].yyTParseTreeNode);
-										((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses( (TMergeWhenClauseList) (yyv[ yysp - 0 ].yyTParseTreeNode) );
+										((TMergeSqlNode)yyval.yyTParseTreeNode).setWhenClauses( (TPTNodeList<TMergeWhenClause>) (yyv[ yysp - 0 ].yyTParseTreeNode) );
 										yyval.yyTParseTreeNode.setStartToken(yyv[ yysp - 7 ].yyTSourceToken);
 										yyval.yyTParseTreeNode.setEndToken(yyv[ yysp - 0 ].yyTParseTreeNode);
 									}
@@ -535,7 +535,7 @@ namespace gudusoft.gsqlparser
 							{
 										// The first WHEN clause starts a list; the clause node
 										// serves as both start and end of the span.
-										yyval.yyTParseTreeNode = nf.createNode(ENodeType.mergeWhenClauses.getId(),(TMergeWhenSqlNode) (yyv[ yysp - 0 ].yyTParseTreeNode));
+										yyval.yyTParseTreeNode = nf.createNode(ENodeType.mergeWhenClauses.getId(),(TMergeWhenClause) (yyv[ yysp - 0 ].yyTParseTreeNode));
 										yyval.yyTParseTreeNode.setStartToken(yyv[ yysp - 0 ].yyTParseTreeNode);
 										yyval.yyTParseTreeNode.setEndToken(yyv[ yysp - 0 ].yyTParseTreeNode);
 									}
@@ -544,7 +544,7 @@ namespace gudusoft.gsqlparser
 							{
 										// Two WHEN clauses given as a pair of nodes; the span runs
 										// from the first to the second.
-										yyval.yyTParseTreeNode = nf.createNode(ENodeType.mergeWhenClauses.getId(),(TMergeWhenSqlNode) (yyv[ yysp - 1 ].yyTParseTreeNode), yyv[yysp-0].yyTParseTreeNode);
+										yyval.yyTParseTreeNode = nf.createNode(ENodeType.mergeWhenClauses.getId(),(TMergeWhenClause) (yyv[ yysp - 1 ].yyTParseTreeNode), yyv[yysp-0].yyTParseTreeNode);
 										yyval.yyTParseTreeNode.setStartToken(yyv[ yysp - 1 ].yyTParseTreeNode);
 										yyval.yyTParseTreeNode.setEndToken(yyv[ yysp - 0 ].yyTParseTreeNode);
 									}
@@ -563,13 +563,13 @@ namespace gudusoft.gsqlparser
 								break;
 							case 220:
 							{
-										((TMergeWhenClauseList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause) (yyv[ yysp - 0 ].yyTParseTreeNode));
+										((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause) (yyv[ yysp - 0 ].yyTParseTreeNode));
 										yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 									}
 								break;
 							case 221:
 							{
-										((TMergeWhenClauseList)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause) (yyv[ yysp - 0 ].yyTParseTreeNode));
+										((TPTNodeList<TMergeWhenClause>)yyv[yysp-1].yyTParseTreeNode).addNode((TMergeWhenClause) (yyv[ yysp - 0 ].yyTParseTreeNode));
 										yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 									}
 								break;

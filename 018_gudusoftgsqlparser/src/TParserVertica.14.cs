@@ -140,7 +140,7 @@ namespace gudusoft.gsqlparser {
 					// options at yysp - 1.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_CreateProcedureSqlNode.getId(), yyv[yysp - 3].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 2].yyTParseTreeNodeList);
-					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TFunctionOptions) yyv[yysp - 1].yyTParseTreeNode);
+					((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) yyval.yyTParseTreeNode).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 					// setEndToken is called twice, here and in several later cases. The second
 					// call overwrites the first, so when the last symbol is present it decides the

@@ -362,7 +362,7 @@ namespace gudusoft.gsqlparser
 		/// </summary>
 		internal virtual  void parse_plpgsql_enter(TSourceToken pst)
 		{
-		    TGSqlParser.initParser();
+		    TGSqlParser.cvx();
 			TGSqlParser sqlparser = new TGSqlParser(EDbVendor.dbvpostgresql);
 			sqlparser.sqltext = getQuotedString(pst).Trim();
 			// A trailing ";" is added so the body always ends with a statement terminator.

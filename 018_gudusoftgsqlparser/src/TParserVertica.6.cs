@@ -31,22 +31,22 @@ namespace gudusoft.gsqlparser
 				 yyval.yyTParseTreeNode = nf.createObjectName(yyv[yysp-4].yyTSourceToken,  yyv[yysp-2].yyTSourceToken, yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1272 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.int_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_INTEGER);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.int_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_integer);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1273 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.int_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_INT);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.int_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_int);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1274 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.bigint_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_BIGINT);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.bigint_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_bigint);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1275 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.bint_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_BIGINT);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.bint_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_bigint);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1276 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.int8_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_BIGINT);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.int8_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_bigint);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1277 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.real_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_REAL);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.real_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_real);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1278 : 
 				 // setEndToken is called twice on purpose. The first call ends the span at the
@@ -68,21 +68,21 @@ namespace gudusoft.gsqlparser
 			case 1282 : 
 				 // The span runs over both tokens, yet only the type keyword is recorded. The
 				 // second token is not stored on the node.
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.date_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_DATE);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.date_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_date);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1283 : 
 				 // The keyword-then-node end sequence lets an absent trailing part (null) leave
 				 // the span ending at the keyword.
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.datetime_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_DATETIME);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.datetime_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.datetime);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 				 break;
 			case 1284 : 
 				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.interval_t);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1285 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.smalldatetime_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_SMALLDATETIME);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.smalldatetime_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.smalldatetime);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1286 : 
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.timestamp_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_TIMESTAMP);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.timestamp_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_timestamp);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1287 : 
 				 // Wraps the value between a pair of tokens, so the span covers the delimiters as
@@ -111,12 +111,12 @@ namespace gudusoft.gsqlparser
 			case 1293 : 
 				 // The token one symbol after the start is stored as the varying marker. The
 				 // length tokens inside the span are not kept on the node, only covered by it.
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.char_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_char);((TTypeName)yyval.yyTParseTreeNode).setVarying(yyv[yysp-3].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.char_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_char);((TTypeName)yyval.yyTParseTreeNode).setVarying(yyv[yysp-3].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1294 : 
 				 // The varying marker here is the last token. It also becomes the end, replacing
 				 // the end set from the first token.
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.char_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_char);((TTypeName)yyval.yyTParseTreeNode).setVarying(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.char_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.rrw_char);((TTypeName)yyval.yyTParseTreeNode).setVarying(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1295 : 
 				 // The end is set in three steps: the keyword, then the token before the optional
@@ -188,7 +188,7 @@ namespace gudusoft.gsqlparser
 			case 1313 : 
 				 // A fallback type name for a token not matched by any other type rule. It is
 				 // tagged unknown rather than rejected, so parsing carries on.
-				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.unknown_t);((TTypeName)yyval.yyTParseTreeNode).setType(Sqltoken.tok_unknown);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 yyval.yyTParseTreeNode = nf.createNode(ENodeType.TTypeName, EDataType.unknown_t);((TTypeName)yyval.yyTParseTreeNode).setType(TBaseType.unknown);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1314 : 
 				 yyval.copy(yyv[yysp-0]); 

@@ -742,7 +742,7 @@ namespace gudusoft.gsqlparser {
                 {
                     // RENAME TO and OWNER TO share one layout: view name at yysp-3, target at
                     // yysp-0.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.RenameTo, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.rename, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 }
@@ -770,7 +770,7 @@ namespace gudusoft.gsqlparser {
                 {
                     // The privilege options have no target node. The span ends on the last keyword
                     // token.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.IncludeSchemaPrivileges, yyv[yysp - 3].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.includePrivileges, yyv[yysp - 3].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -778,7 +778,7 @@ namespace gudusoft.gsqlparser {
             case 1085:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.ExcludeSchemaPrivileges, yyv[yysp - 3].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.excludePrivileges, yyv[yysp - 3].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
@@ -786,7 +786,7 @@ namespace gudusoft.gsqlparser {
             case 1086:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.MaterializeSchemaPrivileges, yyv[yysp - 3].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterViewSqlNode.getId(), EAlterViewOption.materializePrivileges, yyv[yysp - 3].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }

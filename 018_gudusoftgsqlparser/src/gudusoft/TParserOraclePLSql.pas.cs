@@ -1,5 +1,3 @@
-using RefDummyClass = ikvm.@internal.RefDummyClass;
-using Ref = ikvm.@internal.Ref;
 namespace gudusoft{namespace gsqlparser{
 #pragma warning disable 169, 162
 	

@@ -205,6 +205,14 @@ public class TExecuteSqlNode : TParseTreeNode
 			this.execType = execType;
 		}
 
+		/// <summary>
+		/// The kind of EXECUTE, as init's first argument sets it (executeType).
+		/// </summary>
+		public virtual void setExecType(EExecType executeType)
+		{
+			this.executeType = executeType;
+		}
+
 		public virtual int getExecType()
 		{
 			return this.execType;

@@ -66,6 +66,9 @@ namespace gudusoft.gsqlparser.nodes
   public const int fntExtractXML = 50;
   [Obsolete]
   public const int fntOGC = 60;
+  // Name that the Databricks actions use and that this class does not declare otherwise (see README).
+  [Obsolete]
+  public const int fntOverlay = 19;
   protected internal TExpression filterClause;
 
   private TIndirection indirection;

@@ -191,6 +191,44 @@ namespace gudusoft.gsqlparser.nodes
 			return expression;
 		}
 
+		/// <summary>
+		/// An expression of one CASE, spanning it.
+		/// </summary>
+		public virtual TExpression createSimpleExpression(TCaseExpression caseOperand)
+		{
+			TExpression expression = new TExpression(EExpressionType.case_t);
+			expression.setCaseExpression(caseOperand);
+			return simple(expression, caseOperand);
+		}
+
+		/// <summary>
+		/// An expression of one Hive variable, spanning it.
+		/// </summary>
+		public virtual TExpression createSimpleExpression(gudusoft.gsqlparser.nodes.hive.THiveVariable variable)
+		{
+			TExpression expression = new TExpression(EExpressionType.simple_object_name_t);
+			expression.setHive_variable(variable);
+			return simple(expression, variable);
+		}
+
+		/// <summary>
+		/// An expression of one indirection (subscripts or a field selection), spanning it.
+		/// </summary>
+		public virtual TExpression createSimpleExpression(TIndirection indirection)
+		{
+			TExpression expression = new TExpression(EExpressionType.simple_object_name_t);
+			expression.setIndirection(indirection);
+			return simple(expression, indirection);
+		}
+
+		/// <summary>
+		/// An expression of the name that an object reference wraps, spanning the reference.
+		/// </summary>
+		public virtual TExpression createSimpleExpression(TObjectReference objectReference)
+		{
+			return simple(new TExpression(objectReference.objectname), objectReference);
+		}
+
 		private TExpression simple(TExpression expression, TParseTreeNode operand)
 		{
 			setUp(expression, ENodeType.T_Expression.getId());
