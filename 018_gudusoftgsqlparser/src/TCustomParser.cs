@@ -440,6 +440,13 @@ public virtual int do_yyparse(int [] p_yyd ,
 				return 0;
 			}
 
+			// The tables come from the dialect's table resource; without it there is nothing to parse with.
+			if (p_yyd == null || p_yyd.Length == 0)
+			{
+				onparseerrorhandle(EErrorType.spfatal, "no parse table for " + this.dbvendor, "", 0, 0, 10014);
+				return 10005;
+			}
+
 			int state = 0;
 			int yychar = -1;
 			int yynerrs = 0;

@@ -386,10 +386,12 @@ namespace java.io
 
     public class InputStreamReader : TextReaderBacked
     {
-        public InputStreamReader(InputStream input) : base(new StreamReader(NotNull(input).ToStream(), IO.Default, false)) { }
-        public InputStreamReader(InputStream input, string charsetName) : base(new StreamReader(NotNull(input).ToStream(), IO.Charset(charsetName), false)) { }
-        public InputStreamReader(InputStream input, java.nio.charset.Charset cs) : base(new StreamReader(NotNull(input).ToStream(), cs.encoding, false)) { }
-        private static InputStream NotNull(InputStream i) => i ?? throw new NullPointerException();
+        public InputStreamReader(InputStream input) : base(new StreamReader(OrNoStream(input).ToStream(), IO.Default, false)) { }
+        public InputStreamReader(InputStream input, string charsetName) : base(new StreamReader(OrNoStream(input).ToStream(), IO.Charset(charsetName), false)) { }
+        public InputStreamReader(InputStream input, java.nio.charset.Charset cs) : base(new StreamReader(OrNoStream(input).ToStream(), cs.encoding, false)) { }
+        private static InputStream OrNoStream(InputStream i) => i ?? new NoStream();
+        /// <summary>No stream (getResourceAsStream of a resource that is not there): the first read fails.</summary>
+        private sealed class NoStream : InputStream { public override int read() => throw new IOException("no stream to read"); }
         public string getEncoding() => "UTF8";
     }
 
