@@ -443,7 +443,7 @@ public virtual int do_yyparse(int [] p_yyd ,
 			// The tables come from the dialect's table resource; without it there is nothing to parse with.
 			if (p_yyd == null || p_yyd.Length == 0)
 			{
-				onparseerrorhandle(EErrorType.spfatal, "no parse table for " + this.dbvendor, "", 0, 0, 10014);
+				onparseerrorhandle(EErrorType.spfatal, "no parse table", "", 0, 0, 10014);
 				return 10005;
 			}
 

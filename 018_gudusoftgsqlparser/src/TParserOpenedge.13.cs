@@ -72,8 +72,9 @@ namespace gudusoft.gsqlparser
                 // turned into '.', e.g.
                 // "/gudusoft/gsqlparser/parser/openedge/openedge_yacc_table.txt" becomes
                 // "gudusoft.gsqlparser.parser.openedge.openedge_yacc_table.txt"; it must match the
-                // manifest name of the embedded file exactly.
-                Stream stream = typeof(TParserOpenedge).Assembly.GetManifestResourceStream(table_file.TrimStart('/').Replace('/', '.'));
+                // manifest name of the embedded file exactly. Without it the tables stay empty, and a
+                // parse reports that it has none.
+                Stream stream = typeof(TParserOpenedge).Assembly.GetManifestResourceStream(table_file.TrimStart('/').Replace('/', '.')) ?? Stream.Null;
                 System.IO.StreamReader br = new System.IO.StreamReader(stream);
                 string data;
                 while ((data = br.ReadLine()) != null)

@@ -41,9 +41,9 @@ namespace gudusoft.gsqlparser
 			int inActHigh = 0;
 			int inGotoLow = 0;
 			int inGotoHigh = 0;
-			// GetManifestResourceStream returns null when the resource name does not match, and
-			// the StreamReader constructor then throws.
-			StreamReader reader = new StreamReader(typeof(TParserPresto).Assembly.GetManifestResourceStream(table_file));
+			// GetManifestResourceStream returns null when the resource name does not match; the
+			// tables then stay empty, and a parse reports that it has none.
+			StreamReader reader = new StreamReader(typeof(TParserPresto).Assembly.GetManifestResourceStream(table_file) ?? Stream.Null);
 			try
 			{
 				string text;

@@ -50,13 +50,14 @@ namespace Parser.Tests
         [Fact]
         public void ParseReportsTheMissingParseTableAsAnError()
         {
-            TGSqlParser parser = new TGSqlParser(EDbVendor.dbvathena);
+            TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
             parser.sqltext = "select a from t;";
 
             int result = parser.parse();
 
             Assert.NotEqual(0, result);
             Assert.True(parser.getErrorCount() > 0);
+            Assert.Contains("no parse table", parser.getErrormessage());
         }
     }
 }

@@ -251,7 +251,7 @@ namespace gudusoft.gsqlparser.nodes
 		public static readonly ENodeType TParameterMode = new ENodeType("TParameterMode", "gudusoft.gsqlparser.nodes.TParameterMode");
 		public static readonly ENodeType TParseTreeNode = new ENodeType("TParseTreeNode", "gudusoft.gsqlparser.nodes.TDummy");
 		public static readonly ENodeType TParseTreeNodeList = new ENodeType("TParseTreeNodeList", "gudusoft.gsqlparser.nodes.TDummyList");
-		public static readonly ENodeType TPartitionClause = new ENodeType("TPartitionClause", "tagged.TPartitionClause");
+		public static readonly ENodeType TPartitionClause = new ENodeType("TPartitionClause", "gudusoft.gsqlparser.nodes.TPartitionClause");
 		public static readonly ENodeType TPartitionExtensionClause = new ENodeType("TPartitionExtensionClause", "gudusoft.gsqlparser.nodes.TPartitionExtensionClause");
 		public static readonly ENodeType TPrintStmt = new ENodeType("TPrintStmt", null);
 		public static readonly ENodeType TQualifyClause = new ENodeType("TQualifyClause", null);
@@ -742,7 +742,7 @@ namespace gudusoft.gsqlparser.nodes
 		public static readonly ENodeType T_PartitionByHashClause = new ENodeType("T_PartitionByHashClause", null);
 		public static readonly ENodeType T_PartitionByListClause = new ENodeType("T_PartitionByListClause", null);
 		public static readonly ENodeType T_PartitionByRangeClause = new ENodeType("T_PartitionByRangeClause", null);
-		public static readonly ENodeType T_PartitionClause = new ENodeType("T_PartitionClause", "tagged.TPartitionClause");
+		public static readonly ENodeType T_PartitionClause = new ENodeType("T_PartitionClause", "gudusoft.gsqlparser.nodes.TPartitionClause");
 		public static readonly ENodeType T_PartitionExtensionClause = new ENodeType("T_PartitionExtensionClause", "gudusoft.gsqlparser.nodes.TPartitionExtensionClause");
 		public static readonly ENodeType T_PartitionSplitMergeClause = new ENodeType("T_PartitionSplitMergeClause", "gudusoft.gsqlparser.nodes.mssql.TPartitionSplitMergeClause");
 		public static readonly ENodeType T_PartitioningLevel = new ENodeType("T_PartitioningLevel", "gudusoft.gsqlparser.nodes.teradata.TPartitioningLevel");
@@ -1396,7 +1396,7 @@ namespace gudusoft.gsqlparser.nodes
 		public static readonly ENodeType bsm = new ENodeType("bsm", null);
 		public static readonly ENodeType bsn = new ENodeType("bsn", "gudusoft.gsqlparser.nodes.snowflake.TCopyIntoNode");
 		public static readonly ENodeType bso = new ENodeType("bso", "gudusoft.gsqlparser.nodes.TStageLocation");
-		public static readonly ENodeType bsp = new ENodeType("bsp", "and.TCreateStageSqlNode");
+		public static readonly ENodeType bsp = new ENodeType("bsp", "gudusoft.gsqlparser.nodes.snowflake.TCreateStageSqlNode");
 		public static readonly ENodeType bsr = new ENodeType("bsr", null);
 		public static readonly ENodeType bsu = new ENodeType("bsu", null);
 		public static readonly ENodeType bsv = new ENodeType("bsv", null);
