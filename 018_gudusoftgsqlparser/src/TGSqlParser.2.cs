@@ -352,6 +352,12 @@ namespace gudusoft.gsqlparser
 			if (token != null)
 			{
 				token.container = sourcetokenlist;
+				// The token follows the last one in the chain that a node's text is read along.
+				if (sourcetokenlist.curpos >= 0)
+				{
+					sourcetokenlist.get(sourcetokenlist.curpos).setNextTokenInChain(token);
+					token.setPrevTokenInChain(sourcetokenlist.get(sourcetokenlist.curpos));
+				}
 				// curpos is advanced here, before the caller adds the token. Callers must add
 				// every returned token, or posinlist and the list will drift apart.
 				sourcetokenlist.curpos++;

@@ -324,7 +324,7 @@ namespace gudusoft.gsqlparser
 				
 				case 1176: 
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bpf.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode); 
-					((gudusoft.gsqlparser.nodes.hive.THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(gudusoft.gsqlparser.nodes.hive.THiveRowFormat.ERowFormatType.ama); 
+					((gudusoft.gsqlparser.nodes.hive.THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(gudusoft.gsqlparser.nodes.hive.THiveRowFormat.ERowFormatType.delimited); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken); 
 					// End tokens are set from the keyword at yysp - 5 through each optional part
 					// in order, so the span ends at the last part that is present; the earlier

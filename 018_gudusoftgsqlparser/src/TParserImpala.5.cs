@@ -55,7 +55,7 @@ namespace gudusoft.gsqlparser
 				
 				case 380:  {
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bpf.getId(), (gudusoft.gsqlparser.nodes.TObjectName) nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken));
-						((THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.alz);
+						((THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.serde);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
@@ -63,7 +63,7 @@ namespace gudusoft.gsqlparser
 				
 				case 381:  {
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bpf.getId(), nf.createObjectName(null, null, yyv[yysp - 3].yyTSourceToken), (TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
-						((THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.alz);
+						((THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.serde);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
@@ -111,7 +111,7 @@ namespace gudusoft.gsqlparser
 				
 				case 390:  {
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bpf.getId(), (TParseTreeNode) yyv[yysp - 3].yyTParseTreeNode, (TParseTreeNode) yyv[yysp - 2].yyTParseTreeNode, (TParseTreeNode) yyv[yysp - 1].yyTParseTreeNode, (TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
-						((THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.ama);
+						((THiveRowFormat) yyval.yyTParseTreeNode).setRowFormatType(THiveRowFormat.ERowFormatType.delimited);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 4].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);

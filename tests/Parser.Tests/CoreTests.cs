@@ -1,5 +1,6 @@
 using System.Reflection;
 using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.scriptWriter;
 using Xunit;
@@ -7,9 +8,9 @@ using Xunit;
 namespace Parser.Tests
 {
 	/// <summary>
-	/// Rules of the parser's core that run without a parse table: the licence check, the script
-	/// writer over a node tree that the node factory builds, and the name rules that depend on the
-	/// vendor.
+	/// Rules of the parser's core that run without a parse table: the licence check, a statement's
+	/// text, the script writer over a node tree that the node factory builds, the name rules that
+	/// depend on the vendor, and the compiler's lookup of a name in its scopes.
 	/// </summary>
 	public class CoreTests
 	{
@@ -21,6 +22,18 @@ namespace Parser.Tests
 			BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Static;
 			Assert.False((bool)typeof(TGSqlParser).GetField("licenseOK", hidden).GetValue(null));
 			Assert.Equal("no license key", typeof(TGSqlParser).GetField("licenseMessage", hidden).GetValue(null));
+		}
+
+		[Fact]
+		public void AStatementsTextRunsFromItsFirstTokenToItsLast()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
+			parser.sqltext = "select a from t;\nupdate t set a = 1;";
+
+			parser.getrawsqlstatements();
+
+			Assert.Equal("select a from t;", parser.sqlstatements.get(0).ToString());
+			Assert.Equal("update t set a = 1;", parser.sqlstatements.get(1).ToString());
 		}
 
 		[Fact]
@@ -49,6 +62,25 @@ namespace Parser.Tests
 			Assert.Null(inTeradata.getSchemaToken());
 			Assert.Equal("sales", inOracle.getSchemaToken().ToString());
 			Assert.Null(inOracle.getDatabaseToken());
+		}
+
+		[Fact]
+		public void ANameQualifiedByABlockLabelFindsTheVariableOfThatBlock()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
+			parser.sqltext = "outer.x a.b.c";
+			parser.tokenizeSqltext();
+			TSourceTokenList tokens = parser.sourcetokenlist;
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
+			TActivationEnvironment outer = new TActivationEnvironment("outer", new TGlobalScope());
+			outer.setLabelName(nf.createObjectName(null, null, tokens.get(0)));
+			TVariable outerX = outer.defineVariable("x", null, new java.lang.Integer(1));
+			TActivationEnvironment inner = new TActivationEnvironment("inner", outer);
+			TVariable innerX = inner.defineVariable("x", null, new java.lang.Integer(2));
+
+			Assert.Same(innerX, inner.resolve(nf.createObjectName(null, null, tokens.get(2))));
+			Assert.Same(outerX, inner.resolve(nf.createObjectNameWithType(EDbObjectType.variable, tokens.get(0), tokens.get(2))));
+			Assert.Null(inner.resolve(nf.createObjectNameWithType(EDbObjectType.variable, tokens.get(4), tokens.get(6), tokens.get(8))));
 		}
 	}
 }

@@ -118,10 +118,6 @@ namespace gudusoft.gsqlparser.nodes.hive
 
             public static readonly ERowFormatType delimited = new ERowFormatType("delimited", 1);
 
-            // Names that callers use and that this enum does not declare otherwise (see README); they
-            // take the ordinals after its own.
-            public static readonly ERowFormatType ama = new ERowFormatType("ama", 2), alz = new ERowFormatType("alz", 3);
-
             private static ERowFormatType[] enumValues = new ERowFormatType[] { serde, delimited };
 
             private readonly String enumName;

@@ -16,7 +16,7 @@ namespace Parser.Tests
 	/// tokens of a script, the SQL environment read from JSON and its table lookup, lineage read
 	/// from a CSV export, and the table-to-table flow.
 	/// </summary>
-	public class OuterSubsystemsPendingTests
+	public class FormatterSqlEnvLineageTests
 	{
 		[Fact]
 		public void ALineBreakAddedBeforeAKeywordIsPrintedAndMovesTheColumnsAfterIt()
