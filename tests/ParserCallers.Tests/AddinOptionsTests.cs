@@ -46,7 +46,8 @@ namespace ParserCallers.Tests
             saved.Output = "Fortran";   // an output that the dialog does not offer is shown, and saved, as SQL
             FormatOption.SerializeFormatOption(saved);
             SqlParserOptions dialog = null;
-            var titles = Windows.Run(() => { dialog = SqlParserOptions.GetInstance(); dialog.ShowDialog(); },
+            // The dialog loads the saved file when first shown; later it shows the options it holds.
+            var titles = Windows.Run(() => { dialog = SqlParserOptions.GetInstance(); dialog.FormatOption = FormatOption.DeserializeFormatOption(); dialog.ShowDialog(); },
                 window => Windows.Click(window, "&Save"));
             Assert.Equal(new[] { "Format Options" }, titles);
             saved.Output = "SQL";

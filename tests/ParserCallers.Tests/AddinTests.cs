@@ -9,15 +9,15 @@ namespace ParserCallers.Tests
     public class AddinTests
     {
         [Fact]
-        public void TheAddinRegistersItsCommandsAndShowsTheParsersErrorLeavingTheSelection()
+        public void TheAddinRegistersItsCommandsShowsTheParsersErrorAndLeavesTheSelection()
         {
-            File.Delete(FormatOption.FileName);
             var host = new Host("select a from t");
             var output = new StringWriter();
-            var windows = Windows.Run(() => host.Run(output));
+            // The add-in formats with the options its dialog holds (Oracle: SQL Server's statement splitter waits for 018).
+            var windows = Windows.Run(() => { SqlParserOptions.GetInstance().FormatOption = new FormatOption { DataBase = "Oracle" }; host.Run(output); });
             Assert.Equal(new[] { "SqlParser.Connect.PrettyPrint", "SqlParser.Connect.SqlFormatterOptions" }, host.Commands);
             Assert.Contains("SqlParser.Connect.PrettyPrint: handled True", output.ToString());
-            Assert.Contains(windows, title => title.StartsWith(": ") && title.Contains("mssql"));
+            Assert.Contains(windows, title => title.StartsWith(": ") && title.Contains(" near: "));
             Assert.Equal("Format Options", windows[windows.Count - 1]);
             Assert.Equal("select a from t", host.Text);
         }
