@@ -16,20 +16,35 @@ namespace gudusoft.gsqlparser
 	[Serializable]
 	public sealed class EFindSqlStateType : global::java.lang.Enum
 	{
+		// fme ... fmy are the states in their order (fmo is the BTEQ state that TTeradataBTEQCmd
+		// reads as BTEQ, fmp MultiLoad, fmq FastExport, fmr FastLoad; fmu and fmv the GaussDB
+		// package states).
+		public static EFindSqlStateType fme => _stnormal;
+		public static EFindSqlStateType fmf => _stsqlplus;
+		public static EFindSqlStateType fmg => _stsql;
+		public static EFindSqlStateType fmh => _ststoredprocedure;
+		public static EFindSqlStateType fmi => _sterror;
+		public static EFindSqlStateType fmj => _stblock;
+		public static EFindSqlStateType fmk => _sttrycatch;
+		public static EFindSqlStateType fml => _ststoredprocedurebody;
+		public static EFindSqlStateType fmm => _stprocedureWithReturn;
+		public static EFindSqlStateType fmn => _stExec;
+		public static EFindSqlStateType fmo => _stBTEQCmd;
+		public static EFindSqlStateType fmp => _stMultiLoadCmd;
+		public static EFindSqlStateType fmq => _stFastExportCmd;
+		public static EFindSqlStateType fmr => _stFastLoadCmd;
+		public static EFindSqlStateType fms => _ststoredprocedurePgStartBody;
+		public static EFindSqlStateType fmt => _ststoredprocedurePgEndBody;
+		public static EFindSqlStateType fmu => _stGaussDBPkgSpec;
+		public static EFindSqlStateType fmv => _stGaussDBPkgBody;
+		public static EFindSqlStateType fmw => _stGaussDBPkgSpecEnd;
+		public static EFindSqlStateType fmx => _stGaussDBPkgBodyEnd;
+		public static EFindSqlStateType fmy => _stBigQueryIf;
+
 		// Names that callers use and that this enum does not declare otherwise (see README); they take the
 		// ordinals after its own.
-		public static readonly EFindSqlStateType fme = new EFindSqlStateType("fme", 21),
-			fmf = new EFindSqlStateType("fmf", 22), fmg = new EFindSqlStateType("fmg", 23),
-			fmh = new EFindSqlStateType("fmh", 24), fmi = new EFindSqlStateType("fmi", 25),
-			fmj = new EFindSqlStateType("fmj", 26), fmk = new EFindSqlStateType("fmk", 27),
-			fml = new EFindSqlStateType("fml", 28), fmm = new EFindSqlStateType("fmm", 29),
-			fmn = new EFindSqlStateType("fmn", 30), fmo = new EFindSqlStateType("fmo", 31),
-			fmp = new EFindSqlStateType("fmp", 32), fmq = new EFindSqlStateType("fmq", 33),
-			fmr = new EFindSqlStateType("fmr", 34), fms = new EFindSqlStateType("fms", 35),
-			fmt = new EFindSqlStateType("fmt", 36), fmu = new EFindSqlStateType("fmu", 37),
-			fmv = new EFindSqlStateType("fmv", 38), fmw = new EFindSqlStateType("fmw", 39),
-			fmx = new EFindSqlStateType("fmx", 40), fmy = new EFindSqlStateType("fmy", 41),
-			stisddl = new EFindSqlStateType("stisddl", 42), stprocedurebody = new EFindSqlStateType("stprocedurebody", 43);
+		public static readonly EFindSqlStateType stisddl = new EFindSqlStateType("stisddl", 21),
+			stprocedurebody = new EFindSqlStateType("stprocedurebody", 22);
 
 		
 		/// <summary>
@@ -90,8 +105,9 @@ namespace gudusoft.gsqlparser
 			/// existing ordinals stable.
 			/// </summary>
 			stBigQueryIf,
-			fme, fmf, fmg, fmh, fmi, fmj, fmk, fml, fmm, fmn, fmo, fmp, fmq, fmr, fms, fmt, fmu, fmv, fmw, fmx, fmy, stisddl,
-			stprocedurebody
+			stisddl,
+			stprocedurebody,
+			fme = stnormal, fmf = stsqlplus, fmg = stsql, fmh = ststoredprocedure, fmi = sterror, fmj = stblock, fmk = sttrycatch, fml = ststoredprocedurebody, fmm = stprocedureWithReturn, fmn = stExec, fmo = stBTEQCmd, fmp = stMultiLoadCmd, fmq = stFastExportCmd, fmr = stFastLoadCmd, fms = ststoredprocedurePgStartBody, fmt = ststoredprocedurePgEndBody, fmu = stGaussDBPkgSpec, fmv = stGaussDBPkgBody, fmw = stGaussDBPkgSpecEnd, fmx = stGaussDBPkgBodyEnd, fmy = stBigQueryIf
 		}
 
 		[LineNumberTable(6)]
@@ -243,8 +259,7 @@ namespace gudusoft.gsqlparser
 				_stGaussDBPkgBodyEnd,
 				_stBigQueryIf
 			};
-			_values = gudusoft.gsqlparser.EnumExtras.append(_values, fme, fmf, fmg, fmh, fmi, fmj, fmk, fml, fmm, fmn, fmo,
-				fmp, fmq, fmr, fms, fmt, fmu, fmv, fmw, fmx, fmy, stisddl, stprocedurebody);
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, stisddl, stprocedurebody);
 		}
 
 		/// <summary>

@@ -401,7 +401,7 @@ namespace gudusoft.gsqlparser {
 				}
 			} else if ((sstr).StartsWith(".", StringComparison.Ordinal)) {
 				if (dbvendor == EDbVendor.fss) {
-					psourcetoken.tokentype = ETokenType.dry;
+					psourcetoken.tokentype = ETokenType.ttBTEQCmd;
 				}
 			}
 			return;

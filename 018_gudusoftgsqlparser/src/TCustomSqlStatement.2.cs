@@ -695,7 +695,7 @@ namespace gudusoft.gsqlparser
 
         public virtual bool isoracleplsql()
         {
-            return sqlstatementtype == ESqlStatementType.sstplsql_block
+            return sqlstatementtype == ESqlStatementType.sst_plsql_block
                 || sqlstatementtype == ESqlStatementType.sstplsql_createfunction
                 || sqlstatementtype == ESqlStatementType.sstplsql_createpackage
                 || sqlstatementtype == ESqlStatementType.sstplsql_createprocedure

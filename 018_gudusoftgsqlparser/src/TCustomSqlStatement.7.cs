@@ -124,7 +124,8 @@ namespace gudusoft.gsqlparser
 
 		public virtual bool VerticaStatementCanBeSeparatedByBeginEndPair()
 		{
-			return (sqlstatementtype == ESqlStatementType.sstverticansdbplsql);
+			return (sqlstatementtype == ESqlStatementType.sstverticansdbplsql)
+				|| (dbvendor == EDbVendor.dbvvertica && sqlstatementtype == ESqlStatementType.sstcreatefunction);
 		}
 
 		public virtual bool isnzplsql()
@@ -190,7 +191,8 @@ namespace gudusoft.gsqlparser
 
 		public virtual bool isverticaplsql()
 		{
-			return sqlstatementtype == ESqlStatementType.sstverticansdbplsql;
+			return sqlstatementtype == ESqlStatementType.sstverticansdbplsql
+				|| (dbvendor == EDbVendor.dbvvertica && sqlstatementtype == ESqlStatementType.sstcreatefunction);
 		}
 
 		/*****************************************************************

@@ -296,7 +296,14 @@ namespace gudusoft.gsqlparser
                             if (gcurrentsqlstatement != null)
                             {
                                 //current statement is  oracle plsql block
-                                if (gcurrentsqlstatement.isoracleplsql())
+                                // TSqlCmdsOracle types the PL/SQL units it makes as sstcreateprocedure,
+                                // sstcreatefunction, sstcreatepackage, sstcreatetrigger and sstcreatetypebody.
+                                if (gcurrentsqlstatement.isoracleplsql()
+                                    || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstcreateprocedure
+                                    || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstcreatefunction
+                                    || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstcreatepackage
+                                    || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstcreatetrigger
+                                    || gcurrentsqlstatement.sqlstatementtype == ESqlStatementType.sstcreatetypebody)
                                 {
                                     // A new PL/SQL unit always restarts the nesting stack at level
                                     // 0. Only slot 0 of each array is set, so the other slots may
@@ -310,12 +317,15 @@ namespace gudusoft.gsqlparser
                                     switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
                                     {
                                         case ESqlStatementType.__Enum.sstplsql_createprocedure:
+                                        case ESqlStatementType.__Enum.sstcreateprocedure:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.procedure;
                                             break;
                                         case ESqlStatementType.__Enum.sstplsql_createfunction:
+                                        case ESqlStatementType.__Enum.sstcreatefunction:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.function;
                                             break;
                                         case ESqlStatementType.__Enum.sstplsql_createpackage:
+                                        case ESqlStatementType.__Enum.sstcreatepackage:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.package_spec;
                                             // CREATE PACKAGE becomes a package body when token 526
                                             // appears within the next five tokens.
@@ -324,7 +334,7 @@ namespace gudusoft.gsqlparser
                                                 stored_procedure_kind[stored_procedure_level] = stored_procedure_type.package_body;
                                             }
                                             break;
-                                        case ESqlStatementType.__Enum.sstplsql_block:
+                                        case ESqlStatementType.__Enum.sst_plsql_block:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.block_with_declare;
                                             // An anonymous block that starts with 351 itself goes
                                             // straight into the body state. Otherwise it waits in
@@ -335,6 +345,7 @@ namespace gudusoft.gsqlparser
                                             }
                                             break;
                                         case ESqlStatementType.__Enum.sstplsql_createtrigger:
+                                        case ESqlStatementType.__Enum.sstcreatetrigger:
                                             stored_procedure_kind[stored_procedure_level] = stored_procedure_type.create_trigger;
                                             break;
                                         case ESqlStatementType.__Enum.sstoraclecreatelibrary:

@@ -212,7 +212,7 @@ namespace gudusoft.gsqlparser
 								gcurrentsqlstatement = sqlcmds.issql(st, sqlstate, gcurrentsqlstatement);
 								if (TBaseType.assigned(gcurrentsqlstatement))
 								{
-									ESqlStatementType[] ss = { ESqlStatementType.gkk, ESqlStatementType.gkj, ESqlStatementType.hwk, ESqlStatementType.hwg, ESqlStatementType.hwu };
+									ESqlStatementType[] ss = { ESqlStatementType.sstmysqlcreateprocedure, ESqlStatementType.sstmysqlcreatefunction, ESqlStatementType.sstcreateprocedure, ESqlStatementType.sstcreatefunction, ESqlStatementType.sstcreatetrigger };
 									if (includesqlstatementtype(gcurrentsqlstatement.sqlstatementtype, ss))
 									{
 										// These statement types can hold a body with inner

@@ -519,7 +519,7 @@ namespace gudusoft.gsqlparser
                                 // the state moves to fml.
                                 if (TBaseType.assigned(s))
                                 {
-                                    if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstalterfunction || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwk || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwg || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.hwu || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstalterprocedure || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstaltertrigger)
+                                    if (s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstalterfunction || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstcreateprocedure || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstcreatefunction || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstcreatetrigger || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstalterprocedure || s.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstaltertrigger)
                                     {
                                         doongetrawsqlstatementevent(gcurrentsqlstatement);
                                         gcurrentsqlstatement = s;

@@ -250,7 +250,7 @@ namespace gudusoft.gsqlparser
 												procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.package_body;
 											}
 											break;
-										case ESqlStatementType.__Enum.sstplsql_block:
+										case ESqlStatementType.__Enum.sst_plsql_block:
 											procedureTypes[nestedLevel] = TGSqlParser.stored_procedure_type.block_with_declare;
 											if (token.tokencode == 351)
 											{

@@ -310,7 +310,7 @@ namespace gudusoft.gsqlparser
 							TCustomSqlStatement nextStatement = sqlcmds.issql(token, state, gcurrentsqlstatement);
 							switch ((EFindSqlStateType.__Enum)state.ordinal())
 							{
-							case EFindSqlStateType.__Enum.fme:
+							case EFindSqlStateType.__Enum.fmi:
 								if (TBaseType.assigned(nextStatement))
 								{
 									doongetrawsqlstatementevent(gcurrentsqlstatement);
@@ -332,7 +332,7 @@ namespace gudusoft.gsqlparser
 									}
 								}
 								break;
-							case EFindSqlStateType.__Enum.fmg:
+							case EFindSqlStateType.__Enum.fme:
 								// In fmg, codes 257 to 260 and dqf tokens never start a statement.
 								// A dqf that directly follows another dqf is retyped to dpv/258,
 								// so a run of them is not read as several terminators.
@@ -355,22 +355,23 @@ namespace gudusoft.gsqlparser
 									{
 										switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
 										{
-										case ESqlStatementType.__Enum.sstmssqlgo:
-										case ESqlStatementType.__Enum.sstmssqlrestore:
-										case ESqlStatementType.__Enum.sstmssqlrevoke:
-										case ESqlStatementType.__Enum.sstmssqlgrant:
-										case ESqlStatementType.__Enum.sstmssqladdsignature:
-										case ESqlStatementType.__Enum.sstmssqlalterasymmetrickey:
+										case ESqlStatementType.__Enum.sstcreateprocedure:
+										case ESqlStatementType.__Enum.sstcreatefunction:
+										case ESqlStatementType.__Enum.sstcreatetrigger:
+										case ESqlStatementType.__Enum.sstalterprocedure:
+										case ESqlStatementType.__Enum.sstalterfunction:
+										case ESqlStatementType.__Enum.sstaltertrigger:
+										case ESqlStatementType.__Enum.sstmssqlcreatefunction:
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmh;
 											break;
-										case ESqlStatementType.__Enum.sstmssqlreadtext:
-										case ESqlStatementType.__Enum.sstmssqltruncatetable:
+										case ESqlStatementType.__Enum.sstmssqlbegintry:
+										case ESqlStatementType.__Enum.sstmssqlbegincatch:
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmk;
 											tryLevel = 0;
 											break;
-										case ESqlStatementType.__Enum.sstmssqlaltercertificate:
+										case ESqlStatementType.__Enum.sstmssqlgo:
 											gcurrentsqlstatement.addtokentolist(token);
 											doongetrawsqlstatementevent(gcurrentsqlstatement);
 											state = EFindSqlStateType.fme;
@@ -430,7 +431,7 @@ namespace gudusoft.gsqlparser
 									}
 								}
 								break;
-							case EFindSqlStateType.__Enum.fml:
+							case EFindSqlStateType.__Enum.fmj:
 								if (TBaseType.assigned(nextStatement))
 								{
 									if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlgo)
@@ -584,7 +585,7 @@ namespace gudusoft.gsqlparser
 									state = EFindSqlStateType.fme;
 								}
 								break;
-							case EFindSqlStateType.__Enum.fmj:
+							case EFindSqlStateType.__Enum.fmg:
 								// In fmj a dqf token normally closes the statement and is stored
 								// as semicolonended. For fxs, if the next solid token is 349, the
 								// semicolon is kept inside and the statement stays open.
@@ -633,8 +634,8 @@ namespace gudusoft.gsqlparser
 										// everything.
 										switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
 										{
-										case ESqlStatementType.__Enum.sstmssqlalterauthorization:
-										case ESqlStatementType.__Enum.sstmssqlalterassembly:
+										case ESqlStatementType.__Enum.sstmssqlif:
+										case ESqlStatementType.__Enum.sstmssqlwhile:
 											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegincatch || nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegintry)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
@@ -668,7 +669,7 @@ namespace gudusoft.gsqlparser
 												continue;
 											}
 											break;
-										case ESqlStatementType.__Enum.sstmssqlaltercredential:
+										case ESqlStatementType.__Enum.sstinsert:
 											if (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlexec)
 											{
 												gcurrentsqlstatement.addtokentolist(token);
@@ -676,7 +677,7 @@ namespace gudusoft.gsqlparser
 												continue;
 											}
 											break;
-										case ESqlStatementType.__Enum.sstmssqlalterdatabase:
+										case ESqlStatementType.__Enum.sstmssqlcreateschema:
 											gcurrentsqlstatement.addtokentolist(token);
 											nextStatement = null;
 											continue;
@@ -686,20 +687,21 @@ namespace gudusoft.gsqlparser
 										gcurrentsqlstatement.addtokentolist(token);
 										switch ((ESqlStatementType.__Enum)gcurrentsqlstatement.sqlstatementtype.ordinal())
 										{
-										case ESqlStatementType.__Enum.sstmssqlgo:
-										case ESqlStatementType.__Enum.sstmssqlrestore:
-										case ESqlStatementType.__Enum.sstmssqlrevoke:
-										case ESqlStatementType.__Enum.sstmssqlgrant:
-										case ESqlStatementType.__Enum.sstmssqladdsignature:
-										case ESqlStatementType.__Enum.sstmssqlalterasymmetrickey:
+										case ESqlStatementType.__Enum.sstcreateprocedure:
+										case ESqlStatementType.__Enum.sstcreatefunction:
+										case ESqlStatementType.__Enum.sstcreatetrigger:
+										case ESqlStatementType.__Enum.sstalterprocedure:
+										case ESqlStatementType.__Enum.sstalterfunction:
+										case ESqlStatementType.__Enum.sstaltertrigger:
+										case ESqlStatementType.__Enum.sstmssqlcreatefunction:
 											state = EFindSqlStateType.fmh;
 											break;
-										case ESqlStatementType.__Enum.sstmssqlreadtext:
-										case ESqlStatementType.__Enum.sstmssqltruncatetable:
+										case ESqlStatementType.__Enum.sstmssqlbegintry:
+										case ESqlStatementType.__Enum.sstmssqlbegincatch:
 											state = EFindSqlStateType.fmk;
 											tryLevel = 0;
 											break;
-										case ESqlStatementType.__Enum.sstmssqlaltercertificate:
+										case ESqlStatementType.__Enum.sstmssqlgo:
 											state = EFindSqlStateType.fme;
 											break;
 										default:
@@ -819,24 +821,25 @@ namespace gudusoft.gsqlparser
 								}
 								state = EFindSqlStateType.fmj;
 								break;
-							case EFindSqlStateType.__Enum.fmi:
+							case EFindSqlStateType.__Enum.fml:
 								if (TBaseType.assigned(nextStatement))
 								{
 									switch ((ESqlStatementType.__Enum)nextStatement.sqlstatementtype.ordinal())
 									{
-									case ESqlStatementType.__Enum.sstmssqlaltercertificate:
+									case ESqlStatementType.__Enum.sstmssqlgo:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										state = EFindSqlStateType.fme;
 										break;
-									case ESqlStatementType.__Enum.sstmssqlgo:
-									case ESqlStatementType.__Enum.sstmssqlrestore:
-									case ESqlStatementType.__Enum.sstmssqlrevoke:
-									case ESqlStatementType.__Enum.sstmssqlgrant:
-									case ESqlStatementType.__Enum.sstmssqladdsignature:
-									case ESqlStatementType.__Enum.sstmssqlalterasymmetrickey:
+									case ESqlStatementType.__Enum.sstcreateprocedure:
+									case ESqlStatementType.__Enum.sstcreatefunction:
+									case ESqlStatementType.__Enum.sstcreatetrigger:
+									case ESqlStatementType.__Enum.sstalterprocedure:
+									case ESqlStatementType.__Enum.sstalterfunction:
+									case ESqlStatementType.__Enum.sstaltertrigger:
+									case ESqlStatementType.__Enum.sstmssqlcreatefunction:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);

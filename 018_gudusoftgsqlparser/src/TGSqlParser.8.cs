@@ -30,7 +30,13 @@ namespace gudusoft.gsqlparser
 			ESqlStatementType.sstcreatetrigger,
 			ESqlStatementType.sstmssqlalterprocedure,
 			ESqlStatementType.sstmssqlalterfunction,
-			ESqlStatementType.sstmssqlaltertrigger
+			ESqlStatementType.sstmssqlaltertrigger,
+			// the types TSqlCmdsSybase gives these statements
+			ESqlStatementType.sstcreateprocedure,
+			ESqlStatementType.sstcreatefunction,
+			ESqlStatementType.sstalterprocedure,
+			ESqlStatementType.sstalterfunction,
+			ESqlStatementType.sstaltertrigger
 		};
 
 		private static readonly ESqlStatementType[] sybaseTryCatchStatementTypes = {

@@ -291,7 +291,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             // When no registered sequence starting with code 307 matched, the presence of code 310
             // within the next 15 tokens is taken as a view definition. A 310 further away than
             // that leaves the kind unknown, and no statement is started.
-            if ((gnewsqlstatementtype == ESqlStatementType.sstunknown) && (token.tokencode == 307))
+            if ((gnewsqlstatementtype == ESqlStatementType.sstunknown || gnewsqlstatementtype == ESqlStatementType.sstinvalid) && (token.tokencode == 307))
             {
                 TSourceToken viewToken = token.container.searchToken(310, "", token, 15);
                 if (viewToken != null)
@@ -304,6 +304,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             {
                 // No registered sequence and no fallback matched, so this token does not open a
                 // statement.
+                case ESqlStatementType.__Enum.sstinvalid:
                 case ESqlStatementType.__Enum.sstunknown:
                     child = null;
                     break;

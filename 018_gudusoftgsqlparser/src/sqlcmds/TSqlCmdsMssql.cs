@@ -490,6 +490,7 @@ public class TSqlCmdsMssql : AbstractSqlCmds
 
             // A token with no registered keyword sequence only starts a statement when it is a
             // label.
+            case ESqlStatementType.__Enum.sstinvalid:
             case ESqlStatementType.__Enum.sstunknown:
                 if (token.tokencode == tokenLabel) {
                     sqlstatement_result = new TMssqlLabel(vendor);

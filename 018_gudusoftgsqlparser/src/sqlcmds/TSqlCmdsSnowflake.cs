@@ -352,6 +352,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				// Tokens with no registered phrase can still open a block or an Oracle-style
 				// create routine, but only at a statement start. Inside a statement they never
 				// split it.
+				case ESqlStatementType.__Enum.sstinvalid:
 				case ESqlStatementType.__Enum.sstunknown:
 					psql = null;
 					if (pstate != EFindSqlStateType.stnormal)

@@ -374,6 +374,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 			switch ((ESqlStatementType.__Enum)gnewsqlstatementtype.ordinal())
 			{
+				case ESqlStatementType.__Enum.sstinvalid:
 				case ESqlStatementType.__Enum.sstnotsure: 
 					// An otherwise unknown token coded 276 starts a label statement. Anything else
 					// returns null.

@@ -10,7 +10,7 @@ using gudusoft.gsqlparser.stmt;
     public class TCommonBlock : gudusoft.gsqlparser.stmt.TCommonStoredProcedureSqlStatement {
         public TCommonBlock(gudusoft.gsqlparser.EDbVendor dbvendor)
             : base(dbvendor) {
-            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sstAnonymousBlock;
+            sqlstatementtype = gudusoft.gsqlparser.ESqlStatementType.sst_plsql_block;
         }
 
         public override int doParseStatement(gudusoft.gsqlparser.TCustomSqlStatement psql) {

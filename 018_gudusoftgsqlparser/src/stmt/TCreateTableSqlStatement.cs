@@ -93,7 +93,7 @@ public class TCreateTableSqlStatement : TCustomSqlStatement {
     {
         columnList = null;
         tableConstraints = null;
-        sqlstatementtype = ESqlStatementType.stcreatetable;
+        sqlstatementtype = ESqlStatementType.sstcreatetable;
     }
 
     /// <summary>

@@ -98,6 +98,12 @@ namespace gudusoft.gsqlparser
 		/// <summary>"\." at the start of a line is a client command (slash_dot).</summary>
 		protected internal bool backslashDotCommand;
 
+		/// <summary>
+		/// DELIMITER takes the rest of its word as one token, and the delimiter it sets (tmpDelimiter,
+		/// which the tokenizer fills in) is then read as one token (stmt_delimiter) wherever it stands.
+		/// </summary>
+		protected internal bool delimiterCommand;
+
 		private static readonly string[] baseOperators = {
 			"<>", "!=", "^=", ">=", "<=", "!<", "!>", "<=>", "||", "::", ":=", "=>", "->", "->>",
 			"**", "<<", ">>", "+=", "-=", "*=", "/=", "%=", "&=", "|=", "=*", "==", "&&"
@@ -109,6 +115,7 @@ namespace gudusoft.gsqlparser
 
 		private bool atLineStart;
 		private bool functionBodyScanned;
+		private bool afterDelimiterKeyword;
 		private int jdbcEscapeDepth;
 
 		protected TDialectLexer(EDbVendor vendor)
@@ -180,6 +187,7 @@ namespace gudusoft.gsqlparser
 		{
 			base.reset();
 			atLineStart = true;
+			afterDelimiterKeyword = false;
 			jdbcEscapeDepth = 0;
 			isReadyForFunctionBody = false;
 			isInFunctionBody = false;
@@ -355,6 +363,14 @@ namespace gudusoft.gsqlparser
 				}
 				return lexspace;
 			}
+			if (delimiterCommand)
+			{
+				int code = delimiter(c);
+				if (code != 0)
+				{
+					return code;
+				}
+			}
 			char next = peekc();
 			if (c == '-' && next == '-')
 			{
@@ -491,6 +507,33 @@ namespace gudusoft.gsqlparser
 				}
 			}
 			return operatorOrChar(t);
+		}
+
+		/// <summary>The word after DELIMITER, or the delimiter it set; 0 when c begins neither.</summary>
+		private int delimiter(char c)
+		{
+			if (afterDelimiterKeyword)
+			{
+				while (!endofline(peekc()) && !isspace(peekc()))
+				{
+					readc();
+				}
+				return yytextlen == 1 ? c : stmt_delimiter;
+			}
+			if (string.IsNullOrEmpty(tmpDelimiter) || tmpDelimiter == ";" || c != tmpDelimiter[0])
+			{
+				return 0;
+			}
+			for (int i = 1; i < tmpDelimiter.Length; i++)
+			{
+				if (peekc() != tmpDelimiter[i] || endofline(peekc()))
+				{
+					yyless(1);
+					return 0;
+				}
+				readc();
+			}
+			return stmt_delimiter;
 		}
 
 		/// <summary>Whether [...] is a quoted name at the moment; a dialect may read a setting here.</summary>
@@ -928,6 +971,10 @@ namespace gudusoft.gsqlparser
 		/// <summary>Keeps the line state and the state of function bodies in dollar quotes.</summary>
 		private void afterToken(int code)
 		{
+			if (code != lexspace)
+			{
+				afterDelimiterKeyword = delimiterCommand && code == TBaseType.rrw_mysql_delimiter;
+			}
 			if (code == lexnewline)
 			{
 				atLineStart = true;

@@ -84,7 +84,7 @@ namespace gudusoft.gsqlparser
 				// anonymous block (5 in BigQuery), TRY and CATCH (15, 16), GO (17), IF and WHILE (18, 19).
 				iuk = new int[ESqlStatementType.values().Length];
 				iuk[ESqlStatementType.sstcreateprocedure.ordinal()] = 2;
-				iuk[ESqlStatementType.sstAnonymousBlock.ordinal()] = 5;
+				iuk[ESqlStatementType.sst_plsql_block.ordinal()] = 5;
 				iuk[ESqlStatementType.sstcreatetrigger.ordinal()] = 11;
 				iuk[ESqlStatementType.sstmssqlbegintry.ordinal()] = 15;
 				iuk[ESqlStatementType.sstmssqlbegincatch.ordinal()] = 16;
@@ -167,7 +167,8 @@ namespace gudusoft.gsqlparser
 
 		/// <summary>
 		/// Fills sourcetokenlist with the tokens of the text, through the dialect's own pass that
-		/// settles the codes of words whose meaning depends on their neighbours.
+		/// settles the codes of words whose meaning depends on their neighbours, and links each
+		/// token to the ones before and after it.
 		/// </summary>
 		internal virtual void dosqltexttotokenlist()
 		{
@@ -202,6 +203,7 @@ namespace gudusoft.gsqlparser
 			else if (vendor == EDbVendor.dbvdatabricks) dodatabrickstexttotokenlist();
 			else if (vendor == EDbVendor.dbvgaussdb) dogaussdbtexttotokenlist();
 			else domssqlsqltexttotokenlist();
+			TBaseType.resetTokenChain(sourcetokenlist, 0);
 			doAfterTokenize();
 			processTokensInTokenTable(vendor);
 			processTokensBeforeParse(vendor);
@@ -587,7 +589,8 @@ namespace gudusoft.gsqlparser
 					}
 					else
 					{
-						gcurrentsqlstatement = sqlcmds.issql(token, state, gcurrentsqlstatement);
+						// The PostgreSQL commands take the state between statements as stisddl.
+						gcurrentsqlstatement = sqlcmds.issql(token, EFindSqlStateType.stisddl, gcurrentsqlstatement);
 						if (gcurrentsqlstatement == null)
 						{
 							syntaxErrors.add(new TSyntaxError(token.getAstext(), token.lineNo, token.columnNo >= 0 ? token.columnNo : 0, "Error when tokenlize", EErrorType.spwarning, TBaseType.MSG_WARNING_ERROR_WHEN_TOKENIZE, null, token.posinlist));

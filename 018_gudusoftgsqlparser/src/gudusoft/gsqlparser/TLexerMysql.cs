@@ -3,7 +3,7 @@ namespace gudusoft.gsqlparser
 	/// <summary>
 	/// MySQL lexer: `x` is a quoted name, "x" a string, a backslash escapes inside quotes, # and "-- " start
 	/// comments, @x and @@x are variables and "\." at the start of a line runs a file. '$' is a character
-	/// of its own, so that a DELIMITER such as $$ is read as its pieces.
+	/// of its own, and a delimiter set by DELIMITER (such as $$ or //) is read as one token.
 	/// </summary>
 	public class TLexerMysql : TDialectLexer
 	{
@@ -17,6 +17,7 @@ namespace gudusoft.gsqlparser
 			nameStartChars = "@";
 			stringPrefixes = "N,X,B";
 			backslashDotCommand = true;
+			delimiterCommand = true;
 			addOperators("..");
 			keyword("desc", TBaseType.rrw_mysql_desc);
 			keyword("delimiter", TBaseType.rrw_mysql_delimiter);

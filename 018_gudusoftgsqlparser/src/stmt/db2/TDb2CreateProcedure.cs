@@ -16,7 +16,7 @@ namespace gudusoft.gsqlparser.stmt.db2
             : base(dbvendor)
         {
             procedureName = null;
-            sqlstatementtype = ESqlStatementType.hwk;
+            sqlstatementtype = ESqlStatementType.sstcreateprocedure;
         }
 
         internal virtual void buildsql()

@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt.mysql
 		public TMySQLCallStmt( EDbVendor dbvendor ) :base(dbvendor){
 			procedureName = null;
 			parameters = null;
-			sqlstatementtype = ESqlStatementType.gka;
+			sqlstatementtype = ESqlStatementType.sstmysqlcall;
 		}
 	
 		public override int doParseStatement( TCustomSqlStatement psql ) {

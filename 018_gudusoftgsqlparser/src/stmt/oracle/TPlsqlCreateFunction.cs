@@ -12,7 +12,7 @@ namespace gudusoft.gsqlparser.stmt.oracle
 			kind = 1;
 			callSpec = null;
 			returnDataType = null;
-			sqlstatementtype = ESqlStatementType.sstplsqlcreatefunction;
+			sqlstatementtype = ESqlStatementType.sstplsql_createfunction;
 		}
 
 		private gudusoft.gsqlparser.nodes.TObjectName functionName;

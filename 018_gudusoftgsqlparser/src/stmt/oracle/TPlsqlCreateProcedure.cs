@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser.stmt.oracle
 			plsqlprocedurename = null;
 			innerstatements = null;
 			callSpec = null;
-			sqlstatementtype = ESqlStatementType.sstplsqlcreateprocedure;
+			sqlstatementtype = ESqlStatementType.sstplsql_createprocedure;
 		}
 
 		private gudusoft.gsqlparser.nodes.TObjectName plsqlprocedurename;

@@ -14,7 +14,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
         public TTeradataCreateFunction(EDbVendor dbvendor) : 
             base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.gwy;
+            sqlstatementtype = ESqlStatementType.sstteradatacreatefunction;
         }
         
         /// <summary>

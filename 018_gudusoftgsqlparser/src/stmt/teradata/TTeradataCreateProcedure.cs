@@ -15,7 +15,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
 		public TTeradataCreateProcedure(EDbVendor dbvendor) : base(dbvendor)
 		{
 			this.procedureName = null;
-			this.sqlstatementtype = ESqlStatementType.gxd;
+			this.sqlstatementtype = ESqlStatementType.sstteradatacreateprocedure;
 		}
 
 		[LineNumberTable((ushort)31)]

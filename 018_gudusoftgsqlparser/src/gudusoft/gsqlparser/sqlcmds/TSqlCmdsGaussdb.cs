@@ -51,7 +51,8 @@ namespace gudusoft.gsqlparser.sqlcmds
 					}
 				}
 			}
-			return base.issql(token, state, currentStatement);
+			// PostgreSQL's commands take the state between statements as stisddl.
+			return base.issql(token, state == EFindSqlStateType.stnormal ? EFindSqlStateType.stisddl : state, currentStatement);
 		}
 	}
 }
