@@ -33,6 +33,11 @@ namespace Parser.Tests
 			return tokens;
 		}
 
+		private static string[] texts(List<TSourceToken> tokens)
+		{
+			return tokens.ConvertAll(t => t.ToString()).ToArray();
+		}
+
 		private static string allText(TGSqlParser parser)
 		{
 			System.Text.StringBuilder text = new System.Text.StringBuilder();
@@ -43,17 +48,74 @@ namespace Parser.Tests
 			return text.ToString();
 		}
 
-		private static List<ESqlStatementType> split(EDbVendor vendor, string sql)
+		private static TGSqlParser split(EDbVendor vendor, string sql)
 		{
 			TGSqlParser parser = new TGSqlParser(vendor);
 			parser.sqltext = sql;
-			parser.getrawsqlstatements();
-			List<ESqlStatementType> types = new List<ESqlStatementType>();
-			for (int i = 0; i < parser.sqlstatements.size(); i++)
+			Assert.Equal(0, parser.getrawsqlstatements());
+			return parser;
+		}
+
+		private static ESqlStatementType[] types(TGSqlParser parser)
+		{
+			ESqlStatementType[] result = new ESqlStatementType[parser.sqlstatements.size()];
+			for (int i = 0; i < result.Length; i++)
 			{
-				types.Add(parser.sqlstatements.get(i).sqlstatementtype);
+				result[i] = parser.sqlstatements.get(i).sqlstatementtype;
 			}
-			return types;
+			return result;
+		}
+
+		private static string text(TGSqlParser parser, int statement)
+		{
+			return parser.sqlstatements.get(statement).ToString();
+		}
+
+		private const string CommonScript = "-- a comment\ncreate table t (a int, b varchar(10));\n"
+			+ "insert into t values (1, 'x;y');\n/* block ; comment */\nupdate t set b = 'z' where a = 1;\n"
+			+ "select a, b from t;\ndelete from t;\n";
+
+		/// <summary>
+		/// Every dialect whose statement set has these five statements splits the same script into
+		/// them (Spark SQL, Athena, Presto and Trino have no UPDATE, Couchbase no CREATE TABLE, and
+		/// MDX and DAX are not SQL).
+		/// </summary>
+		[Theory]
+		[InlineData("dbvmssql")]
+		[InlineData("dbvazuresql")]
+		[InlineData("dbvsybase")]
+		[InlineData("dbvinformix")]
+		[InlineData("dbvoracle")]
+		[InlineData("dbvdb2")]
+		[InlineData("dbvmysql")]
+		[InlineData("dbvteradata")]
+		[InlineData("dbvpostgresql")]
+		[InlineData("dbvredshift")]
+		[InlineData("dbvgreenplum")]
+		[InlineData("dbvnetezza")]
+		[InlineData("dbvhive")]
+		[InlineData("dbvimpala")]
+		[InlineData("dbvhana")]
+		[InlineData("dbvodbc")]
+		[InlineData("dbvvertica")]
+		[InlineData("dbvopenedge")]
+		[InlineData("dbvsnowflake")]
+		[InlineData("dbvbigquery")]
+		[InlineData("dbvclickhouse")]
+		[InlineData("dbvansi")]
+		[InlineData("dbvsoql")]
+		[InlineData("dbvdatabricks")]
+		[InlineData("dbvgaussdb")]
+		[InlineData("dbvaccess")]
+		[InlineData("dbvgeneric")]
+		public void ACommonScriptSplitsIntoItsFiveStatements(string vendor)
+		{
+			TGSqlParser parser = split(EDbVendor.valueOf(vendor), CommonScript);
+
+			Assert.Equal(new[] { ESqlStatementType.sstcreatetable, ESqlStatementType.sstinsert, ESqlStatementType.sstupdate,
+				ESqlStatementType.sstselect, ESqlStatementType.sstdelete }, types(parser));
+			Assert.Equal("insert into t values (1, 'x;y');", text(parser, 1));
+			Assert.Equal("delete from t;", text(parser, 4));
 		}
 
 		[Fact]
@@ -65,14 +127,19 @@ namespace Parser.Tests
 
 			Assert.Equal(sql, allText(parser));
 			Assert.Equal(new[] { "select", "[order id]", ",", "\"name\"", "from", "#t", "-- all", "where", "@v", "=", "N'it''s'" },
-				tokens.ConvertAll(t => t.ToString()).ToArray());
+				texts(tokens));
 			Assert.Equal(TBaseType.rrw_select, tokens[0].tokencode);
 			Assert.Equal(ETokenType.ttkeyword, tokens[0].tokentype);
 			Assert.Equal(TBaseType.ident, tokens[1].tokencode);
-			Assert.Equal(ETokenType.ttdbstring, tokens[1].tokentype);
+			Assert.Equal(TBaseType.ident, tokens[3].tokencode);
 			Assert.Equal(ETokenType.ttdqstring, tokens[3].tokentype);
+			Assert.Equal(TBaseType.ident, tokens[5].tokencode);
 			Assert.Equal(TBaseType.cmtdoublehyphen, tokens[6].tokencode);
+			Assert.Equal(ETokenType.ttsimplecomment, tokens[6].tokentype);
 			Assert.Equal(TBaseType.sconst, tokens[10].tokencode);
+			Assert.Equal(ETokenType.ttsqstring, tokens[10].tokentype);
+			Assert.Equal(1L, tokens[1].lineNo);
+			Assert.Equal(8L, tokens[1].columnNo);
 			Assert.Equal(2L, tokens[7].lineNo);
 			Assert.Equal(1L, tokens[7].columnNo);
 			Assert.Equal(2L, tokens[10].lineNo);
@@ -80,37 +147,54 @@ namespace Parser.Tests
 		}
 
 		[Fact]
-		public void SqlServerScriptSplitsIntoTypedStatementsAtGo()
+		public void SqlServerScriptSplitsAtGoAndKeepsAProcedureWhole()
 		{
-			string sql = "create table t (a int)\ngo\ninsert into t values (1);\nupdate t set a = 2\nselect a from t\n/* done */\ngo\n";
+			string sql = "create table t (a int)\ngo\ninsert into t values (1);\nupdate t set a = 2\nselect a from t\n/* done */\ngo\n"
+				+ "create procedure p as\nbegin\n  select 1\n  select 2\nend\ngo\n";
+			TGSqlParser parser = split(EDbVendor.dbvmssql, sql);
+
 			Assert.Equal(new[] { ESqlStatementType.sstcreatetable, ESqlStatementType.sstmssqlgo, ESqlStatementType.sstinsert,
-				ESqlStatementType.sstupdate, ESqlStatementType.sstselect, ESqlStatementType.sstmssqlgo }, split(EDbVendor.dbvmssql, sql));
+				ESqlStatementType.sstupdate, ESqlStatementType.sstselect, ESqlStatementType.sstmssqlgo,
+				ESqlStatementType.sstcreateprocedure, ESqlStatementType.sstmssqlgo }, types(parser));
+			Assert.Equal("create procedure p as\nbegin\n  select 1\n  select 2\nend", text(parser, 6));
 		}
 
 		[Fact]
-		public void OracleSplitsSqlPlusCommandsBlocksAndStatements()
+		public void OracleSplitsSqlPlusCommandsBlocksAndRoutines()
 		{
-			string sql = "set serveroutput on\nbegin\n  dbms_output.put_line(q'[it's; done]');\nend;\n/\nselect :x from dual;\n";
-			List<ESqlStatementType> types = split(EDbVendor.dbvoracle, sql);
-			Assert.Equal(ESqlStatementType.sstsqlpluscmd, types[0]);
-			Assert.Equal(ESqlStatementType.sstplsql_block, types[1]);
-			Assert.Equal(ESqlStatementType.sstsqlpluscmd, types[2]);
-			Assert.Equal(ESqlStatementType.sstselect, types[3]);
-			Assert.Equal(4, types.Count);
+			string sql = "set serveroutput on\nbegin\n  dbms_output.put_line(q'[it's; done]');\nend;\n/\n"
+				+ "create or replace procedure p is\nbegin\n  update t set a = 1;\n  commit;\nend;\n/\nselect :x from dual;\n";
+			TGSqlParser parser = split(EDbVendor.dbvoracle, sql);
+
+			Assert.Equal(new[] { ESqlStatementType.sstsqlpluscmd, ESqlStatementType.sst_plsql_block, ESqlStatementType.sstsqlpluscmd,
+				ESqlStatementType.sstcreateprocedure, ESqlStatementType.sstsqlpluscmd, ESqlStatementType.sstselect }, types(parser));
+			// a unit ended by "/" keeps the line break before it
+			Assert.Equal("begin\n  dbms_output.put_line(q'[it's; done]');\nend;\n", text(parser, 1));
+			Assert.Equal("create or replace procedure p is\nbegin\n  update t set a = 1;\n  commit;\nend;\n", text(parser, 3));
+
+			List<TSourceToken> tokens = solidTokens(tokenize(EDbVendor.dbvoracle, "select q'{a'b}', \"Mixed\" from t@link"));
+			Assert.Equal(new[] { "select", "q'{a'b}'", ",", "\"Mixed\"", "from", "t", "@", "link" }, texts(tokens));
+			Assert.Equal(TBaseType.sconst, tokens[1].tokencode);
+			Assert.Equal(TBaseType.ident, tokens[3].tokencode);
 		}
 
 		[Fact]
-		public void PostgresqlFunctionBodyInDollarQuotesStaysOneStatement()
+		public void PostgresqlDollarQuotesNestedCommentsAndFunctionBodies()
 		{
-			string sql = "create function f() returns int as $body$ begin /* a /* nested */ ; */ return 1; end; $body$ language plpgsql;\nselect $$a;b$$;\n";
-			TGSqlParser parser = tokenize(EDbVendor.dbvpostgresql, sql);
-			List<TSourceToken> tokens = solidTokens(parser);
+			string sql = "create function f() returns int as $body$ begin /* a /* nested */ ; */ return 1; end; $body$ language plpgsql;\n"
+				+ "select $$a;b$$, E'x\\'y', \"Q\"\"q\";\n";
+			List<TSourceToken> tokens = solidTokens(tokenize(EDbVendor.dbvpostgresql, sql));
 			TSourceToken open = tokens.Find(t => t.ToString() == "$body$");
 			Assert.Equal(TBaseType.rrw_postgresql_function_delimiter, open.tokencode);
+			Assert.Equal(" begin /* a /* nested */ ; */ return 1; end; ", tokens[tokens.IndexOf(open) + 1].ToString());
 			Assert.Equal(TBaseType.sconst, tokens[tokens.IndexOf(open) + 1].tokencode);
 			Assert.Contains(tokens, t => t.ToString() == "$$a;b$$" && t.tokencode == TBaseType.sconst);
+			Assert.Contains(tokens, t => t.ToString() == "E'x\\'y'" && t.tokencode == TBaseType.sconst);
+			Assert.Contains(tokens, t => t.ToString() == "\"Q\"\"q\"" && t.tokencode == TBaseType.ident);
 
-			Assert.Equal(new[] { ESqlStatementType.sstcreatefunction, ESqlStatementType.sstselect }, split(EDbVendor.dbvpostgresql, sql));
+			TGSqlParser parser = split(EDbVendor.dbvpostgresql, sql);
+			Assert.Equal(new[] { ESqlStatementType.sstcreatefunction, ESqlStatementType.sstselect }, types(parser));
+			Assert.Equal("select $$a;b$$, E'x\\'y', \"Q\"\"q\";", text(parser, 1));
 		}
 
 		[Fact]
@@ -118,15 +202,30 @@ namespace Parser.Tests
 		{
 			TGSqlParser parser = tokenize(EDbVendor.dbvmysql, "select `a``b`, \"s\\\"q\" # hash\n-- dash\n--not\n");
 			List<TSourceToken> tokens = solidTokens(parser);
-			Assert.Equal(new[] { "select", "`a``b`", ",", "\"s\\\"q\"", "# hash", "-- dash", "-", "-", "not" },
-				tokens.ConvertAll(t => t.ToString()).ToArray());
+			Assert.Equal(new[] { "select", "`a``b`", ",", "\"s\\\"q\"", "# hash", "-- dash", "-", "-", "not" }, texts(tokens));
 			Assert.Equal(TBaseType.ident, tokens[1].tokencode);
 			Assert.Equal(TBaseType.sconst, tokens[3].tokencode);
 			Assert.Equal(TBaseType.cmtdoublehyphen, tokens[4].tokencode);
+			Assert.Equal(TBaseType.cmtdoublehyphen, tokens[5].tokencode);
+			Assert.Equal(3L, tokens[8].lineNo);
+			Assert.Equal(3L, tokens[8].columnNo);
 
 			string script = "delimiter //\ncreate procedure p() begin select 1; select 2; end//\ndelimiter ;\ncall p();\n";
+			TGSqlParser statements = split(EDbVendor.dbvmysql, script);
 			Assert.Equal(new[] { ESqlStatementType.sstmysqldelimiter, ESqlStatementType.sstmysqlcreateprocedure,
-				ESqlStatementType.sstmysqldelimiter, ESqlStatementType.sstmysqlcall }, split(EDbVendor.dbvmysql, script));
+				ESqlStatementType.sstmysqldelimiter, ESqlStatementType.sstmysqlcall }, types(statements));
+			Assert.Equal("create procedure p() begin select 1; select 2; end", text(statements, 1));
+		}
+
+		[Fact]
+		public void TeradataBteqCommandsAreStatementsOfTheirOwn()
+		{
+			string sql = ".logon tdpid/user,pwd\nsel * from t;\ncreate procedure p(in a int)\nbegin\n  declare x int;\n  set x = a;\nend;\n.quit\n";
+			TGSqlParser parser = split(EDbVendor.dbvteradata, sql);
+
+			Assert.Equal(new[] { ESqlStatementType.sstteradataBTEQ, ESqlStatementType.sstselect,
+				ESqlStatementType.sstteradatacreateprocedure, ESqlStatementType.sstteradataBTEQ }, types(parser));
+			Assert.Equal(ETokenType.ttBTEQCmd, parser.sourcetokenlist.get(0).tokentype);
 		}
 
 		[Fact]
@@ -138,10 +237,42 @@ namespace Parser.Tests
 			Assert.Equal(TBaseType.sconst, tokens[1].tokencode);
 			Assert.Equal("'abc;\nfrom t", tokens[1].ToString());
 
-			parser = tokenize(EDbVendor.dbvpostgresql, "select 1; /* open /* nested */ still open\nselect 2;");
-			tokens = solidTokens(parser);
+			string sql = "select 1; /* open /* nested */ still open\nselect 2;";
+			tokens = solidTokens(tokenize(EDbVendor.dbvpostgresql, sql));
 			Assert.Equal(TBaseType.cmtslashstar, tokens[tokens.Count - 1].tokencode);
-			Assert.Equal(1, split(EDbVendor.dbvpostgresql, "select 1; /* open /* nested */ still open\nselect 2;").Count);
+			Assert.Equal("/* open /* nested */ still open\nselect 2;", tokens[tokens.Count - 1].ToString());
+			Assert.Equal(new[] { ESqlStatementType.sstselect }, types(split(EDbVendor.dbvpostgresql, sql)));
+
+			tokens = solidTokens(tokenize(EDbVendor.dbvmssql, "select [open"));
+			Assert.Equal(new[] { "select", "[open" }, texts(tokens));
+		}
+
+		[Fact]
+		public void SqlLinesStatsCountTheLinesOfTheSqlFilesUnderADirectory()
+		{
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "lexersplit-" + System.Guid.NewGuid().ToString("N"));
+			System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "sub"));
+			System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "a.sql"), "select 1;\nselect 22;\n");
+			System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "sub", "b.sql"), "x\n");
+			System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "c.txt"), "not counted\n");
+			java.io.PrintStream saved = java.lang.System.@out;
+			java.io.ByteArrayOutputStream output = new java.io.ByteArrayOutputStream();
+			try
+			{
+				java.lang.System.setOut(new java.io.PrintStream(output, true));
+				java.util.ArrayList paths = new java.util.ArrayList();
+				paths.add(dir);
+				TBaseType.calculateSqlLinesStats(paths, 0L);
+			}
+			finally
+			{
+				java.lang.System.setOut(saved);
+				System.IO.Directory.Delete(dir, true);
+			}
+
+			string report = output.toString();
+			Assert.Contains("Total SQL files found: 2", report);
+			Assert.Contains("Total lines of code in .sql files: 3", report);
 		}
 	}
 }

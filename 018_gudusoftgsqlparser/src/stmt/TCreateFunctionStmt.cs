@@ -51,7 +51,7 @@ namespace gudusoft.gsqlparser.stmt {
             returnMode = 1;
             functionName = null;
 
-            sqlstatementtype = ESqlStatementType.sstcreateroutine;
+            sqlstatementtype = ESqlStatementType.sstcreatefunction;
         }
 
 
