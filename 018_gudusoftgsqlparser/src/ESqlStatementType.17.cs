@@ -1828,8 +1828,8 @@ namespace gudusoft.gsqlparser
 			gws, gwu, gwy, gxa, gxd, hhn, hhp, hhr, hhs, hht, hhy, hhz, hia, hib, hic, hif, hij, hil, him, hin, hir, his, hiy,
 			hiz, hja, hjc, hjd, hje, hjf, hjg, hjh, hjl, hjm, hjn, hjq, hjs, hjt, hju, hjv, hjw, hjx, hjy, hkb, hkd, hkf, hkg,
 			hkh, hki, hkk, hkm, hkp, hku, hkv, hkw, hkx, hky, hkz, hla, hlb, hlc, hld, hle, hlf, hlg, hlh, hli, hlj, hlk, hll,
-			hln, hlo, hlp, hlq, hls, hlt, hlu, hlw, hlx, hly, hlz, hma, hmb, hmc, hmd, hme, hmf, hmg, hwg, hwi, hwk, hwp, hwr,
-			hwt, hwu, hww, hwz, hxa, hxg, hxi, hxm, hxp, hxz, hyg, hyn, hyu, hyw, hza, hzc, hzd, hze, hzl, hzs, hzt, hzw, iar,
+			hln, hlo, hlp, hlq, hls, hlt, hlu, hlw, hlx, hly, hlz, hma, hmb, hmc, hmd, hme, hmf, hmg, hwgSlot, hwi, hwkSlot, hwp, hwr,
+			hwt, hwuSlot, hww, hwz, hxa, hxg, hxi, hxm, hxp, hxz, hyg, hyn, hyu, hyw, hza, hzc, hzd, hze, hzl, hzs, hzt, hzw, iar,
 			ibrelease_savepoint, ihg, ihh, iho, logon_trigger, mssqlDummyStmt1, mssqlDummyStmt2, mssqlDummyStmt3,
 			mssqlStubStmt1, mssqlStubStmt2, mssqlStubStmt3, mssqlStubStmt4, mssqlStubStmt5, mssqlStubStmt6, plsql_goto,
 			plsqlcreatetypebody, plsqlsstpragmadecl, setdatabaseobject, sstAlterProjectionRename, sstAnalyze,
@@ -1957,7 +1957,9 @@ namespace gudusoft.gsqlparser
 			sstverticadroptransformfunction, sstverticansdbplsql, sstverticaresourcepool, sstverticaset, sstverticashow,
 			sstviewx, sstwhile, sstwith, sstwithxmlnamespaces, stcreatetable, stmysqlcreatefunction, stmysqlcreateprocedure,
 			stmysqldelimiter, sttddlcreatefunction, sttddlcreateprocedure, sttddlcreatetrigger,
-			sstaltershare, sstanalyzetable
+			sstaltershare, sstanalyzetable,
+			// the kinds that hwg, hwk and hwu stand for (see ESqlStatementType.cs)
+			hwg = sstcreatefunction, hwk = sstcreateprocedure, hwu = sstcreatetrigger
 		}
 	}
 }

@@ -14,6 +14,12 @@ namespace gudusoft.gsqlparser
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final | Modifiers.Synthetic)]
 		private static ESqlStatementType[] allValues;
 
+		// hwg, hwk and hwu are the kinds that the command sets give CREATE FUNCTION, PROCEDURE and TRIGGER
+		// (a trigger of type hwu is read as a TCreateTriggerStmt); their slots keep the names' ordinals.
+		public static ESqlStatementType hwg => sstcreatefunction;
+		public static ESqlStatementType hwk => sstcreateprocedure;
+		public static ESqlStatementType hwu => sstcreatetrigger;
+
 		// Names that callers use and that no piece above declares (see README); they take the ordinals
 		// after those of ESqlStatementType.2.cs.
 		public static readonly ESqlStatementType begin_ddl_trigger = new ESqlStatementType("begin_ddl_trigger", 1699),
@@ -102,10 +108,10 @@ namespace gudusoft.gsqlparser
 			hmb = new ESqlStatementType("hmb", 1863), hmc = new ESqlStatementType("hmc", 1864),
 			hmd = new ESqlStatementType("hmd", 1865), hme = new ESqlStatementType("hme", 1866),
 			hmf = new ESqlStatementType("hmf", 1867), hmg = new ESqlStatementType("hmg", 1868),
-			hwg = new ESqlStatementType("hwg", 1869), hwi = new ESqlStatementType("hwi", 1870),
-			hwk = new ESqlStatementType("hwk", 1871), hwp = new ESqlStatementType("hwp", 1872),
+			hwgSlot = new ESqlStatementType("hwg", 1869), hwi = new ESqlStatementType("hwi", 1870),
+			hwkSlot = new ESqlStatementType("hwk", 1871), hwp = new ESqlStatementType("hwp", 1872),
 			hwr = new ESqlStatementType("hwr", 1873), hwt = new ESqlStatementType("hwt", 1874),
-			hwu = new ESqlStatementType("hwu", 1875), hww = new ESqlStatementType("hww", 1876),
+			hwuSlot = new ESqlStatementType("hwu", 1875), hww = new ESqlStatementType("hww", 1876),
 			hwz = new ESqlStatementType("hwz", 1877), hxa = new ESqlStatementType("hxa", 1878),
 			hxg = new ESqlStatementType("hxg", 1879), hxi = new ESqlStatementType("hxi", 1880),
 			hxm = new ESqlStatementType("hxm", 1881), hxp = new ESqlStatementType("hxp", 1882),

@@ -130,7 +130,8 @@ namespace gudusoft.gsqlparser
 
 		public virtual bool isnzplsql()
 		{
-			return (sqlstatementtype == ESqlStatementType.sstnetezzaplsql);
+			return (sqlstatementtype == ESqlStatementType.sstnetezzaplsql)
+				|| (dbvendor == EDbVendor.dbvnetezza && sqlstatementtype == ESqlStatementType.sstcreateprocedure);
 		}
 
 		public virtual bool ispgplsql()
@@ -186,7 +187,8 @@ namespace gudusoft.gsqlparser
 		public virtual bool isBigQueryplsql()
 		{
 			return (this is TCommonBlock ||
-				sqlstatementtype == ESqlStatementType.sstnetezzaplsql ? true : false);
+				sqlstatementtype == ESqlStatementType.sstnetezzaplsql ? true : false)
+				|| (dbvendor == EDbVendor.dbvbigquery && sqlstatementtype == ESqlStatementType.sstcreateprocedure);
 		}
 
 		public virtual bool isverticaplsql()

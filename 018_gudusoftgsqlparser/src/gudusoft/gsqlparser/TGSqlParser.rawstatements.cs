@@ -85,7 +85,7 @@ namespace gudusoft.gsqlparser
 				iuk = new int[ESqlStatementType.values().Length];
 				iuk[ESqlStatementType.sstcreateprocedure.ordinal()] = 2;
 				iuk[ESqlStatementType.sst_plsql_block.ordinal()] = 5;
-				iuk[ESqlStatementType.sstcreatetrigger.ordinal()] = 11;
+				iuk[ESqlStatementType.sstcreatefunction.ordinal()] = 11;
 				iuk[ESqlStatementType.sstmssqlbegintry.ordinal()] = 15;
 				iuk[ESqlStatementType.sstmssqlbegincatch.ordinal()] = 16;
 				iuk[ESqlStatementType.sstmssqlgo.ordinal()] = 17;
@@ -93,7 +93,8 @@ namespace gudusoft.gsqlparser
 				iuk[ESqlStatementType.sstmssqlwhile.ordinal()] = 19;
 				iuk[ESqlStatementType.sstinformixCreateProcedure.ordinal()] = 22;
 				iuk[ESqlStatementType.sstinformixCreateFunction.ordinal()] = 23;
-				iuk[ESqlStatementType.sstcreatefunction.ordinal()] = 32;
+				// Informix's group (11, 22 to 25) runs to END PROCEDURE or END FUNCTION, which a trigger has not.
+				iuk[ESqlStatementType.sstcreatetrigger.ordinal()] = 32;
 				iuk[ESqlStatementType.sstalterprocedure.ordinal()] = 33;
 				iuk[ESqlStatementType.sstalterfunction.ordinal()] = 35;
 				iuk[ESqlStatementType.sstaltertrigger.ordinal()] = 36;
