@@ -9,8 +9,10 @@ namespace gudusoft.gsqlparser
 			// Timing reads the clock only when logging is on, so the counters add 0 otherwise. The
 			// totals accumulate across calls and are not reset here.
 			long startTime = enableTimeLogging ? java.lang.System.currentTimeMillis() : 0L;
-			// Splits the text into raw statements first; everything below walks sqlstatements.
-			getrawsqlstatements();
+			// Splits the text into raw statements first; everything below walks sqlstatements. Text
+			// that can't be read (-1, its message in errormessage) has nothing to parse.
+			if (getrawsqlstatements() < 0)
+				return -1;
 			if (enableTimeLogging)
 			{
 				long endTime = java.lang.System.currentTimeMillis();

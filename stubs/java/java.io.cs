@@ -121,7 +121,7 @@ namespace java.io
             while ((n = read(buf, 0, buf.Length)) > 0) { o.write(buf, 0, n); total += n; }
             return total;
         }
-        public Stream ToStream() => this is Wrapper w ? w.stream : new InputAdapter(this);
+        public Stream ToStream() => this is Wrapper w && !(this is BufferedInputStream) ? w.stream : new InputAdapter(this);
 
         /// <summary>A Java InputStream over a .NET stream.</summary>
         public class Wrapper : InputStream
@@ -202,6 +202,12 @@ namespace java.io
             return n;
         }
         private MemoryStream replaying;
+        public override long skip(long n)
+        {
+            long k = 0;
+            while (k < n && read() >= 0) k++;
+            return k;
+        }
         public override void reset()
         {
             if (replay == null) throw new IOException("Resetting to invalid mark");
@@ -387,7 +393,8 @@ namespace java.io
     public class InputStreamReader : TextReaderBacked
     {
         public InputStreamReader(InputStream input) : base(new StreamReader(OrNoStream(input).ToStream(), IO.Default, false)) { }
-        public InputStreamReader(InputStream input, string charsetName) : base(new StreamReader(OrNoStream(input).ToStream(), IO.Charset(charsetName), false)) { }
+        // Java's UTF-16 decoder takes the byte order from a byte order mark, and drops the mark.
+        public InputStreamReader(InputStream input, string charsetName) : base(new StreamReader(OrNoStream(input).ToStream(), IO.Charset(charsetName), string.Equals(charsetName, "UTF-16", StringComparison.OrdinalIgnoreCase))) { }
         public InputStreamReader(InputStream input, java.nio.charset.Charset cs) : base(new StreamReader(OrNoStream(input).ToStream(), cs.encoding, false)) { }
         private static InputStream OrNoStream(InputStream i) => i ?? new NoStream();
         /// <summary>No stream (getResourceAsStream of a resource that is not there): the first read fails.</summary>

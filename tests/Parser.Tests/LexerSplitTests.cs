@@ -274,5 +274,28 @@ namespace Parser.Tests
 			Assert.Contains("Total SQL files found: 2", report);
 			Assert.Contains("Total lines of code in .sql files: 3", report);
 		}
+			[Fact]
+		public void AScriptReadFromAFileIsTokenizedFromItsFirstCharacter()
+		{
+			// readsql peeks at the leading bytes for a byte order mark, then reads from the first one.
+			string plain = System.IO.Path.GetTempFileName(), utf16 = System.IO.Path.GetTempFileName();
+			try
+			{
+				System.IO.File.WriteAllText(plain, "select a from t;", new System.Text.UTF8Encoding(false));
+				System.IO.File.WriteAllText(utf16, "select a from t;", System.Text.Encoding.Unicode);
+				foreach (string file in new[] { plain, utf16 })
+				{
+					TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
+					parser.sqlfilename = file;
+					parser.tokenizeSqltext();
+					Assert.Equal(new[] { "select", "a", "from", "t", ";" }, texts(solidTokens(parser)));
+				}
+			}
+			finally
+			{
+				System.IO.File.Delete(plain);
+				System.IO.File.Delete(utf16);
+			}
+		}
 	}
 }

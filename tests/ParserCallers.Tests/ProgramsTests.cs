@@ -83,7 +83,7 @@ namespace ParserCallers.Tests
             Assert.DoesNotContain(ParserError, output);
         }
 
-        [Fact(Skip = "waits for 018: its SQL Server statement splitter ends in a NullReferenceException (TGSqlParser.doongetrawsqlstatementevent is handed no statement by domssqlgetrawsqlstatements)")]
+        [Fact]
         public void ScanTableTakesAnUnknownDatabaseTypeForMssql()
         {
             // SQL Server ends a batch at GO; the other databases read the script as one statement.
@@ -95,7 +95,7 @@ namespace ParserCallers.Tests
             Assert.NotEqual(mssql, Run("ScanTable.exe", "\"" + script + "\" /t oracle"));
         }
 
-        [Fact(Skip = "waits for 018: TGSqlParser.doparse drops getrawsqlstatements' -1, so parse() returns 0 for a file that can't be read and its message (\"can't read …\") is never printed")]
+        [Fact]
         public void ScanTableReportsAMissingScript()
         {
             string missing = Path.Combine(Path.GetTempPath(), "missing-" + Guid.NewGuid().ToString("N") + ".sql");
