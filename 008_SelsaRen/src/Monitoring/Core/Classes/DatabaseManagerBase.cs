@@ -171,12 +171,12 @@ namespace SelsaRen.Monitoring.Core.Classes
 				try
 				{
 					WriteResultsToDatabase();
-					Thread.Sleep(m_interval);
 				}
 				catch (Exception e)
 				{
 					Logger.Exception(e);
 				}
+				Thread.Sleep(m_interval);
 			}
 		}
 
