@@ -465,7 +465,7 @@ namespace gudusoft.gsqlparser
 			add = new EExpressionType("add", 563), and = new EExpressionType("and", 564),
 			dfs = new EExpressionType("dfs", 565), dft = new EExpressionType("dft", 566),
 			dfu = new EExpressionType("dfu", 567), dfv = new EExpressionType("dfv", 568),
-			dfw = new EExpressionType("dfw", 569), dfx = new EExpressionType("dfx", 570),
+			dfwSlot = new EExpressionType("dfw", 569), dfx = new EExpressionType("dfx", 570),
 			dfz = new EExpressionType("dfz", 571), dga = new EExpressionType("dga", 572),
 			dgb = new EExpressionType("dgb", 573), dgc = new EExpressionType("dgc", 574),
 			dgd = new EExpressionType("dgd", 575), dge = new EExpressionType("dge", 576),
@@ -617,12 +617,17 @@ namespace gudusoft.gsqlparser
 			logical_and_t_1, logical_or_t_1, timezone_zone_t, postgresql_array_t, db2_dereference_t, pg_ternary_t,
 			boolean_literal_t, object_date_t, sourcetoken_t, constant_t, string_t, standard_function_t, assignment_11_t,
 			standard_is_true_t, standard_is_false_t, dot_rowtype_t, tetColumnRef, identifier_t, add, and, dfs, dft, dfu, dfv,
-			dfw, dfx, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
+			dfwSlot, dfx, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
 			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, dig, dih, dii,
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
 			dkx, dky, dkz, dla, dlb, dlc, dld, dle, dlf, dlg, dlk, dll, dlm, dln, dlr, dls, dlu, dlx, dly, dlz, dmb, dmc, dmd,
 			dme, dmf, dmg, dmh, dmi, not };
+
+		// dfw is the kind of an expression of one name: TExpression(TObjectName) and createExpression(vendor, name)
+		// give it, and the visits and the resolver read that name's operand under simple_object_name_t; its slot
+		// keeps the name's ordinal.
+		public static EExpressionType dfw => simple_object_name_t;
 
 		private EExpressionType(string name, int ordinal) : base(name, ordinal)
 		{
@@ -730,12 +735,13 @@ namespace gudusoft.gsqlparser
 			logical_and_t_1, logical_or_t_1, timezone_zone_t, postgresql_array_t, db2_dereference_t, pg_ternary_t,
 			boolean_literal_t, object_date_t, sourcetoken_t, constant_t, string_t, standard_function_t, assignment_11_t,
 			standard_is_true_t, standard_is_false_t, dot_rowtype_t, tetColumnRef, identifier_t, add, and, dfs, dft, dfu, dfv,
-			dfw, dfx, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
+			dfwSlot, dfx, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
 			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, dig, dih, dii,
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
 			dkx, dky, dkz, dla, dlb, dlc, dld, dle, dlf, dlg, dlk, dll, dlm, dln, dlr, dls, dlu, dlx, dly, dlz, dmb, dmc, dmd,
-			dme, dmf, dmg, dmh, dmi, not
+			dme, dmf, dmg, dmh, dmi, not,
+			dfw = simple_object_name_t
 		}
 	}
 }
