@@ -11,7 +11,8 @@ namespace Parser.Tests
 {
 	/// <summary>
 	/// The resolver over a statement that the splitter gives and whose FROM table and select list
-	/// are nodes built as the parser's actions build them (there is no parse table to build them).
+	/// are nodes built as the parser's actions build them (there is no parse table to build them),
+	/// and the CountSql tool over a folder of scripts, which needs only the splitter.
 	/// </summary>
 	public class ResolverTests
 	{
@@ -49,6 +50,58 @@ namespace Parser.Tests
 			Assert.Equal(new[] { "emp.SAL", "emp.DEPTNO" }, names(emp.getAttributes()));
 			Assert.Equal(3, sal.getResolveStatus());
 			Assert.Same(emp, sal.getSourceTable());
+		}
+
+		[Fact]
+		public void CountSqlCountsTheStatementsOfEachScriptUnderTheVendorItsFolderNames()
+		{
+			// The folder's own name must name no vendor ("countsql" would be read as tsql).
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "statscount-" + System.Environment.TickCount);
+			System.IO.Directory.CreateDirectory(System.IO.Path.Combine(dir, "oracle"));
+			System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "oracle", "a.sql"), "select a from t;\nupdate t set a = 1;\n");
+			System.IO.File.WriteAllText(System.IO.Path.Combine(dir, "b_mysql.sql"), "select  a\n  from t;\n");
+			string csv = System.IO.Path.Combine(dir, "stats.csv"), json = System.IO.Path.Combine(dir, "json");
+			java.io.PrintStream saved = java.lang.System.@out;
+			string report;
+			string[] lines;
+			try
+			{
+				java.lang.System.setOut(new java.io.PrintStream(new java.io.ByteArrayOutputStream(), true));
+				gudusoft.gsqlparser.tools.CountSql.main(new[] { dir, csv, "true", "true", json });
+				report = System.IO.File.ReadAllText(csv);
+				lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(json, "sql_statements.json"));
+			}
+			finally
+			{
+				java.lang.System.setOut(saved);
+				System.IO.Directory.Delete(dir, true);
+			}
+
+			// A file's types come out in its map's order.
+			string oracleRow = System.Array.Find(report.Split('\n'), row => row.StartsWith(System.IO.Path.Combine(dir, "oracle", "a.sql") + ",37,dbvoracle,2,"));
+			Assert.Equal(new[] { "sstselect:1", "sstupdate:1" }, sorted(oracleRow.Split(',')[4].Split(';')));
+			Assert.Contains(System.IO.Path.Combine(dir, "b_mysql.sql") + ",20,dbvmysql,1,sstselect:1\n", report);
+			Assert.Contains("Total SQL Statements,3\n", report);
+			Assert.Contains("sstselect,2\nsstupdate,1\n", report);
+			Assert.Contains("dbvoracle,1,37,2\ndbvmysql,1,20,1\n", report);
+			// One statement a line; the id leaves out whitespace, so the two spellings of one select share it.
+			Assert.Equal(3, lines.Length);
+			string oracleSelect = System.Array.Find(lines, line => line.EndsWith("\"sqlStatement\":\"select a from t;\"}"));
+			string mysqlSelect = System.Array.Find(lines, line => line.EndsWith("\"sqlStatement\":\"select  a\\n  from t;\"}"));
+			string update = System.Array.Find(lines, line => line.Contains("update t set a = 1;"));
+			Assert.Equal(hashId(oracleSelect), hashId(mysqlSelect));
+			Assert.NotEqual(hashId(oracleSelect), hashId(update));
+		}
+
+		private static string[] sorted(string[] items)
+		{
+			System.Array.Sort(items, System.StringComparer.Ordinal);
+			return items;
+		}
+
+		private static string hashId(string jsonLine)
+		{
+			return System.Text.RegularExpressions.Regex.Match(jsonLine, "\"uniqueHashId\":\"([0-9a-f]{64})\"").Groups[1].Value;
 		}
 
 		private static string[] names(java.util.ArrayList attributes)
