@@ -326,8 +326,8 @@ namespace gudusoft.gsqlparser
 		/// </summary>
 		// Token codes that the statement finders compare with and that no lexer here makes; each has a
 		// code of its own, above every code of the grammars.
-		public const int ctrl_create_func = 20001, ctrl_create_function = 20002, ctrl_create_index = 20003,
-			ctrl_create_package = 20004, ctrl_create_procedure = 20005, ctrl_create_view = 20006,
+		public const int ctrl_create_function = 20002,
+			ctrl_create_package = 20004, ctrl_create_procedure = 20005,
 			rexw_create_procedure = 20007, rexw_disassociate = 20008, rexw_lock = 20009, rexw_noaudit = 20010,
 			rrw_clustered = 20011, rrw_create_function = 20012, rrw_create_procedure = 20013, rrw_delimiter = 20014,
 			rrw_exists = 20015, rrw_force = 20016, rrw_in = 20017, rrw_informix_lock = 20018, rrw_informix_type = 20019,

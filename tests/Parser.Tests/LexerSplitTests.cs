@@ -118,6 +118,17 @@ namespace Parser.Tests
 			Assert.Equal("delete from t;", text(parser, 4));
 		}
 
+		/// <summary>Statements that begin with a word of the dialect's own, found by its statement set.</summary>
+		[Theory]
+		[InlineData("dbvcouchbase", "upsert into b (key, value) values (\"k\", 1);\ninfer b;\nbuild index on b(i1);\nselect a from b;\n",
+			"sstupsert,sstInferKeyspace,sstBuildIndexes,sstselect")]
+		public void ADialectsOwnStatementsSplitIntoTheirTypes(string vendor, string sql, string expected)
+		{
+			TGSqlParser parser = split(EDbVendor.valueOf(vendor), sql);
+
+			Assert.Equal(expected, string.Join(",", System.Array.ConvertAll(types(parser), t => t.ToString())));
+		}
+
 		[Fact]
 		public void SqlServerTokensCarryTextCodeTypeAndPosition()
 		{
