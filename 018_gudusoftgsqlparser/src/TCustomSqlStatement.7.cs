@@ -109,8 +109,9 @@ namespace gudusoft.gsqlparser
 		public virtual bool OracleStatementCanBeSeparatedByBeginEndPair()
 		{
 			// This is true for the procedural types listed, including the MySQL procedure and
-			// PostgreSQL PL/SQL types, and not only for Oracle ones.
-			return ((sqlstatementtype == ESqlStatementType.sstoraclecreateprocedure ||
+			// PostgreSQL PL/SQL types, and not only for Oracle ones, and for the Netezza procedure
+			// whose body the Netezza splitter counts (isnzplsql).
+			return isnzplsql() || ((sqlstatementtype == ESqlStatementType.sstoraclecreateprocedure ||
 				sqlstatementtype == ESqlStatementType.sstoraclecreatepackage ||
 				sqlstatementtype == ESqlStatementType.sstoraclecreatepackagebody ||
 				sqlstatementtype == ESqlStatementType.sstoraclecustom ||

@@ -534,7 +534,8 @@ namespace gudusoft.gsqlparser
 				}
 				else if (findState == EFindSqlStateType.fmh)
 				{
-					if (token.tokencode == 351)
+					// BEGIN_PROC and END_PROC enclose a procedure's body as BEGIN and END do a block.
+					if (token.tokencode == 351 || token.tokencode == TBaseType.rrw_begin_proc)
 					{
 						beginCount++;
 					}
@@ -570,7 +571,7 @@ namespace gudusoft.gsqlparser
 								}
 								else
 								{
-									if (token.tokencode == 313)
+									if (token.tokencode == 313 || token.tokencode == TBaseType.rrw_end_proc)
 									{
 										endFound = 1;
 										beginCount += -1;

@@ -305,10 +305,13 @@ namespace gudusoft.gsqlparser
                                         s = null;
                                     }
                                 }
-                                // pendingsqlbodybegincount is set to -1 nowhere in this method, so
-                                // this branch only runs if that changes.
+                                // pendingsqlbodybegincount is -1 after the END that closes the
+                                // outermost block: the ';' after it ends the block, whose text it
+                                // joins.
                                 if (pendingsqlbodybegincount == -1 && sourcetokenprior.tokencode == ';')
                                 {
+                                    gcurrentsqlstatement.addtokentolist(sourcetokenprior);
+                                    pendingsqlbodybegincount = 0;
                                     doongetrawsqlstatementevent(gcurrentsqlstatement);
                                     sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fme;
                                 }
@@ -344,7 +347,12 @@ namespace gudusoft.gsqlparser
                                         else if ((sourcetokenprior.tokencode == 313))
                                         {
                                             t = sourcetokenlist.nextsolidtoken(ii, 1, false);
-                                            if (pendingsqlbodybegincount == 0)
+                                            // END IF, END FOR, END WHILE and END LOOP close no
+                                            // BEGIN or CASE, so they leave the count as it is.
+                                            if (TBaseType.assigned(t) && (t.tokencode == TBaseType.rrw_if || t.tokencode == TBaseType.rrw_for || t.tokencode == TBaseType.rrw_while || t.tokencode == TBaseType.rrw_loop))
+                                            {
+                                            }
+                                            else if (pendingsqlbodybegincount == 0)
                                             {
                                                 // For an fxs statement, a 349 token after the
                                                 // closing 313 (directly, or after one dqf token)
@@ -365,9 +373,9 @@ namespace gudusoft.gsqlparser
                                                         }
                                                     }
                                                 }
-                                                // The count is reset to 0 so that it cannot go
-                                                // negative at the outermost level.
-                                                pendingsqlbodybegincount = 0;
+                                                // The outermost END: the block ends at the ';'
+                                                // that follows it.
+                                                pendingsqlbodybegincount = -1;
                                             }
                                             else
                                             {
@@ -531,14 +539,16 @@ namespace gudusoft.gsqlparser
                                     gcurrentsqlstatement.addtokentolist(sourcetokenprior);
                                     s = null;
                                 }
-                                // In fmh, token 351 or 545 switches to fml, from where only codes
-                                // 463, 307 and 426 reach detection again.
+                                // In fmh, token 351 opens the body, counted in block state fmj
+                                // (as SQL Server's splitter does); 545 switches to fml, from where
+                                // only codes 463, 307 and 426 reach detection again.
                                 if (sqlstatestate == gudusoft.gsqlparser.EFindSqlStateType.fmh)
                                 {
                                     gcurrentsqlstatement.addtokentolist(sourcetokenprior);
                                     if (sourcetokenprior.tokencode == 351)
                                     {
-                                        sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fml;
+                                        sqlstatestate = gudusoft.gsqlparser.EFindSqlStateType.fmj;
+                                        pendingsqlbodybegincount = 0;
                                     }
                                     else if (sourcetokenprior.tokencode == 545)
                                     {

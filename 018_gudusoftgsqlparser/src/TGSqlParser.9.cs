@@ -490,8 +490,9 @@ namespace gudusoft.gsqlparser
                 }
                 else if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmh)
                 {
-                    // Any recognized statement moves fmh to fml, except fxu, which closes the
-                    // current statement and is handed on by itself.
+                    // A statement recognized in the body stays part of the routine, which runs to
+                    // its END PROCEDURE or END FUNCTION; only fxu closes the current statement and
+                    // is handed on by itself.
                     if (TBaseType.assigned((object)lcursqlstatement))
                     {
                         if (lcursqlstatement.sqlstatementtype == gudusoft.gsqlparser.ESqlStatementType.sstmssqlgo)
@@ -501,11 +502,6 @@ namespace gudusoft.gsqlparser
                             this.gcurrentsqlstatement.addtokentolist(lst);
                             this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
                             mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fme;
-                        }
-                        else
-                        {
-                            mfindsqlstate = gudusoft.gsqlparser.EFindSqlStateType.fml;
-                            this.gcurrentsqlstatement.addtokentolist(lst);
                         }
                     }
                     if (mfindsqlstate == gudusoft.gsqlparser.EFindSqlStateType.fmh)

@@ -129,6 +129,25 @@ namespace Parser.Tests
 			Assert.Equal(expected, string.Join(",", System.Array.ConvertAll(types(parser), t => t.ToString())));
 		}
 
+		/// <summary>
+		/// A routine or block runs to the end of its own body (HANA's END, also past END IF;
+		/// Informix's END PROCEDURE; Netezza's END_PROC) and the statements after it stand alone.
+		/// </summary>
+		[Theory]
+		[InlineData("dbvhana", "create procedure p as begin if 1 = 1 then select 1 from dummy; end if; end;", "sstcreateprocedure")]
+		[InlineData("dbvhana", "do begin select 1 from dummy; end;", "sstdobeginend")]
+		[InlineData("dbvinformix", "create procedure p()\n  select 1 from t;\nend procedure;", "sstinformixCreateProcedure")]
+		[InlineData("dbvnetezza", "create or replace procedure p() returns int language nzplsql as begin_proc\n"
+			+ "begin\n  if 1 = 1 then select 1; end if;\nend;\nend_proc;", "sstcreateprocedure")]
+		public void ARoutineKeepsItsBodyAndTheStatementsAfterItStandAlone(string vendor, string routine, string routineType)
+		{
+			TGSqlParser parser = split(EDbVendor.valueOf(vendor), routine + "\nselect a from t;\ndelete from t;\n");
+
+			Assert.Equal(new[] { ESqlStatementType.valueOf(routineType), ESqlStatementType.sstselect, ESqlStatementType.sstdelete },
+				types(parser));
+			Assert.Equal(routine, text(parser, 0));
+		}
+
 		[Fact]
 		public void SqlServerTokensCarryTextCodeTypeAndPosition()
 		{

@@ -98,6 +98,8 @@ namespace gudusoft.gsqlparser
 				iuk[ESqlStatementType.sstalterprocedure.ordinal()] = 33;
 				iuk[ESqlStatementType.sstalterfunction.ordinal()] = 35;
 				iuk[ESqlStatementType.sstaltertrigger.ordinal()] = 36;
+				// HANA's DO block runs, as a procedure does, to the END of its body.
+				iuk[ESqlStatementType.sstdobeginend.ordinal()] = 2;
 
 				iul = new int[stored_procedure_status.values().Length];
 				iul[stored_procedure_status.start.ordinal()] = 1;
