@@ -13,6 +13,7 @@ namespace gudusoft.gsqlparser
 			// that can't be read (-1, its message in errormessage) has nothing to parse.
 			if (getrawsqlstatements() < 0)
 				return -1;
+			processTokensInTokenTable(dbVendor);
 			if (enableTimeLogging)
 			{
 				long endTime = java.lang.System.currentTimeMillis();

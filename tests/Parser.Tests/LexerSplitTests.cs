@@ -122,6 +122,8 @@ namespace Parser.Tests
 		[Theory]
 		[InlineData("dbvcouchbase", "upsert into b (key, value) values (\"k\", 1);\ninfer b;\nbuild index on b(i1);\nselect a from b;\n",
 			"sstupsert,sstInferKeyspace,sstBuildIndexes,sstselect")]
+		[InlineData("dbvgaussdb", "create table t (a int);\ndo $$ begin insert into t values (1); end $$;\nselect a from t;\n",
+			"sstcreatetable,sstDoExecuteBlock,sstselect")]
 		public void ADialectsOwnStatementsSplitIntoTheirTypes(string vendor, string sql, string expected)
 		{
 			TGSqlParser parser = split(EDbVendor.valueOf(vendor), sql);

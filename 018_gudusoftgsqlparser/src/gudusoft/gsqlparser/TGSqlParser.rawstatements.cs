@@ -208,7 +208,6 @@ namespace gudusoft.gsqlparser
 			else domssqlsqltexttotokenlist();
 			TBaseType.resetTokenChain(sourcetokenlist, 0);
 			doAfterTokenize();
-			processTokensInTokenTable(vendor);
 			processTokensBeforeParse(vendor);
 			closeFileStream();
 		}
