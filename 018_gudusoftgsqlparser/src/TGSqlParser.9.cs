@@ -405,9 +405,11 @@ namespace gudusoft.gsqlparser
                                     lkeepstatement = true;
                                 }
                                 break;
-                            // Kind 21 absorbs every statement that issql recognizes, so only dqf,
-                            // fxu or the end of input closes it.
+                            // Kind 21, and CREATE TRIGGER (32 in the case map), whose events and
+                            // actions are statements too, absorb every statement that issql
+                            // recognizes, so only dqf, fxu or the end of input closes them.
                             case 21:
+                            case 32:
                                 this.gcurrentsqlstatement.addtokentolist(lst);
                                 lkeepstatement = true;
                                 break;

@@ -133,12 +133,15 @@ namespace Parser.Tests
 
 		/// <summary>
 		/// A routine or block runs to the end of its own body (HANA's END, also past END IF;
-		/// Informix's END PROCEDURE; Netezza's END_PROC) and the statements after it stand alone.
+		/// Informix's END PROCEDURE, its trigger's ';' past the events and actions that are statements
+		/// too; Netezza's END_PROC) and the statements after it stand alone.
 		/// </summary>
 		[Theory]
 		[InlineData("dbvhana", "create procedure p as begin if 1 = 1 then select 1 from dummy; end if; end;", "sstcreateprocedure")]
 		[InlineData("dbvhana", "do begin select 1 from dummy; end;", "sstdobeginend")]
 		[InlineData("dbvinformix", "create procedure p()\n  select 1 from t;\nend procedure;", "sstinformixCreateProcedure")]
+		[InlineData("dbvinformix", "create trigger tr update of c on t referencing old as o new as n\n"
+			+ "for each row when (n.c > o.c) (update l set x = n.c where y = o.c);", "sstcreatetrigger")]
 		[InlineData("dbvnetezza", "create or replace procedure p() returns int language nzplsql as begin_proc\n"
 			+ "begin\n  if 1 = 1 then select 1; end if;\nend;\nend_proc;", "sstcreateprocedure")]
 		public void ARoutineKeepsItsBodyAndTheStatementsAfterItStandAlone(string vendor, string routine, string routineType)
