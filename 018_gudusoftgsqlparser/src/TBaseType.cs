@@ -324,6 +324,9 @@ namespace gudusoft.gsqlparser
 		/// Many token codes below share the same number. Each belongs to a different vendor's
 		/// lexer, so a code only has meaning together with the vendor that produced it.
 		/// </summary>
+		// The control codes that Couchbase's statement set reuses for its own leading words, as its
+		// getToken1Str names them: the codes its lexer gives BUILD, INFER and UPSERT.
+		public const int ctrl_create_index = rrw_couchbase_build, ctrl_create_view = rrw_couchbase_infer, ctrl_create_func = rrw_couchbase_upsert;
 		// Token codes that the statement finders compare with and that no lexer here makes; each has a
 		// code of its own, above every code of the grammars.
 		public const int ctrl_create_function = 20002,

@@ -14,20 +14,20 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
 
 
     /// <summary>
-    /// Gives the keyword text for the codes of this dialect's own leading words; other codes return
-    /// null.
+    /// Gives the keyword text for control token codes that this dialect reuses for its own leading
+    /// words; other codes return null.
     /// </summary>
     protected internal override string getToken1Str(int token1)
     {
         switch (token1)
         {
-            case TBaseType.rrw_couchbase_build:
+            case TBaseType.ctrl_create_index:
                 return "build";
             
-            case TBaseType.rrw_couchbase_infer:
+            case TBaseType.ctrl_create_view:
                 return "infer";
             
-            case TBaseType.rrw_couchbase_upsert:
+            case TBaseType.ctrl_create_func:
                 return "upsert";
             default:
                 return null;
@@ -36,8 +36,9 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
 
     protected internal override void initializeCommands()
     {
-        // A statement starting with build followed by index.
-        addCmd(TBaseType.rrw_couchbase_build, "index", ESqlStatementType.sstcouchabselist);  // build index ~
+        // Reuses the create-index control code for a statement starting with build followed by
+        // index.
+        addCmd(TBaseType.ctrl_create_index, "index", ESqlStatementType.sstcouchabselist);  // build index ~
         // The longer create primary index pattern is registered before plain create index.
         addCmd(TBaseType.rrw_create, "primary", "index", ESqlStatementType.sstcreateindex);
         addCmd(TBaseType.rrw_create, "index", ESqlStatementType.sstcreateindex);
@@ -47,13 +48,15 @@ public class TSqlCmdsCouchbase : AbstractSqlCmds
         addCmd(TBaseType.rrw_drop, "index", ESqlStatementType.sstdropindex);
         addCmd(TBaseType.rrw_execute, ESqlStatementType.sstExecute);
         addCmd(TBaseType.rrw_explain, ESqlStatementType.sstExplain);
-        addCmd(TBaseType.rrw_couchbase_infer, ESqlStatementType.sstcouchbaseinfer);  
+        // Reuses the create-view control code for infer, as mapped in getToken1Str.
+        addCmd(TBaseType.ctrl_create_view, ESqlStatementType.sstcouchbaseinfer);  
         addCmd(TBaseType.rrw_insert, ESqlStatementType.sstinsert);
         addCmd(TBaseType.rrw_merge, ESqlStatementType.sstmerge);
         addCmd(TBaseType.rrw_use, ESqlStatementType.sstUse);
         addCmd(TBaseType.rrw_select, ESqlStatementType.sstselect);  
         addCmd(TBaseType.rrw_update, ESqlStatementType.sstupdate); 
-        addCmd(TBaseType.rrw_couchbase_upsert, ESqlStatementType.sstcouchbaseupsert); 
+        // Reuses the create-function control code for upsert, as mapped in getToken1Str.
+        addCmd(TBaseType.ctrl_create_func, ESqlStatementType.sstcouchbaseupsert); 
     }
 
     /// <summary>
