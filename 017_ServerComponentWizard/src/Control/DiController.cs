@@ -45,7 +45,7 @@ namespace ServerComponent.Wizard.Control
                 {
                     // Releases the probe object at once so the COM server is not held until
                     // finalization.
-                    if (System.Runtime.InteropServices.Marshal.IsComObject(company)) System.Runtime.InteropServices.Marshal.FinalReleaseComObject(company);
+                    System.Runtime.InteropServices.Marshal.FinalReleaseComObject(company);
                 }
             }
         }
