@@ -13,8 +13,8 @@ namespace ParserCallers.Tests
         {
             var host = new Host("select a from t");
             var output = new StringWriter();
-            // The add-in formats with the options its dialog holds (Oracle: SQL Server's statement splitter waits for 018).
-            var windows = Windows.Run(() => { SqlParserOptions.GetInstance().FormatOption = new FormatOption { DataBase = "Oracle" }; host.Run(output); });
+            // The add-in formats with the options its dialog holds: here the defaults (SQL Server), whatever another test left there.
+            var windows = Windows.Run(() => { SqlParserOptions.GetInstance().FormatOption = new FormatOption(); host.Run(output); });
             Assert.Equal(new[] { "SqlParser.Connect.PrettyPrint", "SqlParser.Connect.SqlFormatterOptions" }, host.Commands);
             Assert.Contains("SqlParser.Connect.PrettyPrint: handled True", output.ToString());
             Assert.Contains(windows, title => title.StartsWith(": ") && title.Contains(" near: "));
