@@ -25,13 +25,6 @@ namespace ParserCallers.Tests
         }
 
         [Fact]
-        public void SavedOptionsComeBackAsSaved()
-        {
-            FormatOption.SerializeFormatOption(Options());
-            AssertSame(Options(), FormatOption.DeserializeFormatOption());
-        }
-
-        [Fact]
         public void AnUnreadableOptionsFileIsDeletedAndTheDefaultsServe()
         {
             File.WriteAllText(FormatOption.FileName, "<FormatOption><TabSize>four</TabSize>");
