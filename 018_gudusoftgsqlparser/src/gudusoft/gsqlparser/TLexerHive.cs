@@ -5,7 +5,12 @@ namespace gudusoft.gsqlparser
 	/// </summary>
 	public class TLexerHive : TDialectLexer
 	{
-		public TLexerHive() : base(EDbVendor.dbvhive)
+		public TLexerHive() : this(EDbVendor.dbvhive)
+		{
+		}
+
+		/// <summary>For dialects that take Hive's forms and keywords.</summary>
+		protected TLexerHive(EDbVendor vendor) : base(vendor)
 		{
 			backquoteName = true;
 			doubleQuoteString = true;

@@ -3,27 +3,10 @@ namespace gudusoft.gsqlparser
 	/// <summary>
 	/// Impala lexer: the Hive forms and keywords, whose splitting Impala shares.
 	/// </summary>
-	public class TLexerImpala : TDialectLexer
+	public class TLexerImpala : TLexerHive
 	{
 		public TLexerImpala() : base(EDbVendor.dbvimpala)
 		{
-			backquoteName = true;
-			doubleQuoteString = true;
-			backslashEscape = true;
-			keyword("desc", TBaseType.rrw_hive_desc);
-			keyword("msck", TBaseType.rrw_hive_msck);
-			keyword("export", TBaseType.rrw_hive_export);
-			keyword("import", TBaseType.rrw_hive_import);
-			keyword("recover", TBaseType.rrw_hive_recover);
-			keyword("map", TBaseType.rrw_map);
-			keyword("formatted", TBaseType.rrw_formatted);
-			keyword("extended", TBaseType.rrw_extended);
-			keyword("pretty", TBaseType.rrw_pretty);
-			keyword("shared", TBaseType.rrw_shared);
-			keyword("exclusive", TBaseType.rrw_exclusive);
-			keyword("rollup", TBaseType.rrw_hive_rollup);
-			keyword("cube", TBaseType.rrw_hive_cube);
-			keyword("upsert", TBaseType.rrw_hive_upsert);
 		}
 	}
 }
