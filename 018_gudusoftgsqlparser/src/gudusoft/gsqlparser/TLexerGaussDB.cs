@@ -3,18 +3,10 @@ namespace gudusoft.gsqlparser
 	/// <summary>
 	/// GaussDB lexer: the PostgreSQL forms and keywords, with GaussDB's own keywords.
 	/// </summary>
-	public class TLexerGaussDB : TDialectLexer
+	public class TLexerGaussDB : TLexerPostgresql
 	{
 		public TLexerGaussDB() : base(EDbVendor.dbvgaussdb)
 		{
-			nestedComment = true;
-			dollarQuote = true;
-			functionDelimiterCode = TBaseType.rrw_postgresql_function_delimiter;
-			dollarParamCode = TBaseType.param;
-			stringPrefixes = "N,E,B,X,U";
-			namePartChars = "$";
-			addOperators(TLexerPostgresql.postgresqlOperators);
-			TLexerPostgresql.addPostgresqlKeywords(this);
 			keyword("cursor", TBaseType.GAUSSDB_CURSOR);
 			keyword("null", TBaseType.GAUSSDB_NULL);
 			keyword("to_binary_double", TBaseType.GAUSSDB_TO_BINARY_DOUBLE);

@@ -12,7 +12,12 @@ namespace gudusoft.gsqlparser
 			"~~", "~~*", "!~", "!~*", "!~~", "!~~*", "~*", "!!", "-|-", "<->", "<<=", ">>=", "&<", "&>", "&<|", "|&>", "<<|", "|>>"
 		};
 
-		public TLexerPostgresql() : base(EDbVendor.dbvpostgresql)
+		public TLexerPostgresql() : this(EDbVendor.dbvpostgresql)
+		{
+		}
+
+		/// <summary>For dialects that take PostgreSQL's forms and keywords.</summary>
+		protected TLexerPostgresql(EDbVendor vendor) : base(vendor)
 		{
 			nestedComment = true;
 			dollarQuote = true;
