@@ -160,11 +160,6 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			return endPosition;
 		}
 
-		public virtual TParseTreeNode getTableObject()
-		{
-			return tableObject;
-		}
-
 		/// <summary>The statement that declares the table (CREATE VIEW, a cursor…), or null.</summary>
 		public virtual TCustomSqlStatement getSqlStatement()
 		{
