@@ -59,11 +59,6 @@ namespace gudusoft.gsqlparser.nodes
 			return columns;
 		}
 
-		public virtual TSourceToken getAsToken()
-		{
-			return asToken;
-		}
-
 		public virtual void setAsToken(TSourceToken asToken)
 		{
 			this.asToken = asToken;
@@ -113,11 +108,6 @@ namespace gudusoft.gsqlparser.nodes
 		public virtual void setTableHints(TParseTreeNode tableHints)
 		{
 			this.tableHints = tableHints;
-		}
-
-		public virtual bool isTeradataNamedAlais()
-		{
-			return teradataNamedAlais;
 		}
 
 		public virtual void setTeradataNamedAlais(bool teradataNamedAlais)

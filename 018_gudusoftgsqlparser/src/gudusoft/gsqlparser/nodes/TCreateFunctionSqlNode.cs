@@ -61,7 +61,6 @@ namespace gudusoft.gsqlparser.nodes
 			}
 		}
 
-		public virtual TParseTreeNode getBody() { return body; }
 		public virtual TCompoundSqlNode getCompoundSql() { return getCompoundSqls(); }
 		public virtual TConstant getFunctionDefinition() { return getFunctionBody(); }
 		public virtual string getSharedLibraryName() { return sharedLibraryName == null ? null : sharedLibraryName.toString(); }

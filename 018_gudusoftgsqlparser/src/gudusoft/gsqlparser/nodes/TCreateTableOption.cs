@@ -48,7 +48,6 @@ namespace gudusoft.gsqlparser.nodes
 			return token == null ? null : TObjectName.createObjectName(dbvendor, EDbObjectType.unknown, token);
 		}
 
-		public virtual TSourceToken getFileFormatType() { return fileFormatType; }
 		public virtual void setFileFormatType(TSourceToken fileFormatType) { this.fileFormatType = fileFormatType; }
 		public virtual TObjectName getFileFormatName() { return fileFormatName; }
 		public virtual void setFileFormatName(TObjectName fileFormatName) { this.fileFormatName = fileFormatName; }
@@ -58,7 +57,6 @@ namespace gudusoft.gsqlparser.nodes
 			fileFormatName = token == null ? null : TObjectName.createObjectName(dbvendor, EDbObjectType.unknown, token);
 		}
 
-		public virtual TSourceToken getEncoding() { return encoding; }
 		public virtual void setEncoding(TSourceToken encoding) { this.encoding = encoding; }
 		public virtual TStageLocation getStageLocation() { return stageLocation; }
 		public virtual void setStageLocation(TStageLocation stageLocation) { this.stageLocation = stageLocation; }

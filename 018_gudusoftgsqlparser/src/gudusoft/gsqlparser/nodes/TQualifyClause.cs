@@ -12,11 +12,6 @@ namespace gudusoft.gsqlparser.nodes
 			searchConditoin = (TExpression)arg1;
 		}
 
-		public virtual TExpression getSearchConditoin()
-		{
-			return searchConditoin;
-		}
-
 		public override void acceptChildren(TParseTreeVisitor v)
 		{
 			v.preVisit(this);

@@ -206,7 +206,6 @@ namespace gudusoft.gsqlparser.nodes
 			}
 		}
 
-		public virtual TObjectName getDataTypeObjectName() { return dataTypeObjectName; }
 
 		public virtual bool isVarying() { return varying != null; }
 		public virtual void setVarying(TSourceToken varying) { this.varying = varying; }
@@ -216,16 +215,12 @@ namespace gudusoft.gsqlparser.nodes
 		public virtual void setPrecision(TConstant precision) { this.precision = precision; }
 		public virtual TConstant getScale() { return scale; }
 		public virtual void setScale(TConstant scale) { this.scale = scale; }
-		public virtual TConstant getMax() { return max; }
 		public virtual void setMax(TConstant max) { this.max = max; }
-		public virtual TConstant getStart() { return start; }
 		public virtual void setStart(TConstant start) { this.start = start; }
-		public virtual TConstant getReserve() { return reserve; }
 		public virtual void setReserve(TConstant reserve) { this.reserve = reserve; }
 		public virtual TConstant getFractionalSecondsPrecision() { return fractionalSecondsPrecision; }
 		public virtual void setFractionalSecondsPrecision(TConstant precision) { fractionalSecondsPrecision = precision; }
 		public virtual TConstant getSecondsPrecision() { return secondsPrecision; }
-		public virtual void setSecondsPrecision(TConstant precision) { secondsPrecision = precision; }
 
 		/// <summary>CHAR or BYTE after a length (as in VARCHAR2(20 CHAR)).</summary>
 		public virtual void setCharUnit(TSourceToken unit)
@@ -276,23 +271,18 @@ namespace gudusoft.gsqlparser.nodes
 			}
 		}
 
-		public virtual TCharacterDatatypeProperty getCharacterDatatypeProperty() { return characterDatatypeProperty; }
 		public virtual void setCharacterDatatypeProperty(TCharacterDatatypeProperty property) { characterDatatypeProperty = property; }
 
 		/// <summary>The array brackets after the type (a list of TIndices).</summary>
 		public virtual TPTNodeList getArrays() { return arrays as TPTNodeList; }
 		public virtual void setArrays(TParseTreeNode arrays) { this.arrays = arrays; }
-		public virtual TParseTreeNode getColTypeList() { return colTypeList; }
 		public virtual void setColTypeList(TParseTreeNode colTypeList) { this.colTypeList = colTypeList; }
 		public virtual TColumnDefinitionList getColumnDefList() { return columnDefList; }
 		public virtual void setColumnDefList(TColumnDefinitionList columnDefList) { this.columnDefList = columnDefList; }
 		public virtual TTypeName getTypeOfList() { return typeOfList; }
 		public virtual void setTypeOfList(TTypeName typeOfList) { this.typeOfList = typeOfList; }
-		public virtual TTypeName getTypeOfMap() { return typeOfMap; }
 		public virtual void setTypeOfMap(TTypeName typeOfMap) { this.typeOfMap = typeOfMap; }
-		public virtual TTypeName getPrimitiveTypeOfMap() { return primitiveTypeOfMap; }
 		public virtual void setPrimitiveTypeOfMap(TTypeName primitiveTypeOfMap) { this.primitiveTypeOfMap = primitiveTypeOfMap; }
-		public virtual TExpressionList getTypeModifiers() { return typeModifiers; }
 		public virtual void setTypeModifiers(TExpressionList typeModifiers) { this.typeModifiers = typeModifiers; }
 		public virtual TDummy getIntervalType() { return intervalType; }
 		public virtual void setIntervalType(TDummy intervalType) { this.intervalType = intervalType; }
