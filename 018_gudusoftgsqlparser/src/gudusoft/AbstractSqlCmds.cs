@@ -525,6 +525,42 @@ namespace sqlcmds
             return sqlcmd == null ? ESqlStatementType.sstinvalid : sqlcmd.sqlstatementtype;
         }
 
+        /// <summary>
+        /// The statement that the token opens, for a dialect whose statements all start with a word
+        /// of its table: none for a comment, whitespace or ';'; a select for "(" before SELECT; what
+        /// follows a WITH's common table expressions; else what newStatement makes of the type found.
+        /// </summary>
+        protected internal virtual TCustomSqlStatement findStatementByKeyword(TSourceToken token, System.Func<ESqlStatementType, TCustomSqlStatement> newStatement)
+        {
+            gnewsqlstatementtype = ESqlStatementType.sstinvalid;
+            if (token.tokencode == TBaseType.cmtdoublehyphen || token.tokencode == TBaseType.cmtslashstar
+                || token.tokencode == TBaseType.lexspace || token.tokencode == TBaseType.lexnewline
+                || token.tokentype == ETokenType.ttsemicolon)
+            {
+                return null;
+            }
+            if (token.tokentype == ETokenType.ttleftparenthesis)
+            {
+                return token.container.solidtokenafterpos(token.posinlist, TBaseType.rrw_select, 1, "(") > 0 ? new TSelectSqlStatement(vendor) : null;
+            }
+            if (token.tokencode == TBaseType.rrw_with)
+            {
+                TCustomSqlStatement cte = findcte(token);
+                if (cte != null)
+                {
+                    return cte;
+                }
+            }
+            gnewsqlstatementtype = getStatementTypeForToken(token);
+            if (gnewsqlstatementtype == ESqlStatementType.sstinvalid)
+            {
+                return null;
+            }
+            TCustomSqlStatement statement = newStatement(gnewsqlstatementtype);
+            statement.sqlstatementtype = gnewsqlstatementtype;
+            return statement;
+        }
+
         protected internal object initLock
         {
             get { return initLockObject; }

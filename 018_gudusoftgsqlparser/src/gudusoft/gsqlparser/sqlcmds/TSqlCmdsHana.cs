@@ -186,39 +186,13 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 		public override TCustomSqlStatement issql(TSourceToken token, EFindSqlStateType state, TCustomSqlStatement currentStatement)
 		{
-			gnewsqlstatementtype = ESqlStatementType.sstinvalid;
-			if (token.tokencode == TBaseType.cmtdoublehyphen || token.tokencode == TBaseType.cmtslashstar
-			    || token.tokencode == TBaseType.lexspace || token.tokencode == TBaseType.lexnewline
-			    || token.tokentype == ETokenType.ttsemicolon)
-			{
-				return null;
-			}
-			TSourceTokenList container = token.container;
-			TSourceToken prevToken = container.solidtokenbefore(token.posinlist);
+			TSourceToken prevToken = token.container.solidtokenbefore(token.posinlist);
 			if (state != EFindSqlStateType.stnormal && prevToken != null && prevToken.tokentype != ETokenType.ttsemicolon)
 			{
+				gnewsqlstatementtype = ESqlStatementType.sstinvalid;
 				return null;
 			}
-			if (token.tokentype == ETokenType.ttleftparenthesis)
-			{
-				return container.solidtokenafterpos(token.posinlist, TBaseType.rrw_select, 1, "(") > 0 ? new TSelectSqlStatement(vendor) : null;
-			}
-			if (token.tokencode == TBaseType.rrw_with)
-			{
-				TCustomSqlStatement cte = findcte(token);
-				if (cte != null)
-				{
-					return cte;
-				}
-			}
-			gnewsqlstatementtype = getStatementTypeForToken(token);
-			if (gnewsqlstatementtype == ESqlStatementType.sstinvalid)
-			{
-				return null;
-			}
-			TCustomSqlStatement statement = newStatement(gnewsqlstatementtype);
-			statement.sqlstatementtype = gnewsqlstatementtype;
-			return statement;
+			return findStatementByKeyword(token, newStatement);
 		}
 
 		private TCustomSqlStatement newStatement(ESqlStatementType type)
