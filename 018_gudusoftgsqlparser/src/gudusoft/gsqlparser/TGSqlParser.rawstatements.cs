@@ -285,6 +285,33 @@ namespace gudusoft.gsqlparser
 		}
 
 		/// <summary>
+		/// Adds a token to a statement that runs to the next ';' (stsql, sterror) or, for a routine
+		/// (ststoredprocedure), to the ';' after its last END; returns the state after the token.
+		/// </summary>
+		private EFindSqlStateType toSemicolon(TSourceToken token, EFindSqlStateType state, ref int nesting)
+		{
+			if (state == EFindSqlStateType.ststoredprocedure)
+			{
+				nesting += routineNesting(token);
+				if (nesting < 0)
+				{
+					nesting = 0;
+				}
+			}
+			gcurrentsqlstatement.addtokentolist(token);
+			if (token.tokentype != ETokenType.ttsemicolon || (state == EFindSqlStateType.ststoredprocedure && nesting != 0))
+			{
+				return state;
+			}
+			if (state != EFindSqlStateType.sterror)
+			{
+				gcurrentsqlstatement.semicolonended = token;
+			}
+			doongetrawsqlstatementevent(gcurrentsqlstatement);
+			return EFindSqlStateType.stnormal;
+		}
+
+		/// <summary>
 		/// Splits a DB2 (and ANSI) script: statements end at ';' (an '@' delimiter reaches here as
 		/// one), while procedures, functions, triggers and compound blocks run to the ';' after
 		/// their last END. Echo commands run to the end of their line.
@@ -362,34 +389,9 @@ namespace gudusoft.gsqlparser
 						doongetrawsqlstatementevent(gcurrentsqlstatement);
 					}
 				}
-				else if (state == EFindSqlStateType.ststoredprocedure)
-				{
-					nesting += routineNesting(token);
-					if (nesting < 0)
-					{
-						nesting = 0;
-					}
-					gcurrentsqlstatement.addtokentolist(token);
-					if (token.tokentype == ETokenType.ttsemicolon && nesting == 0)
-					{
-						state = EFindSqlStateType.stnormal;
-						gcurrentsqlstatement.semicolonended = token;
-						doongetrawsqlstatementevent(gcurrentsqlstatement);
-					}
-				}
 				else
 				{
-					// stsql and sterror: the statement runs to the next ';'.
-					gcurrentsqlstatement.addtokentolist(token);
-					if (token.tokentype == ETokenType.ttsemicolon)
-					{
-						if (state == EFindSqlStateType.stsql)
-						{
-							gcurrentsqlstatement.semicolonended = token;
-						}
-						state = EFindSqlStateType.stnormal;
-						doongetrawsqlstatementevent(gcurrentsqlstatement);
-					}
+					state = toSemicolon(token, state, ref nesting);
 				}
 			}
 			if (gcurrentsqlstatement != null && state != EFindSqlStateType.stnormal)
@@ -475,33 +477,9 @@ namespace gudusoft.gsqlparser
 						gcurrentsqlstatement.addtokentolist(token);
 					}
 				}
-				else if (state == EFindSqlStateType.ststoredprocedure)
-				{
-					nesting += routineNesting(token);
-					if (nesting < 0)
-					{
-						nesting = 0;
-					}
-					gcurrentsqlstatement.addtokentolist(token);
-					if (token.tokentype == ETokenType.ttsemicolon && nesting == 0)
-					{
-						state = EFindSqlStateType.stnormal;
-						gcurrentsqlstatement.semicolonended = token;
-						doongetrawsqlstatementevent(gcurrentsqlstatement);
-					}
-				}
 				else
 				{
-					gcurrentsqlstatement.addtokentolist(token);
-					if (token.tokentype == ETokenType.ttsemicolon)
-					{
-						if (state == EFindSqlStateType.stsql)
-						{
-							gcurrentsqlstatement.semicolonended = token;
-						}
-						state = EFindSqlStateType.stnormal;
-						doongetrawsqlstatementevent(gcurrentsqlstatement);
-					}
+					state = toSemicolon(token, state, ref nesting);
 				}
 			}
 			if (gcurrentsqlstatement != null && state != EFindSqlStateType.stnormal)
