@@ -21,7 +21,6 @@ namespace Ninject
     public interface IKernel
     {
         IBindingToSyntax<T> Bind<T>();
-        object Get(Type service);
         object TryGet(Type service);
         void Load(params Assembly[] assemblies);
     }
@@ -48,11 +47,6 @@ namespace Ninject
                 if (typeof(NinjectModule).IsAssignableFrom(type) && !type.IsAbstract && type.GetConstructor(Type.EmptyTypes) != null)
                     ((NinjectModule)Activator.CreateInstance(type)).OnLoad(this);
             }
-        }
-
-        public object Get(Type service)
-        {
-            return Resolve(service, new Stack<Type>()) ?? throw new ActivationException("Error activating " + service + ": no matching binding is available, and the type is not self-bindable.");
         }
 
         public object TryGet(Type service)
