@@ -7,19 +7,15 @@ namespace System.DirectoryServices.AccountManagement
 {
     public enum ContextType
     {
-        Machine = 0,
-        Domain = 1,
-        ApplicationDirectory = 2
+        Machine = 0
     }
 
     public class PrincipalContext : IDisposable
     {
-        private readonly ContextType m_contextType;
         private readonly string m_name;
 
         public PrincipalContext(ContextType contextType, string name)
         {
-            m_contextType = contextType;
             m_name = name;
         }
 
@@ -29,8 +25,7 @@ namespace System.DirectoryServices.AccountManagement
         public bool ValidateCredentials(string userName, string password)
         {
             throw new InvalidOperationException(string.Format(
-                "The network path was not found: no {0} account store can be reached for '{1}'.",
-                m_contextType == ContextType.Machine ? "Windows machine" : "directory", m_name));
+                "The network path was not found: no Windows machine account store can be reached for '{0}'.", m_name));
         }
 
         public void Dispose()
