@@ -56,21 +56,18 @@ namespace Microsoft.Owin.Security.OAuth
     public abstract class BaseValidatingContext
     {
         public bool IsValidated { get; private set; }
-        public bool HasError { get; private set; }
         public string Error { get; private set; }
         public string ErrorDescription { get; private set; }
 
         public bool Validated()
         {
             IsValidated = true;
-            HasError = false;
             return true;
         }
 
         public void SetError(string error, string errorDescription)
         {
             IsValidated = false;
-            HasError = true;
             Error = error;
             ErrorDescription = errorDescription;
         }
