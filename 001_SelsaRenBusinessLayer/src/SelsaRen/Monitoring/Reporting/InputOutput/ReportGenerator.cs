@@ -32,8 +32,6 @@ namespace SelsaRen.Monitoring.Reporting.InputOutput
 
         private static Func<string, Dictionary<string, object>, bool, List<object[]>> s_fetchData;
         private static Func<string, Dictionary<string, object>, bool, List<Dictionary<string, object>>> s_fetchDataAsDictionaries;
-        private static Func<MonitorService, Guid, object> s_fetchServerDetail;
-        private static Func<string, Guid> s_resolveMetricName;
         private static Func<Guid, string> s_resolveMetricId;
 
         /// <summary>
@@ -42,7 +40,8 @@ namespace SelsaRen.Monitoring.Reporting.InputOutput
         public static IReportingMessenger Messenger { get; set; }
 
         /// <summary>
-        /// Sets the callbacks through which reports read the repository.
+        /// Sets the callbacks through which reports read the repository; no report element asks for a
+        /// server detail or a metric id by name, so those two callbacks are not kept.
         /// </summary>
         public static void Init(Func<string, Dictionary<string, object>, bool, List<object[]>> fetchData,
             Func<string, Dictionary<string, object>, bool, List<Dictionary<string, object>>> fetchDataAsDictionaries,
@@ -52,8 +51,6 @@ namespace SelsaRen.Monitoring.Reporting.InputOutput
         {
             s_fetchData = fetchData;
             s_fetchDataAsDictionaries = fetchDataAsDictionaries;
-            s_fetchServerDetail = fetchServerDetail;
-            s_resolveMetricName = resolveMetricName;
             s_resolveMetricId = resolveMetricId;
         }
 
