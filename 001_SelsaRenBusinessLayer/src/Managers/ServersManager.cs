@@ -90,7 +90,7 @@ namespace SelsaRen.BusinessLayer.Managers
             {
                 // New services are refused once the trial has expired. This check runs before
                 // validation, so nothing is logged for the refusal.
-                if(DllActivationManager<BIMonitor2018ActivationManager>.Instance.State == ActivationState.TrialExpired)
+                if(DllActivationManager<BIMonitor2018ActivationManager>.Instance.State == ActivationState.EvaluationExpired)
                 {
                     return new HubActionResult(HubActionResultCode.UnknownError, "The trial period has expired");
                 }

@@ -471,17 +471,17 @@ namespace SelsaRen.BIMonitor.Communication
 
                 var activationInfo = DllActivationManager<BIMonitor2018ActivationManager>.Instance.GetActivationInfo();
 
-                if (DllActivationManager<BIMonitor2018ActivationManager>.Instance.State == ActivationState.Expired)
+                if (DllActivationManager<BIMonitor2018ActivationManager>.Instance.State == ActivationState.EvaluationExpired)
                 {
                     // Expired trial
                     return new HubActionResult(HubActionResultCode.Error, "The trial period has expired");
                 }
 
 
-                // The limit applies only when the activation state is neither Valid nor Expired.
-                // Expired has already returned above, and a Valid licence is never capped here.
+                // The limit applies only when the activation state is neither Licensed nor EvaluationExpired.
+                // EvaluationExpired has already returned above, and a Licensed product is never capped here.
                 if (serversOfTheSameType >= activationInfo.NumberOfLicenses &&
-                    DllActivationManager<BIMonitor2018ActivationManager>.Instance.State != ActivationState.Valid && DllActivationManager<BIMonitor2018ActivationManager>.Instance.State != ActivationState.Expired)
+                    DllActivationManager<BIMonitor2018ActivationManager>.Instance.State != ActivationState.Licensed && DllActivationManager<BIMonitor2018ActivationManager>.Instance.State != ActivationState.EvaluationExpired)
                 {
                     return new HubActionResult(HubActionResultCode.Error,
                         $"Maximum number of {server.ServiceType.GetEnumDescription()} instances reached. Upgrade your license");

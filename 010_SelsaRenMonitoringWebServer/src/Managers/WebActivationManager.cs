@@ -22,7 +22,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
             activationManager.Refresh();
 
             // An expired state returns at once and skips the server count check.
-            if (activationManager.State == ActivationState.Expired)
+            if (activationManager.State == ActivationState.EvaluationExpired)
             {
                 string message = GuiStrings.TrialHasExpiredPlease;
                 return new ErrorModel { IsError = true, ErrorText = message, IsMessageComplete = false };

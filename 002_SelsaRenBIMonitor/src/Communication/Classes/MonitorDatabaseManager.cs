@@ -72,7 +72,7 @@ A.MeasurementId=@MeasurementId AND A.TimeRaised > @TimeRaised";
 			BIMonitor2018ActivationManager.Instance.Refresh();
 			// The service count is checked only when activation did not succeed; on success the
 			// check passes at once.
-			if (BIMonitor2018ActivationManager.Instance.State != Activation.ActivationState.Success)
+			if (BIMonitor2018ActivationManager.Instance.State != Activation.ActivationState.Licensed)
 			{
 				// Checking whether the machines are less than or equal to 
 				// the limit to ensure the product keeps working even when

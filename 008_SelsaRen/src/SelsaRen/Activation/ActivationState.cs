@@ -1,21 +1,17 @@
 namespace SelsaRen.Activation
 {
     /// <summary>
-    /// State of the product's activation, under each name the code uses for it.
+    /// State of the product's activation.
     /// </summary>
     public enum ActivationState
     {
         /// <summary>An activated licence.</summary>
-        Success = 0,
-        Valid = Success,
-        Licensed = Success,
+        Licensed = 0,
 
         /// <summary>A running evaluation period.</summary>
         Evaluation = 1,
 
         /// <summary>No licence and no evaluation period left.</summary>
-        EvaluationExpired = 2,
-        Expired = EvaluationExpired,
-        TrialExpired = EvaluationExpired
+        EvaluationExpired = 2
     }
 }
