@@ -280,7 +280,7 @@ namespace SelsaRen.BIMonitor.Shared
 			Logger.LogFolder = FileSystem.MonitorLogFolder;
 			// 5242880 = 5 * 1024 * 1024 bytes.
 			Logger.MaxLogSize = 5242880; // 5 MB
-			Logger.Level = LoggingLevel.Info;
+			Logger.Level = LoggingLevel.Information;
 			if (ServiceOptions.Instance.TestModeEnabled)
 				Logger.Level = LoggingLevel.Verbose;
 		}

@@ -7,7 +7,6 @@ namespace SelsaRen.Common.Logging
     {
         Verbose = 0,
         Information = 1,
-        Info = Information,
         Warning = 2,
         Error = 3,
         Fatal = 4
