@@ -39,7 +39,7 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
 
         protected HttpResponseMessage CreateInfoResponse(HubActionResult result)
         {
-            return Request.CreateResponse(HttpStatusCode.OK, result);
+            return CreateResponse(result);
         }
 
         private static bool IsInRole(UserRole role)
