@@ -86,7 +86,7 @@ namespace SelsaRen.BIMonitor.Communication
             catch (Exception ex)
             {
                 Logger.Error("Problem updating monitor baseline values: {0}", ex.Message);
-                // Any exception becomes a Failed result that carries its message. Updates already
+                // Any exception becomes an Error result that carries its message. Updates already
                 // applied before the failure are not undone here.
                 return new HubActionResult(HubActionResultCode.Error, ex.Message);
             }

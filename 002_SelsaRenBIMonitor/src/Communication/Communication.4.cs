@@ -108,8 +108,6 @@ namespace SelsaRen.BIMonitor.Communication
             catch (Exception ex)
             {
                 Logger.Error("Problem updating configuration: {0}", ex.Message);
-                // Unlike the other update methods, this one reports failure with the Failed code
-                // rather than Error.
                 return new HubActionResult(HubActionResultCode.Error, ex.Message);
             }
         }
