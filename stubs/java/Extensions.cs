@@ -9,45 +9,13 @@ namespace java.lang
     public static class StringExtensions
     {
         public static int length(this string s) => s.Length;
-        public static bool isEmpty(this string s) => s.Length == 0;
-        public static char charAt(this string s, int i) => JString.instancehelper_charAt(s, i);
         public static string trim(this string s) => JString.instancehelper_trim(s);
         public static bool equalsIgnoreCase(this string s, string o) => JString.instancehelper_equalsIgnoreCase(s, o);
-        public static bool equals(this string s, object o) => JString.instancehelper_equals(s, o);
         public static bool startsWith(this string s, string p) => JString.instancehelper_startsWith(s, p);
-        public static bool startsWith(this string s, string p, int offset) => JString.instancehelper_startsWith(s, p, offset);
         public static bool endsWith(this string s, string p) => JString.instancehelper_endsWith(s, p);
-        public static bool contains(this string s, string p) => JString.instancehelper_contains(s, p);
-        public static string toLowerCase(this string s) => JString.instancehelper_toLowerCase(s);
-        public static string toUpperCase(this string s) => JString.instancehelper_toUpperCase(s);
-        public static string substring(this string s, int b) => JString.instancehelper_substring(s, b);
         public static string substring(this string s, int b, int e) => JString.instancehelper_substring(s, b, e);
-        public static int indexOf(this string s, string p) => JString.instancehelper_indexOf(s, p);
-        public static int indexOf(this string s, string p, int from) => JString.instancehelper_indexOf(s, p, from);
-        public static int indexOf(this string s, char c) => JString.instancehelper_indexOf(s, c);
-        public static int indexOf(this string s, char c, int from) => JString.instancehelper_indexOf(s, c, from);
-        public static int lastIndexOf(this string s, string p) => JString.instancehelper_lastIndexOf(s, p);
-        public static int lastIndexOf(this string s, char c) => JString.instancehelper_lastIndexOf(s, c);
-        public static string replace(this string s, string a, string b) => JString.instancehelper_replace(s, a, b);
-        public static string replace(this string s, char a, char b) => JString.instancehelper_replace(s, a, b);
-        public static string replaceAll(this string s, string regex, string r) => JString.instancehelper_replaceAll(s, regex, r);
-        public static string replaceFirst(this string s, string regex, string r) => JString.instancehelper_replaceFirst(s, regex, r);
-        public static bool matches(this string s, string regex) => JString.instancehelper_matches(s, regex);
-        public static string[] split(this string s, string regex) => JString.instancehelper_split(s, regex);
-        public static string[] split(this string s, string regex, int limit) => JString.instancehelper_split(s, regex, limit);
-        public static int compareTo(this string s, string o) => JString.instancehelper_compareTo(s, o);
-        public static int compareToIgnoreCase(this string s, string o) => JString.instancehelper_compareToIgnoreCase(s, o);
-        public static string concat(this string s, string o) => s + o;
-        public static char[] toCharArray(this string s) => s.ToCharArray();
-        public static byte[] getBytes(this string s) => JString.instancehelper_getBytes(s);
-        public static byte[] getBytes(this string s, string charset) => JString.instancehelper_getBytes(s, charset);
-        public static string intern(this string s) => string.Intern(s);
-        public static int hashCode(this string s) => JString.instancehelper_hashCode(s);
-
-        public static string toString(this object o) => JavaSemantics.ToJavaString(o);
         public static int hashCode(this object o) => JavaSemantics.HashCode(o);
         public static bool equals(this object o, object other) => JavaSemantics.Equal(o, other);
-        public static Class getClass(this object o) => Class.forType(o.GetType());
     }
 }
 
@@ -61,35 +29,20 @@ namespace ikvm.extensions
         public static char charAt(this string s, int i) => JString.instancehelper_charAt(s, i);
         public static string trim(this string s) => JString.instancehelper_trim(s);
         public static bool equalsIgnoreCase(this string s, string o) => JString.instancehelper_equalsIgnoreCase(s, o);
-        public static bool equals(this string s, object o) => JString.instancehelper_equals(s, o);
         public static bool startsWith(this string s, string p) => JString.instancehelper_startsWith(s, p);
         public static bool endsWith(this string s, string p) => JString.instancehelper_endsWith(s, p);
-        public static bool contains(this string s, string p) => JString.instancehelper_contains(s, p);
         public static string toLowerCase(this string s) => JString.instancehelper_toLowerCase(s);
         public static string toUpperCase(this string s) => JString.instancehelper_toUpperCase(s);
-        public static string substring(this string s, int b) => JString.instancehelper_substring(s, b);
         public static string substring(this string s, int b, int e) => JString.instancehelper_substring(s, b, e);
         public static int indexOf(this string s, string p) => JString.instancehelper_indexOf(s, p);
-        public static int indexOf(this string s, string p, int from) => JString.instancehelper_indexOf(s, p, from);
         public static int indexOf(this string s, char c) => JString.instancehelper_indexOf(s, c);
-        public static int lastIndexOf(this string s, string p) => JString.instancehelper_lastIndexOf(s, p);
-        public static string replace(this string s, string a, string b) => JString.instancehelper_replace(s, a, b);
         public static string replaceAll(this string s, string regex, string r) => JString.instancehelper_replaceAll(s, regex, r);
-        public static bool matches(this string s, string regex) => JString.instancehelper_matches(s, regex);
         public static string[] split(this string s, string regex) => JString.instancehelper_split(s, regex);
-        public static string[] split(this string s, string regex, int limit) => JString.instancehelper_split(s, regex, limit);
-        public static int compareTo(this string s, string o) => JString.instancehelper_compareTo(s, o);
         public static int compareToIgnoreCase(this string s, string o) => JString.instancehelper_compareToIgnoreCase(s, o);
-        public static byte[] getBytes(this string s) => JString.instancehelper_getBytes(s);
         public static byte[] getBytes(this string s, string charset) => JString.instancehelper_getBytes(s, charset);
         public static int hashCode(this string s) => JString.instancehelper_hashCode(s);
 
         public static string toString(this object o) => java.lang.JavaSemantics.ToJavaString(o);
-        public static int hashCode(this object o) => java.lang.JavaSemantics.HashCode(o);
-        public static bool equals(this object o, object other) => java.lang.JavaSemantics.Equal(o, other);
-        public static java.lang.Class getClass(this object o) => java.lang.Class.forType(o.GetType());
-        public static string getMessage(this Exception e) => java.lang.Throwable.instancehelper_getMessage(e);
-        public static void printStackTrace(this Exception e) => java.lang.Throwable.instancehelper_printStackTrace(e);
     }
 }
 
@@ -98,7 +51,6 @@ namespace java.lang
     [AttributeUsage(AttributeTargets.All)]
     public sealed class SafeVarargsAttribute : Attribute
     {
-        public SafeVarargsAttribute() { }
         public SafeVarargsAttribute(object[] definition) { }
     }
 }
@@ -107,7 +59,7 @@ namespace java.beans
 {
     using System.Reflection;
 
-    [Serializable] public class IntrospectionException : java.lang.Exception { public IntrospectionException(string m) : base(m) { } }
+    [Serializable] public class IntrospectionException : java.lang.Exception { }
 
     /// <summary>A bean property found from its getX/isX and setX methods.</summary>
     public class PropertyDescriptor : java.lang.Object
@@ -118,9 +70,7 @@ namespace java.beans
         internal PropertyDescriptor(string name, java.lang.Class type, java.lang.reflect.Method read, java.lang.reflect.Method write)
         { this.name = name; this.type = type; this.read = read; this.write = write; }
         public string getName() => name;
-        public java.lang.Class getPropertyType() => type;
         public java.lang.reflect.Method getReadMethod() => read;
-        public java.lang.reflect.Method getWriteMethod() => write;
     }
 
     public interface BeanInfo

@@ -22,10 +22,8 @@ namespace IKVM.Attributes
     public sealed class ModifiersAttribute : Attribute
     {
         public ModifiersAttribute(Modifiers modifiers) { Modifiers = modifiers; }
-        public ModifiersAttribute(Modifiers modifiers, bool isEnum) { Modifiers = modifiers; IsEnum = isEnum; }
         public ModifiersAttribute(int modifiers) { Modifiers = (Modifiers)modifiers; }
         public Modifiers Modifiers { get; }
-        public bool IsEnum { get; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
@@ -56,9 +54,7 @@ namespace IKVM.Attributes
     public sealed class ThrowsAttribute : Attribute
     {
         public ThrowsAttribute(params string[] classes) { Classes = classes; }
-        public ThrowsAttribute(params Type[] types) { Types = types; }
         public string[] Classes { get; }
-        public Type[] Types { get; }
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
@@ -176,9 +172,7 @@ namespace IKVM.Runtime
 
     /// <summary>A bound method handle returning TResult.</summary>
     public delegate TResult MH<T1, TResult>(T1 a1);
-    public delegate TResult MH<T1, T2, TResult>(T1 a1, T2 a2);
     /// <summary>A bound method handle returning nothing.</summary>
-    public delegate void MHV<T1>(T1 a1);
     public delegate void MHV<T1, T2>(T1 a1, T2 a2);
     public delegate void MHV<T1, T2, T3>(T1 a1, T2 a2, T3 a3);
 }
@@ -199,14 +193,6 @@ namespace ikvm.@internal
     public abstract class CallerID
     {
         protected CallerID() { }
-        public virtual java.lang.Class getCallerClass() => java.lang.Class.forType(GetType().DeclaringType ?? GetType());
-        public static CallerID create(RuntimeTypeHandle handle) => new TypeCallerID(Type.GetTypeFromHandle(handle));
-        private sealed class TypeCallerID : CallerID
-        {
-            private readonly Type type;
-            internal TypeCallerID(Type t) { type = t; }
-            public override java.lang.Class getCallerClass() => java.lang.Class.forType(type);
-        }
     }
 
     /// <summary>The boxed type of Java's void.</summary>

@@ -9,16 +9,11 @@ using JObject = java.lang.Object;
 namespace java.io
 {
     public interface Closeable : AutoCloseable { }
-    public interface Flushable { void flush(); }
-    public interface Serializable { }
-    public interface FilenameFilter { bool accept(File dir, string name); }
-    public interface FileFilter { bool accept(File f); }
+    public interface Flushable { }
 
-    [Serializable] public class IOException : java.lang.Exception { public IOException() { } public IOException(string m) : base(m) { } public IOException(string m, global::System.Exception c) : base(m, c) { } public IOException(global::System.Exception c) : base(c) { } }
-    [Serializable] public class FileNotFoundException : IOException { public FileNotFoundException() { } public FileNotFoundException(string m) : base(m) { } }
-    [Serializable] public class EOFException : IOException { public EOFException() { } public EOFException(string m) : base(m) { } }
-    [Serializable] public class UnsupportedEncodingException : IOException { public UnsupportedEncodingException() { } public UnsupportedEncodingException(string m) : base(m) { } }
-    [Serializable] public class UncheckedIOException : RuntimeException { public UncheckedIOException(string m, IOException c) : base(m, c) { } public UncheckedIOException(IOException c) : base(c) { } }
+    [Serializable] public class IOException : java.lang.Exception { public IOException() { } public IOException(string m) : base(m) { } public IOException(string m, global::System.Exception c) : base(m, c) { } }
+    [Serializable] public class FileNotFoundException : IOException { public FileNotFoundException(string m) : base(m) { } }
+    [Serializable] public class UnsupportedEncodingException : IOException { public UnsupportedEncodingException(string m) : base(m) { } }
 
     internal static class IO
     {
@@ -94,14 +89,6 @@ namespace java.io
             }
             return i;
         }
-        public virtual byte[] readAllBytes()
-        {
-            var ms = new MemoryStream();
-            var buf = new byte[8192];
-            int n;
-            while ((n = read(buf, 0, buf.Length)) > 0) ms.Write(buf, 0, n);
-            return ms.ToArray();
-        }
         public virtual long skip(long n)
         {
             long k = 0;
@@ -112,22 +99,12 @@ namespace java.io
         public virtual void close() { }
         public virtual void mark(int limit) { }
         public virtual void reset() => throw new IOException("mark/reset not supported");
-        public virtual bool markSupported() => false;
-        public virtual long transferTo(OutputStream o)
-        {
-            var buf = new byte[8192];
-            long total = 0;
-            int n;
-            while ((n = read(buf, 0, buf.Length)) > 0) { o.write(buf, 0, n); total += n; }
-            return total;
-        }
         public Stream ToStream() => this is Wrapper w && !(this is BufferedInputStream) ? w.stream : new InputAdapter(this);
 
         /// <summary>A Java InputStream over a .NET stream.</summary>
         public class Wrapper : InputStream
         {
             internal readonly Stream stream;
-            private long markPos = -1;
             public Wrapper(Stream s) { stream = s; }
             public override int read() => IO.Wrap(() => stream.ReadByte());
             public override int read(byte[] b, int off, int len)
@@ -137,16 +114,6 @@ namespace java.io
                 return n == 0 ? -1 : n;
             }
             public override int available() => stream.CanSeek ? (int)global::System.Math.Min(int.MaxValue, stream.Length - stream.Position) : 0;
-            public override long skip(long n)
-            {
-                if (!stream.CanSeek) return base.skip(n);
-                long k = global::System.Math.Min(n, stream.Length - stream.Position);
-                stream.Position += k;
-                return k;
-            }
-            public override bool markSupported() => stream.CanSeek;
-            public override void mark(int limit) { if (stream.CanSeek) markPos = stream.Position; }
-            public override void reset() { if (markPos < 0) throw new IOException("Resetting to invalid mark"); stream.Position = markPos; }
             public override void close() => stream.Dispose();
         }
     }
@@ -156,31 +123,16 @@ namespace java.io
         public FileInputStream(string name) : base(Open(name)) { }
         public FileInputStream(File f) : base(Open(f.getPath())) { }
         private static Stream Open(string name) => IO.Wrap(() => (Stream)new FileStream(name, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
-        public java.nio.channels.FileChannel getChannel() => new java.nio.channels.FileChannel((FileStream)stream);
     }
 
     public class ByteArrayInputStream : InputStream.Wrapper
     {
         public ByteArrayInputStream(byte[] buf) : base(new MemoryStream(buf, false)) { }
-        public ByteArrayInputStream(byte[] buf, int offset, int length) : base(new MemoryStream(buf, offset, length, false)) { }
-    }
-
-    public class FilterInputStream : InputStream
-    {
-        protected InputStream @in;
-        protected FilterInputStream(InputStream input) { @in = input; }
-        public override int read() => @in.read();
-        public override int read(byte[] b, int off, int len) => @in.read(b, off, len);
-        public override int available() => @in.available();
-        public override void close() => @in.close();
-        public override long skip(long n) => @in.skip(n);
     }
 
     public class BufferedInputStream : InputStream.Wrapper
     {
         public BufferedInputStream(InputStream input) : base(new BufferedStream(input.ToStream())) { }
-        public BufferedInputStream(InputStream input, int size) : base(new BufferedStream(input.ToStream(), size)) { }
-        public override bool markSupported() => true;
         private MemoryStream replay;
         private int markLimit;
         public override void mark(int limit) { replay = new MemoryStream(); markLimit = limit; }
@@ -242,9 +194,7 @@ namespace java.io
         public FileOutputStream(string name) : this(name, false) { }
         public FileOutputStream(string name, bool append) : base(Open(name, append)) { }
         public FileOutputStream(File f) : this(f.getPath(), false) { }
-        public FileOutputStream(File f, bool append) : this(f.getPath(), append) { }
         private static Stream Open(string name, bool append) => IO.Wrap(() => (Stream)new FileStream(name, append ? FileMode.Append : FileMode.Create, FileAccess.Write, FileShare.Read));
-        public java.nio.channels.FileChannel getChannel() => new java.nio.channels.FileChannel((FileStream)stream);
     }
 
     public class ByteArrayOutputStream : OutputStream
@@ -255,12 +205,7 @@ namespace java.io
         public override void write(int b) => buf.WriteByte((byte)b);
         public override void write(byte[] b, int off, int len) => buf.Write(b, off, len);
         public byte[] toByteArray() => buf.ToArray();
-        public int size() => (int)buf.Length;
-        public void reset() => buf.SetLength(0);
-        public void writeTo(OutputStream o) { byte[] a = buf.ToArray(); o.write(a, 0, a.Length); }
         public override string toString() => IO.Default.GetString(buf.ToArray());
-        public string toString(string charset) => IO.Charset(charset).GetString(buf.ToArray());
-        public string toString(java.nio.charset.Charset charset) => charset.encoding.GetString(buf.ToArray());
     }
 
     public class FilterOutputStream : OutputStream
@@ -273,12 +218,6 @@ namespace java.io
         public override void close() { flush(); @out.close(); }
     }
 
-    public class BufferedOutputStream : FilterOutputStream
-    {
-        public BufferedOutputStream(OutputStream o) : base(o) { }
-        public BufferedOutputStream(OutputStream o, int size) : base(o) { }
-    }
-
     /// <summary>Java's PrintStream: text written in a charset, println ending lines with the line separator.</summary>
     public class PrintStream : FilterOutputStream, Appendable
     {
@@ -286,50 +225,26 @@ namespace java.io
         private readonly bool autoFlush;
         private bool error;
         internal PrintStream(Stream s, bool autoFlush) : this(new OutputStream.Wrapper(s), autoFlush) { }
-        public PrintStream(OutputStream o) : this(o, false) { }
         public PrintStream(OutputStream o, bool autoFlush) : this(o, autoFlush, IO.Default) { }
-        public PrintStream(OutputStream o, bool autoFlush, string encoding) : this(o, autoFlush, IO.Charset(encoding)) { }
         private PrintStream(OutputStream o, bool autoFlush, Encoding enc) : base(o)
         {
             w = new StreamWriter(o.ToStream(), enc) { AutoFlush = false };
             this.autoFlush = autoFlush;
         }
-        public PrintStream(string fileName) : this(new FileOutputStream(fileName)) { }
-        public PrintStream(File f) : this(new FileOutputStream(f)) { }
-        public PrintStream(string fileName, string csn) : this(new FileOutputStream(fileName), false, csn) { }
         private void Text(string s) { try { w.Write(s); if (autoFlush) w.Flush(); } catch (global::System.IO.IOException) { error = true; } }
         private void Line(string s) { try { w.Write(s); w.Write(java.lang.System.lineSeparator()); if (autoFlush) w.Flush(); } catch (global::System.IO.IOException) { error = true; } }
         public override void write(int b) { w.Flush(); base.write(b); if (autoFlush) flush(); }
         public override void write(byte[] b, int off, int len) { w.Flush(); @out.write(b, off, len); if (autoFlush) flush(); }
         public override void flush() { try { w.Flush(); } catch (global::System.IO.IOException) { error = true; } base.flush(); }
         public override void close() { flush(); @out.close(); }
-        public bool checkError() { flush(); return error; }
         public void print(string s) => Text(s ?? "null");
-        public void print(object o) => Text(JavaSemantics.ToJavaString(o));
-        public void print(char c) => Text(c.ToString());
-        public void print(int i) => Text(java.lang.String.valueOf(i));
-        public void print(long l) => Text(java.lang.String.valueOf(l));
-        public void print(bool b) => Text(java.lang.String.valueOf(b));
-        public void print(double d) => Text(java.lang.String.valueOf(d));
-        public void print(float f) => Text(java.lang.String.valueOf(f));
-        public void print(char[] s) => Text(new string(s));
         public void println() => Line("");
         public void println(string s) => Line(s ?? "null");
         public void println(object o) => Line(JavaSemantics.ToJavaString(o));
-        public void println(char c) => Line(c.ToString());
         public void println(int i) => Line(java.lang.String.valueOf(i));
         public void println(long l) => Line(java.lang.String.valueOf(l));
         public void println(bool b) => Line(java.lang.String.valueOf(b));
-        public void println(double d) => Line(java.lang.String.valueOf(d));
-        public void println(float f) => Line(java.lang.String.valueOf(f));
-        public void println(char[] s) => Line(new string(s));
         public PrintStream printf(string format, params object[] args) { Text(java.lang.String.format(format, args)); return this; }
-        public PrintStream printf(java.util.Locale l, string format, params object[] args) { Text(java.lang.String.format(l, format, args)); return this; }
-        public PrintStream format(string format, params object[] args) => printf(format, args);
-        public PrintStream append(CharSequence csq) { Text(csq.toString() ?? "null"); return this; }
-        public PrintStream append(char c) { Text(c.ToString()); return this; }
-        Appendable Appendable.append(CharSequence csq) => append(csq);
-        Appendable Appendable.append(char c) => append(c);
     }
 
     public abstract class Reader : JObject, Closeable
@@ -343,25 +258,9 @@ namespace java.io
             var one = new char[1];
             return read(one, 0, 1) == -1 ? -1 : one[0];
         }
-        public virtual int read(char[] buf) => read(buf, 0, buf.Length);
         public virtual bool ready() => false;
-        public virtual long skip(long n)
-        {
-            long k = 0;
-            while (k < n && read() >= 0) k++;
-            return k;
-        }
-        public virtual bool markSupported() => false;
         public virtual void mark(int limit) => throw new IOException("mark() not supported");
         public virtual void reset() => throw new IOException("reset() not supported");
-        public virtual long transferTo(Writer w)
-        {
-            var buf = new char[8192];
-            long total = 0;
-            int n;
-            while ((n = read(buf, 0, buf.Length)) > 0) { w.write(buf, 0, n); total += n; }
-            return total;
-        }
         public TextReader ToTextReader() => this is TextReaderBacked t ? t.reader : new ReaderAdapter(this);
 
         private sealed class ReaderAdapter : TextReader
@@ -399,29 +298,16 @@ namespace java.io
         private static InputStream OrNoStream(InputStream i) => i ?? new NoStream();
         /// <summary>No stream (getResourceAsStream of a resource that is not there): the first read fails.</summary>
         private sealed class NoStream : InputStream { public override int read() => throw new IOException("no stream to read"); }
-        public string getEncoding() => "UTF8";
-    }
-
-    public class FileReader : InputStreamReader
-    {
-        public FileReader(string name) : base(new FileInputStream(name)) { }
-        public FileReader(File f) : base(new FileInputStream(f)) { }
-        public FileReader(string name, java.nio.charset.Charset cs) : base(new FileInputStream(name), cs) { }
-        public FileReader(File f, java.nio.charset.Charset cs) : base(new FileInputStream(f), cs) { }
     }
 
     public class StringReader : TextReaderBacked
     {
         private readonly string s;
-        private int markPos;
         public StringReader(string s) : base(new global::System.IO.StringReader(s)) { this.s = s; }
-        public override bool markSupported() => true;
         public override bool ready() => true;
         private int pos;
         public override int read() { int c = base.read(); if (c >= 0) pos++; return c; }
         public override int read(char[] buf, int off, int len) { int n = base.read(buf, off, len); if (n > 0) pos += n; return n; }
-        public override void mark(int limit) { markPos = pos; }
-        public override void reset() { reader = new global::System.IO.StringReader(s.Substring(markPos)); pos = markPos; }
     }
 
     /// <summary>Java's BufferedReader: readLine ends a line at \n, \r or \r\n.</summary>
@@ -492,26 +378,10 @@ namespace java.io
                 (sb ?? (sb = new global::System.Text.StringBuilder())).Append(buf, start, pos - start);
             }
         }
-        public java.util.stream.Stream lines()
-        {
-            var l = new java.util.ArrayList();
-            string line;
-            while ((line = readLine()) != null) l.add(line);
-            return l.stream();
-        }
         public override bool ready() => pos < count || inner.ready();
-        public override bool markSupported() => true;
         public override void mark(int limit) { if (pos > 0) { Array.Copy(buf, pos, buf, 0, count - pos); count -= pos; pos = 0; } markPos = pos; }
         public override void reset() { if (markPos < 0) throw new IOException("Stream not marked"); pos = markPos; }
         public override void close() => inner.close();
-    }
-
-    public class LineNumberReader : BufferedReader
-    {
-        private int line;
-        public LineNumberReader(Reader r) : base(r) { }
-        public override string readLine() { string s = base.readLine(); if (s != null) line++; return s; }
-        public int getLineNumber() => line;
     }
 
     public abstract class Writer : JObject, Appendable, Closeable, Flushable
@@ -522,13 +392,7 @@ namespace java.io
         public abstract void flush();
         public abstract void close();
         public virtual void write(int c) => write(new[] { (char)c }, 0, 1);
-        public virtual void write(char[] cbuf) => write(cbuf, 0, cbuf.Length);
         public virtual void write(string s) => write(s.ToCharArray(), 0, s.Length);
-        public virtual void write(string s, int off, int len) => write(s.ToCharArray(off, len), 0, len);
-        public virtual Writer append(CharSequence csq) { write(csq.toString() ?? "null"); return this; }
-        public virtual Writer append(char c) { write(c); return this; }
-        Appendable Appendable.append(CharSequence csq) => append(csq);
-        Appendable Appendable.append(char c) => append(c);
     }
 
     /// <summary>A Java Writer over a .NET TextWriter.</summary>
@@ -539,7 +403,6 @@ namespace java.io
         public override void write(char[] cbuf, int off, int len) => IO.Wrap(() => writer.Write(cbuf, off, len));
         public override void write(int c) => IO.Wrap(() => writer.Write((char)c));
         public override void write(string s) => IO.Wrap(() => writer.Write(s));
-        public override void write(string s, int off, int len) => IO.Wrap(() => writer.Write(s.Substring(off, len)));
         public override void flush() => IO.Wrap(() => writer.Flush());
         public override void close() => writer.Dispose();
     }
@@ -549,7 +412,6 @@ namespace java.io
         public OutputStreamWriter(OutputStream o) : base(new StreamWriter(o.ToStream(), IO.Default)) { }
         public OutputStreamWriter(OutputStream o, string charsetName) : base(new StreamWriter(o.ToStream(), IO.Charset(charsetName))) { }
         public OutputStreamWriter(OutputStream o, java.nio.charset.Charset cs) : base(new StreamWriter(o.ToStream(), cs.encoding)) { }
-        public string getEncoding() => "UTF8";
     }
 
     public class FileWriter : OutputStreamWriter
@@ -557,9 +419,6 @@ namespace java.io
         public FileWriter(string name) : base(new FileOutputStream(name)) { }
         public FileWriter(string name, bool append) : base(new FileOutputStream(name, append)) { }
         public FileWriter(File f) : base(new FileOutputStream(f)) { }
-        public FileWriter(File f, bool append) : base(new FileOutputStream(f, append)) { }
-        public FileWriter(string name, java.nio.charset.Charset cs) : base(new FileOutputStream(name), cs) { }
-        public FileWriter(File f, java.nio.charset.Charset cs) : base(new FileOutputStream(f), cs) { }
     }
 
     public class StringWriter : Writer
@@ -570,11 +429,8 @@ namespace java.io
         public override void write(char[] cbuf, int off, int len) => buf.append(cbuf, off, len);
         public override void write(int c) => buf.append((char)c);
         public override void write(string s) => buf.append(s);
-        public override void write(string s, int off, int len) => buf.append(s.Substring(off, len));
-        public override Writer append(CharSequence csq) { buf.append(csq.toString() ?? "null"); return this; }
         public override void flush() { }
         public override void close() { }
-        public java.lang.StringBuffer getBuffer() => buf;
         public override string toString() => buf.toString();
     }
 
@@ -582,11 +438,9 @@ namespace java.io
     {
         private readonly Writer w;
         public BufferedWriter(Writer w) { this.w = w; }
-        public BufferedWriter(Writer w, int size) { this.w = w; }
         public override void write(char[] cbuf, int off, int len) => w.write(cbuf, off, len);
         public override void write(int c) => w.write(c);
         public override void write(string s) => w.write(s);
-        public override void write(string s, int off, int len) => w.write(s, off, len);
         public void newLine() => w.write(java.lang.System.lineSeparator());
         public override void flush() => w.flush();
         public override void close() { w.flush(); w.close(); }
@@ -600,41 +454,15 @@ namespace java.io
         private bool error;
         public PrintWriter(Writer w) : this(w, false) { }
         public PrintWriter(Writer w, bool autoFlush) { @out = w; this.autoFlush = autoFlush; }
-        public PrintWriter(OutputStream o) : this(new OutputStreamWriter(o), false) { }
-        public PrintWriter(OutputStream o, bool autoFlush) : this(new OutputStreamWriter(o), autoFlush) { }
-        public PrintWriter(string fileName) : this(new FileWriter(fileName)) { }
-        public PrintWriter(string fileName, string csn) : this(new OutputStreamWriter(new FileOutputStream(fileName), csn)) { }
-        public PrintWriter(File f) : this(new FileWriter(f)) { }
-        public PrintWriter(File f, string csn) : this(new OutputStreamWriter(new FileOutputStream(f), csn)) { }
         private void Text(string s) { try { @out.write(s); } catch (IOException) { error = true; } }
         public override void write(char[] cbuf, int off, int len) { try { @out.write(cbuf, off, len); } catch (IOException) { error = true; } }
         public override void write(int c) { try { @out.write(c); } catch (IOException) { error = true; } }
         public override void write(string s) => Text(s);
-        public override void write(string s, int off, int len) => Text(s.Substring(off, len));
         public override void flush() { try { @out.flush(); } catch (IOException) { error = true; } }
         public override void close() { try { @out.close(); } catch (IOException) { error = true; } }
-        public bool checkError() { flush(); return error; }
         private void Line(string s) { Text(s); Text(java.lang.System.lineSeparator()); if (autoFlush) flush(); }
-        public void print(string s) => Text(s ?? "null");
-        public void print(object o) => Text(JavaSemantics.ToJavaString(o));
-        public void print(char c) => Text(c.ToString());
-        public void print(int i) => Text(java.lang.String.valueOf(i));
-        public void print(long l) => Text(java.lang.String.valueOf(l));
-        public void print(bool b) => Text(java.lang.String.valueOf(b));
-        public void print(double d) => Text(java.lang.String.valueOf(d));
-        public void print(char[] s) => Text(new string(s));
         public void println() => Line("");
         public void println(string s) => Line(s ?? "null");
-        public void println(object o) => Line(JavaSemantics.ToJavaString(o));
-        public void println(char c) => Line(c.ToString());
-        public void println(int i) => Line(java.lang.String.valueOf(i));
-        public void println(long l) => Line(java.lang.String.valueOf(l));
-        public void println(bool b) => Line(java.lang.String.valueOf(b));
-        public void println(double d) => Line(java.lang.String.valueOf(d));
-        public void println(char[] s) => Line(new string(s));
-        public PrintWriter printf(string format, params object[] args) { Text(java.lang.String.format(format, args)); if (autoFlush) flush(); return this; }
-        public PrintWriter format(string format, params object[] args) => printf(format, args);
-        public override Writer append(CharSequence csq) { Text(csq.toString() ?? "null"); return this; }
     }
 
     /// <summary>Java's File: a path, with the file system queries done through global::System.IO.</summary>
@@ -643,14 +471,10 @@ namespace java.io
     {
         public static readonly string separator = Path.DirectorySeparatorChar.ToString();
         public static readonly char separatorChar = Path.DirectorySeparatorChar;
-        public static readonly string pathSeparator = Path.PathSeparator.ToString();
-        public static readonly char pathSeparatorChar = Path.PathSeparator;
         private readonly string path;
 
         public File(string pathname) { path = Normalize(pathname ?? throw new NullPointerException()); }
-        public File(string parent, string child) { path = parent == null ? Normalize(child) : Join(Normalize(parent), Normalize(child)); }
         public File(File parent, string child) { path = parent == null ? Normalize(child) : Join(parent.path, Normalize(child)); }
-        public File(java.net.URI uri) : this(new Uri(uri.toString()).LocalPath) { }
 
         private static string Normalize(string p)
         {
@@ -666,19 +490,10 @@ namespace java.io
         public string getParent() { int i = path.LastIndexOf(separatorChar); return i < 0 ? null : i == 0 ? separator : path.Substring(0, i); }
         public File getParentFile() { string p = getParent(); return p == null ? null : new File(p); }
         public string getAbsolutePath() => Path.GetFullPath(path.Length == 0 ? "." : path);
-        public File getAbsoluteFile() => new File(getAbsolutePath());
-        public string getCanonicalPath() => Path.GetFullPath(path.Length == 0 ? "." : path);
-        public File getCanonicalFile() => new File(getCanonicalPath());
-        public bool isAbsolute() => Path.IsPathRooted(path);
         public bool exists() => global::System.IO.File.Exists(path) || Directory.Exists(path);
         public bool isFile() => global::System.IO.File.Exists(path);
         public bool isDirectory() => Directory.Exists(path);
-        public bool isHidden() => getName().StartsWith(".");
-        public bool canRead() => exists();
-        public bool canWrite() => exists();
         public long length() => isFile() ? new FileInfo(path).Length : 0;
-        public long lastModified() => exists() ? (global::System.IO.File.GetLastWriteTimeUtc(path).Ticks - 621355968000000000L) / 10000L : 0;
-        public bool setLastModified(long t) { try { global::System.IO.File.SetLastWriteTimeUtc(path, new DateTime(621355968000000000L + t * 10000L, DateTimeKind.Utc)); return true; } catch (global::System.Exception) { return false; } }
         public bool delete()
         {
             try
@@ -689,16 +504,7 @@ namespace java.io
             catch (global::System.Exception) { }
             return false;
         }
-        public void deleteOnExit() { string p = path; AppDomain.CurrentDomain.ProcessExit += (s, e) => new File(p).delete(); }
-        public bool mkdir() { if (exists() || (getParentFile() != null && !getParentFile().exists())) return false; try { Directory.CreateDirectory(path); return true; } catch (global::System.Exception) { return false; } }
         public bool mkdirs() { if (exists()) return false; try { Directory.CreateDirectory(path); return true; } catch (global::System.Exception) { return false; } }
-        public bool createNewFile()
-        {
-            if (exists()) return false;
-            IO.Wrap(() => global::System.IO.File.Create(path).Dispose());
-            return true;
-        }
-        public bool renameTo(File dest) { try { if (isDirectory()) Directory.Move(path, dest.path); else global::System.IO.File.Move(path, dest.path); return true; } catch (global::System.Exception) { return false; } }
         public string[] list()
         {
             if (!isDirectory()) return null;
@@ -706,26 +512,10 @@ namespace java.io
             foreach (var e in Directory.EnumerateFileSystemEntries(path)) names.Add(Path.GetFileName(e));
             return names.ToArray();
         }
-        public string[] list(FilenameFilter filter)
-        {
-            string[] all = list();
-            if (all == null || filter == null) return all;
-            return Array.FindAll(all, n => filter.accept(this, n));
-        }
         public File[] listFiles()
         {
             string[] names = list();
             return names == null ? null : Array.ConvertAll(names, n => new File(this, n));
-        }
-        public File[] listFiles(FileFilter filter)
-        {
-            File[] all = listFiles();
-            return all == null || filter == null ? all : Array.FindAll(all, f => filter.accept(f));
-        }
-        public File[] listFiles(FilenameFilter filter)
-        {
-            File[] all = listFiles();
-            return all == null || filter == null ? all : Array.FindAll(all, f => filter.accept(this, f.getName()));
         }
         public static File createTempFile(string prefix, string suffix) => createTempFile(prefix, suffix, null);
         public static File createTempFile(string prefix, string suffix, File dir)
@@ -736,7 +526,6 @@ namespace java.io
             return new File(p);
         }
         public java.nio.file.Path toPath() => java.nio.file.Paths.get(path);
-        public java.net.URI toURI() => new java.net.URI(new Uri(getAbsolutePath()).AbsoluteUri);
         public int compareTo(object o) => string.CompareOrdinal(path, ((File)o).path);
         public override bool equals(object o) => o is File f && f.path == path;
         public override int hashCode() => java.lang.String.instancehelper_hashCode(path) ^ 1234321;

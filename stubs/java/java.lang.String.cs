@@ -26,8 +26,6 @@ namespace java.lang
             while (st < len && s[len - 1] <= ' ') len--;
             return st > 0 || len < s.Length ? s.Substring(st, len - st) : s;
         }
-        public static string instancehelper_strip(string s) => s.Trim();
-        public static bool instancehelper_isBlank(string s) => s.Trim().Length == 0;
         public static bool instancehelper_equalsIgnoreCase(string s, string other) =>
             other != null && s.Length == other.Length && string.Compare(s, other, StringComparison.OrdinalIgnoreCase) == 0;
         public static bool instancehelper_equals(string s, object other) => other is string o && string.Equals(s, o, StringComparison.Ordinal);
@@ -40,8 +38,6 @@ namespace java.lang
         }
         public static int instancehelper_codePointAt(string s, int i) => char.IsSurrogatePair(s, i) ? char.ConvertToUtf32(s, i) : s[i];
         public static string instancehelper_toString(string s) => s;
-        public static string instancehelper_intern(string s) => string.Intern(s);
-        public static char[] instancehelper_toCharArray(string s) => s.ToCharArray();
         public static int instancehelper_hashCode(string s)
         {
             int h = 0;
@@ -50,23 +46,11 @@ namespace java.lang
         }
 
         public static int instancehelper_indexOf(string s, string str) => s.IndexOf(str, StringComparison.Ordinal);
-        public static int instancehelper_indexOf(string s, string str, int from) => from >= s.Length ? (str.Length == 0 ? s.Length : -1) : s.IndexOf(str, Math.max(from, 0), StringComparison.Ordinal);
         public static int instancehelper_indexOf(string s, int ch) => s.IndexOf((char)ch);
         public static int instancehelper_indexOf(string s, int ch, int from) => from >= s.Length ? -1 : s.IndexOf((char)ch, Math.max(from, 0));
-        public static int instancehelper_lastIndexOf(string s, string str) => s.LastIndexOf(str, StringComparison.Ordinal);
         public static int instancehelper_lastIndexOf(string s, int ch) => s.LastIndexOf((char)ch);
-        public static int instancehelper_lastIndexOf(string s, string str, int from)
-        {
-            if (from < 0) return -1;
-            int start = Math.min(from, s.Length - str.Length);
-            for (int i = start; i >= 0; i--) if (string.CompareOrdinal(s, i, str, 0, str.Length) == 0) return i;
-            return -1;
-        }
-        public static int instancehelper_lastIndexOf(string s, int ch, int from) => from < 0 ? -1 : s.LastIndexOf((char)ch, Math.min(from, s.Length - 1));
 
         public static bool instancehelper_startsWith(string s, string prefix) => s.StartsWith(prefix, StringComparison.Ordinal);
-        public static bool instancehelper_startsWith(string s, string prefix, int offset) =>
-            offset >= 0 && offset <= s.Length - prefix.Length && string.CompareOrdinal(s, offset, prefix, 0, prefix.Length) == 0;
         public static bool instancehelper_endsWith(string s, string suffix) => s.EndsWith(suffix, StringComparison.Ordinal);
         public static bool instancehelper_contains(string s, CharSequence cs) => s.IndexOf(cs.toString(), StringComparison.Ordinal) >= 0;
         public static bool instancehelper_contains(string s, string cs) => s.IndexOf(cs, StringComparison.Ordinal) >= 0;
@@ -81,10 +65,8 @@ namespace java.lang
             if (begin < 0 || end > s.Length || begin > end) throw new StringIndexOutOfBoundsException("begin " + begin + ", end " + end + ", length " + s.Length);
             return s.Substring(begin, end - begin);
         }
-        public static CharSequence instancehelper_subSequence(string s, int begin, int end) => CharSequence.Cast(instancehelper_substring(s, begin, end));
 
         public static string instancehelper_toLowerCase(string s) => s.ToLowerInvariant();
-        public static string instancehelper_toLowerCase(string s, java.util.Locale l) => s.ToLowerInvariant();
         public static string instancehelper_toUpperCase(string s) => s.ToUpperInvariant();
         public static string instancehelper_toUpperCase(string s, java.util.Locale l) => s.ToUpperInvariant();
 
@@ -106,10 +88,8 @@ namespace java.lang
             java.util.regex.Pattern.compile(regex).matcher(s).replaceFirst(replacement);
         public static bool instancehelper_matches(string s, string regex) => java.util.regex.Pattern.matches(regex, s);
         public static string[] instancehelper_split(string s, string regex) => java.util.regex.Pattern.compile(regex).split(s);
-        public static string[] instancehelper_split(string s, string regex, int limit) => java.util.regex.Pattern.compile(regex).split(s, limit);
 
         public static int instancehelper_compareTo(string s, string other) => string.CompareOrdinal(s, other);
-        public static int instancehelper_compareTo(string s, object other) => string.CompareOrdinal(s, (string)other);
         public static int instancehelper_compareToIgnoreCase(string s, string other)
         {
             int n = Math.min(s.Length, other.Length);
@@ -124,27 +104,13 @@ namespace java.lang
             return s.Length - other.Length;
         }
         public static string instancehelper_concat(string s, string other) => s + other;
-        public static bool instancehelper_regionMatches(string s, bool ignoreCase, int toffset, string other, int ooffset, int len)
-        {
-            if (ooffset < 0 || toffset < 0 || toffset > (long)s.Length - len || ooffset > (long)other.Length - len) return false;
-            return string.Compare(s, toffset, other, ooffset, len, ignoreCase ? StringComparison.OrdinalIgnoreCase : StringComparison.Ordinal) == 0;
-        }
-        public static bool instancehelper_regionMatches(string s, int toffset, string other, int ooffset, int len) =>
-            instancehelper_regionMatches(s, false, toffset, other, ooffset, len);
 
         public static byte[] instancehelper_getBytes(string s) => Encoding.UTF8.GetBytes(s);
         public static byte[] instancehelper_getBytes(string s, string charset) => java.nio.charset.Charset.forName(charset).encoding.GetBytes(s);
-        public static byte[] instancehelper_getBytes(string s, java.nio.charset.Charset charset) => charset.encoding.GetBytes(s);
-
-        public static string newhelper() => "";
         public static string newhelper(string s) => s;
-        public static string newhelper(char[] value) => new string(value);
         public static string newhelper(char[] value, int offset, int count) => new string(value, offset, count);
         public static string newhelper(byte[] bytes) => Encoding.UTF8.GetString(bytes);
-        public static string newhelper(byte[] bytes, string charset) => java.nio.charset.Charset.forName(charset).encoding.GetString(bytes);
         public static string newhelper(byte[] bytes, java.nio.charset.Charset charset) => charset.encoding.GetString(bytes);
-        public static string newhelper(byte[] bytes, int offset, int length, string charset) => java.nio.charset.Charset.forName(charset).encoding.GetString(bytes, offset, length);
-        public static string newhelper(java.lang.StringBuilder sb) => sb.toString();
 
         public static string valueOf(object o) => JavaSemantics.ToJavaString(o);
         public static string valueOf(string s) => s ?? "null";
@@ -152,24 +118,6 @@ namespace java.lang
         public static string valueOf(long l) => l.ToString(CultureInfo.InvariantCulture);
         public static string valueOf(char c) => c.ToString();
         public static string valueOf(bool b) => b ? "true" : "false";
-        public static string valueOf(double d) => JavaSemantics.DoubleToString(d);
-        public static string valueOf(float f) => JavaSemantics.FloatToString(f);
-        public static string valueOf(char[] cs) => new string(cs);
-        public static string valueOf(char[] cs, int offset, int count) => new string(cs, offset, count);
-        public static string copyValueOf(char[] cs) => new string(cs);
-
-        public static string join(CharSequence delimiter, params CharSequence[] elements)
-        {
-            var parts = new string[elements.Length];
-            for (int i = 0; i < parts.Length; i++) parts[i] = elements[i].toString() ?? "null";
-            return string.Join(delimiter.toString(), parts);
-        }
-        public static string join(CharSequence delimiter, params string[] elements)
-        {
-            var parts = new string[elements.Length];
-            for (int i = 0; i < parts.Length; i++) parts[i] = elements[i] ?? "null";
-            return string.Join(delimiter.toString(), parts);
-        }
         public static string join(CharSequence delimiter, Iterable elements)
         {
             var sb = new global::System.Text.StringBuilder();
@@ -185,7 +133,6 @@ namespace java.lang
         }
 
         public static string format(string fmt, params object[] args) => Formatter.Format(null, fmt, args);
-        public static string format(java.util.Locale l, string fmt, params object[] args) => Formatter.Format(l, fmt, args);
     }
 
     /// <summary>Java's %-formatting (java.util.Formatter) for the conversions the code uses.</summary>

@@ -29,12 +29,6 @@ namespace java.lang
         public virtual string getMessage() => detail;
         public virtual string getLocalizedMessage() => getMessage();
         public virtual global::System.Exception getCause() => causeSet ? cause : InnerException;
-        public virtual Throwable initCause(global::System.Exception c)
-        {
-            if (causeSet) throw new IllegalStateException("Can't overwrite cause");
-            cause = c; causeSet = true;
-            return this;
-        }
         public virtual string toString()
         {
             string msg = getLocalizedMessage();
@@ -46,10 +40,7 @@ namespace java.lang
         public virtual void printStackTrace(java.io.PrintStream s) { s.println(StackTraceText(this)); }
         public virtual void printStackTrace(java.io.PrintWriter s) { s.println(StackTraceText(this)); }
         public virtual StackTraceElement[] getStackTrace() => stackTrace ?? (stackTrace = StackTraceElement.From(this));
-        public virtual void setStackTrace(StackTraceElement[] st) { stackTrace = st; }
-        public virtual Throwable fillInStackTrace() => this;
         public void addSuppressed(global::System.Exception e) { suppressed.Add(e); }
-        public global::System.Exception[] getSuppressed() => suppressed.ToArray();
 
         private static string StackTraceText(global::System.Exception e)
         {
@@ -61,7 +52,6 @@ namespace java.lang
         }
 
         public static string instancehelper_getMessage(global::System.Exception e) => e is Throwable t ? t.getMessage() : e.Message;
-        public static string instancehelper_getLocalizedMessage(global::System.Exception e) => e is Throwable t ? t.getLocalizedMessage() : e.Message;
         public static string instancehelper_toString(global::System.Exception e)
         {
             if (e is Throwable t) return t.toString();
@@ -75,12 +65,9 @@ namespace java.lang
             else System.err.println(StackTraceText(e));
         }
         public static void instancehelper_printStackTrace(global::System.Exception e, java.io.PrintStream s) => s.println(StackTraceText(e));
-        public static void instancehelper_printStackTrace(global::System.Exception e, java.io.PrintWriter s) => s.println(StackTraceText(e));
         public static StackTraceElement[] instancehelper_getStackTrace(global::System.Exception e) => e is Throwable t ? t.getStackTrace() : StackTraceElement.From(e);
         public static global::System.Exception instancehelper_getCause(global::System.Exception e) => e is Throwable t ? t.getCause() : e.InnerException;
         public static void instancehelper_addSuppressed(global::System.Exception e, global::System.Exception s) { if (e is Throwable t) t.addSuppressed(s); }
-        public static Throwable instancehelper_initCause(global::System.Exception e, global::System.Exception c) => ((Throwable)e).initCause(c);
-        public static Throwable instancehelper_fillInStackTrace(global::System.Exception e) => e as Throwable;
 
         /// <summary>The Java exception that stands for a .NET one (the same object when it is already Java's).</summary>
         public static global::System.Exception map(global::System.Exception x)
@@ -142,51 +129,45 @@ namespace java.lang
     // One Java exception class per name the code throws or catches; each keeps Java's four constructors.
     [Serializable] public class Exception : Throwable { public Exception() { } public Exception(string m) : base(m) { } public Exception(string m, global::System.Exception c) : base(m, c) { } public Exception(global::System.Exception c) : base(c) { } protected Exception(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { } }
     [Serializable] public class RuntimeException : Exception { public RuntimeException() { } public RuntimeException(string m) : base(m) { } public RuntimeException(string m, global::System.Exception c) : base(m, c) { } public RuntimeException(global::System.Exception c) : base(c) { } protected RuntimeException(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : base(info, context) { } }
-    [Serializable] public class Error : Throwable { public Error() { } public Error(string m) : base(m) { } public Error(string m, global::System.Exception c) : base(m, c) { } public Error(global::System.Exception c) : base(c) { } }
+    [Serializable] public class Error : Throwable { public Error() { } public Error(string m) : base(m) { } public Error(string m, global::System.Exception c) : base(m, c) { } }
     [Serializable] public class IllegalArgumentException : RuntimeException { public IllegalArgumentException() { } public IllegalArgumentException(string m) : base(m) { } public IllegalArgumentException(string m, global::System.Exception c) : base(m, c) { } public IllegalArgumentException(global::System.Exception c) : base(c) { } }
-    [Serializable] public class IllegalStateException : RuntimeException { public IllegalStateException() { } public IllegalStateException(string m) : base(m) { } public IllegalStateException(string m, global::System.Exception c) : base(m, c) { } public IllegalStateException(global::System.Exception c) : base(c) { } }
+    [Serializable] public class IllegalStateException : RuntimeException { public IllegalStateException() { } public IllegalStateException(string m) : base(m) { } public IllegalStateException(global::System.Exception c) : base(c) { } }
     [Serializable] public class NullPointerException : RuntimeException { public NullPointerException() { } public NullPointerException(string m) : base(m) { } internal NullPointerException(global::System.Exception c) : base(c.Message, c) { } }
     [Serializable] public class ClassCastException : RuntimeException { public ClassCastException() { } public ClassCastException(string m) : base(m) { } internal ClassCastException(global::System.Exception c) : base(c.Message, c) { } }
-    [Serializable] public class ArithmeticException : RuntimeException { public ArithmeticException() { } public ArithmeticException(string m) : base(m) { } internal ArithmeticException(global::System.Exception c) : base(c.Message, c) { } }
-    [Serializable] public class ArrayStoreException : RuntimeException { public ArrayStoreException() { } public ArrayStoreException(string m) : base(m) { } internal ArrayStoreException(global::System.Exception c) : base(c.Message, c) { } }
-    [Serializable] public class IndexOutOfBoundsException : RuntimeException { public IndexOutOfBoundsException() { } public IndexOutOfBoundsException(string m) : base(m) { } public IndexOutOfBoundsException(int index) : base("Index out of range: " + index) { } internal IndexOutOfBoundsException(global::System.Exception c) : base(c.Message, c) { } }
-    [Serializable] public class ArrayIndexOutOfBoundsException : IndexOutOfBoundsException { public ArrayIndexOutOfBoundsException() { } public ArrayIndexOutOfBoundsException(string m) : base(m) { } public ArrayIndexOutOfBoundsException(int index) : base("Array index out of range: " + index) { } internal ArrayIndexOutOfBoundsException(global::System.Exception c) : base(c) { } }
-    [Serializable] public class StringIndexOutOfBoundsException : IndexOutOfBoundsException { public StringIndexOutOfBoundsException() { } public StringIndexOutOfBoundsException(string m) : base(m) { } public StringIndexOutOfBoundsException(int index) : base("String index out of range: " + index) { } }
-    [Serializable] public class NegativeArraySizeException : RuntimeException { public NegativeArraySizeException() { } public NegativeArraySizeException(string m) : base(m) { } }
+    [Serializable] public class ArithmeticException : RuntimeException { public ArithmeticException(string m) : base(m) { } internal ArithmeticException(global::System.Exception c) : base(c.Message, c) { } }
+    [Serializable] public class ArrayStoreException : RuntimeException { internal ArrayStoreException(global::System.Exception c) : base(c.Message, c) { } }
+    [Serializable] public class IndexOutOfBoundsException : RuntimeException { public IndexOutOfBoundsException() { } public IndexOutOfBoundsException(string m) : base(m) { } internal IndexOutOfBoundsException(global::System.Exception c) : base(c.Message, c) { } }
+    [Serializable] public class ArrayIndexOutOfBoundsException : IndexOutOfBoundsException { public ArrayIndexOutOfBoundsException(string m) : base(m) { } public ArrayIndexOutOfBoundsException(int index) : base("Array index out of range: " + index) { } internal ArrayIndexOutOfBoundsException(global::System.Exception c) : base(c) { } }
+    [Serializable] public class StringIndexOutOfBoundsException : IndexOutOfBoundsException { public StringIndexOutOfBoundsException(string m) : base(m) { } public StringIndexOutOfBoundsException(int index) : base("String index out of range: " + index) { } }
     [Serializable] public class NumberFormatException : IllegalArgumentException
     {
-        public NumberFormatException() { } public NumberFormatException(string m) : base(m) { } internal NumberFormatException(global::System.Exception c) : base(c.Message, c) { }
+        public NumberFormatException(string m) : base(m) { } internal NumberFormatException(global::System.Exception c) : base(c.Message, c) { }
         internal static NumberFormatException forInputString(string s) => new NumberFormatException("For input string: \"" + s + "\"");
     }
-    [Serializable] public class UnsupportedOperationException : RuntimeException { public UnsupportedOperationException() { } public UnsupportedOperationException(string m) : base(m) { } public UnsupportedOperationException(string m, global::System.Exception c) : base(m, c) { } public UnsupportedOperationException(global::System.Exception c) : base(c) { } }
+    [Serializable] public class UnsupportedOperationException : RuntimeException { public UnsupportedOperationException() { } public UnsupportedOperationException(string m) : base(m) { } public UnsupportedOperationException(global::System.Exception c) : base(c) { } }
     [Serializable] public class CloneNotSupportedException : Exception { public CloneNotSupportedException() { } public CloneNotSupportedException(string m) : base(m) { } }
-    [Serializable] public class InterruptedException : Exception { public InterruptedException() { } public InterruptedException(string m) : base(m) { } internal InterruptedException(global::System.Exception c) : base(c.Message, c) { } }
-    [Serializable] public class ReflectiveOperationException : Exception { public ReflectiveOperationException() { } public ReflectiveOperationException(string m) : base(m) { } public ReflectiveOperationException(string m, global::System.Exception c) : base(m, c) { } public ReflectiveOperationException(global::System.Exception c) : base(c) { } }
-    [Serializable] public class ClassNotFoundException : ReflectiveOperationException { public ClassNotFoundException() { } public ClassNotFoundException(string m) : base(m) { } public ClassNotFoundException(string m, global::System.Exception c) : base(m, c) { } }
-    [Serializable] public class IllegalAccessException : ReflectiveOperationException { public IllegalAccessException() { } public IllegalAccessException(string m) : base(m) { } }
-    [Serializable] public class InstantiationException : ReflectiveOperationException { public InstantiationException() { } public InstantiationException(string m) : base(m) { } }
-    [Serializable] public class NoSuchFieldException : ReflectiveOperationException { public NoSuchFieldException() { } public NoSuchFieldException(string m) : base(m) { } }
-    [Serializable] public class NoSuchMethodException : ReflectiveOperationException { public NoSuchMethodException() { } public NoSuchMethodException(string m) : base(m) { } }
-    [Serializable] public class SecurityException : RuntimeException { public SecurityException() { } public SecurityException(string m) : base(m) { } }
+    [Serializable] public class InterruptedException : Exception { public InterruptedException() { } internal InterruptedException(global::System.Exception c) : base(c.Message, c) { } }
+    [Serializable] public class ReflectiveOperationException : Exception { public ReflectiveOperationException() { } public ReflectiveOperationException(string m) : base(m) { } public ReflectiveOperationException(string m, global::System.Exception c) : base(m, c) { } }
+    [Serializable] public class ClassNotFoundException : ReflectiveOperationException { public ClassNotFoundException(string m) : base(m) { } }
+    [Serializable] public class IllegalAccessException : ReflectiveOperationException { }
+    [Serializable] public class InstantiationException : ReflectiveOperationException { public InstantiationException(string m) : base(m) { } }
+    [Serializable] public class NoSuchFieldException : ReflectiveOperationException { public NoSuchFieldException(string m) : base(m) { } }
     [Serializable] public class LinkageError : Error { public LinkageError() { } public LinkageError(string m) : base(m) { } public LinkageError(string m, global::System.Exception c) : base(m, c) { } }
     [Serializable] public class IncompatibleClassChangeError : LinkageError { public IncompatibleClassChangeError() { } public IncompatibleClassChangeError(string m) : base(m) { } }
-    [Serializable] public class NoSuchFieldError : IncompatibleClassChangeError { public NoSuchFieldError() { } public NoSuchFieldError(string m) : base(m) { } }
-    [Serializable] public class NoSuchMethodError : IncompatibleClassChangeError { public NoSuchMethodError() { } public NoSuchMethodError(string m) : base(m) { } }
-    [Serializable] public class NoClassDefFoundError : LinkageError { public NoClassDefFoundError() { } public NoClassDefFoundError(string m) : base(m) { } }
-    [Serializable] public class ExceptionInInitializerError : LinkageError { public ExceptionInInitializerError() { } public ExceptionInInitializerError(string m) : base(m) { } public ExceptionInInitializerError(global::System.Exception c) : base(null, c) { } }
-    [Serializable] public class VirtualMachineError : Error { public VirtualMachineError() { } public VirtualMachineError(string m) : base(m) { } internal VirtualMachineError(global::System.Exception c) : base(c.Message, c) { } }
-    [Serializable] public class OutOfMemoryError : VirtualMachineError { public OutOfMemoryError() { } public OutOfMemoryError(string m) : base(m) { } internal OutOfMemoryError(global::System.Exception c) : base(c) { } }
-    [Serializable] public class StackOverflowError : VirtualMachineError { public StackOverflowError() { } public StackOverflowError(string m) : base(m) { } internal StackOverflowError(global::System.Exception c) : base(c) { } }
-    [Serializable] public class AssertionError : Error { public AssertionError() { } public AssertionError(object detail) : base(JavaSemantics.ToJavaString(detail), detail as global::System.Exception) { } public AssertionError(string m, global::System.Exception c) : base(m, c) { } }
+    [Serializable] public class NoSuchFieldError : IncompatibleClassChangeError { }
+    [Serializable] public class NoSuchMethodError : IncompatibleClassChangeError { public NoSuchMethodError(string m) : base(m) { } }
+    [Serializable] public class NoClassDefFoundError : LinkageError { public NoClassDefFoundError(string m) : base(m) { } }
+    [Serializable] public class ExceptionInInitializerError : LinkageError { public ExceptionInInitializerError(global::System.Exception c) : base(null, c) { } }
+    [Serializable] public class VirtualMachineError : Error { public VirtualMachineError() { } internal VirtualMachineError(global::System.Exception c) : base(c.Message, c) { } }
+    [Serializable] public class OutOfMemoryError : VirtualMachineError { internal OutOfMemoryError(global::System.Exception c) : base(c) { } }
+    [Serializable] public class StackOverflowError : VirtualMachineError { internal StackOverflowError(global::System.Exception c) : base(c) { } }
+    [Serializable] public class AssertionError : Error { public AssertionError() { } public AssertionError(object detail) : base(JavaSemantics.ToJavaString(detail), detail as global::System.Exception) { } }
 }
 
 namespace java.lang.reflect
 {
     [Serializable] public class InvocationTargetException : ReflectiveOperationException
     {
-        public InvocationTargetException() { }
         public InvocationTargetException(global::System.Exception target) : base(null, target) { }
-        public InvocationTargetException(global::System.Exception target, string m) : base(m, target) { }
-        public global::System.Exception getTargetException() => getCause();
     }
 }

@@ -17,11 +17,6 @@ namespace java.lang
         public virtual string toString() => getClass().getName() + "@" + Integer.toHexString(hashCode());
         public Class getClass() => Class.forType(GetType());
         public virtual object clone() => this is Cloneable.__Interface || this is ICloneable ? MemberwiseClone() : throw new CloneNotSupportedException(getClass().getName());
-        public void notify() { global::System.Threading.Monitor.Pulse(this); }
-        public void notifyAll() { global::System.Threading.Monitor.PulseAll(this); }
-        public void wait() { global::System.Threading.Monitor.Wait(this); }
-        public void wait(long millis) { global::System.Threading.Monitor.Wait(this, (int)millis); }
-        protected virtual void finalize() { }
 
         public override bool Equals(object obj) => equals(obj);
         public override int GetHashCode() => hashCode();
@@ -31,10 +26,6 @@ namespace java.lang
         public static int instancehelper_hashCode(object o) => JavaSemantics.HashCode(o);
         public static string instancehelper_toString(object o) => String.valueOf(o);
         public static Class instancehelper_getClass(object o) => Class.forType(o.GetType());
-        public static object instancehelper_clone(object o) => o is Object jo ? jo.clone() : o is ICloneable c ? c.Clone() : throw new CloneNotSupportedException();
-        public static void instancehelper_notify(object o) { global::System.Threading.Monitor.Pulse(o); }
-        public static void instancehelper_notifyAll(object o) { global::System.Threading.Monitor.PulseAll(o); }
-        public static void instancehelper_wait(object o) { global::System.Threading.Monitor.Wait(o); }
     }
 
     /// <summary>Java's equals/hashCode/toString for any .NET value the code hands around.</summary>
@@ -126,14 +117,6 @@ namespace java.lang
                 default: return o.ToString();
             }
         }
-
-        internal static int Compare(object a, object b)
-        {
-            if (a is Comparable ca) return ca.compareTo(b);
-            if (a is string sa) return String.instancehelper_compareTo(sa, (string)b);
-            if (a is IComparable ic) return ic.CompareTo(b);
-            throw new ClassCastException(a.GetType().FullName + " cannot be cast to java.lang.Comparable");
-        }
     }
 
     public interface Comparable
@@ -153,8 +136,6 @@ namespace java.lang
 
     public interface Appendable
     {
-        Appendable append(CharSequence csq);
-        Appendable append(char c);
     }
 
     /// <summary>Java's CharSequence: a string, or any object of a class that implements it.</summary>
@@ -165,24 +146,18 @@ namespace java.lang
         {
             int length();
             char charAt(int index);
-            CharSequence subSequence(int start, int end);
             string toString();
         }
         public static CharSequence Cast(object o) => new CharSequence { obj = o };
         public object ToObject() => obj;
         public static implicit operator CharSequence(string s) => new CharSequence { obj = s };
-        public static explicit operator string(CharSequence cs) => cs.toString();
         public int length() => obj is string s ? s.Length : ((__Interface)obj).length();
         public char charAt(int index) => obj is string s ? s[index] : ((__Interface)obj).charAt(index);
-        public CharSequence subSequence(int start, int end) => obj is string s ? Cast(s.Substring(start, end - start)) : ((__Interface)obj).subSequence(start, end);
         public string toString() => obj is string s ? s : obj == null ? null : ((__Interface)obj).toString();
         public override string ToString() => toString();
-        public bool isEmpty() => length() == 0;
         public bool equals(object o) => JavaSemantics.Equal(obj, o is CharSequence c ? c.obj : o);
         public override bool Equals(object o) => equals(o);
         public override int GetHashCode() => JavaSemantics.HashCode(obj);
-        public static bool operator ==(CharSequence a, object b) => ReferenceEquals(a.obj, b is CharSequence c ? c.obj : b);
-        public static bool operator !=(CharSequence a, object b) => !(a == b);
     }
 
     /// <summary>Java's Cloneable: a marker that a class allows clone().</summary>
@@ -191,8 +166,6 @@ namespace java.lang
         /// <summary>The object this ghost reference stands for (the bridge's own field name).</summary>
         public object __n419d09ce27d40ccf8a2fb2a7;
         public interface __Interface { }
-        public static Cloneable Cast(object o) => new Cloneable { __n419d09ce27d40ccf8a2fb2a7 = o };
-        public object ToObject() => __n419d09ce27d40ccf8a2fb2a7;
     }
 
     public sealed class Void : Object { private Void() { } public static readonly Class TYPE = Class.forType(typeof(void)); }

@@ -10,7 +10,7 @@ namespace java.text
     /// <summary>Locale-sensitive string comparison with Java's strength levels.</summary>
     public class Collator : JObject, java.util.Comparator, Cloneable.__Interface
     {
-        public const int PRIMARY = 0, SECONDARY = 1, TERTIARY = 2, IDENTICAL = 3;
+        public const int PRIMARY = 0, SECONDARY = 1, TERTIARY = 2;
         public const int NO_DECOMPOSITION = 0, CANONICAL_DECOMPOSITION = 1, FULL_DECOMPOSITION = 2;
         private readonly CompareInfo info;
         private int strength = TERTIARY;
@@ -18,9 +18,7 @@ namespace java.text
         private Collator(CultureInfo c) { info = c.CompareInfo; }
         public static Collator getInstance() => getInstance(java.util.Locale.getDefault());
         public static Collator getInstance(java.util.Locale l) => new Collator(l.ToCulture());
-        public int getStrength() => strength;
         public void setStrength(int s) { strength = s; }
-        public int getDecomposition() => decomposition;
         public void setDecomposition(int d) { decomposition = d; }
         private CompareOptions Options => strength == PRIMARY ? CompareOptions.IgnoreCase | CompareOptions.IgnoreNonSpace | CompareOptions.IgnoreKanaType | CompareOptions.IgnoreWidth
             : strength == SECONDARY ? CompareOptions.IgnoreCase | CompareOptions.IgnoreKanaType | CompareOptions.IgnoreWidth
@@ -31,17 +29,7 @@ namespace java.text
             return global::System.Math.Sign(info.Compare(a, b, Options));
         }
         public int compare(object a, object b) => compare((string)a, (string)b);
-        public bool equals(string a, string b) => compare(a, b) == 0;
-        public CollationKey getCollationKey(string s) => new CollationKey(this, s);
         public override object clone() => MemberwiseClone();
-    }
-
-    public sealed class CollationKey : JObject, Comparable
-    {
-        private readonly Collator c; private readonly string s;
-        internal CollationKey(Collator c, string s) { this.c = c; this.s = s; }
-        public string getSourceString() => s;
-        public int compareTo(object o) => c.compare(s, ((CollationKey)o).s);
     }
 
     public abstract class Format : JObject
@@ -59,15 +47,8 @@ namespace java.text
         public static NumberFormat getInstance() => getNumberInstance();
         public static NumberFormat getNumberInstance() => new DecimalFormat(java.util.Locale.getDefault().ToCulture());
         public static NumberFormat getNumberInstance(java.util.Locale l) => new DecimalFormat(l.ToCulture());
-        public static NumberFormat getInstance(java.util.Locale l) => getNumberInstance(l);
-        public static NumberFormat getIntegerInstance() { var f = new DecimalFormat(java.util.Locale.getDefault().ToCulture()); f.maxFraction = 0; return f; }
-        public static NumberFormat getPercentInstance() => new PercentFormat(java.util.Locale.getDefault().ToCulture());
         public void setMaximumFractionDigits(int n) { maxFraction = global::System.Math.Max(0, n); if (minFraction > maxFraction) minFraction = maxFraction; }
-        public void setMinimumFractionDigits(int n) { minFraction = global::System.Math.Max(0, n); if (maxFraction < minFraction) maxFraction = minFraction; }
-        public int getMaximumFractionDigits() => maxFraction;
-        public int getMinimumFractionDigits() => minFraction;
         public void setGroupingUsed(bool b) { grouping = b; }
-        public string format(double d) => FormatNumber(d);
         public string format(long l) => FormatNumber(l);
         internal override string Format1(object o) => o is long or int or short or byte ? FormatNumber(Convert.ToInt64(o)) : FormatNumber(Convert.ToDouble(o is Number n ? n.doubleValue() : o));
         protected virtual string FormatNumber(double d)
@@ -78,12 +59,6 @@ namespace java.text
             string pattern = (grouping ? "#,##0" : "0") + (maxFraction > 0 ? "." + new string('0', minFraction) + new string('#', maxFraction - minFraction) : "");
             return m.ToString(pattern, culture);
         }
-        public Number parse(string s)
-        {
-            if (double.TryParse(s, NumberStyles.Any, culture, out double d))
-                return d == global::System.Math.Floor(d) && global::System.Math.Abs(d) < long.MaxValue ? (Number)java.lang.Long.valueOf((long)d) : java.lang.Double.valueOf(d);
-            throw new ParseException("Unparseable number: \"" + s + "\"", 0);
-        }
     }
 
     public class DecimalFormat : NumberFormat
@@ -91,17 +66,6 @@ namespace java.text
         private readonly string pattern;
         private java.math.RoundingMode rounding = java.math.RoundingMode.HALF_EVEN;
         internal DecimalFormat(CultureInfo c) : base(c) { }
-        public DecimalFormat(string pattern) : base(CultureInfo.InvariantCulture) { applyPattern(pattern); this.pattern = pattern; }
-        public void applyPattern(string p)
-        {
-            int dot = p.IndexOf('.');
-            grouping = p.IndexOf(',') >= 0;
-            if (dot < 0) { minFraction = maxFraction = 0; return; }
-            string frac = p.Substring(dot + 1);
-            minFraction = 0; maxFraction = 0;
-            foreach (char ch in frac) { if (ch == '0') { minFraction++; maxFraction++; } else if (ch == '#') maxFraction++; else break; }
-        }
-        public void setRoundingMode(java.math.RoundingMode m) { rounding = m; }
         protected override string FormatNumber(double d)
         {
             if (double.IsNaN(d) || double.IsInfinity(d)) return base.FormatNumber(d);
@@ -111,19 +75,11 @@ namespace java.text
         }
     }
 
-    internal sealed class PercentFormat : NumberFormat
-    {
-        internal PercentFormat(CultureInfo c) : base(c) { maxFraction = 0; }
-        protected override string FormatNumber(double d) => base.FormatNumber(d * 100) + "%";
-    }
-
     public abstract class DateFormat : Format
     {
-        public const int FULL = 0, LONG = 1, MEDIUM = 2, SHORT = 3, DEFAULT = 2;
+        public const int LONG = 1, MEDIUM = 2, SHORT = 3;
         /// <summary>The date style's pattern for the default (US) locale.</summary>
         public static DateFormat getDateInstance(int style) => new SimpleDateFormat(style == SHORT ? "M/d/yy" : style == MEDIUM ? "MMM d, yyyy" : style == LONG ? "MMMM d, yyyy" : "EEEE, MMMM d, yyyy");
-        public static DateFormat getDateInstance() => getDateInstance(DEFAULT);
-        public static DateFormat getDateTimeInstance() => new SimpleDateFormat("MMM d, yyyy h:mm:ss a");
         public string format(java.util.Date d) => Format1(d);
         public abstract java.util.Date parse(string s);
     }
@@ -133,7 +89,6 @@ namespace java.text
     {
         private readonly string pattern;
         public SimpleDateFormat(string pattern) { this.pattern = pattern; }
-        public SimpleDateFormat(string pattern, java.util.Locale l) { this.pattern = pattern; }
         internal override string Format1(object o)
         {
             DateTime t = o is java.util.Date d ? d.ToDateTime() : o is Number n ? new java.util.Date(n.longValue()).ToDateTime() : throw new IllegalArgumentException("Cannot format given Object as a Date");
@@ -186,46 +141,11 @@ namespace java.text
         }
     }
 
-    public class MessageFormat : Format
-    {
-        private readonly string pattern;
-        public MessageFormat(string pattern) { this.pattern = pattern; }
-        public static string format(string pattern, params object[] args)
-        {
-            var sb = new global::System.Text.StringBuilder();
-            for (int i = 0; i < pattern.Length; i++)
-            {
-                char c = pattern[i];
-                if (c == '\'')
-                {
-                    int end = pattern.IndexOf('\'', i + 1);
-                    if (end == i + 1) { sb.Append('\''); i++; continue; }
-                    if (end < 0) end = pattern.Length;
-                    sb.Append(pattern, i + 1, end - i - 1);
-                    i = end;
-                }
-                else if (c == '{')
-                {
-                    int end = pattern.IndexOf('}', i);
-                    string spec = pattern.Substring(i + 1, end - i - 1);
-                    int comma = spec.IndexOf(',');
-                    int idx = int.Parse(comma < 0 ? spec : spec.Substring(0, comma), CultureInfo.InvariantCulture);
-                    sb.Append(args != null && idx < args.Length ? JavaSemantics.ToJavaString(args[idx]) : "{" + spec + "}");
-                    i = end;
-                }
-                else sb.Append(c);
-            }
-            return sb.ToString();
-        }
-        internal override string Format1(object o) => format(pattern, o as object[] ?? new[] { o });
-    }
-
     [Serializable]
     public class ParseException : java.lang.Exception
     {
         private readonly int offset;
         public ParseException(string m, int errorOffset) : base(m) { offset = errorOffset; }
-        public int getErrorOffset() => offset;
     }
 }
 
@@ -240,39 +160,13 @@ namespace java.math
         public static readonly RoundingMode HALF_UP = new RoundingMode("HALF_UP", 4);
         public static readonly RoundingMode HALF_DOWN = new RoundingMode("HALF_DOWN", 5);
         public static readonly RoundingMode HALF_EVEN = new RoundingMode("HALF_EVEN", 6);
-        public static readonly RoundingMode UNNECESSARY = new RoundingMode("UNNECESSARY", 7);
         private RoundingMode(string n, int o) : base(n, o) { }
-        public static RoundingMode[] values() => new[] { UP, DOWN, CEILING, FLOOR, HALF_UP, HALF_DOWN, HALF_EVEN, UNNECESSARY };
     }
 
     [Serializable]
     public class BigInteger : Number, Comparable
     {
         internal readonly global::System.Numerics.BigInteger value;
-        public static readonly BigInteger ZERO = new BigInteger(global::System.Numerics.BigInteger.Zero);
-        public static readonly BigInteger ONE = new BigInteger(global::System.Numerics.BigInteger.One);
-        public static readonly BigInteger TEN = new BigInteger(10);
-        internal BigInteger(global::System.Numerics.BigInteger v) { value = v; }
-        public BigInteger(string s) : this(s, 10) { }
-        public BigInteger(string s, int radix)
-        {
-            if (radix == 10)
-            {
-                if (!global::System.Numerics.BigInteger.TryParse(s, NumberStyles.AllowLeadingSign, CultureInfo.InvariantCulture, out value)) throw new NumberFormatException("For input string: \"" + s + "\"");
-            }
-            else
-            {
-                bool neg = s.StartsWith("-");
-                global::System.Numerics.BigInteger v = 0;
-                foreach (char c in neg || s.StartsWith("+") ? s.Substring(1) : s)
-                {
-                    int d = Character.digit(c, radix);
-                    if (d < 0) throw new NumberFormatException("For input string: \"" + s + "\"");
-                    v = v * radix + d;
-                }
-                value = neg ? -v : v;
-            }
-        }
         public BigInteger(int signum, byte[] magnitude)
         {
             var bytes = new byte[magnitude.Length + 1];
@@ -280,17 +174,6 @@ namespace java.math
             value = new global::System.Numerics.BigInteger(bytes);
             if (signum < 0) value = -value;
         }
-        public static BigInteger valueOf(long l) => new BigInteger(l);
-        public BigInteger add(BigInteger o) => new BigInteger(value + o.value);
-        public BigInteger subtract(BigInteger o) => new BigInteger(value - o.value);
-        public BigInteger multiply(BigInteger o) => new BigInteger(value * o.value);
-        public BigInteger divide(BigInteger o) => new BigInteger(global::System.Numerics.BigInteger.Divide(value, o.value));
-        public BigInteger mod(BigInteger o) { var r = value % o.value; return new BigInteger(r < 0 ? r + o.value : r); }
-        public BigInteger remainder(BigInteger o) => new BigInteger(value % o.value);
-        public BigInteger negate() => new BigInteger(-value);
-        public BigInteger abs() => new BigInteger(global::System.Numerics.BigInteger.Abs(value));
-        public BigInteger pow(int e) => new BigInteger(global::System.Numerics.BigInteger.Pow(value, e));
-        public int signum() => value.Sign;
         public string toString(int radix) => radix == 10 ? value.ToString(CultureInfo.InvariantCulture) : java.lang.Long.toString((long)value, radix);
         public override string toString() => value.ToString(CultureInfo.InvariantCulture);
         public override int intValue() => (int)(value & uint.MaxValue);
@@ -307,10 +190,6 @@ namespace java.math
     {
         private readonly global::System.Numerics.BigInteger unscaled;
         private readonly int _scale;
-        public static readonly BigDecimal ZERO = new BigDecimal(global::System.Numerics.BigInteger.Zero, 0);
-        public static readonly BigDecimal ONE = new BigDecimal(global::System.Numerics.BigInteger.One, 0);
-        public static readonly BigDecimal TEN = new BigDecimal(new global::System.Numerics.BigInteger(10), 0);
-        public const int ROUND_HALF_UP = 4;
         private BigDecimal(global::System.Numerics.BigInteger unscaled, int scale) { this.unscaled = unscaled; _scale = scale; }
         public BigDecimal(string s)
         {
@@ -325,54 +204,12 @@ namespace java.math
             _scale = (dot < 0 ? 0 : t.Length - dot - 1) - exp;
         }
         public BigDecimal(double d) : this(d.ToString("R", CultureInfo.InvariantCulture)) { }
-        public BigDecimal(int i) : this(new global::System.Numerics.BigInteger(i), 0) { }
-        public BigDecimal(long l) : this(new global::System.Numerics.BigInteger(l), 0) { }
-        public BigDecimal(BigInteger b) : this(b.value, 0) { }
-        public static BigDecimal valueOf(double d) => new BigDecimal(java.lang.Double.toString(d));
-        public static BigDecimal valueOf(long l) => new BigDecimal(l);
-        public static BigDecimal valueOf(long unscaled, int scale) => new BigDecimal(new global::System.Numerics.BigInteger(unscaled), scale);
-        public int scale() => _scale;
-        public int signum() => unscaled.Sign;
-        public int precision() => unscaled.IsZero ? 1 : global::System.Numerics.BigInteger.Abs(unscaled).ToString().Length;
-        public BigInteger unscaledValue() => new BigInteger(unscaled);
         private static global::System.Numerics.BigInteger Pow10(int n) => global::System.Numerics.BigInteger.Pow(10, n);
         private static void Align(BigDecimal a, BigDecimal b, out global::System.Numerics.BigInteger x, out global::System.Numerics.BigInteger y, out int scale)
         {
             scale = global::System.Math.Max(a._scale, b._scale);
             x = a.unscaled * Pow10(scale - a._scale);
             y = b.unscaled * Pow10(scale - b._scale);
-        }
-        public BigDecimal add(BigDecimal o) { Align(this, o, out var x, out var y, out int s); return new BigDecimal(x + y, s); }
-        public BigDecimal subtract(BigDecimal o) { Align(this, o, out var x, out var y, out int s); return new BigDecimal(x - y, s); }
-        public BigDecimal multiply(BigDecimal o) => new BigDecimal(unscaled * o.unscaled, _scale + o._scale);
-        public BigDecimal negate() => new BigDecimal(-unscaled, _scale);
-        public BigDecimal abs() => new BigDecimal(global::System.Numerics.BigInteger.Abs(unscaled), _scale);
-        public BigDecimal divide(BigDecimal o, int scale, RoundingMode mode)
-        {
-            // value = (u1 / 10^s1) / (u2 / 10^s2); result unscaled = u1 * 10^(scale - s1 + s2) / u2
-            int shift = scale - _scale + o._scale;
-            var num = shift >= 0 ? unscaled * Pow10(shift) : unscaled;
-            var den = shift >= 0 ? o.unscaled : o.unscaled * Pow10(-shift);
-            return new BigDecimal(DivideRound(num, den, mode), scale);
-        }
-        public BigDecimal divide(BigDecimal o, RoundingMode mode) => divide(o, _scale, mode);
-        public BigDecimal divide(BigDecimal o, int scale, int mode) => divide(o, scale, RoundingMode.values()[mode]);
-        public BigDecimal divide(BigDecimal o)
-        {
-            for (int s = global::System.Math.Max(_scale, 0); s < _scale + 40; s++)
-            {
-                int shift = s - _scale + o._scale;
-                var num = shift >= 0 ? unscaled * Pow10(shift) : unscaled;
-                var den = shift >= 0 ? o.unscaled : o.unscaled * Pow10(-shift);
-                if ((num % den).IsZero) return new BigDecimal(num / den, s).stripTo(_scale - o._scale);
-            }
-            throw new java.lang.ArithmeticException("Non-terminating decimal expansion; no exact representable decimal result.");
-        }
-        private BigDecimal stripTo(int preferred)
-        {
-            var u = unscaled; int s = _scale;
-            while (s > preferred && !u.IsZero && (u % 10).IsZero) { u /= 10; s--; }
-            return new BigDecimal(u, s);
         }
         private static global::System.Numerics.BigInteger DivideRound(global::System.Numerics.BigInteger num, global::System.Numerics.BigInteger den, RoundingMode mode)
         {
@@ -396,11 +233,6 @@ namespace java.math
             if (scale >= _scale) return new BigDecimal(unscaled * Pow10(scale - _scale), scale);
             return new BigDecimal(DivideRound(unscaled, Pow10(_scale - scale), mode), scale);
         }
-        public BigDecimal setScale(int scale, int mode) => setScale(scale, RoundingMode.values()[mode]);
-        public BigDecimal setScale(int scale) => setScale(scale, RoundingMode.UNNECESSARY);
-        public BigDecimal stripTrailingZeros() => unscaled.IsZero ? ZERO : stripTo(int.MinValue);
-        public BigDecimal max(BigDecimal o) => compareTo(o) >= 0 ? this : o;
-        public BigDecimal min(BigDecimal o) => compareTo(o) <= 0 ? this : o;
         public int compareTo(object o) { Align(this, (BigDecimal)o, out var x, out var y, out _); return x.CompareTo(y); }
         public override bool equals(object o) => o is BigDecimal b && b._scale == _scale && b.unscaled == unscaled;
         public override int hashCode() => 31 * unscaled.GetHashCode() + _scale;
@@ -421,7 +253,6 @@ namespace java.math
         public override int intValue() => (int)longValue();
         public override long longValue() => (long)(unscaled / Pow10(global::System.Math.Max(0, _scale)) * Pow10(global::System.Math.Max(0, -_scale)));
         public override double doubleValue() => double.Parse(toString(), CultureInfo.InvariantCulture);
-        public BigInteger toBigInteger() => new BigInteger(_scale >= 0 ? unscaled / Pow10(_scale) : unscaled * Pow10(-_scale));
 
         internal static decimal Round(decimal d, int digits, RoundingMode mode)
         {

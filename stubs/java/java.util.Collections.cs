@@ -50,12 +50,6 @@ namespace java.util
             for (var it = iterator(); it.hasNext();) if (!c.contains(it.next())) { it.remove(); changed = true; }
             return changed;
         }
-        public virtual bool removeIf(Predicate filter)
-        {
-            bool changed = false;
-            for (var it = iterator(); it.hasNext();) if (filter.test(it.next())) { it.remove(); changed = true; }
-            return changed;
-        }
         public virtual void clear()
         {
             for (var it = iterator(); it.hasNext();) { it.next(); it.remove(); }
@@ -78,7 +72,6 @@ namespace java.util
         }
         public virtual java.util.stream.Stream stream() => new java.util.stream.Stream(toArray());
         public virtual void forEach(Consumer action) { for (var it = iterator(); it.hasNext();) action.accept(it.next()); }
-        public virtual Spliterator spliterator() => Spliterators.spliteratorUnknownSize(iterator(), 0);
         IEnumerator IEnumerable.GetEnumerator() => new ikvm.lang.IterableEnumerator(this);
         public override string toString()
         {
@@ -104,30 +97,14 @@ namespace java.util
         public virtual void add(int index, object element) => throw new UnsupportedOperationException();
         public virtual object remove(int index) => throw new UnsupportedOperationException();
         public override bool add(object o) { add(size(), o); return true; }
-        public virtual bool addAll(int index, Collection c)
-        {
-            foreach (object o in c.toArray()) add(index++, o);
-            return c.size() > 0;
-        }
         public virtual int indexOf(object o)
         {
             int n = size();
             for (int i = 0; i < n; i++) if (JavaSemantics.Equal(o, get(i))) return i;
             return -1;
         }
-        public virtual int lastIndexOf(object o)
-        {
-            for (int i = size() - 1; i >= 0; i--) if (JavaSemantics.Equal(o, get(i))) return i;
-            return -1;
-        }
         public override bool contains(object o) => indexOf(o) >= 0;
         public override Iterator iterator() => new Itr(this, 0);
-        public virtual ListIterator listIterator() => new Itr(this, 0);
-        public virtual ListIterator listIterator(int index)
-        {
-            if (index < 0 || index > size()) throw new IndexOutOfBoundsException("Index: " + index);
-            return new Itr(this, index);
-        }
         public virtual List subList(int from, int to)
         {
             if (from < 0 || to > size() || from > to) throw new IndexOutOfBoundsException("fromIndex: " + from + ", toIndex: " + to);
@@ -139,11 +116,6 @@ namespace java.util
             Arrays.sort(a, c);
             for (int i = 0; i < a.Length; i++) set(i, a[i]);
             modCount++;
-        }
-        public virtual void replaceAll(UnaryOperator op)
-        {
-            int n = size();
-            for (int i = 0; i < n; i++) set(i, op.apply(get(i)));
         }
         public override void clear() { removeRange(0, size()); }
         protected virtual void removeRange(int from, int to) { for (int i = to - 1; i >= from; i--) remove(i); }
@@ -176,16 +148,6 @@ namespace java.util
                 lastRet = cursor;
                 return list.get(cursor++);
             }
-            public bool hasPrevious() => cursor != 0;
-            public object previous()
-            {
-                Check();
-                if (cursor <= 0) throw new NoSuchElementException();
-                lastRet = --cursor;
-                return list.get(cursor);
-            }
-            public int nextIndex() => cursor;
-            public int previousIndex() => cursor - 1;
             public void remove()
             {
                 if (lastRet < 0) throw new IllegalStateException();
@@ -195,21 +157,6 @@ namespace java.util
                 lastRet = -1;
                 expected = list.modCount;
             }
-            public void set(object o)
-            {
-                if (lastRet < 0) throw new IllegalStateException();
-                Check();
-                list.set(lastRet, o);
-                expected = list.modCount;
-            }
-            public void add(object o)
-            {
-                Check();
-                list.add(cursor++, o);
-                lastRet = -1;
-                expected = list.modCount;
-            }
-            public void forEachRemaining(Consumer action) { while (hasNext()) action.accept(next()); }
         }
 
         private sealed class SubList : AbstractList
@@ -270,13 +217,6 @@ namespace java.util
             modCount++; items.AddRange(a);
             return a.Length != 0;
         }
-        public override bool addAll(int index, Collection c)
-        {
-            if (index < 0 || index > items.Count) throw new IndexOutOfBoundsException("Index: " + index + ", Size: " + items.Count);
-            object[] a = c.toArray();
-            modCount++; items.InsertRange(index, a);
-            return a.Length != 0;
-        }
         public override int indexOf(object o)
         {
             for (int i = 0; i < items.Count; i++) if (JavaSemantics.Equal(o, items[i])) return i;
@@ -285,7 +225,6 @@ namespace java.util
         public override void clear() { modCount++; items.Clear(); }
         protected override void removeRange(int from, int to) { modCount++; items.RemoveRange(from, to - from); }
         public override object[] toArray() => items.ToArray();
-        public override bool removeIf(Predicate filter) { int n = items.RemoveAll(o => filter.test(o)); if (n > 0) modCount++; return n > 0; }
         public override void sort(Comparator c)
         {
             object[] a = items.ToArray();
@@ -302,8 +241,6 @@ namespace java.util
                 if (modCount != expected) throw new ConcurrentModificationException();
             }
         }
-        public void ensureCapacity(int n) { if (items.Capacity < n) items.Capacity = n; }
-        public void trimToSize() { items.TrimExcess(); }
         public override object clone() { var c = (ArrayList)MemberwiseClone(); c.items = new List<object>(items); c.modCount = 0; return c; }
         private void Range(int index) { if (index < 0 || index >= items.Count) throw new IndexOutOfBoundsException("Index: " + index + ", Size: " + items.Count); }
     }
@@ -312,20 +249,14 @@ namespace java.util
     public class Vector : ArrayList
     {
         public Vector() { }
-        public Vector(int capacity) : base(capacity) { }
-        public Vector(Collection c) : base(c) { }
         public object elementAt(int index) => get(index);
         public object firstElement() { if (size() == 0) throw new NoSuchElementException(); return get(0); }
-        public object lastElement() { if (size() == 0) throw new NoSuchElementException(); return get(size() - 1); }
         public void addElement(object o) => add(o);
         public void insertElementAt(object o, int index) => add(index, o);
         public void setElementAt(object o, int index) => set(index, o);
         public void removeElementAt(int index) => remove(index);
         public bool removeElement(object o) => remove(o);
         public void removeAllElements() => clear();
-        public void setSize(int n) { while (size() > n) remove(size() - 1); while (size() < n) add(null); }
-        public void copyInto(object[] a) { items.CopyTo(a); }
-        public Enumeration elements() => Collections.enumeration(this);
     }
 
     [Serializable]
@@ -342,12 +273,6 @@ namespace java.util
             if (size() == 0) throw new EmptyStackException();
             return get(size() - 1);
         }
-        public bool empty() => size() == 0;
-        public int search(object o)
-        {
-            int i = lastIndexOf(o);
-            return i >= 0 ? size() - i : -1;
-        }
     }
 
     /// <summary>A list that is also a double-ended queue.</summary>
@@ -356,43 +281,10 @@ namespace java.util
     {
         public LinkedList() { }
         public LinkedList(Collection c) : base(c) { }
-        public void addFirst(object o) => add(0, o);
-        public void addLast(object o) => add(o);
-        public bool offerFirst(object o) { addFirst(o); return true; }
-        public bool offerLast(object o) { addLast(o); return true; }
         public bool offer(object o) => add(o);
-        public object removeFirst() { if (size() == 0) throw new NoSuchElementException(); return remove(0); }
-        public object removeLast() { if (size() == 0) throw new NoSuchElementException(); return remove(size() - 1); }
         public object pollFirst() => size() == 0 ? null : remove(0);
-        public object pollLast() => size() == 0 ? null : remove(size() - 1);
         public object poll() => pollFirst();
-        public object getFirst() { if (size() == 0) throw new NoSuchElementException(); return get(0); }
         public object getLast() { if (size() == 0) throw new NoSuchElementException(); return get(size() - 1); }
-        public object peekFirst() => size() == 0 ? null : get(0);
-        public object peekLast() => size() == 0 ? null : get(size() - 1);
-        public object peek() => peekFirst();
-        public object element() => getFirst();
-        public object remove() => removeFirst();
-        public void push(object o) => addFirst(o);
-        public object pop() => removeFirst();
-        public Iterator descendingIterator() => new Reverse(this);
-        internal sealed class Reverse : JObject, Iterator
-        {
-            private readonly List list; private int cursor; private int lastRet = -1;
-            internal Reverse(List l) { list = l; cursor = l.size(); }
-            public bool hasNext() => cursor > 0;
-            public object next() { if (cursor <= 0) throw new NoSuchElementException(); lastRet = --cursor; return list.get(cursor); }
-            public void remove() { if (lastRet < 0) throw new IllegalStateException(); list.remove(lastRet); lastRet = -1; }
-            public void forEachRemaining(Consumer a) { while (hasNext()) a.accept(next()); }
-        }
-    }
-
-    [Serializable]
-    public class ArrayDeque : LinkedList
-    {
-        public ArrayDeque() { }
-        public ArrayDeque(int capacity) { }
-        public ArrayDeque(Collection c) : base(c) { }
     }
 
     [Serializable]
@@ -471,14 +363,6 @@ namespace java.util
             remove(key);
             return true;
         }
-        public virtual bool replace(object key, object oldValue, object newValue)
-        {
-            object cur = get(key);
-            if (!JavaSemantics.Equal(cur, oldValue) || (cur == null && !containsKey(key))) return false;
-            put(key, newValue);
-            return true;
-        }
-        public virtual object replace(object key, object value) => containsKey(key) ? put(key, value) : null;
         public virtual object computeIfAbsent(object key, Function f)
         {
             object v = get(key);
@@ -489,36 +373,9 @@ namespace java.util
             }
             return v;
         }
-        public virtual object computeIfPresent(object key, BiFunction f)
-        {
-            object old = get(key);
-            if (old == null) return null;
-            object nv = f.apply(key, old);
-            if (nv != null) put(key, nv); else remove(key);
-            return nv;
-        }
-        public virtual object compute(object key, BiFunction f)
-        {
-            object old = get(key);
-            object nv = f.apply(key, old);
-            if (nv == null) { if (old != null || containsKey(key)) remove(key); return null; }
-            put(key, nv);
-            return nv;
-        }
-        public virtual object merge(object key, object value, BiFunction f)
-        {
-            object old = get(key);
-            object nv = old == null ? value : f.apply(old, value);
-            if (nv == null) remove(key); else put(key, nv);
-            return nv;
-        }
         public virtual void forEach(BiConsumer action)
         {
             for (var it = entrySet().iterator(); it.hasNext();) { var e = (Map.Entry)it.next(); action.accept(e.getKey(), e.getValue()); }
-        }
-        public virtual void replaceAll(BiFunction f)
-        {
-            for (var it = entrySet().iterator(); it.hasNext();) { var e = (Map.Entry)it.next(); e.setValue(f.apply(e.getKey(), e.getValue())); }
         }
         public override bool equals(object o)
         {
@@ -579,7 +436,6 @@ namespace java.util
             public bool hasNext() => it.hasNext();
             public object next() { var e = (Map.Entry)it.next(); return keys ? e.getKey() : e.getValue(); }
             public void remove() => it.remove();
-            public void forEachRemaining(Consumer a) { while (hasNext()) a.accept(next()); }
         }
 
         [Serializable]
@@ -587,19 +443,11 @@ namespace java.util
         {
             private readonly object key; private object value;
             public SimpleEntry(object key, object value) { this.key = key; this.value = value; }
-            public SimpleEntry(Map.Entry e) { key = e.getKey(); value = e.getValue(); }
             public object getKey() => key;
             public object getValue() => value;
-            public object setValue(object v) { object old = value; value = v; return old; }
             public override bool equals(object o) => o is Map.Entry e && JavaSemantics.Equal(key, e.getKey()) && JavaSemantics.Equal(value, e.getValue());
             public override int hashCode() => JavaSemantics.HashCode(key) ^ JavaSemantics.HashCode(value);
             public override string toString() => JavaSemantics.ToJavaString(key) + "=" + JavaSemantics.ToJavaString(value);
-        }
-        [Serializable]
-        public class SimpleImmutableEntry : SimpleEntry
-        {
-            public SimpleImmutableEntry(object key, object value) : base(key, value) { }
-            public new object setValue(object v) => throw new UnsupportedOperationException();
         }
     }
 
@@ -617,7 +465,6 @@ namespace java.util
             internal Node(int hash, object key, object value) { this.hash = hash; this.key = key; this.value = value; }
             public object getKey() => key;
             public object getValue() => value;
-            public object setValue(object v) { object old = value; value = v; return old; }
             public override bool equals(object o) => o is Map.Entry e && JavaSemantics.Equal(key, e.getKey()) && JavaSemantics.Equal(value, e.getValue());
             public override int hashCode() => JavaSemantics.HashCode(key) ^ JavaSemantics.HashCode(value);
             public override string toString() => JavaSemantics.ToJavaString(key) + "=" + JavaSemantics.ToJavaString(value);
@@ -783,17 +630,6 @@ namespace java.util
         {
             for (var it = m.entrySet().iterator(); it.hasNext();) { var e = (Map.Entry)it.next(); put(e.getKey(), e.getValue()); }
         }
-        public override object computeIfAbsent(object key, Function f)
-        {
-            Node e = GetNode(key);
-            if (e != null && e.value != null) { AfterAccess(e); return e.value; }
-            int mc = modCount;
-            object v = f.apply(key);
-            if (mc != modCount) throw new ConcurrentModificationException();
-            if (v == null) return null;
-            put(key, v);
-            return v;
-        }
 
         /// <summary>The nodes in iteration order.</summary>
         internal virtual IEnumerator<Node> NodeIterator()
@@ -881,7 +717,6 @@ namespace java.util
                 current = null;
                 expected = map.modCount;
             }
-            public void forEachRemaining(Consumer a) { while (hasNext()) a.accept(next()); }
         }
     }
 
@@ -943,13 +778,6 @@ namespace java.util
         private static readonly object PRESENT = new JObject();
         internal HashMap map;
         public HashSet() { map = new HashMap(); }
-        public HashSet(int initialCapacity) { map = new HashMap(initialCapacity); }
-        public HashSet(int initialCapacity, float loadFactor) { map = new HashMap(initialCapacity, loadFactor); }
-        public HashSet(Collection c)
-        {
-            map = new HashMap(global::System.Math.Max((int)(c.size() / .75f) + 1, 16));
-            addAll(c);
-        }
         internal HashSet(HashMap m) { map = m; }
         public override Iterator iterator() => map.keySet().iterator();
         public override int size() => map.size();
@@ -966,7 +794,6 @@ namespace java.util
     {
         public LinkedHashSet() : base(new LinkedHashMap()) { }
         public LinkedHashSet(int initialCapacity) : base(new LinkedHashMap(initialCapacity)) { }
-        public LinkedHashSet(Collection c) : base(new LinkedHashMap(global::System.Math.Max(2 * c.size(), 11))) { addAll(c); }
     }
 
     /// <summary>A map kept sorted by its keys (natural order or a comparator).</summary>
@@ -978,7 +805,6 @@ namespace java.util
         [NonSerialized] private int modCount;
         public TreeMap() { }
         public TreeMap(Comparator comparator) { cmp = comparator; }
-        public TreeMap(Map m) { putAll(m); }
 
         private int Compare(object a, object b)
         {
@@ -996,7 +822,6 @@ namespace java.util
             }
             return ~lo;
         }
-        public Comparator comparator() => cmp;
         public override int size() => entries.Count;
         public override bool containsKey(object key) => Find(key) >= 0;
         public override object get(object key) { int i = Find(key); return i >= 0 ? entries[i].value : null; }
@@ -1021,33 +846,7 @@ namespace java.util
         public override Set entrySet() => new EntryView(this, 0, false);
         public override Set keySet() => new EntryView(this, 1, false);
         public override Collection values() => new EntryView(this, 2, false);
-        public NavigableSet navigableKeySet() => new KeySet(this, false);
-        public NavigableSet descendingKeySet() => new KeySet(this, true);
-        public object firstKey() { if (entries.Count == 0) throw new NoSuchElementException(); return entries[0].key; }
         public object lastKey() { if (entries.Count == 0) throw new NoSuchElementException(); return entries[entries.Count - 1].key; }
-        public Map.Entry firstEntry() => entries.Count == 0 ? null : Snapshot(entries[0]);
-        public Map.Entry lastEntry() => entries.Count == 0 ? null : Snapshot(entries[entries.Count - 1]);
-        public Map.Entry pollFirstEntry() { if (entries.Count == 0) return null; var e = entries[0]; entries.RemoveAt(0); modCount++; return Snapshot(e); }
-        public Map.Entry pollLastEntry() { if (entries.Count == 0) return null; var e = entries[entries.Count - 1]; entries.RemoveAt(entries.Count - 1); modCount++; return Snapshot(e); }
-        private static Map.Entry Snapshot(HashMap.Node n) => new SimpleImmutableEntry(n.key, n.value);
-        private int FloorIndex(object key, bool inclusive) { int i = Find(key); return i >= 0 ? (inclusive ? i : i - 1) : ~i - 1; }
-        private int CeilIndex(object key, bool inclusive) { int i = Find(key); return i >= 0 ? (inclusive ? i : i + 1) : ~i; }
-        private Map.Entry At(int i) => i >= 0 && i < entries.Count ? Snapshot(entries[i]) : null;
-        public Map.Entry floorEntry(object key) => At(FloorIndex(key, true));
-        public Map.Entry ceilingEntry(object key) => At(CeilIndex(key, true));
-        public object floorKey(object key) => floorEntry(key)?.getKey();
-        public object ceilingKey(object key) => ceilingEntry(key)?.getKey();
-        public object lowerKey(object key) => At(FloorIndex(key, false))?.getKey();
-        public object higherKey(object key) => At(CeilIndex(key, false))?.getKey();
-        public SortedMap headMap(object to) { var m = new TreeMap(cmp); for (int i = 0; i < CeilIndex(to, true); i++) m.put(entries[i].key, entries[i].value); return m; }
-        public SortedMap tailMap(object from) { var m = new TreeMap(cmp); for (int i = CeilIndex(from, true); i < entries.Count; i++) m.put(entries[i].key, entries[i].value); return m; }
-        public SortedMap subMap(object from, object to) { var m = new TreeMap(cmp); for (int i = CeilIndex(from, true); i < CeilIndex(to, true); i++) m.put(entries[i].key, entries[i].value); return m; }
-        public NavigableMap descendingMap()
-        {
-            var m = new TreeMap(Comparators.reversed(cmp ?? Comparators.Natural.Instance));
-            m.putAll(this);
-            return m;
-        }
         public override object clone() { var c = (TreeMap)MemberwiseClone(); c.entries = new List<HashMap.Node>(); foreach (var e in entries) c.entries.Add(new HashMap.Node(0, e.key, e.value)); return c; }
 
         private sealed class EntryView : AbstractSet
@@ -1065,30 +864,6 @@ namespace java.util
             public override Iterator iterator() => new Itr(map, kind, descending);
             public override bool equals(object o) => kind == 2 ? ReferenceEquals(this, o) : base.equals(o);
             public override int hashCode() => kind == 2 ? global::System.Runtime.CompilerServices.RuntimeHelpers.GetHashCode(this) : base.hashCode();
-        }
-        private sealed class KeySet : AbstractSet, NavigableSet
-        {
-            private readonly TreeMap map; private readonly bool descending;
-            internal KeySet(TreeMap map, bool descending) { this.map = map; this.descending = descending; }
-            public override int size() => map.size();
-            public override bool contains(object o) => map.containsKey(o);
-            public override bool remove(object o) { if (!map.containsKey(o)) return false; map.remove(o); return true; }
-            public override void clear() => map.clear();
-            public override Iterator iterator() => new Itr(map, 1, descending);
-            public object first() => descending ? map.lastKey() : map.firstKey();
-            public object last() => descending ? map.firstKey() : map.lastKey();
-            public Comparator comparator() => map.cmp;
-            public SortedSet headSet(object to) => new TreeSet(map.headMap(to).keySet());
-            public SortedSet tailSet(object from) => new TreeSet(map.tailMap(from).keySet());
-            public SortedSet subSet(object from, object to) => new TreeSet(map.subMap(from, to).keySet());
-            public object floor(object e) => descending ? map.ceilingKey(e) : map.floorKey(e);
-            public object ceiling(object e) => descending ? map.floorKey(e) : map.ceilingKey(e);
-            public object lower(object e) => descending ? map.higherKey(e) : map.lowerKey(e);
-            public object higher(object e) => descending ? map.lowerKey(e) : map.higherKey(e);
-            public object pollFirst() => (descending ? map.pollLastEntry() : map.pollFirstEntry())?.getKey();
-            public object pollLast() => (descending ? map.pollFirstEntry() : map.pollLastEntry())?.getKey();
-            public NavigableSet descendingSet() => new KeySet(map, !descending);
-            public Iterator descendingIterator() => new Itr(map, 1, !descending);
         }
         private sealed class Itr : JObject, Iterator
         {
@@ -1112,7 +887,6 @@ namespace java.util
                 if (!descending) cursor = lastRet;
                 lastRet = -1; expected = map.modCount;
             }
-            public void forEachRemaining(Consumer a) { while (hasNext()) a.accept(next()); }
         }
     }
 
@@ -1122,28 +896,12 @@ namespace java.util
         private TreeMap map;
         public TreeSet() { map = new TreeMap(); }
         public TreeSet(Comparator c) { map = new TreeMap(c); }
-        public TreeSet(Collection c) : this() { addAll(c); }
         public override int size() => map.size();
         public override bool contains(object o) => map.containsKey(o);
         public override bool add(object o) { if (map.containsKey(o)) return false; map.put(o, java.lang.Boolean.TRUE); return true; }
         public override bool remove(object o) { if (!map.containsKey(o)) return false; map.remove(o); return true; }
         public override void clear() => map.clear();
         public override Iterator iterator() => map.keySet().iterator();
-        private NavigableSet Keys => map.navigableKeySet();
-        public object first() => map.firstKey();
-        public object last() => map.lastKey();
-        public Comparator comparator() => map.comparator();
-        public SortedSet headSet(object to) => Keys.headSet(to);
-        public SortedSet tailSet(object from) => Keys.tailSet(from);
-        public SortedSet subSet(object from, object to) => Keys.subSet(from, to);
-        public object floor(object e) => map.floorKey(e);
-        public object ceiling(object e) => map.ceilingKey(e);
-        public object lower(object e) => map.lowerKey(e);
-        public object higher(object e) => map.higherKey(e);
-        public object pollFirst() => map.pollFirstEntry()?.getKey();
-        public object pollLast() => map.pollLastEntry()?.getKey();
-        public NavigableSet descendingSet() => map.descendingKeySet();
-        public Iterator descendingIterator() => map.descendingKeySet().iterator();
         public override object clone() { var c = (TreeSet)MemberwiseClone(); c.map = (TreeMap)map.clone(); return c; }
     }
 
@@ -1155,8 +913,6 @@ namespace java.util
         private TreeMap map = new TreeMap(new OrdinalOrder());
         private sealed class OrdinalOrder : JObject, Comparator { public int compare(object a, object b) => ((java.lang.Enum)a).ordinal() - ((java.lang.Enum)b).ordinal(); }
         public EnumMap(Class keyType) { this.keyType = keyType; }
-        public EnumMap(EnumMap m) { keyType = m.keyType; map.putAll(m); }
-        public EnumMap(Map m) { if (m is EnumMap em) keyType = em.keyType; putAll(m); }
         public override int size() => map.size();
         public override bool containsKey(object key) => key is java.lang.Enum && map.containsKey(key);
         public override object get(object key) => key is java.lang.Enum ? map.get(key) : null;
@@ -1182,43 +938,6 @@ namespace java.util
         private sealed class OrdinalOrder : JObject, Comparator { public int compare(object a, object b) => ((java.lang.Enum)a).ordinal() - ((java.lang.Enum)b).ordinal(); }
         private EnumSet(Class elementType) { this.elementType = elementType; }
         public static EnumSet noneOf(Class elementType) => new EnumSet(elementType);
-        public static EnumSet allOf(Class elementType)
-        {
-            var s = new EnumSet(elementType);
-            foreach (object o in elementType.getEnumConstants()) s.add(o);
-            return s;
-        }
-        public static EnumSet of(java.lang.Enum e, params java.lang.Enum[] rest)
-        {
-            var s = new EnumSet(e.getDeclaringClass());
-            s.add(e);
-            foreach (var r in rest) s.add(r);
-            return s;
-        }
-        public static EnumSet of(java.lang.Enum e) => of(e, new java.lang.Enum[0]);
-        public static EnumSet range(java.lang.Enum from, java.lang.Enum to)
-        {
-            var s = new EnumSet(from.getDeclaringClass());
-            foreach (java.lang.Enum o in from.getDeclaringClass().getEnumConstants())
-                if (o.ordinal() >= from.ordinal() && o.ordinal() <= to.ordinal()) s.add(o);
-            return s;
-        }
-        public static EnumSet copyOf(Collection c)
-        {
-            if (c is EnumSet es) return (EnumSet)es.clone();
-            var it = c.iterator();
-            if (!it.hasNext()) throw new IllegalArgumentException("Collection is empty");
-            var first = (java.lang.Enum)it.next();
-            var s = new EnumSet(first.getDeclaringClass());
-            s.addAll(c);
-            return s;
-        }
-        public static EnumSet complementOf(EnumSet other)
-        {
-            var s = allOf(other.elementType);
-            s.removeAll(other);
-            return s;
-        }
         public override int size() => set.size();
         public override bool contains(object o) => o is java.lang.Enum && set.contains(o);
         public override bool add(object o) { if (o == null) throw new NullPointerException(); return set.add(o); }
@@ -1241,7 +960,6 @@ namespace java.util
             public override int hashCode() => java.lang.System.identityHashCode(o);
         }
         public IdentityHashMap() { }
-        public IdentityHashMap(int expectedMaxSize) { }
         public override int size() => map.size();
         public override bool containsKey(object key) => map.containsKey(new Ref(key));
         public override object get(object key) => map.get(new Ref(key));
@@ -1267,16 +985,12 @@ namespace java.util
     public class Hashtable : HashMap
     {
         public Hashtable() { }
-        public Hashtable(int capacity) : base(capacity) { }
         public override object put(object key, object value)
         {
             if (key == null || value == null) throw new NullPointerException();
             lock (this) return base.put(key, value);
         }
         public override object get(object key) { lock (this) return base.get(key); }
-        public Enumeration keys() => Collections.enumeration(keySet());
-        public Enumeration elements() => Collections.enumeration(values());
-        public bool contains(object value) => containsValue(value);
     }
 
     [Serializable]
@@ -1284,7 +998,6 @@ namespace java.util
     {
         protected Properties defaults;
         public Properties() { }
-        public Properties(Properties defaults) { this.defaults = defaults; }
         public string getProperty(string key)
         {
             object v = get(key);
@@ -1292,14 +1005,6 @@ namespace java.util
         }
         public string getProperty(string key, string def) => getProperty(key) ?? def;
         public object setProperty(string key, string value) => put(key, value);
-        public Set stringPropertyNames()
-        {
-            var s = new TreeSet();
-            if (defaults != null) s.addAll(defaults.stringPropertyNames());
-            for (var it = keySet().iterator(); it.hasNext();) { object k = it.next(); if (k is string && get(k) is string) s.add(k); }
-            return s;
-        }
-        public Enumeration propertyNames() => Collections.enumeration(stringPropertyNames());
 
         public void load(java.io.InputStream input) => load(new java.io.InputStreamReader(input, "ISO-8859-1"));
         /// <summary>Reads key=value lines (also key:value and key value), with comments, continuations and escapes.</summary>
@@ -1360,37 +1065,6 @@ namespace java.util
             sb.Append(c);
             return i + 2;
         }
-        public void store(java.io.Writer w, string comments)
-        {
-            if (comments != null) w.write("#" + comments + java.lang.System.lineSeparator());
-            w.write("#" + DateTime.Now.ToString("ddd MMM dd HH:mm:ss yyyy", global::System.Globalization.CultureInfo.InvariantCulture) + java.lang.System.lineSeparator());
-            for (var it = entrySet().iterator(); it.hasNext();)
-            {
-                var e = (Map.Entry)it.next();
-                w.write(Escape((string)e.getKey(), true) + "=" + Escape((string)e.getValue(), false) + java.lang.System.lineSeparator());
-            }
-            w.flush();
-        }
-        public void store(java.io.OutputStream o, string comments) => store(new java.io.OutputStreamWriter(o, "ISO-8859-1"), comments);
-        private static string Escape(string s, bool key)
-        {
-            var sb = new global::System.Text.StringBuilder();
-            for (int i = 0; i < s.Length; i++)
-            {
-                char c = s[i];
-                switch (c)
-                {
-                    case ' ': sb.Append(i == 0 || key ? "\\ " : " "); break;
-                    case '\t': sb.Append("\\t"); break;
-                    case '\n': sb.Append("\\n"); break;
-                    case '\r': sb.Append("\\r"); break;
-                    case '\f': sb.Append("\\f"); break;
-                    case '=': case ':': case '#': case '!': case '\\': sb.Append('\\').Append(c); break;
-                    default: sb.Append(c); break;
-                }
-            }
-            return sb.ToString();
-        }
     }
 
     public static class Spliterators
@@ -1400,18 +1074,13 @@ namespace java.util
         {
             private readonly Iterator it; private readonly int ch;
             internal ItrSpliterator(Iterator it, int ch) { this.it = it; this.ch = ch; }
-            public bool tryAdvance(Consumer action) { if (!it.hasNext()) return false; action.accept(it.next()); return true; }
-            public void forEachRemaining(Consumer action) { while (it.hasNext()) action.accept(it.next()); }
-            public long estimateSize() => long.MaxValue;
-            public int characteristics() => ch;
         }
     }
 
-    [Serializable] public class NoSuchElementException : RuntimeException { public NoSuchElementException() { } public NoSuchElementException(string m) : base(m) { } }
-    [Serializable] public class ConcurrentModificationException : RuntimeException { public ConcurrentModificationException() { } public ConcurrentModificationException(string m) : base(m) { } }
+    [Serializable] public class NoSuchElementException : RuntimeException { public NoSuchElementException() { } }
+    [Serializable] public class ConcurrentModificationException : RuntimeException { public ConcurrentModificationException() { } }
     [Serializable] public class EmptyStackException : RuntimeException { public EmptyStackException() { } }
-    [Serializable] public class MissingResourceException : RuntimeException { public MissingResourceException(string m, string className, string key) : base(m) { } }
-    [Serializable] public class IllegalFormatException : IllegalArgumentException { public IllegalFormatException() { } public IllegalFormatException(string m) : base(m) { } }
+    [Serializable] public class IllegalFormatException : IllegalArgumentException { public IllegalFormatException(string m) : base(m) { } }
     [Serializable] public class UnknownFormatConversionException : IllegalFormatException { public UnknownFormatConversionException(string conversion) : base("Conversion = '" + conversion + "'") { } }
     [Serializable] public class MissingFormatArgumentException : IllegalFormatException { public MissingFormatArgumentException(string spec) : base("Format specifier '" + spec + "'") { } }
     [Serializable] public class IllegalFormatConversionException : IllegalFormatException { public IllegalFormatConversionException(char c, Type arg) : base(c + " != " + Class.forType(arg).getName()) { } }

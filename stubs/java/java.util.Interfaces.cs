@@ -11,7 +11,6 @@ namespace java.lang
     {
         java.util.Iterator iterator();
         void forEach(Consumer action);
-        java.util.Spliterator spliterator();
     }
 }
 
@@ -22,11 +21,9 @@ namespace java.util
         bool hasNext();
         object next();
         void remove();
-        void forEachRemaining(Consumer action);
 
         public static class __DefaultMethods
         {
-            public static void remove(Iterator it) => throw new UnsupportedOperationException("remove");
             public static void forEachRemaining(Iterator it, Consumer action)
             {
                 while (it.hasNext()) action.accept(it.next());
@@ -36,26 +33,10 @@ namespace java.util
 
     public interface ListIterator : Iterator
     {
-        bool hasPrevious();
-        object previous();
-        int nextIndex();
-        int previousIndex();
-        void set(object o);
-        void add(object o);
-    }
-
-    public interface Enumeration
-    {
-        bool hasMoreElements();
-        object nextElement();
     }
 
     public interface Spliterator
     {
-        bool tryAdvance(Consumer action);
-        void forEachRemaining(Consumer action);
-        long estimateSize();
-        int characteristics();
     }
 
     public interface RandomAccess { }
@@ -67,11 +48,9 @@ namespace java.util
         bool contains(object o);
         bool add(object o);
         bool remove(object o);
-        bool containsAll(Collection c);
         bool addAll(Collection c);
         bool removeAll(Collection c);
         bool retainAll(Collection c);
-        bool removeIf(Predicate filter);
         void clear();
         object[] toArray();
         object[] toArray(object[] a);
@@ -82,66 +61,27 @@ namespace java.util
     {
         object get(int index);
         object set(int index, object element);
-        void add(int index, object element);
         object remove(int index);
-        bool addAll(int index, Collection c);
-        int indexOf(object o);
-        int lastIndexOf(object o);
         List subList(int from, int to);
-        ListIterator listIterator();
-        ListIterator listIterator(int index);
         void sort(Comparator c);
-        void replaceAll(UnaryOperator op);
     }
 
     public interface Set : Collection { }
     public interface SortedSet : Set
     {
-        object first();
-        object last();
-        Comparator comparator();
-        SortedSet headSet(object to);
-        SortedSet tailSet(object from);
-        SortedSet subSet(object from, object to);
     }
     public interface NavigableSet : SortedSet
     {
-        object floor(object e);
-        object ceiling(object e);
-        object lower(object e);
-        object higher(object e);
-        object pollFirst();
-        object pollLast();
-        NavigableSet descendingSet();
-        Iterator descendingIterator();
     }
 
     public interface Queue : Collection
     {
         bool offer(object o);
         object poll();
-        object peek();
-        object element();
-        object remove();
     }
 
     public interface Deque : Queue
     {
-        void addFirst(object o);
-        void addLast(object o);
-        bool offerFirst(object o);
-        bool offerLast(object o);
-        object removeFirst();
-        object removeLast();
-        object pollFirst();
-        object pollLast();
-        object getFirst();
-        object getLast();
-        object peekFirst();
-        object peekLast();
-        void push(object o);
-        object pop();
-        Iterator descendingIterator();
     }
 
     public interface Map
@@ -160,49 +100,20 @@ namespace java.util
         Set entrySet();
         object getOrDefault(object key, object defaultValue);
         object putIfAbsent(object key, object value);
-        bool remove(object key, object value);
-        bool replace(object key, object oldValue, object newValue);
-        object replace(object key, object value);
-        object computeIfAbsent(object key, Function mappingFunction);
-        object computeIfPresent(object key, BiFunction remappingFunction);
-        object compute(object key, BiFunction remappingFunction);
-        object merge(object key, object value, BiFunction remappingFunction);
-        void forEach(BiConsumer action);
-        void replaceAll(BiFunction function);
 
         public interface Entry
         {
             object getKey();
             object getValue();
-            object setValue(object value);
         }
     }
 
     public interface SortedMap : Map
     {
-        Comparator comparator();
-        object firstKey();
-        object lastKey();
-        SortedMap headMap(object to);
-        SortedMap tailMap(object from);
-        SortedMap subMap(object from, object to);
     }
 
     public interface NavigableMap : SortedMap
     {
-        Map.Entry firstEntry();
-        Map.Entry lastEntry();
-        Map.Entry floorEntry(object key);
-        Map.Entry ceilingEntry(object key);
-        object floorKey(object key);
-        object ceilingKey(object key);
-        object lowerKey(object key);
-        object higherKey(object key);
-        Map.Entry pollFirstEntry();
-        Map.Entry pollLastEntry();
-        NavigableMap descendingMap();
-        NavigableSet navigableKeySet();
-        NavigableSet descendingKeySet();
     }
 
     public interface Comparator
@@ -225,19 +136,11 @@ namespace java.util
     /// <summary>Java's Comparator default and static methods, reachable on any Comparator.</summary>
     public static class Comparators
     {
-        public static Comparator reversed(this Comparator c) => new Reversed(c);
-        public static Comparator thenComparing(this Comparator c, Comparator other) => new Then(c, other);
-        public static Comparator thenComparing(this Comparator c, Function keyExtractor) => new Then(c, comparing(keyExtractor));
-        public static Comparator thenComparingInt(this Comparator c, ToIntFunction keyExtractor) => new Then(c, comparingInt(keyExtractor));
         public static Comparator comparing(Function keyExtractor) => new ByKey(keyExtractor, null);
         public static Comparator comparing(Function keyExtractor, Comparator keyComparator) => new ByKey(keyExtractor, keyComparator);
         public static Comparator comparingInt(ToIntFunction f) => new Lambda((a, b) => Integer.compare(f.applyAsInt(a), f.applyAsInt(b)));
         public static Comparator comparingLong(ToLongFunction f) => new Lambda((a, b) => Long.compare(f.applyAsLong(a), f.applyAsLong(b)));
         public static Comparator comparingDouble(ToDoubleFunction f) => new Lambda((a, b) => java.lang.Double.compare(f.applyAsDouble(a), f.applyAsDouble(b)));
-        public static Comparator naturalOrder() => Natural.Instance;
-        public static Comparator reverseOrder() => new Reversed(Natural.Instance);
-        public static Comparator nullsFirst(Comparator c) => new Lambda((a, b) => a == null ? (b == null ? 0 : -1) : b == null ? 1 : c == null ? 0 : c.compare(a, b));
-        public static Comparator nullsLast(Comparator c) => new Lambda((a, b) => a == null ? (b == null ? 0 : 1) : b == null ? -1 : c == null ? 0 : c.compare(a, b));
 
         internal static int Compare(Comparator c, object a, object b) => c != null ? c.compare(a, b) : JavaSemantics_Compare(a, b);
         internal static int JavaSemantics_Compare(object a, object b)
@@ -246,12 +149,6 @@ namespace java.util
             if (a is string sa) return string.CompareOrdinal(sa, (string)b);
             if (a is IComparable ic) return ic.CompareTo(b);
             throw new ClassCastException(Class.forType(a.GetType()).getName() + " cannot be cast to java.lang.Comparable");
-        }
-
-        internal sealed class Natural : java.lang.Object, Comparator
-        {
-            internal static readonly Natural Instance = new Natural();
-            public int compare(object a, object b) => JavaSemantics_Compare(a, b);
         }
         internal sealed class Reversed : java.lang.Object, Comparator
         {

@@ -10,62 +10,32 @@ using JObject = java.lang.Object;
 namespace java.util.concurrent
 {
     public interface Callable { object call(); }
-    public interface Executor { void execute(Runnable r); }
+    public interface Executor { }
     public interface Future
     {
-        object get();
-        object get(long timeout, TimeUnit unit);
-        bool isDone();
-        bool cancel(bool mayInterrupt);
-        bool isCancelled();
     }
     public interface ExecutorService : Executor
     {
-        Future submit(Callable task);
-        Future submit(Runnable task);
-        void shutdown();
-        List shutdownNow();
-        bool isShutdown();
-        bool isTerminated();
-        bool awaitTermination(long timeout, TimeUnit unit);
-        List invokeAll(Collection tasks);
     }
-    public interface ThreadFactory { java.lang.Thread newThread(Runnable r); }
+    public interface ThreadFactory { }
     public interface ConcurrentMap : Map { }
     public interface BlockingQueue : Queue
     {
         void put(object o);
-        object take();
-        bool offer(object o, long timeout, TimeUnit unit);
         object poll(long timeout, TimeUnit unit);
-        int remainingCapacity();
-        int drainTo(Collection c);
     }
 
-    [Serializable] public class ExecutionException : java.lang.Exception { public ExecutionException(global::System.Exception c) : base(c) { } public ExecutionException(string m, global::System.Exception c) : base(m, c) { } }
-    [Serializable] public class TimeoutException : java.lang.Exception { public TimeoutException() { } public TimeoutException(string m) : base(m) { } }
-    [Serializable] public class CancellationException : IllegalStateException { public CancellationException() { } public CancellationException(string m) : base(m) { } }
-    [Serializable] public class RejectedExecutionException : RuntimeException { public RejectedExecutionException() { } public RejectedExecutionException(string m) : base(m) { } }
-    [Serializable] public class CompletionException : RuntimeException { public CompletionException(global::System.Exception c) : base(c) { } }
+    [Serializable] public class ExecutionException : java.lang.Exception { public ExecutionException(global::System.Exception c) : base(c) { } }
+    [Serializable] public class TimeoutException : java.lang.Exception { public TimeoutException() { } }
+    [Serializable] public class CancellationException : IllegalStateException { public CancellationException() { } }
+    [Serializable] public class RejectedExecutionException : RuntimeException { public RejectedExecutionException() { } }
 
     public sealed class TimeUnit : java.lang.Enum
     {
-        public static readonly TimeUnit NANOSECONDS = new TimeUnit("NANOSECONDS", 0, 1L);
-        public static readonly TimeUnit MICROSECONDS = new TimeUnit("MICROSECONDS", 1, 1000L);
         public static readonly TimeUnit MILLISECONDS = new TimeUnit("MILLISECONDS", 2, 1000000L);
-        public static readonly TimeUnit SECONDS = new TimeUnit("SECONDS", 3, 1000000000L);
-        public static readonly TimeUnit MINUTES = new TimeUnit("MINUTES", 4, 60000000000L);
-        public static readonly TimeUnit HOURS = new TimeUnit("HOURS", 5, 3600000000000L);
-        public static readonly TimeUnit DAYS = new TimeUnit("DAYS", 6, 86400000000000L);
         private readonly long nanos;
         private TimeUnit(string n, int o, long nanos) : base(n, o) { this.nanos = nanos; }
-        public static TimeUnit[] values() => new[] { NANOSECONDS, MICROSECONDS, MILLISECONDS, SECONDS, MINUTES, HOURS, DAYS };
-        public long toNanos(long d) => d * nanos;
         public long toMillis(long d) => d * nanos / 1000000L;
-        public long toSeconds(long d) => d * nanos / 1000000000L;
-        public long toMinutes(long d) => d * nanos / 60000000000L;
-        public long convert(long d, TimeUnit u) => d * u.nanos / nanos;
-        public void sleep(long d) => java.lang.Thread.sleep(toMillis(d));
         internal int Millis(long d) { long ms = toMillis(d); return ms > int.MaxValue ? int.MaxValue : ms < 0 ? 0 : (int)ms; }
     }
 
@@ -75,10 +45,6 @@ namespace java.util.concurrent
     {
         private readonly HashMap map;
         public ConcurrentHashMap() { map = new HashMap(); }
-        public ConcurrentHashMap(int initialCapacity) { map = new HashMap(initialCapacity); }
-        public ConcurrentHashMap(int initialCapacity, float loadFactor) { map = new HashMap(initialCapacity, loadFactor); }
-        public ConcurrentHashMap(int initialCapacity, float loadFactor, int concurrencyLevel) { map = new HashMap(initialCapacity, loadFactor); }
-        public ConcurrentHashMap(Map m) { map = new HashMap(); putAll(m); }
         public override int size() { lock (map) return map.size(); }
         public override bool isEmpty() { lock (map) return map.isEmpty(); }
         public override bool containsKey(object key) { if (key == null) throw new NullPointerException(); lock (map) return map.containsKey(key); }
@@ -97,8 +63,6 @@ namespace java.util.concurrent
         }
         public override object remove(object key) { if (key == null) throw new NullPointerException(); lock (map) return map.remove(key); }
         public override bool remove(object key, object value) { lock (map) return map.remove(key, value); }
-        public override bool replace(object key, object oldValue, object newValue) { lock (map) return map.replace(key, oldValue, newValue); }
-        public override object replace(object key, object value) { lock (map) return map.replace(key, value); }
         public override void clear() { lock (map) map.clear(); }
         public override object computeIfAbsent(object key, Function f)
         {
@@ -112,16 +76,10 @@ namespace java.util.concurrent
                 return v;
             }
         }
-        public override object computeIfPresent(object key, BiFunction f) { lock (map) return map.computeIfPresent(key, f); }
-        public override object compute(object key, BiFunction f) { lock (map) return map.compute(key, f); }
-        public override object merge(object key, object value, BiFunction f) { lock (map) return map.merge(key, value, f); }
         /// <summary>Views iterate over a snapshot, so they never fail on concurrent change; removal goes through to the map.</summary>
         public override Set entrySet() { lock (map) return new Snapshot(this, new ArrayList(map.entrySet()), 0); }
         public override Set keySet() { lock (map) return new Snapshot(this, new ArrayList(map.keySet()), 1); }
         public override Collection values() { lock (map) return new Snapshot(this, new ArrayList(map.values()), 2); }
-        public Enumeration keys() => Collections.enumeration(keySet());
-        public Enumeration elements() => Collections.enumeration(values());
-        public long mappingCount() => size();
 
         private sealed class Snapshot : AbstractSet
         {
@@ -144,7 +102,6 @@ namespace java.util.concurrent
                     else if (s.kind == 0) s.owner.remove(((Map.Entry)last).getKey(), ((Map.Entry)last).getValue());
                     last = null;
                 }
-                public void forEachRemaining(Consumer a) { while (hasNext()) a.accept(next()); }
             }
         }
     }
@@ -153,20 +110,11 @@ namespace java.util.concurrent
     public class CopyOnWriteArrayList : ArrayList
     {
         public CopyOnWriteArrayList() { }
-        public CopyOnWriteArrayList(Collection c) : base(c) { }
         public override Iterator iterator() { lock (this) return new ArrayList(this).iterator(); }
         public override bool add(object o) { lock (this) return base.add(o); }
         public override bool remove(object o) { lock (this) return base.remove(o); }
         public override object get(int i) { lock (this) return base.get(i); }
         public override int size() { lock (this) return base.size(); }
-        public bool addIfAbsent(object o) { lock (this) { if (contains(o)) return false; return base.add(o); } }
-    }
-
-    [Serializable]
-    public class ConcurrentLinkedQueue : LinkedList
-    {
-        public override bool add(object o) { lock (this) return base.add(o); }
-        public override Iterator iterator() { lock (this) return new ArrayList(this).iterator(); }
     }
 
     /// <summary>A FIFO queue whose put and take wait for room or for an element.</summary>
@@ -191,23 +139,6 @@ namespace java.util.concurrent
                 return true;
             }
         }
-        public bool offer(object o, long timeout, TimeUnit unit)
-        {
-            if (o == null) throw new NullPointerException();
-            var deadline = DateTime.UtcNow.AddMilliseconds(unit.Millis(timeout));
-            lock (q)
-            {
-                while (q.Count >= capacity)
-                {
-                    var left = deadline - DateTime.UtcNow;
-                    if (left <= TimeSpan.Zero) return false;
-                    Wait(left);
-                }
-                q.AddLast(o);
-                Monitor.PulseAll(q);
-                return true;
-            }
-        }
         public void put(object o)
         {
             if (o == null) throw new NullPointerException();
@@ -216,14 +147,6 @@ namespace java.util.concurrent
                 while (q.Count >= capacity) Wait(Timeout.InfiniteTimeSpan);
                 q.AddLast(o);
                 Monitor.PulseAll(q);
-            }
-        }
-        public object take()
-        {
-            lock (q)
-            {
-                while (q.Count == 0) Wait(Timeout.InfiniteTimeSpan);
-                return Dequeue();
             }
         }
         public object poll() { lock (q) return q.Count == 0 ? null : Dequeue(); }
@@ -247,19 +170,8 @@ namespace java.util.concurrent
             catch (ThreadInterruptedException) { throw new InterruptedException(); }
         }
         private object Dequeue() { object o = q.First.Value; q.RemoveFirst(); Monitor.PulseAll(q); return o; }
-        public object peek() { lock (q) return q.Count == 0 ? null : q.First.Value; }
-        public object element() { object o = peek(); if (o == null) throw new NoSuchElementException(); return o; }
-        public object remove() { object o = poll(); if (o == null) throw new NoSuchElementException(); return o; }
         public override bool remove(object o) { lock (q) { var n = q.Find(o); if (n == null) return false; q.Remove(n); Monitor.PulseAll(q); return true; } }
         public override void clear() { lock (q) { q.Clear(); Monitor.PulseAll(q); } }
-        public int remainingCapacity() { lock (q) return capacity - q.Count; }
-        public int drainTo(Collection c) { int n = 0; object o; while ((o = poll()) != null) { c.add(o); n++; } return n; }
-    }
-
-    [Serializable]
-    public class ArrayBlockingQueue : LinkedBlockingQueue
-    {
-        public ArrayBlockingQueue(int capacity) : base(capacity) { }
     }
 
     public class CountDownLatch : JObject
@@ -267,7 +179,6 @@ namespace java.util.concurrent
         private long count;
         public CountDownLatch(int count) { if (count < 0) throw new IllegalArgumentException("count < 0"); this.count = count; }
         public void countDown() { lock (this) { if (count > 0 && --count == 0) Monitor.PulseAll(this); } }
-        public long getCount() { lock (this) return count; }
         public void await()
         {
             lock (this) while (count > 0)
@@ -275,41 +186,13 @@ namespace java.util.concurrent
                     try { Monitor.Wait(this); } catch (ThreadInterruptedException) { throw new InterruptedException(); }
                 }
         }
-        public bool await(long timeout, TimeUnit unit)
-        {
-            var deadline = DateTime.UtcNow.AddMilliseconds(unit.Millis(timeout));
-            lock (this)
-            {
-                while (count > 0)
-                {
-                    var left = deadline - DateTime.UtcNow;
-                    if (left <= TimeSpan.Zero) return false;
-                    try { Monitor.Wait(this, left); } catch (ThreadInterruptedException) { throw new InterruptedException(); }
-                }
-                return true;
-            }
-        }
     }
 
     public class Semaphore : JObject
     {
         private int permits;
         private readonly bool fair;
-        public Semaphore(int permits) : this(permits, false) { }
         public Semaphore(int permits, bool fair) { this.permits = permits; this.fair = fair; }
-        public void acquire() => acquire(1);
-        public void acquire(int n)
-        {
-            lock (this)
-            {
-                while (permits < n)
-                {
-                    try { Monitor.Wait(this); } catch (ThreadInterruptedException) { throw new InterruptedException(); }
-                }
-                permits -= n;
-            }
-        }
-        public bool tryAcquire() { lock (this) { if (permits < 1) return false; permits--; return true; } }
         public bool tryAcquire(long timeout, TimeUnit unit) => tryAcquire(1, timeout, unit);
         public bool tryAcquire(int n, long timeout, TimeUnit unit)
         {
@@ -328,8 +211,6 @@ namespace java.util.concurrent
         }
         public void release() => release(1);
         public void release(int n) { lock (this) { permits += n; Monitor.PulseAll(this); } }
-        public int availablePermits() { lock (this) return permits; }
-        public bool isFair() => fair;
     }
 
     /// <summary>The result of a task run on a pool thread.</summary>
@@ -365,9 +246,6 @@ namespace java.util.concurrent
             if (error != null) throw new ExecutionException(error);
             return result;
         }
-        public bool isDone() => done.IsSet;
-        public bool cancel(bool mayInterrupt) { if (done.IsSet) return false; cancelled = true; done.Set(); return true; }
-        public bool isCancelled() => cancelled;
         private sealed class RunnableCallable : JObject, Callable
         {
             private readonly Runnable r; private readonly object v;
@@ -418,47 +296,17 @@ namespace java.util.concurrent
                 finally { Interlocked.Decrement(ref active); }
             }
         }
-        public Future submit(Callable task) { var f = new FutureTask(task); execute(f); return f; }
         public Future submit(Runnable task) { var f = new FutureTask(task, null); execute(f); return f; }
-        public List invokeAll(Collection tasks)
-        {
-            var fs = new ArrayList();
-            for (var it = tasks.iterator(); it.hasNext();) fs.add(submit((Callable)it.next()));
-            for (var it = fs.iterator(); it.hasNext();) { try { ((Future)it.next()).get(); } catch (ExecutionException) { } }
-            return fs;
-        }
         public void shutdown() { shutdownFlag = true; }
-        public List shutdownNow() { shutdownFlag = true; var l = new ArrayList(); queue.drainTo(l); return l; }
-        public bool isShutdown() => shutdownFlag;
-        public bool isTerminated() { lock (workers) return shutdownFlag && workers.TrueForAll(w => !w.IsAlive); }
-        public bool awaitTermination(long timeout, TimeUnit unit)
-        {
-            var deadline = DateTime.UtcNow.AddMilliseconds(unit.Millis(timeout));
-            global::System.Threading.Thread[] ws;
-            lock (workers) ws = workers.ToArray();
-            foreach (var w in ws)
-            {
-                var left = deadline - DateTime.UtcNow;
-                if (left <= TimeSpan.Zero || !w.Join(left)) return false;
-            }
-            return true;
-        }
-        public int getActiveCount() => active;
-        public int getPoolSize() { lock (workers) return workers.Count; }
-        public BlockingQueue getQueue() => queue;
     }
 
     public static class Executors
     {
         public static ExecutorService newFixedThreadPool(int n) => new ThreadPoolExecutor(n, n, 0, TimeUnit.MILLISECONDS, new LinkedBlockingQueue());
-        public static ExecutorService newFixedThreadPool(int n, ThreadFactory f) => new ThreadPoolExecutor(n, n, 0, TimeUnit.MILLISECONDS, new LinkedBlockingQueue(), f);
-        public static ExecutorService newCachedThreadPool() => new ThreadPoolExecutor(0, Environment.ProcessorCount, 60, TimeUnit.SECONDS, new LinkedBlockingQueue());
-        public static ExecutorService newSingleThreadExecutor() => new ThreadPoolExecutor(1, 1, 0, TimeUnit.MILLISECONDS, new LinkedBlockingQueue());
     }
 
     public class CompletableFuture : FutureTask
     {
-        public CompletableFuture() : base((Callable)null) { }
         private CompletableFuture(Callable c) : base(c) { }
         public static CompletableFuture supplyAsync(Supplier s)
         {
@@ -467,11 +315,6 @@ namespace java.util.concurrent
             return f;
         }
         public static CompletableFuture runAsync(Runnable r) => supplyAsync(new RunnableSupplier(r));
-        public object join()
-        {
-            try { return get(); }
-            catch (ExecutionException e) { throw new CompletionException(e.getCause()); }
-        }
         private sealed class SupplierCallable : JObject, Callable { private readonly Supplier s; internal SupplierCallable(Supplier s) { this.s = s; } public object call() => s.get(); }
         private sealed class RunnableSupplier : JObject, Supplier { private readonly Runnable r; internal RunnableSupplier(Runnable r) { this.r = r; } public object get() { r.run(); return null; } }
     }
@@ -486,17 +329,8 @@ namespace java.util.concurrent.atomic
         public AtomicInteger() { }
         public AtomicInteger(int v) { value = v; }
         public int get() => Volatile.Read(ref value);
-        public void set(int v) => Volatile.Write(ref value, v);
-        public void lazySet(int v) => set(v);
-        public int getAndSet(int v) => Interlocked.Exchange(ref value, v);
         public int incrementAndGet() => Interlocked.Increment(ref value);
-        public int decrementAndGet() => Interlocked.Decrement(ref value);
         public int getAndIncrement() => Interlocked.Increment(ref value) - 1;
-        public int getAndDecrement() => Interlocked.Decrement(ref value) + 1;
-        public int addAndGet(int d) => Interlocked.Add(ref value, d);
-        public int getAndAdd(int d) => Interlocked.Add(ref value, d) - d;
-        public bool compareAndSet(int expect, int update) => Interlocked.CompareExchange(ref value, update, expect) == expect;
-        public int updateAndGet(java.util.function.IntUnaryOperator f) { int prev, next; do { prev = get(); next = f.applyAsInt(prev); } while (!compareAndSet(prev, next)); return next; }
         public override int intValue() => get();
         public override long longValue() => get();
         public override double doubleValue() => get();
@@ -507,52 +341,14 @@ namespace java.util.concurrent.atomic
     public class AtomicLong : Number
     {
         private long value;
-        public AtomicLong() { }
         public AtomicLong(long v) { value = v; }
         public long get() => Interlocked.Read(ref value);
         public void set(long v) => Interlocked.Exchange(ref value, v);
-        public long getAndSet(long v) => Interlocked.Exchange(ref value, v);
         public long incrementAndGet() => Interlocked.Increment(ref value);
-        public long decrementAndGet() => Interlocked.Decrement(ref value);
-        public long getAndIncrement() => Interlocked.Increment(ref value) - 1;
-        public long getAndDecrement() => Interlocked.Decrement(ref value) + 1;
         public long addAndGet(long d) => Interlocked.Add(ref value, d);
-        public long getAndAdd(long d) => Interlocked.Add(ref value, d) - d;
-        public bool compareAndSet(long expect, long update) => Interlocked.CompareExchange(ref value, update, expect) == expect;
         public override int intValue() => (int)get();
         public override long longValue() => get();
         public override double doubleValue() => get();
         public override string toString() => java.lang.Long.toString(get());
     }
-
-    [Serializable]
-    public class AtomicBoolean : JObject
-    {
-        private int value;
-        public AtomicBoolean() { }
-        public AtomicBoolean(bool v) { value = v ? 1 : 0; }
-        public bool get() => Volatile.Read(ref value) != 0;
-        public void set(bool v) => Volatile.Write(ref value, v ? 1 : 0);
-        public bool getAndSet(bool v) => Interlocked.Exchange(ref value, v ? 1 : 0) != 0;
-        public bool compareAndSet(bool expect, bool update) => Interlocked.CompareExchange(ref value, update ? 1 : 0, expect ? 1 : 0) == (expect ? 1 : 0);
-        public override string toString() => get() ? "true" : "false";
-    }
-
-    [Serializable]
-    public class AtomicReference : JObject
-    {
-        private object value;
-        public AtomicReference() { }
-        public AtomicReference(object v) { value = v; }
-        public object get() => Volatile.Read(ref value);
-        public void set(object v) => Volatile.Write(ref value, v);
-        public object getAndSet(object v) => Interlocked.Exchange(ref value, v);
-        public bool compareAndSet(object expect, object update) => ReferenceEquals(Interlocked.CompareExchange(ref value, update, expect), expect);
-        public override string toString() => JavaSemantics.ToJavaString(get());
-    }
-}
-
-namespace java.util.function
-{
-    public interface IntUnaryOperator { int applyAsInt(int operand); }
 }

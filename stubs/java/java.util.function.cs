@@ -12,16 +12,6 @@ namespace java.util.function
             public static Function compose(Function f, Function before) => new Composed(before, f);
         }
     }
-    public static class FunctionExtensions
-    {
-        public static Function andThen(this Function f, Function after) => new Composed(f, after);
-        public static Function compose(this Function f, Function before) => new Composed(before, f);
-        public static Function identity() => new Composed(null, null);
-        public static Consumer andThen(this Consumer c, Consumer after) => Consumer.__DefaultMethods.andThen(c, after);
-        public static Predicate negate(this Predicate p) => Predicate.__DefaultMethods.negate(p);
-        public static Predicate and(this Predicate p, Predicate other) => Predicate.__DefaultMethods.and(p, other);
-        public static Predicate or(this Predicate p, Predicate other) => Predicate.__DefaultMethods.or(p, other);
-    }
     internal sealed class Composed : Object, Function
     {
         private readonly Function first, second;
@@ -32,12 +22,6 @@ namespace java.util.function
             return second == null ? r : second.apply(r);
         }
     }
-    public interface BiFunction
-    {
-        object apply(object t, object u);
-    }
-    public interface UnaryOperator : Function { }
-    public interface BinaryOperator : BiFunction { }
     public interface Consumer
     {
         void accept(object t);
@@ -70,10 +54,6 @@ namespace java.util.function
     {
         object get();
     }
-    public interface BooleanSupplier
-    {
-        bool getAsBoolean();
-    }
     public interface Predicate
     {
         bool test(object t);
@@ -90,10 +70,6 @@ namespace java.util.function
             }
         }
     }
-    public interface BiPredicate
-    {
-        bool test(object t, object u);
-    }
     public interface ToIntFunction
     {
         int applyAsInt(object t);
@@ -105,13 +81,5 @@ namespace java.util.function
     public interface ToDoubleFunction
     {
         double applyAsDouble(object t);
-    }
-    public interface IntFunction
-    {
-        object apply(int value);
-    }
-    public interface IntPredicate
-    {
-        bool test(int value);
     }
 }

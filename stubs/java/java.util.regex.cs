@@ -11,8 +11,8 @@ namespace java.util.regex
 {
     public sealed class Pattern : JObject
     {
-        public const int UNIX_LINES = 0x01, CASE_INSENSITIVE = 0x02, COMMENTS = 0x04, MULTILINE = 0x08,
-            LITERAL = 0x10, DOTALL = 0x20, UNICODE_CASE = 0x40, CANON_EQ = 0x80, UNICODE_CHARACTER_CLASS = 0x100;
+        public const int CASE_INSENSITIVE = 0x02, COMMENTS = 0x04, MULTILINE = 0x08,
+            LITERAL = 0x10, DOTALL = 0x20;
 
         private readonly string source;
         private readonly int _flags;
@@ -43,12 +43,8 @@ namespace java.util.regex
         public static string quote(string s) => "\\Q" + s.Replace("\\E", "\\E\\\\E\\Q") + "\\E";
         public Matcher matcher(CharSequence input) => new Matcher(this, input.toString());
         public Matcher matcher(string input) => new Matcher(this, input);
-        public string pattern() => source;
-        public int flags() => _flags;
         public override string toString() => source;
-        public string[] split(CharSequence input) => split(input, 0);
         public string[] split(string input) => split(input, 0);
-        public string[] split(CharSequence input, int limit) => split(input.toString(), limit);
 
         /// <summary>Java's split: no leading empty string for a zero-width match at the start, trailing empties dropped when limit is 0.</summary>
         public string[] split(string input, int limit)
@@ -191,16 +187,9 @@ namespace java.util.regex
         private int searchFrom;
 
         internal Matcher(Pattern pattern, string input) { pat = pattern; this.input = input; }
-
-        public Pattern pattern() => pat;
         public bool matches()
         {
             match = pat.whole.Match(input);
-            return match.Success;
-        }
-        public bool lookingAt()
-        {
-            match = new Regex("\\A(?:" + pat.regex + ")", pat.regex.Options).Match(input);
             return match.Success;
         }
         public bool find()
@@ -210,16 +199,6 @@ namespace java.util.regex
             if (match.Success) searchFrom = match.Length == 0 ? match.Index + 1 : match.Index + match.Length;
             return match.Success;
         }
-        public bool find(int start)
-        {
-            if (start < 0 || start > input.Length) throw new IndexOutOfBoundsException("Illegal start index");
-            reset();
-            searchFrom = start;
-            return find();
-        }
-        public Matcher reset() { match = null; searchFrom = 0; appendPos = 0; return this; }
-        public Matcher reset(CharSequence input) { this.input = input.toString(); return reset(); }
-        public Matcher usePattern(Pattern p) { pat = p; return this; }
         private Match Current()
         {
             if (match == null || !match.Success) throw new IllegalStateException("No match found");
@@ -232,18 +211,7 @@ namespace java.util.regex
             if (g < 0 || g > groupCount()) throw new IndexOutOfBoundsException("No group " + g);
             return m.Groups[g].Success ? m.Groups[g].Value : null;
         }
-        public string group(string name)
-        {
-            var grp = Current().Groups[name];
-            if (pat.regex.GroupNumberFromName(name) < 0) throw new IllegalArgumentException("No group with name <" + name + ">");
-            return grp.Success ? grp.Value : null;
-        }
         public int groupCount() => pat.regex.GetGroupNumbers().Length - 1;
-        public int start() => Current().Index;
-        public int start(int g) { var grp = Current().Groups[g]; return grp.Success ? grp.Index : -1; }
-        public int end() => Current().Index + Current().Length;
-        public int end(int g) { var grp = Current().Groups[g]; return grp.Success ? grp.Index + grp.Length : -1; }
-        public bool hitEnd() => match != null && (!match.Success || match.Index + match.Length == input.Length);
 
         public string replaceAll(string replacement)
         {
@@ -271,16 +239,7 @@ namespace java.util.regex
             appendPos = m.Index + m.Length;
             return this;
         }
-        public Matcher appendReplacement(java.lang.StringBuilder sb, string replacement)
-        {
-            var m = Current();
-            sb.append(input.Substring(appendPos, m.Index - appendPos));
-            sb.append(m.Result(TranslateReplacement(replacement, groupCount())));
-            appendPos = m.Index + m.Length;
-            return this;
-        }
         public java.lang.StringBuffer appendTail(java.lang.StringBuffer sb) => sb.append(input.Substring(appendPos));
-        public java.lang.StringBuilder appendTail(java.lang.StringBuilder sb) => sb.append(input.Substring(appendPos));
 
         /// <summary>Java's replacement syntax ($n, ${name}, \x for a literal x) in .NET's form.</summary>
         internal static string TranslateReplacement(string r, int groupCount)
@@ -325,8 +284,5 @@ namespace java.util.regex
         private readonly string desc, pattern;
         private readonly int index;
         public PatternSyntaxException(string desc, string regex, int index) : base(desc + " near index " + index + Environment.NewLine + regex) { this.desc = desc; pattern = regex; this.index = index; }
-        public string getDescription() => desc;
-        public string getPattern() => pattern;
-        public int getIndex() => index;
     }
 }

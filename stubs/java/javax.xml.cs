@@ -30,7 +30,6 @@ namespace javax.xml.bind.annotation
         public XmlElementAttribute(object[] definition) { }
         public string name = "##default";
         public bool required;
-        public bool nillable;
         public string Name { get => name; set => name = value; }
         public bool Required { get => required; set => required = value; }
     }
@@ -39,16 +38,13 @@ namespace javax.xml.bind.annotation
     public sealed class XmlElementWrapperAttribute : Attribute
     {
         public XmlElementWrapperAttribute() { }
-        public XmlElementWrapperAttribute(object[] definition) { }
         public string name = "##default";
-        public bool required;
     }
 
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Field | AttributeTargets.Property | AttributeTargets.Class)]
     public sealed class XmlTransientAttribute : Attribute
     {
         public XmlTransientAttribute() { }
-        public XmlTransientAttribute(object[] definition) { }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -56,7 +52,6 @@ namespace javax.xml.bind.annotation
     {
         public XmlTypeAttribute() { }
         public XmlTypeAttribute(object[] definition) { }
-        public string name = "##default";
         /// <summary>The element order, as property names (a string[] or object[]).</summary>
         public object propOrder;
     }
@@ -65,7 +60,6 @@ namespace javax.xml.bind.annotation
     public sealed class XmlRootElementAttribute : Attribute
     {
         public XmlRootElementAttribute() { }
-        public XmlRootElementAttribute(object[] definition) { }
         public string name = "##default";
     }
 }
@@ -78,8 +72,6 @@ namespace javax.xml.bind
     public class JAXBException : java.lang.Exception
     {
         public JAXBException(string m) : base(m) { }
-        public JAXBException(string m, global::System.Exception c) : base(m, c) { }
-        public JAXBException(global::System.Exception c) : base(c) { }
     }
 
     public abstract class JAXBContext : JObject
@@ -93,14 +85,11 @@ namespace javax.xml.bind
     {
         void setProperty(string name, object value);
         void marshal(object o, java.io.Writer w);
-        void marshal(object o, java.io.OutputStream os);
     }
 
     public interface Unmarshaller
     {
         object unmarshal(javax.xml.stream.XMLStreamReader reader);
-        object unmarshal(java.io.Reader reader);
-        object unmarshal(java.io.File f);
     }
 
     /// <summary>Binds Java beans to XML the way the JAXB annotations describe: getters marked
@@ -259,13 +248,6 @@ namespace javax.xml.bind
             w.flush();
         }
 
-        public void marshal(object o, java.io.OutputStream os)
-        {
-            var w = new java.io.OutputStreamWriter(os, encoding);
-            marshal(o, w);
-            w.flush();
-        }
-
         private static void WriteObject(XmlWriter xw, string name, object o)
         {
             xw.WriteStartElement(name);
@@ -297,8 +279,6 @@ namespace javax.xml.bind
         // ---- unmarshalling ----
 
         public object unmarshal(javax.xml.stream.XMLStreamReader reader) => Read(XDocument.Load(((javax.xml.stream.StreamReader)reader).xml).Root);
-        public object unmarshal(java.io.Reader reader) => unmarshal(javax.xml.stream.XMLInputFactory.newFactory().createXMLStreamReader(reader));
-        public object unmarshal(java.io.File f) => unmarshal(new java.io.FileReader(f));
 
         private object Read(XElement root)
         {
@@ -385,39 +365,19 @@ namespace javax.xml.stream
     [Serializable]
     public class XMLStreamException : java.lang.Exception
     {
-        public XMLStreamException() { }
-        public XMLStreamException(string m) : base(m) { }
-        public XMLStreamException(string m, global::System.Exception c) : base(m, c) { }
-        public XMLStreamException(global::System.Exception c) : base(c) { }
     }
-
-    public interface XMLStreamConstants { }
 
     /// <summary>A pull reader over an XML document.</summary>
     public interface XMLStreamReader
     {
-        int next();
-        bool hasNext();
-        int getEventType();
-        string getLocalName();
-        string getText();
-        string getAttributeValue(string namespaceURI, string localName);
-        int getAttributeCount();
-        string getAttributeLocalName(int index);
-        string getAttributeValue(int index);
-        string getElementText();
-        void close();
     }
 
     public abstract class XMLInputFactory : JObject
     {
         public const string SUPPORT_DTD = "javax.xml.stream.supportDTD";
-        public const string IS_SUPPORTING_EXTERNAL_ENTITIES = "javax.xml.stream.isSupportingExternalEntities";
         public static XMLInputFactory newFactory() => new Factory();
-        public static XMLInputFactory newInstance() => new Factory();
         public abstract void setProperty(string name, object value);
         public abstract XMLStreamReader createXMLStreamReader(java.io.Reader reader);
-        public abstract XMLStreamReader createXMLStreamReader(java.io.InputStream input);
 
         private sealed class Factory : XMLInputFactory
         {
@@ -429,45 +389,13 @@ namespace javax.xml.stream
             }
             private XmlReaderSettings Settings => new XmlReaderSettings { DtdProcessing = dtd ? DtdProcessing.Ignore : DtdProcessing.Prohibit, XmlResolver = null };
             public override XMLStreamReader createXMLStreamReader(java.io.Reader reader) => new StreamReader(XmlReader.Create(reader.ToTextReader(), Settings));
-            public override XMLStreamReader createXMLStreamReader(java.io.InputStream input) => new StreamReader(XmlReader.Create(input.ToStream(), Settings));
         }
     }
 
     internal sealed class StreamReader : JObject, XMLStreamReader
     {
         internal readonly XmlReader xml;
-        private int eventType = 7; // START_DOCUMENT
         internal StreamReader(XmlReader xml) { this.xml = xml; }
-        public int next()
-        {
-            try
-            {
-                while (xml.Read())
-                {
-                    switch (xml.NodeType)
-                    {
-                        case XmlNodeType.Element: return eventType = 1;
-                        case XmlNodeType.EndElement: return eventType = 2;
-                        case XmlNodeType.ProcessingInstruction: return eventType = 3;
-                        case XmlNodeType.Text: case XmlNodeType.Whitespace: case XmlNodeType.SignificantWhitespace: return eventType = 4;
-                        case XmlNodeType.Comment: return eventType = 5;
-                        case XmlNodeType.CDATA: return eventType = 12;
-                    }
-                }
-                return eventType = 8; // END_DOCUMENT
-            }
-            catch (XmlException e) { throw new XMLStreamException(e.Message, e); }
-        }
-        public bool hasNext() => eventType != 8;
-        public int getEventType() => eventType;
-        public string getLocalName() => xml.LocalName;
-        public string getText() => xml.Value;
-        public string getAttributeValue(string ns, string localName) => ns == null ? xml.GetAttribute(localName) : xml.GetAttribute(localName, ns);
-        public int getAttributeCount() => xml.AttributeCount;
-        public string getAttributeLocalName(int index) { xml.MoveToAttribute(index); string n = xml.LocalName; xml.MoveToElement(); return n; }
-        public string getAttributeValue(int index) => xml.GetAttribute(index);
-        public string getElementText() { string s = xml.ReadElementContentAsString(); eventType = 2; return s; }
-        public void close() => xml.Dispose();
     }
 }
 
@@ -476,7 +404,6 @@ namespace org.w3c.dom
     /// <summary>A DOM node over System.Xml.</summary>
     public abstract class Node : JObject
     {
-        public const short ELEMENT_NODE = 1, ATTRIBUTE_NODE = 2, TEXT_NODE = 3, CDATA_SECTION_NODE = 4, COMMENT_NODE = 8, DOCUMENT_NODE = 9;
         internal readonly XmlNode node;
         internal Node(XmlNode node) { this.node = node; }
         internal static Node Wrap(XmlNode n) => n == null ? null : n is XmlDocument d ? new Document(d) : n is XmlElement e ? new Element(e) : new Other(n);
@@ -484,15 +411,7 @@ namespace org.w3c.dom
         public string getNodeName() => node.NodeType == XmlNodeType.Text ? "#text" : node.NodeType == XmlNodeType.Document ? "#document" : node.Name;
         public string getNodeValue() => node.NodeType == XmlNodeType.Element || node.NodeType == XmlNodeType.Document ? null : node.Value;
         public string getTextContent() => node.InnerText;
-        public void setTextContent(string s) => node.InnerText = s;
         public NodeList getChildNodes() => new NodeList(node.ChildNodes);
-        public Node getParentNode() => Wrap(node.ParentNode);
-        public Node getFirstChild() => Wrap(node.FirstChild);
-        public Node getNextSibling() => Wrap(node.NextSibling);
-        public bool hasChildNodes() => node.HasChildNodes;
-        public Document getOwnerDocument() => node.OwnerDocument == null ? null : new Document(node.OwnerDocument);
-        public Node appendChild(Node child) { node.AppendChild(child.node); return child; }
-        public Node removeChild(Node child) { node.RemoveChild(child.node); return child; }
         public override bool equals(object o) => o is Node n && ReferenceEquals(n.node, node);
         public override int hashCode() => node.GetHashCode();
         public override string toString() => "[" + getNodeName() + ": " + getNodeValue() + "]";
@@ -503,10 +422,6 @@ namespace org.w3c.dom
     {
         internal Element(XmlElement e) : base(e) { }
         private XmlElement E => (XmlElement)node;
-        public string getTagName() => E.Name;
-        public string getAttribute(string name) => E.GetAttribute(name);
-        public void setAttribute(string name, string value) => E.SetAttribute(name, value);
-        public bool hasAttribute(string name) => E.HasAttribute(name);
         public NodeList getElementsByTagName(string name) => new NodeList(E.GetElementsByTagName(name));
     }
 
@@ -515,9 +430,6 @@ namespace org.w3c.dom
         internal Document(XmlDocument d) : base(d) { }
         private XmlDocument D => (XmlDocument)node;
         public Element getDocumentElement() => D.DocumentElement == null ? null : new Element(D.DocumentElement);
-        public NodeList getElementsByTagName(string name) => new NodeList(D.GetElementsByTagName(name));
-        public Element createElement(string name) => new Element(D.CreateElement(name));
-        public Node createTextNode(string text) => Wrap(D.CreateTextNode(text));
     }
 
     public class NodeList : JObject
@@ -534,10 +446,7 @@ namespace org.xml.sax
     [Serializable]
     public class SAXException : java.lang.Exception
     {
-        public SAXException() { }
         public SAXException(string m) : base(m) { }
-        public SAXException(global::System.Exception e) : base(e) { }
-        public SAXException(string m, global::System.Exception e) : base(m, e) { }
     }
 
     [Serializable]
@@ -551,69 +460,22 @@ namespace org.xml.sax
         private java.io.Reader reader;
         private java.io.InputStream stream;
         private string systemId;
-        public InputSource() { }
         public InputSource(java.io.Reader r) { reader = r; }
-        public InputSource(java.io.InputStream s) { stream = s; }
-        public InputSource(string systemId) { this.systemId = systemId; }
         public java.io.Reader getCharacterStream() => reader;
-        public void setCharacterStream(java.io.Reader r) { reader = r; }
         public java.io.InputStream getByteStream() => stream;
-        public void setByteStream(java.io.InputStream s) { stream = s; }
         public string getSystemId() => systemId;
-        public void setSystemId(string id) { systemId = id; }
     }
 
     public interface Attributes
     {
-        int getLength();
-        string getURI(int index);
-        string getLocalName(int index);
-        string getQName(int index);
-        string getType(int index);
-        string getValue(int index);
-        string getValue(string qName);
-    }
-
-    public interface Locator
-    {
-        int getLineNumber();
-        int getColumnNumber();
     }
 
     public interface ContentHandler
     {
-        void setDocumentLocator(Locator locator);
-        void startDocument();
-        void endDocument();
-        void startPrefixMapping(string prefix, string uri);
-        void endPrefixMapping(string prefix);
-        void startElement(string uri, string localName, string qName, Attributes atts);
-        void endElement(string uri, string localName, string qName);
-        void characters(char[] ch, int start, int length);
-        void ignorableWhitespace(char[] ch, int start, int length);
-        void processingInstruction(string target, string data);
-        void skippedEntity(string name);
-    }
-
-    public interface ErrorHandler
-    {
-        void warning(SAXParseException e);
-        void error(SAXParseException e);
-        void fatalError(SAXParseException e);
     }
 
     public interface XMLReader
     {
-        bool getFeature(string name);
-        void setFeature(string name, bool value);
-        object getProperty(string name);
-        void setProperty(string name, object value);
-        void setContentHandler(ContentHandler handler);
-        ContentHandler getContentHandler();
-        void setErrorHandler(ErrorHandler handler);
-        ErrorHandler getErrorHandler();
-        void parse(InputSource input);
-        void parse(string systemId);
     }
 }
 
@@ -621,28 +483,15 @@ namespace org.xml.sax.ext
 {
     public interface LexicalHandler
     {
-        void startDTD(string name, string publicId, string systemId);
-        void endDTD();
-        void startEntity(string name);
-        void endEntity(string name);
-        void startCDATA();
-        void endCDATA();
-        void comment(char[] ch, int start, int length);
     }
 
     public interface DeclHandler
     {
-        void elementDecl(string name, string model);
-        void attributeDecl(string eName, string aName, string type, string mode, string value);
-        void internalEntityDecl(string name, string value);
-        void externalEntityDecl(string name, string publicId, string systemId);
     }
 }
 
 namespace javax.xml.parsers
 {
-    [Serializable] public class ParserConfigurationException : java.lang.Exception { public ParserConfigurationException(string m) : base(m) { } }
-
     public class DocumentBuilderFactory : JObject
     {
         private bool externalDtd = true;
@@ -654,9 +503,6 @@ namespace javax.xml.parsers
                 externalDtd = externalDtd && (name.EndsWith("disallow-doctype-decl") ? !value : value);
         }
         public void setXIncludeAware(bool b) { }
-        public void setExpandEntityReferences(bool b) { }
-        public void setNamespaceAware(bool b) { }
-        public void setValidating(bool b) { }
         public DocumentBuilder newDocumentBuilder() => new DocumentBuilder(externalDtd);
     }
 
@@ -678,9 +524,6 @@ namespace javax.xml.parsers
             catch (XmlException e) { throw new org.xml.sax.SAXParseException(e.Message, null); }
             return (org.w3c.dom.Document)org.w3c.dom.Node.Wrap(doc);
         }
-        public org.w3c.dom.Document parse(java.io.InputStream input) => parse(new org.xml.sax.InputSource(input));
-        public org.w3c.dom.Document parse(java.io.File f) => parse(new java.io.FileInputStream(f));
-        public org.w3c.dom.Document newDocument() => (org.w3c.dom.Document)org.w3c.dom.Node.Wrap(new XmlDocument());
     }
 }
 
@@ -689,20 +532,10 @@ namespace javax.xml.transform
     public interface Source { }
     public interface Result { }
 
-    public static class OutputKeys
-    {
-        public const string INDENT = "indent", ENCODING = "encoding", OMIT_XML_DECLARATION = "omit-xml-declaration", METHOD = "method", STANDALONE = "standalone";
-    }
-
-    [Serializable] public class TransformerException : java.lang.Exception { public TransformerException(string m) : base(m) { } public TransformerException(global::System.Exception e) : base(e) { } }
-    [Serializable] public class TransformerConfigurationException : TransformerException { public TransformerConfigurationException(string m) : base(m) { } }
-
     public class TransformerFactory : JObject
     {
         protected TransformerFactory() { }
         public static TransformerFactory newInstance() => new TransformerFactory();
-        public void setAttribute(string name, object value) { }
-        public void setFeature(string name, bool value) { }
         public Transformer newTransformer() => new Transformer();
     }
 
@@ -712,7 +545,6 @@ namespace javax.xml.transform
         private readonly java.util.Properties output = new java.util.Properties();
         internal Transformer() { }
         public void setOutputProperty(string name, string value) => output.setProperty(name, value);
-        public string getOutputProperty(string name) => output.getProperty(name);
         public void transform(Source source, Result result)
         {
             var node = ((javax.xml.transform.dom.DOMSource)source).getNode();
@@ -750,9 +582,6 @@ namespace javax.xml.transform.stream
         private readonly java.io.Writer writer;
         private readonly java.io.OutputStream stream;
         public StreamResult(java.io.Writer w) { writer = w; }
-        public StreamResult(java.io.OutputStream s) { stream = s; }
-        public StreamResult(java.io.File f) { stream = new java.io.FileOutputStream(f); }
-        public java.io.Writer getWriter() => writer;
         internal void write(string text)
         {
             if (writer != null) { writer.write(text); writer.flush(); }
