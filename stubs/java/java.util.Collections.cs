@@ -911,7 +911,7 @@ namespace java.util
     {
         private readonly Class keyType;
         private TreeMap map = new TreeMap(new OrdinalOrder());
-        private sealed class OrdinalOrder : JObject, Comparator { public int compare(object a, object b) => ((java.lang.Enum)a).ordinal() - ((java.lang.Enum)b).ordinal(); }
+        internal sealed class OrdinalOrder : JObject, Comparator { public int compare(object a, object b) => ((java.lang.Enum)a).ordinal() - ((java.lang.Enum)b).ordinal(); }
         public EnumMap(Class keyType) { this.keyType = keyType; }
         public override int size() => map.size();
         public override bool containsKey(object key) => key is java.lang.Enum && map.containsKey(key);
@@ -934,8 +934,7 @@ namespace java.util
     public class EnumSet : AbstractSet, Cloneable.__Interface
     {
         private readonly Class elementType;
-        private TreeSet set = new TreeSet(new OrdinalOrder());
-        private sealed class OrdinalOrder : JObject, Comparator { public int compare(object a, object b) => ((java.lang.Enum)a).ordinal() - ((java.lang.Enum)b).ordinal(); }
+        private TreeSet set = new TreeSet(new EnumMap.OrdinalOrder());
         private EnumSet(Class elementType) { this.elementType = elementType; }
         public static EnumSet noneOf(Class elementType) => new EnumSet(elementType);
         public override int size() => set.size();
