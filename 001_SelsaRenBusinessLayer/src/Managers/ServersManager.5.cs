@@ -248,15 +248,15 @@ namespace SelsaRen.BusinessLayer.Managers
             {
                 groupsType = new List<MeasurementGroup> { MeasurementGroup.AzureASThreadPoolJobQueue, MeasurementGroup.AzureASThreadPoolPools };
             }
-            else if (group == MeasurementGroup.AzureASProcessing)
+            else if (group == MeasurementGroup.ASProcessing)
             {
                 groupsType = new List<MeasurementGroup> { MeasurementGroup.AzureASProcessingOverview, MeasurementGroup.AzureASProcessingReading };
             }
             else if (group == MeasurementGroup.AzureASThreadsandConnections)
             {
-                groupsType = new List<MeasurementGroup> { MeasurementGroup.AzureASThreads, MeasurementGroup.AzureASConnections };
+                groupsType = new List<MeasurementGroup> { MeasurementGroup.ASThreads, MeasurementGroup.ASConnection };
             }
-            else if (group == MeasurementGroup.AzureASMemory)
+            else if (group == MeasurementGroup.ASMemory)
             {
                 groupsType = new List<MeasurementGroup> { MeasurementGroup.AzureASMemoryOverview, MeasurementGroup.AzureASMemoryAnalysis };
             }

@@ -173,10 +173,6 @@ namespace SelsaRen.BIMonitor.Shared.Types
         TabularModels = 136,
         Windows = 137,
         ExtendedPerformanceMetricCounters = 138,
-        ExtendedApplicationLogCounters = 139,
-        AzureASMemory = 140,
-        AzureASProcessing = 141,
-        AzureASThreads = 142,
-        AzureASConnections = 143
+        ExtendedApplicationLogCounters = 139
     }
 }
