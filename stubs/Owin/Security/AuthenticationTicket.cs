@@ -1,5 +1,5 @@
-// Stands in for Katana's Microsoft.Owin.Security tickets and their data protection: a ticket (identity,
-// issue and expiry times) is serialized, encrypted with AES and signed with HMAC-SHA256 under a key
+// Stands in for Katana's Microsoft.Owin.Security tickets and their data protection: a ticket (identity and
+// expiry time) is serialized, encrypted with AES and signed with HMAC-SHA256 under a key
 // made for the application, and read back only when the signature holds.
 using System;
 using System.Collections.Generic;
@@ -12,15 +12,13 @@ namespace Microsoft.Owin.Security
 {
     internal class AuthenticationTicket
     {
-        public AuthenticationTicket(ClaimsIdentity identity, DateTimeOffset issuedUtc, DateTimeOffset expiresUtc)
+        public AuthenticationTicket(ClaimsIdentity identity, DateTimeOffset expiresUtc)
         {
             Identity = identity;
-            IssuedUtc = issuedUtc;
             ExpiresUtc = expiresUtc;
         }
 
         public ClaimsIdentity Identity { get; }
-        public DateTimeOffset IssuedUtc { get; }
         public DateTimeOffset ExpiresUtc { get; }
     }
 
@@ -57,7 +55,6 @@ namespace Microsoft.Owin.Security
             using (var stream = new MemoryStream())
             using (var writer = new BinaryWriter(stream))
             {
-                writer.Write(ticket.IssuedUtc.UtcTicks);
                 writer.Write(ticket.ExpiresUtc.UtcTicks);
                 writer.Write(ticket.Identity.AuthenticationType ?? "");
                 writer.Write(ticket.Identity.NameClaimType);
@@ -127,13 +124,12 @@ namespace Microsoft.Owin.Security
 
                 using (var reader = new BinaryReader(new MemoryStream(plain)))
                 {
-                    var issued = new DateTimeOffset(reader.ReadInt64(), TimeSpan.Zero);
                     var expires = new DateTimeOffset(reader.ReadInt64(), TimeSpan.Zero);
                     var identity = new ClaimsIdentity(reader.ReadString(), reader.ReadString(), reader.ReadString());
                     int count = reader.ReadInt32();
                     for (int i = 0; i < count; i++)
                         identity.AddClaim(new Claim(reader.ReadString(), reader.ReadString(), reader.ReadString(), reader.ReadString()));
-                    return new AuthenticationTicket(identity, issued, expires);
+                    return new AuthenticationTicket(identity, expires);
                 }
             }
             catch (FormatException)

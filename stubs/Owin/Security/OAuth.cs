@@ -160,8 +160,7 @@ namespace Microsoft.Owin.Security.OAuth
                 return;
             }
 
-            var issued = DateTimeOffset.UtcNow;
-            var ticket = new AuthenticationTicket(grantContext.Identity, issued, issued + m_options.AccessTokenExpireTimeSpan);
+            var ticket = new AuthenticationTicket(grantContext.Identity, DateTimeOffset.UtcNow + m_options.AccessTokenExpireTimeSpan);
             var accessToken = m_protector.Protect(ticket);
             await m_options.Provider.TokenEndpointResponse(new OAuthTokenEndpointResponseContext(grantContext.Identity, accessToken));
 
