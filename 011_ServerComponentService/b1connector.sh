@@ -8,4 +8,7 @@ dir=$(cd "$(dirname "$0")" && pwd)
 mono=$(readlink -f "$(command -v mono)")
 [ -x "$dir/B1Connector" ] || cp "$mono" "$dir/B1Connector"
 cd "$dir"
+# mono-service will not start while its lock file exists, and an exit of the service (RELOAD_SETTINGS
+# ends it with 10) leaves the file behind: drop it when the process it names is no B1Connector.
+[ "$(cat "/proc/$(cat B1Connector.lock 2>/dev/null)/comm" 2>/dev/null)" = B1Connector ] || rm -f B1Connector.lock
 exec ./B1Connector "$(dirname "$mono")/../lib/mono/4.5/mono-service.exe" -l:B1Connector.lock B1Connector.exe

@@ -17,14 +17,13 @@ namespace ServerComponent.Tests
     public class ServiceLifecycleTests
     {
         [Fact]
-        public void TheServiceRunsTheWorkerAndEndsWithCode10WhenTheWizardAsksForAReload()
+        public void TheServiceRunsTheWorkerEndsWithCode10WhenTheWizardAsksForAReloadAndStartsAgain()
         {
             string root = Path.Combine(Path.GetTempPath(), "ServerComponent.Tests." + Guid.NewGuid().ToString("N"));
             string bin = Path.Combine(FindRepository(), "bin");
             string serviceFolder = Copy(Path.Combine(bin, "ServerComponent.Service", "net48"), Path.Combine(root, "ServerComponent.Service"));
             Copy(Path.Combine(bin, "ServerComponent.Worker.DiApi", "net48"), Path.Combine(root, "ServerComponent.Worker.DiApi"));
 
-            var output = new StringBuilder();
             var start = new ProcessStartInfo("xvfb-run", "-a sh \"" + Path.Combine(serviceFolder, "b1connector.sh") + "\"")
             {
                 UseShellExecute = false,
@@ -32,47 +31,62 @@ namespace ServerComponent.Tests
                 RedirectStandardError = true
             };
             start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            using (var service = Process.Start(start))
+            var output = new StringBuilder();
+            Process service = Start(start, output);
+            try
             {
-                service.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
-                service.ErrorDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
-                service.BeginOutputReadLine();
-                service.BeginErrorReadLine();
+                WaitForWorker(service, output);
+
+                PipeController.ReloadServerSettings();
+
+                Assert.True(service.WaitForExit(30000), "The service did not end: " + output);
+                Assert.Equal(10, service.ExitCode);
+
+                // Started again as README.md says, past the lock file that the exit left behind.
+                output = new StringBuilder();
+                service = Start(start, output);
+                WaitForWorker(service, output);
+            }
+            finally
+            {
+                EndService(serviceFolder, service);
+                Directory.Delete(root, true);
+            }
+        }
+
+        private static Process Start(ProcessStartInfo start, StringBuilder output)
+        {
+            var service = Process.Start(start);
+            service.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
+            service.ErrorDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
+            service.BeginOutputReadLine();
+            service.BeginErrorReadLine();
+            return service;
+        }
+
+        private static void WaitForWorker(Process service, StringBuilder output)
+        {
+            // Clients wait for the worker's host, the one that takes the pipe's address.
+            for (var waited = Stopwatch.StartNew(); !Printed(output, "Pipe binding online!") && waited.Elapsed < TimeSpan.FromSeconds(60) && !service.HasExited; Thread.Sleep(200))
+            {
+            }
+
+            var factory = new ChannelFactory<IDiService>(new NetNamedPipeBinding(NetNamedPipeSecurityMode.None) { TransferMode = TransferMode.Streamed }, "net.pipe://localhost/CRMForOutlookDiService");
+            string ping = null;
+            bool ready = false;
+            for (var waited = Stopwatch.StartNew(); !ready && waited.Elapsed < TimeSpan.FromSeconds(60) && !service.HasExited; Thread.Sleep(500))
+            {
                 try
                 {
-                    // Clients wait for the worker's host, the one that takes the pipe's address.
-                    for (var waited = Stopwatch.StartNew(); !Printed(output, "Pipe binding online!") && waited.Elapsed < TimeSpan.FromSeconds(60) && !service.HasExited; Thread.Sleep(200))
-                    {
-                    }
-
-                    var factory = new ChannelFactory<IDiService>(new NetNamedPipeBinding(NetNamedPipeSecurityMode.None) { TransferMode = TransferMode.Streamed }, "net.pipe://localhost/CRMForOutlookDiService");
-                    string ping = null;
-                    bool ready = false;
-                    for (var waited = Stopwatch.StartNew(); !ready && waited.Elapsed < TimeSpan.FromSeconds(60) && !service.HasExited; Thread.Sleep(500))
-                    {
-                        try
-                        {
-                            ping = factory.CreateChannel().Ping();
-                            ready = factory.CreateChannel().IsReadyForDiCalls();
-                        }
-                        catch (Exception e) when (e is CommunicationException || e is IOException)
-                        {
-                        }
-                    }
-                    Assert.True(ready, "The worker did not get ready: " + output);
-                    Assert.Equal("Online", ping);
-
-                    PipeController.ReloadServerSettings();
-
-                    Assert.True(service.WaitForExit(30000), "The service did not end: " + output);
-                    Assert.Equal(10, service.ExitCode);
+                    ping = factory.CreateChannel().Ping();
+                    ready = factory.CreateChannel().IsReadyForDiCalls();
                 }
-                finally
+                catch (Exception e) when (e is CommunicationException || e is IOException)
                 {
-                    EndService(serviceFolder, service);
-                    Directory.Delete(root, true);
                 }
             }
+            Assert.True(ready, "The worker did not get ready: " + output);
+            Assert.Equal("Online", ping);
         }
 
         private static bool Printed(StringBuilder output, string text)
