@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Xml;
 using Xunit;
 
@@ -35,8 +36,9 @@ namespace Installer.Tests
             Directory.CreateDirectory(Path.Combine(home, "Visual Studio 2010"));
             Directory.CreateDirectory(dir);
             string built = AppDomain.CurrentDomain.BaseDirectory;
-            File.Copy(Path.Combine(built, "XmlFileModify.dll"), Path.Combine(dir, "XmlFileModify.dll"));
-            File.Copy(Path.Combine(built, "SqlParser.Addin"), Path.Combine(dir, "SqlParser.Addin"));
+            // The add-in's assembly as 016's build lays it; the assemblies it loads are found beside the tests.
+            foreach (string name in new[] { "XmlFileModify.dll", "SqlParser.Addin", "SqlParser.DLL" })
+                File.Copy(Path.Combine(built, name), Path.Combine(dir, name));
             try
             {
                 string output = RunInstallUtil(home, dir);
@@ -44,7 +46,9 @@ namespace Installer.Tests
                 string vs2005 = Path.Combine(home, "Visual Studio 2005", "Addins", "SqlParser.Addin");
                 Assert.True(File.Exists(vs2005), output);
                 doc.Load(vs2005);
-                Assert.EndsWith("SqlParser.DLL", doc["Extensibility"]["Addin"]["Assembly"].InnerText);
+                string assembly = doc["Extensibility"]["Addin"]["Assembly"].InnerText;
+                Assert.True(File.Exists(assembly), assembly);
+                Assert.NotNull(Activator.CreateInstance(Assembly.LoadFrom(assembly).GetType("SqlParser.Connect", true)));
                 Assert.Equal("8.0", doc["Extensibility"]["HostApplication"]["Version"].InnerText);
                 doc.Load(Path.Combine(home, "Visual Studio 2010", "Addins", "SqlParser.Addin"));
                 Assert.Equal("10.0", doc["Extensibility"]["HostApplication"]["Version"].InnerText);
