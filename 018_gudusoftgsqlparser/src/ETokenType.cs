@@ -11,27 +11,26 @@ namespace gudusoft.gsqlparser
 	{
 		// Names that callers use and that this enum does not declare otherwise (see README); they take the
 		// ordinals after its own.
-		public static readonly ETokenType dqa = new ETokenType("dqa", 60), dqb = new ETokenType("dqb", 61),
-			dqk = new ETokenType("dqk", 62), drl = new ETokenType("drl", 63), drr = new ETokenType("drr", 64),
-			drt = new ETokenType("drt", 65), dru = new ETokenType("dru", 66), drv = new ETokenType("drv", 67),
-			drw = new ETokenType("drw", 68), drx = new ETokenType("drx", 69), dry = new ETokenType("dry", 70),
-			drz = new ETokenType("drz", 71), ttbacktickstring = new ETokenType("ttbacktickstring", 72),
-			ttblockcomment = new ETokenType("ttblockcomment", 73), ttbracketstring = new ETokenType("ttbracketstring", 74),
-			ttcomment = new ETokenType("ttcomment", 75), ttcomparisonoperator = new ETokenType("ttcomparisonoperator", 76),
-			tterrortoken = new ETokenType("tterrortoken", 77), ttinvalidtoken = new ETokenType("ttinvalidtoken", 78),
-			ttlinebreak = new ETokenType("ttlinebreak", 79), ttok_invalidtoken = new ETokenType("ttok_invalidtoken", 80),
-			ttordinaryFunction = new ETokenType("ttordinaryFunction", 81), ttparameter = new ETokenType("ttparameter", 82),
-			ttpercentage = new ETokenType("ttpercentage", 83),
-			ttrelationaloperator = new ETokenType("ttrelationaloperator", 84),
-			ttreservedAlias = new ETokenType("ttreservedAlias", 85),
-			ttsinglelinecomment = new ETokenType("ttsinglelinecomment", 86), ttsq = new ETokenType("ttsq", 87),
-			ttterminalinvalidtoken = new ETokenType("ttterminalinvalidtoken", 88),
-			ttunrecognizedvalue = new ETokenType("ttunrecognizedvalue", 89);
+		public static readonly ETokenType ttbacktickstring = new ETokenType("ttbacktickstring", 60),
+			ttblockcomment = new ETokenType("ttblockcomment", 61),
+			ttbracketstring = new ETokenType("ttbracketstring", 62), ttcomment = new ETokenType("ttcomment", 63),
+			ttcomparisonoperator = new ETokenType("ttcomparisonoperator", 64),
+			tterrortoken = new ETokenType("tterrortoken", 65), ttinvalidtoken = new ETokenType("ttinvalidtoken", 66),
+			ttlinebreak = new ETokenType("ttlinebreak", 67),
+			ttok_invalidtoken = new ETokenType("ttok_invalidtoken", 68),
+			ttordinaryFunction = new ETokenType("ttordinaryFunction", 69),
+			ttparameter = new ETokenType("ttparameter", 70), ttpercentage = new ETokenType("ttpercentage", 71),
+			ttrelationaloperator = new ETokenType("ttrelationaloperator", 72),
+			ttreservedAlias = new ETokenType("ttreservedAlias", 73),
+			ttsinglelinecomment = new ETokenType("ttsinglelinecomment", 74), ttsq = new ETokenType("ttsq", 75),
+			ttterminalinvalidtoken = new ETokenType("ttterminalinvalidtoken", 76),
+			ttunrecognizedvalue = new ETokenType("ttunrecognizedvalue", 77);
 
-		// The names that the lexer sets for the kinds it names (a space token, a new line, a comma…);
+		// The names that the lexer, the splitters and the parsers set for the kinds they name (a space, a comma…);
 		// the static constructor makes each the kind that the rest of the code reads under its own name.
-		public static readonly ETokenType dpt, dpu, dpv, dpw, dpx, dpy, dpz, dqc, dqd, dqf, dqg, dqh, dqi, dqj, dql, dqm,
-			dqn, dqo, dqp, dqq, dqr, dqs, dqt, dqu, dqx, dqz, dra, drf, drg, drj, drm, drn, drp, drq, drs;
+		public static readonly ETokenType dpt, dpu, dpv, dpw, dpx, dpy, dpz, dqa, dqb, dqc, dqd, dqf, dqg, dqh, dqi, dqj, dqk,
+			dql, dqm, dqn, dqo, dqp, dqq, dqr, dqs, dqt, dqu, dqx, dqz, dra, drf, drg, drj, drl, drm, drn, drp, drq, drr, drs,
+			drt, dru, drv, drw, drx, dry, drz;
 
 		/// <summary>
 		/// This mirror enum has to keep exactly the same members in exactly the same order as the
@@ -119,15 +118,15 @@ namespace gudusoft.gsqlparser
 			ttCPPComment,
 			ttBTEQCmd,
 			ttRemoved,
-			dpt = 1, dpu = 2, dpv = 3, dpw = 4, dpx = 5, dpy = 6, dpz = 7, dqa = 60, dqb = 61, dqc = 10, dqd = 11, dqf = 13,
-			dqg = 14, dqh = 15, dqi = 16, dqj = 17, dqk = 62, dql = 19, dqm = 20, dqn = 21, dqo = 22, dqp = 23, dqq = 24,
-			dqr = 25, dqs = 26, dqt = 27, dqu = 28, dqx = 31, dqz = 33, dra = 34, drf = 39, drg = 40, drj = 43, drl = 63,
-			drm = 46, drn = 47, drp = 49, drq = 50, drr = 64, drs = 52, drt = 65, dru = 66, drv = 67, drw = 68, drx = 69,
-			dry = 70, drz = 71, ttbacktickstring = 72, ttblockcomment = 73, ttbracketstring = 74, ttcomment = 75,
-			ttcomparisonoperator = 76, tterrortoken = 77, ttinvalidtoken = 78, ttlinebreak = 79, ttok_invalidtoken = 80,
-			ttordinaryFunction = 81, ttparameter = 82, ttpercentage = 83, ttrelationaloperator = 84,
-			ttreservedAlias = 85, ttsinglelinecomment = 86, ttsq = 87, ttterminalinvalidtoken = 88,
-			ttunrecognizedvalue = 89
+			dpt = 1, dpu = 2, dpv = 3, dpw = 4, dpx = 5, dpy = 6, dpz = 7, dqa = 8, dqb = 9, dqc = 10, dqd = 11, dqf = 13,
+			dqg = 14, dqh = 15, dqi = 16, dqj = 17, dqk = 18, dql = 19, dqm = 20, dqn = 21, dqo = 22, dqp = 23, dqq = 24,
+			dqr = 25, dqs = 26, dqt = 27, dqu = 28, dqx = 31, dqz = 33, dra = 34, drf = 39, drg = 40, drj = 43, drl = 45,
+			drm = 46, drn = 47, drp = 49, drq = 50, drr = 51, drs = 52, drt = 53, dru = 54, drv = 55, drw = 56, drx = 57,
+			dry = 58, drz = 59, ttbacktickstring = 60, ttblockcomment = 61, ttbracketstring = 62, ttcomment = 63,
+			ttcomparisonoperator = 64, tterrortoken = 65, ttinvalidtoken = 66, ttlinebreak = 67, ttok_invalidtoken = 68,
+			ttordinaryFunction = 69, ttparameter = 70, ttpercentage = 71, ttrelationaloperator = 72,
+			ttreservedAlias = 73, ttsinglelinecomment = 74, ttsq = 75, ttterminalinvalidtoken = 76,
+			ttunrecognizedvalue = 77
 		}
 		
 		[Modifiers(Modifiers.Public | Modifiers.Static | Modifiers.Final | Modifiers.Enum)]
@@ -1082,6 +1081,8 @@ namespace gudusoft.gsqlparser
 			dpx = _ttnumber;
 			dpy = _ttsqstring;
 			dpz = _ttdqstring;
+			dqa = _ttdbstring;
+			dqb = _ttbrstring;
 			dqc = _ttidentifier;
 			dqd = _ttkeyword;
 			dqf = _ttsemicolon;
@@ -1089,6 +1090,7 @@ namespace gudusoft.gsqlparser
 			dqh = _ttcomma;
 			dqi = _ttperiod;
 			dqj = _ttequals;
+			dqk = _ttquestionmark;
 			dql = _ttplussign;
 			dqm = _ttminussign;
 			dqn = _ttasterisk;
@@ -1105,15 +1107,24 @@ namespace gudusoft.gsqlparser
 			drf = _ttatsign;
 			drg = _ttdolorsign;
 			drj = _tttilde;
+			drl = _ttsqlpluscmd;
 			drm = _ttbindvar;
 			drn = _ttsqlvar;
 			drp = _ttstmt_delimiter;
 			drq = _ttsinglecharoperator;
+			drr = _ttmulticharoperator;
 			drs = _ttconcatenationop;
-			_values = gudusoft.gsqlparser.EnumExtras.append(_values, dqa, dqb, dqk, drl, drr, drt, dru, drv, drw, drx, dry,
-				drz, ttbacktickstring, ttblockcomment, ttbracketstring, ttcomment, ttcomparisonoperator, tterrortoken,
-				ttinvalidtoken, ttlinebreak, ttok_invalidtoken, ttordinaryFunction, ttparameter, ttpercentage,
-				ttrelationaloperator, ttreservedAlias, ttsinglelinecomment, ttsq, ttterminalinvalidtoken, ttunrecognizedvalue);
+			drt = _ttsemicolon2;
+			dru = _ttsemicolon3;
+			drv = _tttokenlizererrortoken;
+			drw = _ttdecode;
+			drx = _ttCPPComment;
+			dry = _ttBTEQCmd;
+			drz = _ttRemoved;
+			_values = gudusoft.gsqlparser.EnumExtras.append(_values, ttbacktickstring, ttblockcomment, ttbracketstring,
+				ttcomment, ttcomparisonoperator, tterrortoken, ttinvalidtoken, ttlinebreak, ttok_invalidtoken,
+				ttordinaryFunction, ttparameter, ttpercentage, ttrelationaloperator, ttreservedAlias, ttsinglelinecomment,
+				ttsq, ttterminalinvalidtoken, ttunrecognizedvalue);
 		}
 		
 		/// <summary>

@@ -37,6 +37,21 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void NotEqualsSpelledEitherWayGivesOneHashAndOneNormalizedText()
+		{
+			TGSqlParser bang = new TGSqlParser(EDbVendor.dbvoracle);
+			bang.sqltext = "select a from t where b != 1";
+			bang.getrawsqlstatements();
+			TGSqlParser angle = new TGSqlParser(EDbVendor.dbvoracle);
+			angle.sqltext = "select a from t where b <> 1";
+			angle.getrawsqlstatements();
+
+			TCustomSqlStatement.SqlNormalizationProfile profile = TCustomSqlStatement.SqlNormalizationProfile.DEFAULT;
+			Assert.Equal(angle.sqlstatements.get(0).toNormalizedSql(profile), bang.sqlstatements.get(0).toNormalizedSql(profile));
+			Assert.Equal(angle.sqlstatements.get(0).getSqlHash(), bang.sqlstatements.get(0).getSqlHash());
+		}
+
+		[Fact]
 		public void TheScriptWriterWritesANameTreeThatTheNodeFactoryBuilds()
 		{
 			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
