@@ -23,8 +23,8 @@ namespace gudusoft.gsqlparser
 			bindVariable = new ELiteralType("bindVariable", 48, 0, null),
 			blt_date = new ELiteralType("blt_date", 49, 0, null),
 			blt_national_char_string_literal = new ELiteralType("blt_national_char_string_literal", 50, 0, null),
-			blt_timestamp = new ELiteralType("blt_timestamp", 51, 0, null), dar = new ELiteralType("dar", 52, 0, null),
-			das = new ELiteralType("das", 53, 0, null), dat = new ELiteralType("dat", 54, 0, null),
+			blt_timestamp = new ELiteralType("blt_timestamp", 51, 0, null), darSlot = new ELiteralType("dar", 52, 0, null),
+			dasSlot = new ELiteralType("das", 53, 0, null), dat = new ELiteralType("dat", 54, 0, null),
 			date = new ELiteralType("date", 55, 0, null), date_t = new ELiteralType("date_t", 56, 0, null),
 			datetime_literal = new ELiteralType("datetime_literal", 57, 0, null), dau = new ELiteralType("dau", 58, 0, null),
 			dav = new ELiteralType("dav", 59, 0, null), daw = new ELiteralType("daw", 60, 0, null),
@@ -60,6 +60,12 @@ namespace gudusoft.gsqlparser
 			tstNumeric = new ELiteralType("tstNumeric", 107, 0, null),
 			tstSignedInteger = new ELiteralType("tstSignedInteger", 108, 0, null),
 			tstString = new ELiteralType("tstString", 109, 0, null);
+
+		// dar and das are the first two names of the run that stands for this enum's members in their order
+		// (dar…dcf, with no dax): dar is the kind every TConstant starts with, unknownType; das, whose token
+		// init keeps and getIntegerValue reads as a number, etNumber. Their slots keep the names' ordinals.
+		public static ELiteralType dar => _unknownType;
+		public static ELiteralType das => _etNumber;
 
 		[System.Runtime.CompilerServices.SpecialName]
 		public static void __Init()
@@ -232,7 +238,7 @@ namespace gudusoft.gsqlparser
 				_etArray, _etMap, _etRow, _etSet
 			};
 			_values = gudusoft.gsqlparser.EnumExtras.append(_values, T_HOUR, T_INTERVAL, T_MINUTE, T_SECOND, bindVariable,
-				blt_date, blt_national_char_string_literal, blt_timestamp, dar, das, dat, date, date_t, datetime_literal, dau,
+				blt_date, blt_national_char_string_literal, blt_timestamp, darSlot, dasSlot, dat, date, date_t, datetime_literal, dau,
 				dav, daw, day, daz, dba, dbb, dbc, dbd, dbe, dblquoted_t, dbn, dbs, dbt, dbu, dbv, dbw, dbx, dca, dcb, dcf,
 				etCompression, etIndexOption, etKeyword, etMinValue, etObject, etPartitionBoundary, identifier_t,
 				interval_literal, interval_t, keyword_literal, ltDate, ltDatetime, ltDefault, ltInt, ltNumber, ltSQLDAY,
@@ -893,11 +899,12 @@ namespace gudusoft.gsqlparser
 			etRow,
 			etSet,
 			T_HOUR, T_INTERVAL, T_MINUTE, T_SECOND, bindVariable, blt_date, blt_national_char_string_literal, blt_timestamp,
-			dar, das, dat, date, date_t, datetime_literal, dau, dav, daw, day, daz, dba, dbb, dbc, dbd, dbe, dblquoted_t, dbn,
+			darSlot, dasSlot, dat, date, date_t, datetime_literal, dau, dav, daw, day, daz, dba, dbb, dbc, dbd, dbe, dblquoted_t, dbn,
 			dbs, dbt, dbu, dbv, dbw, dbx, dca, dcb, dcf, etCompression, etIndexOption, etKeyword, etMinValue, etObject,
 			etPartitionBoundary, identifier_t, interval_literal, interval_t, keyword_literal, ltDate, ltDatetime, ltDefault,
 			ltInt, ltNumber, ltSQLDAY, ltString, ltTLM, ltTRC, ltTime, ltTitle, number, number_et, sglquoted_t, time_t,
-			timestamp, timestamp_t, tstBoolean, tstNumeric, tstSignedInteger, tstString
+			timestamp, timestamp_t, tstBoolean, tstNumeric, tstSignedInteger, tstString,
+			dar = unknownType, das = etNumber
 		}
 	}
 }

@@ -52,16 +52,26 @@ namespace Parser.Tests
 		}
 
 		[Fact]
-		public void TheScriptWriterWritesANameTreeThatTheNodeFactoryBuilds()
+		public void TheScriptWriterWritesTheNamesConstantsAndOperatorsThatTheNodeFactoryBuilds()
 		{
 			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
-			TObjectName column = nf.createObjectName(new TSourceToken("hr"), new TSourceToken("emp"), new TSourceToken("sal"));
+			TObjectName column = nf.createObjectName(new TSourceToken("hr"), new TSourceToken("emp"), new TSourceToken("salary"));
 			TObjectName table = nf.createObjectName(null, new TSourceToken("dept"), null);
+			TConstant constant = (TConstant)nf.createNode(ENodeType.T_Constant.getId(), ELiteralType.etNumber, new TSourceToken("2500"));
+			TExpression salary = nf.createSimpleExpression(nf.createObjectName(null, new TSourceToken("emp"), new TSourceToken("salary")));
+			TExpression sum = nf.createExpression(EExpressionType.arithmetic_plus_t, salary, nf.createSimpleExpression(constant));
+			TExpression above = nf.createExpression(EExpressionType.simple_comparison_t, salary, nf.createSimpleExpression(constant));
+			above.setComparisonOperator(new TSourceToken(">"));
+			TExpression both = nf.createExpression(EExpressionType.logical_and_t, above, above);
 
 			TScriptGenerator generator = new TScriptGenerator();
 
-			Assert.Equal("hr.emp.sal", generator.generateScript(column));
+			Assert.Equal("hr.emp.salary", generator.generateScript(column));
 			Assert.Equal("dept", generator.generateScript(table));
+			Assert.Equal("2500", generator.generateScript(constant));
+			Assert.Equal("emp.salary + 2500", generator.generateScript(sum));
+			Assert.Equal("emp.salary > 2500", generator.generateScript(above));
+			Assert.Equal("emp.salary > 2500 and emp.salary > 2500", generator.generateScript(both));
 		}
 
 		[Fact]

@@ -17,7 +17,7 @@ namespace gudusoft.gsqlparser.scriptWriter
         {
             switch ((EExpressionType.__Enum)node.getExpressionType().ordinal())
             {
-                case EExpressionType.__Enum.group_t:
+                case EExpressionType.__Enum.simple_object_name_t:
                     node.getObjectOperand().accept(this);
                     // The outer join marker goes right after the operand.
                     if (node.isOracleOuterJoin())
@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.scriptWriter
                         acceptSymbol("(+)", 289);
                     }
                     break;
-                case EExpressionType.__Enum.sqlserver_proprietary_column_alias_t:
+                case EExpressionType.__Enum.simple_constant_t:
                     node.getConstantOperand().accept(this);
                     break;
                 case EExpressionType.__Enum.function_t:

@@ -13,7 +13,7 @@ namespace gudusoft.gsqlparser
 		public static readonly EExpressionType
 			postgresql_string_constant_t = new EExpressionType("postgresql_string_constant_t", 0),
 			unary_minus_t = new EExpressionType("unary_minus_t", 1), unary_plus_t = new EExpressionType("unary_plus_t", 2),
-			plus_t = new EExpressionType("plus_t", 3), minus_t = new EExpressionType("minus_t", 4),
+			plus_tSlot = new EExpressionType("plus_t", 3), minus_tSlot = new EExpressionType("minus_t", 4),
 			prior_t = new EExpressionType("prior_t", 5), equals_t = new EExpressionType("equals_t", 6),
 			notequals_t = new EExpressionType("notequals_t", 7), gt_t = new EExpressionType("gt_t", 8),
 			lt_t = new EExpressionType("lt_t", 9), gteq_t = new EExpressionType("gteq_t", 10),
@@ -340,7 +340,7 @@ namespace gudusoft.gsqlparser
 			nulltest_null_t = new EExpressionType("nulltest_null_t", 415),
 			nulltest_notnull_t = new EExpressionType("nulltest_notnull_t", 416),
 			nulltest_istrue_t = new EExpressionType("nulltest_istrue_t", 417),
-			unary_exists_t = new EExpressionType("unary_exists_t", 418), divide_t = new EExpressionType("divide_t", 419),
+			unary_exists_t = new EExpressionType("unary_exists_t", 418), divide_tSlot = new EExpressionType("divide_t", 419),
 			list_alias_t = new EExpressionType("list_alias_t", 420),
 			access_member_function_t = new EExpressionType("access_member_function_t", 421),
 			user_defined_operator_t = new EExpressionType("user_defined_operator_t", 422),
@@ -445,7 +445,7 @@ namespace gudusoft.gsqlparser
 			json_left_contain_t = new EExpressionType("json_left_contain_t", 540),
 			json_right_contain_t = new EExpressionType("json_right_contain_t", 541),
 			json_exist_t = new EExpressionType("json_exist_t", 542),
-			json_any_exist_t = new EExpressionType("json_any_exist_t", 543), times_t = new EExpressionType("times_t", 544),
+			json_any_exist_t = new EExpressionType("json_any_exist_t", 543), times_tSlot = new EExpressionType("times_t", 544),
 			logical_and_t_1 = new EExpressionType("logical_and_t_1", 545),
 			logical_or_t_1 = new EExpressionType("logical_or_t_1", 546),
 			timezone_zone_t = new EExpressionType("timezone_zone_t", 547),
@@ -465,7 +465,7 @@ namespace gudusoft.gsqlparser
 			add = new EExpressionType("add", 563), and = new EExpressionType("and", 564),
 			dfs = new EExpressionType("dfs", 565), dft = new EExpressionType("dft", 566),
 			dfu = new EExpressionType("dfu", 567), dfv = new EExpressionType("dfv", 568),
-			dfwSlot = new EExpressionType("dfw", 569), dfx = new EExpressionType("dfx", 570),
+			dfwSlot = new EExpressionType("dfw", 569), dfxSlot = new EExpressionType("dfx", 570),
 			dfz = new EExpressionType("dfz", 571), dga = new EExpressionType("dga", 572),
 			dgb = new EExpressionType("dgb", 573), dgc = new EExpressionType("dgc", 574),
 			dgd = new EExpressionType("dgd", 575), dge = new EExpressionType("dge", 576),
@@ -528,7 +528,7 @@ namespace gudusoft.gsqlparser
 			not = new EExpressionType("not", 689);
 
 		private static readonly EExpressionType[] allValues = { postgresql_string_constant_t, unary_minus_t, unary_plus_t,
-			plus_t, minus_t, prior_t, equals_t, notequals_t, gt_t, lt_t, gteq_t, compound_expr_t, is_null_t, is_not_null_t,
+			plus_tSlot, minus_tSlot, prior_t, equals_t, notequals_t, gt_t, lt_t, gteq_t, compound_expr_t, is_null_t, is_not_null_t,
 			nlt_t, ngt_t, caret_equals_t, not_eq_t, interval_t, comparison_t, comparison_negation_t, subquery_t, member_t,
 			between_t, like_t, simple_object_name_t, simple_source_token_t, function_t, simple_constant_t,
 			simple_comparison_t, parenthesis_t, binary_operator_t, unary_operator_t, assignment_t, arithmetic_plus_t,
@@ -592,7 +592,7 @@ namespace gudusoft.gsqlparser
 			relational_less_t, relational_greater_t, relational_equal_t, relational_greater_equal_t, relational_t,
 			is_nullliteral_t, not_between_t, not_like_t, glob_t, json_get_t, array_indexof_t, array_existsat_t,
 			object_insert_t, object_delete_t, array_positionof_t, array_contains_t, object_keep_t, object_pick_t,
-			arithmetic_bitwise_or_t, nulltest_null_t, nulltest_notnull_t, nulltest_istrue_t, unary_exists_t, divide_t,
+			arithmetic_bitwise_or_t, nulltest_null_t, nulltest_notnull_t, nulltest_istrue_t, unary_exists_t, divide_tSlot,
 			list_alias_t, access_member_function_t, user_defined_operator_t, unary_user_defined_operator_t, unary_factorial_t,
 			execute_sql_t, fieldselection_t, bitwise_shift_left_t, bitwise_shift_right_t, semi_structured_data_access_t,
 			def_t, objectAccessPostfix_t, dict_access_t, struct_access_t, map_access_t, array_subscript_t, multiset_access_t,
@@ -613,11 +613,11 @@ namespace gudusoft.gsqlparser
 			logical_and_equal_t, logical_or_equal_t, logical_less_than_greater_than_t, logical_exclamation_greater_than_t,
 			logical_in_t, logical_and_exclamation_greater_t, logical_and_less_than_t, logical_exclamation_less_than_t,
 			logical_less_than_equal_greater_than_t, logical_equal_greater_than_t, json_get_text_at_path_t,
-			json_get_object_at_path_t, json_left_contain_t, json_right_contain_t, json_exist_t, json_any_exist_t, times_t,
+			json_get_object_at_path_t, json_left_contain_t, json_right_contain_t, json_exist_t, json_any_exist_t, times_tSlot,
 			logical_and_t_1, logical_or_t_1, timezone_zone_t, postgresql_array_t, db2_dereference_t, pg_ternary_t,
 			boolean_literal_t, object_date_t, sourcetoken_t, constant_t, string_t, standard_function_t, assignment_11_t,
 			standard_is_true_t, standard_is_false_t, dot_rowtype_t, tetColumnRef, identifier_t, add, and, dfs, dft, dfu, dfv,
-			dfwSlot, dfx, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
+			dfwSlot, dfxSlot, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
 			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, dig, dih, dii,
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
@@ -628,6 +628,15 @@ namespace gudusoft.gsqlparser
 		// give it, and the visits and the resolver read that name's operand under simple_object_name_t; its slot
 		// keeps the name's ordinal.
 		public static EExpressionType dfw => simple_object_name_t;
+		// dfx is the kind of an expression of one constant (TExpression(TConstant), createExpression(vendor,
+		// constant)); the evaluator reads its constant operand, as init and the writer do under simple_constant_t.
+		public static EExpressionType dfx => simple_constant_t;
+		// plus_t, minus_t, times_t and divide_t are the arithmetic kinds under a second name: the actions make
+		// "expr '+' expr" under both names alike, and the writer writes them with both operands, + - * /.
+		public static EExpressionType plus_t => arithmetic_plus_t;
+		public static EExpressionType minus_t => arithmetic_minus_t;
+		public static EExpressionType times_t => arithmetic_times_t;
+		public static EExpressionType divide_t => arithmetic_divide_t;
 
 		private EExpressionType(string name, int ordinal) : base(name, ordinal)
 		{
@@ -646,7 +655,7 @@ namespace gudusoft.gsqlparser
 		/// <summary>The members as numbers, for switch statements; each value is the member's ordinal.</summary>
 		public enum __Enum
 		{
-			postgresql_string_constant_t, unary_minus_t, unary_plus_t, plus_t, minus_t, prior_t, equals_t, notequals_t, gt_t,
+			postgresql_string_constant_t, unary_minus_t, unary_plus_t, plus_tSlot, minus_tSlot, prior_t, equals_t, notequals_t, gt_t,
 			lt_t, gteq_t, compound_expr_t, is_null_t, is_not_null_t, nlt_t, ngt_t, caret_equals_t, not_eq_t, interval_t,
 			comparison_t, comparison_negation_t, subquery_t, member_t, between_t, like_t, simple_object_name_t,
 			simple_source_token_t, function_t, simple_constant_t, simple_comparison_t, parenthesis_t, binary_operator_t,
@@ -710,7 +719,7 @@ namespace gudusoft.gsqlparser
 			relational_less_t, relational_greater_t, relational_equal_t, relational_greater_equal_t, relational_t,
 			is_nullliteral_t, not_between_t, not_like_t, glob_t, json_get_t, array_indexof_t, array_existsat_t,
 			object_insert_t, object_delete_t, array_positionof_t, array_contains_t, object_keep_t, object_pick_t,
-			arithmetic_bitwise_or_t, nulltest_null_t, nulltest_notnull_t, nulltest_istrue_t, unary_exists_t, divide_t,
+			arithmetic_bitwise_or_t, nulltest_null_t, nulltest_notnull_t, nulltest_istrue_t, unary_exists_t, divide_tSlot,
 			list_alias_t, access_member_function_t, user_defined_operator_t, unary_user_defined_operator_t, unary_factorial_t,
 			execute_sql_t, fieldselection_t, bitwise_shift_left_t, bitwise_shift_right_t, semi_structured_data_access_t,
 			def_t, objectAccessPostfix_t, dict_access_t, struct_access_t, map_access_t, array_subscript_t, multiset_access_t,
@@ -731,17 +740,18 @@ namespace gudusoft.gsqlparser
 			logical_and_equal_t, logical_or_equal_t, logical_less_than_greater_than_t, logical_exclamation_greater_than_t,
 			logical_in_t, logical_and_exclamation_greater_t, logical_and_less_than_t, logical_exclamation_less_than_t,
 			logical_less_than_equal_greater_than_t, logical_equal_greater_than_t, json_get_text_at_path_t,
-			json_get_object_at_path_t, json_left_contain_t, json_right_contain_t, json_exist_t, json_any_exist_t, times_t,
+			json_get_object_at_path_t, json_left_contain_t, json_right_contain_t, json_exist_t, json_any_exist_t, times_tSlot,
 			logical_and_t_1, logical_or_t_1, timezone_zone_t, postgresql_array_t, db2_dereference_t, pg_ternary_t,
 			boolean_literal_t, object_date_t, sourcetoken_t, constant_t, string_t, standard_function_t, assignment_11_t,
 			standard_is_true_t, standard_is_false_t, dot_rowtype_t, tetColumnRef, identifier_t, add, and, dfs, dft, dfu, dfv,
-			dfwSlot, dfx, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
+			dfwSlot, dfxSlot, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
 			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, dig, dih, dii,
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
 			dkx, dky, dkz, dla, dlb, dlc, dld, dle, dlf, dlg, dlk, dll, dlm, dln, dlr, dls, dlu, dlx, dly, dlz, dmb, dmc, dmd,
 			dme, dmf, dmg, dmh, dmi, not,
-			dfw = simple_object_name_t
+			dfw = simple_object_name_t, dfx = simple_constant_t, plus_t = arithmetic_plus_t, minus_t = arithmetic_minus_t,
+			times_t = arithmetic_times_t, divide_t = arithmetic_divide_t
 		}
 	}
 }
