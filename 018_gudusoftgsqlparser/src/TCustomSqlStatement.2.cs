@@ -260,7 +260,7 @@ namespace gudusoft.gsqlparser
                 // "EMP" match. Case-sensitive vendors keep the text as written.
                 return idCaseSensitive ? text : text.ToUpper();
             }
-            if (type == ETokenType.ttdqstring || type == ETokenType.ttbracketstring || type == ETokenType.ttbacktickstring)
+            if (type == ETokenType.ttdqstring || type == ETokenType.ttdbstring || type == ETokenType.ttbacktickstring)
             {
                 // Quoted identifiers lose their quotes, so "[Emp]", "Emp" in double quotes and
                 // `Emp` in backticks all normalize to Emp (or EMP when folded). The quoting style
@@ -288,7 +288,7 @@ namespace gudusoft.gsqlparser
 
             // Keywords, names, literals and variables all count as WORD. So two adjacent words
             // such as SELECT and a column always get a space between them.
-            if (type == ETokenType.ttidentifier || type == ETokenType.ttdqstring || type == ETokenType.ttbracketstring
+            if (type == ETokenType.ttidentifier || type == ETokenType.ttdqstring || type == ETokenType.ttdbstring
                 || type == ETokenType.ttbacktickstring || type == ETokenType.ttnumber || type == ETokenType.ttsqstring
                 || type == ETokenType.ttkeyword || type == ETokenType.ttnonreservedkeyword || type == ETokenType.ttsqlvar
                 || type == ETokenType.ttbindvar || type == ETokenType.ttparameter)

@@ -36,19 +36,21 @@ namespace Parser.Tests
 			Assert.Equal("update t set a = 1;", parser.sqlstatements.get(1).ToString());
 		}
 
-		[Fact]
-		public void NotEqualsSpelledEitherWayGivesOneHashAndOneNormalizedText()
+		[Theory]
+		[InlineData("oracle", "select a from t where b != 1", "select a from t where b <> 1")]
+		[InlineData("mssql", "select [Order Id] from t", "select \"Order Id\" from t")]
+		public void OneThingSpelledEitherWayGivesOneHashAndOneNormalizedText(string vendor, string one, string other)
 		{
-			TGSqlParser bang = new TGSqlParser(EDbVendor.dbvoracle);
-			bang.sqltext = "select a from t where b != 1";
-			bang.getrawsqlstatements();
-			TGSqlParser angle = new TGSqlParser(EDbVendor.dbvoracle);
-			angle.sqltext = "select a from t where b <> 1";
-			angle.getrawsqlstatements();
+			TGSqlParser first = new TGSqlParser(vendor == "mssql" ? EDbVendor.dbvmssql : EDbVendor.dbvoracle);
+			first.sqltext = one;
+			first.getrawsqlstatements();
+			TGSqlParser second = new TGSqlParser(vendor == "mssql" ? EDbVendor.dbvmssql : EDbVendor.dbvoracle);
+			second.sqltext = other;
+			second.getrawsqlstatements();
 
 			TCustomSqlStatement.SqlNormalizationProfile profile = TCustomSqlStatement.SqlNormalizationProfile.DEFAULT;
-			Assert.Equal(angle.sqlstatements.get(0).toNormalizedSql(profile), bang.sqlstatements.get(0).toNormalizedSql(profile));
-			Assert.Equal(angle.sqlstatements.get(0).getSqlHash(), bang.sqlstatements.get(0).getSqlHash());
+			Assert.Equal(second.sqlstatements.get(0).toNormalizedSql(profile), first.sqlstatements.get(0).toNormalizedSql(profile));
+			Assert.Equal(second.sqlstatements.get(0).getSqlHash(), first.sqlstatements.get(0).getSqlHash());
 		}
 
 		[Fact]
