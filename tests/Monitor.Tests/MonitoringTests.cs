@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -182,6 +183,43 @@ namespace Monitor.Tests
                 Assert.Contains("97", text);
                 Assert.Contains("High", text);
             }
+        }
+
+        [Fact]
+        public void Alerter_runs_a_program_action_with_the_alert_values_and_the_actions_after_it()
+        {
+            // The program action runs through cmd.exe: the stand-in in stubs/cmd goes on this process's PATH.
+            string path = Environment.GetEnvironmentVariable("PATH"), repo = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(repo, "All.sln")))
+                repo = Path.GetDirectoryName(repo.TrimEnd(Path.DirectorySeparatorChar));
+            string folder = Directory.CreateDirectory(Path.Combine(m_engine.LogFolder, "action")).FullName;
+            string values = Path.Combine(folder, "values.txt"), after = Path.Combine(folder, "after.txt");
+            var config = Config(1, alertEnabled: true);
+            config.AlertActionProfileId = Guid.NewGuid();
+            EngineFixture.Seed(new MonitorBiSourceDesc { Id = config.Source.Id, Type = MonitoredObjectType.Database, Name = "Sales", MachineName = "SRV1", ServiceName = "INST1", DatabaseName = "Sales" });
+            EngineFixture.Seed(new MonitorMeasurement { Id = config.MeasurmentDesc.Id, Caption = "Processor time" });
+            EngineFixture.Seed(
+                new MonitorAlertAction { Id = Guid.NewGuid(), ProfileId = config.AlertActionProfileId.Value, Enabled = true, OrderNumber = 1, ActionType = AlertActionType.ExecuteCommmand,
+                    ActionText = "echo %Machine% %Server% %Database% %AlertSeverity% %AlertValue% %MetricName% > " + values },
+                new MonitorAlertAction { Id = Guid.NewGuid(), ProfileId = config.AlertActionProfileId.Value, Enabled = true, OrderNumber = 2, ActionType = AlertActionType.ExecuteCommmand,
+                    ActionText = "echo ran > " + after });
+
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(repo, "stubs", "cmd") + Path.PathSeparator + path);
+            try
+            {
+                foreach (var value in new[] { 95.0, 95, 95, 97 })
+                    CheckAlert(Measured(config, value));
+                var deadline = DateTime.Now.AddSeconds(15);
+                while (!File.Exists(after) && DateTime.Now < deadline)
+                    Thread.Sleep(100);
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+            }
+
+            Assert.True(File.Exists(after), string.Join("\n", m_engine.Messages.Skip(Math.Max(0, m_engine.Messages.Count - 25))));
+            Assert.Equal("SRV1 INST1 Sales High 97 Processor time", File.ReadAllText(values).Trim());
         }
 
         [Fact]

@@ -163,6 +163,7 @@ Metric '{metric.Caption}'</br>
             {
                 sourceBi.MachineName,
                 sourceBi.ServiceName,
+                sourceBi.DatabaseName,
                 serviceDesc != null ? SelsaRen.BIMonitor.Crd.Api.SharedHelpers.GetServerFullName(serviceDesc) : null,
                 serviceDesc?.Username,
                 !password.IsNullOrEmpty() ? Extensions.DecryptPassword(serviceDesc.Password) : null,
