@@ -23,7 +23,7 @@ namespace AnalyzePLSQLProcedure {
                 // This cast runs before the type check below, so a first statement that is not
                 // PL/SQL throws here instead of being skipped.
                 TCommonStoredProcedureSqlStatement plsqlstmt = (TCommonStoredProcedureSqlStatement) stmt;
-                if( plsqlstmt.sqlstatementtype == ESqlStatementType.sstplsqlcreateprocedure ) {
+                if( plsqlstmt.sqlstatementtype == ESqlStatementType.sstplsql_createprocedure ) {
                     // The statement is the CREATE PROCEDURE node itself; the cast is only
                     // reached once the statement type has been checked.
                     TPlsqlCreateProcedure plsqlcreateproc = (TPlsqlCreateProcedure) plsqlstmt;

@@ -19,6 +19,185 @@ namespace gudusoft.gsqlparser
 		public static ESqlStatementType hwg => sstcreatefunction;
 		public static ESqlStatementType hwk => sstcreateprocedure;
 		public static ESqlStatementType hwu => sstcreatetrigger;
+		// The other names that the code sets or checks and whose place in the enum's order can be read (their
+		// letters as base-26 digits, a = 0, less an offset that holds over each run of names the enum still
+		// bears) are the members at those places; their slots keep the names' ordinals.
+		public static ESqlStatementType gbd => sstmssqldeclare;
+		public static ESqlStatementType gbf => sstmssqldisabletrigger;
+		public static ESqlStatementType gbv => sstmssqldropdbobject;
+		public static ESqlStatementType gbw => sstmssqldropindex;
+		public static ESqlStatementType gdg => sstmssqlprint;
+		public static ESqlStatementType gdi => sstmssqlreceive;
+		public static ESqlStatementType gdu => sstmssqlreturn;
+		public static ESqlStatementType gdv => sstmssqlsavetran;
+		public static ESqlStatementType giw => sstoracledroptable;
+		public static ESqlStatementType gjc => sstoracledropview;
+		public static ESqlStatementType gjf => sstoraclegrant;
+		public static ESqlStatementType gjk => sstoraclerevoke;
+		public static ESqlStatementType gjl => sstoraclerollback;
+		public static ESqlStatementType gjm => sstoraclesavepoint;
+		public static ESqlStatementType gjq => sstoracletruncate;
+		public static ESqlStatementType gle => sstmysqliterate;
+		public static ESqlStatementType glg => sstmysqlleave;
+		public static ESqlStatementType glp => sstmysqldeallocateprepare;
+		public static ESqlStatementType gsv => sstdb2returncodesdeclaration;
+		public static ESqlStatementType gsw => sstdb2statementdeclaration;
+		public static ESqlStatementType gsx => sstdb2handlerdeclaration;
+		public static ESqlStatementType gsy => sstdb2sqlprocedurestatement;
+		public static ESqlStatementType gtc => sstdb2conditiondeclaration;
+		public static ESqlStatementType gth => sstdb2dummystmt;
+		public static ESqlStatementType gti => sstdb2dynamiccompoundstatement;
+		public static ESqlStatementType gtj => sstdb2fetchcursorstmt;
+		public static ESqlStatementType gtx => sstdb2returnstmt;
+		public static ESqlStatementType gty => sstdb2valuesinto;
+		public static ESqlStatementType gub => sstdb2scriptOption;
+		public static ESqlStatementType guc => sstdb2createvariable;
+		public static ESqlStatementType gud => sstRunStats;
+		public static ESqlStatementType guf => sstplsql_execimmestmt;
+		public static ESqlStatementType guv => sstmdxselect;
+		public static ESqlStatementType guw => sstmdxupdate;
+		public static ESqlStatementType gux => sstmdxalterdimension;
+		public static ESqlStatementType guy => sstmdxcall;
+		public static ESqlStatementType guz => sstmdxclearcalculations;
+		public static ESqlStatementType gva => sstmdxdrillthrough;
+		public static ESqlStatementType gvb => sstmdxaltercube;
+		public static ESqlStatementType gvc => sstmdxcreateaction;
+		public static ESqlStatementType gvd => sstmdxcreatecellcalculation;
+		public static ESqlStatementType gve => sstmdxcreatedimensionmember;
+		public static ESqlStatementType gvf => sstmdxcreateglobalcube;
+		public static ESqlStatementType gvg => sstmdxcreatemember;
+		public static ESqlStatementType gvh => sstmdxcreatesessioncube;
+		public static ESqlStatementType gvi => sstmdxcreateset;
+		public static ESqlStatementType gvj => sstmdxcreatesubcube;
+		public static ESqlStatementType gvk => sstmdxdropaction;
+		public static ESqlStatementType gvl => sstmdxdropcellcalculation;
+		public static ESqlStatementType gvm => sstmdxdropdimensionmember;
+		public static ESqlStatementType gvn => sstmdxdropmember;
+		public static ESqlStatementType gvo => sstmdxdropset;
+		public static ESqlStatementType gvp => sstmdxdropsubcube;
+		public static ESqlStatementType gvq => sstmdxrefreshcube;
+		public static ESqlStatementType gvr => sstmdxcalculate;
+		public static ESqlStatementType gvs => sstmdxcase;
+		public static ESqlStatementType gvt => sstmdxexisting;
+		public static ESqlStatementType gvu => sstmdxfreeze;
+		public static ESqlStatementType gvv => sstmdxif;
+		public static ESqlStatementType gvw => sstmdxscope;
+		public static ESqlStatementType gvy => sstmdxcreatemeasure;
+		public static ESqlStatementType gwi => sstteradataalterzone;
+		public static ESqlStatementType gwp => sstteradatacheckworkload;
+		public static ESqlStatementType gws => sstteradatacollectstatistics;
+		public static ESqlStatementType gwu => sstteradatacommit;
+		public static ESqlStatementType gxa => sstteradatacreatemacro;
+		public static ESqlStatementType hhn => sstpostgresqlDropAggregate;
+		public static ESqlStatementType hhp => sstpostgresqlDropCast;
+		public static ESqlStatementType hhr => sstpostgresqlDropConversion;
+		public static ESqlStatementType hhs => sstpostgresqlDropDatabase;
+		public static ESqlStatementType hht => sstpostgresqlDropDomain;
+		public static ESqlStatementType hhy => sstpostgresqlDropFunction;
+		public static ESqlStatementType hhz => sstpostgresqlDropGroup;
+		public static ESqlStatementType hia => sstpostgresqlDropLanguage;
+		public static ESqlStatementType hib => sstpostgresqlDropMaterializedView;
+		public static ESqlStatementType hic => sstpostgresqlDropOperator;
+		public static ESqlStatementType hif => sstpostgresqlDropOwned;
+		public static ESqlStatementType hij => sstpostgresqlDropRole;
+		public static ESqlStatementType hil => sstpostgresqlDropRule;
+		public static ESqlStatementType him => sstpostgresqlDropSchema;
+		public static ESqlStatementType hin => sstpostgresqlDropSequence;
+		public static ESqlStatementType hir => sstpostgresqlDropTable;
+		public static ESqlStatementType his => sstpostgresqlDropTablespace;
+		public static ESqlStatementType hiy => sstpostgresqlDropTrigger;
+		public static ESqlStatementType hiz => sstpostgresqlDropType;
+		public static ESqlStatementType hja => sstpostgresqlDropUser;
+		public static ESqlStatementType hjc => sstpostgresqlDropView;
+		public static ESqlStatementType hjd => sstpostgresqlEnd;
+		public static ESqlStatementType hje => sstExecute;
+		public static ESqlStatementType hjf => sstpostgresqlExecute;
+		public static ESqlStatementType hjg => sstpostgresqlExplain;
+		public static ESqlStatementType hjh => sstpostgresqlGrant;
+		public static ESqlStatementType hjl => sstpostgresqlLoad;
+		public static ESqlStatementType hjm => sstpostgresqlLock;
+		public static ESqlStatementType hjn => sstpostgresqlMove;
+		public static ESqlStatementType hjq => sstpostgresqlPrepare;
+		public static ESqlStatementType hjs => sstpostgresqlReassignOwned;
+		public static ESqlStatementType hjt => sstpostgresqlRefreshMaterializedView;
+		public static ESqlStatementType hju => sstpostgresqlReindex;
+		public static ESqlStatementType hjv => sstpostgresqlReleaseSavepoint;
+		public static ESqlStatementType hjw => sstpostgresqlReset;
+		public static ESqlStatementType hjx => sstpostgresqlRevoke;
+		public static ESqlStatementType hjy => sstpostgresqlRollback;
+		public static ESqlStatementType hkb => sstpostgresqlSavepoint;
+		public static ESqlStatementType hkd => sstpostgresqlSet;
+		public static ESqlStatementType hkf => sstpostgresqlSetRole;
+		public static ESqlStatementType hkg => sstpostgresqlSetSessionAuthorization;
+		public static ESqlStatementType hkh => sstpostgresqlSetTransaction;
+		public static ESqlStatementType hki => sstpostgresqlTruncate;
+		public static ESqlStatementType hkk => sstpostgresqlSetSearchPath;
+		public static ESqlStatementType hkm => sstPostgresqlImport;
+		public static ESqlStatementType hkp => sstpostgresqlShowSearchPath;
+		public static ESqlStatementType hku => sstcreateExtension;
+		public static ESqlStatementType hkv => sstnetezzaAlterDatabase;
+		public static ESqlStatementType hkw => sstnetezzaAlterGroup;
+		public static ESqlStatementType hkx => sstnetezzaAlterHistoryConfiguration;
+		public static ESqlStatementType hky => sstnetezzaAlterSequence;
+		public static ESqlStatementType hkz => sstAlterSynonym;
+		public static ESqlStatementType hla => sstnetezzaAlterTable;
+		public static ESqlStatementType hlb => sstnetezzaAlterUser;
+		public static ESqlStatementType hlc => sstnetezzaAlterView;
+		public static ESqlStatementType hld => sstnetezzaBegin;
+		public static ESqlStatementType hle => sstnetezzaComment;
+		public static ESqlStatementType hlf => sstnetezzaCommit;
+		public static ESqlStatementType hlg => sstnetezzaCopy;
+		public static ESqlStatementType hlh => sstnetezzaCreateExternalTable;
+		public static ESqlStatementType hli => sstnetezzaCreateGruop;
+		public static ESqlStatementType hlj => sstnetezzaCreateHistoryConfiguration;
+		public static ESqlStatementType hlk => sstnetezzaCreateUser;
+		public static ESqlStatementType hll => sstnetezzaDropConnection;
+		public static ESqlStatementType hln => sstnetezzaDropGroup;
+		public static ESqlStatementType hlo => sstnetezzaDropHistoryConfiguration;
+		public static ESqlStatementType hlp => sstnetezzaDropSequence;
+		public static ESqlStatementType hlq => sstnetezzaDropSession;
+		public static ESqlStatementType hls => sstnetezzaDropTable;
+		public static ESqlStatementType hlt => sstnetezzaDropUser;
+		public static ESqlStatementType hlu => sstnetezzaDropView;
+		public static ESqlStatementType hlw => sstnetezzaGenerateStatistics;
+		public static ESqlStatementType hlx => sstnetezzaGrant;
+		public static ESqlStatementType hly => sstnetezzaGroomTable;
+		public static ESqlStatementType hlz => sstnetezzaReset;
+		public static ESqlStatementType hma => sstnetezzaRevoke;
+		public static ESqlStatementType hmb => sstnetezzaRollback;
+		public static ESqlStatementType hmc => sstnetezzaSet;
+		public static ESqlStatementType hmd => sstSetCatalog;
+		public static ESqlStatementType hme => sstSetSchema;
+		public static ESqlStatementType hmf => sstnetezzaShow;
+		public static ESqlStatementType hmg => sstnetezzaDropSchema;
+		public static ESqlStatementType hwi => sstcreateJWTProvider;
+		public static ESqlStatementType hwp => sstcreaterole;
+		public static ESqlStatementType hwr => sstcreateschema;
+		public static ESqlStatementType hwt => sstcreatestructuredprivilege;
+		public static ESqlStatementType hww => sstcreatevirtualfunction;
+		public static ESqlStatementType hwz => sstcreateworkloadclass;
+		public static ESqlStatementType hxa => sstcreateworkloadmapping;
+		public static ESqlStatementType hxg => sstdropdatabase;
+		public static ESqlStatementType hxi => sstdropfunction;
+		public static ESqlStatementType hxm => sstdropprocedure;
+		public static ESqlStatementType hxp => sstdroprole;
+		public static ESqlStatementType hxz => sstexport;
+		public static ESqlStatementType hyg => sstrefreshstatistics;
+		public static ESqlStatementType hyn => sstset;
+		public static ESqlStatementType hyu => ssttruncatetable;
+		public static ESqlStatementType hyw => sstunload;
+		public static ESqlStatementType hza => sstvalidateLDAPProvider;
+		public static ESqlStatementType hzc => sstupsert;
+		public static ESqlStatementType hzd => sstsignal;
+		public static ESqlStatementType hze => sstrepairtable;
+		public static ESqlStatementType hzl => sstAlterLibrary;
+		public static ESqlStatementType hzs => sstAlterRole;
+		public static ESqlStatementType hzt => sstAlterSchema;
+		public static ESqlStatementType hzw => sstCommentOn;
+		public static ESqlStatementType iar => sstDisconnect;
+		public static ESqlStatementType ihg => sstCreateMacro;
+		public static ESqlStatementType ihh => sstDropMacro;
+		public static ESqlStatementType iho => sstAlterPackage;
 
 		// Names that callers use and that no piece above declares (see README); they take the ordinals
 		// after those of ESqlStatementType.2.cs.
@@ -31,100 +210,100 @@ namespace gudusoft.gsqlparser
 			evc = new ESqlStatementType("evc", 1709), evn = new ESqlStatementType("evn", 1710),
 			evo = new ESqlStatementType("evo", 1711), evq = new ESqlStatementType("evq", 1712),
 			evs = new ESqlStatementType("evs", 1713), fqf = new ESqlStatementType("fqf", 1714),
-			gaq = new ESqlStatementType("gaq", 1715), gbd = new ESqlStatementType("gbd", 1716),
-			gbf = new ESqlStatementType("gbf", 1717), gbv = new ESqlStatementType("gbv", 1718),
-			gbw = new ESqlStatementType("gbw", 1719), gdg = new ESqlStatementType("gdg", 1720),
-			gdi = new ESqlStatementType("gdi", 1721), gdu = new ESqlStatementType("gdu", 1722),
-			gdv = new ESqlStatementType("gdv", 1723), giw = new ESqlStatementType("giw", 1724),
-			gjc = new ESqlStatementType("gjc", 1725), gjf = new ESqlStatementType("gjf", 1726),
-			gjk = new ESqlStatementType("gjk", 1727), gjl = new ESqlStatementType("gjl", 1728),
-			gjm = new ESqlStatementType("gjm", 1729), gjq = new ESqlStatementType("gjq", 1730),
+			gaq = new ESqlStatementType("gaq", 1715), gbdSlot = new ESqlStatementType("gbd", 1716),
+			gbfSlot = new ESqlStatementType("gbf", 1717), gbvSlot = new ESqlStatementType("gbv", 1718),
+			gbwSlot = new ESqlStatementType("gbw", 1719), gdgSlot = new ESqlStatementType("gdg", 1720),
+			gdiSlot = new ESqlStatementType("gdi", 1721), gduSlot = new ESqlStatementType("gdu", 1722),
+			gdvSlot = new ESqlStatementType("gdv", 1723), giwSlot = new ESqlStatementType("giw", 1724),
+			gjcSlot = new ESqlStatementType("gjc", 1725), gjfSlot = new ESqlStatementType("gjf", 1726),
+			gjkSlot = new ESqlStatementType("gjk", 1727), gjlSlot = new ESqlStatementType("gjl", 1728),
+			gjmSlot = new ESqlStatementType("gjm", 1729), gjqSlot = new ESqlStatementType("gjq", 1730),
 			gka = new ESqlStatementType("gka", 1731), gkj = new ESqlStatementType("gkj", 1732),
-			gkk = new ESqlStatementType("gkk", 1733), gle = new ESqlStatementType("gle", 1734),
-			glg = new ESqlStatementType("glg", 1735), glp = new ESqlStatementType("glp", 1736),
-			gsv = new ESqlStatementType("gsv", 1737), gsw = new ESqlStatementType("gsw", 1738),
-			gsx = new ESqlStatementType("gsx", 1739), gsy = new ESqlStatementType("gsy", 1740),
-			gtc = new ESqlStatementType("gtc", 1741), gth = new ESqlStatementType("gth", 1742),
-			gti = new ESqlStatementType("gti", 1743), gtj = new ESqlStatementType("gtj", 1744),
-			gtx = new ESqlStatementType("gtx", 1745), gty = new ESqlStatementType("gty", 1746),
-			gub = new ESqlStatementType("gub", 1747), guc = new ESqlStatementType("guc", 1748),
-			gud = new ESqlStatementType("gud", 1749), guf = new ESqlStatementType("guf", 1750),
-			guv = new ESqlStatementType("guv", 1751), guw = new ESqlStatementType("guw", 1752),
-			gux = new ESqlStatementType("gux", 1753), guy = new ESqlStatementType("guy", 1754),
-			guz = new ESqlStatementType("guz", 1755), gva = new ESqlStatementType("gva", 1756),
-			gvb = new ESqlStatementType("gvb", 1757), gvc = new ESqlStatementType("gvc", 1758),
-			gvd = new ESqlStatementType("gvd", 1759), gve = new ESqlStatementType("gve", 1760),
-			gvf = new ESqlStatementType("gvf", 1761), gvg = new ESqlStatementType("gvg", 1762),
-			gvh = new ESqlStatementType("gvh", 1763), gvi = new ESqlStatementType("gvi", 1764),
-			gvj = new ESqlStatementType("gvj", 1765), gvk = new ESqlStatementType("gvk", 1766),
-			gvl = new ESqlStatementType("gvl", 1767), gvm = new ESqlStatementType("gvm", 1768),
-			gvn = new ESqlStatementType("gvn", 1769), gvo = new ESqlStatementType("gvo", 1770),
-			gvp = new ESqlStatementType("gvp", 1771), gvq = new ESqlStatementType("gvq", 1772),
-			gvr = new ESqlStatementType("gvr", 1773), gvs = new ESqlStatementType("gvs", 1774),
-			gvt = new ESqlStatementType("gvt", 1775), gvu = new ESqlStatementType("gvu", 1776),
-			gvv = new ESqlStatementType("gvv", 1777), gvw = new ESqlStatementType("gvw", 1778),
-			gvy = new ESqlStatementType("gvy", 1779), gwi = new ESqlStatementType("gwi", 1780),
-			gwp = new ESqlStatementType("gwp", 1781), gws = new ESqlStatementType("gws", 1782),
-			gwu = new ESqlStatementType("gwu", 1783), gwy = new ESqlStatementType("gwy", 1784),
-			gxa = new ESqlStatementType("gxa", 1785), gxd = new ESqlStatementType("gxd", 1786),
-			hhn = new ESqlStatementType("hhn", 1787), hhp = new ESqlStatementType("hhp", 1788),
-			hhr = new ESqlStatementType("hhr", 1789), hhs = new ESqlStatementType("hhs", 1790),
-			hht = new ESqlStatementType("hht", 1791), hhy = new ESqlStatementType("hhy", 1792),
-			hhz = new ESqlStatementType("hhz", 1793), hia = new ESqlStatementType("hia", 1794),
-			hib = new ESqlStatementType("hib", 1795), hic = new ESqlStatementType("hic", 1796),
-			hif = new ESqlStatementType("hif", 1797), hij = new ESqlStatementType("hij", 1798),
-			hil = new ESqlStatementType("hil", 1799), him = new ESqlStatementType("him", 1800),
-			hin = new ESqlStatementType("hin", 1801), hir = new ESqlStatementType("hir", 1802),
-			his = new ESqlStatementType("his", 1803), hiy = new ESqlStatementType("hiy", 1804),
-			hiz = new ESqlStatementType("hiz", 1805), hja = new ESqlStatementType("hja", 1806),
-			hjc = new ESqlStatementType("hjc", 1807), hjd = new ESqlStatementType("hjd", 1808),
-			hje = new ESqlStatementType("hje", 1809), hjf = new ESqlStatementType("hjf", 1810),
-			hjg = new ESqlStatementType("hjg", 1811), hjh = new ESqlStatementType("hjh", 1812),
-			hjl = new ESqlStatementType("hjl", 1813), hjm = new ESqlStatementType("hjm", 1814),
-			hjn = new ESqlStatementType("hjn", 1815), hjq = new ESqlStatementType("hjq", 1816),
-			hjs = new ESqlStatementType("hjs", 1817), hjt = new ESqlStatementType("hjt", 1818),
-			hju = new ESqlStatementType("hju", 1819), hjv = new ESqlStatementType("hjv", 1820),
-			hjw = new ESqlStatementType("hjw", 1821), hjx = new ESqlStatementType("hjx", 1822),
-			hjy = new ESqlStatementType("hjy", 1823), hkb = new ESqlStatementType("hkb", 1824),
-			hkd = new ESqlStatementType("hkd", 1825), hkf = new ESqlStatementType("hkf", 1826),
-			hkg = new ESqlStatementType("hkg", 1827), hkh = new ESqlStatementType("hkh", 1828),
-			hki = new ESqlStatementType("hki", 1829), hkk = new ESqlStatementType("hkk", 1830),
-			hkm = new ESqlStatementType("hkm", 1831), hkp = new ESqlStatementType("hkp", 1832),
-			hku = new ESqlStatementType("hku", 1833), hkv = new ESqlStatementType("hkv", 1834),
-			hkw = new ESqlStatementType("hkw", 1835), hkx = new ESqlStatementType("hkx", 1836),
-			hky = new ESqlStatementType("hky", 1837), hkz = new ESqlStatementType("hkz", 1838),
-			hla = new ESqlStatementType("hla", 1839), hlb = new ESqlStatementType("hlb", 1840),
-			hlc = new ESqlStatementType("hlc", 1841), hld = new ESqlStatementType("hld", 1842),
-			hle = new ESqlStatementType("hle", 1843), hlf = new ESqlStatementType("hlf", 1844),
-			hlg = new ESqlStatementType("hlg", 1845), hlh = new ESqlStatementType("hlh", 1846),
-			hli = new ESqlStatementType("hli", 1847), hlj = new ESqlStatementType("hlj", 1848),
-			hlk = new ESqlStatementType("hlk", 1849), hll = new ESqlStatementType("hll", 1850),
-			hln = new ESqlStatementType("hln", 1851), hlo = new ESqlStatementType("hlo", 1852),
-			hlp = new ESqlStatementType("hlp", 1853), hlq = new ESqlStatementType("hlq", 1854),
-			hls = new ESqlStatementType("hls", 1855), hlt = new ESqlStatementType("hlt", 1856),
-			hlu = new ESqlStatementType("hlu", 1857), hlw = new ESqlStatementType("hlw", 1858),
-			hlx = new ESqlStatementType("hlx", 1859), hly = new ESqlStatementType("hly", 1860),
-			hlz = new ESqlStatementType("hlz", 1861), hma = new ESqlStatementType("hma", 1862),
-			hmb = new ESqlStatementType("hmb", 1863), hmc = new ESqlStatementType("hmc", 1864),
-			hmd = new ESqlStatementType("hmd", 1865), hme = new ESqlStatementType("hme", 1866),
-			hmf = new ESqlStatementType("hmf", 1867), hmg = new ESqlStatementType("hmg", 1868),
-			hwgSlot = new ESqlStatementType("hwg", 1869), hwi = new ESqlStatementType("hwi", 1870),
-			hwkSlot = new ESqlStatementType("hwk", 1871), hwp = new ESqlStatementType("hwp", 1872),
-			hwr = new ESqlStatementType("hwr", 1873), hwt = new ESqlStatementType("hwt", 1874),
-			hwuSlot = new ESqlStatementType("hwu", 1875), hww = new ESqlStatementType("hww", 1876),
-			hwz = new ESqlStatementType("hwz", 1877), hxa = new ESqlStatementType("hxa", 1878),
-			hxg = new ESqlStatementType("hxg", 1879), hxi = new ESqlStatementType("hxi", 1880),
-			hxm = new ESqlStatementType("hxm", 1881), hxp = new ESqlStatementType("hxp", 1882),
-			hxz = new ESqlStatementType("hxz", 1883), hyg = new ESqlStatementType("hyg", 1884),
-			hyn = new ESqlStatementType("hyn", 1885), hyu = new ESqlStatementType("hyu", 1886),
-			hyw = new ESqlStatementType("hyw", 1887), hza = new ESqlStatementType("hza", 1888),
-			hzc = new ESqlStatementType("hzc", 1889), hzd = new ESqlStatementType("hzd", 1890),
-			hze = new ESqlStatementType("hze", 1891), hzl = new ESqlStatementType("hzl", 1892),
-			hzs = new ESqlStatementType("hzs", 1893), hzt = new ESqlStatementType("hzt", 1894),
-			hzw = new ESqlStatementType("hzw", 1895), iar = new ESqlStatementType("iar", 1896),
+			gkk = new ESqlStatementType("gkk", 1733), gleSlot = new ESqlStatementType("gle", 1734),
+			glgSlot = new ESqlStatementType("glg", 1735), glpSlot = new ESqlStatementType("glp", 1736),
+			gsvSlot = new ESqlStatementType("gsv", 1737), gswSlot = new ESqlStatementType("gsw", 1738),
+			gsxSlot = new ESqlStatementType("gsx", 1739), gsySlot = new ESqlStatementType("gsy", 1740),
+			gtcSlot = new ESqlStatementType("gtc", 1741), gthSlot = new ESqlStatementType("gth", 1742),
+			gtiSlot = new ESqlStatementType("gti", 1743), gtjSlot = new ESqlStatementType("gtj", 1744),
+			gtxSlot = new ESqlStatementType("gtx", 1745), gtySlot = new ESqlStatementType("gty", 1746),
+			gubSlot = new ESqlStatementType("gub", 1747), gucSlot = new ESqlStatementType("guc", 1748),
+			gudSlot = new ESqlStatementType("gud", 1749), gufSlot = new ESqlStatementType("guf", 1750),
+			guvSlot = new ESqlStatementType("guv", 1751), guwSlot = new ESqlStatementType("guw", 1752),
+			guxSlot = new ESqlStatementType("gux", 1753), guySlot = new ESqlStatementType("guy", 1754),
+			guzSlot = new ESqlStatementType("guz", 1755), gvaSlot = new ESqlStatementType("gva", 1756),
+			gvbSlot = new ESqlStatementType("gvb", 1757), gvcSlot = new ESqlStatementType("gvc", 1758),
+			gvdSlot = new ESqlStatementType("gvd", 1759), gveSlot = new ESqlStatementType("gve", 1760),
+			gvfSlot = new ESqlStatementType("gvf", 1761), gvgSlot = new ESqlStatementType("gvg", 1762),
+			gvhSlot = new ESqlStatementType("gvh", 1763), gviSlot = new ESqlStatementType("gvi", 1764),
+			gvjSlot = new ESqlStatementType("gvj", 1765), gvkSlot = new ESqlStatementType("gvk", 1766),
+			gvlSlot = new ESqlStatementType("gvl", 1767), gvmSlot = new ESqlStatementType("gvm", 1768),
+			gvnSlot = new ESqlStatementType("gvn", 1769), gvoSlot = new ESqlStatementType("gvo", 1770),
+			gvpSlot = new ESqlStatementType("gvp", 1771), gvqSlot = new ESqlStatementType("gvq", 1772),
+			gvrSlot = new ESqlStatementType("gvr", 1773), gvsSlot = new ESqlStatementType("gvs", 1774),
+			gvtSlot = new ESqlStatementType("gvt", 1775), gvuSlot = new ESqlStatementType("gvu", 1776),
+			gvvSlot = new ESqlStatementType("gvv", 1777), gvwSlot = new ESqlStatementType("gvw", 1778),
+			gvySlot = new ESqlStatementType("gvy", 1779), gwiSlot = new ESqlStatementType("gwi", 1780),
+			gwpSlot = new ESqlStatementType("gwp", 1781), gwsSlot = new ESqlStatementType("gws", 1782),
+			gwuSlot = new ESqlStatementType("gwu", 1783), gwy = new ESqlStatementType("gwy", 1784),
+			gxaSlot = new ESqlStatementType("gxa", 1785), gxd = new ESqlStatementType("gxd", 1786),
+			hhnSlot = new ESqlStatementType("hhn", 1787), hhpSlot = new ESqlStatementType("hhp", 1788),
+			hhrSlot = new ESqlStatementType("hhr", 1789), hhsSlot = new ESqlStatementType("hhs", 1790),
+			hhtSlot = new ESqlStatementType("hht", 1791), hhySlot = new ESqlStatementType("hhy", 1792),
+			hhzSlot = new ESqlStatementType("hhz", 1793), hiaSlot = new ESqlStatementType("hia", 1794),
+			hibSlot = new ESqlStatementType("hib", 1795), hicSlot = new ESqlStatementType("hic", 1796),
+			hifSlot = new ESqlStatementType("hif", 1797), hijSlot = new ESqlStatementType("hij", 1798),
+			hilSlot = new ESqlStatementType("hil", 1799), himSlot = new ESqlStatementType("him", 1800),
+			hinSlot = new ESqlStatementType("hin", 1801), hirSlot = new ESqlStatementType("hir", 1802),
+			hisSlot = new ESqlStatementType("his", 1803), hiySlot = new ESqlStatementType("hiy", 1804),
+			hizSlot = new ESqlStatementType("hiz", 1805), hjaSlot = new ESqlStatementType("hja", 1806),
+			hjcSlot = new ESqlStatementType("hjc", 1807), hjdSlot = new ESqlStatementType("hjd", 1808),
+			hjeSlot = new ESqlStatementType("hje", 1809), hjfSlot = new ESqlStatementType("hjf", 1810),
+			hjgSlot = new ESqlStatementType("hjg", 1811), hjhSlot = new ESqlStatementType("hjh", 1812),
+			hjlSlot = new ESqlStatementType("hjl", 1813), hjmSlot = new ESqlStatementType("hjm", 1814),
+			hjnSlot = new ESqlStatementType("hjn", 1815), hjqSlot = new ESqlStatementType("hjq", 1816),
+			hjsSlot = new ESqlStatementType("hjs", 1817), hjtSlot = new ESqlStatementType("hjt", 1818),
+			hjuSlot = new ESqlStatementType("hju", 1819), hjvSlot = new ESqlStatementType("hjv", 1820),
+			hjwSlot = new ESqlStatementType("hjw", 1821), hjxSlot = new ESqlStatementType("hjx", 1822),
+			hjySlot = new ESqlStatementType("hjy", 1823), hkbSlot = new ESqlStatementType("hkb", 1824),
+			hkdSlot = new ESqlStatementType("hkd", 1825), hkfSlot = new ESqlStatementType("hkf", 1826),
+			hkgSlot = new ESqlStatementType("hkg", 1827), hkhSlot = new ESqlStatementType("hkh", 1828),
+			hkiSlot = new ESqlStatementType("hki", 1829), hkkSlot = new ESqlStatementType("hkk", 1830),
+			hkmSlot = new ESqlStatementType("hkm", 1831), hkpSlot = new ESqlStatementType("hkp", 1832),
+			hkuSlot = new ESqlStatementType("hku", 1833), hkvSlot = new ESqlStatementType("hkv", 1834),
+			hkwSlot = new ESqlStatementType("hkw", 1835), hkxSlot = new ESqlStatementType("hkx", 1836),
+			hkySlot = new ESqlStatementType("hky", 1837), hkzSlot = new ESqlStatementType("hkz", 1838),
+			hlaSlot = new ESqlStatementType("hla", 1839), hlbSlot = new ESqlStatementType("hlb", 1840),
+			hlcSlot = new ESqlStatementType("hlc", 1841), hldSlot = new ESqlStatementType("hld", 1842),
+			hleSlot = new ESqlStatementType("hle", 1843), hlfSlot = new ESqlStatementType("hlf", 1844),
+			hlgSlot = new ESqlStatementType("hlg", 1845), hlhSlot = new ESqlStatementType("hlh", 1846),
+			hliSlot = new ESqlStatementType("hli", 1847), hljSlot = new ESqlStatementType("hlj", 1848),
+			hlkSlot = new ESqlStatementType("hlk", 1849), hllSlot = new ESqlStatementType("hll", 1850),
+			hlnSlot = new ESqlStatementType("hln", 1851), hloSlot = new ESqlStatementType("hlo", 1852),
+			hlpSlot = new ESqlStatementType("hlp", 1853), hlqSlot = new ESqlStatementType("hlq", 1854),
+			hlsSlot = new ESqlStatementType("hls", 1855), hltSlot = new ESqlStatementType("hlt", 1856),
+			hluSlot = new ESqlStatementType("hlu", 1857), hlwSlot = new ESqlStatementType("hlw", 1858),
+			hlxSlot = new ESqlStatementType("hlx", 1859), hlySlot = new ESqlStatementType("hly", 1860),
+			hlzSlot = new ESqlStatementType("hlz", 1861), hmaSlot = new ESqlStatementType("hma", 1862),
+			hmbSlot = new ESqlStatementType("hmb", 1863), hmcSlot = new ESqlStatementType("hmc", 1864),
+			hmdSlot = new ESqlStatementType("hmd", 1865), hmeSlot = new ESqlStatementType("hme", 1866),
+			hmfSlot = new ESqlStatementType("hmf", 1867), hmgSlot = new ESqlStatementType("hmg", 1868),
+			hwgSlot = new ESqlStatementType("hwg", 1869), hwiSlot = new ESqlStatementType("hwi", 1870),
+			hwkSlot = new ESqlStatementType("hwk", 1871), hwpSlot = new ESqlStatementType("hwp", 1872),
+			hwrSlot = new ESqlStatementType("hwr", 1873), hwtSlot = new ESqlStatementType("hwt", 1874),
+			hwuSlot = new ESqlStatementType("hwu", 1875), hwwSlot = new ESqlStatementType("hww", 1876),
+			hwzSlot = new ESqlStatementType("hwz", 1877), hxaSlot = new ESqlStatementType("hxa", 1878),
+			hxgSlot = new ESqlStatementType("hxg", 1879), hxiSlot = new ESqlStatementType("hxi", 1880),
+			hxmSlot = new ESqlStatementType("hxm", 1881), hxpSlot = new ESqlStatementType("hxp", 1882),
+			hxzSlot = new ESqlStatementType("hxz", 1883), hygSlot = new ESqlStatementType("hyg", 1884),
+			hynSlot = new ESqlStatementType("hyn", 1885), hyuSlot = new ESqlStatementType("hyu", 1886),
+			hywSlot = new ESqlStatementType("hyw", 1887), hzaSlot = new ESqlStatementType("hza", 1888),
+			hzcSlot = new ESqlStatementType("hzc", 1889), hzdSlot = new ESqlStatementType("hzd", 1890),
+			hzeSlot = new ESqlStatementType("hze", 1891), hzlSlot = new ESqlStatementType("hzl", 1892),
+			hzsSlot = new ESqlStatementType("hzs", 1893), hztSlot = new ESqlStatementType("hzt", 1894),
+			hzwSlot = new ESqlStatementType("hzw", 1895), iarSlot = new ESqlStatementType("iar", 1896),
 			ibrelease_savepoint = new ESqlStatementType("ibrelease_savepoint", 1897),
-			ihg = new ESqlStatementType("ihg", 1898), ihh = new ESqlStatementType("ihh", 1899),
-			iho = new ESqlStatementType("iho", 1900), logon_trigger = new ESqlStatementType("logon_trigger", 1901),
+			ihgSlot = new ESqlStatementType("ihg", 1898), ihhSlot = new ESqlStatementType("ihh", 1899),
+			ihoSlot = new ESqlStatementType("iho", 1900), logon_trigger = new ESqlStatementType("logon_trigger", 1901),
 			mssqlDummyStmt1 = new ESqlStatementType("mssqlDummyStmt1", 1902),
 			mssqlDummyStmt2 = new ESqlStatementType("mssqlDummyStmt2", 1903),
 			mssqlDummyStmt3 = new ESqlStatementType("mssqlDummyStmt3", 1904),

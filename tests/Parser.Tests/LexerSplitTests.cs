@@ -124,6 +124,12 @@ namespace Parser.Tests
 			"sstupsert,sstInferKeyspace,sstBuildIndexes,sstselect")]
 		[InlineData("dbvgaussdb", "create table t (a int);\ndo $$ begin insert into t values (1); end $$;\nselect a from t;\n",
 			"sstcreatetable,sstDoExecuteBlock,sstselect")]
+		[InlineData("dbvpostgresql", "create extension hstore;\ncreate role r;\nalter role r login;\ncomment on table t is 'x';\nshow search_path;\n",
+			"sstcreateExtension,sstcreaterole,sstAlterRole,sstCommentOn,sstpostgresqlShowSearchPath")]
+		[InlineData("dbvdb2", "runstats on table s.t;\nselect a from t;\n", "sstRunStats,sstselect")]
+		[InlineData("dbvteradata", "collect statistics on t column a;\ncommit;\n", "sstteradatacollectstatistics,sstteradatacommit")]
+		[InlineData("dbvmysql", "delimiter //\ncreate trigger tr before insert on t for each row begin set new.a = 1; set new.b = 2; end//\n"
+			+ "delimiter ;\nselect a from t;\n", "sstmysqldelimiter,sstcreatetrigger,sstmysqldelimiter,sstselect")]
 		public void ADialectsOwnStatementsSplitIntoTheirTypes(string vendor, string sql, string expected)
 		{
 			TGSqlParser parser = split(EDbVendor.valueOf(vendor), sql);

@@ -1,3 +1,5 @@
+using gudusoft.gsqlparser.stmt;
+
 namespace gudusoft.gsqlparser.sqlcmds
 {
 	/// <summary>
@@ -18,7 +20,11 @@ namespace gudusoft.gsqlparser.sqlcmds
 
 		public override TCustomSqlStatement issql(TSourceToken token, EFindSqlStateType state, TCustomSqlStatement currentStatement)
 		{
-			return cmds.ismysqlsql(token, vendor, state, currentStatement);
+			TCustomSqlStatement statement = cmds.ismysqlsql(token, vendor, state, currentStatement);
+			// CREATE TRIGGER is a TCreateTriggerStmt (TMySQLCreateTrigger is obsolete), of the type whose body the
+			// MySQL splitter waits for
+			return statement != null && statement.sqlstatementtype == ESqlStatementType.sstmysqlcreatetrigger
+				? new TCreateTriggerStmt(vendor) : statement;
 		}
 
 		public override ESqlStatementType getStatementTypeForToken(TSourceToken token)
