@@ -59,7 +59,7 @@ namespace Parser.Tests
 			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
 			TObjectName column = nf.createObjectName(new TSourceToken("hr"), new TSourceToken("emp"), new TSourceToken("salary"));
 			TObjectName table = nf.createObjectName(null, new TSourceToken("dept"), null);
-			TConstant constant = (TConstant)nf.createNode(ENodeType.T_Constant.getId(), ELiteralType.etNumber, new TSourceToken("2500"));
+			TConstant constant = nf.createConstant(new TSourceToken("2500"), ENodeType.T_Constant_Integer);
 			TExpression salary = nf.createSimpleExpression(nf.createObjectName(null, new TSourceToken("emp"), new TSourceToken("salary")));
 			TExpression sum = nf.createExpression(EExpressionType.arithmetic_plus_t, salary, nf.createSimpleExpression(constant));
 			TExpression above = nf.createExpression(EExpressionType.simple_comparison_t, salary, nf.createSimpleExpression(constant));
@@ -74,6 +74,7 @@ namespace Parser.Tests
 			Assert.Equal("emp.salary + 2500", generator.generateScript(sum));
 			Assert.Equal("emp.salary > 2500", generator.generateScript(above));
 			Assert.Equal("emp.salary > 2500 and emp.salary > 2500", generator.generateScript(both));
+			Assert.Equal(2, both.getFlattedAndOrExprs().size());
 		}
 
 		[Fact]

@@ -474,7 +474,7 @@ namespace gudusoft.gsqlparser
 			dgl = new EExpressionType("dgl", 581), dgm = new EExpressionType("dgm", 582),
 			dgn = new EExpressionType("dgn", 583), dgo = new EExpressionType("dgo", 584),
 			dgp = new EExpressionType("dgp", 585), dgq = new EExpressionType("dgq", 586),
-			dgs = new EExpressionType("dgs", 587), dgt = new EExpressionType("dgt", 588),
+			dgs = new EExpressionType("dgs", 587), dgtSlot = new EExpressionType("dgt", 588),
 			dhf = new EExpressionType("dhf", 589), dhi = new EExpressionType("dhi", 590),
 			dhj = new EExpressionType("dhj", 591), dhk = new EExpressionType("dhk", 592),
 			dhl = new EExpressionType("dhl", 593), dhm = new EExpressionType("dhm", 594),
@@ -486,8 +486,8 @@ namespace gudusoft.gsqlparser
 			dhx = new EExpressionType("dhx", 605), dhy = new EExpressionType("dhy", 606),
 			dhz = new EExpressionType("dhz", 607), dia = new EExpressionType("dia", 608),
 			dib = new EExpressionType("dib", 609), dic = new EExpressionType("dic", 610),
-			did = new EExpressionType("did", 611), dig = new EExpressionType("dig", 612),
-			dih = new EExpressionType("dih", 613), dii = new EExpressionType("dii", 614),
+			did = new EExpressionType("did", 611), digSlot = new EExpressionType("dig", 612),
+			dihSlot = new EExpressionType("dih", 613), dii = new EExpressionType("dii", 614),
 			dij = new EExpressionType("dij", 615), dil = new EExpressionType("dil", 616),
 			din = new EExpressionType("din", 617), dio = new EExpressionType("dio", 618),
 			diq = new EExpressionType("diq", 619), dis = new EExpressionType("dis", 620),
@@ -617,8 +617,8 @@ namespace gudusoft.gsqlparser
 			logical_and_t_1, logical_or_t_1, timezone_zone_t, postgresql_array_t, db2_dereference_t, pg_ternary_t,
 			boolean_literal_t, object_date_t, sourcetoken_t, constant_t, string_t, standard_function_t, assignment_11_t,
 			standard_is_true_t, standard_is_false_t, dot_rowtype_t, tetColumnRef, identifier_t, add, and, dfs, dft, dfu, dfv,
-			dfwSlot, dfxSlot, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
-			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, dig, dih, dii,
+			dfwSlot, dfxSlot, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgtSlot, dhf, dhi, dhj,
+			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, digSlot, dihSlot, dii,
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
 			dkx, dky, dkz, dla, dlb, dlc, dld, dle, dlf, dlg, dlk, dll, dlm, dln, dlr, dls, dlu, dlx, dly, dlz, dmb, dmc, dmd,
@@ -637,6 +637,12 @@ namespace gudusoft.gsqlparser
 		public static EExpressionType minus_t => arithmetic_minus_t;
 		public static EExpressionType times_t => arithmetic_times_t;
 		public static EExpressionType divide_t => arithmetic_divide_t;
+		// dgt is a comparison (a WHEN clause stores its single comparison as dgt, and an "=" in it whose left side
+		// is an @variable becomes another kind), and dig/dih are the AND/OR that init gives a flatten visitor and
+		// getFlattedAndOrExprs flattens; the writer writes them with both operands under the readable names.
+		public static EExpressionType dgt => simple_comparison_t;
+		public static EExpressionType dig => logical_and_t;
+		public static EExpressionType dih => logical_or_t;
 
 		private EExpressionType(string name, int ordinal) : base(name, ordinal)
 		{
@@ -744,14 +750,15 @@ namespace gudusoft.gsqlparser
 			logical_and_t_1, logical_or_t_1, timezone_zone_t, postgresql_array_t, db2_dereference_t, pg_ternary_t,
 			boolean_literal_t, object_date_t, sourcetoken_t, constant_t, string_t, standard_function_t, assignment_11_t,
 			standard_is_true_t, standard_is_false_t, dot_rowtype_t, tetColumnRef, identifier_t, add, and, dfs, dft, dfu, dfv,
-			dfwSlot, dfxSlot, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgt, dhf, dhi, dhj,
-			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, dig, dih, dii,
+			dfwSlot, dfxSlot, dfz, dga, dgb, dgc, dgd, dge, dgg, dgh, dgi, dgj, dgl, dgm, dgn, dgo, dgp, dgq, dgs, dgtSlot, dhf, dhi, dhj,
+			dhk, dhl, dhm, dhn, dho, dhp, dhq, dhr, dhs, dht, dhu, dhv, dhw, dhx, dhy, dhz, dia, dib, dic, did, digSlot, dihSlot, dii,
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
 			dkx, dky, dkz, dla, dlb, dlc, dld, dle, dlf, dlg, dlk, dll, dlm, dln, dlr, dls, dlu, dlx, dly, dlz, dmb, dmc, dmd,
 			dme, dmf, dmg, dmh, dmi, not,
 			dfw = simple_object_name_t, dfx = simple_constant_t, plus_t = arithmetic_plus_t, minus_t = arithmetic_minus_t,
-			times_t = arithmetic_times_t, divide_t = arithmetic_divide_t
+			times_t = arithmetic_times_t, divide_t = arithmetic_divide_t, dgt = simple_comparison_t,
+			dig = logical_and_t, dih = logical_or_t
 		}
 	}
 }

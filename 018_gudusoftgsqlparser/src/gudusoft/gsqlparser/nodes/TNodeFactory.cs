@@ -243,11 +243,16 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		/// <summary>
-		/// A constant of one token. The node type is the kind of constant that the action names.
+		/// A constant of one token. The node type is the kind of constant that the action names, and
+		/// the readable kinds give the constant its literal type.
 		/// </summary>
 		public virtual TConstant createConstant(TSourceToken valueToken, ENodeType nodeType)
 		{
 			TConstant constant = setUp(new TConstant(), nodeType.getId());
+			if (nodeType == ENodeType.T_Constant_Integer) constant.setLiteralType(ELiteralType.etNumber);
+			else if (nodeType == ENodeType.T_Constant_Float) constant.setLiteralType(ELiteralType.etFloat);
+			else if (nodeType == ENodeType.T_Constant_String) constant.setLiteralType(ELiteralType.etString);
+			else if (nodeType == ENodeType.T_Constant_Boolean) constant.setLiteralType(ELiteralType.@bool);
 			constant.setValueToken(valueToken);
 			constant.setStartToken(valueToken);
 			constant.setEndToken(valueToken);
