@@ -58,10 +58,10 @@ namespace SelsaRen.BusinessLayer.Helpers
             if (measurement.UsePercentScale)
                 return 100;
 
-            // Null samples become extreme values, so any null in the data stretches the range to
-            // the double limits.
-            var originalMin = configChartData.Min(mmv => mmv ?? Double.MinValue);
-            var originalMax = configChartData.Max(mmv => mmv ?? Double.MaxValue);
+            // Null samples map to the opposite extreme, so they never set either bound of the
+            // range.
+            var originalMin = configChartData.Min(mmv => mmv ?? Double.MaxValue);
+            var originalMax = configChartData.Max(mmv => mmv ?? Double.MinValue);
 
             // Both bounds use the lower band (average minus three deviations).
             var minD = baselines.Select(i => ((i.Average) - (i.StdDeviation * 3))).Min();
