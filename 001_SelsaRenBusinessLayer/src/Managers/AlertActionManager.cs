@@ -33,6 +33,10 @@ namespace SelsaRen.BusinessLayer.Managers
                 // and actions go to the hub in one call. The two nulls that follow stand for "no
                 // updated actions" and "no deleted actions".
                 var actions = AddAlertActions(query.AlertActionGridList, profile.Id);
+                if (actions == null)
+                {
+                    return new HubActionResult(HubActionResultCode.Error, "Error while adding alert actions");
+                }
                 HubActionResult response = Communication.Instance.AddOrUpdateAlertActionProfile(profile, actions, null, null);
                 if (response.ResultCode != HubActionResultCode.OK)
                 {
@@ -85,7 +89,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
                 // ToList forces the projection here, inside the try. A bad cast or a null item
                 // then fails in this method rather than later inside the hub call. On failure null
-                // is returned, and the caller passes that on as the action list.
+                // is returned, and the add path then stops before calling the hub.
                 return actionList.ToList();
 
             }
