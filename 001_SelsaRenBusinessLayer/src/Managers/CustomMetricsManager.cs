@@ -507,7 +507,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     Name = query.Metric,
                     Caption = query.MetricName,
                     Description = query.Description,
-                    Tag = query.Type,
+                    Tag = GetTag((MeasurementType)query.Category, query.Type, query.Metric),
                     UnitOfMeasurement = query.Unit,
                     TriggersAlert = query.TriggerAlerts,
                     AlertEnabled = query.TriggerAlerts,
