@@ -248,10 +248,10 @@ namespace SelsaRen.BusinessLayer.Managers
 
         private ServerMaintenance MapFromMonitorMaintenancePeriodToServerMaintenance(MonitorMaintenancePeriod monitorMaintenancePeriod)
         {
-            // An end date counts as set unless its UTC date equals MinValue's date. That is the
+            // An end date counts as set unless its own date equals MinValue's date. That is the
             // marker written by mapFromServerMaintenanceToMaintenancePeriod when no end date is
             // enabled.
-            bool IsEndDateEnabled = monitorMaintenancePeriod.EndTime.ToUniversalTime().Date != DateTimeOffset.MinValue.ToUniversalTime().Date;
+            bool IsEndDateEnabled = monitorMaintenancePeriod.EndTime.Date != DateTimeOffset.MinValue.Date;
 
             DateTime dateTimeNow = SelsaRen.BIMonitor.Communication.Communication.Instance.GetCurrentServerDateTime();
 
@@ -326,7 +326,9 @@ namespace SelsaRen.BusinessLayer.Managers
                 // DateTimeOffset.MinValue's date. When the period is read back, that date is what
                 // makes IsEndDateEnabled false, so the two mappings must agree on this marker.
                 maintenancePeriod.EndTime = !serverMaintenance.IsEndDateEnabled
-                                                ? new DateTimeOffset(DateTimeOffset.MinValue.Year, DateTimeOffset.MinValue.Month, DateTimeOffset.MinValue.Day, endTime.Hour, endTime.Minute, endTime.Second, endTime.Offset)
+                                                ? (endTime.TimeOfDay < endTime.Offset
+                                                    ? new DateTimeOffset(DateTimeOffset.MinValue.Year, DateTimeOffset.MinValue.Month, DateTimeOffset.MinValue.Day, endTime.UtcDateTime.Hour, endTime.UtcDateTime.Minute, endTime.UtcDateTime.Second, TimeSpan.Zero)
+                                                    : new DateTimeOffset(DateTimeOffset.MinValue.Year, DateTimeOffset.MinValue.Month, DateTimeOffset.MinValue.Day, endTime.Hour, endTime.Minute, endTime.Second, endTime.Offset))
                                                 : endTime;
             }
 
