@@ -80,15 +80,15 @@ namespace SelsaRen.BusinessLayer.Managers
         public bool CheckMetricExists(MonitorMeasurement metric, List<MonitorService> services)
         {
             bool result = false;
-            // The result is overwritten for each service that has a machine. The last such service
-            // decides, and an empty list or no machine found gives false.
+            // The result is true as soon as any service with a machine has the counter; an empty
+            // list or no machine found gives false.
             foreach (MonitorService service in services)
             {
                 MonitorMachine monitorMachine =
                     Communication.Communication.Instance.GetById<MonitorMachine>(service.ParentId);
                 if (monitorMachine != null)
                 {
-                    result = ServicesHelpers.CheckCounterExistsForService(monitorMachine, service, metric);
+                    result = result || ServicesHelpers.CheckCounterExistsForService(monitorMachine, service, metric);
                 }
             }
             return result;
