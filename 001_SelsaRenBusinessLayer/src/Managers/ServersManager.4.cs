@@ -155,7 +155,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     // get old comments
                     List<CommentModel> oldComments = oldAnnotation.CheckAndDeserializeComments<List<CommentModel>>();
                     // mark changed comments with the new date edited
-                    model.Comments.ForEach(c =>
+                    model.Comments?.ForEach(c =>
                         {
                             var oldComment = oldComments.FirstOrDefault(o => o.Id == c.Id);
                             // Only comments whose text changed get a new DateEdited, in UTC.
