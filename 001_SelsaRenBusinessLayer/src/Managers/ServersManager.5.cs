@@ -49,9 +49,8 @@ namespace SelsaRen.BusinessLayer.Managers
                     .Foreach(a =>
                     {
                         // The latest activity of a comment is the later of its created and edited
-                        // times. An edit time that is null compares as false, so the created time
-                        // is used.
-                        var lastComment = a.Comments.OrderByDescending(c => c.DateCreated > c.DateEdited ? c.DateCreated : c.DateEdited).FirstOrDefault();
+                        // times. When the edit time is null, the created time is used.
+                        var lastComment = a.Comments.OrderByDescending(c => c.DateEdited.HasValue && c.DateEdited.Value > c.DateCreated ? c.DateEdited.Value : c.DateCreated).FirstOrDefault();
                         var notification = new NotificationModel
                         {
                             AnnotationId = a.AnnotationId,
