@@ -112,6 +112,7 @@ namespace SelsaRen.BIMonitor.Communication.Classes
             m_conn.Dispose();
             // Clearing the field makes State report Closed after disposal.
             m_conn = null;
+            base.Dispose();
         }
 
         /// <summary>
