@@ -30,7 +30,7 @@ namespace SelsaRen.BIMonitor.Communication
             try
             {
                 // GetById's result is used without a null check; the catch below turns a failed
-                // lookup into the all-devices fallback rather than an empty list.
+                // lookup into the cached devices of machineId, which may be an empty list.
                 var mach = CacheManager.Instance.Machines.GetById(machineId);
                 var machines = new[] {mach};
                 // Without addMissing this is a cache-only read: nothing is queried on the host and
@@ -83,10 +83,6 @@ namespace SelsaRen.BIMonitor.Communication
                     // The cache is refreshed only when something was inserted or deleted, so a
                     // call that finds no change does not pay for a reload.
                     CacheManager.Instance.Refresh(false);
-
-                    // First throws when the machine has no service in the cache, which lands in
-                    // the catch and returns every cached device of every machine.
-                    CacheManager.Instance.Services.Values.First(i => i.ParentId == mach.Id);
                 }
 
                 var devicesToReturn = new List<MonitorDevices>();
@@ -101,9 +97,8 @@ namespace SelsaRen.BIMonitor.Communication
             catch (Exception e)
             {
                 Logger.Error("Problem retrieving devices: {0}", e.Message);
-                // On any failure the fallback is all devices in the cache, not only those of
-                // machineId.
-                return CacheManager.Instance.Devices.Values;
+                // On any failure the fallback is the cached devices of machineId only.
+                return CacheManager.Instance.Devices.GetAllByParent(machineId);
             }
         }
         
@@ -126,10 +121,6 @@ namespace SelsaRen.BIMonitor.Communication
                 CacheManager.Instance.MarkDirtyAllConfig();
                 CacheManager.Instance.MarkDirtyAllSources();
                 MonitoringEngine.Instance.RefreshCache(false);
-
-                // As in GetDevicesMachine, First throws when machineId has no cached service, and
-                // the method then returns Error even though the devices were already committed.
-                CacheManager.Instance.Services.Values.First(i => i.ParentId == machineId);
 
                 return new HubActionResult(HubActionResultCode.OK);
             }
