@@ -70,6 +70,7 @@ namespace SelsaRen.BIMonitor.Communication
                     // the new ones.
                     MonitorDataManager.DeleteBaselinesBySourceAndMeasurementId(sourceMeasurementIds.SourceId,
                         sourceMeasurementIds.MeasurementId);
+                    insertBaselineValues.AddRange(updateBaselineValues.Where(u => u.SourceId == sourceMeasurementIds.SourceId && u.MeasurementId == sourceMeasurementIds.MeasurementId));
 
                     //After that insert because classic bulk insert ideally does not rollback or update if it fails
                     BIMonitorCache.Instance.InsertInto(insertBaselineValues);
