@@ -350,7 +350,7 @@ namespace SelsaRen.BIMonitor.Communication
 
                     // After a sync the list is read again from the cache, so callers see the state
                     // after additions and removals instead of the list built before the sync.
-                    return BIMonitorCache.Instance.Objects.GetAllByParent(service.Id);
+                    return GetDatabasesForService(serviceId).SelectMany(db => BIMonitorCache.Instance.Objects.GetAllByParent(db.Id).Select(o => { o.ParentName = db.DatabaseName; return o; })).ToList();
                 }
                 return objects;
             }
