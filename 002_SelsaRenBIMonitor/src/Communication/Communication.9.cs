@@ -434,25 +434,35 @@ namespace SelsaRen.BIMonitor.Communication
                 // The machine stays listed for the duration of discovery so that AreDevicesAdded
                 // can report it.
                 _machinesBeingAdded.Add(machine);
-                IEnumerable<MonitorDevices> newDevices = SharedHelpers.QueryMachineDevice(machine);
-                // Only disks whose name contains ':' are enabled. For example, "C:" is enabled and
-                // a volume without a drive letter is not.
-                newDevices.Where(d => d.DeviceType == MonitorDeviceType.LogicalDisk).Foreach(disk => disk.Enabled = disk.DeviceName.Contains(":"));
-                BIMonitorCache.Instance.InsertInto(newDevices);
+                try
+                {
+                    IEnumerable<MonitorDevices> newDevices = SharedHelpers.QueryMachineDevice(machine);
+                    // Only disks whose name contains ':' are enabled. For example, "C:" is enabled and
+                    // a volume without a drive letter is not.
+                    newDevices.Where(d => d.DeviceType == MonitorDeviceType.LogicalDisk).Foreach(disk => disk.Enabled = disk.DeviceName.Contains(":"));
+                    BIMonitorCache.Instance.InsertInto(newDevices);
 
-                Logger.Info("Adding machine configuration");
-                // Configs are generated for the machine together with its newly discovered
-                // devices.
-                IEnumerable<MonitorMeasurementConfig> missingConfig = BIMonitorCache.Instance.GetMissingConfigForSource(machine.Id, MeasurementType.System, true, false, newDevices);
-                BIMonitorCache.Instance.BulkInsert(missingConfig);
+                    Logger.Info("Adding machine configuration");
+                    // Configs are generated for the machine together with its newly discovered
+                    // devices.
+                    IEnumerable<MonitorMeasurementConfig> missingConfig = BIMonitorCache.Instance.GetMissingConfigForSource(machine.Id, MeasurementType.System, true, false, newDevices);
+                    BIMonitorCache.Instance.BulkInsert(missingConfig);
 
-                // Sources and configs are marked dirty before the engine refresh so that the
-                // refresh reloads them.
-                BIMonitorCache.Instance.MarkDirtyAllSources();
-                BIMonitorCache.Instance.MarkDirtyAllConfig();
-                MonitoringEngine.Instance.RefreshCache();
-
-                _machinesBeingAdded.Remove(machine);
+                    // Sources and configs are marked dirty before the engine refresh so that the
+                    // refresh reloads them.
+                    BIMonitorCache.Instance.MarkDirtyAllSources();
+                    BIMonitorCache.Instance.MarkDirtyAllConfig();
+                    MonitoringEngine.Instance.RefreshCache();
+                }
+                catch (Exception ex)
+                {
+                    Logger.Error("Problem adding devices for machine: {0}", ex.Message);
+                    Logger.Exception(ex);
+                }
+                finally
+                {
+                    _machinesBeingAdded.Remove(machine);
+                }
             });
         }
     }
