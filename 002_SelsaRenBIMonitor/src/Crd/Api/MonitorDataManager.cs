@@ -1362,8 +1362,9 @@ namespace SelsaRen.BIMonitor.Crd.Api
             {
                 // Turns the plural section name into the XML element name by removing the last
                 // character and the spaces, for example "Data Source Views" becomes
-                // "DataSourceView". This only works for names that end in a single "s".
-                var singleNode = node.Remove(node.Length - 1);
+                // "DataSourceView". Names ending in "ies" take "y" instead, for example
+                // "Assemblies" becomes "Assembly".
+                var singleNode = node.EndsWith("ies") ? node.Remove(node.Length - 3) + "y" : node.Remove(node.Length - 1);
                 singleNode = singleNode.Replace(" ", string.Empty);
                 var objects = SharedHelpers.GetNodesFromXml(objectsXml, singleNode, new List<string> { "Name", "ID" });
                 foreach (var o in objects)
