@@ -191,7 +191,7 @@ WHERE
             if (enumlef != null && enumright != null)
             {
                 // The right-hand enumerator walks in step with the left foreach. If right has
-                // extra items after left runs out, the sequences still compare equal.
+                // extra items after left runs out, the sequences differ.
                 System.Collections.IEnumerator l = enumright.GetEnumerator();
                 l.Reset();
                 foreach (object item in enumlef)
@@ -202,6 +202,9 @@ WHERE
                     if (!MemberCompare(item, l.Current))
                         return false;
                 }
+
+                if (l.MoveNext()) // right has extra items
+                    return false;
             }
             else
             {
