@@ -64,18 +64,26 @@ namespace SelsaRen.BIMonitor.Core.Connections
         public BiWmiConnection(WmiConnectionParams connectionParams, string categoryName)
             : this(connectionParams)
         {
-            // The category probe uses the machine name only, with no IP attempt.
-            PerformanceCounterCategory categoryNames = new PerformanceCounterCategory(categoryName, connectionParams.MachineName);
-
-            if (categoryNames.CategoryType == PerformanceCounterCategoryType.MultiInstance)
+            try
             {
-                m_multiInstance = true;
-                var instances = categoryNames.GetInstanceNames();
-                if (instances.Length > 0)
+                // The category probe uses the machine name only, with no IP attempt.
+                PerformanceCounterCategory categoryNames = new PerformanceCounterCategory(categoryName, connectionParams.MachineName);
+
+                if (categoryNames.CategoryType == PerformanceCounterCategoryType.MultiInstance)
                 {
-                    // Only the first instance is kept; with none the instance name stays null.
-                    m_instanceName = instances[0];
+                    m_multiInstance = true;
+                    var instances = categoryNames.GetInstanceNames();
+                    if (instances.Length > 0)
+                    {
+                        // Only the first instance is kept; with none the instance name stays null.
+                        m_instanceName = instances[0];
+                    }
                 }
+            }
+            catch
+            {
+                Dispose();
+                throw;
             }
         }
 
