@@ -64,14 +64,14 @@ namespace SelsaRen.BIMonitor.Core.Connections
                 // Every batch runs with the default timeout, whatever isUpgrade is.
                 int timeout = DEFAULT_SQL_SERVER_COMMAND_TIMEOUT;
                 
-                // Lines are split on Environment.NewLine only, so a script saved with other line
-                // endings arrives as a single line and no GO separator is matched.
-                string[] queries = script.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+                // Lines are split on CR LF, CR or LF, so GO separators are matched whatever the
+                // script's line endings.
+                string[] queries = script.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
                 var sb = new System.Text.StringBuilder();
                 
                 foreach (var queryLine in queries) {
-                    // A batch runs only when a GO line is reached; text after the last GO is
-                    // collected but never executed, so a script must end with GO.
+                    // A batch runs when a GO line is reached; text after the last GO is
+                    // executed after the loop unless it is blank.
                     if (queryLine.Trim().ToUpper() == "GO") {
                         // The current batch is kept in query so the catch block can log the batch
                         // that failed.
@@ -82,6 +82,11 @@ namespace SelsaRen.BIMonitor.Core.Connections
                     }
                         
                     sb.AppendLine(queryLine);
+                }
+                
+                if (!string.IsNullOrWhiteSpace(sb.ToString())) {
+                    query = sb.ToString();
+                    m_conn.Execute(query, param, commandTimeout: timeout);
                 }
                 
                 return 0;
