@@ -61,6 +61,7 @@ namespace SelsaRen.BIMonitor.Core.Measurements
             // Dropping the connection makes the next GetValue rebuild it from the updated
             // configuration.
             m_conn = null;
+            m_connUnavailable = false;
         }
 
         /// <summary>
@@ -376,6 +377,7 @@ namespace SelsaRen.BIMonitor.Core.Measurements
                             // the connection is marked unavailable right away.
                             if (m_conn.InstanceName == null)
                             {
+                                m_conn = null;
                                 m_connUnavailable = true;
                                 return false;
                             }
