@@ -222,10 +222,11 @@ namespace SelsaRen.BIMonitor.Service.Controller
                 // and the catch maps it to UnknownError.
                 MonitorUser actualUser = GetAdminUser(conn);
 
-                // HashCode is computed from the stored user, not from the new password, so it
-                // stays tied to the existing row's values.
+                // HashCode is computed from the stored user with the new password applied, so it
+                // matches the row as written.
+                actualUser.Password = adminPassword.EncryptPassword();
                 var query = string.Format("UPDATE [SelsaRen].[MonitorUsers] SET [Password] = '{0}', [HashCode] = '{1}' WHERE Id = '{2}'",
-                    adminPassword.EncryptPassword(), actualUser.UserHashCode(), actualUser.Id);
+                    actualUser.Password, actualUser.UserHashCode(), actualUser.Id);
                 conn.Execute(query);
                 return ReturnCodes.NoError;
             }
@@ -417,7 +418,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
                 using (SqlServerConnection connection = new SqlServerConnection(new SqlConnectionParams(serverName, "", "", true, "master")))
                 {
                     // The IF only checks whether the login exists. When the login already exists,
-                    // the role membership is added in the current database, which is master.
+                    // the role membership is added in the monitor database as well.
                     string query = @"
                             IF NOT EXISTS (SELECT name FROM master.sys.server_principals WHERE name = '@@LoginName')
                             BEGIN
@@ -428,6 +429,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
                             END
 							ELSE
 							BEGIN
+								USE [@@DatabaseName]
 								IF IS_ROLEMEMBER(N'db_owner', N'@@LoginName') = 0
 									BEGIN
 										EXEC sp_addrolemember N'db_owner', N'@@LoginName'
@@ -924,18 +926,18 @@ namespace SelsaRen.BIMonitor.Service.Controller
                         {
                             Logger.Info("Found admin user, checking password");
                             // The candidate is rebuilt with fixed fields so its hash is comparable
-                            // with the stored one. Only the password differs from what the stored
-                            // hash should cover.
+                            // with the stored one. Encryption is salted, so the stored encrypted
+                            // password is used and the entered one is compared decrypted.
                             MonitorUser insertedUser = new MonitorUser
                             {
                                 Id = user.Id,
                                 Username = "admin",
-                                Password = insertedPass.EncryptPassword(),
+                                Password = user.Password,
                                 ParentUser = "SelsaRen",
                                 Role = UserRole.Administrator
                             };
                             insertedUser.HashCode = insertedUser.UserHashCode();
-                            if (user.HashCode != insertedUser.HashCode)
+                            if (user.Password.DecryptPassword() != insertedPass || user.HashCode != insertedUser.HashCode)
                             {
                                 return ReturnCodes.UserCredentialsWrong;
                             }
