@@ -298,7 +298,7 @@ namespace SelsaRen.BIMonitor.Shared
 				if (!Directory.Exists(path))
 				{
 					Directory.CreateDirectory(path);
-					FileSystem.SetAllAccess(s_monitorLogFolder);
+					FileSystem.SetAllAccess(path);
 				}
 			}
 			catch (Exception ex)
