@@ -348,7 +348,7 @@ namespace SelsaRen.Api.api
         [Route("deleteAnnotation/{annotationId}")]
         public HttpResponseMessage DeleteAnnotation(Guid annotationId)
         {
-            var result = _serversManager.DeleteAnnotation(annotationId);
+            var result = isReader ? noAdminRights : _serversManager.DeleteAnnotation(annotationId);
 
             return CreateResponse(result);
         }
