@@ -200,8 +200,13 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         [XmlAttribute]
         public TitleType Type { get; set; }
 
-        [XmlText]
-        public string Value { get; set; }
+        // The title text is written as the element text through the inherited Query member.
+        [XmlIgnore]
+        public string Value
+        {
+            get { return Query == null ? null : string.Concat(Query); }
+            set { Query = new[] { value }; }
+        }
     }
 
     public class XmlItem
