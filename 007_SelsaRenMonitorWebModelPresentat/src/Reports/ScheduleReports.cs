@@ -86,8 +86,9 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
             else if (FrequencyType == FrequencyType.Monthly)
             {
                 // Moves ahead FrequencyInterval months and uses DayOfMonth and SendTime's offset.
-                // A day the month lacks, such as 31 in April, makes the constructor throw.
-                return new DateTimeOffset(now.AddMonths(FrequencyInterval).Year, now.AddMonths(FrequencyInterval).Month, DayOfMonth,
+                // A day the month lacks, such as 31 in April, is moved to the month's last day.
+                DateTimeOffset target = now.AddMonths(FrequencyInterval);
+                return new DateTimeOffset(target.Year, target.Month, Math.Min(DayOfMonth, DateTime.DaysInMonth(target.Year, target.Month)),
                     SendTime.Hour, SendTime.Minute, SendTime.Second, SendTime.Offset);
             }
             else
@@ -97,7 +98,7 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
         }
 
         /// <summary>
-        /// Uses only the first selected weekday.
+        /// Uses the nearest selected weekday, today included.
         /// </summary>
         private DateTimeOffset CalculateNextWeeklyOccurence(DateTimeOffset current)
         {
@@ -110,7 +111,9 @@ namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
             }
 
             int currentDayInt = MonitorMaintenancePeriod.StringDayOfWeekToInt(current.DayOfWeek.ToString());
-            int nextDayInt = MonitorMaintenancePeriod.StringDayOfWeekToInt(week.First());
+            int nextDayInt = week.Select(d => MonitorMaintenancePeriod.StringDayOfWeekToInt(d))
+                .OrderBy(d => (d - currentDayInt + 7) % 7)
+                .First();
 
             // Stays 0 when today is the chosen day.
             int nextDayCycle = 0;
