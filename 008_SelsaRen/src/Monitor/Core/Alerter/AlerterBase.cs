@@ -283,7 +283,7 @@ namespace SelsaRen.Monitor.Core.Alerter
                 {
                     return;
                 }
-                if ((int) (m_nextEmailSendTime - DateTimeOffset.Now).TotalMilliseconds > 0)
+                if ((m_nextEmailSendTime - DateTimeOffset.Now).TotalMilliseconds > 0)
                 {
                     return;
                 }
