@@ -334,6 +334,7 @@ namespace SelsaRen.Monitoring.Core.Cache
                 catch (Exception ex)
                 {
                     SelsaRen.Common.Logging.Logger.Error("Exception while trying to save measurements to database. Message: {0}", ex.Message);
+                    throw;
                 }
             }
         }
