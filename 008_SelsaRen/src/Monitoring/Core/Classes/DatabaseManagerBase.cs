@@ -193,12 +193,18 @@ namespace SelsaRen.Monitoring.Core.Classes
 				return;
 			}
 
+			IEnumerable<ResultBase> pendingResults = null;
+			IEnumerable<MonitorAlert> pendingAlerts = null;
+
 			try
 			{
-				// Swapping in new bags lets producers keep adding during the write. Items already
-				// taken are lost if the write then fails, since they are never put back.
+				// Swapping in new bags lets producers keep adding during the write. If the write
+				// then fails, the items it had not begun to convert or write are put back; the
+				// others are not, as they may fail again or be partly written already.
 				ConcurrentBag<ResultBase> measuredResults = Interlocked.Exchange(ref m_measuredResults, new ConcurrentBag<ResultBase>());
 				ConcurrentBag<MonitorAlert> alerts = Interlocked.Exchange(ref m_alerts, new ConcurrentBag<MonitorAlert>());
+				pendingResults = measuredResults;
+				pendingAlerts = alerts;
 
 				if (measuredResults.IsNullOrEmpty() && alerts.IsNullOrEmpty())
 				{
@@ -209,6 +215,7 @@ namespace SelsaRen.Monitoring.Core.Classes
 
 				using (SqlConnection conn = MonitoringEngine.Instance.OpenRepositoryConnection())
 				{
+					pendingResults = null;
 					List<MonitorMeasuredValue> measuredValues = new List<MonitorMeasuredValue>();
 
 					foreach (var result in measuredResults)
@@ -238,14 +245,17 @@ namespace SelsaRen.Monitoring.Core.Classes
 						}
 					}
 
+					pendingResults = customResults;
 					MassInsertData(conn, MonitorMeasuredValue.TABLE_NAME, measuredValues);
 					MonitoringEngine.Instance.Cache.AddOrUpdateLastMeasuredValue(measuredValues);
 
+					pendingAlerts = null;
 					if (!alerts.IsNullOrEmpty())
 					{
 						MassInsertData(conn, MonitorAlert.TABLE_NAME, alerts);
 					}
 
+					pendingResults = null;
 					ProcessCustomResults(conn, customResults);
 				}
 
@@ -256,6 +266,22 @@ namespace SelsaRen.Monitoring.Core.Classes
 			catch (Exception e)
 			{
 				Logger.Error("An exception happened while inserting measured values into the database: {0}", e.Message);
+
+				if (pendingResults != null)
+				{
+					foreach (var r in pendingResults)
+					{
+						m_measuredResults.Add(r);
+					}
+				}
+
+				if (pendingAlerts != null)
+				{
+					foreach (var a in pendingAlerts)
+					{
+						m_alerts.Add(a);
+					}
+				}
 			}
 		}
 
