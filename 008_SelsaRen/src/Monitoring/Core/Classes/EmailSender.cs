@@ -30,8 +30,10 @@ namespace SelsaRen.Monitoring.Core.Classes
 				throw new ArgumentNullException();
 			}
 
-			MailMessage mailMessage = CreateMailMessage(settings, profile, subject, body, attachment);
-			SendMail(settings, mailMessage);
+			using (MailMessage mailMessage = CreateMailMessage(settings, profile, subject, body, attachment))
+			{
+				SendMail(settings, mailMessage);
+			}
 		}
 
 		/// <summary>
