@@ -46,6 +46,7 @@ namespace SelsaRen.Monitoring.Core.Measurements
              // Dropping the connection makes the next measurement reconnect with the new
              // configuration.
              m_conn = null;
+             m_connUnavailable = false;
         }
 
         #region Abstract methods implementation
@@ -100,12 +101,14 @@ namespace SelsaRen.Monitoring.Core.Measurements
                         m_conn = new WmiConnection(Config.Source.ConnectionParams as WmiConnectionParams,
                             tag, name, instance);
                         // Reading once right after construction makes a bad category, counter or
-                        // instance fail here, so the connection is not kept and is retried below.
+                        // instance fail here, so the connection is not kept; devices retry below.
                         m_conn.NextValue();
                     }
                     catch
                     {
                         m_conn = null;
+                        if (!(Config.Source is DeviceSource))
+                            throw;
                     }
 
                     // Devices are tried again with no instance name, for counters that have none;
