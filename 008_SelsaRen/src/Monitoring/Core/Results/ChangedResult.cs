@@ -32,7 +32,7 @@ namespace SelsaRen.Monitoring.Core.Results
             //if previous value is null
             //or Value is not the same
             if (previousResult is SimpleResult previous)
-                ResultChanged = Value.Value != previous.Value.Value;
+                ResultChanged = Value != previous.Value;
             else
                 ResultChanged = Value.HasValue && Value.Value == 0;
 
