@@ -29,8 +29,18 @@ namespace SelsaRen.Monitoring.Core.Sql
             
             // Open throws if the server cannot be reached; impersonation may already be active at
             // that point.
-            Connection = new SqlConnection(sqlParams.ConnectionString);
-            Connection.Open();
+            try
+            {
+                Connection = new SqlConnection(sqlParams.ConnectionString);
+                Connection.Open();
+            }
+            catch
+            {
+                if (Connection != null)
+                    Connection.Dispose();
+                base.Dispose();
+                throw;
+            }
         }
 
         /// <summary>
@@ -44,8 +54,18 @@ namespace SelsaRen.Monitoring.Core.Sql
             if (sqlParams.NtAuthentication)
                 InitializeImpersonation(sqlParams);
             
-            Connection = new SqlConnection(sqlParams.GetConnectionStringWithTimeout(timeout));
-            Connection.Open();
+            try
+            {
+                Connection = new SqlConnection(sqlParams.GetConnectionStringWithTimeout(timeout));
+                Connection.Open();
+            }
+            catch
+            {
+                if (Connection != null)
+                    Connection.Dispose();
+                base.Dispose();
+                throw;
+            }
         }
 
         /// <summary>
@@ -130,9 +150,8 @@ namespace SelsaRen.Monitoring.Core.Sql
                 var commandTimeout = isUpgrade ? LONG_SQL_SERVER_COMMAND_TIMEOUT
                                                 : DEFAULT_SQL_SERVER_COMMAND_TIMEOUT;
                 
-                // Splits on Environment.NewLine, so scripts with bare "\n" line ends come out as
-                // one line and their GO lines are not found.
-                var lines = sqlScript.Split(new[] { Environment.NewLine }, StringSplitOptions.None);
+                // Splits on both "\r\n" and bare "\n" line ends, so GO lines are found either way.
+                var lines = sqlScript.Split(new[] { "\r\n", "\n" }, StringSplitOptions.None);
 
                 var sb = new System.Text.StringBuilder();
                 foreach (var line in lines)
