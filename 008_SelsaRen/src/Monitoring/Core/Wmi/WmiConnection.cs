@@ -53,6 +53,7 @@ namespace SelsaRen.Monitoring.Core.Wmi
                         connectionParams.IP.GetValueWithNullCheck(), ex1.Message, ex2.Message);
                     // Rethrows the exception from the machine-name attempt; the IP failure appears
                     // only in the log.
+                    Dispose();
                     throw;
                 }
             }
