@@ -34,7 +34,7 @@ namespace SelsaRen.Monitoring.Shared.Classes
 		/// </summary>
 		/// <param name="dateTime"></param>
 		/// <returns></returns>
-		public static DateTimeOffset AbsoluteStart(this DateTimeOffset dateTime) => dateTime.Date;
+		public static DateTimeOffset AbsoluteStart(this DateTimeOffset dateTime) => new DateTimeOffset(dateTime.Date, dateTime.Offset);
 
 		/// <summary>
 		/// Add space to camelCase and CamelCase words
@@ -640,7 +640,7 @@ namespace SelsaRen.Monitoring.Shared.Classes
 		public static string Between(this string value, string a, string b)
 		{
 			int posA = value.IndexOf(a);
-			int posB = value.IndexOf(b);
+			int posB = posA == -1 ? -1 : value.IndexOf(b, posA + a.Length);
 			if (posA == -1 || posB == -1)
 			{
 				return string.Empty;
