@@ -67,7 +67,10 @@ namespace SelsaRen.Monitoring.Shared.Classes
 
         public static T FromFileWithSave<T>(string path) where T : class, new()
         {
-            var result = FromFile(path, new T());
+            var fallback = new T();
+            var result = FromFile(path, fallback);
+            if (Exists(path) && ReferenceEquals(result, fallback))
+                return result;
 
             try
             {
