@@ -411,7 +411,7 @@ namespace SelsaRen.Monitoring.Shared.Poco
                 return true;
             }
             //start to End
-            else if (startDateTime <= now && EndTime.Date != DateTime.MinValue && EndTime >= now)
+            else if (startDateTime <= now && EndTime.Date != DateTime.MinValue && endDateTime >= now)
             {
                 return EndTime.Date >= now.Date;
             }
@@ -474,9 +474,10 @@ namespace SelsaRen.Monitoring.Shared.Poco
         {
             DateTimeOffset nowDate = DateTimeOffset.Now;
             DateTimeOffset nextDateTime = DateTimeOffset.Now;
-            // The constructor throws if DayOfMonth is not a day of the target month, e.g. 31 in a
+            // DayOfMonth is capped to the last day of the target month, e.g. 31 becomes 30 in a
             // 30-day month.
-            nextDateTime = new DateTimeOffset(nextDateTime.AddMonths(FrequencyInterval).Year, nextDateTime.AddMonths(FrequencyInterval).Month, DayOfMonth,
+            nextDateTime = new DateTimeOffset(nextDateTime.AddMonths(FrequencyInterval).Year, nextDateTime.AddMonths(FrequencyInterval).Month,
+                Math.Min(DayOfMonth, DateTime.DaysInMonth(nextDateTime.AddMonths(FrequencyInterval).Year, nextDateTime.AddMonths(FrequencyInterval).Month)),
                 StartTime.Hour, StartTime.Minute, StartTime.Second, StartTime.Offset);
             
 
