@@ -156,6 +156,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 user.Role = userViewModel.Role;
                 user.Username = userViewModel.Username.ToLower();
                 user.Password = newPassword;
+                user.ParentUser = userFromMonitoringEngine.ParentUser;
                 user.HashCode = user.UserHashCode();
                 user.Options = userFromMonitoringEngine.Options;
 
