@@ -48,7 +48,7 @@ namespace ServerComponent.Service
 			try
 			{
 				_mShutdownEvent.Set();
-				_mThread.Abort();
+				_mThread.Join();
 			}
 			catch (Exception ex)
 			{
