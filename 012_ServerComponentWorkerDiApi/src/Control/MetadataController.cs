@@ -14,7 +14,7 @@ namespace ServerComponent.Worker.DiApi.Control
     {
         private static readonly object Lock = new object();
         /// <summary>
-        /// Holds database names, so two subscriptions that share a name are checked only once.
+        /// Holds API key and database name pairs, so each subscription's database is checked only once.
         /// </summary>
         private static readonly List<string> DbVerifiedMetadataFor = new List<string>();
         
@@ -26,7 +26,8 @@ namespace ServerComponent.Worker.DiApi.Control
                 {
                     // Databases that have already passed are skipped, so calling this again is
                     // cheap and retries only the ones that failed.
-                    if (DbVerifiedMetadataFor.Contains(database.Database))
+                    var verifiedKey = subscription.ApiKey + "\n" + database.Database;
+                    if (DbVerifiedMetadataFor.Contains(verifiedKey))
                         continue;
 
                     try
@@ -53,7 +54,7 @@ namespace ServerComponent.Worker.DiApi.Control
                         udef.AddFieldAlphaRegular("OCPR", "BOY_F3_LINKEDIN", "LinkedIn ID", 254);
                         // This is reached only when every add succeeded, so a database that failed
                         // is checked again on the next call.
-                        DbVerifiedMetadataFor.Add(database.Database);
+                        DbVerifiedMetadataFor.Add(verifiedKey);
                     }
                     catch (Exception e)
                     {
