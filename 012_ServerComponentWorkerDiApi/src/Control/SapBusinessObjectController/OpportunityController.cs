@@ -98,7 +98,10 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
                         break;
                 }
 
-                salesOpportunities.DataOwnershipfield = transportObject.Owner;
+                if (transportObject.Owner != 0)
+                {
+                    salesOpportunities.DataOwnershipfield = transportObject.Owner;
+                }
                 salesOpportunities.SalesPerson = transportObject.SalesPerson;
                 salesOpportunities.ContactPerson = transportObject.ContactCode;
                 salesOpportunities.OpportunityName = transportObject.OpportunityName;
@@ -438,7 +441,7 @@ namespace ServerComponent.Worker.DiApi.Control.SapBusinessObjectController
                 salesOpportunities.Lines.ClosingDate = closingDate;
                 salesOpportunities.Lines.StartDate = startDate;
 
-                if ((line.DocumentType != (ObjectType)(0)) && (line.DocumentNumber != 0))
+                if ((line.DocumentType != (ObjectType)(0)) && (line.DocumentId != 0))
                 {
                     switch (line.DocumentType)
                     {
