@@ -915,7 +915,7 @@ namespace gudusoft.gsqlparser
             // <editor-fold defaultstate="collapsed" desc=" 1974 ">
             case 1974:
 
-                yyval.yyTParseTreeNode = nf.createNode( ENodeType.TExpression.getId(), EExpressionType.gt_t, yyv[yysp-1].yyTSourceToken, (TExpression)yyv[yysp-2].yyTParseTreeNode, (TExpression)yyv[yysp-0].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = nf.createNode( ENodeType.TExpression.getId(), EExpressionType.lteq_t, yyv[yysp-1].yyTSourceToken, (TExpression)yyv[yysp-2].yyTParseTreeNode, (TExpression)yyv[yysp-0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                 break;
             // </editor-fold>

@@ -525,7 +525,7 @@ namespace gudusoft.gsqlparser
 			dmd = new EExpressionType("dmd", 683), dme = new EExpressionType("dme", 684),
 			dmf = new EExpressionType("dmf", 685), dmg = new EExpressionType("dmg", 686),
 			dmh = new EExpressionType("dmh", 687), dmi = new EExpressionType("dmi", 688),
-			not = new EExpressionType("not", 689);
+			not = new EExpressionType("not", 689), lteq_t = new EExpressionType("lteq_t", 690);
 
 		private static readonly EExpressionType[] allValues = { postgresql_string_constant_t, unary_minus_t, unary_plus_t,
 			plus_tSlot, minus_tSlot, prior_t, equals_t, notequals_t, gt_t, lt_t, gteq_t, compound_expr_t, is_null_t, is_not_null_t,
@@ -622,7 +622,7 @@ namespace gudusoft.gsqlparser
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
 			dkx, dky, dkz, dla, dlb, dlc, dld, dle, dlf, dlg, dlk, dll, dlm, dln, dlr, dls, dlu, dlx, dly, dlz, dmb, dmc, dmd,
-			dme, dmf, dmg, dmh, dmi, not };
+			dme, dmf, dmg, dmh, dmi, not, lteq_t };
 
 		// dfw is the kind of an expression of one name: TExpression(TObjectName) and createExpression(vendor, name)
 		// give it, and the visits and the resolver read that name's operand under simple_object_name_t; its slot
@@ -755,7 +755,7 @@ namespace gudusoft.gsqlparser
 			dij, dil, din, dio, diq, dis, dit, diw, dix, diy, diz, dja, djb, djd, dje, djf, djg, djh, dji, djj, djk, djn, djo,
 			djp, djq, djr, djs, dju, djv, djx, djy, dka, dkc, dke, dkk, dkl, dkm, dkn, dko, dkp, dkq, dkr, dks, dkt, dkv, dkw,
 			dkx, dky, dkz, dla, dlb, dlc, dld, dle, dlf, dlg, dlk, dll, dlm, dln, dlr, dls, dlu, dlx, dly, dlz, dmb, dmc, dmd,
-			dme, dmf, dmg, dmh, dmi, not,
+			dme, dmf, dmg, dmh, dmi, not, lteq_t,
 			dfw = simple_object_name_t, dfx = simple_constant_t, plus_t = arithmetic_plus_t, minus_t = arithmetic_minus_t,
 			times_t = arithmetic_times_t, divide_t = arithmetic_divide_t, dgt = simple_comparison_t,
 			dig = logical_and_t, dih = logical_or_t
