@@ -215,7 +215,10 @@ namespace Gudusoft.GsqlParser.Gsp.Plsqlstmt
         {
             _ndlabelnamenode = null;
             _name_list = null;
-            NameListExpr.lexpr = null;
+            if (NameListExpr != null)
+            {
+                NameListExpr.lexpr = null;
+            }
             int Result = base.DoClear();
             return Result;
         }
@@ -418,7 +421,10 @@ namespace Gudusoft.GsqlParser.Gsp.Plsqlstmt
             _expr = null;
             _expr_list = null;
             _selectstmt = null;
-            ExprListExpr.lexpr = null;
+            if (ExprListExpr != null)
+            {
+                ExprListExpr.lexpr = null;
+            }
             int Result = base.DoClear();
             return Result;
         }
