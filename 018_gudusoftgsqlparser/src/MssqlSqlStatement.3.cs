@@ -67,6 +67,11 @@ namespace gudusoft.gsqlparser {
                 {
                     this.FSqlDesc = this.FSqlDesc + lzbasetype.DmChars + n._stMsgStr.AsText;
                 }
+
+                if (this.SybaseExpr != null)
+                {
+                    this.FSqlDesc = this.FSqlDesc + lzbasetype.DmChars + this.SybaseExpr.AsText;
+                }
             }
 
             if (n._type == 3)
