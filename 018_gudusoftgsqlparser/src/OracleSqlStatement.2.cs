@@ -104,8 +104,8 @@ namespace gudusoft.gsqlparser
 					catch (Exception e1)
 					{
 						Elrevia.Delphi.Units.System.gaj = e1;
-						new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleOn_range_partitioned_table_item.MetaClass) + " Iterate");
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleOn_range_partitioned_table_item.MetaClass) + " Iterate", e1);
 					}
 				}
 				finally
@@ -195,8 +195,8 @@ namespace gudusoft.gsqlparser
 					catch (Exception e1)
 					{
 						Elrevia.Delphi.Units.System.gaj = e1;
-						new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleStoreintablespace.MetaClass) + " Iterate");
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleStoreintablespace.MetaClass) + " Iterate", e1);
 					}
 				}
 				finally
@@ -305,8 +305,8 @@ namespace gudusoft.gsqlparser
 					catch (Exception e1)
 					{
 						Elrevia.Delphi.Units.System.gaj = e1;
-						new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleHash_partitions_by_quantity.MetaClass) + " Iterate");
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleHash_partitions_by_quantity.MetaClass) + " Iterate", e1);
 					}
 				}
 				finally
