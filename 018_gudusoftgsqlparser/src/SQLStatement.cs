@@ -666,8 +666,8 @@ namespace gudusoft.gsqlparser
 					catch (System.Exception E)
 					{
 						Elrevia.Delphi.Units.System.gaj = E;
-						new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzFieldList.qd) + " Iterate");
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzFieldList.qd) + " Iterate", E);
 					}
 				}
 				finally
