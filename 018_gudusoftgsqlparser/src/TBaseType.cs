@@ -2994,6 +2994,7 @@ namespace gudusoft.gsqlparser
 			catch (java.io.IOException ex)
 			{
 				ex.printStackTrace();
+				return false;
 			}
 			actualLines = actual.toString().trim().split("\r?\n");
 			return comparyStringArray(actualLines, requiredLines);
