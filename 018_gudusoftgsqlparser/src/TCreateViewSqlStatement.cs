@@ -409,6 +409,18 @@ namespace gudusoft.gsqlparser
              Result = Result+lzbasetype.DmChars+ThisStmt.Algo.token2.AsPrettyText;
              Result = Result+lzbasetype.DmChars+ThisStmt.Algo.token3.AsPrettyText;
             }
+            if (ThisStmt.Definer != null) {
+             Result = lzbasetype.PPAddLinebreak(Result)+ThisStmt.Definer.token1.AsPrettyText;
+             Result = Result+ThisStmt.Definer.token2.AsPrettyText;
+             Result = Result+ThisStmt.Definer.token3.AsPrettyText;
+             if (ThisStmt.Definer.token4 != null) Result = Result+ThisStmt.Definer.token4.AsPrettyText;
+             if (ThisStmt.Definer.token5 != null) Result = Result+ThisStmt.Definer.token5.AsPrettyText;
+            }
+            if (ThisStmt.SqlSecurity != null) {
+             Result = lzbasetype.PPAddLinebreak(Result)+ThisStmt.SqlSecurity.token1.AsPrettyText;
+             Result = Result+lzbasetype.DmChars+ThisStmt.SqlSecurity.token2.AsPrettyText;
+             Result = Result+lzbasetype.DmChars+ThisStmt.SqlSecurity.token3.AsPrettyText;
+            }
             Result = Result+lzbasetype.DmChars+thisStmt.RawTokens[1].AsPrettyText;
             Result = Result+lzbasetype.DmChars+thisStmt.q_name.AsPrettyText;
             // Column list tokens are appended with no separator, so the opening parenthesis
