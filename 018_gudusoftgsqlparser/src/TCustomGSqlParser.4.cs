@@ -40,7 +40,7 @@ namespace gudusoft.gsqlparser
 			if ( FSourceTokenList.Count() == 0 ) return;
 
 			int lastPos;
-			if ( FSourceTokenList.Count() < pEndPos )
+			if ( FSourceTokenList.Count() <= pEndPos )
 				lastPos = FSourceTokenList.Count() - 1;
 			else
 				lastPos = pEndPos;
