@@ -818,7 +818,7 @@ namespace gudusoft.gsqlparser
               {
                  tmpStmt = FSqlStatements[IdxLzSq];
 
-                 if (tmpStmt.IsParsed is not ( false))
+                 if (tmpStmt is not ( null) && tmpStmt.IsParsed is not ( false))
                  {
                     if (tmpStmt.ErrorCount > 0)
                     {
