@@ -660,11 +660,11 @@ namespace gudusoft.gsqlparser {
 		internal virtual void yymatch(int n) {
 			yymatches += 1;
 			if (yymatches > max_matches) {
-				// The match stack doubles when full; max_matches entries are copied, which are
-				// slots 0 to max_matches - 1, while yymatch then writes the new top at index
+				// The match stack doubles when full; max_matches + 1 entries are copied, which are
+				// slots 0 to max_matches, while yymatch then writes the new top at index
 				// yymatches.
 				int[] tempstack = new int[max_matches * 2 + 1];
-				java.lang.System.arraycopy(yystack, 0, tempstack, 0, max_matches);
+				java.lang.System.arraycopy(yystack, 0, tempstack, 0, max_matches + 1);
 				yystack = tempstack;
 				max_matches *= 2;
 			}
