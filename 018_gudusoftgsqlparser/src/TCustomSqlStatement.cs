@@ -35,7 +35,7 @@ namespace gudusoft.gsqlparser
 		{
 			if (inWhere)
 			{
-				// Only simple comparisons pass this switch. Any expression type not listed maps to
+				// Only expression lists pass this switch. Any expression type not listed maps to
 				// 0 and falls to default, so its tokens are left untouched.
 				switch (SwitchMap.expressionTypeMap[node.getExpressionType().ordinal()])
 				{
@@ -49,7 +49,7 @@ namespace gudusoft.gsqlparser
 				}
 				
 				// While set, preVisit(TConstant) skips its own replacement, so constants inside
-				// this comparison are not rewritten a second time.
+				// this list are not rewritten a second time.
 				inExprList = true;
 				int replaceVal = 1;
 				// replaceVal becomes 0 only when the first list element is a national character
@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser
 		[LineNumberTable(new byte[] { 156, 38, 130, 119, 191, 11, 113, 134, 211 })]
 		public override void  preVisit(nodes.TConstant node)
 		{
-			// Constants are rewritten only inside a WHERE clause and outside a comparison that is
+			// Constants are rewritten only inside a WHERE clause and outside an expression list that is
 			// already handled by preVisit(TExpression).
 			if (inWhere && !inExprList)
 			{
@@ -247,7 +247,7 @@ namespace gudusoft.gsqlparser
 				
 				try
 				{
-					expressionTypeMap[EExpressionType.simple_comparison_t.ordinal()] = 1;
+					expressionTypeMap[EExpressionType.list_t.ordinal()] = 1;
 				}
 				catch (System.Exception ex)
 				{
