@@ -1754,10 +1754,11 @@ namespace gudusoft.gsqlparser {
                         pVisitor.PostExecute(this);
                     } catch (System.Exception ex) {
                         DelphiSystem.gaj = ex;
-                        new System.Exception(
+                        System.Exception iterateError = new System.Exception(
                             TLzComponent.ClassName(DelphiSystem.gbz(this) as TDeleteSqlStatement.sf) +
-                            " Iterate");
+                            " Iterate", ex);
                         DelphiSystem.gaj = null;
+                        throw iterateError;
                     }
                 } finally {
                     pVisitor.Depth = pVisitor.Depth - 1;
