@@ -310,6 +310,7 @@ namespace gudusoft.gsqlparser
                                     // hold values from an earlier unit until they are reassigned
                                     // on descent.
                                     stored_procedure_level = 0;
+                                    nested_level[stored_procedure_level] = 0;
                                     sqlstatetype = EFindSqlStateType.ststoredprocedure;
 
                                     gcurrentsqlstatement.addtokentolist(rsc);
