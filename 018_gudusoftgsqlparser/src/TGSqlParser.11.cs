@@ -445,7 +445,7 @@ namespace gudusoft.gsqlparser
 			// A statement still open at the end of the input is emitted, with the extra true
 			// argument.
 			if (TBaseType.assigned(gcurrentsqlstatement))
-				if (sqlstate == EFindSqlStateType.fmg || sqlstate == EFindSqlStateType.fmh || sqlstate == EFindSqlStateType.fmi)
+				if (sqlstate == EFindSqlStateType.fmg || sqlstate == EFindSqlStateType.fmh || sqlstate == EFindSqlStateType.fmi || sqlstate == EFindSqlStateType.fmf)
 				{
 					doongetrawsqlstatementevent(gcurrentsqlstatement, true);
 				}
