@@ -57,9 +57,9 @@ namespace gudusoft.gsqlparser
 				}
 				else if (token.tokencode == 262)
 				{
-					// lastSolidToken is still null when the first token has code 262, and
-					// ToString() on it would throw.
-					if (TTypeName.searchTypeByName(lastSolidToken.ToString()) != null && lastSolidToken.tokencode != 416)
+					// lastSolidToken is still null when the first token has code 262, so it is
+					// checked before ToString() is called on it.
+					if (lastSolidToken != null && TTypeName.searchTypeByName(lastSolidToken.ToString()) != null && lastSolidToken.tokencode != 416)
 					{
 						lastSolidToken.tokencode = 531;
 					}
@@ -558,6 +558,7 @@ namespace gudusoft.gsqlparser
 								}
 								if (token.tokencode == 59)
 								{
+									this.gcurrentsqlstatement.addtokentolist(token);
 									state = EFindSqlStateType.fme;
 									this.doongetrawsqlstatementevent(this.gcurrentsqlstatement);
 									break;
