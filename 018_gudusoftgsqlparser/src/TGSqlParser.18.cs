@@ -397,10 +397,11 @@ namespace gudusoft.gsqlparser
                 }
             }
             // At the end of input, a statement that is still open is handed on with the second
-            // argument set to true. A statement left in stsqlplus is not handed on here, unlike in
+            // argument set to true. A statement left in stsqlplus is handed on here too, as in
             // the Presto and Databricks methods.
             if (gcurrentsqlstatement != null)
-                if ((tokenstatus == EFindSqlStateType.stsql)
+                if ((tokenstatus == EFindSqlStateType.stsqlplus)
+                        || (tokenstatus == EFindSqlStateType.stsql)
                         || (tokenstatus == EFindSqlStateType.ststoredprocedure)
                         || (tokenstatus == EFindSqlStateType.sterror))
                 {
