@@ -43,10 +43,14 @@ namespace gudusoft.gsqlparser
         lcurtoken = this.sourcetokenlist.get(i);
         this.sourcetokenlist.curpos = i;
         // In single-block mode every token goes into one statement and no token codes are
-        // rewritten; gcurrentsqlstatement must already be set before the loop, since this branch
-        // dereferences it.
+        // rewritten; that statement is the common block that a procedure parsing its body as a
+        // block reads, made at the first token.
         if (this.isSinglePLBlock)
         {
+          if (this.gcurrentsqlstatement == null)
+          {
+            this.gcurrentsqlstatement = new gudusoft.gsqlparser.stmt.TCommonBlock(this.dbVendor);
+          }
           this.gcurrentsqlstatement.sourcetokenlist.add(lcurtoken);
         }
         else
