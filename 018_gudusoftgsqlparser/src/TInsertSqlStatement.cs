@@ -617,6 +617,7 @@ namespace gudusoft.gsqlparser
                 Values.Clear();
             }
 
+            SetColumns.Clear();
             base.clear();
         }
 
