@@ -170,8 +170,8 @@ namespace gudusoft.gsqlparser {
                     catch (Exception exception1)
                     {
                         Elrevia.Delphi.Units.System.gaj = exception1;
-                        new System.Exception(TLzComponent.ClassName((object) Elrevia.Delphi.Units.System.gbz(this) as TLzCaseWhen.MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new System.Exception(TLzComponent.ClassName((object) Elrevia.Delphi.Units.System.gbz(this) as TLzCaseWhen.MetaClass) + " Iterate", exception1);
                     }
                 }
                 finally
