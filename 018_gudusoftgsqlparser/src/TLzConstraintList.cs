@@ -256,9 +256,9 @@ namespace gudusoft.gsqlparser
 				{
 					Elrevia.Delphi.Units.System.gaj = tmpException;
 					Exception E = tmpException;
-					new Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLzConstraintList.pm) + 
-					              " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLzConstraintList.pm) + 
+					              " Iterate", E);
 				}
 				finally
 				{
