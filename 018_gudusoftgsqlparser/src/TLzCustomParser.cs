@@ -179,6 +179,11 @@ namespace gudusoft.gsqlparser
                 // only the last handler added is called. The other events below work the same way.
                 set_OnParseErrorHandle( value );
             }
+            [MethodImpl( MethodImplOptions.Synchronized )]
+            remove
+            {
+                if ( get_OnParseErrorHandle() == value ) set_OnParseErrorHandle( null );
+            }
         }
 
         /// <remarks>
@@ -210,6 +215,11 @@ namespace gudusoft.gsqlparser
             add
             {
                 set_OnParserToken( value );
+            }
+            [MethodImpl( MethodImplOptions.Synchronized )]
+            remove
+            {
+                if ( get_OnParserToken() == value ) set_OnParserToken( null );
             }
         }
 
@@ -243,6 +253,11 @@ namespace gudusoft.gsqlparser
             {
                 set_OnParserTokenError( value );
             }
+            [MethodImpl( MethodImplOptions.Synchronized )]
+            remove
+            {
+                if ( get_OnParserTokenError() == value ) set_OnParserTokenError( null );
+            }
         }
 
         /// <remarks>
@@ -274,6 +289,11 @@ namespace gudusoft.gsqlparser
             add
             {
                 set_OnBindVar( value );
+            }
+            [MethodImpl( MethodImplOptions.Synchronized )]
+            remove
+            {
+                if ( get_OnBindVar() == value ) set_OnBindVar( null );
             }
         }
 
@@ -307,6 +327,11 @@ namespace gudusoft.gsqlparser
             {
                 set_OnSqlVar( value );
             }
+            [MethodImpl( MethodImplOptions.Synchronized )]
+            remove
+            {
+                if ( get_OnSqlVar() == value ) set_OnSqlVar( null );
+            }
         }
 
         /// <remarks>
@@ -339,6 +364,11 @@ namespace gudusoft.gsqlparser
             {
                 set_OnGetRawSqlStatement( value );
             }
+            [MethodImpl( MethodImplOptions.Synchronized )]
+            remove
+            {
+                if ( get_OnGetRawSqlStatement() == value ) set_OnGetRawSqlStatement( null );
+            }
         }
 
         /// <remarks>
@@ -370,6 +400,11 @@ namespace gudusoft.gsqlparser
             add
             {
                 set_AfterParseSql( value );
+            }
+            [MethodImpl( MethodImplOptions.Synchronized )]
+            remove
+            {
+                if ( get_AfterParseSql() == value ) set_AfterParseSql( null );
             }
         }
 
