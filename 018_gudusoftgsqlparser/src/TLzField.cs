@@ -689,7 +689,7 @@ namespace gudusoft.gsqlparser
                         int count;
                         int ix;
                         // An exception from the visitor or from a child ends this field's visit
-                        // without reaching the caller. PostExecute is then skipped for this field.
+                        // and is passed on to the caller. PostExecute is then skipped for this field.
                         try
                         {
                             pVisitor.PreExecute(this);
@@ -750,9 +750,9 @@ namespace gudusoft.gsqlparser
                             }
                             pVisitor.PostExecute(this);
                         }
-                        catch (Exception)
+                        catch (Exception e)
                         {
-                            new Exception(this.GetType().Name + " Iterate");
+                            throw new Exception(this.GetType().Name + " Iterate", e);
                         }
                     }
                     finally
