@@ -253,8 +253,8 @@ using System.Runtime.CompilerServices;
 				{
 					Elrevia.Delphi.Units.System.gaj = gctexception;
 					Exception e = gctexception;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as sg) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as sg) + " Iterate", e);
 				}
 			}
 			finally
