@@ -163,8 +163,8 @@ namespace gudusoft.gsqlparser
 				{
 					Elrevia.Delphi.Units.System.exceptionobj = caught;
 					System.Exception ex = caught;
-					new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.Self(this) as TLzNameList.aha) + " Iterate");
 					Elrevia.Delphi.Units.System.exceptionobj = null;
+					throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.Self(this) as TLzNameList.aha) + " Iterate", ex);
 				}
 				finally
 				{
