@@ -203,8 +203,8 @@ namespace gudusoft.gsqlparser
           catch (System.Exception e)
           {
             Elrevia.Delphi.Units.System.gaj = e;
-            new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLzObjectAccess.MetaClass) + " Iterate");
             Elrevia.Delphi.Units.System.gaj = null;
+            throw new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLzObjectAccess.MetaClass) + " Iterate", e);
           }
         }
         finally
