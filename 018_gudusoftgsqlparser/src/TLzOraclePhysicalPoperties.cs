@@ -64,8 +64,8 @@ namespace gudusoft.gsqlparser {
         } catch (Exception e) {
           Elrevia.Delphi.Units.System.chq = e;
           Exception e1 = e;
-          new System.Exception(String.Concat(TLzVisitedAbs.ClassName(Elrevia.Delphi.Units.System.cjf(this) as tp), " Iterate"));
           Elrevia.Delphi.Units.System.chq = null;
+          throw new System.Exception(String.Concat(TLzVisitedAbs.ClassName(Elrevia.Delphi.Units.System.cjf(this) as tp), " Iterate"), e);
         }
       } finally {
         pVisitor.Depth--;
