@@ -149,14 +149,14 @@ namespace gudusoft.gsqlparser
 		{
 			switch (yyruleno) 
 			{
-				// Name, alias and a parenthesised list, five symbols. This is the only
-				// table-reference form here that sets _IsFunction to true.
+				// Name, alias and a parenthesised list, five symbols. As in 125, _IsFunction
+				// is false.
 				case 128:  c.yyval.yyTLz_Node =  Self.yaccmakenode(TLz_TableRef.tn.ezz, true)  ;
 					((TLz_TableRef)c.yyval.yyTLz_Node ).name = c.yyv[c.yysp - 4 - 1].yyTLz_Node  ;
 					((TLz_TableRef)c.yyval.yyTLz_Node )._newalias = c.yyv[c.yysp - 3 - 1].yyTLz_Node as TLz_AliasClause  ;
 					((TLz_TableRef)c.yyval.yyTLz_Node )._lstInsertColumns = c.yyv[c.yysp - 1 - 1].yyTLz_list  ;
 					((TLz_TableRef)c.yyval.yyTLz_Node )._haswith = false  ;
-					((TLz_TableRef)c.yyval.yyTLz_Node )._IsFunction = true  ;
+					((TLz_TableRef)c.yyval.yyTLz_Node )._IsFunction = false  ;
 					((TLz_TableRef)c.yyval.yyTLz_Node )._stInsertLparen = c.yyv[c.yysp - 2 - 1].yyTSourceToken  ;
 					((TLz_TableRef)c.yyval.yyTLz_Node )._stInsertRparen = c.yyv[c.yysp - 0 - 1].yyTSourceToken  ;
 					break;  
