@@ -416,7 +416,7 @@ namespace gudusoft.gsqlparser
 				case 511: // paraDefaultAssign_opt ::= paraDefaultAssign_token pl_expr
 						{
 						
-							c.yyval.yyTSourceToken = c.yyv[c.yysp-0-1].yyTSourceToken;
+							c.yyval.yyTLz_node = c.yyv[c.yysp-0-1].yyTLz_node;
 						}
 					break;
 			}
