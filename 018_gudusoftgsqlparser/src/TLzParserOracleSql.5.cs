@@ -37,6 +37,7 @@
  case 574:   // indentifier -> a_alias_name trfieldConstraints;  
  { 
          c.yyval.yyTLz_Node = Self.yaccmakenode(_TOracleViewAliasItem.abw.fie, true); 
+         ((_TOracleViewAliasItem)(c.yyval.yyTLz_Node))._stAlias = c.yyv[c.yysp - 1 - (1)].yyTSourceToken; 
          ((_TOracleViewAliasItem)(c.yyval.yyTLz_Node))._ndTableConstraint = c.yyv[c.yysp - 0 - (1)].yyTLz_Node; 
           
          break; 
@@ -329,7 +330,7 @@
   
  case 604:   // sql_create_view -> tok_create opt_replace viewFlag tok_view opt_dot_name_part relational_properties_clauses aliasAS hive_select;  
  { 
-         c.yyval = c.yyv[c.yysp - 6 - (1)]; 
+         c.yyval = c.yyv[c.yysp - 5 - (1)]; 
           
          break; 
  } 
@@ -667,9 +668,9 @@
  case 640:   // sql_truncate_table -> tok_truncate tok_table TAttr;  
  { 
          c.yyval.yyTLz_Node = Self.yaccmakenode(TLz_TruncateTable.aca.fii, true); 
-         ((TLz_TruncateTable)(c.yyval.yyTLz_Node))._stTrunacate = c.yyv[c.yysp - 4 - (1)].yyTSourceToken; 
-         ((TLz_TruncateTable)(c.yyval.yyTLz_Node))._stTable = c.yyv[c.yysp - 3 - (1)].yyTSourceToken; 
-         ((TLz_TruncateTable)(c.yyval.yyTLz_Node))._ndTableName = c.yyv[c.yysp - 2 - (1)].yyTLz_Attr; 
+         ((TLz_TruncateTable)(c.yyval.yyTLz_Node))._stTrunacate = c.yyv[c.yysp - 2 - (1)].yyTSourceToken; 
+         ((TLz_TruncateTable)(c.yyval.yyTLz_Node))._stTable = c.yyv[c.yysp - 1 - (1)].yyTSourceToken; 
+         ((TLz_TruncateTable)(c.yyval.yyTLz_Node))._ndTableName = c.yyv[c.yysp - 0 - (1)].yyTLz_Attr; 
           
          break; 
  } 
