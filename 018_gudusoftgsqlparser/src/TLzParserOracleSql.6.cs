@@ -14,9 +14,8 @@ namespace gudusoft.gsqlparser
        {
          switch (yyruleno)
          {
-            // Five symbols: ALTER is at k=4 and opt_enable_disable_clauses is at k=0. The whole
-            // alter_clause_list value is passed to yaccmakeList1, so _ndAlterOptionList wraps it
-            // as one element rather than copying its items.
+            // Five symbols: ALTER is at k=4 and opt_enable_disable_clauses is at k=0. The
+            // alter_clause_list value is stored as _ndAlterOptionList, keeping its items.
             case 653: /* alter_table_statement : kw_ALTER kw_TABLE get_attr alter_clause_list opt_enable_disable_clauses */
 
                    c.yyval.yyTLz_Node = Self.yaccmakenode(TLz_alterTableStmt.vb.fbn, true);
@@ -26,7 +25,7 @@ namespace gudusoft.gsqlparser
                                c.yyv[c.yysp-(3) - 1].yyTSourceToken;
                             ((TLz_alterTableStmt)c.yyval.yyTLz_Node)._ndTablename = (TLz_Attr)c.yyv[c.yysp-(2) - 1].yyTLz_Attr;
                             ((TLz_alterTableStmt)c.yyval.yyTLz_Node)._ndAlterOptionList = 
-                               Self.yaccmakeList1(c.yyv[c.yysp-(1) - 1].yyTLz_Node, true);
+                               c.yyv[c.yysp-(1) - 1].yyTLz_list;
                             ((TLz_alterTableStmt)c.yyval.yyTLz_Node)._ndOpt_enable_disable_clauses = c.yyv[c.yysp-(0) - 1].yyTLz_Node;
 
                 break; 
