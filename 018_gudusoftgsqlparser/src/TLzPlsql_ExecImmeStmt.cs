@@ -340,8 +340,8 @@ namespace gudusoft.gsqlparser
 				catch (Exception e)
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_ExecImmeStmtClass) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_ExecImmeStmtClass) + " Iterate", e);
 				}
 				finally
 				{
