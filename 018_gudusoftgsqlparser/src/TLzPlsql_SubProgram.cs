@@ -150,7 +150,7 @@ namespace gudusoft.gsqlparser
 
 			// RawTokens[0] is the PROCEDURE or FUNCTION keyword. RawTokens[1] and RawTokens[2],
 			// used further down, are the tokens that open and close the body. The block below
-			// reads those two without checking, while Iterate checks RawTokens.Count() first.
+			// reads those two only when they exist, and Iterate checks RawTokens.Count() first.
 			Result += RawTokens[0].AsText;
 			Result += System.Convert.ToString(gudusoft.gsqlparser.Units.lzbasetype.DmChars) + _procedure_name.AsText;
 			int i_3 = 0;
@@ -230,7 +230,7 @@ namespace gudusoft.gsqlparser
 				Result += System.Convert.ToString(gudusoft.gsqlparser.Units.lzbasetype.DmChars) + _stResult.AsText;
 			}
 
-			if (_ndImplementionType == null)
+			if (_ndImplementionType == null && _isas != null && RawTokens.Count() > 2)
 			{
 				Result = gudusoft.gsqlparser.Units.lzbasetype.PPAddLinebreak(Result) + _isas.AsText;
 				ppparamstr = "";
@@ -509,10 +509,10 @@ namespace gudusoft.gsqlparser
 		{
 			int i, iresult, i_2;
 			iresult = base.DoParseStatement(pSql);
-			// This tags the name token as a function every time, even for a procedure, and it
-			// overwrites the tag that setProcedureName chose. It also needs _procedure_name to be
+			// This tags the name token as a function or a procedure, matching the tag that
+			// setProcedureName chose. It also needs _procedure_name to be
 			// non-null.
-			_procedure_name.LastToken.DBObjType = TDBObjType.ttObjFunction;
+			_procedure_name.LastToken.DBObjType = _isFunction ? TDBObjType.ttObjFunction : TDBObjType.ttObjProcedure;
 			_procedure_name.doParse(this, this, TLzOwnerLocation.elplsqlsubprogram);
 			//_parameters, _decl_stmts, _proc_sect, _opt_exception_clause
 
@@ -550,9 +550,13 @@ namespace gudusoft.gsqlparser
 				// parsed here is attached to it just before parsing, so GetAsText and Iterate see
 				// the same list.
 				procsect._stmt_list = _proc_sect;
-				// This replaces any nonzero code collected from the declaration statements above.
-				// The value returned reflects the body parse whenever a body exists.
-				iresult = procsect.DoParse(this);
+				// A nonzero code from the body parse replaces any code collected above; a zero
+				// code keeps it.
+				int retsect = procsect.DoParse(this);
+				if (retsect != 0)
+				{
+					iresult = retsect;
+				}
 			}
 
 			if (_opt_exception_clause != null)
