@@ -418,11 +418,10 @@ namespace gudusoft.gsqlparser
 							MarkALinebreakBeforeToken(set.RawTokens[stmt.WithParenthesis + (stmt.WithParenthesisBeforeOrderby << 1)], 1, set.RawTokens[0].FmtCols);
 							if (TBaseType.gFmtOpt.Subquery_IndentRightParentheses > 0)
 							{
-								// This branch offsets from the opening parenthesis's spaceBefore,
-								// whereas the non-set branch further down offsets from its
-								// FmtCols. In both cases IndentSize is subtracted before the
-								// option's indent is added.
-								set.RawTokens[stmt.WithParenthesis + (stmt.WithParenthesisBeforeOrderby << 1)].spaceBefore = set.RawTokens[0].spaceBefore + TBaseType.gFmtOpt.Subquery_IndentRightParentheses - this.IndentSize;
+								// This branch offsets from the opening parenthesis's FmtCols,
+								// as does the non-set branch further down. In both cases
+								// IndentSize is subtracted before the option's indent is added.
+								set.RawTokens[stmt.WithParenthesis + (stmt.WithParenthesisBeforeOrderby << 1)].spaceBefore = set.RawTokens[0].FmtCols + TBaseType.gFmtOpt.Subquery_IndentRightParentheses - this.IndentSize;
 							}
 						}
 						else
