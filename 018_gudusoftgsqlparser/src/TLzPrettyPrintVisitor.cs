@@ -696,7 +696,7 @@ namespace gudusoft.gsqlparser
 										_with1.set_Strings(i, Elrevia.Delphi.Units.System.StringOfChar(' ', CurrentCols) + Elrevia.Vcl.Units.SysUtils.Trim(_with1.get_Strings(i)));
 										if (i == (_with1.Count - 1))
 										{
-											CurrentCols += _with1.get_Strings(i)?.Length ?? 0;
+											CurrentCols = _with1.get_Strings(i)?.Length ?? 0;
 										}
 										i++;
 									}
@@ -796,7 +796,7 @@ namespace gudusoft.gsqlparser
 								{
 									lennewspace = psourcetoken.TokenLen / gudusoft.gsqlparser.Units.lzbasetype.gFmtOpt.TabSize;
 									lennotfullspace = psourcetoken.TokenLen % gudusoft.gsqlparser.Units.lzbasetype.gFmtOpt.TabSize;
-									if (lennewspace > 0)
+									if (lennewspace >= 0)
 									{
 										psourcetoken.AsText = Elrevia.Delphi.Units.System.StringOfChar(gudusoft.gsqlparser.Units.lzbasetype.TabChar, lennewspace);
 									}
