@@ -74,8 +74,8 @@ namespace gudusoft.gsqlparser
 						catch (Exception ex)
 						{
 							Elrevia.Delphi.Units.System.gaj = ex;
-							new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzSimpleNode.MetaClass) + " Iterate");
 							Elrevia.Delphi.Units.System.gaj = null;
+							throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzSimpleNode.MetaClass) + " Iterate", ex);
 						}
 					}
 					finally
