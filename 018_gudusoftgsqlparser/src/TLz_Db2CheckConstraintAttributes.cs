@@ -225,8 +225,9 @@ namespace gudusoft.gsqlparser
 					{
 						System.Exception E = e2;
 						Elrevia.Delphi.Units.System.gaj = E;
-						E = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLz_Db2CheckConstraintAttributes.TLz_Db2CheckConstraintAttributesMeta) + " Iterate");
+						E = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLz_Db2CheckConstraintAttributes.TLz_Db2CheckConstraintAttributesMeta) + " Iterate", e2);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw E;
 					}
 				}
 				finally
