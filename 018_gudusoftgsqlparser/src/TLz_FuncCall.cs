@@ -292,7 +292,7 @@ namespace gudusoft.gsqlparser
         {
             string result = "";
             // An index outside 0..Count-1 gives an empty string, not an exception.
-            if ((pIndex < 0) || (pIndex > args.Count() - 1))
+            if ((args == null) || (pIndex < 0) || (pIndex > args.Count() - 1))
             {
                 return result;
             }
