@@ -133,8 +133,8 @@ namespace gudusoft.gsqlparser
 					{
 						Elrevia.Delphi.Units.System.gaj = E;
 						Exception e = E;
-						new Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_InsertCondition.MetaTLz_InsertCondition) + " Iterate" + e.Message);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_InsertCondition.MetaTLz_InsertCondition) + " Iterate" + e.Message);
 					}
 				}
 				finally
