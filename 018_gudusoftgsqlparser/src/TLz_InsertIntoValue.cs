@@ -203,8 +203,8 @@ namespace gudusoft.gsqlparser
 					{
 						Elrevia.Delphi.Units.System.gaj = E;
 						Exception e = E;
-						new Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_InsertIntoValue.MetaTLz_InsertIntoValue) + " Iterate" + e.Message);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_InsertIntoValue.MetaTLz_InsertIntoValue) + " Iterate" + e.Message);
 					}
 				}
 				finally
@@ -257,9 +257,9 @@ namespace gudusoft.gsqlparser
 					fld = new TLzField((TCustomSqlStatement)pSql);
 					rt = _ndValue.targetList[i] as TLz_ResTarget;
 					fld.orignode = rt;
-					fld.TokenBefore = rt.TokenBefore;
 					if (rt != null)
 					{
+						fld.TokenBefore = rt.TokenBefore;
 						if (rt.withas)
 							fld.IsHasAs = true;
 						if (rt.name != null)
