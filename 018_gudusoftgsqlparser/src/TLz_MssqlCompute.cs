@@ -168,7 +168,7 @@ namespace gudusoft.gsqlparser
 						
 						if (ppi != this._byexprlist.Count() - 1)
 						{
-							ot5 = (this._byexprlist[ppi +1] as TLz_DummyNode).TokenBefore.AsPrettyText;
+							ot5 = (this._byexprlist[ppi +1] as TLzCustomExpression).TokenBefore.AsPrettyText;
 							textc += ot5;
 						}
 
@@ -327,7 +327,7 @@ namespace gudusoft.gsqlparser
 									(this._byexprlist[tmp4 ] as TLzCustomExpression).Iterate( pVisitor );
 									
 									if (tmp4 != this._byexprlist.Count() - 1)
-										((TLz_Node)(this._byexprlist[(tmp4 + 1)] as TLz_DummyNode)).Iterate(pVisitor);			
+										(this._byexprlist[(tmp4 + 1)] as TLzCustomExpression).TokenBefore.Iterate(pVisitor);			
 
 								} while( ++tmp7 != tmp6);
 							}
