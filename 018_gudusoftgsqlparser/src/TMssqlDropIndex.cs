@@ -97,6 +97,10 @@ namespace gudusoft.gsqlparser
 			_TMssqlDropIndexItem i;
 			string n;
 			_TMssqlDropIndex p = Root as _TMssqlDropIndex;n = p._stDrop.AsPrettyText;
+			if (p._stJoin != null)
+			{
+				n += gDmChars + p._stJoin.AsPrettyText;
+			}
 			n += gDmChars + p._stIndex.AsPrettyText + gDmChars;
 			{
 				int v_c = 0;int v_end = _lstDropIndexItemList.Count() - 1;
