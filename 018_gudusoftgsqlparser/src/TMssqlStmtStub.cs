@@ -206,6 +206,7 @@ namespace gudusoft.gsqlparser
 						Elrevia.Delphi.Units.System.ExceptException=E1;
 						Exception e=new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
 						Elrevia.Delphi.Units.System.ExceptException=null;
+						throw e;
 					}
 				}
 				finally
