@@ -269,6 +269,7 @@ public class TMySQLCaseStmt
                     Elrevia.Delphi.Units.System.gaj = e;
                     System.Exception t0 = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMySQLCaseStmt.MetaClass) + ' ' + "Iterate");
                     Elrevia.Delphi.Units.System.gaj = null;
+                    throw t0;
                 }
 
             } finally {
