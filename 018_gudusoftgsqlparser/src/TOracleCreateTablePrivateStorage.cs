@@ -125,7 +125,7 @@ public class _TOracleCreate_table_properties : _TOracleElement {
       Result = _stCache.AsText;
     }
     if (_ndParallelClause != null) {
-      Result = _ndParallelClause.AsText;
+      Result = (Result != "" ? Result + lzbasetype.DmChars.ToString() : "") + _ndParallelClause.AsText;
     }
     if (_lstColumn_properties != null) {
       // DmChars goes only between list items, not before the first, so three items give item1,
