@@ -544,9 +544,8 @@ public partial class TParserAnsi : TCustomParser
         yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.xmlelement_t, nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 4].yyTSourceToken));
         ((TFunctionCall)yyval.yyTParseTreeNode).setXMLElementNameExpr((TExpression)yyv[yysp - 1].yyTParseTreeNode);
         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
-        // This form ends at the name expression and not at a closing token. Any token to its right
-        // is outside the span.
-        yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+        // This form ends at the closing token after the name expression.
+        yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
         break;
       case 1152: 
         yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.xmlelement_t, nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 9].yyTSourceToken));
