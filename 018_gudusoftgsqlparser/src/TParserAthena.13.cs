@@ -86,9 +86,9 @@ namespace gudusoft.gsqlparser
 				case 14:
 					yyval.copy(yyv[yysp - 0]);
 					break;
-				// Every call here sets the start token, none sets the end token, so each later
-				// call overwrites the one before. The start token left on the node comes from the
-				// last symbol, yyv[yysp - 0], and the token at yysp - 6 is dropped.
+				// The first call sets the start token and the later calls set the end token, so
+				// each later end call overwrites the one before. The end token left on the node
+				// comes from the last symbol, yyv[yysp - 0], and the start from yysp - 6.
 				case 15:
 					yyval.copy(yyv[yysp - 0]);
 					break;
@@ -307,10 +307,10 @@ namespace gudusoft.gsqlparser
 				case 61:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azh.getId(), (object)yyv[yysp - 3].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTSourceToken);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 62:
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bpn.getId(), (object)yyv[yysp - 0].yyTParseTreeNode);
