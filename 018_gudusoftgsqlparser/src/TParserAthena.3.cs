@@ -468,12 +468,13 @@ namespace gudusoft.gsqlparser
 
                 case 1554: 
                 {
-                    // The end token is the name token alone, so the span does not reach into the
-                    // indirection that follows it.
+                    // The span runs from the name token to the end of the indirection that
+                    // follows it, or ends at the name token when no indirection is present.
                     yyval.yyTParseTreeNode = nf.createObjectName(null, null, (TSourceToken) yyv[yysp - 1].yyTSourceToken);
                     ((TObjectName) yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 }
 
