@@ -927,10 +927,9 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AlterTableSqlNode.getId(), yyv[yysp-4].yyTParseTreeNode, (TAlterTableOptionList) nf.createNode(ENodeType.T_AlterTableOptionList.getId(), (TAlterTableOption)tmpnode));
                     ((TAlterTableSqlNode)yyval.yyTParseTreeNode).setPartitionSpec((TPartitionExtensionClause)yyv[yysp-3].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);
-                    // The end is the token at position 1, not the location node at position 0,
-                    // even though the option node above ends at the location. Changing either one
-                    // changes what source text the statement covers.
-                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
+                    // The end is the location node at position 0, the same place the option node
+                    // above ends. Changing either one changes what source text the statement covers.
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     break;
                 }
                 
