@@ -260,7 +260,7 @@ namespace gudusoft.gsqlparser {
                 case 904: {
                     tmpnode2 = nf.createExpression(EExpressionType.dhw);
                     ((TExpression)tmpnode2).setFunctionCall((TFunctionCall)yyv[yysp - 3].yyTParseTreeNode);
-                    tmpnode = nf.createNode(ENodeType.bsw.getId());
+                    tmpnode = nf.createNode(ENodeType.bsw.getId(), (object)tmpnode2);
                     tmpnode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), (object)tmpnode, (object)yyv[yysp - 0].yyTParseTreeNode);
