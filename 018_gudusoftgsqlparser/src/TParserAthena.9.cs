@@ -155,9 +155,10 @@ namespace gudusoft.gsqlparser
 					tmpnode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					
-					// The SELECT node gets only the span of the two symbols; tmpnode is not
-					// attached to it here.
+					// The SELECT node gets the span of the two symbols and holds tmpnode as its
+					// from-table list.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_SelectSqlNode.getId());
+					((TSelectSqlNode) yyval.yyTParseTreeNode).setFromTableList((TFromTableList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_FromTableList.getId(), (TFromTable) tmpnode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
