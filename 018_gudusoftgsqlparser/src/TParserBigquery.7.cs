@@ -58,9 +58,9 @@ switch (yyruleno){
         tmpnode = nf.createCompoundExpression(EExpressionType.dgg,(TExpression)yyv[yysp-1].yyTParseTreeNode,null);
         tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
         tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
-        // The token at yysp-3 is linked to the closing token at yysp-0, so code walking tokens can
+        // The token at yysp-2 is linked to the closing token at yysp-0, so code walking tokens can
         // jump from one to the other. Moving symbols in this rule shifts both offsets.
-        yyv[yysp-3].yyTSourceToken.setLinkToken(yyv[yysp-0].yyTSourceToken);
+        yyv[yysp-2].yyTSourceToken.setLinkToken(yyv[yysp-0].yyTSourceToken);
         // The function name sits at yysp-8, parameters at yysp-6 and return type at yysp-4. The
         // statement starts at yysp-13, so this rule has 14 symbols.
         yyval.yyTParseTreeNode = nf.createNode(ENodeType.axw.getId(),yyv[yysp-8].yyTParseTreeNode);
