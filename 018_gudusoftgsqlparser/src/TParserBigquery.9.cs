@@ -399,9 +399,8 @@ namespace gudusoft.gsqlparser
                             yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_PivotClause.getId(), yyv[yysp - 9].yyTParseTreeNodeList, yyv[yysp - 6].yyTParseTreeNodeList, tmpnode);
                             ((TPivotClause) yyval.yyTParseTreeNode).setType(1);
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
-                            // The end token is taken from the IN-list node yyv[yysp - 2], not from
-                            // the closing token yyv[yysp - 0].
-                            yyval.yyTParseTreeNode.setEndToken((gudusoft.gsqlparser.nodes.TParseTreeNode) yyv[yysp - 2].yyTParseTreeNodeList);
+                            // The end token is the closing token yyv[yysp - 0], as in rule 327.
+                            yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                         
                         
                         break;
