@@ -24,12 +24,12 @@ namespace gudusoft.gsqlparser
 	 	 	// the result, so no new list is made per element.
 	 	 	case 977:
                         ((TColumnDefinitionList)yyv[yysp-2].yyTParseTreeNodeList).addColumn((TColumnDefinition)yyv[yysp-0].yyTParseTreeNode);
-                        yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNodeList;
+                        yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;
                         break;
 	 	 	case 978:
                         // First element of a column definition list. Every longer list grows from
                         // the object made here.
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnDefinitionList.getId(),(TColumnDefinition)yyv[yysp-0].yyTParseTreeNode);
+                        yyval.yyTParseTreeNodeList = (TColumnDefinitionList)nf.createNode(ENodeType.T_ColumnDefinitionList.getId(),(TColumnDefinition)yyv[yysp-0].yyTParseTreeNode);
                         break;
 	 	 	case 979:
                         // Column given by name only. Its start and end are the same single token.
