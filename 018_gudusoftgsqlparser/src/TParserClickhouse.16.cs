@@ -227,7 +227,10 @@ internal partial class TParserClickhouse : TCustomParser
 			
 			case 475: 
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axv.getId(), yyv[yysp - 8].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setParameters((gudusoft.gsqlparser.nodes.TParameterDeclarationList) yyv[yysp - 7].yyTParseTreeNodeList);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 6].yyTParseTreeNode);
 				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setBlcok((gudusoft.gsqlparser.nodes.TBlockSqlNode)(TBlockSqlNode) yyv[yysp - 3].yyTParseTreeNode);
+				((gudusoft.gsqlparser.nodes.TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setFunctionOptions((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TCreateFunctionOption>) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
