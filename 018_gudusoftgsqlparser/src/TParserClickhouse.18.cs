@@ -311,10 +311,9 @@ namespace gudusoft.gsqlparser
                         .yyTParseTreeNodeList);
                     break;
                 case 212:
-                    // The constant is built from the token four positions back, but its span is
-                    // set to the last token. The node's text and its recorded span come from
-                    // different tokens, so moving either one changes what a consumer sees.
-                    tmpnode = nf.createConstant(yyv[yysp - 4].yyTSourceToken, ENodeType.avw);
+                    // The constant is built from the last token, and its span is set to that
+                    // same token.
+                    tmpnode = nf.createConstant(yyv[yysp - 0].yyTSourceToken, ENodeType.avw);
                     tmpnode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     tmpnode2 = nf.createSimpleExpression(((gudusoft.gsqlparser.nodes.TConstant)tmpnode));
