@@ -424,9 +424,10 @@ namespace gudusoft.gsqlparser
                 // line move right by pst's column plus its text length, and tokens on later lines
                 // move down by pst's line minus 1. For example, pst at line 5 turns body line 2
                 // into line 6.
-                if (pst.lineNo == tSourceToken.lineNo)
+                if (tSourceToken.lineNo == 1)
                 {
                     tSourceToken.columnNo = tSourceToken.columnNo + pst.columnNo + pst.ToString().Length;
+                    tSourceToken.lineNo = pst.lineNo;
                 }
                 else
                 {
