@@ -92,8 +92,12 @@ namespace gudusoft.gsqlparser
   //comma_select_expr   : comma_select_expr ',' exp_sql_alias
                     
 				{
-					yyval.yyTParseTreeNodeList = (TExpressionList)nf.createNode(ENodeType.antExpressionList.getId(),(TExpression)yyv[yysp-(2)].yyTParseTreeNode);
-					((TExpressionList)yyval.yyTParseTreeNodeList).addExpression((TExpression)yyv[yysp-(0)].yyTParseTreeNode);
+					if (yyv[yysp-(2)].yyTParseTreeNodeList == null){
+						yyval.yyTParseTreeNodeList = (TExpressionList)nf.createNode(ENodeType.antExpressionList.getId(),(TExpression)yyv[yysp-(0)].yyTParseTreeNode);
+					}else{
+						((TExpressionList)yyv[yysp-(2)].yyTParseTreeNodeList).addExpression((TExpression)yyv[yysp-(0)].yyTParseTreeNode);
+						yyval.yyTParseTreeNodeList = yyv[yysp-(2)].yyTParseTreeNodeList;
+					}
 				}
 				break;
 			case 2354 :
@@ -751,7 +755,7 @@ namespace gudusoft.gsqlparser
   //objectname_alias   : objectname sc_column_alias
                     
 				{
-					yyval.copy(yyv[yysp-(0)]);
+					yyval.copy(yyv[yysp-(1)]);
 				}
 				break;
 			case 2435 :
