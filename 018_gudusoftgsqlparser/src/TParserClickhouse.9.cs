@@ -295,7 +295,7 @@ namespace gudusoft.gsqlparser
                     break;
 
                 case 1559:
-                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_Dummy.getId());
+                    yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_Dummy.getId(), (object)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
