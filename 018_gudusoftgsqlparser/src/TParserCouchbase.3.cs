@@ -147,7 +147,7 @@ internal partial class TParserCouchbase:TCustomParser
        case 	556:
  		  yyval.yyTParseTreeNode = 
  		  nf.createNode(ENodeType.T_ArrayConstruct.getId(),
- 		  yyv[yysp-1].yyTParseTreeNode);
+ 		  yyv[yysp-1].yyTParseTreeNodeList);
 		  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
  		break;
        case 	557:
@@ -155,7 +155,7 @@ internal partial class TParserCouchbase:TCustomParser
                 break;
        case 	558:
  		  // The empty form passes null up, so rule 556 builds an array node with no element list.
- 		  yyval.yyTParseTreeNode = null;
+ 		  yyval.yyTParseTreeNodeList = null;
                 break;
        case 	559:
  		   // The first element starts a new list. Rule 560 appends later elements to that same
