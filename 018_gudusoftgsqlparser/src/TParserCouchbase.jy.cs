@@ -169,7 +169,7 @@ case 213:
  // back.
  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bsj.getId(),yyv[yysp-3].yyTParseTreeNode); ((TUpsertSqlNode)yyval.yyTParseTreeNode).setValues((TMultiTargetList)yyv[yysp-1].yyTParseTreeNode);((TUpsertSqlNode)yyval.yyTParseTreeNode).setReturningClause((TReturningClause)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);  break;
 case 214:
- yyval.yyTParseTreeNode = nf.createNode(ENodeType.bsj.getId(),yyv[yysp-6].yyTParseTreeNode); ((TUpsertSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-4].yyTParseTreeNode);((TUpsertSqlNode)yyval.yyTParseTreeNode).setReturningClause((TReturningClause)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);  break;
+ yyval.yyTParseTreeNode = nf.createNode(ENodeType.bsj.getId(),yyv[yysp-6].yyTParseTreeNode); ((TUpsertSqlNode)yyval.yyTParseTreeNode).setSubQueryNode((TSelectSqlNode)yyv[yysp-1].yyTParseTreeNode);((TUpsertSqlNode)yyval.yyTParseTreeNode).setReturningClause((TReturningClause)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-8].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);  break;
 case 215:
  // The end token is set again after each optional clause in source order (target, use-key index,
  // where, limit, returning). Each clause that is present pushes the end further out, so the last
@@ -254,7 +254,7 @@ case 244:
  yyval.yyTParseTreeNode = null;  break;
 case 245:
  // The upsert node takes its target six symbols back and starts eight symbols back. The subquery
- // sits four back, but the first end candidate comes from one back.
+ // sits one back, which is also the first end candidate.
  tmpnode = nf.createNode(ENodeType.bcr.getId(),yyv[yysp-1].yyTParseTreeNode); ((TMergeWhenClause)tmpnode).setType(1);tmpnode.setStartToken(yyv[yysp-5].yyTSourceToken);tmpnode.setEndToken(yyv[yysp-1].yyTParseTreeNode); yyval.yyTParseTreeNode = nf.createPTNodeList((TMergeWhenClause)tmpnode); if(yyv[yysp-0].yyTParseTreeNode != null) { ((TPTNodeList<gudusoft.gsqlparser.nodes.TMergeWhenClause>)yyval.yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp-0].yyTParseTreeNode); }  break;
 case 246:
  tmpnode = nf.createNode(ENodeType.bcr.getId(),yyv[yysp-0].yyTParseTreeNode); ((TMergeWhenClause)tmpnode).setType(2);tmpnode.setStartToken(yyv[yysp-5].yyTSourceToken);tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode = nf.createPTNodeList((TMergeWhenClause)tmpnode);  break;
@@ -321,8 +321,8 @@ case 268:
 case 269:
  yyval.yyTParseTreeNode = null;  break;
 case 270:
- // Unlike rule 266, this passes up the node-list slot of the value rather than its node slot.
- yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNodeList;  break;
+ // This passes up the node slot of the value, where rules 271 and 272 build the list.
+ yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNode;  break;
 case 271:
  yyval.yyTParseTreeNode = nf.createPTNodeList((TIndexKeyTerm)yyv[yysp-0].yyTParseTreeNode);  break;
 case 272:
