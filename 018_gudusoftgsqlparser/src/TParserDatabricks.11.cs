@@ -162,8 +162,8 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbg.getId(), yyv[yysp-9].yyTParseTreeNodeList, yyv[yysp-6].yyTParseTreeNodeList, tmpnode);
 						((TPivotClause) yyval.yyTParseTreeNode).setType(1);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-10].yyTSourceToken);
-						// The span ends at the list at yysp-2, not at the token at yysp-0.
-						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTParseTreeNodeList);
+						// The span ends at the token at yysp-0.
+						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					}
 						break;
 					
@@ -1036,7 +1036,7 @@ namespace gudusoft.gsqlparser
 						tmpnode2.setEndToken(yyv[yysp-0].yyTSourceToken);
 						tmpnode  = nf.createNode(ENodeType.azo.getId(), tmpnode2);
 						tmpnode.setStartToken(yyv[yysp-2].yyTSourceToken);
-						tmpnode.setEndToken(yyv[yysp-2].yyTSourceToken);
+						tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) tmpnode));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
