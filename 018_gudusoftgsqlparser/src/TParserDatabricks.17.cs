@@ -57,10 +57,10 @@ internal virtual void yyaction_159_298(int yyruleno)
 	yyval.yyTParseTreeNode = nf.createNode(nodes.ENodeType.bdn.getId(), yyv[yysp-1].yyTParseTreeNode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
   break;
  case 169: 
-	// Only setStartToken is called here, five times, and never setEndToken. The later calls use
-	// nodes that come after the first token, so the order of these calls decides which token is
-	// finally kept as the start.
-	yyval.yyTParseTreeNode = nf.createNode(nodes.ENodeType.azi.getId());((nodes.TCreateSchemaSqlNode)yyval.yyTParseTreeNode).setSchemaNameClause((nodes.TDummy)yyv[yysp-3].yyTParseTreeNode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
+	// setStartToken is called once, on the first token. setEndToken then runs on each later node
+	// in source order, so the last of those nodes that is present decides the end, and an empty
+	// optional clause keeps the end from the call before it.
+	yyval.yyTParseTreeNode = nf.createNode(nodes.ENodeType.azi.getId());((nodes.TCreateSchemaSqlNode)yyval.yyTParseTreeNode).setSchemaNameClause((nodes.TDummy)yyv[yysp-3].yyTParseTreeNode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-3].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
   break;
  case 170: 
 	// node1 keeps the child, so the inner node can still be reached from this generic wrapper.
