@@ -466,18 +466,18 @@ namespace gudusoft.gsqlparser {
                     ((TExpression)(this.yyval.yyTParseTreeNode)).setNotToken(this.yyv[(this.yysp - 1)].yyTSourceToken);
                     ((TExpression)(this.yyval.yyTParseTreeNode)).setOperatorToken(this.yyv[this.yysp].yyTSourceToken);
                     this.yyval.yyTParseTreeNode.setStartToken(this.yyv[(this.yysp - 3)].yyTParseTreeNode);
-                    // The span ends at the token at yysp - 1, the NOT token, and not at the
-                    // operator token at yysp, even though both tokens are stored.
-                    this.yyval.yyTParseTreeNode.setEndToken(this.yyv[(this.yysp - 1)].yyTSourceToken);
+                    // The span ends at the operator token at yysp, after the NOT token at
+                    // yysp - 1. Both tokens are stored.
+                    this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp].yyTSourceToken);
                     break;
                 case 1995:
                     this.yyval.yyTParseTreeNode = this.nf.createExpression(EExpressionType.djg, ((TExpression)(this.yyv[(this.yysp - 3)].yyTParseTreeNode)), ((TExpression)(null)));
                     ((TExpression)(this.yyval.yyTParseTreeNode)).setNotToken(this.yyv[(this.yysp - 1)].yyTSourceToken);
                     ((TExpression)(this.yyval.yyTParseTreeNode)).setOperatorToken(this.yyv[this.yysp].yyTSourceToken);
                     this.yyval.yyTParseTreeNode.setStartToken(this.yyv[(this.yysp - 3)].yyTParseTreeNode);
-                    // As in rule 1994, the span is closed at the NOT token at yysp - 1 and not at
-                    // the last symbol.
-                    this.yyval.yyTParseTreeNode.setEndToken(this.yyv[(this.yysp - 1)].yyTSourceToken);
+                    // As in rule 1994, the span is closed at the operator token at yysp, the last
+                    // symbol.
+                    this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp].yyTSourceToken);
                     break;
                 case 1996:
                     this.yyval.yyTParseTreeNode = this.nf.createCompoundExpression(EExpressionType.dft, ((TExpression)(this.yyv[(this.yysp - 2)].yyTParseTreeNode)), ((TExpression)(this.yyv[this.yysp].yyTParseTreeNode)));
