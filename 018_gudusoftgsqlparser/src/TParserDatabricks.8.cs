@@ -710,6 +710,7 @@ namespace gudusoft.gsqlparser
 				case 1491 :
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.awa.getId(), EDataType.eay); 
+					((TTypeName) yyval.yyTParseTreeNode).setColumnDefList(((TColumnDefinitionList) yyv[yysp - 1].yyTParseTreeNodeList)); 
 					((TParseTreeNode) yyval.yyTParseTreeNode).setStartToken(((TSourceToken) yyv[yysp - 3].yyTSourceToken)); 
 					((TParseTreeNode) yyval.yyTParseTreeNode).setEndToken(((TSourceToken) yyv[yysp - 0].yyTSourceToken)); 
 					break;
