@@ -154,6 +154,7 @@ namespace gudusoft.gsqlparser {
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp+-3].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp+-2].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp+-1].yyTParseTreeNode);
+                yyval.yyTParseTreeNode.setEndToken(yyv[yysp+0].yyTParseTreeNode);
                 break;
             case 436:
                 // DELETE form in which a list sits at yysp-2 ahead of WHERE. That list contributes
