@@ -1033,7 +1033,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = (TFunctionCall)nf.createFunctionCall(EFunctionType.xmlelement_t,nf.createObjectName(null,null,yyv[yysp-4].yyTSourceToken));
 					((gudusoft.gsqlparser.nodes.TFunctionCall)yyval.yyTParseTreeNode).setXMLElementNameExpr((TExpression)yyv[yysp-1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-4].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					
 				  break;
 					//<--------------------------------Rule 1178---------------------------------
