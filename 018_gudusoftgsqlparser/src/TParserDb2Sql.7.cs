@@ -419,12 +419,12 @@ namespace gudusoft.gsqlparser
                     break;
 			
                 case 991:  
-                    // Only a right operand is set, so the node starts at the operator token and
-                    // the left operand stays unset.
+                    // Both operands are set, so the node starts at the left operand.
                     yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.regexp_t);
+                    ((TExpression) yyval.yyTParseTreeNode).setLeftOperand((TExpression) yyv[yysp - 2].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setRightOperand((TExpression) yyv[yysp - 0].yyTParseTreeNode);
                     ((TExpression) yyval.yyTParseTreeNode).setOperatorToken(yyv[yysp - 1].yyTSourceToken);
-                    yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
+                    yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
 			
