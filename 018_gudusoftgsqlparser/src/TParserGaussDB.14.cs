@@ -672,7 +672,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1171: 
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ParameterDeclarationItem.Id, EParameterMode.Mvariadic);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ParameterDeclarationItem.Id, EParameterMode.Minout);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
