@@ -298,10 +298,10 @@ namespace gudusoft.gsqlparser
 				}
 				case 561: 
 				{
-					// The constant is built from the token at yysp-4, but its start and end are
-					// set to the token at yysp-0. Its span therefore does not cover the token that
-					// supplies its text.
-					tmpnode = nf.createConstant(yyv[yysp-4].yyTSourceToken, ENodeType.avw);
+					// The constant is built from the token at yysp-0, and its start and end are
+					// set to that same token. Its span therefore covers the token that supplies
+					// its text.
+					tmpnode = nf.createConstant(yyv[yysp-0].yyTSourceToken, ENodeType.avw);
 					tmpnode.setStartToken(yyv[yysp-0].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					tmpnode2 = nf.createSimpleExpression((TConstant) tmpnode);
