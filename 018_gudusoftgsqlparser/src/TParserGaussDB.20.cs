@@ -723,7 +723,7 @@ namespace gudusoft.gsqlparser
             case 279:
                 // The bare token is wrapped as an object name in the middle slot, the same way the
                 // index name is wrapped in rules 273-275.
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId(), nf.createObjectName(null, yyv[yysp - (2)].yyTSourceToken, null));
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId(), nf.createObjectName(null, yyv[yysp - (0)].yyTSourceToken, null));
                 ((TDummy)yyval.yyTParseTreeNode).int1 = 3;
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (2)].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTSourceToken);
