@@ -391,7 +391,7 @@ internal virtual void parse_plpgsql_enter(TSourceToken pst) {
                 this.curtokenpos = 0;
                 for (var i = 0; i < this.sourcetokenlist.size(); i++) {
                     var st = this.sourcetokenlist.get(i);
-                    if (pst.lineNo == st.lineNo)
+                    if (st.lineNo == 1)
                     {
                         // Tokens on the same line as the opening quote token are shifted right by
                         // that token's column plus its text length, so columns refer to the outer
@@ -399,6 +399,7 @@ internal virtual void parse_plpgsql_enter(TSourceToken pst) {
                         // 10 whose text is 2 characters moves a body token at column 1 to column
                         // 13.
                         st.columnNo = st.columnNo + pst.columnNo + java.lang.String.instancehelper_length(pst.toString());
+                        st.lineNo = pst.lineNo;
                     }
                     else
                         st.lineNo = st.lineNo + pst.lineNo - 1;
