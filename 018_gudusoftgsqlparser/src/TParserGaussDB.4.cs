@@ -1100,7 +1100,7 @@ namespace gudusoft.gsqlparser
                 {
                     // Wraps a CASE node as an expression. The span is copied as tokens from the
                     // CASE node, not set from the node itself.
-                    yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.simple_case_t);
+                    yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.case_t);
                     ((TExpression)yyval.yyTParseTreeNode).setCaseExpression((TCaseExpression)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.getStartToken());
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.getEndToken());
@@ -1264,7 +1264,8 @@ namespace gudusoft.gsqlparser
                 {
                     // This is an "expr :: type" cast. The operator token at yysp - 1 is kept in
                     // the node, with the left operand at yysp - 2 and the type at yysp - 0.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.TExpression.getId(), EExpressionType.typecast_t, yyv[yysp-1].yyTSourceToken, yyv[yysp-2].yyTParseTreeNode, (TExpression)yyv[yysp-0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.TExpression.getId(), EExpressionType.typecast_t, yyv[yysp-1].yyTSourceToken, yyv[yysp-2].yyTParseTreeNode, null);
+                    ((TExpression)yyval.yyTParseTreeNode).setTypeName((TTypeName)yyv[yysp-0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     break;
