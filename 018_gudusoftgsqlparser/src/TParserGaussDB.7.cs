@@ -719,9 +719,11 @@ namespace gudusoft.gsqlparser
 
                 case 2205:
                     {
-                        // This starts a node list of attribute options. The set and reset table
-                        // options read it through yyArrayList, so the two must agree.
+                        // This starts the list of attribute options in both slots: rule 2204 widens
+                        // the node list, and the set and reset options read the array list.
                         this.yyval.yyTParseTreeNode = this.nf.createPTNodeList((TAttributeOption)this.yyv[this.yysp - 0].yyTParseTreeNode);
+                        this.yyval.yyArrayList = new java.util.ArrayList();
+                        this.yyval.yyArrayList.add((TAttributeOption)this.yyv[this.yysp - 0].yyTParseTreeNode);
                         break;
                     }
 
@@ -729,6 +731,8 @@ namespace gudusoft.gsqlparser
                     {
                         ((TPTNodeList<TAttributeOption>)this.yyv[this.yysp - 2].yyTParseTreeNode).addNode((TAttributeOption)this.yyv[this.yysp - 0].yyTParseTreeNode);
                         this.yyval.yyTParseTreeNode = this.yyv[this.yysp - 2].yyTParseTreeNode;
+                        this.yyv[this.yysp - 2].yyArrayList.add((TAttributeOption)this.yyv[this.yysp - 0].yyTParseTreeNode);
+                        this.yyval.yyArrayList = this.yyv[this.yysp - 2].yyArrayList;
                         break;
                     }
 
