@@ -750,7 +750,7 @@ namespace gudusoft.gsqlparser
 		
 		private void yyaction_1962 ( int yyruleno ){
    			yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(),ESequenceOptionType.minValue,yyv[yysp-0].yyTParseTreeNode);
-    			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
+    			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
     			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 		}
 		
