@@ -315,10 +315,9 @@ namespace gudusoft.gsqlparser
 				
 				case 85:
 				{
-					// The constant is built from the token four below the top, yet its span is set
-					// to the top token, so the text of the constant and its recorded position can
-					// differ.
-					tmpnode = nf.createConstant(yyv[yysp - 4].yyTSourceToken, ENodeType.T_Constant);
+					// The constant is built from the top token, and its span is set to that same
+					// token.
+					tmpnode = nf.createConstant(yyv[yysp - 0].yyTSourceToken, ENodeType.T_Constant);
 					tmpnode.setStartToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					
