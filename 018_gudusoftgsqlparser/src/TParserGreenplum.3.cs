@@ -655,7 +655,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1872: 
-					yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.between_t, (TExpression) yyv[yysp - 2].yyTParseTreeNode, (TExpression) yyv[yysp - 0].yyTParseTreeNode); 
+					yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.simple_comparison_t, (TExpression) yyv[yysp - 2].yyTParseTreeNode, (TExpression) yyv[yysp - 0].yyTParseTreeNode); 
 					((TExpression) yyval.yyTParseTreeNode).setComparisonOperator(yyv[yysp - 1].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); 
