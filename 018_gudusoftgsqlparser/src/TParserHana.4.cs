@@ -631,7 +631,7 @@ internal partial class TParserHana : TCustomParser {
  }
 				break;
 			case 1908 : 
-  { yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.eother_t, (gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName(null, null,yyv[yysp-3].yyTSourceToken));
+  { yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.extract_t, (gudusoft.gsqlparser.nodes.TObjectName)nf.createObjectName(null, null,yyv[yysp-3].yyTSourceToken));
 				((TFunctionCall)yyval.yyTParseTreeNode).setFuncType(4);
 				if (yyv[yysp-1].yyTParseTreeNode != null){
 				((TFunctionCall)yyval.yyTParseTreeNode).setExtract_time_token(((TDummy)yyv[yysp-1].yyTParseTreeNode).st1);
