@@ -907,10 +907,10 @@ namespace gudusoft.gsqlparser
           break;
         case 1727:
           {														
-										// Bracketed name: the inner expression is the only
+										// Bracketed expression: the inner expression is the only
 										// operand. Linking the opening token to the closing one
 										// records the pairing on the tokens themselves.
-										yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.simple_object_name_t,(TExpression)yyv[yysp-1].yyTParseTreeNode,null);
+										yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.parenthesis_t,(TExpression)yyv[yysp-1].yyTParseTreeNode,null);
 										yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 										yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 										yyv[yysp-2].yyTSourceToken.setLinkToken(yyv[yysp-0].yyTSourceToken);
