@@ -476,7 +476,7 @@ namespace gudusoft.gsqlparser
                 #endregion 1147
                 #region 1148
                 case 1148: 
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.TAliasClause.getId(), yyv[yysp-1].yyTSourceToken);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.TAliasClause.getId(), (TParseTreeNode)(yyv[yysp-0].yyTParseTreeNode));
                     ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp-1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
