@@ -902,7 +902,7 @@ namespace gudusoft.gsqlparser
 				case 1478:  
 					{
 							yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_PlainConstraint.getId());
-							((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.default_value);
+							((TConstraint)yyval.yyTParseTreeNode).setConstraint_type(EConstraintType.notnull);
 							yyval.yyTParseTreeNode.setStartToken(((TSourceToken)yyv[yysp-1].yyTSourceToken));
 							yyval.yyTParseTreeNode.setEndToken(((TSourceToken)yyv[yysp-0].yyTSourceToken));
 					}
