@@ -592,14 +592,14 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 865:
-                    // CROSS JOIN with an ON or USING part. The span stops before the condition,
-                    // unlike the other joins, which end at the condition.
+                    // CROSS JOIN with an ON or USING part. Like the other joins, the span ends at
+                    // the condition.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JoinExpr.getId(), yyv[yysp - 4].yyTParseTreeNode, yyv[yysp - 1].yyTParseTreeNode
                                             );
                     ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.cross);
                     ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
-                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 866:
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JoinExpr.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp - 0].yyTParseTreeNode
