@@ -257,8 +257,8 @@ namespace gudusoft.gsqlparser
 				// the keyword. The end token follows the where clause when one is present.
 				case 218:
 				case 219:
-				// The alias clause is built from the alias name alone, and the table's span is set
-				// only from the table reference. The alias is not part of the from-table span.
+				// The alias clause is built from the alias name alone, and the table's span runs
+				// from the table reference to the alias. The alias is part of the from-table span.
 				case 220:
 				// Token positions: UPDATE at yysp - 4, then target at yysp - 3, then the keyword
 				// at yysp - 2, then the SET list, then WHERE.
@@ -300,7 +300,7 @@ namespace gudusoft.gsqlparser
 					// The number passed to setType tells the three when-clause rules apart (1
 					// here, 3 in rule 255, 2 in rule 273). Keep the three values in step with
 					// whatever reads them.
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTParseTreeNode);
 					// This is the only when-clause rule that stores a condition. It reads it from
 					// yysp - 2, between the keywords.
 					break;
