@@ -475,7 +475,7 @@ namespace gudusoft.gsqlparser
 						break;
 					}
 				case 572:  {
-						yyval.yyTParseTreeNode = yyv[yysp - 11].yyTParseTreeNode;
+						yyval.yyTParseTreeNode = yyv[yysp - 10].yyTParseTreeNode;
 						((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyv[yysp - 9].yyTParseTreeNode).setLateralView((gudusoft.gsqlparser.nodes.TLateralView
 							)yyv[yysp - 8].yyTParseTreeNode);
 						((gudusoft.gsqlparser.nodes.TSelectSqlNode)yyv[yysp - 9].yyTParseTreeNode).setWhereCondition((gudusoft.gsqlparser.nodes.TWhereClause
