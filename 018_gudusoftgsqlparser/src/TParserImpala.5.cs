@@ -723,6 +723,7 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.awa.getId(), EDataType.dvl, (TParseTreeNode) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
 					}
 				
