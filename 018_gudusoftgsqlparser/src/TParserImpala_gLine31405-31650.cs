@@ -536,11 +536,11 @@ namespace gudusoft.gsqlparser
                     {
                         ((TJoinExpr) yyval.yyTParseTreeNode).setJointype(EJoinType.ffr);
                     }
+                    ((TJoinExpr) yyval.yyTParseTreeNode).setJoinCondition((TDummy) yyv[yysp - 0].yyTParseTreeNode);
 
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 6].yyTParseTreeNode);
-                    // The span ends at the right-hand table, not at the last symbol, and no join
-                    // condition is attached in this rule.
-                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+                    // The span ends at the join condition, the last symbol of the rule.
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 }
 
