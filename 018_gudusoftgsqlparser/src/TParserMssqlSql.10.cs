@@ -784,9 +784,9 @@ yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 		
 			case 1216: 
 		{
-// The token at yysp - 1 is given both as the alias content and as the AS token. The span comes
+// The node at yysp - 0 is the alias content and the token at yysp - 1 is the AS token. The span comes
 // from the node at yysp - 0.
-yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AliasClause.getId(), yyv[yysp - 1].yyTSourceToken);
+yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AliasClause.getId(), yyv[yysp - 0].yyTParseTreeNode);
 ((TAliasClause) yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 1].yyTSourceToken);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
