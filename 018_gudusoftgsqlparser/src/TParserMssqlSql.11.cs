@@ -131,11 +131,11 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1015:
                      		
-					// The item list is the fourth of four symbols, and the span stops at the third
-					// symbol. Items after it lie outside the node's token range.
+					// The item list is the fourth of four symbols, and the span ends at that list,
+					// so its items lie inside the node's token range.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bjz.getId(),EForXMLMode.eye,(java.util.ArrayList)yyv[3 + yysp-3].yyArrayList);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-3].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[2 + yysp-3].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[3 + yysp-3].yyArrayList);
 					break;
 				case 1016:
                      		
