@@ -374,9 +374,9 @@ namespace gudusoft.gsqlparser
 			  ((TOrderBy)yyval.yyTParseTreeNode).setOffsetClause((TOffsetClause)tmpnode);
 
 			  tmpnode2 = nf.createNode(ENodeType.bkz.getId(),(TParseTreeNode)yyv[yysp-2].yyTParseTreeNode);
-			  tmpnode2.setStartToken(yyv[yysp-2].yyTParseTreeNode);
-			  // The fetch clause starts at its value node at yysp-2, not at a keyword token, so
-			  // its span begins at the row count expression.
+			  tmpnode2.setStartToken(yyv[yysp-4].yyTSourceToken);
+			  // The fetch clause starts at its keyword token at yysp-4, so its span covers the
+			  // keyword as well as the row count expression.
 			  tmpnode2.setEndToken(yyv[yysp-0].yyTSourceToken);
 			  ((TOrderBy)yyval.yyTParseTreeNode).setFetchFirstClause((TFetchFirstClause)tmpnode2);
 			 }
