@@ -995,9 +995,10 @@ namespace gudusoft.gsqlparser {
 			
 				  case 1853:  {
 				    yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.is_not_distinct_t);
+				    ((TExpression)yyval.yyTParseTreeNode).setLeftOperand((TExpression)yyv[yysp-2].yyTParseTreeNode);
 				    ((TExpression)yyval.yyTParseTreeNode).setRightOperand((TExpression)yyv[yysp-0].yyTParseTreeNode);
 				    ((TExpression)yyval.yyTParseTreeNode).setOperatorToken(yyv[yysp-1].yyTSourceToken);
-				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
+				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTParseTreeNode);
 				    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 				  } 
 				break;
