@@ -117,7 +117,7 @@ namespace gudusoft.gsqlparser
 					   ((gudusoft.gsqlparser.nodes.TJoinExpr) yyval.yyTParseTreeNode).setJointype(EJoinType.straightjoin);
 					   ((gudusoft.gsqlparser.nodes.TJoinExpr) yyval.yyTParseTreeNode).setJoinCondition((gudusoft.gsqlparser.nodes.TDummy) yyv[yysp - 0].yyTParseTreeNode);
 					   yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
-					   yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+					   yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					  break;
 				}
 				
