@@ -390,7 +390,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 return BIMonitorCache.Instance
                     .Annotations.Values
                     .OrderByDescending (a => a.CheckAndDeserializeComments<List<CommentModel>>()
-                                           .Max(c => c.DateCreated > c.DateEdited ? c.DateCreated : c.DateEdited))
+                                           .Max(c => c.DateEdited > c.DateCreated ? c.DateEdited : c.DateCreated))
                     .Select(x => new AnnotationModel()
                 {
                     Id = x.Id,
