@@ -130,6 +130,7 @@ namespace Parser.Tests
 		[InlineData("dbvteradata", "collect statistics on t column a;\ncommit;\n", "sstteradatacollectstatistics,sstteradatacommit")]
 		[InlineData("dbvmysql", "delimiter //\ncreate trigger tr before insert on t for each row begin set new.a = 1; set new.b = 2; end//\n"
 			+ "delimiter ;\nselect a from t;\n", "sstmysqldelimiter,sstcreatetrigger,sstmysqldelimiter,sstselect")]
+		[InlineData("dbvmysql", "select a from t;\nsource b.sql", "sstselect,sstmysqlsource")]
 		public void ADialectsOwnStatementsSplitIntoTheirTypes(string vendor, string sql, string expected)
 		{
 			TGSqlParser parser = split(EDbVendor.valueOf(vendor), sql);
@@ -150,6 +151,7 @@ namespace Parser.Tests
 			+ "for each row when (n.c > o.c) (update l set x = n.c where y = o.c);", "sstcreatetrigger")]
 		[InlineData("dbvnetezza", "create or replace procedure p() returns int language nzplsql as begin_proc\n"
 			+ "begin\n  if 1 = 1 then select 1; end if;\nend;\nend_proc;", "sstcreateprocedure")]
+		[InlineData("dbvbigquery", "create procedure ds.p()\nbegin\n  select 1;\nend;", "sstcreateprocedure")]
 		public void ARoutineKeepsItsBodyAndTheStatementsAfterItStandAlone(string vendor, string routine, string routineType)
 		{
 			TGSqlParser parser = split(EDbVendor.valueOf(vendor), routine + "\nselect a from t;\ndelete from t;\n");
@@ -198,6 +200,39 @@ namespace Parser.Tests
 				ESqlStatementType.sstupdate, ESqlStatementType.sstselect, ESqlStatementType.sstmssqlgo,
 				ESqlStatementType.sstcreateprocedure, ESqlStatementType.sstmssqlgo }, types(parser));
 			Assert.Equal("create procedure p as\nbegin\n  select 1\n  select 2\nend", text(parser, 6));
+		}
+
+		[Fact]
+		public void OracleRoutineAfterAPackageSpecificationEndsAtItsOwnEnd()
+		{
+			string sql = "create package pk as\n  procedure p1;\n  procedure p2;\nend pk;\n/\n"
+				+ "create procedure p as\nbegin\n  null;\nend;\n/\nselect 1 from dual;\n";
+			TGSqlParser parser = split(EDbVendor.dbvoracle, sql);
+
+			Assert.Equal(new[] { ESqlStatementType.sstcreatepackage, ESqlStatementType.sstsqlpluscmd, ESqlStatementType.sstcreateprocedure,
+				ESqlStatementType.sstsqlpluscmd, ESqlStatementType.sstselect }, types(parser));
+		}
+
+		[Fact]
+		public void BigqueryScriptMayStartWithAString()
+		{
+			TGSqlParser parser = split(EDbVendor.dbvbigquery, "'a';\nselect 2;\n");
+
+			Assert.Equal(2, parser.sqlstatements.size());
+			Assert.Equal("select 2;", text(parser, 1));
+		}
+
+		[Fact]
+		public void GaussdbSinglePlBlockIsOneCommonBlock()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvgaussdb);
+			parser.sqltext = "begin\n  select 1;\nend;";
+			parser.setSinglePLBlock(true);
+			Assert.Equal(0, parser.getrawsqlstatements());
+
+			Assert.Equal(1, parser.sqlstatements.size());
+			Assert.IsType<gudusoft.gsqlparser.stmt.TCommonBlock>(parser.sqlstatements.get(0));
+			Assert.Equal("begin\n  select 1;\nend;", text(parser, 0));
 		}
 
 		[Fact]
