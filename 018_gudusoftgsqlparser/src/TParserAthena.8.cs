@@ -693,7 +693,7 @@ namespace gudusoft.gsqlparser {
                     // of rule 962.
                     tmpnode = nf.createNode(ENodeType.azo.getId(), (object)tmpnode2);
                     tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-                    tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+                    tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (object)(TResultColumnList)nf.createNode(ENodeType.azp.getId(), (object)(TResultColumn)tmpnode));
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
