@@ -620,7 +620,7 @@ internal partial class TParserClickhouse : gudusoft.gsqlparser.TCustomParser
 					tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken); 
 					tmpnode = this.nf.createNode(ENodeType.azo.getId(), tmpnode2); 
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken); 
-					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken); 
+					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken); 
 					yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) this.nf.createNode(ENodeType.azp.getId(), (TResultColumn) tmpnode)); 
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); 
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken); 
