@@ -433,7 +433,7 @@ namespace gudusoft.gsqlparser
 				tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				tmpnode = nf.createNode(ENodeType.azo.getId(), tmpnode2);
 				tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-				tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+				tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				// The subquery expression is wrapped in a one-element result column list, giving
 				// it the same shape as the list form in case 1052.
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) tmpnode));
