@@ -828,7 +828,7 @@ namespace gudusoft.gsqlparser
 					tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode = nf.createNode(ENodeType.azo.getId(), tmpnode2);
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bbm.getId(), (TResultColumnList) nf.createNode(ENodeType.azp.getId(), (TResultColumn) tmpnode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
