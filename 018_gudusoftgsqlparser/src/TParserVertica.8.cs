@@ -546,7 +546,7 @@ namespace gudusoft.gsqlparser
                         tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
                         tmpnode = nf.createNode(ENodeType.T_ResultColumn.getId(), tmpnode2);
                         tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-                        tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+                        tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MultiTarget.getId(), (TResultColumnList)nf.createNode(ENodeType.T_ResultColumnList.getId(), (TResultColumn)tmpnode));
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
