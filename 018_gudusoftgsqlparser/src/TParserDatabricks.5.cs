@@ -298,12 +298,13 @@ namespace gudusoft.gsqlparser
 				
 				case  1822: 
 					{
-								// The name's span covers only the name token. The indirection is
-								// attached but is not included in the span.
+								// The name's span ends at the name token, or at the indirection when one
+								// follows it.
 								yyval.yyTParseTreeNode = nf.createObjectName(null,null,yyv[yysp-1].yyTSourceToken);
 								((TObjectName)yyval.yyTParseTreeNode).setIndirection((TIndirection)yyv[yysp-0].yyTParseTreeNode);
 								yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 								yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
+								yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 							}
 					break;
 				
