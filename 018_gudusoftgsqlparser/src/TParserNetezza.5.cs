@@ -1151,12 +1151,13 @@ namespace gudusoft.gsqlparser {
 				
 				case 1363: 
 				{
-					// The end token is the name token, not the indirection. Unlike 1349, the span
-					// does not grow to include any subscripts or field accesses that follow.
+					// The end token is the name token, moved to the indirection when one follows,
+					// so the span includes any subscripts or field accesses, as in 1349.
 					yyval.yyTParseTreeNode = nf.createObjectName((TSourceToken) null, (TSourceToken) null, yyv[yysp - 1].yyTSourceToken);
 					((TObjectName) yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 			}
