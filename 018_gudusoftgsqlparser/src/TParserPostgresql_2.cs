@@ -135,13 +135,13 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 2219:
-                    // The end token is set to the name token, not to the indirection after it, so
-                    // this span leaves out the trailing indirection even though the indirection is
-                    // attached.
+                    // The end token is set to the name token, then moved to the indirection after
+                    // it when one is present, so the span covers the attached indirection.
                     yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 1].yyTSourceToken);
                     (yyval.yyTParseTreeNode as TObjectName).setIndirection((TIndirection)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 2220:
                     // Starts a name list. Elements are appended in place by the following rule.
