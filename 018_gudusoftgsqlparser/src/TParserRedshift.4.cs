@@ -442,12 +442,13 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				case 1895:
-					// The end token stays at the name token and does not include the indirection.
-					// This differs from rule 1837, which ends at the indirection.
+					// The end token is the name token, moved to the indirection when one is
+					// present, as in rule 1837.
 					yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 1].yyTSourceToken);
 					((TObjectName)yyval.yyTParseTreeNode).setIndirection((TIndirection)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 1896:
 					// Rules 1896 and 1897 build an object-name list, starting with a single
