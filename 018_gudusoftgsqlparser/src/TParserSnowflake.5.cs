@@ -116,8 +116,8 @@ internal partial class TParserSnowflake : TCustomParser
 			break;
 		case 2367: 
 			{
- // The name's end is its own token, and the indirection is not included in the span.
- yyval.yyTParseTreeNode = nf.createObjectName(null,null,(TSourceToken)yyv[yysp-1].yyTSourceToken); ((TObjectName)yyval.yyTParseTreeNode).setIndirection((TIndirection)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken); 
+ // The name's end is its own token, moved to the indirection when one follows.
+ yyval.yyTParseTreeNode = nf.createObjectName(null,null,(TSourceToken)yyv[yysp-1].yyTSourceToken); ((TObjectName)yyval.yyTParseTreeNode).setIndirection((TIndirection)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 			}
 			break;
 		case 2368: 
