@@ -95,9 +95,9 @@ namespace gudusoft.gsqlparser
 						
 						break;
 					
-					// The token before the table reference is recorded on the FROM table item. The
-					// span of the resulting select node runs from that token to the table
-					// reference.
+					// The token before the table reference is recorded on the FROM table item, which
+					// becomes the select node's from-table list. The span of the select node runs
+					// from that token to the table reference.
 					case 742: 
 						tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_FromTable.getId(), yyv[yysp - 0].yyTParseTreeNode);
 						((TFromTable) tmpnode).setTableonly(yyv[yysp - 1].yyTSourceToken);
@@ -105,6 +105,7 @@ namespace gudusoft.gsqlparser
 						tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						
 						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_SelectSqlNode.getId());
+						((TSelectSqlNode) yyval.yyTParseTreeNode).setFromTableList((TFromTableList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_FromTableList.getId(), (TFromTable) tmpnode));
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						
