@@ -536,6 +536,7 @@ namespace gudusoft.gsqlparser {
 							tmpnode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 							tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 							yyval.yyTParseTreeNode= nf.createNode(ENodeType.axq.getId( ));
+							((TSelectSqlNode)yyval.yyTParseTreeNode).setFromTableList((TFromTableList) nf.createNode(ENodeType.T_FromTableList.getId(), (TFromTable)tmpnode));
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						
