@@ -67,12 +67,11 @@ namespace gudusoft.gsqlparser
                     tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                     tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken);
                     // This is the multi-name form of the clause. The list at yysp - 6 is passed as
-                    // is. The end token is taken from the list at yysp - 2, so the outer node's
-                    // span ends where that list ends rather than at the final token of the rule.
+                    // is. The end token is the final token of the rule, as in rule 319.
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbg.getId(), (object) yyv[yysp - 9].yyTParseTreeNodeList, (object) yyv[yysp - 6].yyTParseTreeNodeList, (object) tmpnode);
                     ((gudusoft.gsqlparser.nodes.TPivotClause) (object) yyval.yyTParseTreeNode).setType(1);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 10].yyTSourceToken);
-                    yyval.yyTParseTreeNode.setEndToken((gudusoft.gsqlparser.nodes.TParseTreeNode) yyv[yysp - 2].yyTParseTreeNodeList);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 321:
                     ((gudusoft.gsqlparser.nodes.TResultColumnList) (object) yyv[yysp - 2].yyTParseTreeNodeList).addResultColumn((gudusoft.gsqlparser.nodes.TResultColumn) (object) yyv[yysp - 0].yyTParseTreeNode);
