@@ -304,10 +304,12 @@ internal partial class TParserPostgresql : TCustomParser
 		  
 			case 475:
 				  {
-					        // Only the name and the block are attached here. Any parameters or
-					        // options in this form remain inside the span only.
+					        // The name, parameters, options and block are attached as in rule 472.
 					        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateProcedureSqlNode.getId(),yyv[yysp-8].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp-7].yyTParseTreeNodeList);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-6].yyTParseTreeNode);
 							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setBlcok((TBlockSqlNode)yyv[yysp-3].yyTParseTreeNode);
+							((TCreateProcedureSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
