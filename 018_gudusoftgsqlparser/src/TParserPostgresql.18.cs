@@ -273,10 +273,10 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 212 : 
-					// The constant is made from the keyword token four symbols back, yyv[yysp -
-					// 4], but its span is set to the last token. The SET node keeps the full span
-					// from yyv[yysp - 4] to yyv[yysp - 0].
-					tmpnode = nf.createConstant(yyv[yysp - 4].yyTSourceToken, ENodeType.avw);tmpnode.setStartToken(yyv[yysp - 0].yyTSourceToken);tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+					// The constant is made from the last token, yyv[yysp - 0], and its span is set
+					// to that same token. The SET node keeps the full span from yyv[yysp - 4] to
+					// yyv[yysp - 0].
+					tmpnode = nf.createConstant(yyv[yysp - 0].yyTSourceToken, ENodeType.avw);tmpnode.setStartToken(yyv[yysp - 0].yyTSourceToken);tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode2 = nf.createSimpleExpression((TConstant)tmpnode);tmpnode2.setStartToken(yyv[yysp - 0].yyTSourceToken);tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.blk.getId(),ESetStatementType.dts,yyv[yysp - 2].yyTParseTreeNode,tmpnode2);yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
