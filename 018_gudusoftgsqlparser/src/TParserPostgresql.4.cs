@@ -70,9 +70,17 @@ namespace gudusoft.gsqlparser
 				return;
 			case 2353:
 				// Offset 1 is skipped because it holds the separator token between the two
-				// expressions.
-				yyval.yyTParseTreeNodeList = (TExpressionList)nf.createNode(ENodeType.ExpressionList.getId(), (TExpression)yyv[yysp - 2].yyTParseTreeNode);
-				((TExpressionList)yyval.yyTParseTreeNodeList).addExpression((TExpression)yyv[yysp - 0].yyTParseTreeNode);
+				// expressions. The item at yysp - 0 is appended to the list built so far at
+				// yysp - 2, or starts the list when the earlier part was empty.
+				if (yyv[yysp - 2].yyTParseTreeNodeList == null)
+				{
+					yyval.yyTParseTreeNodeList = (TExpressionList)nf.createNode(ENodeType.ExpressionList.getId(), (TExpression)yyv[yysp - 0].yyTParseTreeNode);
+				}
+				else
+				{
+					((TExpressionList)yyv[yysp - 2].yyTParseTreeNodeList).addExpression((TExpression)yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
+				}
 				return;
 			case 2354:
 				yyval.yyTParseTreeNodeList = null;
