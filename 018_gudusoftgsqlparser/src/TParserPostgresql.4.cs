@@ -674,7 +674,9 @@ namespace gudusoft.gsqlparser
 				yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
 				return;
 			case 2434:
-				yyval.copy(yyv[yysp - 0]);
+				// Passes up the object name at yysp - 1; the alias after it is not part of the
+				// name list entry.
+				yyval.copy(yyv[yysp - 1]);
 				return;
 			case 2435:
 				yyval.yyTParseTreeNode = nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 0].yyTSourceToken);
