@@ -311,8 +311,9 @@ namespace gudusoft.gsqlparser
                     yyval.yyTSourceToken = null;
                     break;
                 case 1559:
-                    // Two-token placeholder that keeps only the span of the clause.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggDummy.getId());
+                    // Two-token placeholder whose node1 is the collation name; rule 1586 reads it
+                    // back from there.
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.aggDummy.getId(), yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
