@@ -837,7 +837,7 @@ namespace gudusoft.gsqlparser {
             case 1094:
 
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId());
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(), yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 
