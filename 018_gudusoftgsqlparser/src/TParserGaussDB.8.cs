@@ -769,7 +769,7 @@ namespace gudusoft.gsqlparser
 
                 case 2089:
                     {
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.dummy.getId());
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.dummy.getId(), (object)yyv[yysp - 0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
