@@ -120,7 +120,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 1276:
                 {
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId());
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId(), yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                 }
