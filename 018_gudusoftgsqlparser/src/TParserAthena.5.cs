@@ -141,10 +141,11 @@ namespace gudusoft.gsqlparser
 				case 1285:  
                     yyval.copy(yyv[yysp - 0]);
                     break;
-				// Four-symbol type with no child node attached. The span alone records the tokens
-				// between.
+				// Four-symbol type. The column definition list between the outer tokens (rules
+				// 1287 and 1288, list slot) is attached, and the outer tokens mark the span.
 				case 1286:  
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.awa.getId(), EDataType.eay);
+                    ((TTypeName) yyval.yyTParseTreeNode).setColumnDefList((TColumnDefinitionList) yyv[yysp - 1].yyTParseTreeNodeList);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
