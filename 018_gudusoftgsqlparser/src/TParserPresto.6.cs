@@ -874,6 +874,7 @@ namespace gudusoft.gsqlparser {
 				case 1247:
 			{
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.awa.getId() ,EDataType.eay);
+			((TTypeName)yyval.yyTParseTreeNode).setColumnDefList((TColumnDefinitionList)yyv[yysp-1].yyTParseTreeNodeList);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			
