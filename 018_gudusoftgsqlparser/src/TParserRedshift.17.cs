@@ -133,12 +133,13 @@ namespace gudusoft.gsqlparser
 				{
 					TSourceToken ast = (TSourceToken)sourcetokenlist.get(i);
 					
-					if (pst.lineNo == ast.lineNo)
+					if (ast.lineNo == 1)
 					{
 						
 						// Tokens on the quote's first line are shifted right by the quote's column
 						// plus its text length.
 						ast.columnNo = ast.columnNo + pst.columnNo + (pst.ToString()).Length;
+						ast.lineNo = pst.lineNo;
 					}
 					else
 					{
