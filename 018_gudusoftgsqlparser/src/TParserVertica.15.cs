@@ -383,8 +383,11 @@ namespace gudusoft.gsqlparser
 					// Tokens are shifted to positions in the outer text. Tokens on the body's
 					// first line move right past the quoted token; later lines move down by its
 					// line number minus one.
-					if(pst.lineNo == sourcetoken.lineNo)
+					if(sourcetoken.lineNo == 1)
+					{
 						sourcetoken.columnNo += pst.columnNo + pst.toString().Length;
+						sourcetoken.lineNo = pst.lineNo;
+					}
 					else
 						sourcetoken.lineNo += pst.lineNo - 1L;
 				}
