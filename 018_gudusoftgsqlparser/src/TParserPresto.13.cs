@@ -420,12 +420,13 @@ namespace gudusoft.gsqlparser
 				for (int i = 0; i < sourcetokenlist.size(); i++)
 				{
 					TSourceToken token = sourcetokenlist.get(i);
-					if (pst.lineNo == token.lineNo)
+					if (token.lineNo == 1)
 					{
 						// Tokens on the first nested line are shifted right by the column where
 						// pst starts plus its text length, so positions point into the outer
 						// source.
 						token.columnNo += pst.columnNo + pst.ToString().Length;
+						token.lineNo = pst.lineNo;
 					}
 					else
 					{
