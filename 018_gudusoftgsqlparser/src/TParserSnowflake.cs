@@ -124,13 +124,14 @@ internal partial class TParserSnowflake:TCustomParser
                      for (int i = 0; i < sourcetokenlist.size(); i++)
                      {
                          TSourceToken st = (TSourceToken)sourcetokenlist.get(i);
-                         // A token reported on the same line number as the quoted token is moved
-                         // right by the quoted token's column plus the length of its full text,
+                         // A token on the body's first line is placed on the quoted token's line and
+                         // moved right by the quoted token's column plus the length of its full text,
                          // delimiters included. For example, a quoted token at column 10 with 20
                          // characters of text moves an inner column 2 to 32.
-                         if (pst.lineNo == st.lineNo)
+                         if (st.lineNo == 1)
                          {
                              st.columnNo = st.columnNo + pst.columnNo + pst.toString().length();
+                             st.lineNo = pst.lineNo;
                          }
                          else
                          {
