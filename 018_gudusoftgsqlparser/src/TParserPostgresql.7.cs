@@ -291,6 +291,9 @@ namespace gudusoft.gsqlparser
 								// This starts a list of attribute options; rule 1671 appends
 								// further options separated by one token.
 								yyval.yyTParseTreeNode = nf.createPTNodeList((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+								// The SET/RESET attribute options read the list through yyArrayList.
+								yyval.yyArrayList = new java.util.ArrayList();
+								yyval.yyArrayList.add((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
 						   }
 					break;
 				case 1671:
@@ -298,6 +301,8 @@ namespace gudusoft.gsqlparser
 								
 								((TPTNodeList<TAttributeOption>)yyv[yysp-2].yyTParseTreeNode).addNode((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
 								yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
+								yyv[yysp-2].yyArrayList.add((TAttributeOption)yyv[yysp-0].yyTParseTreeNode);
+								yyval.yyArrayList = yyv[yysp-2].yyArrayList;
 						   }
 					break;
 				case 1672:
