@@ -412,7 +412,7 @@ namespace gudusoft.gsqlparser
 
 
 				case 554:
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(), nf.createObjectName(null, yyv[yysp - 2].yyTSourceToken, null));
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(), nf.createObjectName(null, yyv[yysp - 0].yyTSourceToken, null));
 					((TDummy) yyval.yyTParseTreeNode).int1 = 3;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
