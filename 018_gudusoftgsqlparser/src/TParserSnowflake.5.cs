@@ -35,7 +35,7 @@ internal partial class TParserSnowflake : TCustomParser
 			break;
 		case 2352: 
 			{
- yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.simple_case_t ); ((TExpression)yyval.yyTParseTreeNode).setCaseExpression((TCaseExpression)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
+ yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.case_t ); ((TExpression)yyval.yyTParseTreeNode).setCaseExpression((TCaseExpression)yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode); 
 			}
 			break;
 		case 2353: 
