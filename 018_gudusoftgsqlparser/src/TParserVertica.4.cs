@@ -72,7 +72,7 @@ namespace gudusoft.gsqlparser
 						break;
 					
 					case 1519: 
-						yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.simple_case_t);
+						yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.case_t);
 						((TExpression)yyval.yyTParseTreeNode).setCaseExpression((TCaseExpression) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode.getStartToken());
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode.getEndToken());
