@@ -662,7 +662,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1873: 
-					yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.between_t); 
+					yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.simple_comparison_t); 
 					tmpnode = nf.createExpression(EExpressionType.function_t); 
 					((TExpression) tmpnode).setExprList((TExpressionList) yyv[yysp - 3].yyTParseTreeNodeList); 
 					tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken); 
