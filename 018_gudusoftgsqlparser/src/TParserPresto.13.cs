@@ -422,9 +422,9 @@ namespace gudusoft.gsqlparser
 					TSourceToken token = sourcetokenlist.get(i);
 					if (token.lineNo == 1)
 					{
-						// Tokens on the first nested line are shifted right by the column where
-						// pst starts plus its text length, so positions point into the outer
-						// source.
+						// Tokens on the first nested line are placed on pst's line and shifted
+						// right by the column where pst starts plus its text length, so positions
+						// point into the outer source.
 						token.columnNo += pst.columnNo + pst.ToString().Length;
 						token.lineNo = pst.lineNo;
 					}
