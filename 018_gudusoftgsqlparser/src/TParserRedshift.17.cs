@@ -136,8 +136,8 @@ namespace gudusoft.gsqlparser
 					if (ast.lineNo == 1)
 					{
 						
-						// Tokens on the quote's first line are shifted right by the quote's column
-						// plus its text length.
+						// Tokens on the body's first line are placed on the quote's line and
+						// shifted right by the quote's column plus its text length.
 						ast.columnNo = ast.columnNo + pst.columnNo + (pst.ToString()).Length;
 						ast.lineNo = pst.lineNo;
 					}
