@@ -54,9 +54,9 @@ namespace gudusoft.gsqlparser
 					tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_ResultColumn.getId(), tmpnode2);
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					// The result column ends at the opening parenthesis, while the enclosing
-					// expression and the multi-target node both end at the closing one.
-					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					// The result column, like the enclosing expression and the multi-target node,
+					// ends at the closing parenthesis.
+					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					// The subquery is wrapped as a one-element result column list so that it has
 					// the same shape as the other multi-target forms.
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_MultiTarget.getId(), (gudusoft.gsqlparser.nodes.TResultColumnList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_ResultColumnList.getId(), tmpnode));
