@@ -389,9 +389,9 @@ namespace gudusoft.gsqlparser
 					tmpnode = nf.createNode(ENodeType.T_ResultColumn.getId(), tmpnode2);
 
 					tmpnode.setStartToken((TSourceToken) yyv[yysp - 2].yyTSourceToken);
-					// The result column's start and end are both the open parenthesis token. Only
-					// the expression and the multi-target span up to the closing parenthesis.
-					tmpnode.setEndToken((TSourceToken) yyv[yysp - 2].yyTSourceToken);
+					// The result column, like the expression and the multi-target, spans up to the
+					// closing parenthesis.
+					tmpnode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
 
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MultiTarget.getId(), (TResultColumnList) nf.createNode(ENodeType.T_ResultColumnList.getId(), (TResultColumn) tmpnode));
 
