@@ -809,9 +809,9 @@ namespace gudusoft.gsqlparser
 					// the span starts one token earlier.
 					tmpnode = nf.createNode(ENodeType.T_ResultColumn.getId(), (object)tmpnode2);
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					// The result column both starts and ends on the opening parenthesis, while the
-					// subquery expression inside it spans the whole parenthesized text.
-					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					// The result column, like the subquery expression inside it, spans the whole
+					// parenthesized text.
+					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					// The name comes from a bare token, and the column definitions are attached
 					// afterward. The span starts one token before the name.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MultiTarget.getId(), (object)(TResultColumnList) nf.createNode(ENodeType.T_ResultColumnList.getId(), (object)(TResultColumn) tmpnode));
