@@ -875,9 +875,9 @@ namespace gudusoft.gsqlparser {
               tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_ResultColumn.getId(),
 			          tmpnode2);
               tmpnode.setStartToken(yyv[yysp - (2)].yyTSourceToken);
-              // The result column span ends at the opening parenthesis, offset 2, unlike the
-              // wrapping nodes, which end at offset 0.
-              tmpnode.setEndToken(yyv[yysp - (2)].yyTSourceToken);
+              // The result column span ends at the closing parenthesis, offset 0, like the
+              // wrapping nodes.
+              tmpnode.setEndToken(yyv[yysp - (0)].yyTSourceToken);
               yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_MultiTarget.getId(), (
 			          (gudusoft.gsqlparser.nodes.TResultColumnList)(object) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_ResultColumnList.getId
               (), (
