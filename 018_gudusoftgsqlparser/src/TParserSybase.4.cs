@@ -580,9 +580,9 @@ namespace gudusoft.gsqlparser
 						
 						tmpnode = nf.createNode(ENodeType.T_ResultColumn.getId(), tmpnode2);
 						tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken); 
-						// This end token is the opening parenthesis, not the closing one, so the
-						// result column's span differs from the subquery expression's span.
-						tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);  
+						// The result column ends at the closing parenthesis, like the subquery
+						// expression.
+						tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);  
 						
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MultiTarget.getId(), 
 								nf.createNode(ENodeType.T_ResultColumnList.getId(), 
