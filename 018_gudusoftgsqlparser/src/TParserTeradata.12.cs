@@ -1097,9 +1097,9 @@ namespace gudusoft.gsqlparser
 
 				case 1223: 
 				{
-					// Both the alias name and the as-token come from the same token one place
-					// below, while the span is taken from the top node.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AliasClause.getId(), yyv[yysp - 1].yyTSourceToken);
+					// The alias name is the top node and the as-token the token one place below
+					// it; the span is taken from the top node.
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_AliasClause.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
