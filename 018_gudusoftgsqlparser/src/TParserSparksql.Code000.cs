@@ -134,7 +134,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TJoinExpr) (object) yyval.yyTParseTreeNode).setJointype(EJoinType.ffl);
                     ((gudusoft.gsqlparser.nodes.TJoinExpr) (object) yyval.yyTParseTreeNode).setJoinCondition((gudusoft.gsqlparser.nodes.TDummy) (object) yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTParseTreeNode);
-                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 329:
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azw.getId(), (object) yyv[yysp - 3].yyTParseTreeNode, (object) yyv[yysp - 0].yyTParseTreeNode);
