@@ -55,7 +55,7 @@ namespace gudusoft.gsqlparser {
                                                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                 break;
             case 884:
-                      yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.compound_t,(TExpression)yyv[yysp-1].yyTParseTreeNode,null);
+                      yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.parenthesis_t,(TExpression)yyv[yysp-1].yyTParseTreeNode,null);
                                       yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-2].yyTSourceToken);
                                       yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
                       // Links the opening parenthesis token to its closing one so the pair can be
