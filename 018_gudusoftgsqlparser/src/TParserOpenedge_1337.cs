@@ -935,11 +935,11 @@ namespace gudusoft.gsqlparser
 				
 				case 1439: 
 				{
-					// A bracketed expression is kept as a binary_operation_t with only a left
+					// A bracketed expression is kept as a parenthesis expression with only a left
 					// operand and a null right operand. The span is widened to the bracket tokens
 					// at yysp - 2 and yysp - 0, so the source text it covers includes the
 					// brackets.
-					yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.binary_operation_t, (TExpression)yyv[yysp - 1].yyTParseTreeNode, null);
+					yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.dgg, (TExpression)yyv[yysp - 1].yyTParseTreeNode, null);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					// Links the opening token to the closing token so later passes can jump from
