@@ -242,8 +242,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception ex) {
                         Elrevia.Delphi.Units.System.gaj = ex;
-                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlRaiserror.MetaTMssqlRaiserror) + " Iterate");
+                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlRaiserror.MetaTMssqlRaiserror) + " Iterate", ex);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw _ex;
                     }
                 }
                 finally {
@@ -442,8 +443,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception ex) {
                         Elrevia.Delphi.Units.System.gaj = ex;
-                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlGoTo.MetaTMssqlGoTo) + " Iterate");
+                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlGoTo.MetaTMssqlGoTo) + " Iterate", ex);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw _ex;
                     }
                 }
                 finally {
@@ -562,8 +564,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception ex) {
                         Elrevia.Delphi.Units.System.gaj = ex;
-                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDropView.MetaTMssqlDropView) + " Iterate");
+                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDropView.MetaTMssqlDropView) + " Iterate", ex);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw _ex;
                     }
                 }
                 finally {
@@ -682,8 +685,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception ex) {
                         Elrevia.Delphi.Units.System.gaj = ex;
-                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDropTable.MetaTMssqlDropTable) + " Iterate");
+                        Exception _ex = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDropTable.MetaTMssqlDropTable) + " Iterate", ex);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw _ex;
                     }
                 }
                 finally {
