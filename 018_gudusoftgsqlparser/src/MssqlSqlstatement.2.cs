@@ -87,8 +87,8 @@ using Elrevia.Delphi ;
 				catch(Exception e)
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlBreak.pf) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlBreak.pf) + " Iterate", e);
 				}
 				finally
 				{
@@ -250,8 +250,8 @@ using Elrevia.Delphi ;
 				catch(Exception e)
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlOpen.pf) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlOpen.pf) + " Iterate", e);
 				}
 				finally
 				{
@@ -400,8 +400,8 @@ using Elrevia.Delphi ;
 				catch(Exception e)
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlClose.pf) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlClose.pf) + " Iterate", e);
 				}
 				finally
 				{
@@ -684,8 +684,8 @@ using Elrevia.Delphi ;
 				catch(Exception e)
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlBulkInsert.pf) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlBulkInsert.pf) + " Iterate", e);
 				}
 				finally
 				{
@@ -850,8 +850,8 @@ using Elrevia.Delphi ;
 				catch(Exception e)
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDeallocate.pf) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDeallocate.pf) + " Iterate", e);
 				}
 				finally
 				{
