@@ -314,11 +314,12 @@ namespace gudusoft.gsqlparser {
                 {
                     System.Exception ex;
                     Exception Gex = E;
-                    // Exceptions are swallowed, and PostExecute is skipped when one occurs. The
+                    // An exception is passed on, wrapped, and PostExecute is skipped when one occurs. The
                     // finally block always restores Depth.
                     Elrevia.Delphi.Units.System.CurrentException = Gex;
-                    ex = new System.Exception($"{this.GetType().Name} Iterate");
+                    ex = new System.Exception($"{this.GetType().Name} Iterate", E);
                     Elrevia.Delphi.Units.System.CurrentException = null;
+                    throw ex;
                 }
                 }finally {
                   pVisitor.Depth = pVisitor.Depth-1;
@@ -691,8 +692,9 @@ namespace gudusoft.gsqlparser {
                     System.Exception ex;
                     Exception Gex = E;
                     Elrevia.Delphi.Units.System.CurrentException = Gex;
-                    ex = new System.Exception($"{this.GetType().Name} Iterate");
+                    ex = new System.Exception($"{this.GetType().Name} Iterate", E);
                     Elrevia.Delphi.Units.System.CurrentException = null;
+                    throw ex;
                 }
                 }finally {
                   pVisitor.Depth = pVisitor.Depth-1;
