@@ -274,7 +274,7 @@ namespace gudusoft.gsqlparser
 		/// <summary>
 		/// Visits the tokens in the same order BuildSql emits them, so a visitor sees the statement
 		/// in text order. Depth is always restored in finally, even if a visit throws, and
-		/// exceptions inside the walk are swallowed.
+		/// exceptions inside the walk are passed on, wrapped.
 		/// </summary>
 		public override void Iterate( TLzVisitorAbs pVisitor )
 		{
@@ -355,10 +355,10 @@ namespace gudusoft.gsqlparser
 					{
 						gaj = E;
 						Exception ex = E;
-						new Exception( TLzComponent.ClassName( gbz( this ) as TAlterTableStatement.TAlterTableStatementClass ) + " Iterate" );
 						{
 							gaj = null;
 						}
+						throw new Exception( TLzComponent.ClassName( gbz( this ) as TAlterTableStatement.TAlterTableStatementClass ) + " Iterate", E );
 					}
 				}
 				finally
