@@ -202,9 +202,9 @@ namespace gudusoft.gsqlparser
                     catch (System.Exception e)
                     {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TCommonTableExpression.tk) +
-                                             " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TCommonTableExpression.tk) +
+                                             " Iterate", e);
                     }
                 }
                 finally
