@@ -226,7 +226,7 @@ namespace gudusoft.gsqlparser {
 					pVisitor.PostExecute(this);
 				}
 				catch(Exception E){
-					new Exception(TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz(this) as TDb2LoopStmt.MetaClass) + " Iterate");
+					throw new Exception(TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz(this) as TDb2LoopStmt.MetaClass) + " Iterate", E);
 				}
 				finally
 				{
