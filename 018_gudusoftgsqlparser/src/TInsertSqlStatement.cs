@@ -1781,10 +1781,10 @@ namespace gudusoft.gsqlparser
                     object tmp = e;
                     DelphiSystem.gaj = tmp;
                     E = e;
-                    // The exception built here is never thrown, so a failure during the visit is
-                    // swallowed. PostExecute is skipped in that case.
-                    new Exception(TLzComponent.ClassName(DelphiSystem.gbz(this) as TInsertSqlStatement.um) + " Iterate");
+                    // A failure during the visit is passed on, wrapped. PostExecute is skipped in
+                    // that case.
                     DelphiSystem.gaj = null;
+                    throw new Exception(TLzComponent.ClassName(DelphiSystem.gbz(this) as TInsertSqlStatement.um) + " Iterate", e);
                 }
                 finally
                 {
