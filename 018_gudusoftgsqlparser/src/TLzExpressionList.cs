@@ -162,8 +162,8 @@ namespace gudusoft.gsqlparser
 				catch (Exception e)
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzExpressionListClass) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzExpressionListClass) + " Iterate", e);
 				}
 				finally
 				{
