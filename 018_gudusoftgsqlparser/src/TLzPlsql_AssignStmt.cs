@@ -131,12 +131,12 @@ namespace gudusoft.gsqlparser
 					}
 					catch (Exception ex)
 					{
-						// Exceptions from the visit are caught here and do not propagate to the
-						// caller.
+						// Exceptions from the visit are caught here and passed on to the caller,
+						// wrapped.
 						Elrevia.Delphi.Units.System.gaj = ex;
 						Exception e = ex;
-						new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_AssignStmt.AssignStmtMeta) + " Iterate");
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_AssignStmt.AssignStmtMeta) + " Iterate", ex);
 					}
 				}
 				finally
