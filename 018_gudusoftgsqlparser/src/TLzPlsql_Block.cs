@@ -248,7 +248,7 @@ namespace gudusoft.gsqlparser
 		
 		/// <summary>
 		/// Visits children in the order GetAsText writes them, with Depth raised by one. Exceptions
-		/// from children do not leave this method, and the finally block restores Depth in every
+		/// from children are passed on, wrapped, and the finally block restores Depth in every
 		/// case.
 		/// </summary>
 		public override void Iterate(TLzVisitorAbs pVisitor)
@@ -289,8 +289,8 @@ namespace gudusoft.gsqlparser
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
 					System.Exception ex = e;
-					new System.Exception(TLzComponent.ClassName((System.Object) Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_Block.aff) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new System.Exception(TLzComponent.ClassName((System.Object) Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_Block.aff) + " Iterate", e);
 				}
 				finally
 				{
