@@ -233,7 +233,8 @@ namespace gudusoft.gsqlparser
 					{
 						System.Exception tempException = E;
 						var tempObject = new System.Exception(TLzComponent.ClassName(((TLzPlsql_ConstructorSpecStmt) this)) +
-								" Iterate");
+								" Iterate", E);
+						throw tempObject;
 						
 					}
 				}
