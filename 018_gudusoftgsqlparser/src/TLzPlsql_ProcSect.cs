@@ -180,7 +180,7 @@ namespace gudusoft.gsqlparser
 
 		/// <summary>
 		/// Visits parsed statements up to the raw list's count. Depth is raised for the walk and
-		/// restored in finally. Exceptions do not leave this method.
+		/// restored in finally. Exceptions are passed on, wrapped.
 		/// </summary>
 		public override void Iterate(TLzVisitorAbs pVisitor)
 		{
@@ -203,8 +203,8 @@ namespace gudusoft.gsqlparser
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
 					System.Exception ex = e;
-					new System.Exception(TLzComponent.ClassName((System.Object) Elrevia.Delphi.Units.System.gbz(this) as TlzPlsql_ProcSect.afh) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new System.Exception(TLzComponent.ClassName((System.Object) Elrevia.Delphi.Units.System.gbz(this) as TlzPlsql_ProcSect.afh) + " Iterate", e);
 				}
 				finally
 				{
