@@ -743,9 +743,9 @@ namespace gudusoft.gsqlparser
 					catch (System.Exception E_1p)
 					{
 						System.Exception E = E_1p;
-						// This exception is built but never thrown, so any error during the walk
-						// is swallowed. PostExecute is skipped for this node in that case.
-						new System.Exception("" + TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_SubProgram.afy) + " Iterate");
+						// Any error during the walk is passed on, wrapped. PostExecute is skipped
+						// for this node in that case.
+						throw new System.Exception("" + TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_SubProgram.afy) + " Iterate", E_1p);
 					}
 				}
 				finally
