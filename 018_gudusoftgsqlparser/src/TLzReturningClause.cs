@@ -169,11 +169,11 @@ namespace gudusoft.gsqlparser
 					}
 					catch (System.Exception E)
 					{
-						// An exception from a child or the visitor is caught here and not
-						// rethrown, so Iterate returns normally after a failure.
+						// An exception from a child or the visitor is caught here and passed
+						// on to the caller, wrapped.
 						Elrevia.Delphi.Units.System.gaj = E;
-						new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzReturningClause.sy) + " Iterate");
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzReturningClause.sy) + " Iterate", E);
 					}
 				}
 				finally
