@@ -112,9 +112,9 @@ namespace gudusoft.gsqlparser
 
                         pVisitor.PostExecute(this);
                     }
-                    catch (Exception)
+                    catch (Exception e)
                     {
-                        new Exception(TLzComponent.ClassName(this) + " Iterate");
+                        throw new Exception(TLzComponent.ClassName(this) + " Iterate", e);
                     }
                 }
                 finally
