@@ -77,8 +77,8 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception emd) {
                         Elrevia.Delphi.Units.System.gaj = emd;
-                        new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDropFunction.ajo), " Iterate"));
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMssqlDropFunction.ajo), " Iterate"), emd);
                     }
                 }
                 finally {
