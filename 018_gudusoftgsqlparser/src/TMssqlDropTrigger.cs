@@ -170,10 +170,9 @@ namespace gudusoft.gsqlparser
                     object Obj = ex;
                     Elrevia.Delphi.Units.System.gaj = Obj;
                     Exception e = Obj as Exception;
-                    // The exception is built but not thrown, so a failure while iterating does not
-                    // reach the caller.
-                    new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
+                    // A failure while iterating reaches the caller, wrapped.
                     Elrevia.Delphi.Units.System.gaj = null;
+                    throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", ex);
                 }
             }
             finally
