@@ -129,9 +129,9 @@ namespace gudusoft.gsqlparser
                     object Obj = ex;
                     Elrevia.Delphi.Units.System.gaj = Obj;
                     Exception e = Obj as Exception;
-                    // Built but never thrown, so an iteration failure is swallowed.
-                    new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
+                    // An iteration failure is passed on, wrapped.
                     Elrevia.Delphi.Units.System.gaj = null;
+                    throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", ex);
                 }
             }
             finally
