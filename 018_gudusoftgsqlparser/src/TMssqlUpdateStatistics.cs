@@ -204,8 +204,9 @@ namespace gudusoft.gsqlparser
 					{
 						System.Exception E1=E;
 						Elrevia.Delphi.Units.System.ExceptException=E1;
-						Exception e=new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
+						Exception e=new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", E);
 						Elrevia.Delphi.Units.System.ExceptException=null;
+						throw e;
 					}
 				}
 				finally
