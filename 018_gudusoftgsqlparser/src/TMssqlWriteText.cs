@@ -115,7 +115,8 @@ namespace gudusoft.gsqlparser
           }
           catch (System.Exception E) {
             System.Exception Exception = E;
-            System.Exception e = new System.Exception(this.ClassName + " Iterate");
+            System.Exception e = new System.Exception(this.ClassName + " Iterate", E);
+            throw e;
           }
         }
         finally {
