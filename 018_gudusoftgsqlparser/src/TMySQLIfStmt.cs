@@ -287,8 +287,9 @@ public class TMySQLIfStmt
                     pVisitor.PostExecute(this);
                 } catch (System.Exception e) {
                     Elrevia.Delphi.Units.System.gaj = e;
-                    System.Exception t0 = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMySQLIfStmt.MetaClass) + ' ' + "Iterate");
+                    System.Exception t0 = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TMySQLIfStmt.MetaClass) + ' ' + "Iterate", e);
                     Elrevia.Delphi.Units.System.gaj = null;
+                    throw t0;
                 }
 
             } finally {
