@@ -84,8 +84,8 @@ Disposed_ = true;
           pVisitor.PostExecute(this);
         } catch (Exception E) {
           Elrevia.Delphi.Units.System.gaj = E;
-          new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as PartitionExtensionClauseMeta)+" Iterate");
           Elrevia.Delphi.Units.System.gaj = null;
+          throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as PartitionExtensionClauseMeta)+" Iterate", E);
         }
       }
       finally {
@@ -177,8 +177,8 @@ Disposed_ = true;
           pVisitor.PostExecute(this);
         } catch (Exception E) {
           Elrevia.Delphi.Units.System.gaj = E;
-          new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as CreateTablePropertiesMeta)+" Iterate");
           Elrevia.Delphi.Units.System.gaj = null;
+          throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as CreateTablePropertiesMeta)+" Iterate", E);
         }
       }
       finally {
@@ -246,8 +246,8 @@ Disposed_ = true;
           pVisitor.PostExecute(this);
         } catch (Exception E) {
           Elrevia.Delphi.Units.System.gaj = E;
-          new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as ColumnPropertiesMeta)+" Iterate");
           Elrevia.Delphi.Units.System.gaj = null;
+          throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as ColumnPropertiesMeta)+" Iterate", E);
         }
       }
       finally {
@@ -340,8 +340,8 @@ Disposed_ = true;
           pVisitor.PostExecute(this);
         } catch (Exception E) {
           Elrevia.Delphi.Units.System.gaj = E;
-          new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as LobStorageParametersItemMeta)+" Iterate");
           Elrevia.Delphi.Units.System.gaj = null;
+          throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as LobStorageParametersItemMeta)+" Iterate", E);
         }
       }
       finally {
@@ -486,8 +486,8 @@ Disposed_ = true;
           pVisitor.PostExecute(this);
         } catch (Exception E) {
           Elrevia.Delphi.Units.System.gaj = E;
-          new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as LobParametersItemMeta)+" Iterate");
           Elrevia.Delphi.Units.System.gaj = null;
+          throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as LobParametersItemMeta)+" Iterate", E);
         }
       }
       finally {
