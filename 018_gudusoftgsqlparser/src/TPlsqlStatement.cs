@@ -264,8 +264,8 @@ public override  int DoParseStatement(TCustomSqlStatement pSql)
 }
 
 /// <summary>
-/// Depth is restored in finally. Exceptions from visiting are caught here, so PostExecute is
-/// skipped when Root's Iterate throws.
+/// Depth is restored in finally. Exceptions from visiting are passed on, wrapped, so
+/// PostExecute is skipped when Root's Iterate throws.
 /// </summary>
 public override  void Iterate(TLzVisitorAbs pVisitor)
 {
@@ -280,9 +280,10 @@ public override  void Iterate(TLzVisitorAbs pVisitor)
             ((TCustomSqlStatement)(TLzPlsql_Stmt)Root).Iterate(pVisitor);
            pVisitor.PostExecute(this);
     }
-    catch (Exception)
+    catch (Exception e)
     {
-        Exception realexception = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TPlsqlStatementClassInfo) + " Iterate");
+        Exception realexception = new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TPlsqlStatementClassInfo) + " Iterate", e);
+        throw realexception;
     }
 
     }
