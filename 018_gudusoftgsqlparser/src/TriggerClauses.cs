@@ -134,9 +134,9 @@ namespace gudusoft.gsqlparser
                         }
                         pVisitor.PostExecute(this);
                     }
-                    catch (System.Exception)
+                    catch (System.Exception e)
                     {
-                        new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as NonDmlTriggerClauseClass), " Iterate"));
+                        throw new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as NonDmlTriggerClauseClass), " Iterate"), e);
                     }
                 }
                 finally
@@ -250,9 +250,9 @@ namespace gudusoft.gsqlparser
                         }
                         pVisitor.PostExecute(this);
                     }
-                    catch (System.Exception)
+                    catch (System.Exception e)
                     {
-                        new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as DdlEventOperationClass), " Iterate"));
+                        throw new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as DdlEventOperationClass), " Iterate"), e);
                     }
                 }
                 finally
@@ -358,9 +358,9 @@ namespace gudusoft.gsqlparser
                         operatorToken.Iterate(pVisitor);
                         pVisitor.PostExecute(this);
                     }
-                    catch (System.Exception)
+                    catch (System.Exception e)
                     {
-                        new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as DatabaseEventOperationClass), " Iterate"));
+                        throw new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as DatabaseEventOperationClass), " Iterate"), e);
                     }
                 }
                 finally
@@ -432,9 +432,9 @@ namespace gudusoft.gsqlparser
                         dmlEvent.Iterate(pVisitor);
                         pVisitor.PostExecute(this);
                     }
-                    catch (System.Exception)
+                    catch (System.Exception e)
                     {
-                        new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as CompoundDmlTriggerClauseClass), " Iterate"));
+                        throw new System.Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as CompoundDmlTriggerClauseClass), " Iterate"), e);
                     }
                 }
                 finally
