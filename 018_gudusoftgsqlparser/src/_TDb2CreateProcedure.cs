@@ -219,11 +219,12 @@ namespace gudusoft.gsqlparser
 					}
 					catch (Exception e) {
 						// If a child throws, PostExecute is skipped for this node and the
-						// exception stops here.
+						// exception is passed on, wrapped.
 						Elrevia.Delphi.Units.System.gaj = e;
 
-						Exception e3 = new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this)), " Iterate"));
+						Exception e3 = new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this)), " Iterate"), e);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw e3;
 					}
 				}
 				finally {
