@@ -144,7 +144,7 @@ namespace gudusoft.gsqlparser {
 					pVisitor.PostExecute(this);
 				}
 				catch(Exception E){
-					new Exception(TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz(this) as _TDb2ElseIf.MetaClass) + " Iterate");
+					throw new Exception(TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz(this) as _TDb2ElseIf.MetaClass) + " Iterate", E);
 				}
 				finally
 				{
