@@ -242,9 +242,9 @@ namespace gudusoft.gsqlparser
 					 //optional;
 					pVisitor.PostExecute(this);
 				}
-				catch ( System.Exception )
+				catch ( System.Exception e )
 				{
-					new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TMssqlBulkInsertOption.Type) + " Iterate");
+					throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TMssqlBulkInsertOption.Type) + " Iterate", e);
 				}
 				finally
 				{
