@@ -144,8 +144,8 @@ namespace gudusoft.gsqlparser
                     catch (Exception e)
                     {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleCascade_keepdropIndex.MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleCascade_keepdropIndex.MetaClass) + " Iterate", e);
                     }
                 }
                 finally
