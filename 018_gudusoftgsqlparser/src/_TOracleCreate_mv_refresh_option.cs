@@ -311,8 +311,8 @@ namespace gudusoft.gsqlparser
                     catch (Exception e)
                     {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleCreate_mv_refresh_option.MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleCreate_mv_refresh_option.MetaClass) + " Iterate", e);
                     }
                 }
                 finally
