@@ -103,8 +103,8 @@ namespace gudusoft.gsqlparser
                     catch (Exception E)
                     {
                         Elrevia.Delphi.Units.System.gaj = E;
-                        new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleDirectory_location.MetaClass), " Iterate"));
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleDirectory_location.MetaClass), " Iterate"), E);
                     }
                 }
                 finally
