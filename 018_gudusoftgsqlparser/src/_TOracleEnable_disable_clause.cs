@@ -131,8 +131,8 @@ namespace gudusoft.gsqlparser
                     catch (Exception e)
                     {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleEnable_disable_clause.MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleEnable_disable_clause.MetaClass) + " Iterate", e);
                     }
                 }
                 finally
