@@ -66,9 +66,9 @@ namespace gudusoft.gsqlparser
 						}
 						pVisitor.PostExecute(this);
 					}
-					catch (Exception)
+					catch (Exception e)
 					{
-						new Exception(GetType().Name + " Iterate");
+						throw new Exception(GetType().Name + " Iterate", e);
 					}
 				}
 				finally
