@@ -60,8 +60,8 @@ namespace gudusoft.gsqlparser {
 					}
 					catch( Exception n ) {
 						Elrevia.Delphi.Units.System.CurrentException=n;
-						new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.ClassTypeOf(this) as _TOraclePartitioning_storage_clause_classtype)+" Iterate");
 						Elrevia.Delphi.Units.System.CurrentException=null;
+						throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.ClassTypeOf(this) as _TOraclePartitioning_storage_clause_classtype)+" Iterate", n);
 					}
 				}
 				finally {
