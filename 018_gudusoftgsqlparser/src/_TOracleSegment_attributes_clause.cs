@@ -91,8 +91,8 @@ namespace gudusoft.gsqlparser
 					} catch (Exception E) {
 						{
 							Elrevia.Delphi.Units.System.gaj = E;
-							new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + @" Iterate");
 							Elrevia.Delphi.Units.System.gaj = null;
+							throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + @" Iterate", E);
 						}
 					}
 
