@@ -143,8 +143,8 @@ namespace gudusoft.gsqlparser
                     catch (Exception E)
                     {
                         Elrevia.Delphi.Units.System.gaj = E;
-                        new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleSegment_attributes_clause_item.MetaClass), " Iterate"));
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(string.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TOracleSegment_attributes_clause_item.MetaClass), " Iterate"), E);
                     }
                 }
                 finally
