@@ -143,8 +143,8 @@ namespace gudusoft.gsqlparser
 						pVisitor.PostExecute(this);
 					} catch (System.Exception VException) {
 						Elrevia.Delphi.Units.System.gaj = VException;
-						new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as ClassRef) + " Iterate");
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as ClassRef) + " Iterate", VException);
 					}
 				} finally {
 					// Depth is restored even when the visit above throws.
