@@ -174,8 +174,9 @@ namespace gudusoft.gsqlparser
 					{
 						System.Exception E = e2;
 						Elrevia.Delphi.Units.System.gaj = E;
-						E = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TAccessTransform.TAccessTransformMeta) + " Iterate");
+						E = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TAccessTransform.TAccessTransformMeta) + " Iterate", e2);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw E;
 					}
 				}
 				finally
@@ -373,8 +374,9 @@ namespace gudusoft.gsqlparser
 					{
 						System.Exception E = e2;
 						Elrevia.Delphi.Units.System.gaj = E;
-						E = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TAccessParameters.TAccessParametersMeta) + " Iterate");
+						E = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TAccessParameters.TAccessParametersMeta) + " Iterate", e2);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw E;
 					}
 				}
 				finally
