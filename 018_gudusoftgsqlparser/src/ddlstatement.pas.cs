@@ -112,12 +112,11 @@ namespace gudusoft.gsqlparser
               }
               pVisitor.PostExecute(this);
             }
-            catch (System.Exception)
+            catch (System.Exception e)
             {
-              // This exception object is created but not thrown, so a failure while visiting ends
-              // quietly.
-              new System.Exception((TLzComponent.ClassName(this) +
-                                    " " + "Iterate"));
+              // A failure while visiting is passed on, wrapped.
+              throw new System.Exception((TLzComponent.ClassName(this) +
+                                    " " + "Iterate"), e);
             }
           }
           finally
