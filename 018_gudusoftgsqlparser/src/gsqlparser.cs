@@ -290,14 +290,13 @@ namespace gudusoft.gsqlparser
                 catch (System.Exception e)
                 {
                     // The caught exception is stored only for the span of this handler and then
-                    // cleared, and the exception is not passed on, so Iterate returns normally
-                    // after a failure. PostExecute is skipped in that case.
+                    // cleared, and it is passed on, wrapped. PostExecute is skipped in that case.
                     Elrevia.Delphi.Units.System.gaj = e;
                     metaClass = (object)Elrevia.Delphi.Units.System.gbz(this) as PipeRowStmtMeta;
                     obj = TLzComponent.ClassName(metaClass);
                     message = ((string)(obj)) + " Iterate";
-                    new System.Exception( message);
                     Elrevia.Delphi.Units.System.gaj = null;
+                    throw new System.Exception( message, e);
                 }
                 finally
                 {
