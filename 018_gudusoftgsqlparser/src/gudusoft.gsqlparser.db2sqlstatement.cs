@@ -89,12 +89,13 @@ namespace gudusoft.gsqlparser
 				}
 				catch (Exception ex)
 				{
-					// The caught exception is stored and then cleared, and the wrapper is never
-					// thrown, so the visit ends quietly and PostExecute may not run.
+					// The caught exception is stored and then cleared, and the wrapper is
+					// thrown, so PostExecute may not run.
 					System.gaj = ex;
                     Exception E = System.gaj;
-                    Exception E_1 = new Exception(TLzComponent.ClassName((System.gbz(this) as TDb2IterateStmt.TDb2IterateStmtClass)) + " Iterate");
+                    Exception E_1 = new Exception(TLzComponent.ClassName((System.gbz(this) as TDb2IterateStmt.TDb2IterateStmtClass)) + " Iterate", ex);
 					System.gaj = null;
+                    throw E_1;
 				}
 				finally
 				{
