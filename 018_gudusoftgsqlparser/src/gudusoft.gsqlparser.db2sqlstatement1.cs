@@ -88,13 +88,14 @@ namespace gudusoft.gsqlparser
 				}
 				catch (Exception ex)
 				{
-					// Errors are swallowed here: the wrapped exception is built but never thrown.
+					// Errors are passed on here, wrapped.
 					System.gaj = ex;
 					Exception E;
 					Exception E_1;
 					E = System.gaj;
-					E_1 = new Exception(TLzComponent.ClassName((System.gbz(this) as TDb2LeaveStmt.TDb2LeaveStmtClass)) + " Iterate");
+					E_1 = new Exception(TLzComponent.ClassName((System.gbz(this) as TDb2LeaveStmt.TDb2LeaveStmtClass)) + " Iterate", ex);
 					System.gaj = null;
+					throw E_1;
 				}
 				finally
 				{
