@@ -387,8 +387,8 @@ namespace gudusoft.gsqlparser
 				catch (Exception E)
 				{
 					Elrevia.Delphi.Units.System.gaj = E;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TOracleCreateMaterializedViewStmt.MetaClass) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TOracleCreateMaterializedViewStmt.MetaClass) + " Iterate", E);
 				}
 				finally
 				{
@@ -654,8 +654,8 @@ namespace gudusoft.gsqlparser
 				catch (Exception E)
 				{
 					Elrevia.Delphi.Units.System.gaj = E;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TOracleCreateMaterializedViewLogStmt.MetaClass) + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TOracleCreateMaterializedViewLogStmt.MetaClass) + " Iterate", E);
 				}
 				finally
 				{
