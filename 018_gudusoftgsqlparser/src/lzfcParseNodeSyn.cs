@@ -431,8 +431,8 @@ namespace gudusoft.gsqlparser
                     catch (System.Exception tmp)
                     {
                         Elrevia.Delphi.Units.System.gaj = tmp;
-                        new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzOrderByList.ta) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzOrderByList.ta) + " Iterate", tmp);
                     }
                 }
                 finally
@@ -909,8 +909,8 @@ namespace gudusoft.gsqlparser
                     catch (System.Exception tmp)
                     {
                         Elrevia.Delphi.Units.System.gaj = tmp;
-                        new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzOrderBy.tb) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzOrderBy.tb) + " Iterate", tmp);
                     }
                 }
                 finally
