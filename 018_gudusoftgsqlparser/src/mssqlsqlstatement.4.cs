@@ -219,12 +219,11 @@ namespace gudusoft.gsqlparser
 							}
 							pVisitor.PostExecute(this);
 						}
-						catch( Exception )
+						catch( Exception e )
 						{
-							// The exception object is created but never thrown, so a failure
-							// inside the walk is swallowed; Depth is still restored by the finally
-							// block.
-							new Exception(TLzComponent.ClassName(((object) this)) + " Iterate");
+							// A failure inside the walk is passed on, wrapped; Depth is still
+							// restored by the finally block.
+							throw new Exception(TLzComponent.ClassName(((object) this)) + " Iterate", e);
 						}
 					}
 					finally
@@ -723,11 +722,11 @@ namespace gudusoft.gsqlparser
 						}
 						pVisitor.PostExecute(this);
 					}
-					catch( Exception )
+					catch( Exception e )
 					{
-						// The exception object is created but never thrown, so a failure inside
-						// the walk is swallowed; Depth is still restored by the finally block.
-						new Exception(TLzComponent.ClassName(((object) this)) + " Iterate");
+						// A failure inside the walk is passed on, wrapped; Depth is still restored
+						// by the finally block.
+						throw new Exception(TLzComponent.ClassName(((object) this)) + " Iterate", e);
 					}
 				}
 				finally
