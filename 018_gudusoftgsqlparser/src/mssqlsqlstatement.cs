@@ -290,11 +290,11 @@ namespace gudusoft.gsqlparser {
                         pVisitor.PostExecute(this);
                     }
                     catch (Exception e) {
-                        // An exception from PreExecute or from a child is caught here and does not
-                        // reach the caller. PostExecute for this node is then not called.
+                        // An exception from PreExecute or from a child is caught here and passed on
+                        // to the caller, wrapped. PostExecute for this node is then not called.
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", e);
                     }
                 }
                 finally {
@@ -520,8 +520,8 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception e) {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", e);
                     }
                 }
                 finally {
@@ -618,8 +618,8 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception e) {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", e);
                     }
                 }
                 finally {
@@ -795,8 +795,8 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception e) {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", e);
                     }
                 }
                 finally {
@@ -867,8 +867,8 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (Exception e) {
                         Elrevia.Delphi.Units.System.gaj = e;
-                        new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate");
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as MetaClass) + " Iterate", e);
                     }
                 }
                 finally {
