@@ -188,8 +188,8 @@ namespace gudusoft.gsqlparser
 					catch (Exception e)
 					{
 						Elrevia.Delphi.Units.System.gaj = e;
-						new System.Exception(System.String.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TMySQLCastTypename.sq), " Iterate"));
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw new System.Exception(System.String.Concat(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as _TMySQLCastTypename.sq), " Iterate"), e);
 					}
 				}
 				finally
