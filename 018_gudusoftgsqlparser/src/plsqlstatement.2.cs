@@ -72,9 +72,9 @@ namespace gudusoft.gsqlparser
 						}
 						pVisitor.PostExecute(this);
 					}
-					catch (Exception)
+					catch (Exception e)
 					{
-						new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.ClassOf(this) as TLzDmlEventOperation.TClass) + " Iterate");
+						throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.ClassOf(this) as TLzDmlEventOperation.TClass) + " Iterate", e);
 					}
 				}
 				finally
