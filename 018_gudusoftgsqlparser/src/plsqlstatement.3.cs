@@ -137,7 +137,7 @@ namespace gudusoft.gsqlparser{
                 catch (Exception e){
                 
                   Exception ex = e;
-                  new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_CursorParamDecl.MetaClass)+" Iterate");   
+                  throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_CursorParamDecl.MetaClass)+" Iterate", e);   
                 
                 }finally{
                     // Depth is restored in finally so it stays balanced even when a child visit
@@ -429,7 +429,7 @@ namespace gudusoft.gsqlparser{
                 catch (Exception e){
                 
                   Exception ex = e;
-                  new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_PragmaDeclStmt.MetaClass)+" Iterate");   
+                  throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLzPlsql_PragmaDeclStmt.MetaClass)+" Iterate", e);   
                 
                 }finally{
                     pVisitor.Depth--;
