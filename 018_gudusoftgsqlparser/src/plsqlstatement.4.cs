@@ -145,8 +145,8 @@ namespace gudusoft.gsqlparser
             }
             catch (System.Exception e) {
                 Elrevia.Delphi.Units.System.gaj = e;
-                new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as arm) + " Iterate");
                 Elrevia.Delphi.Units.System.gaj = null;
+                throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as arm) + " Iterate", e);
             }
             finally { --pVisitor.Depth; }
         }
@@ -268,8 +268,8 @@ namespace gudusoft.gsqlparser
             }
             catch (System.Exception e) {
                 Elrevia.Delphi.Units.System.gaj = e;
-                new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as aro) + " Iterate");
                 Elrevia.Delphi.Units.System.gaj = null;
+                throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as aro) + " Iterate", e);
             }
             finally { --pVisitor.Depth; }
         }
@@ -382,8 +382,8 @@ namespace gudusoft.gsqlparser
             }
             catch (System.Exception e) {
                 Elrevia.Delphi.Units.System.gaj = e;
-                new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as arr) + " Iterate");
                 Elrevia.Delphi.Units.System.gaj = null;
+                throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as arr) + " Iterate", e);
             }
             finally { --pVisitor.Depth; }
         }
@@ -474,8 +474,8 @@ namespace gudusoft.gsqlparser
             }
             catch (System.Exception e) {
                 Elrevia.Delphi.Units.System.gaj = e;
-                new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as art) + " Iterate");
                 Elrevia.Delphi.Units.System.gaj = null;
+                throw new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as art) + " Iterate", e);
             }
             finally { --pVisitor.Depth; }
         }
