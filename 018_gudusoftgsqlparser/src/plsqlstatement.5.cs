@@ -162,7 +162,7 @@ namespace gudusoft.gsqlparser
                 catch (Exception e)
                 {
                     Exception E = (Exception)e;
-                    new Exception(GetType().Name + " Iterate");
+                    throw new Exception(GetType().Name + " Iterate", e);
                 }
                 finally
                 {
@@ -299,7 +299,7 @@ namespace gudusoft.gsqlparser
                 catch (Exception e)
                 {
                     Exception E = (Exception)e;
-                    new Exception(GetType().Name + " Iterate");
+                    throw new Exception(GetType().Name + " Iterate", e);
                 }
                 finally
                 {
@@ -476,7 +476,7 @@ namespace gudusoft.gsqlparser
                 catch (Exception e)
                 {
                     Exception E = e;
-                    new Exception(GetType().Name + " Iterate");
+                    throw new Exception(GetType().Name + " Iterate", e);
                 }
                 finally
                 {
