@@ -208,8 +208,8 @@ namespace gudusoft.gsqlparser
                     catch ( Exception E )
                     {
                         Elrevia.Delphi.Units.System.gaj = E;
-                        new Exception( TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz( this ) as TLzPlsql_ParameterDecl.MetaClass ) + " Iterate" );
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw new Exception( TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz( this ) as TLzPlsql_ParameterDecl.MetaClass ) + " Iterate", E );
                     }
                 }
                 finally
