@@ -215,9 +215,9 @@ namespace gudusoft.gsqlparser
           }
           pVisitor.PostExecute(this);
         }
-        catch
+        catch (Exception e)
         {
-          new Exception(TLzComponent.ClassName(TLz_AttrList.MetaClass.Instance) + " Iterate");
+          throw new Exception(TLzComponent.ClassName(TLz_AttrList.MetaClass.Instance) + " Iterate", e);
         }
         finally
         {
