@@ -129,7 +129,7 @@ namespace gudusoft.gsqlparser
                 catch (Exception e)
                 {
                     Exception E = e;
-                    new Exception(GetType().Name + " Iterate");
+                    throw new Exception(GetType().Name + " Iterate", e);
                 }
                 finally
                 {
