@@ -180,12 +180,13 @@ namespace gudusoft.gsqlparser
             pVisitor.PostExecute (this);
           }
           catch (System.Exception e000) {
-            // The wrapped exception is built but never thrown, so an error in a child visit is
-            // swallowed and PostExecute is skipped for this node.
+            // An error in a child visit is passed on, wrapped, and PostExecute is skipped for
+            // this node.
             Elrevia.Delphi.Units.System.gaj = e000;
             Exception E = e000;
-            E = new System.Exception (TLzComponent.ClassName (Elrevia.Delphi.Units.System.gbz (this) as TLz_MssqlComputeClause.TMeta) + " Iterate");
+            E = new System.Exception (TLzComponent.ClassName (Elrevia.Delphi.Units.System.gbz (this) as TLz_MssqlComputeClause.TMeta) + " Iterate", e000);
             Elrevia.Delphi.Units.System.gaj = null;
+            throw E;
           }
         }
         finally {
