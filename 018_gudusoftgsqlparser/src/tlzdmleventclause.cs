@@ -179,9 +179,9 @@ namespace gudusoft.gsqlparser
 				catch ( Exception e )
 				{
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception( TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz( this ) as TLzDmlEventClause.MetaClass )
-						 + " Iterate" );
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception( TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz( this ) as TLzDmlEventClause.MetaClass )
+						 + " Iterate", e );
 				}
 				finally
 				{
