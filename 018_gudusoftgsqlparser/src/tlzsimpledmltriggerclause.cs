@@ -104,13 +104,12 @@ namespace gudusoft.gsqlparser
 				}
 				catch ( Exception e )
 				{
-					// The caught exception is stored and then cleared, and the new Exception is
-					// never thrown, so a failure inside a child ends this walk without reaching
-					// the caller.
+					// The caught exception is stored and then cleared, and a new Exception that
+					// wraps it is thrown, so a failure inside a child reaches the caller.
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception( TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz( this ) as TLzSimpleDmlTriggerClause.MetaClass )
-						 + " Iterate" );
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception( TLzComponent.ClassName( Elrevia.Delphi.Units.System.gbz( this ) as TLzSimpleDmlTriggerClause.MetaClass )
+						 + " Iterate", e );
 				}
 				finally
 				{
