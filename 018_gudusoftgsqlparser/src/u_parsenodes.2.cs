@@ -180,8 +180,8 @@ namespace gudusoft.gsqlparser
           catch (System.Exception e)
           {
             Elrevia.Delphi.Units.System.gaj = e;
-            new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_CreateIndexOption_On.MetaClass) + " Iterate");
             Elrevia.Delphi.Units.System.gaj = null;
+            throw new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_CreateIndexOption_On.MetaClass) + " Iterate", e);
           }
         }
         finally
@@ -386,8 +386,8 @@ namespace gudusoft.gsqlparser
           catch (System.Exception e)
           {
             Elrevia.Delphi.Units.System.gaj = e;
-            new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_CreateViewAttribute.MetaClass) + " Iterate");
             Elrevia.Delphi.Units.System.gaj = null;
+            throw new System.Exception(TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this) as TLz_CreateViewAttribute.MetaClass) + " Iterate", e);
           }
         }
         finally
