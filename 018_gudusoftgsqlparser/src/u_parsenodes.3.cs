@@ -71,7 +71,7 @@ namespace gudusoft.gsqlparser {
         
         /// <summary>
         /// Visits the tokens in the same order GetAsText writes them, so a visitor sees the source
-        /// sequence. Any exception thrown inside is caught here and not raised again. The finally
+        /// sequence. Any exception thrown inside is caught here and raised again, wrapped. The finally
         /// block always restores Depth, even after a failure.
         /// </summary>
         public override void Iterate(TLzVisitorAbs pVisitor) {
@@ -95,8 +95,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (System.Exception E) {
                         Elrevia.Delphi.Units.System.gaj = E;
-                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as adp) + " Iterate");
+                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as adp) + " Iterate", E);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw Sender;
                     }
                 }
                 finally {
@@ -292,8 +293,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (System.Exception E) {
                         Elrevia.Delphi.Units.System.gaj = E;
-                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as adq) + " Iterate");
+                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as adq) + " Iterate", E);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw Sender;
                     }
                 }
                 finally {
@@ -447,8 +449,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (System.Exception E) {
                         Elrevia.Delphi.Units.System.gaj = E;
-                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as adr) + " Iterate");
+                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as adr) + " Iterate", E);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw Sender;
                     }
                 }
                 finally {
@@ -601,8 +604,8 @@ namespace gudusoft.gsqlparser {
         }
         
         /// <summary>
-        /// Visits in the same order GetAsText writes the parts. Failures are swallowed in the same
-        /// way as in the other nodes.
+        /// Visits in the same order GetAsText writes the parts. Failures are passed on, wrapped, in
+        /// the same way as in the other nodes.
         /// </summary>
         public override void Iterate(TLzVisitorAbs pVisitor) {
             if (pVisitor.ContinueVisiting) {
@@ -622,8 +625,9 @@ namespace gudusoft.gsqlparser {
                     }
                     catch (System.Exception E) {
                         Elrevia.Delphi.Units.System.gaj = E;
-                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as ads) + " Iterate");
+                        System.Exception Sender = new System.Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as ads) + " Iterate", E);
                         Elrevia.Delphi.Units.System.gaj = null;
+                        throw Sender;
                     }
                 }
                 finally {
