@@ -287,9 +287,9 @@ public class TLz_SelectDistinct : TLz_Node {
 					pVisitor.PostExecute(this);
 				} catch (Exception e) {
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLz_SelectDistinct.vn)
-						 + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLz_SelectDistinct.vn)
+						 + " Iterate", e);
 				}
 			} finally {
 				// Depth is restored in finally, so it returns to its entry value even when
@@ -473,10 +473,10 @@ public class TLz_hierarchial_query_clause : TLz_Node {
 					pVisitor.PostExecute(this);
 				} catch (Exception e) {
 					Elrevia.Delphi.Units.System.gaj = e;
-					new Exception(
-					TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLz_hierarchial_query_clause.vo)
-						 + " Iterate");
 					Elrevia.Delphi.Units.System.gaj = null;
+					throw new Exception(
+					TLzComponent.ClassName(Elrevia.Delphi.Units.System.gbz(this) as TLz_hierarchial_query_clause.vo)
+						 + " Iterate", e);
 				}
 			} finally {
 				pVisitor.Depth = pVisitor.Depth - 1;
