@@ -457,8 +457,8 @@ namespace gudusoft.gsqlparser
 			}
 
 			// Line breaks for IS/AS, BEGIN, EXCEPTION and END apply only when a body exists. In
-			// the USING form these tokens are absent.
-			if (_ndImplementionType == null)
+			// the USING form and in a spec without a body these tokens are absent.
+			if (_ndImplementionType == null && _isas != null && RawTokens.Count() > 2)
 			{
 				_isas.pp_linebreakbefore = 1;
 				RawTokens[1].pp_linebreakbefore = 1;
