@@ -214,6 +214,11 @@ namespace gudusoft.gsqlparser {
                             {
                                 FSelfNode._stMsgStr.Iterate(pVisitor);
                             }
+
+                            if (this.SybaseExpr != null)
+                            {
+                                this.SybaseExpr.Iterate(pVisitor);
+                            }
                         }
 
                         if (FSelfNode._type == 3)
