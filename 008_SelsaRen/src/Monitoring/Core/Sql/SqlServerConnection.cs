@@ -172,9 +172,15 @@ namespace SelsaRen.Monitoring.Core.Sql
                     }
                 }
 
-                // Text after the last GO is never run, so a script must end with GO. Returns 0 on
-                // success and -1 on the first failing batch, and batches run before it stay
-                // applied.
+                // Text after the last GO runs as the last batch unless it is blank.
+                if (!string.IsNullOrWhiteSpace(sb.ToString()))
+                {
+                    currentBatch = sb.ToString();
+                    Connection.Execute(currentBatch, param, commandTimeout: commandTimeout);
+                }
+
+                // Returns 0 on success and -1 on the first failing batch, and batches run before
+                // it stay applied.
                 return 0;
             }
             catch (Exception ex)
