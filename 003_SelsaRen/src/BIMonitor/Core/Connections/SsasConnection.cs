@@ -50,6 +50,7 @@ namespace SelsaRen.BIMonitor.Core.Connections
         {
             m_conn.Dispose();
             m_conn = null;
+            base.Dispose();
         }
 
         /// <summary>
