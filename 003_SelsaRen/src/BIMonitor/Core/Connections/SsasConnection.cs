@@ -27,9 +27,17 @@ namespace SelsaRen.BIMonitor.Core.Connections
             // impersonated identity.
             InitializeImpersonation(connectionParams);
             
-            m_conn = new AS.AdomdConnection(connectionParams.ConnectionString);
+            try {
+                m_conn = new AS.AdomdConnection(connectionParams.ConnectionString);
 
-            m_conn.Open();
+                m_conn.Open();
+            }
+            catch {
+                if (m_conn != null)
+                    m_conn.Dispose();
+                base.Dispose();
+                throw;
+            }
         }
 
         public static bool TestConnection(SsasConnectionParams connectionParams) 
