@@ -49,8 +49,10 @@ namespace SelsaRen.Monitoring.Core.Classes
 				throw new ArgumentNullException();
 			}
 
-			MailMessage mailMessage = CreateMailMessage(settings, toAddress, ccAddress, subject, body, attachment);
-			SendMail(settings, mailMessage);
+			using (MailMessage mailMessage = CreateMailMessage(settings, toAddress, ccAddress, subject, body, attachment))
+			{
+				SendMail(settings, mailMessage);
+			}
 		}
 
 		/// <summary>
@@ -66,8 +68,10 @@ namespace SelsaRen.Monitoring.Core.Classes
 				throw new ArgumentNullException();
 			}
 
-			MailMessage mailMessage = CreateMailMessageMultiAttach(settings, toAddress, ccAddress, subject, body, attachments);
-			SendMail(settings, mailMessage);
+			using (MailMessage mailMessage = CreateMailMessageMultiAttach(settings, toAddress, ccAddress, subject, body, attachments))
+			{
+				SendMail(settings, mailMessage);
+			}
 		}
 
 		/// <summary>
@@ -82,8 +86,10 @@ namespace SelsaRen.Monitoring.Core.Classes
 			string messageBody = "This is an e-mail message sent by " + MonitoringEngine.Instance.Options.ApplicationName + " to validate your SMTP settings. " +
 			                     Environment.NewLine + "Everything seems to be in order.";
 
-			MailMessage mailMessage = CreateMailMessage(settings, toAddress, ccAddress, messageSubject, messageBody);
-			SendMail(settings, mailMessage);
+			using (MailMessage mailMessage = CreateMailMessage(settings, toAddress, ccAddress, messageSubject, messageBody))
+			{
+				SendMail(settings, mailMessage);
+			}
 		}
 
 		private static SmtpClient CreateClient(MonitorSmtpSettings settings)
