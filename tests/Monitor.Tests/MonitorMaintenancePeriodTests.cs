@@ -23,5 +23,17 @@ namespace Monitor.Tests
 
             Assert.False(period.IsCurrentlyActive());
         }
+
+        [Fact]
+        public void An_end_time_kept_in_utc_ends_the_window_at_that_time_of_the_same_day()
+        {
+            var plus2 = TimeSpan.FromHours(2);
+            // 00:30 to 01:00 at +02:00 with no end date: the end is kept as 23:00 UTC on MinValue's date.
+            var period = new MonitorMaintenancePeriod { EndTime = new DateTimeOffset(1, 1, 1, 23, 0, 0, TimeSpan.Zero) };
+            var start = new DateTimeOffset(2026, 6, 1, 0, 30, 0, plus2);
+
+            Assert.True(period.IsCurrentlyActive(new DateTimeOffset(2026, 6, 1, 0, 45, 0, plus2), start));
+            Assert.False(period.IsCurrentlyActive(new DateTimeOffset(2026, 6, 1, 1, 30, 0, plus2), start));
+        }
     }
 }

@@ -404,6 +404,9 @@ namespace SelsaRen.Monitoring.Shared.Poco
         {
             DateTimeOffset endDateTime = new DateTimeOffset(now.Year, now.Month, now.Day, EndTime.Hour, EndTime.Minute
                     , EndTime.Second, EndTime.Offset);
+            // An end time kept in UTC (MaintenanceManager stores it so when it falls before its offset on
+            // MinValue's date) is today's end in now's offset.
+            endDateTime = endDateTime.AddDays((now.Date - endDateTime.ToOffset(now.Offset).Date).Days);
 
             //today - Start to End
             if (startDateTime <= now && EndTime.Date == DateTime.MinValue && endDateTime >= now)
