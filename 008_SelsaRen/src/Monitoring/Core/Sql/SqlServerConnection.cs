@@ -27,20 +27,7 @@ namespace SelsaRen.Monitoring.Core.Sql
             if (sqlParams.NtAuthentication)
                 InitializeImpersonation(sqlParams);
             
-            // Open throws if the server cannot be reached; impersonation may already be active at
-            // that point.
-            try
-            {
-                Connection = new SqlConnection(sqlParams.ConnectionString);
-                Connection.Open();
-            }
-            catch
-            {
-                if (Connection != null)
-                    Connection.Dispose();
-                base.Dispose();
-                throw;
-            }
+            Open(sqlParams.ConnectionString);
         }
 
         /// <summary>
@@ -54,9 +41,18 @@ namespace SelsaRen.Monitoring.Core.Sql
             if (sqlParams.NtAuthentication)
                 InitializeImpersonation(sqlParams);
             
+            Open(sqlParams.GetConnectionStringWithTimeout(timeout));
+        }
+
+        /// <summary>
+        /// Opens the connection. Open throws if the server cannot be reached; the connection and
+        /// any impersonation already active are then undone before the error is passed on.
+        /// </summary>
+        private void Open(string connectionString)
+        {
             try
             {
-                Connection = new SqlConnection(sqlParams.GetConnectionStringWithTimeout(timeout));
+                Connection = new SqlConnection(connectionString);
                 Connection.Open();
             }
             catch
