@@ -87,9 +87,9 @@ using gudusoft.gsqlparser.nodes.mysql;
  yyval.yyTParseTreeNodeList = (TAlterTableOptionList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.AlterTableOptionList.getId(), (TAlterTableOption) tmpnode);
             break;
             case 847:  tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.AlterTableOption.getId(), EAlterTableOptionType.TableOption, yyv[yysp - 0].yyTParseTreeNode);
- // The wrapper's start is taken from the whole list before it, not from the option itself. The
- // wrapper created for a later table option therefore spans back to the first option in the list.
- tmpnode.setStartToken((TParseTreeNode) yyv[yysp - 2].yyTParseTreeNodeList);
+ // The wrapper's start is taken from the option itself, not from the list before it. The
+ // wrapper created for a later table option therefore spans only that option.
+ tmpnode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
  tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
  ((TAlterTableOptionList) yyv[yysp - 2].yyTParseTreeNodeList).addAlterTableOption((TAlterTableOption) tmpnode);
  yyval.yyTParseTreeNodeList = yyv[yysp - 2].yyTParseTreeNodeList;
