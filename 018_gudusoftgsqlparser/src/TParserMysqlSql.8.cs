@@ -978,7 +978,7 @@ internal partial class TParserMysqlSql : TCustomParser {
 			          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 			          // This second call overrides the end set from yyv[yysp-1], so the option
 			          // always ends on the last symbol of the rule.
-			          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
+			          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			        
 			  break;
 			case  831 :
