@@ -959,7 +959,7 @@ namespace gudusoft.gsqlparser {
 					// Here and in 1342 and 1343, the end comes from a node rather than a token
 					// because the last symbol is a nonterminal.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 				
