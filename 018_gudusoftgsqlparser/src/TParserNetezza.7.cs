@@ -1146,10 +1146,10 @@ namespace gudusoft.gsqlparser
 				case 987:
 				{
 					// AlterTableOption: kwADD column_or_columnize add_columnize_commalist
-					tmpnode = (TColumnDefinitionList)nf.createNode(ENodeType.T_COLUMNDEFINITION_LIST.getId(), ((TColumnDefinition)yyv[yysp - 1].yyTParseTreeNode));
+					tmpnode = (TColumnDefinitionList)yyv[yysp - 0].yyTParseTreeNode;
 					yyval.yyTParseTreeNode = (TAlterTableOption)nf.createNode(ENodeType.T_ALTER_TABLE_OPTION.getId(), EAlterTableOptionType.add, ((TParseTreeNode)tmpnode));
 					yyval.yyTParseTreeNode.setStartToken(((TSourceToken)yyv[yysp - 2].yyTSourceToken));
-					yyval.yyTParseTreeNode.setEndToken(((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode));
+					yyval.yyTParseTreeNode.setEndToken(((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode));
 					break;
 				}
 			}
