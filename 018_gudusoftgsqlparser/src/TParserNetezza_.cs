@@ -755,9 +755,10 @@ namespace gudusoft.gsqlparser
 					  break;
 				case 1247: 
 					   // This has the same operands and operator token as rule 1246, but one more
-					   // leading symbol. The symbol at yysp-4 is not stored, so the node cannot
-					   // tell these two forms apart.
+					   // leading symbol. The symbol at yysp-4 is stored as the not token, so the
+					   // node can tell these two forms apart.
 					   yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.like_t,(TExpression)yyv[yysp-5].yyTParseTreeNode,(TExpression)yyv[yysp-0].yyTParseTreeNode);
+					   ((TExpression)yyval.yyTParseTreeNode).setNotToken(yyv[yysp-4].yyTSourceToken);
 					   ((TExpression)yyval.yyTParseTreeNode).setOperatorToken(yyv[yysp-3].yyTSourceToken);
 					   yyval.yyTParseTreeNode.setStartToken(yyv[yysp-5].yyTParseTreeNode);
 					   yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
