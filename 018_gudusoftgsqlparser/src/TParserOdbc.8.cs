@@ -188,8 +188,11 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
+            // The alias node is built from the last symbol, and the token one place before it is
+            // set as its AS token. The start and end come from the last symbol as well. Keep the
+            // offsets in step with the grammar if the rule changes.
             case 637: 
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.getId(), ((TSourceToken)yyv[yysp - 1].yyTSourceToken));
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.getId(), yyv[yysp - 0].yyTParseTreeNode);
                 ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(((TSourceToken)yyv[yysp - 1].yyTSourceToken));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
@@ -682,9 +685,6 @@ namespace gudusoft.gsqlparser
             case 714: 
                 yyval.yyTParseTreeNode = nf.createPTNodeList(((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode));
                 break;
-            // The alias node is built from the token one place before the last symbol, and the
-            // same token is set as its AS token. The start and end come from the last symbol
-            // instead. Keep the offsets in step with the grammar if the rule changes.
             case 715: 
                 ((TPTNodeList<TMergeWhenClause>)yyv[yysp - 1].yyTParseTreeNode).addNode((TMergeWhenClause)yyv[yysp - 0].yyTParseTreeNode);
                 yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
