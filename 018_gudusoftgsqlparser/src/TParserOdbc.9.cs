@@ -348,7 +348,7 @@ using System.Runtime.CompilerServices;
 				case 549:
 					// Table source followed by an alias; the span runs from the source to the
 					// alias.
-					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 1].yyTParseTreeNode);
+					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 1].yyTParseTreeNode, this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 1].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
 					break;
@@ -601,7 +601,7 @@ using System.Runtime.CompilerServices;
 					// returned.
 					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 2].yyTParseTreeNode, this.yyv[this.yysp - 0].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 3].yyTSourceToken);
-					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 1].yyTSourceToken);
+					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTParseTreeNode);
 					break;
 				case 589:
 					tmpnode = this.nf.createNode((int)ENodeType.T_PivotInClause.getId(), this.yyv[this.yysp - 2].yyTParseTreeNodeList);
