@@ -211,9 +211,9 @@ namespace gudusoft.gsqlparser
                     // argument list, then method name, then call target.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MssqlSetSqlNode.getId());
                     ((TMssqlSetSqlNode)yyval.yyTParseTreeNode).setSetType(4);
-                    // The single argument token is two places before the end and the method name
+                    // The single argument token is one place before the end and the method name
                     // three places before, which places the closing token at the end.
-                    tmpnode1 = nf.createNode(ENodeType.T_ExpressionList.getId(), nf.createSimpleExpression(yyv[yysp - 2].yyTSourceToken));
+                    tmpnode1 = nf.createNode(ENodeType.T_ExpressionList.getId(), nf.createSimpleExpression(yyv[yysp - 1].yyTSourceToken));
                     tmpnode2 = nf.createFunctionCall(EFunctionType.xmlmethod_t, nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp - 3].yyTSourceToken));
                     ((TFunctionCall)tmpnode2).setArgs((TExpressionList)tmpnode1);
                     tmpnode2.setStartToken(yyv[yysp - 3].yyTSourceToken);
