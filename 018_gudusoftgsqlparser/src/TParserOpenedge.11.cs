@@ -448,16 +448,16 @@ namespace gudusoft.gsqlparser
 					break;
 				case 254:
 					// Negative constant: built as a unary minus over a simple expression of the
-					// constant, with no left operand. The span is set only to the minus sign, so
-					// it does not reach the constant that follows.
+					// constant, with no left operand. The span runs from the minus sign to the
+					// constant that follows.
 					yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.unaryMinus, null, (gudusoft.gsqlparser.nodes.TExpression)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TConstant)yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 255:
 					yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.unaryMinus, null, (gudusoft.gsqlparser.nodes.TExpression)nf.createSimpleExpression((gudusoft.gsqlparser.nodes.TConstant)yyv[yysp - 0].yyTParseTreeNode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				case 256:
 					yyval.copy(yyv[yysp - 0]);
