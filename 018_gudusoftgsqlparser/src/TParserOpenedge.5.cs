@@ -323,9 +323,9 @@ break;
                 case 1259: 
                     yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bdj.getId(), ESequenceOptionType.cyy);
 yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
-// Start and end both use yyv[yysp-1], so the trailing token at yysp-0 is left out of this node's
-// span.
-yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
+// Start uses yyv[yysp-1] and end uses yyv[yysp-0], so the trailing token at yysp-0 is part of this
+// node's span.
+yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 break;
 
                 case 1260: 
