@@ -411,10 +411,10 @@ namespace gudusoft.gsqlparser
 				}
 			case 907:
 				{
-					// Unlike the neighbouring cases, this one builds the alias from the token at
-					// yysp - 1, the same token it records as the AS token. Its range comes from
-					// the node at yysp - 0.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.getId(), yyv[yysp - 1].yyTSourceToken);
+					// Like the neighbouring cases, this one builds the alias from the node at
+					// yysp - 0 and records the token at yysp - 1 as the AS token. Its range comes
+					// from the node at yysp - 0.
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.getId(), yyv[yysp - 0].yyTParseTreeNode);
 					((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 1].yyTSourceToken);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
