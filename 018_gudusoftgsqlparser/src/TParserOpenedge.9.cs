@@ -1074,8 +1074,8 @@ namespace gudusoft.gsqlparser
                 case 592: 
                 
                 {
-					// A delete event with a list attached. The span ends on that list.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEvent, ESqlStatementType.sstdelete, yyv[yysp-0].yyTParseTreeNodeList);
+					// An update event with a column list attached. The span ends on that list.
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_DmlEvent, ESqlStatementType.sstupdate, yyv[yysp-0].yyTParseTreeNodeList);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNodeList);	
 				}
