@@ -176,10 +176,10 @@ namespace gudusoft.gsqlparser {
 					yyval.yyTSourceToken = null;
 					break;
 				case 1004://attr_name : '%' ident 
-					// The identifier node is built from the '%' token at offset 2, not from the
-					// identifier after it. The span runs from '%' through the identifier.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId(),yyv[yysp-(2)].yyTSourceToken /* unquotedString */);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-(2)].yyTSourceToken);
+					// The identifier node is built from the identifier after the '%' token.
+					// The span runs from '%' through the identifier.
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.btl.getId(),yyv[yysp-(0)].yyTSourceToken /* unquotedString */);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp-(1)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-(0)].yyTSourceToken);
 					break;
 				case 1005://attr_name : 
