@@ -53,7 +53,7 @@ namespace gudusoft.gsqlparser
 		case 859:
 			// Same layout as 856/857, but no tokens are stored in the node, only its span.
 			yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_StorageClause.getId());
-			yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 7].yyTSourceToken);
+			yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
