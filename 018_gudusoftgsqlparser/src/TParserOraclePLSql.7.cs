@@ -834,9 +834,9 @@ namespace gudusoft.gsqlparser
 				{
 					yyval.yyTParseTreeNode = yyv[yysp - 9].yyTParseTreeNode;
 					yyval.yyTParseTreeNode.setStartToken((TSourceToken) yyv[yysp - 10].yyTSourceToken);
-					// The recorded end stops at offset 3, yet the token list runs to offset 0. The
-					// last three tokens are in the list but outside the node's span.
-					yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 3].yyTSourceToken);
+					// The recorded end and the token list both run to offset 0, so every token in
+					// the list lies inside the node's span.
+					yyval.yyTParseTreeNode.setEndToken((TSourceToken) yyv[yysp - 0].yyTSourceToken);
 					yyv[yysp - 10].yyTSourceToken.setLinkToken(yyv[yysp - 8].yyTSourceToken);
 					((TSelectSqlStatement) yyval.yyTParseTreeNode).sourcetokenlist.clear();
 					TSourceToken stoken = yyv[yysp - 10].yyTSourceToken;
