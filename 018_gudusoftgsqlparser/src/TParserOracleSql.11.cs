@@ -238,7 +238,7 @@ namespace gudusoft.gsqlparser {
 				// and no condition is attached.
 				case 441: 
   {yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_JoinExpr.getId(),yyv[yysp-4].yyTParseTreeNode,yyv[yysp-0].yyTParseTreeNode);
-			((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.left);
+			((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.natural_left);
 			((TParseTreeNode)yyval.yyTParseTreeNode).setStartToken(yyv[yysp-4].yyTParseTreeNode);
 			((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken(yyv[yysp-0].yyTParseTreeNode);;}
 					break;
