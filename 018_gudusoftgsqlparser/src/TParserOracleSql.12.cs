@@ -845,15 +845,15 @@ namespace gudusoft.gsqlparser {
                 case 261:
                 {
                     // Values clause used as a table. The value clause node ends at the closing
-                    // parenthesis; its end then moves to the last symbol so it also covers what
-                    // follows, while the from-table ends at the parenthesis.
+                    // parenthesis; the from-table's end then moves to the last symbol so it also
+                    // covers what follows.
                     tmpnode = nf.createNode(ENodeType.T_ValueClause.getId(), yyv[yysp - 2].yyTParseTreeNode);
                     tmpnode.setStartToken(((TSourceToken) yyv[yysp - 4].yyTSourceToken));
                     tmpnode.setEndToken(((TSourceToken) yyv[yysp - 1].yyTSourceToken));
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_FromTable.getId(), tmpnode);
                     yyval.yyTParseTreeNode.setStartToken(((TSourceToken) yyv[yysp - 4].yyTSourceToken));
                     yyval.yyTParseTreeNode.setEndToken(((TSourceToken) yyv[yysp - 1].yyTSourceToken));
-                    tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 }
                 case 262:
