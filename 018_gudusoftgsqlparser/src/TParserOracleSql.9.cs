@@ -742,7 +742,7 @@ namespace gudusoft.gsqlparser {
 						tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bid.getId(), yyv[yysp - 0].yyTParseTreeNode);
 						tmpnode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
 						tmpnode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bic.getId(), gudusoft.gsqlparser.nodes.oracle.EStorageType.ewe, yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bic.getId(), gudusoft.gsqlparser.nodes.oracle.EStorageType.ewe, tmpnode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
