@@ -58,7 +58,7 @@ internal partial class TParserOracleSql : TCustomParser
             case 1189:
             {
                 yyval.yyTParseTreeNode = nf.createNode(ENodeType.complexListPath.getId(), yyv[yysp - 1].yyTSourceToken);
-                yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+                yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                 yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                 break;
             }
