@@ -750,10 +750,12 @@ namespace gudusoft.gsqlparser
 
 					case 1081:
 					{
-						// A VALUES clause wrapped in a SELECT node. No start or end token is set
-						// here.
+						// A VALUES clause wrapped in a SELECT node. The node spans the VALUES
+						// clause.
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.axq.getId());
 						((TSelectSqlNode)yyval.yyTParseTreeNode).setValueClause((TValueClause)yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
 					}
 
