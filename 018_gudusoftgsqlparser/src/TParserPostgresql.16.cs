@@ -377,9 +377,10 @@ internal partial class TParserPostgresql : TCustomParser
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp-6].yyTParseTreeNode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-5].yyTParseTreeNode);
 							((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp-1].yyTParseTreeNode);
-							// Only the trailing symbols are used as end candidates. If both of
-							// them are null, the end token set by the factory remains.
+							// The closing token at yysp-2 sets the end first, and the trailing
+							// symbols override it when they are not null.
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
+							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 						
