@@ -508,9 +508,11 @@ namespace gudusoft.gsqlparser
 				{
 					// EXECUTE node: the query name is at yysp - 1 and the USING list at yysp - 0.
 					// That list comes from rule 197 or rule 198, so it is null when USING is left
-					// out. The end is taken from that same list.
+					// out. The end is taken from that same list when present, otherwise from the
+					// query name.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayw.getId(), EExecType.cpr, yyv[yysp - 1].yyTParseTreeNode, ((TParseTreeNodeList) yyv[yysp - 0].yyTParseTreeNodeList));
 					yyval.yyTParseTreeNode.setStartToken(((TSourceToken) yyv[yysp - 2].yyTSourceToken));
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(((TParseTreeNodeList) yyv[yysp - 0].yyTParseTreeNodeList));
 					break;
 				}
