@@ -28,11 +28,10 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken); 
                         break;
                     case 1957:  // unary_builtin_function ::= unary_builtin_function_sql99_support '(' a_expr ')' 
-                        // The single argument is wrapped as a simple expression around an object
-                        // name built from one token, so it is stored as a name and not as the
-                        // parsed expression node.
+                        // The single argument is the parsed expression node, stored as a
+                        // one-element argument list.
                         yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.unary_type, nf.createObjectName(null, null, ((TSourceToken) yyv[yysp-3].yyTSourceToken))); 
-                        ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)nf.createNode( ENodeType.T_ExpressionList.getId(),nf.createSimpleExpression(nf.createObjectName(null, null, ((TSourceToken) yyv[yysp-1].yyTSourceToken)))));
+                        ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList)nf.createNode( ENodeType.T_ExpressionList.getId(),(TExpression) yyv[yysp-1].yyTParseTreeNode));
                         yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-3].yyTSourceToken); 
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken); 
                         break;
@@ -84,11 +83,11 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken); 
                         break;
                     case 1965:  // unary_builtin_function_lookahead_for_lp ::= unary_builtin_function_sql99_support_lookahead_for_lp '(' a_expr cast_expr ')' 
-                        // Unlike the previous rule, the cast part is stored as the parameter and
-                        // the type name comes from another stack slot.
+                        // Unlike the previous rule, the expression is stored as the parameter
+                        // rather than as the first expression field.
                         yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.aggregate_type, nf.createObjectName(null, null, ((TSourceToken) yyv[yysp-5].yyTSourceToken)));
-                        ((TFunctionCall)yyval.yyTParseTreeNode).setParameter((TExpression) yyv[yysp-1].yyTParseTreeNode);
-                        ((TFunctionCall)yyval.yyTParseTreeNode).setTypename((TTypeName) yyv[yysp-3].yyTParseTreeNode);
+                        ((TFunctionCall)yyval.yyTParseTreeNode).setParameter((TExpression) yyv[yysp-3].yyTParseTreeNode);
+                        ((TFunctionCall)yyval.yyTParseTreeNode).setTypename((TTypeName) yyv[yysp-1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-5].yyTSourceToken); 
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken); 
                         break;
@@ -308,9 +307,8 @@ namespace gudusoft.gsqlparser
                         ((TExpressionList)tmpnode).addExpression((TExpression) yyv[yysp-1].yyTParseTreeNode);
                         ((TFunctionCall)yyval.yyTParseTreeNode).setArgs((TExpressionList) tmpnode);
                         yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-6].yyTSourceToken);
-                        // The span ends at the second argument expression rather than at a token,
-                        // so it is taken from that node's own end.
-                        yyval.yyTParseTreeNode.setEndToken((TExpression)yyv[yysp-1].yyTParseTreeNode);
+                        // The span ends at the closing parenthesis token.
+                        yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
                         break;
                     case 1992:  // unary_builtin_function_lookahead_for_lp ::= VARFUNCS17kanji '(' expnall_list ',' expnall_list ')' over_clause 
                         yyval.yyTParseTreeNode = nf.createFunctionCall(EFunctionType.count_type, nf.createObjectName(null, null, ((TSourceToken) yyv[yysp-10].yyTSourceToken)));
@@ -661,7 +659,7 @@ namespace gudusoft.gsqlparser
                     case 2048:  // expnall_lookahead_for_as_data_type ::= expnall_lookahead_for_as_data_type AS_token macro_as_alias_clause 
                         // An AS followed by an alias clause becomes an expression of unknown type
                         // whose right operand is a simple expression made from the alias.
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.unknown_t,yyv[yysp-1].yyTSourceToken, (TExpression) yyv[yysp-2].yyTParseTreeNode, (TParseTreeNode) nf.createSimpleExpression((TObjectName)yyv[yysp-0].yyTParseTreeNode));
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.unknown_t,yyv[yysp-1].yyTSourceToken, (TExpression) yyv[yysp-2].yyTParseTreeNode, (TParseTreeNode) nf.createSimpleExpression(((TAliasClause)yyv[yysp-0].yyTParseTreeNode).getAliasName()));
                         yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-2].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
                         break;
@@ -681,9 +679,9 @@ namespace gudusoft.gsqlparser
                         break;
                     case 2051:  // expnall_lookahead_for_as_data_type ::= expnall_lookahead_for_as_data_type IS_token NULL_token 
                         // IS NULL has a left operand only, and the span ends at the NULL token.
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.is_null_t, yyv[yysp-0].yyTSourceToken, (TExpression) yyv[yysp-1].yyTParseTreeNode, null);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.is_null_t, yyv[yysp-0].yyTSourceToken, (TExpression) yyv[yysp-2].yyTParseTreeNode, null);
                         ((TExpression)yyval.yyTParseTreeNode).setOperatorToken(yyv[yysp-0].yyTSourceToken);
-                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-1].yyTParseTreeNode);
+                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-2].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
                         break;
                     case 2052:  // expnall_lookahead_for_as_data_type ::= expnall_lookahead_for_as_data_type AND_token expnall_lookahead_for_as_data_type 
@@ -779,18 +777,19 @@ namespace gudusoft.gsqlparser
                         // With a nullable constant on the left, the node shape is the same as the
                         // general IS NULL form.
                         yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.is_nullliteral_t);
-                        ((TExpression)yyval.yyTParseTreeNode).setLeftOperand((TExpression)yyv[yysp-1].yyTParseTreeNode);
+                        ((TExpression)yyval.yyTParseTreeNode).setLeftOperand((TExpression)yyv[yysp-2].yyTParseTreeNode);
                         ((TExpression)yyval.yyTParseTreeNode).setOperatorToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
-                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-1].yyTParseTreeNode);
+                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-2].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
                         break;
                     case 2065:  // expnall_lookahead_for_as_data_type ::= nullable_constant_lookahead_for_data_type IS_token NOT_token NULL_token 
-                        // The NOT form here records no NOT token, so the node is shaped like the
+                        // The NOT token recorded here is what tells this node apart from the
                         // plain IS NULL node.
                         yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.is_nullliteral_t);
-                        ((TExpression)yyval.yyTParseTreeNode).setLeftOperand((TExpression)yyv[yysp-1].yyTParseTreeNode);
+                        ((TExpression)yyval.yyTParseTreeNode).setLeftOperand((TExpression)yyv[yysp-3].yyTParseTreeNode);
+                        ((TExpression)yyval.yyTParseTreeNode).setNotToken((TSourceToken)yyv[yysp-1].yyTSourceToken);
                         ((TExpression)yyval.yyTParseTreeNode).setOperatorToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
-                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-1].yyTParseTreeNode);
+                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-3].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
                         break;
                     case 2066:  // expnall_lookahead_for_as_data_type ::= expnall_lookahead_for_as_data_type jsql_IN c_expr 
@@ -824,8 +823,8 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
                         break;
                     case 2071:  // expnall_lookahead_for_as_data_type ::= expnall_lookahead_for_as_data_type SIMILAR_token TO_token expnall_lookahead_for_as_data_type 
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.similar_to_t, yyv[yysp-1].yyTSourceToken, (TExpression) yyv[yysp-2].yyTParseTreeNode, (TExpression) yyv[yysp-0].yyTParseTreeNode);
-                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-2].yyTParseTreeNode);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.similar_to_t, yyv[yysp-1].yyTSourceToken, (TExpression) yyv[yysp-3].yyTParseTreeNode, (TExpression) yyv[yysp-0].yyTParseTreeNode);
+                        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-3].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
                         break;
                     case 2072:  // expnall_lookahead_for_as_data_type ::= expnall_lookahead_for_as_data_type '+' expnall_lookahead_for_as_data_type 
@@ -861,9 +860,9 @@ namespace gudusoft.gsqlparser
                         yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
                         break;
                     case 2076:  // expnall_lookahead_for_as_data_type ::= expnall_lookahead_for_as_data_type jsql_IN expression_without_oracle_join '(' a_expr_oracle_join_right ')' 
-                        // This IN form is stored with the between expression type, and its two
+                        // This IN form is stored with the IN expression type, and its two
                         // operands are taken from the neighbouring slots.
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.between_t, yyv[yysp-1].yyTSourceToken, (TExpression) yyv[yysp-2].yyTParseTreeNode, (TExpression) yyv[yysp-0].yyTParseTreeNode);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Expression.getId(),EExpressionType.in_t, yyv[yysp-1].yyTSourceToken, (TExpression) yyv[yysp-2].yyTParseTreeNode, (TExpression) yyv[yysp-0].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-2].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
                         break;
