@@ -686,7 +686,7 @@ using System.Web;
 							if (yyv[yysp-12].yyTParseTreeNode != null)((TLoopStmt)yyval.yyTParseTreeNode).setLabelName((TObjectName)((TDummy)yyv[yysp-12].yyTParseTreeNode).node1);
 							((TLoopStmt)yyval.yyTParseTreeNode).setEndlabelName((TObjectName)yyv[yysp-1].yyTParseTreeNode);
 							((TLoopStmt)yyval.yyTParseTreeNode).setKind(3);
-							((TLoopStmt)yyval.yyTParseTreeNode).setReverse(true);
+							((TLoopStmt)yyval.yyTParseTreeNode).setReverse(false);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-11].yyTSourceToken);
 							yyval.yyTParseTreeNode.setStartToken(yyv[yysp-12].yyTParseTreeNode);
 							yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
@@ -871,7 +871,7 @@ using System.Web;
 							tmpnode.setStartToken(yyv[yysp-1].yyTParseTreeNode);
 							// Range loop, tagged kind 3. The factory receives the body (yysp-4),
 							// the variable (yysp-10) and the two bounds (yysp-8 and yysp-6).
-							// setReverse(true) is applied unconditionally in this rule.
+							// setReverse(false) is applied in this rule.
 							tmpnode.setEndToken(yyv[yysp-1].yyTParseTreeNode);
 							// Like case 833, with one more symbol between the variable and the
 							// bounds: the variable is read at yysp-11 and the label at yysp-13.
