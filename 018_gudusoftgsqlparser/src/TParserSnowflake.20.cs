@@ -1112,7 +1112,7 @@ namespace gudusoft.gsqlparser {
 					{
 						// The column list sits between parentheses. The span starts one token
 						// before the opening parenthesis and ends on the closing one.
-						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ViewAliasClause.getId(), (object) yyv[yysp - 2].yyTParseTreeNode);
+						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ViewAliasClause.getId(), (object) yyv[yysp - 1].yyTParseTreeNodeList);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
