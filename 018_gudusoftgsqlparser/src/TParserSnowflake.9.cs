@@ -1046,12 +1046,12 @@ namespace gudusoft.gsqlparser
                         break;
                     }
 
-                // Same single-option wrapping as case 1834, for another prefix alternative of the
-                // same length.
+                // Same single-option wrapping as case 1834, for the longer prefix alternative of
+                // case 1835.
                 case 1836: 
                     {
                         yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayn.getId(), (object) yyv[yysp - 1].yyTParseTreeNode, (object) (TAlterTableOptionList) nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axe.getId(), (object) (TAlterTableOption) yyv[yysp - 0].yyTParseTreeNode));
-                        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
+                        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         break;
                     }
