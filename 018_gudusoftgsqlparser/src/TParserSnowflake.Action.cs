@@ -277,11 +277,10 @@ namespace gudusoft.gsqlparser
 							tmpnode2.setEndToken(yyv[yysp-0].yyTSourceToken);
 						((TExpression)yyval.yyTParseTreeNode).setRightOperand((TExpression) tmpnode2);
 						((TExpression)yyval.yyTParseTreeNode).setComparisonOperator(yyv[yysp-3].yyTSourceToken);
-						// The outer span ends at yysp-2, which is the opening token of the right
-						// list, not its closing token at yysp-0. So the recorded span stops before
-						// the right-hand row.
+						// The outer span ends at yysp-0, which is the closing token of the right
+						// list. So the recorded span includes the right-hand row.
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);
-						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);
+						yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 				break;
 			}
 			case 2268:
