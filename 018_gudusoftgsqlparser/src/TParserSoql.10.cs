@@ -1028,7 +1028,7 @@ namespace gudusoft.gsqlparser
 
 				case 856: 
 				{
-					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.azr.getId(), (object)yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.azr.getId(), (object)yyv[yysp - 1].yyTParseTreeNode, (object)yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
