@@ -478,10 +478,10 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.bit.getId(), nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken)); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 443:
-                    // The name token is passed as the middle part of the object name, not the last
-                    // part as in rule 442. The global form therefore produces a differently shaped
+                    // The name token is passed as the last part of the object name, as in rule
+                    // 442. The global form therefore produces the same shaped
                     // name.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bit.getId(), nf.createObjectName(null, yyv[yysp - 0].yyTSourceToken, null)); ((TMssqlDeallocateSqlNode)yyval.yyTParseTreeNode).setGlobal(true); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.bit.getId(), nf.createObjectName(null, null, yyv[yysp - 0].yyTSourceToken)); ((TMssqlDeallocateSqlNode)yyval.yyTParseTreeNode).setGlobal(true); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     break;
                 case 444:
                     // The first constructor argument is null, so only the variable list at yysp -
