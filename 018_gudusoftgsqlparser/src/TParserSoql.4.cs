@@ -48,7 +48,7 @@ namespace gudusoft.gsqlparser
 					tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode = nf.createNode((gudusoft.gsqlparser.nodes.ENodeType.T_ResultColumn).getId(), tmpnode2);
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					yyval.yyTParseTreeNode = nf.createNode((gudusoft.gsqlparser.nodes.ENodeType.T_SelectSqlNode).getId(), (gudusoft.gsqlparser.nodes.TResultColumnList) nf.createNode((gudusoft.gsqlparser.nodes.ENodeType.T_ResultColumnList).getId(), (gudusoft.gsqlparser.nodes.TResultColumn) tmpnode));
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
