@@ -468,7 +468,7 @@ namespace gudusoft.gsqlparser
                 case 0x48d:
                     this.yyval.yyTParseTreeNode = this.nf.createNode(ENodeType.T_Dummy.getId());
                     this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 2].yyTSourceToken);
-                    this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 1].yyTSourceToken);
+                    this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
                     break;
 
                 case 0x48e:
