@@ -972,12 +972,12 @@ internal partial class TParserSparksql : TCustomParser
 
       case 287: 
         {
-              // The join type is saved only when it is not already cross. If this rule reduces
+              // The join type is saved only when it is not already nested. If this rule reduces
               // twice on the same join, the second pass would otherwise overwrite the saved type
-              // with cross and lose it.
-              if (((TJoinExpr) yyv[yysp - 2].yyTParseTreeNode).getJointype() != EJoinType.cross)
+              // with nested and lose it.
+              if (((TJoinExpr) yyv[yysp - 2].yyTParseTreeNode).getJointype() != EJoinType.nested)
               ((TJoinExpr) yyv[yysp - 2].yyTParseTreeNode).original_jontype = ((TJoinExpr) yyv[yysp - 2].yyTParseTreeNode).getJointype();
-              ((TJoinExpr) yyv[yysp - 2].yyTParseTreeNode).setJointype(EJoinType.cross);
+              ((TJoinExpr) yyv[yysp - 2].yyTParseTreeNode).setJointype(EJoinType.nested);
               // The join node's own span is widened to run from the token before it to the token
               // after it, which looks like a surrounding pair of parentheses. The alias is then
               // attached to the join, and the wrapper node below ends at the alias.
