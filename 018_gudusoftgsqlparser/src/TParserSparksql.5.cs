@@ -337,11 +337,11 @@ namespace gudusoft.gsqlparser{
                    }
                 case 1259:
                    {
-                     // Extends an expression list by one. The list at yysp-2 is passed to
-                     // createNode and the new expression is appended after it, so the order of
+                     // Extends an expression list by one. The new expression is appended to the
+                     // list at yysp-2, which becomes this rule's value, so the order of
                      // arguments matches the order in the source.
-                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ExpressionList.getId(),yyv[yysp-2].yyTParseTreeNode);
-                     ((TExpressionList)yyval.yyTParseTreeNode).addExpression((TExpression)yyv[yysp-0].yyTParseTreeNode);
+                     ((TExpressionList)yyv[yysp-2].yyTParseTreeNode).addExpression((TExpression)yyv[yysp-0].yyTParseTreeNode);
+                     yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
                       
                         break;
                    }
