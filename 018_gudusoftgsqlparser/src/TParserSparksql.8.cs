@@ -1089,8 +1089,8 @@ internal partial class TParserSparksql : gudusoft.gsqlparser.TCustomParser
 			{
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bko.getId());
 				yyval.yyTParseTreeNode.setStartToken(yyv[(yysp - 3)].yyTSourceToken);
-				// The span stops at yysp - 1, so the last of the four symbols lies outside it.
-				yyval.yyTParseTreeNode.setEndToken(yyv[(yysp - 1)].yyTParseTreeNode);
+				// The span runs through the last of the four symbols, at yysp - 0.
+				yyval.yyTParseTreeNode.setEndToken(yyv[(yysp - 0)].yyTSourceToken);
 				break;
 			}
 			
