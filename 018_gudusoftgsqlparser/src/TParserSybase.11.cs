@@ -325,10 +325,10 @@ internal partial class TParserSybase : TCustomParser
    yyval.yyTParseTreeNode =  yyv[yysp-2].yyTParseTreeNode;
    break;
   case 650 : 
-       // Avg starts two slots below the top, while the other aggregate rules start three slots
-       // below. Each rule's start offset follows its own token count.
+       // Avg starts three slots below the top, like the other aggregate rules. Each rule's start
+       // offset follows its own token count.
        yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_ComputeExpr.getId(), EComputeFunctionType.avg, yyv[yysp-1].yyTParseTreeNode);
-   yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
+   yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
    break;
   case 651 : 
