@@ -527,7 +527,7 @@ namespace gudusoft.gsqlparser
                     break;
                 case 444:
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axv.getId(), yyv[yysp - 3 - (0)].yyTParseTreeNode);
-                    ((TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setParameters((TParameterDeclarationList) (yyv[yysp - 2 - (0)]).yyTParseTreeNode);
+                    ((TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setParameters((TParameterDeclarationList) (yyv[yysp - 2 - (0)]).yyTParseTreeNodeList);
                     ((TCreateProcedureSqlNode) (yyval.yyTParseTreeNode)).setStmts((TStatementListSqlNode) (yyv[yysp - 0 - (0)]).yyTParseTreeNodeList);
                     yyval.yyTParseTreeNode.setStartToken((yyv[yysp - 5 - (0)]).yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken((yyv[yysp - 0 - (0)]).yyTParseTreeNodeList);
