@@ -162,11 +162,11 @@ namespace gudusoft.gsqlparser {
                 case 188:
                 case 189:
                     // Negative constant: the constant is wrapped in a unary minus expression with
-                    // a null left operand. Its start and end are both set from the sign token at
-                    // yysp - 1.
+                    // a null left operand. It starts at the sign token at yysp - 1 and ends at the
+                    // constant at yysp - 0.
                     yyval.yyTParseTreeNode = nf.createCompoundExpression(EExpressionType.unary_minus_t, null, (TExpression)nf.createSimpleExpression((TConstant)yyv[yysp - 0].yyTParseTreeNode));
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
-                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 190:
                 case 191:
