@@ -107,10 +107,9 @@ namespace gudusoft.gsqlparser
 				 		((TDummy)yyval.yyTParseTreeNode).node2 = yyv[yysp-0].yyTParseTreeNode;
 				 		
 				 		yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-3].yyTParseTreeNode);
-			   			// The end token is taken from yysp-1, not from the trailing node at
-			   			// yysp-0. So the node's recorded range stops before node2, even though
-			   			// node2 is attached to it.
-			   			yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-1].yyTSourceToken);
+			   			// The end token is taken from the trailing node at yysp-0, so the
+			   			// node's recorded range takes in node2, which is attached to it.
+			   			yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 			}
 			break;
 		case 1619 :
@@ -136,7 +135,7 @@ namespace gudusoft.gsqlparser
 				 		
 				 		yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp-4].yyTParseTreeNode);
 			   			// The range ends at node2, so here the trailing node counts as part of the
-			   			// span. Compare rule 1618, where the range stops before it.
+			   			// span, as it does in rule 1618.
 			   			yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
 			}
 			break;
