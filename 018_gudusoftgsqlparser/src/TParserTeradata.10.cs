@@ -661,7 +661,7 @@ internal partial class TParserTeradata:TCustomParser
 			case 1427: 
 			{
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_IndexDefinition.getId(), TIndexDefinition.EIndexType.SecondaryIndex, yyv[yysp - 7].yyTParseTreeNodeList, yyv[yysp - 10].yyTParseTreeNode);
-				((TIndexDefinition) yyval.yyTParseTreeNode).setUnique(true);
+				((TIndexDefinition) yyval.yyTParseTreeNode).setUnique(false);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setAll((yyv[yysp - 9].yyTSourceToken != null)?true:false);
 				((TIndexDefinition) yyval.yyTParseTreeNode).setOrderColumnName((gudusoft.gsqlparser.nodes.TObjectName) yyv[yysp - 1].yyTParseTreeNode);
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
