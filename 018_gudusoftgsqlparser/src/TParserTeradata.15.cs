@@ -270,7 +270,7 @@ namespace gudusoft.gsqlparser
 				:
 				{
 					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.OPTION_CLAUSE.getId(), yyv[yysp + 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp + -3].yyTSourceToken);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp + -4].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp + 0].yyTParseTreeNode);
 				}
 
