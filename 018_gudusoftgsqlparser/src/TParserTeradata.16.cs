@@ -259,7 +259,7 @@ namespace gudusoft.gsqlparser
                          yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTParseTreeNode);
                          break;
                     case 313:
-                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CallTarget.getId(), yyv[yysp].yyTParseTreeNode);
+                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CallTarget.getId(), yyv[yysp - 2].yyTParseTreeNode, yyv[yysp].yyTParseTreeNode);
                          yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTParseTreeNode);
                          yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTParseTreeNode);
                          break;
