@@ -770,11 +770,11 @@ namespace gudusoft.gsqlparser
 					((TCollectColumnIndex) tmpnode).setColumnNameList((TObjectNameList) yyv[yysp - 1].yyTParseTreeNodeList);
 					tmpnode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
-					// The outer node has a span of its own, set apart from the span of the inner
-					// part.
+					// The outer node has a span of its own, which ends on the same closing token
+					// as the inner part.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.aza.Id, yyv[yysp - 4].yyTParseTreeNode, tmpnode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 9].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				
 				case 250: 
