@@ -429,10 +429,10 @@ namespace gudusoft.gsqlparser
 				case 2405:
 				{
 					// In this form the middle part is absent and passed as null. The span ends at
-					// yysp - 1, the token before the trailing node, not at the node itself.
+					// the trailing node at yysp - 0.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_KeywordClause.Id, yyv[yysp - 2].yyTSourceToken, null, yyv[yysp - 0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 
@@ -543,11 +543,11 @@ namespace gudusoft.gsqlparser
 					tmpnode2.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 
-					// The result column holds the subquery expression. Its span is set from the
-					// opening parenthesis token for both start and end.
+					// The result column holds the subquery expression. Its span runs from the
+					// opening parenthesis token to the closing one.
 					tmpnode = nf.createNode(ENodeType.T_ResultColumn.Id, tmpnode2);
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 
 					// The single result column goes into a new one-element result column list,
 					// which becomes the multi-target.
