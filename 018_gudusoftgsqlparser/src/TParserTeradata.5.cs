@@ -32,10 +32,10 @@ namespace gudusoft.gsqlparser
 				case 2115: 
 					yyval.yyTParseTreeNode = nf.createExpression(EExpressionType.dix);
 					((TExpression) (yyval.yyTParseTreeNode)).setNewVariantTypeArgumentList((TNewVariantTypeArgumentList) yyv[yysp - 1].yyTParseTreeNodeList);
-					// The node spans from the token four slots down to the one three slots down,
-					// so the argument list and the tokens after it fall outside the recorded span.
+					// The node spans from the token four slots down to the closing token on top,
+					// so the argument list and the tokens around it fall inside the recorded span.
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				
 				case 2116: 
