@@ -704,7 +704,7 @@ namespace gudusoft.gsqlparser {
 			TFunctionCall tmpnode = nf.createFunctionCall(EFunctionType.ebg,nf.createObjectName(null,null,yyv[yysp-3].yyTSourceToken));
 			((TFunctionCall)tmpnode).setArgs((TExpressionList)yyv[yysp-1].yyTParseTreeNodeList);
 			tmpnode.setStartToken(yyv[yysp-3].yyTSourceToken);
-			tmpnode.setEndToken(yyv[yysp-1].yyTParseTreeNodeList);
+			tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.bkx.getId(),tmpnode);
 			yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
