@@ -561,9 +561,9 @@ namespace gudusoft.gsqlparser{
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 				break;
 			case 1852:
-				// No EDataType is passed here, so only the setType code and a one-token span are
+				// EDataType.dvl is passed here, with the setType code and a one-token span
 				// recorded.
-				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.awa.getId());
+				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.awa.getId(), EDataType.dvl);
                                     ((gudusoft.gsqlparser.nodes.TTypeName)yyval.yyTParseTreeNode).setType(10);
 									yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 									yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
