@@ -252,10 +252,10 @@ internal partial class TParserTeradata : TCustomParser
             break;
           }//end case 1523
           case 1524 : {
-            // In this variant the element's span starts at the existing list (yysp-2), not at the
-            // child, so its start token is the list's first token.
+            // In this variant the existing list is at yysp-2; the element's span is that of the
+            // child, like the other table element rules.
             tmpnode = nf.createNode(ENodeType.T_TableElement.getId(),(Object)yyv[yysp-0].yyTParseTreeNode);
-            tmpnode.setStartToken(yyv[yysp-2].yyTParseTreeNodeList);
+            tmpnode.setStartToken((TParseTreeNode)yyv[yysp-0].yyTParseTreeNode);
             tmpnode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
             ((TTableElementList)yyv[yysp-2].yyTParseTreeNodeList).addTableElement((TTableElement)tmpnode);
             yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;
