@@ -24,10 +24,9 @@ internal virtual void yyaction_2484_2657 ( int yyruleno ){
      case 2484 :
   yyval.yyTParseTreeNode = nf.createNode(ENodeType.tnTableElementAttribute.getId(),ELiteralType.ltTitle);
   yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp-6].yyTSourceToken);
-  // This rule ends its span three symbols before the top, at yysp-3, while every other title rule
-  // ends at yysp-0. The last three symbols of this body therefore fall outside the node's text
-  // range.
-  yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-3].yyTSourceToken);
+  // Like every other title rule, this rule ends its span at the top, at yysp-0, so the whole
+  // body falls inside the node's text range.
+  yyval.yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp-0].yyTSourceToken);
   break;
  
      case 2485 :
