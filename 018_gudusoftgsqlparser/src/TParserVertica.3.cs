@@ -684,11 +684,10 @@ namespace gudusoft.gsqlparser
 			  case 1714: 
 				  {
 					  // This reuses the inner node at yysp - 1 instead of wrapping it, so the
-					  // surrounding tokens are dropped. The end token is set to that same inner
-					  // node, so the span stays on the inner node and does not widen to include
-					  // them.
+					  // surrounding tokens are dropped. The end token is set to the trailing
+					  // token at yysp - 0, so the span widens to include it.
 					  yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
-					  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+					  yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					  break;
 				  }
 				
