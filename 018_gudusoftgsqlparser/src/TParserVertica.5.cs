@@ -552,9 +552,9 @@ namespace gudusoft.gsqlparser
                     yyval.copy(yyv[yysp - 0]);
                     break;
                 case 1489:
-                    // This copies the third symbol from the end rather than the last one, so the
+                    // This copies the second symbol from the end rather than the last one, so the
                     // value from the middle of a three-symbol rule becomes the result.
-                    yyval.copy(yyv[yysp - 2]);
+                    yyval.copy(yyv[yysp - 1]);
                     break;
                 case 1490:
                 case 1491:
