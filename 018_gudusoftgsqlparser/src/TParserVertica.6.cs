@@ -333,7 +333,7 @@ namespace gudusoft.gsqlparser
 				 // Builds an EXTRACT call named after its keyword token. The function node and the
 				 // wrapping expression are given the same seven-symbol span, so both report the
 				 // full call text. The field and source operands are not attached in this action.
-				 tmpnode = nf.createFunctionCall(EFunctionType.extract_t, nf.createObjectName(null, null, yyv[yysp-3].yyTSourceToken));tmpnode.setStartToken(yyv[yysp-6].yyTSourceToken);tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode=nf.createExpression(EExpressionType.function_t);((TExpression)yyval.yyTParseTreeNode).setFunctionCall((TFunctionCall)tmpnode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
+				 tmpnode = nf.createFunctionCall(EFunctionType.extract_t, nf.createObjectName(null, null, yyv[yysp-6].yyTSourceToken));tmpnode.setStartToken(yyv[yysp-6].yyTSourceToken);tmpnode.setEndToken(yyv[yysp-0].yyTSourceToken);yyval.yyTParseTreeNode=nf.createExpression(EExpressionType.function_t);((TExpression)yyval.yyTParseTreeNode).setFunctionCall((TFunctionCall)tmpnode);yyval.yyTParseTreeNode.setStartToken(yyv[yysp-6].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken); 
 				 break;
 			case 1357 : 
 				 // The comparison operator is a nonterminal node, so its first token becomes the
