@@ -134,8 +134,8 @@ namespace gudusoft.gsqlparser {
                     // In this variant the constraint list comes before the null-marker and the
                     // default comes last. Layout: name, type, [gap], list, marker, [gap], default.
                     // The default expression is therefore read from yysp-0 and not yysp-2.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnDefinition.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 2].yyTParseTreeNodeList);
-                    ((TColumnDefinition)yyval.yyTParseTreeNode).setNull(((yyv[yysp - 3].yyTSourceToken != null) ? true : false));
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ColumnDefinition.getId(), yyv[yysp - 6].yyTParseTreeNode, yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 3].yyTParseTreeNodeList);
+                    ((TColumnDefinition)yyval.yyTParseTreeNode).setNull(((yyv[yysp - 2].yyTSourceToken != null) ? true : false));
                     ((TColumnDefinition)yyval.yyTParseTreeNode).setDefaultExpression((TExpression)yyv[yysp - 0].yyTParseTreeNode);
                     // The span ends at the default expression, because it is the rightmost symbol
                     // in this rule.
