@@ -158,7 +158,7 @@ namespace gudusoft.gsqlparser
 					  // The definition built by the window specification is reused as is, and the
 					  // window name is attached to it. The start is moved back to the name token
 					  // so the span covers "name AS (...)". If the specification was the empty
-					  // "()" form from case 752, the value here is null.
+					  // "()" form from case 752, the definition here has no parts.
 					  yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNode;
 						  ((TWindowDef)yyval.yyTParseTreeNode).setName(nf.createObjectName((TSourceToken)null,(TSourceToken)null,yyv[yysp-2].yyTSourceToken));
 						
@@ -177,8 +177,10 @@ namespace gudusoft.gsqlparser
           yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 					break;
 			case 752 : // window_specification_rule ::= fake_lparen_rule RIGHT_PAREN 
-					 // An empty pair of parentheses produces no window definition node at all.
-					 yyval.yyTParseTreeNode = null;
+					 // An empty pair of parentheses produces a window definition node with no parts.
+					 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_WindowDef.getId());
+          yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
+          yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 						break;
 			case 753 : // window_specification_rule ::= fake_lparen_rule identifier_opt_rule partition_clause_opt_rule order_by_opt_rule window_frame_opt_rule RIGHT_PAREN 
 					  // Each optional part of the specification may be null. The start and end are
@@ -707,10 +709,9 @@ namespace gudusoft.gsqlparser
 			case 855 : // $Empty_11 ::=  /* Empty */ 
 						break;
 			case 856 : // locked_rel_list_rule_2 ::= $Empty_11 tables_op_ident_optional_of_from_exclude_alias 
-					 // The list result is stored in the node field rather than the list field.
-					 // Case 850, which reads the list field, will see whatever value that field
-					 // already held.
-					 yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNodeList;
+					 // The list result is stored in the list field, which is the field that
+					 // case 850 reads.
+					 yyval.yyTParseTreeNodeList = yyv[yysp-0].yyTParseTreeNodeList;
 						break;
 			case 857 : // table_exprs_rule ::= table_exprs_rule comma_op table_ref_rule 
 					 ((TFromTableList)yyv[yysp-2].yyTParseTreeNodeList).addFromTable((TFromTable)yyv[yysp-0].yyTParseTreeNode);yyval.yyTParseTreeNodeList = yyv[yysp-2].yyTParseTreeNodeList;
