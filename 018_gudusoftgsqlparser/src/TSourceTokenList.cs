@@ -269,8 +269,9 @@ namespace gudusoft.gsqlparser
 				return null;
 			}
 			int posinlist = startToken.posinlist;
-			// A position past the end is rejected only for forward searches.
-			if (posinlist < 0 || (posinlist > this.size() - 1 && range > 0))
+			// A position past the end is rejected for forward searches; a backward search may start
+			// at most one past the last token.
+			if (posinlist < 0 || (posinlist > this.size() - 1 && range > 0) || (posinlist > this.size() && range < 0))
 			{
 				return null;
 			}
