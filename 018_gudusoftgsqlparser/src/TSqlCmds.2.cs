@@ -366,7 +366,7 @@ namespace gudusoft.gsqlparser
 				" ", " ", " ", " ");
 			addteradatacmds(gudusoft.gsqlparser.ESqlStatementType.sstteradatashowmethod, 508, "specific", "method", " "
 				, " ", " ", " ");
-			addteradatacmds(gudusoft.gsqlparser.ESqlStatementType.sstteradatashowtable, 508, "table ", " ", " ", " ", " "
+			addteradatacmds(gudusoft.gsqlparser.ESqlStatementType.sstteradatashowtable, 508, "table", " ", " ", " ", " "
 				, " ");
 			addteradatacmds(gudusoft.gsqlparser.ESqlStatementType.sstteradatashowtable, 508, "temporary", "table", " ", 
 				" ", " ", " ");
