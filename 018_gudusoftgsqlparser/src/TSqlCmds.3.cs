@@ -222,7 +222,7 @@ namespace gudusoft.gsqlparser
 		    addmdxcmds(ESqlStatementType.sstmdxcase, 316, " ", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxclearcalculations, 520, "calculations", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreateaction, 307, "action", " ", " ", " ", " ", " "); 
-		    addmdxcmds(ESqlStatementType.sstmdxcreatemember, 307, "calculated", "memeber", " ", " ", " ", " "); 
+		    addmdxcmds(ESqlStatementType.sstmdxcreatemember, 307, "calculated", "member", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreatecellcalculation, 307, "cell", "calculation", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreatedimensionmember, 307, "dimension", "member", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreateglobalcube, 307, "global", "cube", " ", " ", " ", " "); 
@@ -230,23 +230,23 @@ namespace gudusoft.gsqlparser
 		    addmdxcmds(ESqlStatementType.sstmdxcreatemember, 307, "member", " ", " ", " ", " ", " "); 
 		    // Each row that starts with "session" repeats a form without it, one word longer, so
 		    // the kind word sits one position further right.
-		    addmdxcmds(ESqlStatementType.sstmdxcreatemember, 307, "session", "calculated", "memeber", " ", " ", " "); 
+		    addmdxcmds(ESqlStatementType.sstmdxcreatemember, 307, "session", "calculated", "member", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreatesessioncube, 307, "session", "cube", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreatedimensionmember, 307, "session", "dimension", "member", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreateset, 307, "session", "hidden", "set", " ", " ", " "); 
-		    addmdxcmds(ESqlStatementType.sstmdxcreatemember, 307, "session", "memeber", " ", " ", " ", " "); 
+		    addmdxcmds(ESqlStatementType.sstmdxcreatemember, 307, "session", "member", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreateset, 307, "session", "set", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreateset, 307, "set", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxcreatesubcube, 307, "subcube", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdrillthrough, 521, " ", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropaction, 314, "action", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropmember, 314, "calculated", "member", " ", " ", " ", " "); 
-		    addmdxcmds(ESqlStatementType.sstmdxdropcellcalculation, 314, "cell", "calcution", " ", " ", " ", " "); 
+		    addmdxcmds(ESqlStatementType.sstmdxdropcellcalculation, 314, "cell", "calculation", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropdimensionmember, 314, "dimension", "member", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropmember, 314, "member", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropmember, 314, "session", "member", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropmember, 314, "session", "calculated", "member", " ", " ", " "); 
-		    addmdxcmds(ESqlStatementType.sstmdxdropcellcalculation, 314, "session", "cell", "calcution", " ", " ", " "); 
+		    addmdxcmds(ESqlStatementType.sstmdxdropcellcalculation, 314, "session", "cell", "calculation", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropset, 314, "set", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxdropsubcube, 314, "subcube", " ", " ", " ", " ", " "); 
 		    addmdxcmds(ESqlStatementType.sstmdxexisting, 523, " ", " ", " ", " ", " ", " "); 
