@@ -51,7 +51,7 @@ namespace gudusoft.gsqlparser
             // the extra words would make the two rows identical except for type.
             this.adddb2cmds(ESqlStatementType.sstdb2createdatabasepartitiongroup, 0x133, "database", "partition", "group", " ", " ", " ");
             this.adddb2cmds(ESqlStatementType.sstdb2createdistincttype, 0x133, "distinct", "type", " ", " ", " ", " ");
-            this.adddb2cmds(ESqlStatementType.sstdb2createeventmonitor, 0x133, "eventmonitor", " ", " ", " ", " ", " ");
+            this.adddb2cmds(ESqlStatementType.sstdb2createeventmonitor, 0x133, "event", "monitor", " ", " ", " ", " ");
             this.adddb2cmds(ESqlStatementType.sstdb2createfunction, 0x133, "function", " ", " ", " ", " ", " ");
             // "function" alone and "function mapping" map to different types. The same pattern
             // holds for index and "index extension", and for type and "type mapping".
@@ -144,7 +144,7 @@ namespace gudusoft.gsqlparser
             // only in their word lists.
             this.adddb2cmds(ESqlStatementType.sstdb2set, 0x145, " ", " ", " ", " ", " ", " ");
             this.adddb2cmds(ESqlStatementType.sstdb2setconnection, 0x145, "connection", " ", " ", " ", " ", " ");
-            this.adddb2cmds(ESqlStatementType.sstdb2setcurrentdefaulttransformgroup, 0x145, "current default transform group", " ", " ", " ", " ", " ");
+            this.adddb2cmds(ESqlStatementType.sstdb2setcurrentdefaulttransformgroup, 0x145, "current", "default", "transform", "group", " ", " ");
             // Many set rows start with "current". The words after it decide which type applies, so
             // each row keeps its full list.
             this.adddb2cmds(ESqlStatementType.sstdb2setcurrentdegree, 0x145, "current", "degree", " ", " ", " ", " ");
