@@ -172,7 +172,7 @@ namespace gudusoft.gsqlparser
             addgreenplumcmds(((ESqlStatementType.sstgreenplumCreateResourceQueue)), ((307)), "resource", "queue", " ", " ", " ", " ");
             addgreenplumcmds(((ESqlStatementType.sstpostgresqlCreateFunction)), ((307)), "or", "replace", "function", " ", " ", " ");
             addgreenplumcmds(((ESqlStatementType.sstpostgresqlCreateLanguage)), ((307)), "or", "replace", "language", " ", " ", " ");
-            addgreenplumcmds(((ESqlStatementType.sstpostgresqlCreateRule)), ((307)), "or", "replace", "role ", " ", " ", " ");
+            addgreenplumcmds(((ESqlStatementType.sstpostgresqlCreateRule)), ((307)), "or", "replace", "rule", " ", " ", " ");
             // "or replace" may be followed by "temp", "temporary" or nothing before "view". Each
             // case is its own row, because a row matches only the exact word list it spells out.
             addgreenplumcmds(((ESqlStatementType.sstpostgresqlCreateView)), ((307)), "or", "replace", "temp", "view", " ", " ");
