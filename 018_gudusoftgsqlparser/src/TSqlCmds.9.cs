@@ -128,7 +128,7 @@ namespace gudusoft.gsqlparser
             addoraclecmds(ESqlStatementType.sstplsql_createprocedure, 307, "procedure", " ", " ", " ", " ", " ");
             addoraclecmds(ESqlStatementType.sstoraclecreateprofile, 307, "profile", " ", " ", " ", " ", " ");
             addoraclecmds(ESqlStatementType.sstoraclecreatesynonym, 307, "public", "synonym", " ", " ", " ", " ");
-            addoraclecmds(ESqlStatementType.sstoraclecreaterestorepoint, 307, "resotre", "point", " ", " ", " ", " ");
+            addoraclecmds(ESqlStatementType.sstoraclecreaterestorepoint, 307, "restore", "point", " ", " ", " ", " ");
             addoraclecmds(ESqlStatementType.sstoraclecreaterole, 307, "role", " ", " ", " ", " ", " ");
             addoraclecmds(ESqlStatementType.sstoraclecreaterollbacksegment, 307, "rollback", "segment", " ", " ", " ", " ");
             addoraclecmds(ESqlStatementType.sstoraclecreateschema, 307, "schema", " ", " ", " ", " ", " ");
