@@ -81,11 +81,11 @@ public class _TMssqlOutputClauseSelectItem : _TMssqlElement
                 catch (System.Exception e)
                 {
                     Elrevia.Delphi.Units.System.gaj=e;
-                    // The new exception is created but never thrown, so a failure inside the visit
-                    // is swallowed and iteration resumes with the caller's next node.
-                    new  System.Exception((TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this)))
-                                          + " Iterate");
+                    // The new exception wraps the original one and is thrown, so a failure inside
+                    // the visit reaches the caller.
                     Elrevia.Delphi.Units.System.gaj=null;
+                    throw new  System.Exception((TLzComponent.ClassName((object)Elrevia.Delphi.Units.System.gbz(this)))
+                                          + " Iterate", e);
                 }
             }
             finally
