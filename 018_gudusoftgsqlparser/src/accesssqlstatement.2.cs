@@ -88,14 +88,17 @@ namespace gudusoft.gsqlparser
 		}
 		
 		/// <summary>
-		/// Aggfunction is freed unconditionally, but subQuery only if it was created.
+		/// Aggfunction and subQuery are each freed only if they were created.
 		/// </summary>
 		public override void Dispose()
 		{
 			if (!Disposed_)
 			{
-				Aggfunction.Free();
-				Aggfunction = null;
+				if (Aggfunction != null)
+				{
+					Aggfunction.Free();
+					Aggfunction = null;
+				}
 				if (subQuery != null)
 				{
 					subQuery.Free();
