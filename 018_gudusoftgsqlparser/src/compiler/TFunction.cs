@@ -203,8 +203,8 @@ namespace gudusoft.gsqlparser.compiler
 		}
 
 		/// <summary>
-		/// The cached list is appended to on every call and never cleared. A function with two
-		/// parameters returns 2 types on the first call and 4 on the second.
+		/// The cached list is cleared and refilled on every call. A function with two
+		/// parameters returns 2 types on every call.
 		/// </summary>
 		[LineNumberTable(new byte[]
 		{
@@ -217,6 +217,7 @@ namespace gudusoft.gsqlparser.compiler
 			{
 				paramTypes = new java.util.LinkedList();
 			}
+			paramTypes.clear();
 			java.util.Iterator iterator = parameters.iterator();
 			while (iterator.hasNext())
 			{
