@@ -395,9 +395,9 @@ namespace gudusoft.gsqlparser.compiler
                 // becomes 4, which is the last two characters.
                 start = Integer.valueOf(str.Length + start.intValue() + 1);
             }
-            // Substring throws ArgumentOutOfRangeException when start plus size passes the end of
-            // the string. It does not shorten the result the way Oracle does.
-            return str.Substring(start.intValue() - 1, size.intValue());
+            // When start plus size passes the end of the string, the result is shortened to the
+            // remaining characters, as Oracle does.
+            return str.Substring(start.intValue() - 1, System.Math.Min(size.intValue(), str.Length - start.intValue() + 1));
         }
 
         /// <summary>
