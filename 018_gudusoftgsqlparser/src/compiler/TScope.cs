@@ -89,9 +89,11 @@ namespace gudusoft.gsqlparser.compiler
 												Object defaultValue,
 												EParameterMode parameterMode)
 		{
-			// If the name is already defined in this scope, the inner call returns null and the
-			// next line throws.
+			// If the name is already defined in this scope, the inner call returns null and so
+			// does this one.
 			TVariable var = defineVariable(name.toString(), datatype, defaultValue);
+			if (var == null)
+				return null;
 
 			var.setParameterMode(parameterMode);
 
