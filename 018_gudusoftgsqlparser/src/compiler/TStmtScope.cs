@@ -513,6 +513,7 @@ namespace gudusoft.gsqlparser.compiler
 								TBaseType.log(System.String.Format("Not found attribute <{0}> due to don't pickup attribute from any candidates, candidate size = {1}", objectName.ToString(), (int) objectName.getCandidateAttributeNodes().size()), 2, objectName);
 							}
 							removeColumnFindInOldAlgorithm(objectName, stmt);
+							attributeNode = null;
 						}
 					}
 				}
@@ -573,7 +574,6 @@ namespace gudusoft.gsqlparser.compiler
 				attributeNode = new TAttributeNode(objectName.ToString(), table);
 				((TAttributeNode) attributeNode).addAttributeRefToThisNode(objectName);
 				objectName.setResolveStatus(4);
-				objectName.setSourceTable2(stmt, (TAttributeNode) attributeNode, ((TAttributeNode) attributeNode).getTable_ref());
 				
 				if (objectName.getSourceTable() != null)
 				{
@@ -583,6 +583,7 @@ namespace gudusoft.gsqlparser.compiler
 						{
 							TBaseType.log(System.String.Format("field.attribute is found: <{0}> in both new and old algorithm in source table: {1}", objectName.ToString(), objectName.getSourceTable().ToString()), 2, objectName);
 						}
+						objectName.setSourceTable2(stmt, (TAttributeNode) attributeNode, ((TAttributeNode) attributeNode).getTable_ref());
 					}
 					else if (objectName.getSourceTable().getTableName().getDbObjectType() != EDbObjectType.variable && stmt.dbvendor != EDbVendor.dbvpostgresql)
 					{
@@ -601,6 +602,7 @@ namespace gudusoft.gsqlparser.compiler
 					{
 						TBaseType.log(System.String.Format("field.attribute is found: <{0}> in new algorithm: {1}, but not in old algorithm", objectName.ToString(), ((TTable) stmt.getRelations().get(0)).getDisplayName()), 2, objectName);
 					}
+					objectName.setSourceTable2(stmt, (TAttributeNode) attributeNode, ((TAttributeNode) attributeNode).getTable_ref());
 				}
 			}
 			
@@ -663,7 +665,8 @@ namespace gudusoft.gsqlparser.compiler
 		public override TSymbol resolve(TObjectName objectName)
 		{
 			// The attribute list is loaded once on first use. With no attributes, an empty list is
-			// used and searchLevel is set to -1, so doResolve finds nothing locally and skips the
+			// used and, for a search that starts in this scope, searchLevel is set to -1, so
+			// doResolve finds nothing locally and skips the
 			// level-0 candidate handling.
 			if (sourceAttributes == null)
 			{
@@ -678,7 +681,8 @@ namespace gudusoft.gsqlparser.compiler
 					sourceAttributes = new java.util.ArrayList(0);
 					// This change is not undone here; callers read the name's searchLevel after
 					// it.
-					objectName.searchLevel = - 1;
+					if (objectName.searchLevel == 0)
+						objectName.searchLevel = - 1;
 				}
 			}
 			
