@@ -182,7 +182,7 @@ namespace gudusoft.gsqlparser.compiler.builtinFunction {
 
 		/// <summary>
 		/// For a negative scale the value is shifted right, rounded, then scaled back;
-		/// ROUND(1234.5, -2) gives 0.012345 at scale 2, 0.01, times 100, 1.0.
+		/// ROUND(1234.5, -2) gives 12.345 at scale 0, 12, times 100, 1200.
 		/// </summary>
 		public virtual Double ROUND(Double d, Integer newScale)
 		{
@@ -194,15 +194,15 @@ namespace gudusoft.gsqlparser.compiler.builtinFunction {
 				return Double.valueOf(bg.doubleValue());
 			}
 			int decimalLen = -1 * newScale.intValue();
-			double reduceScale = 0.1;
-			int up = 10;
+			double reduceScale = 1.0;
+			int up = 1;
 			for (int i = 0; i < decimalLen; i++)
 			{
 				reduceScale = reduceScale * 0.1;
 				up *= 10;
 			}
 			d = Double.valueOf(d.doubleValue() * reduceScale);
-			BigDecimal bg2 = new BigDecimal(d.doubleValue()).setScale(decimalLen, RoundingMode.HALF_UP);
+			BigDecimal bg2 = new BigDecimal(d.doubleValue()).setScale(0, RoundingMode.HALF_UP);
 			return Double.valueOf(bg2.doubleValue() * up);
 		}
 
@@ -247,7 +247,7 @@ namespace gudusoft.gsqlparser.compiler.builtinFunction {
 			{
 				start = Integer.valueOf(String.instancehelper_length(str) + start.intValue() + 1);
 			}
-			return String.instancehelper_substring(str, start.intValue() - 1, start.intValue() + size.intValue() - 1);
+			return String.instancehelper_substring(str, start.intValue() - 1, Math.min(start.intValue() + size.intValue() - 1, String.instancehelper_length(str)));
 		}
 
 		public virtual string SUBSTR(string str, Integer start)
