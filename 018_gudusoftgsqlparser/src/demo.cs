@@ -420,8 +420,15 @@ public class demo
 		// "LOG" both ends the pending statement and may start the next one.
 		int inStatement = 0;
 		string line;
-		while ((line = reader.ReadLine()) != null)
+		bool atEnd = false;
+		while ((line = reader.ReadLine()) != null || (inStatement != 0 && !atEnd))
 		{
+			// At end of file a pending statement gets one last pass as if a LOG line followed it.
+			if (line == null)
+			{
+				atEnd = true;
+				line = "LOG";
+			}
 			// Turns the line back into bytes with the default encoding and decodes those bytes as
 			// UTF-8.
 			string text = Encoding.UTF8.GetString(Encoding.Default.GetBytes(line));
@@ -506,8 +513,8 @@ public class demo
 				}
 			}
 		}
-		// A statement still being collected at end of file is never flushed, so the last statement
-		// of the log is not written.
+		// A statement still being collected at end of file is flushed by the last pass of the loop
+		// above, so the last statement of the log is written too.
 		reader.Close();
 		string fileName = file.Name;
 		string outFile;
