@@ -75,14 +75,21 @@ namespace gudusoft.gsqlparser.dlineage
 					dataFlowAnalyzer.generateDataFlow(withExtraInfo);
 					gudusoft.gsqlparser.dlineage.dataflow.model.xml.dataflow df = dataFlowAnalyzer.getDataFlow();
 					// errorInfos is a CopyOnWriteArrayList, so concurrent addAll calls from worker
-					// threads are safe for that list. hashSQLMap below is a plain HashMap that
-					// several workers write to.
+					// threads are safe for that list. hashSQLMap below is a plain HashMap, so
+					// workers write to it under a lock.
 					analyzer.errorInfos.addAll((java.util.Collection)dataFlowAnalyzer.getErrorMessages());
 					// The key is the per-task SqlInfo, so two inputs that are the same object
 					// share one entry and only the last result is kept.
 					dataflowMap.put(sqlInfo, df);
-					analyzer.hashSQLMap.putAll(dataFlowAnalyzer.getHashSQLMap());
+					lock (analyzer.hashSQLMap)
+					{
+						analyzer.hashSQLMap.putAll(dataFlowAnalyzer.getHashSQLMap());
+					}
 					dataFlowAnalyzer.dispose();
+				}
+				catch (System.Exception e)
+				{
+					logger.error("execute task failed.", e);
 				}
 				finally
 				{
@@ -575,7 +582,7 @@ namespace gudusoft.gsqlparser.dlineage
 			// The index is the snippet's position inside its shared buffer, counted from 0.
 			newSqlInfo.setIndex(((java.util.concurrent.atomic.AtomicInteger)((Pair3)databaseMap.get(result)).second).getAndIncrement());
 			newSqlInfo.setLineStart(lineStart);
-			newSqlInfo.setLineEnd(((StringBuilder)((Pair3)databaseMap.get(result)).first).ToString().Split('\n').Length - 1);
+			newSqlInfo.setLineEnd(((StringBuilder)((Pair3)databaseMap.get(result)).first).ToString().Split('\n').Length - 2);
 			newSqlInfo.setGroup(group);
 			newSqlInfo.setHash(result2);
 
@@ -705,18 +712,18 @@ namespace gudusoft.gsqlparser.dlineage
 				}
 				df.setErrors(errors);
 
-				// allTables covers every table-like kind except procedures and packages. The
-				// unguarded addAll calls expect these getters to return a non-null value.
-				allTables.addAll(d.getTables());
-				allTables.addAll(d.getViews());
-				allTables.addAll(d.getDatabases());
-				allTables.addAll(d.getSchemas());
-				allTables.addAll(d.getStages());
-				allTables.addAll(d.getDatasources());
-				allTables.addAll(d.getStreams());
-				allTables.addAll(d.getPaths());
-				allTables.addAll(d.getResultsets());
-				allTables.addAll(d.getVariables());
+				// allTables covers every table-like kind except procedures and packages. Kinds
+				// whose getter returns null are skipped.
+				if (d.getTables() != null) allTables.addAll(d.getTables());
+				if (d.getViews() != null) allTables.addAll(d.getViews());
+				if (d.getDatabases() != null) allTables.addAll(d.getDatabases());
+				if (d.getSchemas() != null) allTables.addAll(d.getSchemas());
+				if (d.getStages() != null) allTables.addAll(d.getStages());
+				if (d.getDatasources() != null) allTables.addAll(d.getDatasources());
+				if (d.getStreams() != null) allTables.addAll(d.getStreams());
+				if (d.getPaths() != null) allTables.addAll(d.getPaths());
+				if (d.getResultsets() != null) allTables.addAll(d.getResultsets());
+				if (d.getVariables() != null) allTables.addAll(d.getVariables());
 			}
 
 			java.util.Map mapTables = new java.util.HashMap();
@@ -1068,9 +1075,12 @@ namespace gudusoft.gsqlparser.dlineage
 					tmpTable = (table)tmpTables.get(0);
 				}
 
-				// Every key in mapTables has to be present here, because a table with null columns
-				// never creates an entry and would fail here.
+				// A table with null columns never creates an entry here, so it is skipped.
 				java.util.Set columnNames = (java.util.Set)mapTableColumnNames.get(normalizedKey);
+				if (columnNames == null)
+				{
+					continue;
+				}
 				java.util.Iterator it1 = columnNames.iterator();
 				java.util.List newColumns = new java.util.ArrayList();
 				while (it1.hasNext())
