@@ -150,9 +150,6 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.metadata
                     // at 12. The skipped indexes are not read. Otherwise a plain layout of at
                     // least 8 columns is expected.
                     int num = ((Arrays.stream(headers).filter(MetadataReader.SourceTableIdFilter.getInstance()).count() > 0L) ? 1 : 0);
-                    // The first record after the headers is read and thrown away, so the first row
-                    // that follows the header row never becomes a relation.
-                    csvReader.readRecord();
                     while (csvReader.readRecord())
                     {
                         if (num != 0)
