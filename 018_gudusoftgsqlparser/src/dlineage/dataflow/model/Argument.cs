@@ -125,7 +125,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 
 		public Argument(OraclePackage oraclePackage, TParameterDeclaration parameterObject, int index) : base()
 		{
-			if (procedure != null && parameterObject != null)
+			if (oraclePackage != null && parameterObject != null)
 			{
 				id = ++ModelBindingManager.get().TABLE_COLUMN_ID;
 				
@@ -158,7 +158,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 				this.mode = this.parameterObject.getParameterMode();
 				this.dataType = this.parameterObject.getDataType();
 
-				procedure.addArgument(this);
+				oraclePackage.addArgument(this);
 			}
 			else
 			{
