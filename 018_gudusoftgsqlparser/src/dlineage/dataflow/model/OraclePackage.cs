@@ -433,7 +433,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			this.fillSchemaInfo();
 			if (flag)
 			{
-				this.database = gudusoft.gsqlparser.dlineage.util.DlineageUtil.getTableDatabase(packageName.toString());
+				string tableDatabase = gudusoft.gsqlparser.dlineage.util.DlineageUtil.getTableDatabase(packageName.toString());
+				if (gudusoft.gsqlparser.util.SQLUtil.isEmpty(tableDatabase) == false)
+				{
+					this.database = tableDatabase;
+				}
 				if (gudusoft.gsqlparser.util.SQLUtil.isEmpty(this.database) && ModelBindingManager.getGlobalOption().isShowImplicitSchema() && gudusoft.gsqlparser.util.SQLUtil.isEmpty(packageName.getImplictDatabaseString()) == false)
 				{
 					this.database = packageName.getImplictDatabaseString();
@@ -441,7 +445,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			}
 			if (flag2)
 			{
-				this.schema = gudusoft.gsqlparser.dlineage.util.DlineageUtil.getTableSchema(packageName.toString());
+				string tableSchema = gudusoft.gsqlparser.dlineage.util.DlineageUtil.getTableSchema(packageName.toString());
+				if (gudusoft.gsqlparser.util.SQLUtil.isEmpty(tableSchema) == false)
+				{
+					this.schema = tableSchema;
+				}
 				if (gudusoft.gsqlparser.util.SQLUtil.isEmpty(this.schema) && ModelBindingManager.getGlobalOption().isShowImplicitSchema() && gudusoft.gsqlparser.util.SQLUtil.isEmpty(packageName.getImplictSchemaString()) == false)
 				{
 					this.schema = packageName.getImplictSchemaString();
