@@ -166,6 +166,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 					if (((global::gudusoft.gsqlparser.stmt.TCommonBlock)stmt).getBlockBody().getParentObjectName() is global::gudusoft.gsqlparser.stmt.TStoredProcedureSqlStatement)
 					{
 						stmt = (global::gudusoft.gsqlparser.stmt.TStoredProcedureSqlStatement)((global::gudusoft.gsqlparser.stmt.TCommonBlock)stmt).getBlockBody().getParentObjectName();
+						return getProcedureParentName(stmt);
 					}
 					else
 					{
