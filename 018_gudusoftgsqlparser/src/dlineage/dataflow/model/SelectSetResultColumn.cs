@@ -231,11 +231,11 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 					name = tt.ToString();
 				}
 
-				// For a SQL Server proprietary alias the full name is taken from the function name
+				// For a SQL Server proprietary alias the full name is taken from the alias operand
 				// rather than the whole column text.
 				if (tt.getExpr().getExpressionType() == EExpressionType.sqlserver_proprietary_column_alias_t)
 				{
-					fullName = tt.getExpr().getFunctionCall().getFunctionName().ToString();
+					fullName = tt.getExpr().getLeftOperand().ToString();
 				}
 				else
 				{
