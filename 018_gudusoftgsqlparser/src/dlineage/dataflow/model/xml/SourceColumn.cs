@@ -167,8 +167,8 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml {
 			gudusoft.gsqlparser.dlineage.dataflow.model.xml.transform t = new gudusoft.gsqlparser.dlineage.dataflow.model.xml.transform();
 			if (transform.getCode()!=null) {
 				// Coordinates are computed only when the transform-coordinate option is on; this
-				// branch reads the global option without a null check.
-				if ( ModelBindingManager.getGlobalOption().isTransformCoordinate()) {
+				// branch skips them when no global option is set.
+				if ( ModelBindingManager.getGlobalOption() != null && ModelBindingManager.getGlobalOption().isTransformCoordinate()) {
 	  	              TSourceToken startToken = transform.getCode().getStartToken();
 	                  TSourceToken endToken = transform.getCode().getEndToken();
 	                  // Start is the token's own line and column; the third slot carries the
@@ -182,7 +182,7 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model.xml {
 				}
                 t.setCode(transform.getCode().toString());
             } else if ( !SQLUtil.isEmpty(transform.getCodeString())) {
-            	  if ( ModelBindingManager.getGlobalOption().isTransformCoordinate()) {
+            	  if ( ModelBindingManager.getGlobalOption() != null && ModelBindingManager.getGlobalOption().isTransformCoordinate()) {
 	  	              TSourceToken startToken = transform.getStartToken();
 	                  TSourceToken endToken = transform.getEndToken();
 	                  Pair3 start = new Pair3(java.lang.Long.valueOf(startToken.lineNo), java.lang.Long.valueOf(startToken.columnNo), ModelBindingManager.getGlobalHash());
