@@ -922,6 +922,13 @@ namespace gudusoft.gsqlparser.dlineage.graph
                         {
                             column col = (column)t.getColumns().get(i);
                             String colName = col.getName();
+                            if (relationshipTypes.contains(RelationshipType.er))
+                            {
+                                if (String.Equals(colName, "*", StringComparison.OrdinalIgnoreCase) || String.Equals(colName, "relationRows", StringComparison.OrdinalIgnoreCase))
+                                {
+                                    continue;
+                                }
+                            }
                             List tmpIdList;
                             if (!colNameToColumns.containsKey(colName))
                             {
