@@ -73,8 +73,8 @@ namespace gudusoft.gsqlparser.dlineage.metadata
                     else
                     {
                         schema = server.appendSchema(schema);
-                        // Here the schema is set as its own parent.
-                        schema.setParent(schema);
+                        // Here the schema has no parent container; the server is set directly.
+                        schema.setParent(null);
                         schema.setServer(server);
                     }
                 }
