@@ -162,10 +162,10 @@ namespace gudusoft.gsqlparser.dlineage.util
 					while (packageProcedureIterator.hasNext())
 					{
 						gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure packageProcedure = (gudusoft.gsqlparser.dlineage.dataflow.model.xml.procedure)packageProcedureIterator.next();
-						// The key stored here already has the package prefix. Line 200 adds the
-						// prefix a second time, so these keys do not line up with the qualified
-						// names in procedureNameMap.
-						string procedureName = packageName + "." + DlineageUtil.getIdentifierProcedureNameWithArgNum(packageProcedure);
+						// The key stored here has no package prefix. The lookup below adds the
+						// prefix, so these keys line up with the qualified names in
+						// procedureNameMap.
+						string procedureName = DlineageUtil.getIdentifierProcedureNameWithArgNum(packageProcedure);
 						if (!packageProcedureNamesMap.containsKey(packageName))
 						{
 							packageProcedureNamesMap.put(packageName, new HashSet());
