@@ -435,7 +435,10 @@ namespace gudusoft.gsqlparser.dlineage.util
 						for (java.util.Iterator iterator2 = relation.getSources().iterator(); iterator2.hasNext(); )
 						{
 							sourceColumn sourceColumn = (sourceColumn) iterator2.next();
-							source_columns.add(sourceColumn.getColumn());
+							if (java.lang.String.instancehelper_equals(sourceId, sourceColumn.getParent_id()))
+							{
+								source_columns.add(sourceColumn.getColumn());
+							}
 						}
 						target_columns.add(relation.getTarget().getColumn());
 					}
