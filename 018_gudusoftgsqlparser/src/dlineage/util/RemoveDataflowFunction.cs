@@ -244,10 +244,10 @@ namespace gudusoft.gsqlparser.dlineage.util
 												// A star source passes the named column of the
 												// original target down, so deeper levels keep only
 												// sources whose normalized name matches it or that
-												// are themselves "*". The same transforms set is
-												// passed on here, not a copy, so what deeper levels
-												// add is seen by later siblings.
-												this.findStarSourceRelations(dbVendor, target, instance, (starRelationTarget != null) ? starRelationTarget : targetRelation.getTarget(), sourceIdRelationMap, relation, relationSources, _pathTypes, paths, transforms, _candidateTables);
+												// are themselves "*". A copy of the transforms set is
+												// passed on here, so what deeper levels add is not
+												// seen by later siblings.
+												this.findStarSourceRelations(dbVendor, target, instance, (starRelationTarget != null) ? starRelationTarget : targetRelation.getTarget(), sourceIdRelationMap, relation, relationSources, _pathTypes, paths, _transforms, _candidateTables);
 											}
 										}
 									}
