@@ -202,10 +202,9 @@ namespace gudusoft.gsqlparser.dlineage.util
                         position.setFilePath((string)info.get("filePath"));
                         position.setSql((string)info.get("sql"));
                         position.setIndex(java.lang.Integer.parseInt(info.get("originIndex").ToString()));
-                        int originLineStart = java.lang.Integer.parseInt(info.get("originLineStart").ToString());
                         DbObjectPosition found = locateStatement(vendor, position,
-                            startLine - lineStart + originLineStart + 1, startColumn + 1,
-                            endLine - lineStart + originLineStart + 1, endColumn + 1);
+                            startLine - lineStart + 1, startColumn + 1,
+                            endLine - lineStart + 1, endColumn + 1);
                         if (found != null)
                         {
                             return found;
@@ -224,10 +223,9 @@ namespace gudusoft.gsqlparser.dlineage.util
                         position.setFilePath(info.getFilePath());
                         position.setSql(info.getSql());
                         position.setIndex(info.getOriginIndex());
-                        int originLineStart = info.getOriginLineStart();
                         DbObjectPosition found = locateStatement(vendor, position,
-                            startLine - lineStart + originLineStart + 1, startColumn + 1,
-                            endLine - lineStart + originLineStart + 1, endColumn + 1);
+                            startLine - lineStart + 1, startColumn + 1,
+                            endLine - lineStart + 1, endColumn + 1);
                         if (found != null)
                         {
                             return found;
@@ -251,8 +249,8 @@ namespace gudusoft.gsqlparser.dlineage.util
 
         /// <summary>
         /// Reparses the entry's SQL and returns the first statement whose span covers the
-        /// selection. The selection is in original-file lines, while token positions come from the
-        /// entry's own SQL. The returned positions are relative to that statement, and the index
+        /// selection. The selection lines, like the token positions, are relative to the entry's
+        /// own SQL. The returned positions are relative to that statement, and the index
         /// and SQL are overwritten on the passed-in position.
         /// </summary>
         private static DbObjectPosition locateStatement(EDbVendor vendor, DbObjectPosition position,
