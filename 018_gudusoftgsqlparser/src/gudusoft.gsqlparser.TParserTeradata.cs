@@ -1034,7 +1034,7 @@ namespace gudusoft.gsqlparser
                     {
                         // Event with a parenthesised column list. The list is one slot back and
                         // the span starts four back at the keyword.
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.n_dmlEventItem.getId(), ESqlStatementType.sstdelete, yyv[yysp - 1].yyTParseTreeNodeList);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.n_dmlEventItem.getId(), ESqlStatementType.sstupdate, yyv[yysp - 1].yyTParseTreeNodeList);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 4].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                         break;
@@ -1046,7 +1046,7 @@ namespace gudusoft.gsqlparser
                         // it has the same shape as the list form above. The shared field tmpnode
                         // is overwritten here.
                         tmpnode = (TObjectNameList)nf.createNode(ENodeType.n_objectlistvar.getId(), (TObjectName)yyv[yysp - 0].yyTParseTreeNode);
-                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.n_dmlEventItem.getId(), ESqlStatementType.sstdelete, tmpnode);
+                        yyval.yyTParseTreeNode = nf.createNode(ENodeType.n_dmlEventItem.getId(), ESqlStatementType.sstupdate, tmpnode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         break;
