@@ -457,9 +457,8 @@ namespace gudusoft.gsqlparser
 							if (!((t2 != null) && (t2.posinlist > t1.posinlist)))
 							{
 								TSourceToken t3 = c.searchToken(329, -c.posinlist);
-								// Here any earlier 329 prevents the retag, whatever its position
-								// relative to the 302.
-								if (t3 == null)
+								// Only a 329 that follows the 302 prevents the retag.
+								if (!((t3 != null) && (t3.posinlist > t1.posinlist)))
 								{
 									c.tokencode = 558;
 								}
