@@ -79,7 +79,7 @@ namespace gudusoft.gsqlparser
 						(c.yyval.yyTLz_node as TLzPlsql_Trigger)._ndTriggername = c.yyv[c.yysp - 3 - 1].yyTLz_Attr;
 						(c.yyval.yyTLz_node as TLzPlsql_Trigger)._ndTriggerEventClause = c.yyv[c.yysp - 2 - 1].yyTLz_node;
 						(c.yyval.yyTLz_node as TLzPlsql_Trigger)._ndOpt_whenCondition = c.yyv[c.yysp - 1 - 1].yyTLz_node;
-						(c.yyval.yyTLz_node as TLzPlsql_Trigger).EndToken = c.yyv[c.yysp - 4 - 1].yyTSourceToken;
+						(c.yyval.yyTLz_node as TLzPlsql_Trigger).EndToken = c.yyv[c.yysp - 0 - 1].yyTLz_node.EndToken;
 						break;
 					}
 
