@@ -311,9 +311,9 @@ namespace gudusoft.gsqlparser
 			}
 			else if (_ndNotMatched != null)
 			{
-				// A NOT MATCHED branch with neither a column list nor a value list is flagged as
-				// isDelete, the same as a MATCHED branch without a SET list.
-				FisDelete = !(_ndNotMatched.list1 != null || _ndNotMatched.list2 != null);
+				// A NOT MATCHED branch is flagged as isDelete only when its action keyword is
+				// DELETE, so an INSERT without column or value lists is not.
+				FisDelete = !(_ndNotMatched.list1 != null || _ndNotMatched.list2 != null) && string.Compare(_ndNotMatched.token1.AsText, "DELETE", StringComparison.OrdinalIgnoreCase) == 0;
 				if (_ndNotMatched.list1 != null)
 				{
 					TLz_List lst = _ndNotMatched.list1;
