@@ -669,7 +669,7 @@ namespace gudusoft.gsqlparser.nodes
 				break;
 			case EAlterTableOptionType.__Enum.jff:
 				this.constraintNameList = (TObjectNameList)arg2;
-				if (constraintList != null) {
+				if (constraintNameList != null) {
 					this.constraintName = constraintNameList.getObjectName(0);
 				}
 				break;
