@@ -11,8 +11,12 @@ namespace gudusoft.gsqlparser.nodes
 		})]
 		public override void acceptChildren(global::gudusoft.gsqlparser.nodes.TParseTreeVisitor v)
 		{
-			// The expression list is not walked; visitors see only this node.
+			// The expression list is walked between the pre and post visits of this node.
 			v.preVisit(this);
+			if (expressionList != null)
+			{
+				expressionList.acceptChildren(v);
+			}
 			v.postVisit(this);
 		}
 
