@@ -49,6 +49,7 @@ namespace gudusoft.gsqlparser.nodes
 			switch (SwitchMap.literalTypeIndex[literalType.ordinal()])
 			{
 			case 1:
+			case 2:
 				valueToken = (TSourceToken)arg2;
 				break;
 			case 3:
