@@ -66,7 +66,7 @@ namespace gudusoft.gsqlparser.nodes
 				// These abbreviations map to the same values as their full names.
 				dataTypeAttributeMap.put("uc", EDataTypeAttribute.jdv);
 				dataTypeAttributeMap.put("cs", EDataTypeAttribute.jdd);
-				dataTypeAttributeMap.put("not_cs", EDataTypeAttribute.jdq);
+				dataTypeAttributeMap.put("not_cs", EDataTypeAttribute.jdp);
 			}
 			// Lookup ignores case because the key is lowercased. An unknown name returns null.
 			return (EDataTypeAttribute) dataTypeAttributeMap.get(java.lang.String.instancehelper_toLowerCase(typenameStr));
