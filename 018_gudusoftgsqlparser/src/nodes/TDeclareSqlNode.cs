@@ -272,12 +272,15 @@ namespace gudusoft.gsqlparser.nodes
 					declareType = EDeclareType.conditions;
 				}
 			}
-			// These checks run even after the kind was set above, so a variable list or select
-			// here replaces the earlier kind.
+			// These checks run even after the kind was set above, so a variable list (unless the
+			// kind is constant) or select here replaces the earlier kind.
 			if (arg2 is TDeclareVariableList)
 			{
 				variables = (TDeclareVariableList)arg2;
-				declareType = EDeclareType.variable;
+				if (declareType != EDeclareType.constant)
+				{
+					declareType = EDeclareType.variable;
+				}
 			}
 			else if (arg2 is TSelectSqlNode)
 			{
