@@ -49,7 +49,10 @@ namespace gudusoft.gsqlparser.nodes
 		public override void  acceptChildren(TParseTreeVisitor v)
 		{
 			v.preVisit(this);
-
+			if (expressionList != null)
+			{
+				expressionList.acceptChildren(v);
+			}
 			v.postVisit(this);
 		}
 	}
