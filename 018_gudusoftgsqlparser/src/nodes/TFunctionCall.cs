@@ -178,7 +178,7 @@ namespace gudusoft.gsqlparser.nodes
       // for example, pk.fn()
       this.functionName.setPackageToken(this.functionName.getSchemaToken());
       this.functionName.setSchemaToken(this.functionName.getDatabaseToken());
-      this.functionName.setServerToken(null);
+      this.functionName.setDatabaseToken(null);
      }
 
     
@@ -1446,7 +1446,7 @@ namespace gudusoft.gsqlparser.nodes
      }
      break;
    }
-   if (analyticFunction != null)
+   if (analyticFunction != null && FunctionTypeCase.caseOf[functionType.ordinal()] != 5)
    {
     analyticFunction.acceptChildren(v);
    }
