@@ -84,13 +84,13 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		/// <summary>
-		/// The condition is read only for kinds 3 and 4. For kinds 6 and 8, with a condition, this
-		/// method leaves it null.
+		/// The condition is read only for kinds 3, 4, 6 and 8.
 		/// </summary>
 		private void setMatchCondition(TDummy dummy)
 		{
 			type = dummy.int1;
-			if (type == matched_with_condition || type == not_matched_with_condition)
+			if (type == matched_with_condition || type == not_matched_with_condition
+				|| type == not_matched_by_target_with_condition || type == not_matched_by_source_with_condition)
 			{
 				condition = (TExpression)dummy.node1;
 			}
