@@ -60,9 +60,9 @@ namespace gudusoft.gsqlparser.nodes{
             items = null;
         }
         internal override void setText(String nodeText) {
-            // Text already starting with lowercase "order" gets only a leading space; anything
-            // else gets " order by " prepended, so an uppercase "ORDER BY ..." would be doubled.
-            if (nodeText.Trim().StartsWith("order")){
+            // Text already starting with "order" in any case gets only a leading space; anything
+            // else gets " order by " prepended.
+            if (nodeText.Trim().StartsWith("order", StringComparison.OrdinalIgnoreCase)){
                 base.setText(" "+nodeText);
             }else{
                 base.setText(" order by "+nodeText);
