@@ -965,6 +965,7 @@ namespace gudusoft.gsqlparser.nodes
 				if ( ( sqlSegment.Length == 0 ) || ( sqlSegment.Equals( " " ) ) )
 				{
 					
+					list = startToken.container;
 					resetStartAndEndTokenBeforeRemoveTokens( list, nStart,nEnd, false, null, null);
 					
 					// remove old tokens
@@ -985,6 +986,7 @@ namespace gudusoft.gsqlparser.nodes
 					TSourceToken replacedStartToken = ( TSourceToken ) ( list.get( 0 ) );
 					TSourceToken replacedEndToken = ( TSourceToken ) ( list.get( list.size() - 1 ) );	
 					
+					list = startToken.container;
 					resetStartAndEndTokenBeforeRemoveTokens( list, nStart,nEnd, true, replacedStartToken, replacedEndToken);
 
 					
@@ -1201,17 +1203,19 @@ namespace gudusoft.gsqlparser.nodes
 			refreshAllNodesTokenCount( );
 
 			// modify all nodes' start token which start from current token
+			TSourceToken oldStartToken = this.getStartToken( );
+			TSourceToken oldEndToken = this.getEndToken( );
 			updateNodeWithTheSameStartToken( nodeActionUpdate, newNode.startToken );
 
 			updateMeNodeWithTheSameEndToken( nodeActionUpdate, newNode.endToken );
 
-			this.getStartToken().getPrevTokenInChain().setNextTokenInChain(newNode.getStartToken());
-			newNode.getStartToken().setPrevTokenInChain(this.getStartToken().getPrevTokenInChain());
-			newNode.getEndToken().setNextTokenInChain(this.getEndToken().getNextTokenInChain());
+			oldStartToken.getPrevTokenInChain().setNextTokenInChain(newNode.getStartToken());
+			newNode.getStartToken().setPrevTokenInChain(oldStartToken.getPrevTokenInChain());
+			newNode.getEndToken().setNextTokenInChain(oldEndToken.getNextTokenInChain());
 			
-			if (this.getEndToken().getNextTokenInChain() != null)
+			if (oldEndToken.getNextTokenInChain() != null)
 			{
-                this.getEndToken().getNextTokenInChain().setPrevTokenInChain(newNode.getEndToken());
+                oldEndToken.getNextTokenInChain().setPrevTokenInChain(newNode.getEndToken());
             }
 			
 		}
@@ -1285,12 +1289,11 @@ namespace gudusoft.gsqlparser.nodes
 		}
 
 		/// <summary>
-		/// Remove tokens between startToken and endToken, if the endToken is next to the startToken, 
-		/// then no change made.
+		/// Remove tokens from startToken to endToken, both included.
 		/// 
 		/// </summary>
-		/// <param name="startToken">for example, the end token of TObjectName</param>
-		/// <param name="endToken">for example, the star token of TFromTable</param>
+		/// <param name="startToken">the first token to remove</param>
+		/// <param name="endToken">the last token to remove</param>
 		public static void removeTokensBetweenToken(TSourceToken startToken, TSourceToken endToken)
 		{
 			if (startToken == null || endToken == null) return;
@@ -1538,14 +1541,14 @@ namespace gudusoft.gsqlparser.nodes
 		{
 			String str = null;
 
-			// This returns null in list mode. The walk starts at the end token itself and moves
-			// backward through the chain. The result is trimmed.
+			// This returns null in list mode. The walk starts at the token after the end token and
+			// moves forward through the chain. The result is trimmed.
 			if ( !doubleLinkedTokenListToString ) return null;
 
 			TSourceToken endToken = getEndToken( );
 			if ( endToken == null ) return null;
 
-			TSourceToken token = endToken;
+			TSourceToken token = endToken.getNextTokenInChain( );
 			TSourceToken curToken = token;
 
 			while (curToken != null)
@@ -1556,14 +1559,14 @@ namespace gudusoft.gsqlparser.nodes
                     // collected. Before that, it is skipped.
                     if (str != null)
                     {
-                        str = curToken + str;
+                        str = str + curToken;
                     }
 
-                    curToken = curToken.getPrevTokenInChain();
+                    curToken = curToken.getNextTokenInChain();
                 }
                 else if (curToken.getAstext().Trim().Length == 0)
                 {
-                    curToken = curToken.getPrevTokenInChain();
+                    curToken = curToken.getNextTokenInChain();
                 }
                 else if (curToken.tokencode == 257 ||
                     curToken.tokencode == 258 ||
@@ -1577,9 +1580,9 @@ namespace gudusoft.gsqlparser.nodes
                     }
                     else
                     {
-                        str = curToken.ToString() + str;
+                        str = str + curToken.ToString();
                     }
-                    curToken = curToken.getPrevTokenInChain();
+                    curToken = curToken.getNextTokenInChain();
                 }
                 else
                 {
