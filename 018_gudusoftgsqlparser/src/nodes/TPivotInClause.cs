@@ -134,8 +134,8 @@ namespace gudusoft.gsqlparser.nodes
 		public override void acceptChildren(TParseTreeVisitor v)
 		{
 			v.preVisit(this);
-			if (items != null) items.accept(v);
-			if (subQuery != null) subQuery.accept(v);
+			if (items != null) items.acceptChildren(v);
+			if (subQuery != null) subQuery.acceptChildren(v);
 			v.postVisit(this);
 		}
 
