@@ -85,10 +85,12 @@ namespace gudusoft.gsqlparser.nodes {
 					break;
 				}
 				case 9: {
-					// All three operands must be set; a null one throws here.
+					// The first two operands must be set; a null one throws here. The length operand is optional.
 					this.expr1.doParse(psql, plocation);
 					this.expr2.doParse(psql, plocation);
-					this.expr3.doParse(psql, plocation);
+					if (this.expr3 != null) {
+						this.expr3.doParse(psql, plocation);
+					}
 					break;
 				}
 				case 10: {
