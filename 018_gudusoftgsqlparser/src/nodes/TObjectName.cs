@@ -1323,7 +1323,7 @@ namespace gudusoft.gsqlparser.nodes
 		/// Binds the column to a new source table. The old table's linked-columns list loses this
 		/// node and the new table's list gains it. When the new table is not a flb source, or
 		/// status is 3, the column is also taken off the statement's orphan list. The first orphan
-		/// warning that matches its line or column is removed from this statement and from each
+		/// warning that matches its line and column is removed from this statement and from each
 		/// parent statement.
 		/// </summary>
 		public virtual void setSourceTable2( TCustomSqlStatement sqlStatement, TAttributeNode attributeNode, TTable newSourceTable )
@@ -1360,7 +1360,7 @@ namespace gudusoft.gsqlparser.nodes
 								TSyntaxError se = (TSyntaxError) stmt.getSyntaxHints( ).get( i );
 								if ( se.errortype == EErrorType.cwz )
 								{
-									if ( ( se.lineNo == this.getStartToken( ).lineNo ) || ( se.columnNo == this.getStartToken( ).columnNo ) )
+									if ( ( se.lineNo == this.getStartToken( ).lineNo ) && ( se.columnNo == this.getStartToken( ).columnNo ) )
 									{
 										stmt.getSyntaxHints( ).remove( i );
 										if ( TBaseType.DUMP_RESOLVER_LOG_TO_CONSOLE )
