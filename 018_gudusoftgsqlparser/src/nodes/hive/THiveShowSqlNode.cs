@@ -91,9 +91,9 @@ namespace gudusoft.gsqlparser.nodes.hive
 			}
 			else if (showType == EHiveShowType.stTableStatus)
 			{
-				// For stTableStatus the partition spec comes from arg2, the same object the
-				// two-argument init already stored as showIdentifier, so arg3 is ignored.
-				partitionSpec = (TPartitionExtensionClause)arg2;
+				// For stTableStatus the partition spec comes from arg3; arg2 was already
+				// stored as showIdentifier by the two-argument init.
+				partitionSpec = (TPartitionExtensionClause)arg3;
 			}
 			else if (showType == EHiveShowType.stTableProperties)
 			{
