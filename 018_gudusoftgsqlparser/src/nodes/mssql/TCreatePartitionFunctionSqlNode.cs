@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
 				return null;
 			}
 			// Upper-cased so that left, Left and LEFT all match.
-			string text = ((string)token.toString()).ToUpper();
+			string text = ((string)token.toString()).ToUpperInvariant();
 			switch (text)
 			{
 				case "LEFT":
