@@ -81,7 +81,7 @@ namespace gudusoft.gsqlparser.nodes.netezza
 			this.meridianDelim = this.getPatternString(this.optionText, "meridianDelim");
 			this.nullValue = this.getPatternString(this.optionText, "nullValue");
 			this.recordDelim = this.getPatternString(this.optionText, "recordDelim");
-			this.timeDelim = this.getPatternString(this.optionText, "timeDelim");
+			this.timeDelim = this.getPatternString(this.optionText, "\\btimeDelim");
 			this.compress = this.getPatternString(this.optionText, "compress");
 			this.includeHeader = this.getPatternString(this.optionText, "includeHeader");
 			this.includeZeroSeconds = this.getPatternString(this.optionText, "includeZeroSeconds");
