@@ -39,8 +39,12 @@ namespace gudusoft.gsqlparser.nodes.teradata
         [LineNumberTable(new byte[] { 159, 136, 98, 104, 106 })]
         public override void acceptChildren(TParseTreeVisitor v)
         {
-            // The partition expression is not visited through this node.
+            // The partition expression is visited through this node.
             v.preVisit(this);
+            if (partitionExpression != null)
+            {
+                partitionExpression.acceptChildren(v);
+            }
             v.postVisit(this);
         }
     }
