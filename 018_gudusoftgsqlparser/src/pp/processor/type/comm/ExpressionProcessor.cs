@@ -514,8 +514,8 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm {
         }
 
         private void processUnaryOperation(TExpression node) {
-            // Removes the whitespace before the node's start token, which is the unary operator.
-            SourceTokenOperator.removeWhitespaceAndReturnFromEnd(getOption(), node.getStartToken());
+            // Removes the whitespace after the node's start token, which is the unary operator.
+            SourceTokenOperator.removeWhitespaceAndReturnFromStart(getOption(), node.getStartToken().container, node.getStartToken().posinlist + 1);
         }
 
         public static void processTypeName(GFmtOpt option, TTypeName type) {
