@@ -47,9 +47,13 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
          })]
         private void processOnCondtion(TMergeSqlStatement sql)
         {
-            // This result is not null-checked. An ON keyword more than 5 tokens past the end of
-            // the using table reaches the calls below with a null token.
+            // Looks ahead at most 5 tokens past the end of the using table for the ON keyword. If
+            // it is not found, nothing is changed.
             gudusoft.gsqlparser.TSourceToken onToken = SourceTokenSearcher.forwardSearch(sql.getUsingTable().getEndToken(), 5, "on");
+            if (onToken == null)
+            {
+                return;
+            }
 
             SourceTokenOperator.removeWhitespaceAndReturnFromEnd(this.getOption(), onToken);
             SourceTokenOperator.addBefore(this.getOption(), onToken, SourceTokenOperator.createReturnSourceToken());
