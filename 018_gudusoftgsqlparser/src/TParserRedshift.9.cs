@@ -659,7 +659,7 @@ namespace gudusoft.gsqlparser
 					tmpnode2.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					tmpnode = nf.createNode((ENodeType.T_ResultColumn).getId(), tmpnode2);
 					tmpnode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-					tmpnode.setEndToken(yyv[yysp - 2].yyTSourceToken);
+					tmpnode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					// The subquery is wrapped as expression, then result column, then a
 					// one-element result column list, then a multi-target. The multi-target has
 					// the same shape a parenthesized column list produces.
