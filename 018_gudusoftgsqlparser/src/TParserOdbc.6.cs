@@ -836,9 +836,7 @@ namespace gudusoft.gsqlparser
 				{
 						yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SequenceOption.getId(), ESequenceOptionType.cyy);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
-						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
-						// The end is the token at yysp - 1, not the last one. The final token of
-						// this rule falls outside the node's span.
+						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
 					}
 				
