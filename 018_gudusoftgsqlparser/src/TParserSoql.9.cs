@@ -31,10 +31,7 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
 					break;
 				case 990:
-					// Here the alias node is built from the AS token at yysp-1, and the node's
-					// span covers only the alias part at yysp-0. The AS token is kept separately
-					// through setAsToken.
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.getId(),yyv[yysp-1].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azq.getId(),yyv[yysp-0].yyTParseTreeNode);
 					((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp-1].yyTSourceToken);
 				    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
