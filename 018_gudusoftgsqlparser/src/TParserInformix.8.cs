@@ -74,11 +74,7 @@ namespace gudusoft.gsqlparser
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        break;
 			    case  567 : 
-			        // Unlike the other alias rules, this one builds the alias from the token at
-			        // yysp - 1 and also uses that same token as the AS token, while the span comes
-			        // from the node at yysp - 0. Check the rule body before changing either
-			        // offset.
-			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azq,yyv[yysp - 1].yyTSourceToken);
+			        yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.azq,yyv[yysp - 0].yyTParseTreeNode);
 			        ((TAliasClause)yyval.yyTParseTreeNode).setAsToken(yyv[yysp - 1].yyTSourceToken);
 			        yyval.yyTParseTreeNode.setStartToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
 			        yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 0].yyTParseTreeNode);
