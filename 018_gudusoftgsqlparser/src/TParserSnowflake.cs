@@ -125,12 +125,12 @@ internal partial class TParserSnowflake:TCustomParser
                      {
                          TSourceToken st = (TSourceToken)sourcetokenlist.get(i);
                          // A token on the body's first line is placed on the quoted token's line and
-                         // moved right by the quoted token's column plus the length of its full text,
-                         // delimiters included. For example, a quoted token at column 10 with 20
-                         // characters of text moves an inner column 2 to 32.
+                         // moved right by the quoted token's column plus the length of its opening
+                         // delimiter, less one. For example, with a "$$" token at column 10 the body
+                         // starts at column 12, so an inner column 2 moves to 13.
                          if (st.lineNo == 1)
                          {
-                             st.columnNo = st.columnNo + pst.columnNo + pst.toString().length();
+                             st.columnNo = st.columnNo + pst.columnNo + pst.getQuoteSymbolLength() - 1;
                              st.lineNo = pst.lineNo;
                          }
                          else
