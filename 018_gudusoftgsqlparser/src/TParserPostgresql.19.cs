@@ -531,12 +531,13 @@ namespace gudusoft.gsqlparser
 					TSourceToken st = sourcetokenlist.get(i);
 					// Positions in the sub-parse are relative to the block text, and are moved to
 					// positions in the whole script. A token on the block's first line is placed on
-					// pst's line and shifted right by pst's column plus its text length. For example,
-					// pst at column 10 with length 2 moves column 3 to 15. Other tokens only have
-					// their line moved: line 3 inside a block that starts on line 5 becomes line 7.
+					// pst's line and shifted right by pst's column plus the length of its opening
+					// quote, less one. For example, a "$$" pst at column 10 moves column 3 to 14.
+					// Other tokens only have their line moved: line 3 inside a block that starts on
+					// line 5 becomes line 7.
 					if (st.lineNo == 1)
 					{
-						st.columnNo = st.columnNo + pst.columnNo + (pst).ToString().Length;
+						st.columnNo = st.columnNo + pst.columnNo + pst.getQuoteSymbolLength() - 1;
 						st.lineNo = pst.lineNo;
 					}
 					else
