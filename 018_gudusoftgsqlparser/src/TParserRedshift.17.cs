@@ -137,8 +137,9 @@ namespace gudusoft.gsqlparser
 					{
 						
 						// Tokens on the body's first line are placed on the quote's line and
-						// shifted right by the quote's column plus its text length.
-						ast.columnNo = ast.columnNo + pst.columnNo + (pst.ToString()).Length;
+						// shifted right by the quote's column plus its opening quote's length,
+						// less one.
+						ast.columnNo = ast.columnNo + pst.columnNo + pst.getQuoteSymbolLength() - 1;
 						ast.lineNo = pst.lineNo;
 					}
 					else
