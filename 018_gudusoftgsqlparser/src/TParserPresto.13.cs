@@ -423,9 +423,9 @@ namespace gudusoft.gsqlparser
 					if (token.lineNo == 1)
 					{
 						// Tokens on the first nested line are placed on pst's line and shifted
-						// right by the column where pst starts plus its text length, so positions
-						// point into the outer source.
-						token.columnNo += pst.columnNo + pst.ToString().Length;
+						// right by the column where pst starts plus its opening quote's length,
+						// less one, so positions point into the outer source.
+						token.columnNo += pst.columnNo + pst.getQuoteSymbolLength() - 1;
 						token.lineNo = pst.lineNo;
 					}
 					else
