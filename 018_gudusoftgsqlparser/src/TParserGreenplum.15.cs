@@ -424,13 +424,13 @@ internal partial class TParserGreenplum : TCustomParser
 			{
 				TSourceToken tst = sourcetokenlist.get(i);
 				// Maps the body's coordinates back into the outer text. A token on the body's first
-				// line is placed on pst's line and shifted right by pst's column plus pst's text
-				// length. A token on any other line
+				// line is placed on pst's line and shifted right by pst's column plus the length
+				// of pst's opening quote, less one. A token on any other line
 				// is shifted down by pst.lineNo - 1. For example, with pst on line 5, a body token
 				// on line 3 moves to line 7.
 				if (tst.lineNo == 1)
 				{
-					tst.columnNo = tst.columnNo + pst.columnNo + pst.ToString().Length;
+					tst.columnNo = tst.columnNo + pst.columnNo + pst.getQuoteSymbolLength() - 1;
 					tst.lineNo = pst.lineNo;
 				}
 				else
