@@ -394,11 +394,11 @@ internal virtual void parse_plpgsql_enter(TSourceToken pst) {
                     if (st.lineNo == 1)
                     {
                         // Tokens on the same line as the opening quote token are shifted right by
-                        // that token's column plus its text length, so columns refer to the outer
-                        // script rather than to the quoted body. Example: a quote token at column
-                        // 10 whose text is 2 characters moves a body token at column 1 to column
-                        // 13.
-                        st.columnNo = st.columnNo + pst.columnNo + java.lang.String.instancehelper_length(pst.toString());
+                        // that token's column plus its opening quote's length, less one, so
+                        // columns refer to the outer script rather than to the quoted body.
+                        // Example: a "$$" quote token at column 10 moves a body token at column 1
+                        // to column 12.
+                        st.columnNo = st.columnNo + pst.columnNo + pst.getQuoteSymbolLength() - 1;
                         st.lineNo = pst.lineNo;
                     }
                     else
