@@ -378,12 +378,12 @@ namespace gudusoft.gsqlparser
 				{
 					TSourceToken tSourceToken = this.sourcetokenlist.get(tokenIndex);
 					// Token positions are rebased onto the outer source. A token on the body's first
-					// line is placed on pst's line and shifted right by pst's column plus its text
-					// length. Any other token moves down by pst.lineNo - 1, so with pst on line 5 a
-					// token on line 2 becomes line 6.
+					// line is placed on pst's line and shifted right by pst's column plus its opening
+					// quote's length, less one. Any other token moves down by pst.lineNo - 1, so
+					// with pst on line 5 a token on line 2 becomes line 6.
 					if (tSourceToken.lineNo == 1)
 					{
-						tSourceToken.columnNo += pst.columnNo + pst.toString().Length;
+						tSourceToken.columnNo += pst.columnNo + pst.getQuoteSymbolLength() - 1;
 						tSourceToken.lineNo = pst.lineNo;
 					}
 					else
