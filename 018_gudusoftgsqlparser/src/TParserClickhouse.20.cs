@@ -421,12 +421,12 @@ namespace gudusoft.gsqlparser
 
                 var tSourceToken = sourcetokenlist.get(index);
                 // Positions are shifted to match the original text: tokens on the quote's first
-                // line move right by pst's column plus its text length, and tokens on later lines
-                // move down by pst's line minus 1. For example, pst at line 5 turns body line 2
-                // into line 6.
+                // line move right by pst's column plus its opening quote's length, less one, and
+                // tokens on later lines move down by pst's line minus 1. For example, pst at line
+                // 5 turns body line 2 into line 6.
                 if (tSourceToken.lineNo == 1)
                 {
-                    tSourceToken.columnNo = tSourceToken.columnNo + pst.columnNo + pst.ToString().Length;
+                    tSourceToken.columnNo = tSourceToken.columnNo + pst.columnNo + pst.getQuoteSymbolLength() - 1;
                     tSourceToken.lineNo = pst.lineNo;
                 }
                 else
