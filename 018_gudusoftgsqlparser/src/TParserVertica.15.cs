@@ -381,11 +381,11 @@ namespace gudusoft.gsqlparser
 				{
 					TSourceToken sourcetoken = (TSourceToken)sourcetokenlist.get(i);
 					// Tokens are shifted to positions in the outer text. Tokens on the body's
-					// first line move right past the quoted token; later lines move down by its
-					// line number minus one.
+					// first line move right past the quoted token's opening quote; later lines
+					// move down by its line number minus one.
 					if(sourcetoken.lineNo == 1)
 					{
-						sourcetoken.columnNo += pst.columnNo + pst.toString().Length;
+						sourcetoken.columnNo += pst.columnNo + pst.getQuoteSymbolLength() - 1;
 						sourcetoken.lineNo = pst.lineNo;
 					}
 					else
