@@ -116,8 +116,9 @@ namespace gudusoft.gsqlparser
 					
 					break;
 				
-				// This rule has nine symbols: SELECT is at yysp - 8 and the INTO clause is the
-				// last symbol at yysp - 0, after the window clause at yysp - 1.
+				// This rule has nine symbols: SELECT is at yysp - 8, and an INTO clause sits after
+				// the select list at yysp - 5 or as the last symbol at yysp - 0, after the window
+				// clause at yysp - 1.
 				case 746: 
 					// line 3413 "ParserAthena.y"
 					
@@ -126,6 +127,7 @@ namespace gudusoft.gsqlparser
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setSelectToken(yyv[yysp - 8].yyTSourceToken);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setSelectDistinct((TSelectDistinct) yyv[yysp - 7].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setResultColumnList((TResultColumnList) yyv[yysp - 6].yyTParseTreeNodeList);
+					((TSelectSqlNode) yyval.yyTParseTreeNode).setIntoClause((TIntoClause) yyv[yysp - 5].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setIntoClause((TIntoClause) yyv[yysp - 0].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setFromTableList((TFromTableList) yyv[yysp - 4].yyTParseTreeNode);
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setWhereCondition((TWhereClause) yyv[yysp - 3].yyTParseTreeNode);
