@@ -149,9 +149,11 @@ namespace gudusoft.gsqlparser
 										// The node gets the executed object from yyv[yysp - 1] and
 										// its argument list from yyv[yysp - 0], which may be null
 										// when the optional list is absent. The end token is then
-										// taken from a possibly null list.
+										// taken from the list when present, otherwise from the
+										// executed object.
 										yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.ayw.getId(),EExecType.cpr,yyv[yysp - 1].yyTParseTreeNode,yyv[yysp - 0].yyTParseTreeNodeList);
 										yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+										yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
 										yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNodeList);
 
 										break;
