@@ -101,9 +101,9 @@ namespace gudusoft.gsqlparser
 				break;
 				// Builds the node with EExecType.cpr from the node at yysp-1 and the list at
 				// yysp-0. The span starts at the keyword at yysp-2 and ends at the last element of
-				// that list.
+				// that list, or at the node at yysp-1 when the list is absent.
 				case 329:
-				{ yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayw.getId(), EExecType.cpr, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNodeList); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNodeList); }
+				{ yyval.yyTParseTreeNode = nf.createNode(ENodeType.ayw.getId(), EExecType.cpr, yyv[yysp-1].yyTParseTreeNode, yyv[yysp-0].yyTParseTreeNodeList); yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNodeList); }
 				break;
 				// The inner list at yysp-1 is reused as the result. Its span is widened to the
 				// tokens at yysp-2 and yysp-0 that enclose it, so the recorded span includes those
