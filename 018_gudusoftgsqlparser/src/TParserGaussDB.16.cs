@@ -240,14 +240,15 @@ namespace gudusoft.gsqlparser
 
                 case 829:
                     {
-                        // No body is stored and the extent ends only at the trailing parts. If
-                        // both are null the end token is never set.
+                        // No body is stored. The extent ends at the closing token at yysp - 2, or at
+                        // the trailing parts when they are present.
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_CreateFunctionSqlNode.getId(), yyv[yysp - 8].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setParameters((TParameterDeclarationList)yyv[yysp - 7].yyTParseTreeNodeList);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setReturnDataType((TTypeName)yyv[yysp - 6].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 5].yyTParseTreeNode);
                         ((TCreateFunctionSqlNode)yyval.yyTParseTreeNode).setFunctionOptions((TPTNodeList<TCreateFunctionOption>)yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 11].yyTSourceToken);
+                        yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTSourceToken);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                         break;
