@@ -684,10 +684,11 @@ namespace gudusoft.gsqlparser
 				
 				case 1417: 
 				{
-					// VALUES used as a query: the node holds only the value clause, and no start
-					// or end token is set here.
+					// VALUES used as a query: the node holds only the value clause and spans it.
 					yyval.yyTParseTreeNode = nf.createNode((ENodeType.axq).getId());
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setValueClause((TValueClause) yyv[yysp - (0)].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - (0)].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (0)].yyTParseTreeNode);
 					break;
 				}
 				
