@@ -1135,6 +1135,8 @@ namespace gudusoft.gsqlparser
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_SelectSqlNode.getId());
 					((TSelectSqlNode) yyval.yyTParseTreeNode).setValueClause((TValueClause) yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				}
 				
