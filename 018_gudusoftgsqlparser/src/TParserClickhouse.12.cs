@@ -625,10 +625,11 @@ namespace gudusoft.gsqlparser
                     break;
 
                 case 1081:
-                    // A select built only from a value clause. No start or end token is set here,
-                    // so the span comes only from what the node factory does.
+                    // A select built only from a value clause, spanning that clause.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.axq.getId());
                     ((TSelectSqlNode)yyval.yyTParseTreeNode).setValueClause((TValueClause)yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
 
                 case 1082:
