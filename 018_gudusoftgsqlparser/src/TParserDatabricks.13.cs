@@ -588,6 +588,8 @@ namespace gudusoft.gsqlparser {
 				case 821: 
 							yyval.yyTParseTreeNode = nf.createNode(ENodeType.axq.getId( ));
 							((TSelectSqlNode)yyval.yyTParseTreeNode).setValueClause((TValueClause)yyv[yysp - 0].yyTParseTreeNode);
+							yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+							yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						
 					break;
 				case 822: 
