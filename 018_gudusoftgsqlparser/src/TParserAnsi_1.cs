@@ -679,10 +679,12 @@ public partial class TParserAnsi : TCustomParser
 			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 			break;
 		case 157:
-			// A bare VALUES list is wrapped in a SELECT node, so set operations can treat it like
-			// any query.
+			// A bare VALUES list is wrapped in a SELECT node that spans it, so set operations can
+			// treat it like any query.
 			yyval.yyTParseTreeNode = nf.createNode(ENodeType.axq.getId());
 			((TSelectSqlNode)yyval.yyTParseTreeNode).setValueClause((TValueClause)yyv[yysp - 0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTParseTreeNode);
+			yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 			break;
 		case 158:
 			// Each VALUES side is wrapped in its own SELECT node before the two are combined.
