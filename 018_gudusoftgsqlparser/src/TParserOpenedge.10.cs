@@ -458,10 +458,7 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTSourceToken);
                     break;
                 case 448:
-                    // The name token is passed as the middle part of the object name here, unlike
-                    // rule 447, which passes it as the last part. Code reading the name of a
-                    // global cursor has to look at that part.
-                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MssqlDeallocateSqlNode.getId(), nf.createObjectName((TSourceToken)null, yyv[yysp].yyTSourceToken, (TSourceToken)null));
+                    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_MssqlDeallocateSqlNode.getId(), nf.createObjectName((TSourceToken)null, (TSourceToken)null, yyv[yysp].yyTSourceToken));
                     ((TMssqlDeallocateSqlNode)yyval.yyTParseTreeNode).setGlobal(true);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp].yyTSourceToken);
