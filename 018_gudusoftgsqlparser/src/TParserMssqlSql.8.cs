@@ -432,9 +432,7 @@ namespace gudusoft.gsqlparser
 				{
 					this.yyval.yyTParseTreeNode = nf.createNode(global::gudusoft.gsqlparser.nodes.ENodeType.btl.getId());
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 2].yyTSourceToken);
-					// The end is taken from offset 1, not the rightmost symbol, so the final token
-					// of this rule lies outside the node's span.
-					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 1].yyTSourceToken);
+					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
 					break;
 				}
 				case 1413:
