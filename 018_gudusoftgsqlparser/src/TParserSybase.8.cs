@@ -602,7 +602,7 @@ internal partial class TParserSybase : TCustomParser{
 	case 1036: 
 		yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId());
 		yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
-		yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+		yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 		break;
 	
 	case 1037: 
