@@ -68,14 +68,14 @@ namespace gudusoft.gsqlparser
 				case 298: 
 				{
 					// The join type is saved in original_jontype only when it is not already
-					// cross. If it were saved unconditionally, a join that is already cross would
-					// overwrite a previously saved type with cross, and the earlier type would be
+					// nested. If it were saved unconditionally, a join that is already nested would
+					// overwrite a previously saved type with nested, and the earlier type would be
 					// lost.
-					if (((TJoinExpr)yyv[yysp - 2].yyTParseTreeNode).getJointype() != gudusoft.gsqlparser.EJoinType.cross)
+					if (((TJoinExpr)yyv[yysp - 2].yyTParseTreeNode).getJointype() != gudusoft.gsqlparser.EJoinType.nested)
 					{
 						((TJoinExpr)yyv[yysp - 2].yyTParseTreeNode).original_jontype = ((TJoinExpr)yyv[yysp - 2].yyTParseTreeNode).getJointype();
 					}
-					((TJoinExpr)yyv[yysp - 2].yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.cross);
+					((TJoinExpr)yyv[yysp - 2].yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.nested);
 					// The join expression's own span runs from the token before it to the token
 					// after it, leaving out the alias at yysp - 0. The enclosing table reference
 					// at the end of this case does include the alias.
@@ -83,7 +83,7 @@ namespace gudusoft.gsqlparser
 					yyv[yysp - 2].yyTParseTreeNode.setEndToken((TSourceToken)yyv[yysp - 1].yyTSourceToken);
 					((TJoinExpr)yyv[yysp - 2].yyTParseTreeNode).setAliasClause((TAliasClause)yyv[yysp - 0].yyTParseTreeNode);
 					
-					// The join expression, now marked cross and carrying its alias, is wrapped as
+					// The join expression, now marked nested and carrying its alias, is wrapped as
 					// a table reference.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TABLE_REF.getId(), yyv[yysp - 2].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken((TSourceToken)yyv[yysp - 3].yyTSourceToken);
@@ -582,13 +582,13 @@ namespace gudusoft.gsqlparser
 				case 351: 
 				{
 					// Same rule as in case 298: the earlier join type is saved only if it is not
-					// already cross. Here the existing join node is reused as the result rather
+					// already nested. Here the existing join node is reused as the result rather
 					// than wrapped.
-					if (((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype() != gudusoft.gsqlparser.EJoinType.cross)
+					if (((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype() != gudusoft.gsqlparser.EJoinType.nested)
 					{
 						((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).original_jontype = ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype();
 					}
-					((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.cross);
+					((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).setJointype(gudusoft.gsqlparser.EJoinType.nested);
 					yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode;
 					// The span is widened to the tokens around the join node, which are not in the
 					// node's own children.
