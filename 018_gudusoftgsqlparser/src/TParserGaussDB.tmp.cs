@@ -607,10 +607,10 @@ namespace gudusoft.gsqlparser
 				
 				case 1675: 
 					{
-						// Any non-cross join type is saved in original_jontype before the join is
-						// forced to cross. When the join is already cross, the saved value is left
-						// as it was, so a second pass cannot overwrite it with cross.
-						if (((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype() != EJoinType.cross) { ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).original_jontype = ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype(); } ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).setJointype(EJoinType.cross); yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+						// Any non-nested join type is saved in original_jontype before the join is
+						// forced to nested. When the join is already nested, the saved value is left
+						// as it was, so a second pass cannot overwrite it with nested.
+						if (((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype() != EJoinType.nested) { ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).original_jontype = ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).getJointype(); } ((TJoinExpr)yyv[yysp - 1].yyTParseTreeNode).setJointype(EJoinType.nested); yyval.yyTParseTreeNode = yyv[yysp - 1].yyTParseTreeNode; yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					}
 					break;
 				
