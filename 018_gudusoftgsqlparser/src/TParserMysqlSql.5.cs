@@ -29,7 +29,7 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1069:
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bko.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bko.getId()); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				
 				case 1070:
