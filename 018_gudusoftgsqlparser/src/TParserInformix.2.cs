@@ -61,10 +61,7 @@ internal partial class TParserInformix : TCustomParser {
 				((gudusoft.gsqlparser.nodes.TDummy) yyval.yyTParseTreeNode).int1 = 1;
 				((gudusoft.gsqlparser.nodes.TDummy) yyval.yyTParseTreeNode).node2 = yyv[yysp - 0].yyTParseTreeNode;
 				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
-				// The end token is the source token at yysp - 1, not the node at yysp - 0, so the
-				// trailing node2 lies past the recorded end. Moving this to yysp - 0 changes the
-				// span stored for this rule.
-				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 				break;
 			case 1348: 
 				yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.btl.getId(), (System.Object) yyv[yysp - 3].yyTParseTreeNode);
