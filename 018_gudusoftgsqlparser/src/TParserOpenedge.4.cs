@@ -175,13 +175,12 @@ namespace gudusoft.gsqlparser
 				
 				case 1636: 
 					// Four-symbol form: int1 = 1 as in the three-symbol case, with an extra
-					// trailing node in node2. The span ends at the token at yysp - 1, not at
-					// node2, so node2 lies outside the recorded start/end range.
+					// trailing node in node2. The span ends at node2.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(), yyv[yysp - 3].yyTParseTreeNode);
 					((TDummy) yyval.yyTParseTreeNode).int1 = 1;
 					((TDummy) yyval.yyTParseTreeNode).node2 = yyv[yysp - 0].yyTParseTreeNode;
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 1637: 
@@ -196,8 +195,8 @@ namespace gudusoft.gsqlparser
 					break;
 				
 				case 1638: 
-					// Five-symbol form that combines list1 (yysp - 2) and node2 (yysp). Here the
-					// span ends at node2, unlike the four-symbol node2 case above.
+					// Five-symbol form that combines list1 (yysp - 2) and node2 (yysp). Here too the
+					// span ends at node2, as in the four-symbol node2 case above.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_Dummy.getId(), yyv[yysp - 4].yyTParseTreeNode);
 					((TDummy) yyval.yyTParseTreeNode).int1 = 1;
 					((TDummy) yyval.yyTParseTreeNode).list1 = yyv[yysp - 2].yyTParseTreeNodeList;
