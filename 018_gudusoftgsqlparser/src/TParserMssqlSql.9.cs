@@ -148,7 +148,7 @@ namespace gudusoft.gsqlparser
 				{
 					// This is the same as rule 1253 with one more leading symbol, so the table
 					// node is at yysp - 5. The hint list is still at yysp - 1.
-					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode);
 					((gudusoft.gsqlparser.nodes.TFromTable)yyval.yyTParseTreeNode).setTableHintList((gudusoft.gsqlparser.nodes.TPTNodeList<gudusoft.gsqlparser.nodes.TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
