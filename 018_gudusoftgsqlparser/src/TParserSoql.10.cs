@@ -1039,7 +1039,7 @@ namespace gudusoft.gsqlparser
 					// The table expression is at yysp - 5 and the hint list at yysp - 1, between
 					// parentheses. Cases 858 and 859 shorten the prefix while the hint list stays
 					// at yysp - 1.
-					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.azr.getId(), (object)yyv[yysp - 5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.azr.getId(), (object)yyv[yysp - 5].yyTParseTreeNode, (object)yyv[yysp - 4].yyTParseTreeNode);
 					((TFromTable) yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>) yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
