@@ -704,7 +704,7 @@ namespace gudusoft.gsqlparser
 				}
 			case 932:
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode, yyv[yysp - 4].yyTParseTreeNode);
 					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
