@@ -491,7 +491,7 @@ namespace gudusoft.gsqlparser
                 yyval.yyTParseTreeNode.setEndToken(((TSourceToken)yyv[yysp - 0].yyTSourceToken));
                 break;
             case 675: 
-                yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode);
+                yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(), yyv[yysp - 5].yyTParseTreeNode, ((TParseTreeNode)yyv[yysp - 4].yyTParseTreeNode));
                 ((TFromTable)yyval.yyTParseTreeNode).setTableHintList(((TPTNodeList<TTableHint>)yyv[yysp - 1].yyTParseTreeNode));
                 yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 5].yyTParseTreeNode);
                 yyval.yyTParseTreeNode.setEndToken(((TSourceToken)yyv[yysp - 0].yyTSourceToken));
