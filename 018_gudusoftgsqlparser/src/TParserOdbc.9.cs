@@ -356,7 +356,7 @@ using System.Runtime.CompilerServices;
 					// Table source with a parenthesised hint list. The hint list is read from the
 					// node field because the hint-list rules build it as a node list through
 					// createPTNodeList, not in the list field.
-					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 5].yyTParseTreeNode);
+					this.yyval.yyTParseTreeNode = nf.createNode((int)ENodeType.T_FromTable.getId(), this.yyv[this.yysp - 5].yyTParseTreeNode, this.yyv[this.yysp - 4].yyTParseTreeNode);
 					((TFromTable)this.yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)this.yyv[this.yysp - 1].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setStartToken(this.yyv[this.yysp - 5].yyTParseTreeNode);
 					this.yyval.yyTParseTreeNode.setEndToken(this.yyv[this.yysp - 0].yyTSourceToken);
