@@ -163,8 +163,8 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 						break;
 					
-					// Name with indirection. Unlike rule 1516, the end token is the name token
-					// itself, so the indirection is not included in the name's span.
+					// Name with indirection. As in rule 1516, the span runs from the name token
+					// through the indirection.
 					case 1531: 
 						yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 1].yyTSourceToken);
 						((TObjectName)yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp - 0].yyTParseTreeNode);
