@@ -85,13 +85,11 @@ namespace gudusoft.gsqlparser.sqlcmds {
             addCmd(307, "hidden", "set", ESqlStatementType.gvi);
             addCmd(307, "measure", ESqlStatementType.gvy);
             addCmd(307, "member", ESqlStatementType.gvg);
-            // The keyword spellings in this table, such as "memeber" and "calcution", are matched
-            // exactly as written. A corrected spelling would be a different keyword.
-            addCmd(307, "session", "calculated", "memeber", ESqlStatementType.gvg);
+            addCmd(307, "session", "calculated", "member", ESqlStatementType.gvg);
             addCmd(307, "session", "cube", ESqlStatementType.gvh);
             addCmd(307, "session", "dimension", "member", ESqlStatementType.gve);
             addCmd(307, "session", "hidden", "set", ESqlStatementType.gvi);
-            addCmd(307, "session", "memeber", ESqlStatementType.gvg);
+            addCmd(307, "session", "member", ESqlStatementType.gvg);
             addCmd(307, "session", "set", ESqlStatementType.gvi);
             addCmd(307, "set", ESqlStatementType.gvi);
             addCmd(307, "subcube", ESqlStatementType.gvj);
@@ -99,11 +97,11 @@ namespace gudusoft.gsqlparser.sqlcmds {
             addCmd(521, ESqlStatementType.gva);
             addCmd(314, "action", ESqlStatementType.gvk);
             addCmd(314, "calculated", "member", ESqlStatementType.gvn);
-            addCmd(314, "cell", "calcution", ESqlStatementType.gvl);
+            addCmd(314, "cell", "calculation", ESqlStatementType.gvl);
             addCmd(314, "dimension", "member", ESqlStatementType.gvm);
             addCmd(314, "member", ESqlStatementType.gvn);
             addCmd(314, "session", "calculated", "member", ESqlStatementType.gvn);
-            addCmd(314, "session", "cell", "calcution", ESqlStatementType.gvl);
+            addCmd(314, "session", "cell", "calculation", ESqlStatementType.gvl);
             addCmd(314, "session", "member", ESqlStatementType.gvn);
             addCmd(314, "set", ESqlStatementType.gvo);
             addCmd(314, "subcube", ESqlStatementType.gvp);
