@@ -79,6 +79,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "large", "tablespace", ESqlStatementType.sstcreateTablespace);
 			addCmd(307, "database", "partition", "group", ESqlStatementType.sstcreatedbpartitiongroup);
 			addCmd(307, "distinct", "type", ESqlStatementType.sstcreatedistincttype);
+			addCmd(307, "event", "monitor", ESqlStatementType.sstcreateeventmonitor);
 			addCmd(307, "function", "mapping", ESqlStatementType.sstcreatefunctionmapping);
 			addCmd(307, "index", "extension", ESqlStatementType.sstcreateindexextension);
 			addCmd(307, "type", "mapping", ESqlStatementType.sstcreatetypemapping);
@@ -97,7 +98,6 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "alias", ESqlStatementType.sstcreatealias);
 			addCmd(307, "bufferpool", ESqlStatementType.sstcreatebufferpool);
 			addCmd(307, "database", ESqlStatementType.sstcreatedb);
-			addCmd(307, "eventmonitor", ESqlStatementType.sstcreateeventmonitor);
 			addCmd(307, "function", ESqlStatementType.sstcreatefunction);
 			addCmd(307, "index", ESqlStatementType.sstcreateindex);
 			addCmd(307, "method", ESqlStatementType.sstcreatemethod);
