@@ -128,7 +128,7 @@ namespace gudusoft.gsqlparser.sqlcmds
             base.addCmd(307, "or", "replace", "procedural", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
             base.addCmd(307, "or", "replace", "procedure", ESqlStatementType.sstcreateprocedure);
             base.addCmd(307, "or", "replace", "role ", ESqlStatementType.sstpostgresqlCreateRole);
-            base.addCmd(307, "or", "replace", "rule ", ESqlStatementType.sstpostgresqlCreateRule);
+            base.addCmd(307, "or", "replace", "rule", ESqlStatementType.sstpostgresqlCreateRule);
             base.addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstpostgresqlCreateView);
             base.addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstpostgresqlCreateView);
             base.addCmd(307, "or", "replace", "trigger", ESqlStatementType.sstcreatetrigger);
