@@ -95,6 +95,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstpostgresqlCreateView);
 			addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstpostgresqlCreateView);
 			addCmd(307, "or", "replace", "role ", ESqlStatementType.sstpostgresqlCreateRole);
+			addCmd(307, "or", "replace", "rule", ESqlStatementType.sstpostgresqlCreateRule);
 			addCmd(307, "or", "replace", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
 			addCmd(307, "or", "replace", "function", ESqlStatementType.sstpostgresqlCreateFunction);
 			addCmd(307, "or", "replace", "view", ESqlStatementType.sstpostgresqlCreateView);
