@@ -339,12 +339,9 @@ namespace gudusoft.gsqlparser
 					{
 						Elrevia.Delphi.Units.System.gaj = e;
 						System.Exception ge = (System.Exception) Elrevia.Delphi.Units.System.gaj;
-						System.Exception gbt = new System.Exception( TLzComponent.ClassName( (object) Elrevia.Delphi.Units.System.gbz( this ) as TLz_MssqlCompute.yj ) + " Iterate");
-
-						// *****************************
-						// Do nothing, consume exception
-						// *****************************
+						System.Exception gbt = new System.Exception( TLzComponent.ClassName( (object) Elrevia.Delphi.Units.System.gbz( this ) as TLz_MssqlCompute.yj ) + " Iterate", e);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw gbt;
 					}
 				} // try
 				finally { pVisitor.Depth = pVisitor.Depth - 1; }
@@ -483,12 +480,9 @@ namespace gudusoft.gsqlparser
 					{
 						Elrevia.Delphi.Units.System.gaj = e;
 						System.Exception ge = (System.Exception) Elrevia.Delphi.Units.System.gaj;
-						System.Exception gbt = new System.Exception( TLzComponent.ClassName( (object) Elrevia.Delphi.Units.System.gbz( this ) as _TMssqlForClause.yk ) + " Iterate");
-
-						// *****************************
-						// Do nothing, consume exception
-						// *****************************
+						System.Exception gbt = new System.Exception( TLzComponent.ClassName( (object) Elrevia.Delphi.Units.System.gbz( this ) as _TMssqlForClause.yk ) + " Iterate", e);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw gbt;
 					}
 				} // try
 				finally { pVisitor.Depth = pVisitor.Depth - 1; }
@@ -633,12 +627,9 @@ namespace gudusoft.gsqlparser
 					{
 						Elrevia.Delphi.Units.System.gaj = e;
 						System.Exception ge = (System.Exception) Elrevia.Delphi.Units.System.gaj;
-						System.Exception gbt = new System.Exception( TLzComponent.ClassName( (object) Elrevia.Delphi.Units.System.gbz( this ) as _TMssqlForXmlClause.yl ) + " Iterate");
-
-						// *****************************
-						// Do nothing, consume exception
-						// *****************************
+						System.Exception gbt = new System.Exception( TLzComponent.ClassName( (object) Elrevia.Delphi.Units.System.gbz( this ) as _TMssqlForXmlClause.yl ) + " Iterate", e);
 						Elrevia.Delphi.Units.System.gaj = null;
+						throw gbt;
 					}
 				} // try
 				finally { pVisitor.Depth = pVisitor.Depth - 1; }
