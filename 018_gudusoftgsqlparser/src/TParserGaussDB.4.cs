@@ -1207,9 +1207,9 @@ namespace gudusoft.gsqlparser
                     yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp-1].yyTSourceToken);
                     ((TObjectName)yyval.yyTParseTreeNode).setIndirection((TIndirection)yyv[yysp-0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
-                    // This span ends at the name token, not at the subscripts. Rule 2717 ends at
-                    // the subscripts.
+                    // As in rule 2717, the span ends at the subscripts.
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp-1].yyTSourceToken);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTParseTreeNode);
                     break;
                 }
                 
