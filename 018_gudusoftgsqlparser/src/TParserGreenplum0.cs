@@ -895,12 +895,12 @@ namespace gudusoft.gsqlparser
 				
 				case 1732:  
 					{
-						// The range ends at the name token even though an indirection is attached,
-						// so this name's span does not cover the indirection.
+						// The range runs from the name token through the attached indirection.
 						yyval.yyTParseTreeNode = nf.createObjectName(null, null, yyv[yysp - 1].yyTSourceToken);
 						((TObjectName) yyval.yyTParseTreeNode).setIndirection((TIndirection) yyv[yysp - 0].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 						break;
 					}
 				
