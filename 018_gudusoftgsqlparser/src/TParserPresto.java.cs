@@ -45,6 +45,7 @@ namespace gudusoft.gsqlparser
                     ((gudusoft.gsqlparser.nodes.TObjectName)yyval.yyTParseTreeNode).setIndirection((gudusoft.gsqlparser.nodes.TIndirection)yyv[yysp - 0].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 1517:
                     yyval.yyTParseTreeNodeList = (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.T_ObjectNameList.getId(), (object)(gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 0].yyTParseTreeNode);
