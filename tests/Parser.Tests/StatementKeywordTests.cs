@@ -1,0 +1,27 @@
+using gudusoft.gsqlparser;
+using Xunit;
+
+namespace Parser.Tests
+{
+	/// <summary>
+	/// The words after a statement's first keyword pick its type from the dialect's statement table.
+	/// </summary>
+	public class StatementKeywordTests
+	{
+		[Theory]
+		[InlineData("dbvteradata", "show table t;", "sstteradatashowtable")]
+		[InlineData("dbvmdx", "drop cell calculation [c];", "sstmdxdropcellcalculation")]
+		[InlineData("dbvdb2", "create event monitor m for statements write to table;", "sstcreateeventmonitor")]
+		[InlineData("dbvpostgresql", "create or replace rule r as on insert to t do instead nothing;", "sstpostgresqlCreateRule")]
+		[InlineData("dbvgreenplum", "create or replace rule r as on insert to t do instead nothing;", "sstpostgresqlCreateRule")]
+		public void AStatementsWordsGiveItsType(string vendor, string sql, string expected)
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.valueOf(vendor));
+			parser.sqltext = sql;
+			parser.getrawsqlstatements();
+
+			Assert.Equal(1, parser.sqlstatements.size());
+			Assert.Equal(expected, parser.sqlstatements.get(0).sqlstatementtype.ToString());
+		}
+	}
+}
