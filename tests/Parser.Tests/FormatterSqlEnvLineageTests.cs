@@ -59,9 +59,7 @@ namespace Parser.Tests
 		[Fact]
 		public void LineageExportedAsCsvBecomesTablesAndAColumnRelationship()
 		{
-			// The reader skips the first row after the header, as an export's type row.
 			string csv = "source_db,source_schema,source_table,source_column,target_db,target_schema,target_table,target_column\n"
-				+ "varchar,varchar,varchar,varchar,varchar,varchar,varchar,varchar\n"
 				+ "sales,dbo,orders,amount,dw,dbo,fact_sales,total\n";
 
 			DataFlowAnalyzer analyzer = new DataFlowAnalyzer(csv, EDbVendor.dbvmssql, false);
