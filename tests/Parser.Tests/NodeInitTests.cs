@@ -1,0 +1,60 @@
+using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.nodes;
+using Xunit;
+
+namespace Parser.Tests
+{
+	/// <summary>
+	/// What a node keeps of the parts that a parser rule hands to its init, and what a visitor
+	/// walking it sees.
+	/// </summary>
+	public class NodeInitTests
+	{
+		private class ExpressionCounter : TParseTreeVisitor
+		{
+			public int count;
+
+			public override void preVisit(TExpression node)
+			{
+				count++;
+			}
+		}
+
+		[Fact]
+		public void AnIntegerLiteralGivesItsValue()
+		{
+			TConstant constant = new TConstant();
+
+			constant.init(ELiteralType.dbn, new TSourceToken("42"));
+
+			Assert.Equal(42, constant.getIntegerValue().intValue());
+		}
+
+		[Fact]
+		public void DroppingAConstraintByNameKeepsTheName()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvmssql);
+			TObjectNameList names = (TObjectNameList)nf.createNode(ENodeType.axc.getId(), nf.createObjectName(null, null, new TSourceToken("pk_emp")));
+
+			TAlterTableOption option = (TAlterTableOption)nf.createNode(ENodeType.axd.getId(), EAlterTableOptionType.jff, names);
+
+			Assert.Equal("pk_emp", option.getConstraintName().ToString());
+		}
+
+		[Fact]
+		public void AVisitorWalksTheExpressionsOfAClusterBy()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvhive);
+			TExpressionList expressions = new TExpressionList();
+			expressions.addExpression(nf.createSimpleExpression(nf.createObjectName(null, null, new TSourceToken("a"))));
+			expressions.addExpression(nf.createSimpleExpression(nf.createObjectName(null, null, new TSourceToken("b"))));
+			TClusterBy clusterBy = new TClusterBy();
+			clusterBy.init(expressions);
+			ExpressionCounter counter = new ExpressionCounter();
+
+			clusterBy.acceptChildren(counter);
+
+			Assert.Equal(2, counter.count);
+		}
+	}
+}
