@@ -65,7 +65,7 @@ namespace gudusoft.gsqlparser.nodes {
 					else if (object.ReferenceEquals(psql.dbvendor, EDbVendor.dbvoracle) && object.ReferenceEquals(plocation, ESqlClause.spList) && this.functionName.getNumberOfPart() == 3) {
 						this.functionName.setPackageToken(this.functionName.getSchemaToken());
 						this.functionName.setSchemaToken(this.functionName.getDatabaseToken());
-						this.functionName.setServerToken(null);
+						this.functionName.setDatabaseToken(null);
 					}
 					break;
 				}
