@@ -14,14 +14,14 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
     public class MergeKeyWordAlignProcessor : AbstractKeyWordAlignProcessor
     {
         /// <summary>
-        /// Scans the whole token container, not only this statement, and returns the first "merge"
+        /// Scans the token container from this statement's start token and returns the first "merge"
         /// token found, or null.
         /// </summary>
         [LineNumberTable(new byte[] { 159, 129, 162, 109, 143, 105, 118, 227, 60, 234, 70 })]
         gudusoft.gsqlparser.TSourceToken getMergeToken(TMergeSqlStatement node)
         {
             gudusoft.gsqlparser.TSourceTokenList tok = node.getStartToken().container;
-            for (int i = 0; i < tok.size(); i++)
+            for (int i = node.getStartToken().posinlist; i < tok.size(); i++)
             {
                 gudusoft.gsqlparser.TSourceToken st = tok.@get(i);
                 if (java.lang.String.instancehelper_equalsIgnoreCase(st.toString(), "merge"))
