@@ -34,17 +34,23 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
         }
 
         /// <summary>
-        /// Returns the first "merge" token in the whole container, in any case, or null if there is
-        /// none.
+        /// Returns the first "merge" token at or after the statement's start token, in any case, or
+        /// null if there is none.
         /// </summary>
         [LineNumberTable(new byte[] { 159, 127, 66, 109, 143, 105, 118, 227, 60, 234, 70 })]
         private gudusoft.gsqlparser.TSourceToken getMergeToken(TMergeSqlStatement node)
         {
-            gudusoft.gsqlparser.TSourceTokenList tok = node.getStartToken().container;
+            gudusoft.gsqlparser.TSourceToken start = node.getStartToken();
+            gudusoft.gsqlparser.TSourceTokenList tok = start.container;
+            bool started = false;
             for (int i = 0; i < tok.size(); i++)
             {
                 gudusoft.gsqlparser.TSourceToken st = tok.@get(i);
-                if (java.lang.String.instancehelper_equalsIgnoreCase(st.toString(), "merge"))
+                if (st == start)
+                {
+                    started = true;
+                }
+                if (started && java.lang.String.instancehelper_equalsIgnoreCase(st.toString(), "merge"))
                 {
                     return st;
                 }
