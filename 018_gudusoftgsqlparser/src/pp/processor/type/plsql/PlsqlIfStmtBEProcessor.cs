@@ -130,6 +130,11 @@ namespace gudusoft.gsqlparser.pp.processor.type.plsql
                     {
                         continue;
                     }
+                    if (index4 > 0)
+                    {
+                        wrapStatement(startToken, null, startToken6, true);
+                        continue;
+                    }
                     // Unlike THEN, ELSE is itself moved to a new line, so a statement with no ELSE
                     // within 5 tokens is skipped.
                     TSourceToken tSourceToken3 = SourceTokenSearcher.backforwardSearch(tCustomSqlStatement3.getStartToken(), 5, "else");
@@ -137,7 +142,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.plsql
                     {
                         continue;
                     }
-                    // Every ELSE statement re-adds a break before the same ELSE token when it is
+                    // Only the first ELSE statement adds a break before the ELSE token when it is
                     // found in reach.
                     wrapStatement(startToken, tSourceToken3, startToken6);
                 }
@@ -145,6 +150,10 @@ namespace gudusoft.gsqlparser.pp.processor.type.plsql
             // END is searched back from the statement's end token, which may be the closing
             // semicolon or END IF.
             TSourceToken tSourceToken4 = SourceTokenSearcher.backforwardSearch(stmt.getEndToken(), 5, "end");
+            if (tSourceToken4 == null)
+            {
+                return;
+            }
             int num = SourceTokenOperator.curColumnNumberVT(startToken);
             SourceTokenOperator.addBefore(getOption(), tSourceToken4, SourceTokenOperator.createReturnSourceToken());
             SourceTokenOperator.addBefore(getOption(), tSourceToken4, SourceTokenOperator.createWhitespaceSourceToken(num));
