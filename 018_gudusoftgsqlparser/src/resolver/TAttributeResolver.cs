@@ -192,7 +192,7 @@ namespace gudusoft.gsqlparser.resolver
 
                 // The expression is turned into a constant so that later passes stop seeing it as
                 // an object reference.
-                expr.setExpressionType(EExpressionType.unknown_t);
+                expr.setExpressionType(EExpressionType.simple_constant_t);
                 expr.setConstantOperand(new TConstant(ELiteralType.ltSQLDAY, column.getStartToken()));
                 if (TBaseType.DUMP_RESOLVER_LOG_TO_CONSOLE)
                     TBaseType.log(
