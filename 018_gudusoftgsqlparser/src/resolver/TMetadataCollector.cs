@@ -68,13 +68,13 @@ namespace gudusoft.gsqlparser.resolver
 				if (stmt.getSubQuery() != null)
 				{
 					TSelectSqlStatement subquery = stmt.getSubQuery();
-					// The right-hand statement of a combined query is picked here, but the columns
-					// below are still read from the statement's own subquery.
+					// The right-hand statement of a combined query is picked here, and the columns
+					// below are read from the chosen statement.
 					if (subquery.isCombinedQuery())
 					{
 						subquery = subquery.getRightStmt();
 					}
-					TResultColumnList resultColumnList = stmt.getSubQuery().getResultColumnList();
+					TResultColumnList resultColumnList = subquery.getResultColumnList();
 					if (resultColumnList != null)
 					{
 						java.util.Iterator it = resultColumnList.iterator();
@@ -111,6 +111,7 @@ namespace gudusoft.gsqlparser.resolver
 			TSQLFunction tsqlFunction = globalScope.getSqlEnv().addFunction(stmt.getFunctionName().ToString(), true);
 			if (tsqlFunction == null) return ;
 
+			tsqlFunction.setReturnType(stmt.getReturnDataType());
 			if (stmt.getParameterDeclarations() == null) return ;
 			// Positions start at zero and also count parameters that have no name.
 			int parameterIndex = 0;
@@ -128,7 +129,6 @@ namespace gudusoft.gsqlparser.resolver
 				}
 				parameterIndex++;
 			}
-			tsqlFunction.setReturnType(stmt.getReturnDataType());
 			return ;
 		}
 	}
