@@ -103,12 +103,12 @@ namespace gudusoft.gsqlparser.resolver
 			{
 				TObjectName exceptColumn = (TObjectName) exceptIt.next();
 				// Only the first matching attribute is removed for each excluded column. The match
-				// is a suffix test, so "id" also matches "a.pid".
+				// is on the whole name or the last dotted part, so "id" matches "a.id" but not "a.pid".
 				java.util.Iterator attrIt = objectName.getAttributeNodesDerivedFromFromClause().iterator();
 				while (attrIt.hasNext())
 				{
 					TAttributeNode attr = (TAttributeNode) attrIt.next();
-					if (attr.getName().EndsWith(exceptColumn.ToString(), StringComparison.Ordinal) && objectName.getAttributeNodesDerivedFromFromClause().remove(attr))
+					if ((attr.getName() == exceptColumn.ToString() || attr.getName().EndsWith("." + exceptColumn.ToString(), StringComparison.Ordinal)) && objectName.getAttributeNodesDerivedFromFromClause().remove(attr))
 					{
 						excludedCount++;
 						break;
@@ -117,9 +117,9 @@ namespace gudusoft.gsqlparser.resolver
 			}
 			if (excludedCount > 0)
 			{
-				// The removals are added as a positive count, so a pass that only excludes columns
-				// still keeps the resolver iterating.
-				this.resolver.reportNewColumns(excludedCount);
+				// The removals are reported as a negative count, so re-adding and removing the same
+				// columns in a pass nets to no change.
+				this.resolver.reportNewColumns(-excludedCount);
 				if (TBaseType.DUMP_RESOLVER_LOG_TO_CONSOLE)
 				{
 					TBaseType.log(java.lang.String.format("%d attributes removed from star column due to EXCEPT clause", java.lang.Integer.valueOf(excludedCount)), 4, resultColumn.getStartToken());
