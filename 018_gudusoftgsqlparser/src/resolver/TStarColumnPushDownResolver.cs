@@ -139,10 +139,10 @@ namespace gudusoft.gsqlparser.resolver
 					//check if column exists in from clause
 					foreach (TAttributeNode x in starColumn.getAttributeNodesDerivedFromFromClause())
 					{
-						// The match is by suffix on upper-cased names, so "T.A" is found for an
+						// The match is by last name part on upper-cased names, so "T.A" is found for an
 						// up-level "x.a". If the name is already in the from clause, nothing needs
 						// pushing.
-						if (x.getName().ToUpper().EndsWith(TBaseType.getLastPartOfQualifiedName(attr.ToString().ToUpper()), StringComparison.Ordinal))
+						if (TBaseType.getLastPartOfQualifiedName(x.getName().ToUpper()).Equals(TBaseType.getLastPartOfQualifiedName(attr.ToString().ToUpper()), StringComparison.Ordinal))
 						{
 							   foundColumnNameMatched = 1;
 						}
@@ -184,9 +184,8 @@ namespace gudusoft.gsqlparser.resolver
 						{
 							TBaseType.log(java.lang.String.format("Can't derive source columns from from clause for star column, source column is: %s", attr.ToString()), LOG_LEVEL_ERROR, attr.getStartToken());
 						}
-						// This returns, not continues, so every remaining result column and
-						// attribute of this statement is skipped.
-						return;
+						// Only this attribute is skipped; the rest are still pushed down.
+						continue;
 					}
 					TTable linkedTable = picker.getTable_ref();
 					if (childCount > 1)
