@@ -750,6 +750,7 @@ namespace gudusoft.gsqlparser.scriptWriter
 			{
 				this.acceptNewline();
 				this.acceptKeyword("delete");
+				this.acceptKeyword("where");
 				node.getDeleteWhereClause().accept(this);
 			}
 			return;
