@@ -734,8 +734,8 @@ namespace gudusoft.gsqlparser.scriptWriter
         {
             acceptKeyword("drop");
             acceptKeyword("index");
-            // A non-empty item list takes the place of the single index name; items are written
-            // one after another with no comma between them.
+            // A non-empty item list takes the place of the single index name; items are separated
+            // by commas.
             if (dropIndex.getDropIndexItemList() != null && dropIndex.getDropIndexItemList().size() > 0)
             {
                 {
@@ -750,6 +750,10 @@ namespace gudusoft.gsqlparser.scriptWriter
                         {
                             acceptKeyword("on");
                             item.getObjectName().accept(this);
+                        }
+                        if (i != dropIndex.getDropIndexItemList().size() - 1)
+                        {
+                            acceptSymbol(",");
                         }
                     }
                 }
