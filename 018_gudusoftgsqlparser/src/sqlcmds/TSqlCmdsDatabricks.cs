@@ -623,6 +623,10 @@ namespace gudusoft.gsqlparser.sqlcmds
                     child = new TMergeSqlStatement(EDbVendor.dbvdatabricks);
                     break;
 
+                case ESqlStatementType.__Enum.sstupdate:
+                    child = new TUpdateSqlStatement(EDbVendor.dbvdatabricks);
+                    break;
+
                 // Any kind found in the table without a case of its own still starts a statement,
                 // as an unknown statement tagged with that kind. Examples are archive, copy into,
                 // cache select and sync. Only sstunknown yields null.
