@@ -588,6 +588,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 				case ESqlStatementType.__Enum.sstdb2terminate:
 				case ESqlStatementType.__Enum.sstdb2execute:
 					lpnewstmt = new gudusoft.gsqlparser.stmt.db2.TDb2DummyStmt(this.vendor);
+					((gudusoft.gsqlparser.stmt.db2.TDb2DummyStmt) lpnewstmt).sqlstatementtype = gnewsqlstatementtype;
 					break;
 
 				case ESqlStatementType.__Enum.sstcreatealias: // CREATE ALIAS
