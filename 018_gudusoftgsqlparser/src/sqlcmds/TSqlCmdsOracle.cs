@@ -610,13 +610,13 @@ namespace gudusoft.gsqlparser.sqlcmds
 				case ESqlStatementType.__Enum.sstdelete:
 					int deleteflag;
 					deleteflag = 1;
-					// Inside a statement, DELETE after FOR is not a new statement. A DELETE
+					// Inside a statement, DELETE after FOR or ON is not a new statement. A DELETE
 					// followed by FORCE is also kept within the current statement when one exists.
 					if (state != EFindSqlStateType.stnormal)
 					{
 						if (ltokenleft != null)
 						{
-							if (ltokenleft.tokencode == TBaseType.rrw_for)
+							if ((ltokenleft.tokencode == TBaseType.rrw_for) || (ltokenleft.tokencode == TBaseType.rrw_on))
 							{
 								deleteflag = 0;
 							}
@@ -640,12 +640,12 @@ namespace gudusoft.gsqlparser.sqlcmds
 				case ESqlStatementType.__Enum.sstcommit:
 					int commitflag;
 					commitflag = 1;
-					// Inside a statement, COMMIT after FOR belongs to the current statement.
+					// Inside a statement, COMMIT after FOR or ON belongs to the current statement.
 					if (state != EFindSqlStateType.stnormal)
 					{
 						if (ltokenleft != null)
 						{
-							if (ltokenleft.tokencode == TBaseType.rrw_for)
+							if ((ltokenleft.tokencode == TBaseType.rrw_for) || (ltokenleft.tokencode == TBaseType.rrw_on))
 							{
 								commitflag = 0;
 							}
