@@ -37,7 +37,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
             addCmd(426, "function", ESqlStatementType.sstalterfunction);
             addCmd(426, "schema", ESqlStatementType.sstAlterSchema);
             addCmd(426, "table", ESqlStatementType.sstaltertable);
-            addCmd(465, ESqlStatementType.sstanalyze);
+            addCmd(465, ESqlStatementType.sstanalyzetable);
             addCmd(468, ESqlStatementType.sstcall);
             addCmd(419, ESqlStatementType.sstcommit);
             addCmd(307, "or", "replace", "function", ESqlStatementType.sstcreatefunction);
