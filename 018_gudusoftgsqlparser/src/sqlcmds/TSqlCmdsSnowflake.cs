@@ -112,6 +112,8 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "temp", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "temporary", "stage", ESqlStatementType.sstCreateStage);
 			addCmd(307, "temporary", "table", ESqlStatementType.sstcreatetable);
+			addCmd(307, "temporary", "view", ESqlStatementType.sstcreateview);
+			addCmd(307, "temp", "view", ESqlStatementType.sstcreateview);
 			addCmd(307, "transient", "dynamic", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "transient", "database", ESqlStatementType.sstcreatedatabase);
 			addCmd(307, "transient", "schema", ESqlStatementType.sstcreateschema);
