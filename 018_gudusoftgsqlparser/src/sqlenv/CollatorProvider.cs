@@ -134,16 +134,16 @@ using Supplier = java.util.function.Supplier;
 			java.util.Locale locale = parseLocale(collationName);
 			java.text.Collator collator = java.text.Collator.getInstance(locale);
 
-			// Matching here is case-sensitive on the name as given, unlike parseLocale, so only
-			// upper-case markers count. Example: "utf8mb4_0900_ai_ci" matches neither branch and
-			// gets TERTIARY with canonical decomposition.
-			if (java.lang.String.instancehelper_contains(collationName, "_CI_") || java.lang.String.instancehelper_contains(collationName, "_CI"))
+			// Case markers are matched on the upper-cased name, like parseLocale, so
+			// "utf8mb4_0900_ai_ci" counts as a "_CI" name.
+			string upperName = java.lang.String.instancehelper_toUpperCase(collationName);
+			if (java.lang.String.instancehelper_contains(upperName, "_CI_") || java.lang.String.instancehelper_contains(upperName, "_CI"))
 			{
 				// SECONDARY makes case differences compare equal while accent differences still
 				// count. A "_CI" name therefore ignores case.
 				collator.setStrength(java.text.Collator.SECONDARY);
 			}
-			else if (java.lang.String.instancehelper_contains(collationName, "_CS_") || java.lang.String.instancehelper_contains(collationName, "_CS"))
+			else if (java.lang.String.instancehelper_contains(upperName, "_CS_") || java.lang.String.instancehelper_contains(upperName, "_CS"))
 			{
 				collator.setStrength(java.text.Collator.TERTIARY);
 			}
@@ -356,17 +356,22 @@ namespace gudusoft.gsqlparser.sqlenv
 		private java.util.Map columnMap;
 
 		/// <summary>
-		/// Iteration walks every key, so one column stored under two keys appears twice. Order
+		/// Iteration walks every key, and a column stored under two keys is listed once. Order
 		/// follows insertion because the backing map is a LinkedHashMap.
 		/// </summary>
 		public virtual java.util.List getColumnList()
 		{
 			java.util.LinkedList cum = new java.util.LinkedList();
+			java.util.IdentityHashMap seen = new java.util.IdentityHashMap();
 			java.util.Iterator it = columnMap.keySet().iterator();
 			while (it.hasNext())
 			{
 				string columnName = (string)it.next();
-				cum.add(columnMap.get(columnName));
+				object column = columnMap.get(columnName);
+				if (seen.put(column, column) == null)
+				{
+					cum.add(column);
+				}
 			}
 			return cum;
 		}
@@ -407,14 +412,19 @@ namespace gudusoft.gsqlparser.sqlenv
 		public virtual java.util.ArrayList getColumns(bool columnNameOnly)
 		{
 			java.util.ArrayList columns = new java.util.ArrayList();
+			java.util.IdentityHashMap seen = new java.util.IdentityHashMap();
 			java.util.Iterator it = columnMap.keySet().iterator();
 			while (it.hasNext())
 			{
 				string columnName = (string)it.next();
 				TSQLColumn column = (TSQLColumn)columnMap.get(columnName);
+				if (seen.put(column, column) != null)
+				{
+					continue;
+				}
 				if (columnNameOnly)
 				{
-					// Columns stored under two keys are added twice here as well.
+					// Columns stored under two keys are added once here as well.
 					columns.add(column.name);
 				}
 				else
@@ -621,16 +631,21 @@ namespace gudusoft.gsqlparser.sqlenv
 		private volatile bool @sealed = false;
 
 		/// <summary>
-		/// A schema held under two keys appears twice in this list.
+		/// A schema held under two keys appears once in this list.
 		/// </summary>
 		public virtual java.util.List getSchemaList()
 		{
 			java.util.LinkedList cum = new java.util.LinkedList();
+			java.util.IdentityHashMap seen = new java.util.IdentityHashMap();
 			java.util.Iterator it = schemaMap.keySet().iterator();
 			while (it.hasNext())
 			{
 				string schemaName = (string)it.next();
-				cum.add(schemaMap.get(schemaName));
+				object schema = schemaMap.get(schemaName);
+				if (seen.put(schema, schema) == null)
+				{
+					cum.add(schema);
+				}
 			}
 			return cum;
 		}
