@@ -1335,9 +1335,8 @@ namespace gudusoft.gsqlparser.sqlenv
 		}
 		
 		/// <summary>
-		/// A prefix is added only when a part is missing and has no default. For example, with no
-		/// defaults "t" becomes "DEFAULT.DEFAULT.t". If a default exists but the name lacks that
-		/// part, nothing is prepended, and the lookup relies on the search's own default handling.
+		/// A prefix is added for each part the name lacks, using the default when one is set and
+		/// DEFAULT otherwise. For example, with no defaults "t" becomes "DEFAULT.DEFAULT.t".
 		/// </summary>
 		public virtual TSQLColumn getColumnInTable(string qualifiedTablename, string columnName)
 		{
@@ -1345,12 +1344,20 @@ namespace gudusoft.gsqlparser.sqlenv
 			string text = (TSQLEnv.getDatabaseName(qualifiedTablename) != null) ? TSQLEnv.getDatabaseName(qualifiedTablename) : this.getDefaultCatalogName();
 			if (text == null || java.lang.String.instancehelper_length(text) == 0)
 			{
-				stringBuilder.append(TSQLEnv.DEFAULT_DB_NAME).append(".");
+				text = TSQLEnv.DEFAULT_DB_NAME;
+			}
+			if (TSQLEnv.getDatabaseName(qualifiedTablename) == null)
+			{
+				stringBuilder.append(text).append(".");
 			}
 			string text2 = (TSQLEnv.getSchemaName(qualifiedTablename) != null) ? TSQLEnv.getSchemaName(qualifiedTablename) : this.getDefaultSchemaName();
 			if (text2 == null || java.lang.String.instancehelper_length(text2) == 0)
 			{
-				stringBuilder.append(TSQLEnv.DEFAULT_SCHEMA_NAME).append(".");
+				text2 = TSQLEnv.DEFAULT_SCHEMA_NAME;
+			}
+			if (TSQLEnv.getSchemaName(qualifiedTablename) == null)
+			{
+				stringBuilder.append(text2).append(".");
 			}
 			stringBuilder.append(qualifiedTablename);
 			TSQLTable tSQLTable = searchTable(stringBuilder.toString());
