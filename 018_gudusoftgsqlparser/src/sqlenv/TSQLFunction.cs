@@ -90,9 +90,9 @@ namespace gudusoft.gsqlparser.sqlenv
 					break;
 				}
 				TSQLParameter tsqlparameter = (TSQLParameter)iterator.next();
-				// Throws if a parameter was created without a data type, since the parameter keeps
-				// a null type in that case.
-				stringBuilder.append(new StringBuilder().append("\n\t\t\t\t").append(tsqlparameter.getName()).append(",\t").append(tsqlparameter.getParameterType().toString()).toString());
+				// A parameter created without a data type keeps a null type; its type is left
+				// empty in that case.
+				stringBuilder.append(new StringBuilder().append("\n\t\t\t\t").append(tsqlparameter.getName()).append(",\t").append(tsqlparameter.getParameterType() == null ? "" : tsqlparameter.getParameterType().toString()).toString());
 			}
 			if (this.getReturnType() != null)
 			{
