@@ -10,6 +10,7 @@ namespace gudusoft.gsqlparser.sqlenv
 
 		public TSQLProcedure(TSQLOraclePackage oraclePackage, string procedureName, ESQLDataObjectType dataObjectType) : this(oraclePackage.getSchema(), procedureName, dataObjectType)
 		{
+			this.oraclePackage = oraclePackage;
 		}
 
 		public TSQLProcedure(TSQLSchema sqlSchema, string procedureName) : this(sqlSchema, procedureName, ESQLDataObjectType.procedure)
@@ -17,8 +18,8 @@ namespace gudusoft.gsqlparser.sqlenv
 		}
 
 		/// <summary>
-		/// Only this constructor records the package; the three-argument package constructor keeps
-		/// the schema but leaves oraclePackage null.
+		/// Records the package, as the three-argument package constructor also does, and keeps
+		/// the package's schema.
 		/// </summary>
 		public TSQLProcedure(TSQLOraclePackage oraclePackage, string procedureName) : this(oraclePackage, procedureName, ESQLDataObjectType.procedure)
 		{
@@ -32,7 +33,7 @@ namespace gudusoft.gsqlparser.sqlenv
 
 		public virtual bool isOraclePackageProcedure()
 		{
-			// True only when a package is set, through the two-argument package constructor or
+			// True only when a package is set, through a package constructor or
 			// setOraclePackage.
 			return ((object)oraclePackage == null ? 0 : 1) != 0;
 		}
