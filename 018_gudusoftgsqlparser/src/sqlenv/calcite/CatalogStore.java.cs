@@ -52,8 +52,8 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
 
         /// <summary>
         /// Plain name to every object stored under that name, across all catalogs, schemas and
-        /// types. Entries are only appended, so one list can hold several objects that share a
-        /// qualified key.
+        /// types. An object displaced by a later put with the same qualified key is taken out of
+        /// its list.
         /// </summary>
         [Signature("Ljava/util/Map<Ljava/lang/String;Ljava/util/List<Lgudusoft/gsqlparser/sqlenv/TSQLSchemaObject;>;>;")]
         [Modifiers(Modifiers.Private)]
@@ -155,10 +155,23 @@ namespace gudusoft.gsqlparser.sqlenv.calcite
                 throw new java.lang.IllegalArgumentException("object cannot be null");
             }
             gudusoft.gsqlparser.sqlenv.calcite.CatalogStore.QualifiedName key = this.createKey(@object);
-            // Any earlier object with an equal key is dropped from objectIndex and the type index.
-            // It stays in objectsByName, because that list is only added to below.
+            // Any earlier object with an equal key is dropped from objectIndex, the type index
+            // and objectsByName.
             gudusoft.gsqlparser.sqlenv.TSQLSchemaObject previous =
                 (gudusoft.gsqlparser.sqlenv.TSQLSchemaObject)this.objectIndex.put(key, @object);
+            if (previous != null)
+            {
+                string previousName = this.normalizeObjectName(previous);
+                java.util.List previousList = (java.util.List)this.objectsByName.get(previousName);
+                if (previousList != null)
+                {
+                    previousList.remove(previous);
+                    if (previousList.isEmpty())
+                    {
+                        this.objectsByName.remove(previousName);
+                    }
+                }
+            }
             // Types without their own index (getTypeIndex returns null) are reachable only through
             // objectIndex and objectsByName. getByType returns nothing for them.
             java.util.Map typeIndex = this.getTypeIndex(@object.getDataObjectType());
