@@ -120,11 +120,11 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 		})]
 		private string getDDLType(string procedureDDL)
 		{
-			if (global::java.lang.String.instancehelper_indexOf(procedureDDL, "PROCEDURE") != -1)
+			if (global::java.lang.String.instancehelper_startsWith(procedureDDL, "CREATE OR REPLACE PROCEDURE") || global::java.lang.String.instancehelper_startsWith(procedureDDL, "CREATE PROCEDURE"))
 			{
 				return "PROCEDURE";
 			}
-			if (global::java.lang.String.instancehelper_indexOf(procedureDDL, "TRIGGER") != -1)
+			if (global::java.lang.String.instancehelper_startsWith(procedureDDL, "CREATE OR REPLACE TRIGGER") || global::java.lang.String.instancehelper_startsWith(procedureDDL, "CREATE TRIGGER"))
 			{
 				return "TRIGGER";
 			}
