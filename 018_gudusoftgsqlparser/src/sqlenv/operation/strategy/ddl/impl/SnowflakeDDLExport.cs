@@ -37,14 +37,15 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
             try
             {
                 st = datasource.getConnection().createStatement();
-                // Names go inside a single-quoted SQL string literal, so they pass through
-                // quoteLiteral, which doubles embedded quotes. The same names go unquoted into the
-                // drop statement and the rewritten create statement.
+                // Names are double-quoted as identifiers, so their stored case is kept, and go
+                // inside a single-quoted SQL string literal, so they pass through quoteLiteral,
+                // which doubles embedded quotes. The same names go unquoted into the drop
+                // statement and the rewritten create statement.
                 rs = st.executeQuery(java.lang.String.format("SELECT GET_DDL('TABLE', '%s.%s.%s')", new object[]
                 {
-                    quoteLiteral(databaseName),
-                    quoteLiteral(schemaName),
-                    quoteLiteral(tableName)
+                    quoteLiteral((string)quoteIdentifiers(databaseName)[0]),
+                    quoteLiteral((string)quoteIdentifiers(schemaName)[0]),
+                    quoteLiteral((string)quoteIdentifiers(tableName)[0])
                 }));
                 if (!rs.next())
                 {
@@ -57,12 +58,12 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     schemaName,
                     tableName
                 }));
-                // Only the first literal occurrence of the bare table name in the returned text is
+                // Only the first occurrence of the bare table name right after the TABLE keyword is
                 // replaced by the fully qualified name. For example, "create or replace TABLE T
                 // (...)" becomes "create or replace TABLE DB.SCH.T (...)". Pattern.quote makes
                 // regex characters in the name match literally, and quoteReplacement keeps '$' or
                 // '\' in the qualified name from being read as group references.
-                string ddl = java.lang.String.instancehelper_replaceFirst(rs.getString(1), java.util.regex.Pattern.quote(tableName), java.util.regex.Matcher.quoteReplacement(java.lang.String.format("%s.%s.%s", new object[]
+                string ddl = java.lang.String.instancehelper_replaceFirst(rs.getString(1), "(\\b(?i:TABLE)\\s+)" + java.util.regex.Pattern.quote(tableName) + "(?![\\w$])", "$1" + java.util.regex.Matcher.quoteReplacement(java.lang.String.format("%s.%s.%s", new object[]
                 {
                     databaseName,
                     schemaName,
@@ -101,9 +102,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 st = datasource.getConnection().createStatement();
                 rs = st.executeQuery(java.lang.String.format("SELECT GET_DDL('VIEW', '%s.%s.%s')", new object[]
                 {
-                    quoteLiteral(databaseName),
-                    quoteLiteral(schemaName),
-                    quoteLiteral(viewName)
+                    quoteLiteral((string)quoteIdentifiers(databaseName)[0]),
+                    quoteLiteral((string)quoteIdentifiers(schemaName)[0]),
+                    quoteLiteral((string)quoteIdentifiers(viewName)[0])
                 }));
                 if (!rs.next())
                 {
@@ -116,7 +117,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     schemaName,
                     viewName
                 }));
-                string ddl = java.lang.String.instancehelper_replaceFirst(rs.getString(1), java.util.regex.Pattern.quote(viewName), java.util.regex.Matcher.quoteReplacement(java.lang.String.format("%s.%s.%s", new object[]
+                string ddl = java.lang.String.instancehelper_replaceFirst(rs.getString(1), "(\\b(?i:VIEW)\\s+)" + java.util.regex.Pattern.quote(viewName) + "(?![\\w$])", "$1" + java.util.regex.Matcher.quoteReplacement(java.lang.String.format("%s.%s.%s", new object[]
                 {
                     databaseName,
                     schemaName,
@@ -156,8 +157,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 st = datasource.getConnection().createStatement();
                 rs = st.executeQuery(java.lang.String.format("SELECT GET_DDL('PROCEDURE', '%s.%s.%s')", new object[]
                 {
-                    quoteLiteral(databaseName),
-                    quoteLiteral(schemaName),
+                    quoteLiteral((string)quoteIdentifiers(databaseName)[0]),
+                    quoteLiteral((string)quoteIdentifiers(schemaName)[0]),
                     quoteLiteral(procedureName)
                 }));
                 if (!rs.next())
@@ -210,8 +211,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 st = datasource.getConnection().createStatement();
                 rs = st.executeQuery(java.lang.String.format("SELECT GET_DDL('FUNCTION', '%s.%s.%s')", new object[]
                 {
-                    quoteLiteral(databaseName),
-                    quoteLiteral(schemaName),
+                    quoteLiteral((string)quoteIdentifiers(databaseName)[0]),
+                    quoteLiteral((string)quoteIdentifiers(schemaName)[0]),
                     quoteLiteral(functionName)
                 }));
                 if (!rs.next())
@@ -393,12 +394,12 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                                     {
                                         continue;
                                     }
-                                    // The arguments column is cut before the first "RETURN", found
-                                    // case-insensitively, and trimmed. For example, "P(VARCHAR)
-                                    // RETURN VARCHAR" gives "P(VARCHAR)", the signature form
-                                    // generateProcedureDDL expects.
+                                    // The arguments column is cut before the first "RETURN" after
+                                    // the first '(', found case-insensitively, and trimmed. For
+                                    // example, "P(VARCHAR) RETURN VARCHAR" gives "P(VARCHAR)", the
+                                    // signature form generateProcedureDDL expects.
                                     string arguments = dataSet2.getString("arguments");
-                                    int returnIndex = java.lang.String.instancehelper_indexOf(java.lang.String.instancehelper_toUpperCase(arguments), "RETURN");
+                                    int returnIndex = java.lang.String.instancehelper_toUpperCase(arguments).IndexOf("RETURN", System.Math.Max(0, arguments.IndexOf('(')), System.StringComparison.Ordinal);
                                     if (returnIndex != -1)
                                     {
                                         arguments = java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(arguments, 0, returnIndex));
@@ -441,7 +442,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                                     // Same "RETURN" cut as for procedures; the result is the
                                     // signature passed to generateFunctionDDL.
                                     string arguments = dataSet2.getString("arguments");
-                                    int returnIndex = java.lang.String.instancehelper_indexOf(java.lang.String.instancehelper_toUpperCase(arguments), "RETURN");
+                                    int returnIndex = java.lang.String.instancehelper_toUpperCase(arguments).IndexOf("RETURN", System.Math.Max(0, arguments.IndexOf('(')), System.StringComparison.Ordinal);
                                     if (returnIndex != -1)
                                     {
                                         arguments = java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(arguments, 0, returnIndex));
