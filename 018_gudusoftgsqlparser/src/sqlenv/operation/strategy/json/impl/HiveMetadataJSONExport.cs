@@ -149,6 +149,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                     {
                         string name = (string) iterator.next();
                         Map map = this.exportTableColumns(datasource, statement, name, exportMetadataModel);
+                        if (map == null)
+                            continue;
                         // Comments are set to "" for every column, because DESCRIBE output is read
                         // only for name and type.
                         Table table = new Table();
@@ -255,8 +257,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                     foreach (object obj in ((Map) linkedHashMap).keySet())
                     {
                         List queryGroup = (List) ((Map) linkedHashMap).get(obj);
-                        // mergeQuery concatenates the rows' text in result order with no
-                        // separator, so each row must carry its own line breaks.
+                        // mergeQuery joins the rows' text in result order with a line break
+                        // between rows, because each row has been trimmed.
                         Query query = this.mergeQuery(datasource, queryGroup);
                         if (this.acceptDataSourceQuery(datasource, query))
                             ((List) arrayList).add((object) query);
@@ -377,6 +379,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                     if (tables.next())
                         ((List) linkedList).add((object) global::java.lang.String.instancehelper_trim(resultSet
                             .getString(1)));
+                    this.close((object) tables);
                 }
 
                 return (List) linkedList;
@@ -426,6 +429,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                     if (tables.next())
                         ((List) linkedList).add((object) global::java.lang.String.instancehelper_trim(resultSet
                             .getString(1)));
+                    this.close((object) tables);
                 }
 
                 return (List) linkedList;
@@ -547,7 +551,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                 // whole group. An empty or null group gives null.
                 Query query = (Query) queryGroup.get(0);
                 for (int index = 1; index < queryGroup.size(); ++index)
-                    query.setSourceCode(query.getSourceCode() + ((Query) queryGroup.get(index)).getSourceCode());
+                    query.setSourceCode(query.getSourceCode() + "\n" + ((Query) queryGroup.get(index)).getSourceCode());
                 return query;
             }
 
