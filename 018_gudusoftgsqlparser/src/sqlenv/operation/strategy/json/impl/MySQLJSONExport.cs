@@ -28,16 +28,16 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
     public class MySQLJSONExport : AbstractJSONExport
     {
         /// <summary>
-        /// Each "%s" is filled with the schema and then the name, unquoted, so names that need
-        /// quoting can make the statement fail.
+        /// Each "%s" is filled with the schema and then the name, each wrapped in backticks so
+        /// names that need quoting are accepted.
         /// </summary>
-        private const string SHOW_CREATE_VIEW = "show create view %s.%s";
+        private const string SHOW_CREATE_VIEW = "show create view `%s`.`%s`";
 
-        private const string SHOW_CREATE_TRIGGER = "show create trigger %s.%s";
+        private const string SHOW_CREATE_TRIGGER = "show create trigger `%s`.`%s`";
 
-        private const string SHOW_CREATE_FUNCTION = "show create function %s.%s";
+        private const string SHOW_CREATE_FUNCTION = "show create function `%s`.`%s`";
 
-        private const string SHOW_CREATE_PROCEDURE = "show create procedure %s.%s";
+        private const string SHOW_CREATE_PROCEDURE = "show create procedure `%s`.`%s`";
 
         [LineNumberTable(24)]
         public MySQLJSONExport()
