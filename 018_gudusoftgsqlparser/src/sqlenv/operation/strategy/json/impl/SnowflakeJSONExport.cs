@@ -375,7 +375,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
 								// form GET_DDL takes. The search is upper-cased, so any case
 								// matches. A null arguments column throws here, and the per-schema
 								// catch then ends this schema's procedure listing.
-								int returnIndex = arguments.ToUpper().IndexOf("RETURN", StringComparison.Ordinal);
+								int returnIndex = arguments.ToUpper().IndexOf("RETURN", Math.Max(0, arguments.IndexOf(")", StringComparison.Ordinal)), StringComparison.Ordinal);
 								if (returnIndex != -1)
 								{
 									arguments = arguments.Substring(0, returnIndex).Trim();
@@ -446,7 +446,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
 								string arguments = functionResultSet.getString("arguments");
 								// Same signature trimming as for procedures, e.g. "F(NUMBER)
 								// RETURN NUMBER" becomes "F(NUMBER)".
-								int returnIndex = arguments.ToUpper().IndexOf("RETURN", StringComparison.Ordinal);
+								int returnIndex = arguments.ToUpper().IndexOf("RETURN", Math.Max(0, arguments.IndexOf(")", StringComparison.Ordinal)), StringComparison.Ordinal);
 								if (returnIndex != -1)
 								{
 									arguments = arguments.Substring(0, returnIndex).Trim();
