@@ -53,7 +53,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser.sqldep
 						}
 						List arrayList2 = (List)dictionary.get("tables");
 						int j = 0;
-						while (j < arrayList2.size())
+						while (arrayList2 != null && j < arrayList2.size())
 						{
 							Map dictionary2 = (Map)arrayList2.get(j);
 							string value2 = (string)dictionary2.get("schema");
@@ -80,7 +80,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser.sqldep
 							}
 							List arrayList3 = (List)dictionary2.get("columns");
 							int k = 0;
-							while (k < arrayList3.size())
+							while (arrayList3 != null && k < arrayList3.size())
 							{
 								Map dictionary3 = (Map)arrayList3.get(k);
 								tsqltable.addColumn((string)dictionary3.get("name"));
