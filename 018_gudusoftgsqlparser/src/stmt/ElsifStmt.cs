@@ -67,9 +67,9 @@ v.postVisit(this);
 public override void acceptChildren( gudusoft.gsqlparser.nodes.TParseTreeVisitor v ){
 v.preVisit(this);
 condition.acceptChildren(v);
-// The field is read directly rather than through the getter, so this throws unless the THEN list
+// The list is read through the getter, so an empty list is visited when no THEN list
 // was created during parsing or set.
-thenStatements.acceptChildren(v);
+getThenStatements().acceptChildren(v);
 v.postVisit(this);
 }
 public virtual void setCondition( TExpression condition ){
