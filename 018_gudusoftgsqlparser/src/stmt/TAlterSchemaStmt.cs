@@ -95,11 +95,13 @@ namespace gudusoft.gsqlparser.stmt
 		public virtual TObjectName getNewSchemaName()
 		{
 			// Falls back to the first entry of the list form when no single name was parsed; if
-			// both are null this throws.
+			// both are null this returns null.
 			if (newSchemaName != null)
 				return newSchemaName;
-			else
+			else if (newSchemaNameList != null)
 				return newSchemaNameList.getObjectName(0);
+			else
+				return null;
 		}
 		
 		/// <summary> Getter for schemaName property.</summary>
