@@ -111,8 +111,7 @@ namespace gudusoft.gsqlparser.stmt
             switch ((EDbVendor.__Enum)dbvendor.ordinal())
             {
                 // This vendor gives only a stub node, so the name is taken from the first
-                // identifier token in the whole token list, scanning from index 0 rather than from
-                // the statement start.
+                // identifier token in the token list, scanning from the statement start.
                 case EDbVendor.__Enum.dbvjissen:
                     {
                         TStubStmtSqlNode stub = (TStubStmtSqlNode) rootNode;
@@ -120,7 +119,7 @@ namespace gudusoft.gsqlparser.stmt
 
                         TSourceTokenList lst = startToken.container;
                         TSourceToken iter = null;
-                        for (int i = 0; i < lst.size(); i++)
+                        for (int i = startToken.posinlist; i < lst.size(); i++)
                         {
                             iter = lst.get(i);
                             // Whitespace and comment tokens are skipped so they are never taken as
@@ -208,9 +207,9 @@ namespace gudusoft.gsqlparser.stmt
         public override void acceptChildren(TParseTreeVisitor v)
         {
             v.preVisit(this);
-            // Throws when databaseName is null, which the Jissen and token-scan branches can
+            // databaseName may be null, which the Jissen and token-scan branches can
             // leave, or when parsing returned -1.
-            getDatabaseName().acceptChildren(v);
+            if (getDatabaseName() != null) getDatabaseName().acceptChildren(v);
             v.postVisit(this);
         }
 
