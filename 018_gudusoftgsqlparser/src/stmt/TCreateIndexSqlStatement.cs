@@ -255,9 +255,9 @@ namespace gudusoft.gsqlparser.stmt {
             base.doParseStatement(psql);
             this.indexName = this.createIndexNode.getIndexName();
             // A default catalog is filled in only when the index name has no database part of its
-            // own. An index name written with a database keeps it. This dereferences indexName, so
-            // a node that returns no index name throws here whenever a default catalog is set.
-            if (this.getSqlEnv().getDefaultCatalogName() != null && this.indexName.getDatabaseToken() == null) {
+            // own. An index name written with a database keeps it. A statement with no index name
+            // is left as it is.
+            if (this.getSqlEnv().getDefaultCatalogName() != null && this.indexName != null && this.indexName.getDatabaseToken() == null) {
                 this.indexName.setDatabaseToken(new TSourceToken(this.getSqlEnv().getDefaultCatalogName()));
             }
             this.tableName = this.createIndexNode.getTableName();
