@@ -325,7 +325,7 @@ namespace gudusoft.gsqlparser.stmt
 						else
 						{
 							// A Hive body without parsed statements is reparsed from its text.
-							if ( node.getFunctionBody() != null && this.getProcedureLanguage().toString() != null )
+							if ( node.getFunctionBody() != null && this.getProcedureLanguage() != null && this.getProcedureLanguage().toString() != null )
 							{
 								processProcedureDefinition(EDbVendor.dbvhive, psql, node);
 							}
