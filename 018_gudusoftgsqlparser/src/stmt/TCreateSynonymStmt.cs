@@ -50,8 +50,8 @@ namespace gudusoft.gsqlparser.stmt
 			base.doParseStatement(psql);
 			TCreateSynonymSqlNode tCreateSynonymSqlNode = (TCreateSynonymSqlNode)rootNode;
 			synonymName = tCreateSynonymSqlNode.getSynonymName();
-			// Both names are marked as synonyms so that later resolution treats them as such, not
-			// as tables.
+			// The synonym name is marked as a synonym so that later resolution treats it as such,
+			// not as a table.
 			synonymName.setDbObjectType(EDbObjectType.synonym);
 			// A default catalog is filled in only when the synonym has no database part, so an
 			// explicit database part always wins.
@@ -61,7 +61,7 @@ namespace gudusoft.gsqlparser.stmt
 			}
 			forName = tCreateSynonymSqlNode.getForName();
 			// forName is dereferenced unchecked, so the node must always supply a target name.
-			forName.setDbObjectType(EDbObjectType.synonym);
+			forName.setDbObjectType(EDbObjectType.unknown);
 			publicSynonym = tCreateSynonymSqlNode.isPublic();
 			return 0;
 		}
