@@ -508,11 +508,11 @@ public class TCreateTableSqlStatement : TCustomSqlStatement {
 			subQuery.doParseStatement(this);
 			
 			// With no explicit column list, the target's columns are derived from the select list.
-			// For a UNION or other combined query, the right-hand statement supplies the names.
+			// For a UNION or other combined query, the leftmost statement supplies the names.
 			if (createtable.getColumnList() == null){
 			    TSelectSqlStatement qStmt = subQuery;
-			    if (subQuery.isCombinedQuery()){
-			        qStmt = subQuery.getRightStmt();
+			    while (qStmt.isCombinedQuery()){
+			        qStmt = qStmt.getLeftStmt();
 			    }
 	            if (qStmt.getResultColumnList() != null){
 	                for(int i = 0 ; i < qStmt.getResultColumnList().size();i++){
