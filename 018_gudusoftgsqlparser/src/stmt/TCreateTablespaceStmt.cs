@@ -38,12 +38,12 @@ namespace gudusoft.gsqlparser.stmt
 			{
 				TStubStmtSqlNode tStubStmtSqlNode = (TStubStmtSqlNode)this.rootNode;
 				TSourceToken tSourceToken = tStubStmtSqlNode.getStartToken();
-				// The name is found by scanning the full token container, not just tokens after
-				// the start token, skipping whitespace and comments.
+				// The name is found by scanning the token container from the start token onward,
+				// skipping whitespace and comments.
 				TSourceTokenList tSourceTokenList = tSourceToken.container;
 				TSourceToken tSourceToken2 = null;
 				int num = 0;
-				for (int i = 0; i < tSourceTokenList.size(); i++)
+				for (int i = tSourceToken.posinlist; i < tSourceTokenList.size(); i++)
 				{
 					tSourceToken2 = tSourceTokenList.get(i);
 					if (tSourceToken2.isnonsolidtoken())
