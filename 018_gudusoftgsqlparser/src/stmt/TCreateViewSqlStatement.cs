@@ -166,9 +166,9 @@ else{
     // When there is no alias list and no subquery, nothing is added to the view's columns.
     if ((createTable != null)&&(subquery != null)) {
         TSelectSqlStatement stmt = subquery;
-        // For a combined query, such as a UNION, only the right-hand branch supplies the column
+        // For a combined query, such as a UNION, only the leftmost branch supplies the column
         // names.
-        if (subquery.isCombinedQuery()) stmt = subquery.getRightStmt();
+        while (stmt.isCombinedQuery()) stmt = stmt.getLeftStmt();
             stmt.addColumnInSelectListToSQLEnv(createTable);
      }
 }
