@@ -68,11 +68,12 @@ public class TDeclareCursorStmt : TCustomSqlStatement{
         v.postVisit(this);
     }
     /// <summary>
-    /// The subquery is not visited here, so tree walkers reach only this node.
+    /// The subquery, when present, is visited between this node's pre- and post-visit.
     /// </summary>
     public override void acceptChildren(TParseTreeVisitor v)
     {
         v.preVisit(this);
+        if (subQuery != null) subQuery.acceptChildren(v);
         v.postVisit(this);
     }
 }
