@@ -17,10 +17,12 @@ namespace gudusoft.gsqlparser.stmt
 		private java.util.ArrayList evaluatedDynamicSQLs  /*<string>*/ = new java.util.ArrayList();
 
 		/// <summary>
-		/// One parser is shared by every instance, so getDynamicStatements is synchronized to keep
-		/// calls from overwriting each other's sqltext.
+		/// One parser is shared by every instance, so getDynamicStatements holds a lock shared by
+		/// every instance to keep calls from overwriting each other's sqltext.
 		/// </summary>
 		internal static TGSqlParser sqlparser;
+
+		private static readonly object parserLock = new object();
 
 		/// <summary>
 		/// Called by the statement factories before they make this statement: touching the class
@@ -74,6 +76,8 @@ namespace gudusoft.gsqlparser.stmt
 				long col = getDynamicStringExpr().getPlainTextColumnNo();
 				sql = TBaseType.stringBlock((int)lineno-1, (int)col)+ getDynamicSQL();
 			}
+			lock (parserLock)
+			{
 			sqlparser.sqltext = sql;
 			int ret = sqlparser.parse();
 			if (ret != 0)
@@ -103,6 +107,7 @@ namespace gudusoft.gsqlparser.stmt
 				dynamicStatements.add(sqlparser.sqlstatements.get(i));
 			}
 			return dynamicStatements;
+			}
 		}
 
 		public virtual TBindArgumentList getBindArguments()
