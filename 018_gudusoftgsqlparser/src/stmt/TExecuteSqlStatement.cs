@@ -93,7 +93,7 @@ namespace gudusoft.gsqlparser.stmt
 
 		/// <summary>
 		/// One MySQL parser shared by every instance, whatever the vendor of this statement;
-		/// getDynamicStatements is synchronized to serialize use of it through this statement.
+		/// getDynamicStatements uses its own parser for this statement's vendor instead.
 		/// </summary>
 		static TExecuteSqlStatement()
 		{
@@ -257,6 +257,7 @@ namespace gudusoft.gsqlparser.stmt
 					newText = TBaseType.stringBlock((int)lineNo - 1, (int)columnNo) + sqlText;
 				}
 			}
+			TGSqlParser sqlparser = new TGSqlParser(dbvendor);
 			sqlparser.sqltext = newText;
 			int iret = sqlparser.parse();
 			if (iret != 0)
