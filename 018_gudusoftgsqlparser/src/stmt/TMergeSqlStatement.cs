@@ -91,7 +91,7 @@ namespace gudusoft.gsqlparser.stmt{
             // to CTE names.
             if (node.cteList != null){
                 setCteList(node.cteList);
-                getCteList().doParse(this, ESqlClause.mergeMatched);
+                getCteList().doParse(this, ESqlClause.cte);
             }
 
 
