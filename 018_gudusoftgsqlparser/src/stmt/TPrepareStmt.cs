@@ -90,15 +90,15 @@ namespace gudusoft.gsqlparser.stmt
 				
 				stmtName = prepareNode.getStmtName();
 				preparableStmtStr = prepareNode.getPreparableStmt();
-				// Quoting is detected from the first character only. Every quote of that kind is
-				// then removed, including any inside the text, so 'select ''a''' becomes select a.
+				// Quoting is detected from the first character only. The outer pair is then
+				// removed and doubled quotes inside are reduced to one, so 'select ''a''' becomes select 'a'.
 				if (preparableStmtStr.StartsWith("'", StringComparison.Ordinal))
 				{					
-					preparableStmtStr = preparableStmtStr.Replace("'", "");
+					preparableStmtStr = TBaseType.getTextWithoutQuoted(preparableStmtStr).Replace("''", "'");
 				}
 				else if (prepareNode.getPreparableStmt().StartsWith("\"", StringComparison.Ordinal))
 				{					
-					preparableStmtStr = preparableStmtStr.Replace("\"", "");
+					preparableStmtStr = TBaseType.getTextWithoutQuoted(preparableStmtStr).Replace("\"\"", "\"");
 				}
 				
 				// An empty string after quote removal skips the inner parse, so preparableStmt
