@@ -60,7 +60,7 @@ namespace gudusoft.gsqlparser.stmt{
 						TExpression leftOperand = setAssignment.getParameterValue().getLeftOperand();
 						// The left side must be a bare identifier constant for the right side to
 						// be read as the database name.
-						if (leftOperand.getExpressionType() == EExpressionType.null_t)
+						if (leftOperand.getExpressionType() == EExpressionType.simple_constant_t)
 						{
 							TConstant constant = leftOperand.getConstantOperand();
 							if (constant.getLiteralType() == ELiteralType.identifier_t)
