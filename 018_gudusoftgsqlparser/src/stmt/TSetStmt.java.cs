@@ -189,9 +189,12 @@ namespace gudusoft.gsqlparser.stmt
 				case EDbVendor.__Enum.dbvmssql :
 					variableName = setSqlNode.getVariableName( );
 					variableValue = setSqlNode.getVariableValue( );
-					// This assumes the node always has a single value, since doParse is called
-					// without a null check; only the value list is checked.
-					variableValue.doParse( this, ESqlClause.set );
+					// The single value is resolved only when the node supplies one; the value
+					// list is checked the same way.
+					if ( variableValue != null )
+					{
+						variableValue.doParse( this, ESqlClause.set );
+					}
 					
 					variableNameList = setSqlNode.getVariableNameList( );
 					variableValueList = setSqlNode.getVariableValueList( );
