@@ -29,9 +29,11 @@ namespace gudusoft.gsqlparser.stmt.couchbase
             // the result is recorded as the target table.
             this.setTargetTable(this.analyzeFromTable(rootNode.getKeyspaceRef(), java.lang.Boolean.valueOf(true)));
             this.inferWith = rootNode.getInferWith();
-            // The WITH expression is parsed with no null check, so an INFER node without one makes
-            // this throw.
-            this.inferWith.doParse(this, ESqlClause.unknown);
+            // The WITH expression is optional and is parsed only when present.
+            if (this.inferWith != null)
+            {
+                this.inferWith.doParse(this, ESqlClause.unknown);
+            }
             return 0;
         }
 
