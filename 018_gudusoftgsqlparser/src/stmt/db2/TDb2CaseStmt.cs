@@ -85,9 +85,8 @@ namespace gudusoft.gsqlparser.stmt.db2
 			/* build else statement list */
 			if (node.getElse_statement_node_list() != null)
 			{
-				// ELSE statements are parsed against psql, the outer statement, not this one as
-				// the WHEN list is.
-				node.getElse_statement_node_list().doParse(psql, ESqlClause.unknown);
+				// ELSE statements are parsed against this statement, as the WHEN list is.
+				node.getElse_statement_node_list().doParse(this, ESqlClause.unknown);
 				for (int i = 0; i < node.getElse_statement_node_list().size(); i++)
 				{
 					getElseStatementList().add(node.getElse_statement_node_list().getStatementSqlNode(i).getStmt());
