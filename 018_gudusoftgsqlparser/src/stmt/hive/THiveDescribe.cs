@@ -46,9 +46,8 @@ namespace gudusoft.gsqlparser.stmt.hive
 			base.doParseStatement(psql);
 			THiveDescribeSqlNode a = (THiveDescribeSqlNode)rootNode;
 			dbName = a.getDbName();
-			// functionName is read from getDbName(), so after parsing it always refers to the same
-			// object as dbName.
-			functionName = a.getDbName();
+			// functionName is read from the node's own function name.
+			functionName = a.getFunctionName();
 			descOption = a.getDescOption();
 			tablePartition = a.getTablePartition();
 			describleType = a.getDescribleType();
