@@ -50,9 +50,9 @@ public class TMdxDrillthrough : TCustomSqlStatement
 	public override void acceptChildren(TParseTreeVisitor v)
 	{
 		v.preVisit(this);
-		// subQuery is visited through accept, not acceptChildren, so a visitor sees only the
-		// subquery itself and not its axes or cube.
-		subQuery.accept(v);
+		// subQuery is visited through acceptChildren, so a visitor sees the
+		// subquery together with its axes and cube.
+		subQuery.acceptChildren(v);
 		if (this.getReturnAttrs() is not null)
 		{
 			this.getReturnAttrs().acceptChildren(v);
