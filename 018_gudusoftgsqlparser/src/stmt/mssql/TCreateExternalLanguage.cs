@@ -26,14 +26,19 @@ namespace gudusoft.gsqlparser.stmt.mssql {
 
 			TDummy pnode = (TDummy) rootNode;
 			TSourceToken startToken = pnode.getStartToken();
-			// The scan covers the whole token container from its first token, not just this
-			// statement's span.
+			// The scan walks the whole token container but ignores tokens before this
+			// statement's start token.
 			TSourceTokenList tokenlist = startToken.container;
 			TSourceToken language = null;
 			bool bLanguageBegin = false;
+			bool bStarted = false;
 
 			for (int i = 0; i < tokenlist.size(); i++) {
 				language = tokenlist.get(i);
+				if (language == startToken)
+					bStarted = true;
+				if (!bStarted)
+					continue;
 				// Whitespace and comments are skipped so they are never mistaken for the name.
 				if (language.isnonsolidtoken())
 					continue;
