@@ -362,6 +362,7 @@ namespace gudusoft.gsqlparser
 										case ESqlStatementType.__Enum.sstalterfunction:
 										case ESqlStatementType.__Enum.sstaltertrigger:
 										case ESqlStatementType.__Enum.sstmssqlcreatefunction:
+										case ESqlStatementType.__Enum.sstmssqlcreateprocedure:
 											gcurrentsqlstatement.addtokentolist(token);
 											state = EFindSqlStateType.fmh;
 											break;
@@ -694,6 +695,7 @@ namespace gudusoft.gsqlparser
 										case ESqlStatementType.__Enum.sstalterfunction:
 										case ESqlStatementType.__Enum.sstaltertrigger:
 										case ESqlStatementType.__Enum.sstmssqlcreatefunction:
+										case ESqlStatementType.__Enum.sstmssqlcreateprocedure:
 											state = EFindSqlStateType.fmh;
 											break;
 										case ESqlStatementType.__Enum.sstmssqlbegintry:
@@ -840,6 +842,7 @@ namespace gudusoft.gsqlparser
 									case ESqlStatementType.__Enum.sstalterfunction:
 									case ESqlStatementType.__Enum.sstaltertrigger:
 									case ESqlStatementType.__Enum.sstmssqlcreatefunction:
+									case ESqlStatementType.__Enum.sstmssqlcreateprocedure:
 										doongetrawsqlstatementevent(gcurrentsqlstatement);
 										gcurrentsqlstatement = nextStatement;
 										gcurrentsqlstatement.addtokentolist(token);

@@ -198,7 +198,7 @@ namespace Parser.Tests
 
 			Assert.Equal(new[] { ESqlStatementType.sstcreatetable, ESqlStatementType.sstmssqlgo, ESqlStatementType.sstinsert,
 				ESqlStatementType.sstupdate, ESqlStatementType.sstselect, ESqlStatementType.sstmssqlgo,
-				ESqlStatementType.sstcreateprocedure, ESqlStatementType.sstmssqlgo }, types(parser));
+				ESqlStatementType.sstmssqlcreateprocedure, ESqlStatementType.sstmssqlgo }, types(parser));
 			Assert.Equal("create procedure p as\nbegin\n  select 1\n  select 2\nend", text(parser, 6));
 		}
 
