@@ -62,9 +62,13 @@ namespace gudusoft.gsqlparser.stmt.mysql{
 			// Only a source whose value token has code 262 is parsed again. Any other source, such
 			// as a user variable, leaves PreparableStmt null.
 			if ( nameNode.PreparableStmt.getValueToken().tokencode == 262) {
-				// Every single quote is removed, including any inside the statement itself, not
-				// just the outer pair.
-				preparableStmtStr = nameNode.PreparableStmt.ToString().Replace("'", "");
+				// Only the outer quote pair is removed, and doubled quotes inside are reduced to one.
+				string literal = nameNode.PreparableStmt.ToString();
+				if (literal.Length >= 2 && (literal[0] == '\'' || literal[0] == '"') && literal[literal.Length - 1] == literal[0]) {
+					string q = literal.Substring(0, 1);
+					literal = literal.Substring(1, literal.Length - 2).Replace(q + q, q);
+				}
+				preparableStmtStr = literal;
 				
 				parser = new TGSqlParser(EDbVendor.dbvmysql);
 				parser.sqltext = this.preparableStmtStr;
