@@ -157,12 +157,12 @@ namespace gudusoft.gsqlparser.stmt.oracle
 				}
 			}
 
-			// The exception clause is parsed while the symbols are still pushed, but it is not
-			// stored on this statement, so getExceptionClause in acceptChildren returns whatever
-			// was set elsewhere.
+			// The exception clause is parsed while the symbols are still pushed, and is stored on
+			// this statement so getExceptionClause in acceptChildren returns it.
 			if (node.getExceptionClause() != null)
 			{
 				node.getExceptionClause().doParse(this, gudusoft.gsqlparser.ESqlClause.cls_plsqlcreateprocedurestmts);
+				setExceptionClause(node.getExceptionClause());
 			}
 
 			// Pops mirror the pushes in reverse order: declarations first, then parameters.
