@@ -143,9 +143,10 @@ namespace gudusoft.gsqlparser.stmt.oracle
 			}
 			if (tCreatePackageSqlNode.getExceptionClause() != null)
 			{
-				// The exception clause is parsed but not stored here. acceptChildren reads it
+				// The exception clause is parsed and stored here. acceptChildren reads it
 				// through the inherited getter.
 				tCreatePackageSqlNode.getExceptionClause().doParse((TCustomSqlStatement)this, ESqlClause.unknown);
+				this.setExceptionClause(tCreatePackageSqlNode.getExceptionClause());
 			}
 			this.endlabelName = tCreatePackageSqlNode.getEndlabelName();
 			return 0;
