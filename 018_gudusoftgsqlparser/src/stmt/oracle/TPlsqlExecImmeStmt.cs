@@ -89,9 +89,9 @@ namespace gudusoft.gsqlparser.stmt.oracle
                 else
                 {
                     dynamicSQL = dynamicStringExpr.ToString();
-                    // Strips the outer quotes only when the text begins with one. It assumes the
-                    // text is not empty and also ends with a quote.
-                    if (dynamicSQL[0] == '\'')
+                    // Strips the outer quotes only when the text begins and ends with one. It
+                    // assumes the text is not empty.
+                    if (dynamicSQL[0] == '\'' && dynamicSQL[dynamicSQL.Length - 1] == '\'')
                     {
                         dynamicSQL = dynamicSQL.Substring(1, dynamicSQL.ToString().Length - 2);
                     }
