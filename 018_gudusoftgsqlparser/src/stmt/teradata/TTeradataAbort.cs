@@ -129,9 +129,9 @@ namespace gudusoft.gsqlparser.stmt.teradata {
             TAbortSqlNode tabortsqlnode = ((TAbortSqlNode)rootNode);
             abortMessage = tabortsqlnode.getAbortMessage();
             whereClause = tabortsqlnode.getWhereClause();
-            // whereClause is used without a null check. A statement parsed without a WHERE clause
-            // depends on getWhereClause returning a non-null node.
-            whereClause.doParse(this, ESqlClause.unknown);
+            // whereClause is null when the statement was parsed without a WHERE clause.
+            if (whereClause != null)
+                whereClause.doParse(this, ESqlClause.unknown);
             if (tabortsqlnode.getFromTableList() != null) {
                 TFromTable fromTable = null;
                 TJoin join = null;
