@@ -93,7 +93,7 @@ namespace gudusoft.gsqlparser.stmt.teradata {
                 throw new IllegalArgumentException("Invalid export command format. Must start with .EXPORT");
             }
 
-            if (exportCommand.Equals(".EXPORT RESET")) {
+            if (exportCommand.Equals(".EXPORT RESET") || exportCommand.Equals(".EXPORT RESET;")) {
                 commandType = CommandType.RESET;
                 return;
             }
@@ -130,7 +130,7 @@ namespace gudusoft.gsqlparser.stmt.teradata {
                     // Keywords match case-insensitively; unknown tokens are skipped. A value is
                     // consumed with ++i so it is not read again as a keyword. A keyword at the
                     // very end keeps its default.
-                    switch (part.ToUpper()) {
+                    switch (part.Replace(";", "").ToUpper()) {
                         case "DELIMITER":
                             if (i + 1 < parts.Length) {
                                 this.delimiter = extractQuotedString(parts[++i]);
