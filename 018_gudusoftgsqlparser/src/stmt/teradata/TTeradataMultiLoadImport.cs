@@ -118,7 +118,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
             global::System.String paramsText = text.Substring(7);
 
             // Parse parameters step by step, handling quotes properly
-            global::System.String[] parts = global::System.Text.RegularExpressions.Regex.Split(paramsText, "(?=\\s+(?:[^']*'[^']*')*[^']*$)");
+            global::System.String[] parts = global::System.Text.RegularExpressions.Regex.Split(paramsText, "(?<!\\s)(?=\\s+(?:[^']*'[^']*')*[^']*$)");
 
             for (global::System.Int32 i = 0; i < parts.Length; i++)
             {
@@ -156,7 +156,7 @@ namespace gudusoft.gsqlparser.stmt.teradata
                 {
                     if (i + 1 < parts.Length)
                     {
-                        this.apply = parts[++i].Trim();
+                        this.apply = parts[++i].Trim().TrimEnd(';').Trim();
                     }
                 }
                 else if (partUpper.StartsWith("SKIP"))
@@ -165,21 +165,21 @@ namespace gudusoft.gsqlparser.stmt.teradata
                     {
                         // parseInt throws on a non-numeric value, so a bad SKIP, CHECKPOINT or
                         // SESSIONS value stops the parse with earlier fields already set.
-                        this.skip = java.lang.Integer.valueOf(java.lang.Integer.parseInt(parts[++i].Trim()));
+                        this.skip = java.lang.Integer.valueOf(java.lang.Integer.parseInt(parts[++i].Trim().TrimEnd(';').Trim()));
                     }
                 }
                 else if (partUpper.StartsWith("CHECKPOINT"))
                 {
                     if (i + 1 < parts.Length)
                     {
-                        this.checkpoint = java.lang.Integer.valueOf(java.lang.Integer.parseInt(parts[++i].Trim()));
+                        this.checkpoint = java.lang.Integer.valueOf(java.lang.Integer.parseInt(parts[++i].Trim().TrimEnd(';').Trim()));
                     }
                 }
                 else if (partUpper.StartsWith("SESSIONS"))
                 {
                     if (i + 1 < parts.Length)
                     {
-                        this.sessions = java.lang.Integer.valueOf(java.lang.Integer.parseInt(parts[++i].Trim()));
+                        this.sessions = java.lang.Integer.valueOf(java.lang.Integer.parseInt(parts[++i].Trim().TrimEnd(';').Trim()));
                     }
                 }
                 else if (partUpper.StartsWith("INDICATORS"))
