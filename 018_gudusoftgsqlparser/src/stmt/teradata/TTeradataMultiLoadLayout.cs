@@ -175,13 +175,26 @@ namespace gudusoft.gsqlparser.stmt.teradata
 							if (array3.Length >= 4)
 							{
 								string text5 = array3[0];
-								string text6 = array3[2];
-								// The last token is taken as the delimiter, so a gap between
-								// DELIMITER and the quote would leave just the quoted value here.
-								string text7 = array3[array3.Length - 1];
-								string text9 = text7.Replace("DELIMITER", "");
-								string text11 = text9.Replace("'", "");
-								string text13 = java.lang.String.instancehelper_trim(text11.Replace(";", ""));
+								int num2 = array3.Length;
+								for (int j = 3; j < array3.Length; j++)
+								{
+									if (java.lang.String.instancehelper_startsWith(array3[j], "DELIMITER"))
+									{
+										num2 = j;
+										break;
+									}
+								}
+								string text6 = java.lang.String.instancehelper_trim(string.Join(" ", array3, 2, num2 - 2).Replace(";", ""));
+								string text13 = "";
+								if (num2 < array3.Length)
+								{
+									// The last token is taken as the delimiter, so a gap between
+									// DELIMITER and the quote would leave just the quoted value here.
+									string text7 = array3[array3.Length - 1];
+									string text9 = text7.Replace("DELIMITER", "");
+									string text11 = text9.Replace("'", "");
+									text13 = java.lang.String.instancehelper_trim(text11.Replace(";", ""));
+								}
 								this.fields.add(new TTeradataMultiLoadLayout.LayoutField(text5, text6, text13));
 							}
 						}
