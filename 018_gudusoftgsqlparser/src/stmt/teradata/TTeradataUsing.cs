@@ -58,13 +58,13 @@ namespace gudusoft.gsqlparser.stmt.teradata
         }
         
         /// <summary>
-        /// Unlike accept, this walks the inner request through accept, which relies on a successful
+        /// Unlike accept, this walks the inner request through acceptChildren, which relies on a successful
         /// parse having set sqlRequest.
         /// </summary>
         public override void acceptChildren(TParseTreeVisitor v)
         {
             v.preVisit(this);
-            sqlRequest.accept(v);
+            sqlRequest.acceptChildren(v);
             v.postVisit(this);
         }
         
