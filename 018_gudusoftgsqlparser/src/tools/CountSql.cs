@@ -621,14 +621,18 @@ namespace gudusoft.gsqlparser.tools
 			}
 		}
 
+		private static bool containsWord(string name, string word)
+		{
+			return global::System.Text.RegularExpressions.Regex.IsMatch(name, "(^|[^a-z])" + word + "([^a-z]|$)");
+		}
+
 		private EDbVendor vendorFromName(string name)
 		{
 			name = name.ToLower();
-			// Checks run in order and the first substring match wins, so short tokens grab
-			// unrelated names: "ora" matches "storage" and "explorations", "ase" matches "base"
-			// and "release", and "delta" or "sap" also match inside ordinary words. Moving a check
-			// changes which vendor wins.
-			if (name.Contains("oracle") || name.Contains("ora") || name.Contains("plsql"))
+			// Checks run in order and the first substring match wins. The short tokens "ora" and
+			// "ase" only match as separate words, but "delta" or "sap" still match inside ordinary
+			// words. Moving a check changes which vendor wins.
+			if (name.Contains("oracle") || containsWord(name, "ora") || name.Contains("plsql"))
 			{
 				return EDbVendor.dbvoracle;
 			}
@@ -648,7 +652,7 @@ namespace gudusoft.gsqlparser.tools
 			{
 				return EDbVendor.dbvdb2;
 			}
-			if (name.Contains("sybase") || name.Contains("ase"))
+			if (name.Contains("sybase") || containsWord(name, "ase"))
 			{
 				return EDbVendor.dbvsybase;
 			}
