@@ -77,11 +77,11 @@ namespace gudusoft.gsqlparser
 				yyval.yyTParseTreeNode = yyv[yysp - 2].yyTParseTreeNode;
 				break;
 			case 443:
-				// This rule has one fewer leading symbol than its siblings, so the start token is
-				// at yysp - 2 and not yysp - 3. In every compute case the argument sits just
+				// This rule has the same leading symbols as its siblings, so the start token is
+				// the function keyword at yysp - 3. In every compute case the argument sits just
 				// before the closing token.
 				yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ComputeExpr.getId(), EComputeFunctionType.cftAvg, yyv[yysp - 1].yyTParseTreeNode);
-				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+				yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 				yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				break;
 			case 444:
