@@ -404,11 +404,17 @@ public class TLz_hierarchial_query_clause : TLz_Node {
 			lzbasetype.GetPPLength(Result + lzbasetype.DmChars));
 			Result = Result + lzbasetype.DmChars + _stConnect.AsPrettyText;
 			Result = Result + lzbasetype.DmChars + _stBy.AsPrettyText;
+			if (_stNoCycle != null) {
+				Result = Result + lzbasetype.DmChars + _stNoCycle.AsPrettyText;
+			}
 			Result = Result + lzbasetype.DmChars + lzbasetype.AdjustPos(connectby.AsPrettyText, 
 			lzbasetype.GetPPLength(Result + lzbasetype.DmChars));
 		} else {
 			Result = _stConnect.AsPrettyText;
 			Result = Result + lzbasetype.DmChars + _stBy.AsPrettyText;
+			if (_stNoCycle != null) {
+				Result = Result + lzbasetype.DmChars + _stNoCycle.AsPrettyText;
+			}
 			Result = Result + lzbasetype.DmChars + lzbasetype.AdjustPos(connectby.AsPrettyText,
 			lzbasetype.GetPPLength(Result + lzbasetype.DmChars));
 			if (startwith != null) {
