@@ -208,8 +208,8 @@ namespace gudusoft.gsqlparser.util.csv
             if (textQualify)
             {
                 outWriter.write(textQuoteChar);
-                // Only the doubled mode changes anything here; in backslash mode a qualified value
-                // is written as is.
+                // The doubled mode doubles the qualifier; backslash mode escapes the backslash and
+                // the qualifier with a leading backslash.
                 uncontent = escapeValue(uncontent);
             }
             else
@@ -235,6 +235,12 @@ namespace gudusoft.gsqlparser.util.csv
             {
                 val = val.Replace("" + textQuoteChar,
                         "" + textQuoteChar + textQuoteChar);
+            }
+            else if (escMode == ESCAPE_MODE_BACKSLASH)
+            {
+                val = val.Replace("\\", "\\\\");
+                val = val.Replace("" + textQuoteChar,
+                        "\\" + textQuoteChar);
             }
             return val;
         }
