@@ -103,12 +103,12 @@ namespace SqlParser
 					Document objText;
 					// The selection is read on every status query, so the format command follows
 					// the current selection as it changes.
-					objSel = _applicationObject.ActiveDocument.Selection as TextSelection;
 					objText = _applicationObject.ActiveDocument;
+					objSel = objText == null ? null : objText.Selection as TextSelection;
 
 					// An empty selection marks the format command unsupported, so it cannot run
 					// without selected text.
-					if(objSel.Text.Length > 0) //选中SQL
+					if(objSel != null && objSel.Text.Length > 0) //选中SQL
 					{					
 						status = (vsCommandStatus) vsCommandStatus.vsCommandStatusSupported|vsCommandStatus.vsCommandStatusEnabled; 
 						return;
