@@ -12,8 +12,8 @@ namespace SqlParser
 
         /// <summary>
         /// Single shared instance created when the type is first touched; the constructor is
-        /// private, so GetInstance is the only way in, and closing this form disposes the one
-        /// instance the whole add-in holds.
+        /// private, so GetInstance is the only way in; closing this form disposes the instance,
+        /// and GetInstance then creates a new one that keeps its options.
         /// </summary>
         private static SqlParserOptions sqlParserOptions = new SqlParserOptions();
 
@@ -794,6 +794,12 @@ namespace SqlParser
         #region 这里写一个单例
         public static SqlParserOptions GetInstance()
         {
+            if (sqlParserOptions.IsDisposed)
+            {
+                FormatOption formatOption = sqlParserOptions.FormatOption;
+                sqlParserOptions = new SqlParserOptions();
+                sqlParserOptions.FormatOption = formatOption;
+            }
             return sqlParserOptions;
         }
         #endregion
@@ -914,14 +920,22 @@ namespace SqlParser
             // Convert.ToChar on a string needs exactly one character; an empty box (MaxLength is
             // 1, so only empty can fail) throws FormatException before anything is serialized, so
             // a bad field leaves both the file and FormatOption unchanged.
-            fo.QuotedChar = Convert.ToChar(tbxQuotedChar.Text.Trim());
-            fo.UseTab = ckxUseTabe.Checked;
-            // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-            // OverflowException past Int32 range; the throw escapes the click handler because
-            // nothing here catches it.
-            fo.TabSize = Convert.ToInt32(tbxTabSize.Text.Trim());
-            fo.Compact = ckxCompact.Checked;
-            fo.MaxLengthPerLine = Convert.ToInt32(tbxMaxLength.Text.Trim());
+            try
+            {
+                fo.QuotedChar = Convert.ToChar(tbxQuotedChar.Text.Trim());
+                fo.UseTab = ckxUseTabe.Checked;
+                // Convert.ToInt32 throws FormatException on empty or non-numeric text and
+                // OverflowException past Int32 range; a FormatException is reported to the user
+                // below and nothing is saved.
+                fo.TabSize = Convert.ToInt32(tbxTabSize.Text.Trim());
+                fo.Compact = ckxCompact.Checked;
+                fo.MaxLengthPerLine = Convert.ToInt32(tbxMaxLength.Text.Trim());
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show(this, "Quoted char, tab size and max length need valid values.", this.Text);
+                return;
+            }
             fo.DataBase = OptionDataBase;
             fo.Output = OptionOutput;
             // The name is trimmed but not otherwise checked; an empty name is stored unchanged.
