@@ -84,14 +84,14 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
         }
 
         /// <summary>
-        /// Returns the first token spelled "merge", in any case, from the whole token list that
-        /// contains the statement. Returns null if there is none.
+        /// Returns the first token spelled "merge", in any case, from the statement's start token
+        /// on. Returns null if there is none.
         /// </summary>
         [LineNumberTable(new byte[] { 159, 115, 98, 109, 143, 105, 118, 227, 60, 234, 70 })]
         private gudusoft.gsqlparser.TSourceToken getMergeToken(TMergeSqlStatement node)
         {
             gudusoft.gsqlparser.TSourceTokenList tok = node.getStartToken().container;
-            for (int i = 0; i < tok.size(); i++)
+            for (int i = node.getStartToken().posinlist; i < tok.size(); i++)
             {
                 gudusoft.gsqlparser.TSourceToken st = tok.@get(i);
                 if (java.lang.String.instancehelper_equalsIgnoreCase(st.toString(), "merge"))
