@@ -118,9 +118,10 @@ namespace gudusoft.gsqlparser.resolver
                     }
                 }
 
-                // Each EXCEPT name removes at most one attribute, the first whose name ends with
-                // it, so "id" would also match "t.userid". The inner loop breaks right after
-                // removal, so the list is never walked again once it has changed.
+                // Each EXCEPT name removes at most one attribute, the first whose name is it or
+                // ends with "." and it, so "id" matches "t.id" but not "t.userid". The inner
+                // loop breaks right after removal, so the list is never walked again once it has
+                // changed.
                 if (rc.getExceptColumnList() != null)
                 {
                     int cnt = 0;
@@ -128,7 +129,7 @@ namespace gudusoft.gsqlparser.resolver
                     {
                         foreach (TAttributeNode attr in starObjectInSelectList.getAttributeNodesDerivedFromFromClause())
                         {
-                            if (attr.getName().EndsWith(except.ToString()))
+                            if (attr.getName() == except.ToString() || attr.getName().EndsWith("." + except.ToString()))
                             {
                                 if (starObjectInSelectList.getAttributeNodesDerivedFromFromClause().remove(attr))
                                 {
