@@ -3,6 +3,7 @@ using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.scriptWriter;
+using gudusoft.gsqlparser.stmt;
 using Xunit;
 
 namespace Parser.Tests
@@ -75,6 +76,36 @@ namespace Parser.Tests
 			Assert.Equal("emp.salary > 2500", generator.generateScript(above));
 			Assert.Equal("emp.salary > 2500 and emp.salary > 2500", generator.generateScript(both));
 			Assert.Equal(2, both.getFlattedAndOrExprs().size());
+		}
+
+		[Fact]
+		public void TheScriptWriterSeparatesTheIndexesOfADropIndexByCommas()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvmssql);
+			TDropIndexItemList items = new TDropIndexItemList();
+			foreach (string name in new[] { "ix_a", "ix_b" })
+			{
+				TDropIndexItem item = new TDropIndexItem();
+				item.init(nf.createObjectName(null, null, new TSourceToken(name)), nf.createObjectName(null, null, new TSourceToken("t")));
+				items.addDropIndexItem(item);
+			}
+			TDropIndexSqlStatement drop = new TDropIndexSqlStatement(EDbVendor.dbvmssql);
+			drop.setDropIndexItemList(items);
+
+			Assert.Equal("drop index ix_a on t, ix_b on t", new TScriptGenerator().generateScript(drop));
+		}
+
+		[Fact]
+		public void TheScriptWriterWritesWhereAfterTheDeleteOfAMergeUpdate()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
+			TExpression column = nf.createSimpleExpression(nf.createObjectName(null, null, new TSourceToken("a")));
+			TExpression condition = nf.createExpression(EExpressionType.simple_comparison_t, column, nf.createSimpleExpression(nf.createConstant(new TSourceToken("1"), ENodeType.T_Constant_Integer)));
+			condition.setComparisonOperator(new TSourceToken(">"));
+			TMergeUpdateClause update = new TMergeUpdateClause();
+			update.init(new TResultColumnList(), null, condition);
+
+			Assert.EndsWith("delete where a > 1", new TScriptGenerator().generateScript(update));
 		}
 
 		[Fact]
