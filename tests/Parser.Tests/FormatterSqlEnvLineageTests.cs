@@ -3,9 +3,11 @@ using gudusoft.gsqlparser.dlineage;
 using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
 using gudusoft.gsqlparser.pp.para;
 using gudusoft.gsqlparser.pp.print;
+using gudusoft.gsqlparser.pp.processor;
 using gudusoft.gsqlparser.pp.utils;
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.sqlenv.parser;
+using gudusoft.gsqlparser.stmt;
 using Xunit;
 
 namespace Parser.Tests
@@ -37,6 +39,21 @@ namespace Parser.Tests
 			Assert.Equal("select a, b \nfrom t", output.toString());
 			Assert.Equal(5, SourceTokenOperator.curColumnNumberVT(table));
 			Assert.Null(SourceTokenSearcher.forwardSearch(select, 2, "from"));
+		}
+
+		[Fact]
+		public void AnIfWhoseEndIsOutOfReachOfItsLastTokenIsLeftAsItIs()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
+			parser.sqltext = "if a then null; end /* a */ /* b */ if;";
+			parser.tokenizeSqltext();
+			TIfStmt stmt = new TIfStmt(EDbVendor.dbvoracle);
+			stmt.setStartToken(parser.sourcetokenlist.get(0));
+			stmt.setEndToken(parser.sourcetokenlist.get(parser.sourcetokenlist.size() - 1));
+
+			ProcessorFactory.createPlsqlIfStmtBEProcessor(GFmtOptFactory.newInstance("plsql-if-end")).process(stmt);
+
+			Assert.Equal(0, SourceTokenSearcher.forwardSearch(parser.sourcetokenlist.get(0), 20, "end").getTokensBefore().size());
 		}
 
 		[Fact]
