@@ -67,7 +67,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
         /// <summary>
         /// Each entry maps a leading token code, optionally followed by one to three keywords, to a
         /// statement type. Several prefixes share a type; for example "member", "calculated member"
-        /// and "session memeber" under 307 all give gvg.
+        /// and "session member" under 307 all give gvg.
         /// </summary>
         protected internal override void initializeCommands() {
             // Code 426 is split by its next keyword: "cube" gives gvb and "dimension" gives gux.
