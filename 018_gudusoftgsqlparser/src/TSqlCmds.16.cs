@@ -1030,6 +1030,7 @@ namespace gudusoft.gsqlparser
 				case ESqlStatementType.__Enum.sstdb2refreshtable: 
 				case ESqlStatementType.__Enum.sstdb2terminate: 
 					db2sqlRet = new gudusoft.gsqlparser.stmt.db2.TDb2DummyStmt(pdbvendor);
+					db2sqlRet.sqlstatementtype = gnewsqlstatementtype;
 					break;
 				
 				default: 
