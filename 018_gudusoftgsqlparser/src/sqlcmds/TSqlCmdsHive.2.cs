@@ -218,7 +218,7 @@ namespace gudusoft.gsqlparser.sqlcmds {
 		addCmd(426, "function", ESqlStatementType.sstalterfunction);
 		addCmd(426, "schema", ESqlStatementType.sstalterdatabase);
 		addCmd(426, "table", ESqlStatementType.sstaltertable);
-		addCmd(465, ESqlStatementType.sstAnalyzeTable);
+		addCmd(465, ESqlStatementType.sstanalyzeTable);
 		addCmd(468, ESqlStatementType.sstcall);
 		addCmd(419, ESqlStatementType.sstcommit);
 		addCmd(307, "database", ESqlStatementType.sstcreatedatabase);
