@@ -428,10 +428,8 @@ namespace gudusoft.gsqlparser
  yyval.yyTParseTreeNode = yyv[yysp-2].yyTParseTreeNode;
 			 }
 			break;
-		// This compute function spans three symbols, so its start is at yysp-2. The other compute
-		// functions span four symbols and start at yysp-3.
 		case 945: {  yyval.yyTParseTreeNode = nf.createNode(ENodeType.bau.getId(),EComputeFunctionType.czx,(TParseTreeNode)yyv[yysp-1].yyTParseTreeNode);
- yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken);
+ yyval.yyTParseTreeNode.setStartToken(yyv[yysp-3].yyTSourceToken);
 		  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 		 }
 			break;
