@@ -744,7 +744,7 @@ namespace gudusoft.gsqlparser
 				case 445: 
 				{
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_ComputeExpr.Id, EComputeFunctionType.czx, yyv[yysp - 1].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 				}
 					break;
