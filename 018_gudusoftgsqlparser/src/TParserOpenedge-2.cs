@@ -736,7 +736,7 @@ namespace gudusoft.gsqlparser {
                         yyval.yyTParseTreeNode = nf.createNode(ENodeType.bau.getId(), EComputeFunctionType.czx as object, yyv[yysp - 1].yyTParseTreeNode) as TParseTreeNode;
                         // Distinct type 2 takes a parenthesised expression list at yysp - 1. The
                         // span starts four tokens back.
-                        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+                        yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
                         // Distinct type 3 is another single-keyword form.
                         yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     }
