@@ -36,11 +36,8 @@ namespace gudusoft.gsqlparser
 
 				case 728: 
 				{
-					// Three-symbol form: the keyword at yysp - 2, the argument node at yysp - 1
-					// and the closing token at yysp - 0. Cases 729 to 737 have four symbols and
-					// start one slot further left.
 					yyval.yyTParseTreeNode = this.nf.createNode(nodes.ENodeType.bau.getId(), (object)EComputeFunctionType.czx, (object)yyv[yysp - 1].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
+					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
 					break;
 				}
