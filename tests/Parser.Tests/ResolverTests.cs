@@ -93,6 +93,34 @@ namespace Parser.Tests
 			Assert.NotEqual(hashId(oracleSelect), hashId(update));
 		}
 
+		[Fact]
+		public void CountSqlTakesNoVendorFromAWordThatOnlyHoldsItsLetters()
+		{
+			string dir = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "statscount-" + System.Environment.TickCount + "-w");
+			string storage = System.IO.Path.Combine(dir, "mysql", "storage"), release = System.IO.Path.Combine(dir, "mysql", "release");
+			System.IO.Directory.CreateDirectory(storage);
+			System.IO.Directory.CreateDirectory(release);
+			System.IO.File.WriteAllText(System.IO.Path.Combine(storage, "a.sql"), "select a from t;\n");
+			System.IO.File.WriteAllText(System.IO.Path.Combine(release, "b.sql"), "select a from t;\n");
+			java.io.PrintStream saved = java.lang.System.@out;
+			string report;
+			try
+			{
+				java.lang.System.setOut(new java.io.PrintStream(new java.io.ByteArrayOutputStream(), true));
+				gudusoft.gsqlparser.tools.CountSql.main(new[] { dir, System.IO.Path.Combine(dir, "stats.csv"), "true" });
+				report = System.IO.File.ReadAllText(System.IO.Path.Combine(dir, "stats.csv"));
+			}
+			finally
+			{
+				java.lang.System.setOut(saved);
+				System.IO.Directory.Delete(dir, true);
+			}
+
+			// "storage" holds "ora" and "release" holds "ase"; the vendor is the folder above them.
+			Assert.Contains(System.IO.Path.Combine(storage, "a.sql") + ",17,dbvmysql,1,sstselect:1\n", report);
+			Assert.Contains(System.IO.Path.Combine(release, "b.sql") + ",17,dbvmysql,1,sstselect:1\n", report);
+		}
+
 		private static string[] sorted(string[] items)
 		{
 			System.Array.Sort(items, System.StringComparer.Ordinal);
