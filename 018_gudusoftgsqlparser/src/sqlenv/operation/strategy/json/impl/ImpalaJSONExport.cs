@@ -115,10 +115,12 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
                     Iterator iter0 = tableNames.iterator();
                     while (iter0.hasNext()) {
                         string tableName = ((string)(iter0.next()));
-                        // exportTableColumns returns null when describe fails. The keySet call
-                        // below then throws, and the whole database entry is dropped into the
-                        // error message.
+                        // exportTableColumns returns null when describe fails; that table is
+                        // skipped.
                         Map columns = exportTableColumns(datasource, statement, tableName, exportMetadataModel);
+                        if (columns == null) {
+                            continue;
+                        }
                         Table table = new Table();
                         table.setDatabase(database);
                         table.setSchema(catalog);
@@ -274,7 +276,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
                 while (resultSet.next()) {
                     ResultSet tablesRS = statement.getConnection().getMetaData().getTables(null, database, String.instancehelper_trim(resultSet.getString(1)), new string[] {
                                 "TABLE"});
-                    if (!tablesRS.next()) {
+                    bool found = tablesRS.next();
+                    close(tablesRS);
+                    if (!found) {
                         continue;
                     }
                     tableNames.add(String.instancehelper_trim(resultSet.getString(1)));
@@ -301,7 +305,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
                 while (resultSet.next()) {
                     ResultSet tablesRS = statement.getConnection().getMetaData().getTables(null, database, String.instancehelper_trim(resultSet.getString(1)), new string[] {
                                 "VIEW"});
-                    if (!tablesRS.next()) {
+                    bool found = tablesRS.next();
+                    close(tablesRS);
+                    if (!found) {
                         continue;
                     }
                     viewNames.add(String.instancehelper_trim(resultSet.getString(1)));
@@ -377,7 +383,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
         
         /// <summary>
         /// Concatenates source text onto the first query and returns that same object. The text is
-        /// joined with no separator, and null or empty groups give null.
+        /// joined with a line break, because each row has been trimmed, and null or empty groups
+        /// give null.
         /// </summary>
         protected internal virtual Query mergeQuery(TSQLDataSource datasource, List queryGroup) {
             if (((queryGroup == null) 
@@ -386,7 +393,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
             }
             Query firstQuery = ((Query)(queryGroup.get(0)));
             for (int index = 1; (index < queryGroup.size()); index++) {
-                firstQuery.setSourceCode((firstQuery.getSourceCode() + ((Query)(queryGroup.get(index))).getSourceCode()));
+                firstQuery.setSourceCode((firstQuery.getSourceCode() + "\n" + ((Query)(queryGroup.get(index))).getSourceCode()));
             }
             return firstQuery;
         }
