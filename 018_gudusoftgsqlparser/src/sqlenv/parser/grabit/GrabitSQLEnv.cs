@@ -67,7 +67,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser.grabit
                             databaseName = delimitedChar + SQLUtil.trimColumnStringQuote(databaseName) + delimitedChar;
                         }
                         java.util.List tables = (java.util.List)database.get("tables");
-                        for (int j = 0; j < tables.size(); j++)
+                        for (int j = 0; tables != null && j < tables.size(); j++)
                         {
                             java.util.Map table = (java.util.Map)tables.get(j);
                             string schemaName = (string)table.get("schema");
@@ -92,7 +92,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser.grabit
                                 sqlTable.setView(java.lang.Boolean.parseBoolean((string)table.get("isView")));
                             }
                             java.util.List columns = (java.util.List)table.get("columns");
-                            for (int k = 0; k < columns.size(); k++)
+                            for (int k = 0; columns != null && k < columns.size(); k++)
                             {
                                 java.util.Map column = (java.util.Map)columns.get(k);
                                 sqlTable.addColumn((string)column.get("name"));
