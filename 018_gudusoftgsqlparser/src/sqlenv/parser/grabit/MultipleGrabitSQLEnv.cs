@@ -74,7 +74,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser.grabit
                                 java.util.Map database = (java.util.Map)databases.get(i);
                                 string databaseName = (string)database.get("name");
                                 java.util.List tables = (java.util.List)database.get("tables");
-                                for (int j = 0; j < tables.size(); j++)
+                                for (int j = 0; tables != null && j < tables.size(); j++)
                                 {
                                     java.util.Map table = (java.util.Map)tables.get(j);
                                     string schemaName = (string)table.get("schema");
@@ -99,7 +99,7 @@ namespace gudusoft.gsqlparser.sqlenv.parser.grabit
                                         }
                                     }
                                     java.util.List columns = (java.util.List)table.get("columns");
-                                    for (int k = 0; k < columns.size(); k++)
+                                    for (int k = 0; columns != null && k < columns.size(); k++)
                                     {
                                         java.util.Map column = (java.util.Map)columns.get(k);
                                         sqlTable.addColumn((string)column.get("name"));
