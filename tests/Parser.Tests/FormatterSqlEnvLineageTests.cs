@@ -74,6 +74,40 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void AJsonCatalogueLoadsADatabaseWithoutTablesAndATableWithoutColumns()
+		{
+			foreach (string tool in new[] { "sqldep", "grabit" })
+			{
+				string json = "{\"createdBy\":\"" + tool + "\",\"databases\":[{\"name\":\"empty\"},{\"name\":\"sales\",\"tables\":["
+					+ "{\"schema\":\"dbo\",\"name\":\"orders\"}]}]}";
+
+				TSQLEnv[] envs = new TJSONSQLEnvParser(null, null, null).parseSQLEnv(EDbVendor.dbvmssql, json);
+
+				Assert.NotNull(envs);
+				Assert.NotNull(envs[0].searchTable("sales.dbo.orders"));
+			}
+		}
+
+		[Fact]
+		public void ABareTableNameFindsItsColumnUnderTheDefaultCatalogueAndSchema()
+		{
+			string json = "{\"createdBy\":\"sqldep\",\"databases\":[{\"name\":\"sales\",\"tables\":["
+				+ "{\"schema\":\"dbo\",\"name\":\"orders\",\"columns\":[{\"name\":\"amount\"}]}]}]}";
+			TSQLEnv env = new TJSONSQLEnvParser(null, null, null).parseSQLEnv(EDbVendor.dbvmssql, json)[0];
+			env.setDefaultCatalogName("sales");
+			env.setDefaultSchemaName("dbo");
+
+			Assert.NotNull(env.getColumnInTable("orders", "amount"));
+			Assert.NotNull(env.getColumnInTable("dbo.orders", "amount"));
+		}
+
+		[Fact]
+		public void ALowerCaseCiCollationComparesWithoutCase()
+		{
+			Assert.Equal(0, new CollatorProvider().getCollator("utf8mb4_0900_ai_ci").compare("Orders", "ORDERS"));
+		}
+
+		[Fact]
 		public void LineageExportedAsCsvBecomesTablesAndAColumnRelationship()
 		{
 			string csv = "source_db,source_schema,source_table,source_column,target_db,target_schema,target_table,target_column\n"
