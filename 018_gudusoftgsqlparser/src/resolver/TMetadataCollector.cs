@@ -68,11 +68,11 @@ namespace gudusoft.gsqlparser.resolver
 				if (stmt.getSubQuery() != null)
 				{
 					TSelectSqlStatement subquery = stmt.getSubQuery();
-					// The right-hand statement of a combined query is picked here, and the columns
+					// The leftmost statement of a combined query is picked here, and the columns
 					// below are read from the chosen statement.
-					if (subquery.isCombinedQuery())
+					while (subquery.isCombinedQuery())
 					{
-						subquery = subquery.getRightStmt();
+						subquery = subquery.getLeftStmt();
 					}
 					TResultColumnList resultColumnList = subquery.getResultColumnList();
 					if (resultColumnList != null)
