@@ -1,5 +1,6 @@
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.stmt;
 using Xunit;
 
 namespace Parser.Tests
@@ -55,6 +56,32 @@ namespace Parser.Tests
 			clusterBy.acceptChildren(counter);
 
 			Assert.Equal(2, counter.count);
+		}
+
+		[Fact]
+		public void AVisitorWalksAnElsifThatHasOnlyItsCondition()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvnetezza);
+			TElsifStmt elsif = new TElsifStmt(EDbVendor.dbvnetezza);
+			elsif.init(nf.createSimpleExpression(nf.createObjectName(null, null, new TSourceToken("done"))));
+			ExpressionCounter counter = new ExpressionCounter();
+
+			elsif.acceptChildren(counter);
+
+			Assert.Equal(1, counter.count);
+		}
+
+		[Fact]
+		public void AVisitorWalksACreateDatabaseThatWasOnlySplit()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvmssql);
+			parser.sqltext = "create database sales";
+			parser.getrawsqlstatements();
+			ExpressionCounter counter = new ExpressionCounter();
+
+			parser.sqlstatements.get(0).acceptChildren(counter);
+
+			Assert.IsType<TCreateDatabaseSqlStatement>(parser.sqlstatements.get(0));
 		}
 	}
 }
