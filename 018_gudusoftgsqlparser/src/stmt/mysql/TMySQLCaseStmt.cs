@@ -71,9 +71,8 @@ namespace gudusoft.gsqlparser.stmt.mysql
 			whenClauseItemList.doParse(this, ESqlClause.sccSPStmt);
 			if (caseExpression.getElse_statement_node_list() != null)
 			{
-				// ELSE statements are parsed with the caller as owner, not with this CASE
-				// statement as the other parts are.
-				caseExpression.getElse_statement_node_list().doParse(psql, ESqlClause.sccSPStmt);
+				// ELSE statements are parsed against this statement, as the WHEN list is.
+				caseExpression.getElse_statement_node_list().doParse(this, ESqlClause.sccSPStmt);
 				for (int i = 0; i < caseExpression.getElse_statement_node_list().size(); i++)
 				{
 					getDefaultStatementList().add(caseExpression.getElse_statement_node_list().getStatementSqlNode(i).getStmt());
