@@ -2,13 +2,14 @@ using System.Threading;
 using gudusoft.gsqlparser.dlineage.graph.utils;
 using gudusoft.gsqlparser.ext.calcite.sqlnamematcher;
 using gudusoft.gsqlparser.pp.para;
+using gudusoft.gsqlparser.util.csv;
 using Xunit;
 
 namespace Parser.Tests
 {
 	/// <summary>
 	/// Rules of the parser's outer subsystems that run without a parse table: the formatter's
-	/// options, the name matching of the catalog, the XML escaping of the lineage graph.
+	/// options, the name matching of the catalog, the XML escaping of the lineage graph, the CSV writer.
 	/// </summary>
 	public class OuterSubsystemsTests
 	{
@@ -61,6 +62,17 @@ namespace Parser.Tests
 			Assert.Equal("a &lt; b &amp;&amp; c &gt; &quot;d&quot; or &apos;e&apos;", StringEscapeUtils.escapeXml("a < b && c > \"d\" or 'e'"));
 			Assert.Equal("plain", StringEscapeUtils.escapeXml("plain"));
 			Assert.Null(StringEscapeUtils.escapeXml(null));
+		}
+
+		[Fact]
+		public void ACsvValueInQuotesHasItsQuoteAndBackslashEscapedInBackslashMode()
+		{
+			java.io.StringWriter text = new java.io.StringWriter();
+			CsvWriter writer = new CsvWriter(text, ',');
+			writer.setEscapeMode(CsvWriter.ESCAPE_MODE_BACKSLASH);
+			writer.writeRecord(new string[] { "a\"b\\c", "d" });
+			writer.close();
+			Assert.Equal("\"a\\\"b\\\\c\",d\n", text.ToString());
 		}
 	}
 }
