@@ -1,4 +1,9 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
+using EnvDTE;
+using EnvDTE80;
+using Extensibility;
 using SqlParser;
 using SqlParser.Example;
 using Xunit;
@@ -30,6 +35,19 @@ namespace ParserCallers.Tests
             Windows.Run(() => host.Run(output));
             Assert.Contains("SqlParser.Connect.PrettyPrint: vsCommandStatusUnsupported", output.ToString());
             Assert.DoesNotContain("SqlParser.Connect.PrettyPrint: handled", output.ToString());
+        }
+
+        [Fact]
+        public void WithNoDocumentOpenTheFormatCommandIsUnsupported()
+        {
+            var connect = new Connect();
+            Array custom = new object[0];
+            connect.OnConnection(StandIn.Of<DTE2>(new Dictionary<string, Func<object[], object>> { ["get_ActiveDocument"] = a => null }),
+                ext_ConnectMode.ext_cm_Startup, null, ref custom);
+            vsCommandStatus status = vsCommandStatus.vsCommandStatusSupported | vsCommandStatus.vsCommandStatusEnabled;
+            object commandText = null;
+            connect.QueryStatus("SqlParser.Connect.PrettyPrint", vsCommandStatusTextWanted.vsCommandStatusTextWantedNone, ref status, ref commandText);
+            Assert.Equal(vsCommandStatus.vsCommandStatusUnsupported, status);
         }
     }
 }
