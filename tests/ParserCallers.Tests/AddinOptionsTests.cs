@@ -47,5 +47,17 @@ namespace ParserCallers.Tests
             AssertSame(saved, FormatOption.DeserializeFormatOption());
             AssertSame(saved, dialog.FormatOption);
         }
+
+        [Fact]
+        public void SavingAnEmptyTabSizeTellsTheUserAndKeepsTheSavedOptions()
+        {
+            FormatOption saved = Options();
+            FormatOption.SerializeFormatOption(saved);
+            var titles = Windows.Run(() => { var dialog = SqlParserOptions.GetInstance(); dialog.FormatOption = saved; dialog.ShowDialog(); },
+                window => { if (!(window is SqlParserOptions)) return; window.Controls.Find("tbxTabSize", true)[0].Text = ""; Windows.Click(window, "&Save"); });
+            Assert.Equal(2, titles.Count);
+            Assert.StartsWith("Format Options: ", titles[1]);
+            AssertSame(saved, FormatOption.DeserializeFormatOption());
+        }
     }
 }
