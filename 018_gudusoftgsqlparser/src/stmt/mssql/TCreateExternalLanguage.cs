@@ -26,19 +26,13 @@ namespace gudusoft.gsqlparser.stmt.mssql {
 
 			TDummy pnode = (TDummy) rootNode;
 			TSourceToken startToken = pnode.getStartToken();
-			// The scan walks the whole token container but ignores tokens before this
-			// statement's start token.
+			// The scan walks the token container from this statement's start token.
 			TSourceTokenList tokenlist = startToken.container;
 			TSourceToken language = null;
 			bool bLanguageBegin = false;
-			bool bStarted = false;
 
-			for (int i = 0; i < tokenlist.size(); i++) {
+			for (int i = startToken.posinlist; i < tokenlist.size(); i++) {
 				language = tokenlist.get(i);
-				if (language == startToken)
-					bStarted = true;
-				if (!bStarted)
-					continue;
 				// Whitespace and comments are skipped so they are never mistaken for the name.
 				if (language.isnonsolidtoken())
 					continue;

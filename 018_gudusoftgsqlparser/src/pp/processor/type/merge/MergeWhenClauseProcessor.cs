@@ -40,17 +40,11 @@ namespace gudusoft.gsqlparser.pp.processor.type.merge
         [LineNumberTable(new byte[] { 159, 127, 66, 109, 143, 105, 118, 227, 60, 234, 70 })]
         private gudusoft.gsqlparser.TSourceToken getMergeToken(TMergeSqlStatement node)
         {
-            gudusoft.gsqlparser.TSourceToken start = node.getStartToken();
-            gudusoft.gsqlparser.TSourceTokenList tok = start.container;
-            bool started = false;
-            for (int i = 0; i < tok.size(); i++)
+            gudusoft.gsqlparser.TSourceTokenList tok = node.getStartToken().container;
+            for (int i = node.getStartToken().posinlist; i < tok.size(); i++)
             {
                 gudusoft.gsqlparser.TSourceToken st = tok.@get(i);
-                if (st == start)
-                {
-                    started = true;
-                }
-                if (started && java.lang.String.instancehelper_equalsIgnoreCase(st.toString(), "merge"))
+                if (java.lang.String.instancehelper_equalsIgnoreCase(st.toString(), "merge"))
                 {
                     return st;
                 }
