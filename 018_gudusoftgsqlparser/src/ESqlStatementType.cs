@@ -200,7 +200,7 @@ namespace gudusoft.gsqlparser
 		public static ESqlStatementType iho => sstAlterPackage;
 
 		// Names that callers use and that no piece above declares (see README); they take the ordinals
-		// after those of ESqlStatementType.2.cs.
+		// after those of ESqlStatementType.StaticConstructor.cs.
 		public static readonly ESqlStatementType begin_ddl_trigger = new ESqlStatementType("begin_ddl_trigger", 1699),
 			dml_trigger_operation = new ESqlStatementType("dml_trigger_operation", 1700),
 			end_ddl_trigger = new ESqlStatementType("end_ddl_trigger", 1701), eut = new ESqlStatementType("eut", 1702),
@@ -889,7 +889,7 @@ namespace gudusoft.gsqlparser
 			sttddlcreatetrigger = new ESqlStatementType("sttddlcreatetrigger", 2504);
 
 		// The stored constants that the properties of the other pieces return, in ordinal order;
-		// the static constructor (ESqlStatementType.2.cs) fills them.
+		// the static constructor (ESqlStatementType.StaticConstructor.cs) fills them.
 		internal static ESqlStatementType ftz, fua, fub, fuc, fud, fue, fuf, fug, fuh, fui, fuj, fuk, ful, fum, fun, fuo,
 			fup, fuq, fur, fus, fut, fuu, fuv, fuw, fux, fuy, fuz, fva, fvb, fvc, fvd, fve, fvf, fvg, fvh, fvi, fvj, fvk, fvl,
 			fvm, fvn, fvo, fvp, fvq, fvr, fvs, fvt, fvu, fvv, fvw, fvx, fvy, fvz, fwa, fwb, fwc, fwd, fwe, fwf, fwg, fwh, fwi,
