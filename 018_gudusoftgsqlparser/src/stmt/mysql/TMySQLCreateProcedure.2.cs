@@ -1,4 +1,0 @@
-using gudusoft.gsqlparser;
-using gudusoft.gsqlparser.nodes;
-namespace gudusoft.gsqlparser.stmt.mysql{
-}
