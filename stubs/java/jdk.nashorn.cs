@@ -1,5 +1,5 @@
 // Stands in for the JDK's internal object size calculator (jdk.nashorn.internal.ir.debug), which
-// 018's object size tool (sqlenv TSqlCreator.cs) calls: the bytes an object and all it reaches take,
+// 018's object size tool (sqlenv SqlServerJSONExport.cs) calls: the bytes an object and all it reaches take,
 // counted with the sizes of a 64-bit runtime.
 using System;
 using System.Collections.Generic;
