@@ -360,7 +360,7 @@ namespace SqlParser
 
 			// Whether use tab.
 			gFmtOpt.useTab = java.lang.Boolean.valueOf(msgFormatOption.UseTab);
-			// The tab size is only copied when tabs are on; otherwise the global keeps the size
+			// The tab size is only copied when tabs are on; otherwise the options object keeps the size
 			// from an earlier run or the library's own value.
 			if (msgFormatOption.UseTab == true)
 			{
@@ -374,7 +374,7 @@ namespace SqlParser
 			if (msgFormatOption.Compact) //if use compact mode
 			{
 				// In compact mode the line length limit applies; outside it MaxLengthPerLine is
-				// not copied and keeps its earlier global value.
+				// not copied and the options object keeps its earlier line width.
 				gFmtOpt.compactMode = TCompactMode.Cpmugly;
 				gFmtOpt.lineWidth = java.lang.Integer.valueOf(msgFormatOption.MaxLengthPerLine);
 			}
