@@ -13,7 +13,7 @@ namespace Installer.Tests
         // documents folder (HOME under mono) pointed at a temporary folder.
         static string RunInstallUtil(string home, string dir)
         {
-            var start = new ProcessStartInfo("mono", $"/usr/lib/mono/4.5/installutil.exe XmlFileModify.dll")
+            var start = new ProcessStartInfo("mono", "/usr/lib/mono/4.5/installutil.exe XmlFileModify.dll")
             {
                 WorkingDirectory = dir, UseShellExecute = false,
                 RedirectStandardOutput = true, RedirectStandardError = true
