@@ -44,7 +44,7 @@ namespace ServerComponent.Tests
 
         public static SapConnectionInformation Connection(string password = "secret")
         {
-            return new SapConnectionInformation("localhost", "localhost:30000", "sa", "sa-password", 8, false, "SBODEMO", "manager", password, FactoryType.Tsql);
+            return new SapConnectionInformation("localhost", "localhost:30000", "sa", "sa-password", (int)SapServerTypes.DstMssql2014, false, "SBODEMO", "manager", password, FactoryType.Tsql);
         }
 
         /// <summary>

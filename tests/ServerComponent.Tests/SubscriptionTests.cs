@@ -73,7 +73,7 @@ namespace ServerComponent.Tests
         {
             if (args[0] == "save")
             {
-                var subscription = new Subscription { ApiKey = "KEY-4711", Name = "Contoso", DatabaseServer = "db01", SaUsername = "sa", SaPassword = "sa-secret", DatabaseType = 9, FactoryType = FactoryType.Hana };
+                var subscription = new Subscription { ApiKey = "KEY-4711", Name = "Contoso", DatabaseServer = "db01", SaUsername = "sa", SaPassword = "sa-secret", DatabaseType = (int)SapServerTypes.DstHanadb, FactoryType = FactoryType.Hana };
                 subscription.SapDatabases.Add(new SapDatabaseModel { Database = "SBODEMO", Company = "Contoso Ltd", Username = "manager", Password = "b1-secret" });
                 SubscriptionController.AddOrUpdateSubscriptionAndSave(subscription.ApiKey, subscription);
             }
