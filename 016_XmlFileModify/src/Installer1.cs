@@ -39,10 +39,10 @@ namespace XmlFileModify
 			AddinAssembly = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Visual Studio 2005\\Addins");
 			DirectoryInfo Vs2005_MyDocs = new DirectoryInfo(AddinAssembly);
 			string Vs2005_Tu = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Visual Studio 2008");
-			bool Vs2008_InstallDir = false;;
-			bool Vs2010_InstallDir = false;;
-			bool Vs2012_InstallDir = false;;
-			bool Vs2013_InstallDir = false;;
+			bool Vs2008_InstallDir = false;
+			bool Vs2010_InstallDir = false;
+			bool Vs2012_InstallDir = false;
+			bool Vs2013_InstallDir = false;
 			DirectoryInfo Vs2008_MyDocs = new DirectoryInfo(Vs2005_Tu);
 			Vs2005_Tu = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "Visual Studio 2010");
 			DirectoryInfo Vs2010_MyDocs = new DirectoryInfo(Vs2005_Tu);
