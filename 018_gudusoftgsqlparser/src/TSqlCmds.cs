@@ -24,9 +24,6 @@ namespace gudusoft.gsqlparser
         internal ArrayList redshiftcmds;
 
         /// <summary>
-        /// All lists start empty. finddbcmd on an empty list returns sstinvalid.
-        /// </summary>
-        /// <summary>
         /// The command list that this class keeps for a dialect; null for a dialect it keeps none for.
         /// </summary>
         internal virtual ArrayList getSqlCmdList(EDbVendor vendor)
@@ -48,6 +45,9 @@ namespace gudusoft.gsqlparser
             return null;
         }
 
+        /// <summary>
+        /// All lists start empty. finddbcmd on an empty list returns sstinvalid.
+        /// </summary>
         public TSqlCmds()
         {
             this.mssqlcmds = new ArrayList();
