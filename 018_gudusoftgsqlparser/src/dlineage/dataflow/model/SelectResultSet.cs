@@ -24,12 +24,12 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			return selectObject.getResultColumnList();
 		}
 
-		[global::IKVM.Attributes.HideFromJava]
 		public SelectResultSet(global::gudusoft.gsqlparser.stmt.TSelectSqlStatement select, bool isTarget) : base(select, isTarget)
 		{
 			selectObject = select;
 		}
 
+		[global::IKVM.Attributes.HideFromJava]
 		static SelectResultSet()
 		{
 			global::gudusoft.gsqlparser.dlineage.dataflow.model.ResultSet.cip();

@@ -56,12 +56,12 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model
 			return selectObject;
 		}
 
-		[HideFromJava]
 		public SelectSetResultSet(TSelectSqlStatement select, bool isTarget) : base(select, isTarget)
 		{
 			selectObject = select;
 		}
 
+		[HideFromJava]
 		static SelectSetResultSet()
 		{
 			ResultSet.cip();
