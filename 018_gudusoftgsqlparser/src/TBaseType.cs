@@ -320,10 +320,6 @@ namespace gudusoft.gsqlparser
 
 		public static bool bigquery_legacysql_compatible;
 
-		/// <summary>
-		/// Many token codes below share the same number. Each belongs to a different vendor's
-		/// lexer, so a code only has meaning together with the vendor that produced it.
-		/// </summary>
 		// The control codes that Couchbase's statement set reuses for its own leading words, as its
 		// getToken1Str names them: the codes its lexer gives BUILD, INFER and UPSERT.
 		public const int ctrl_create_index = rrw_couchbase_build, ctrl_create_view = rrw_couchbase_infer, ctrl_create_func = rrw_couchbase_upsert;
@@ -339,6 +335,10 @@ namespace gudusoft.gsqlparser
 			rrw_teradata_create_package = 20029, rrw_teradata_stored = 20030, SYBASE_SETOP_EXCEPT = 20031,
 			cmtdoublell = 20032, cmtdoublesolidus = 20033;
 
+		/// <summary>
+		/// Many token codes below share the same number. Each belongs to a different vendor's
+		/// lexer, so a code only has meaning together with the vendor that produced it.
+		/// </summary>
 		public const int cmtslashstar = 257;
 
 		public const int cmtdoublehyphen = 258;
