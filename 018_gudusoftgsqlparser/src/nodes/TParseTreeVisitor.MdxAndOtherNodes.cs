@@ -417,7 +417,7 @@ public partial class TParseTreeVisitor : java.lang.Object {
     public virtual void postVisit(TColumnAttributes tColumnAttributes) {
     }
 
-    // Hooks for the node kinds whose accept calls them and that had none.
+    // Hooks for the node kinds whose accept calls them.
     public virtual void preVisit(gudusoft.gsqlparser.nodes.TObjectName node) {
     }
 
