@@ -204,7 +204,7 @@ namespace gudusoft.gsqlparser
 						if (!lbFoundmatchTable)
 						{
 
-							// #530 tables.size == 1 and CandidateTables.size == 0
+							// tables.size == 1 and CandidateTables.size == 0
 
 							lbFoundmatchTable = table.getSubquery().searchColumnInResultSet(((TObjectName)pColumn),
 									(tables.size() == 1 && pColumn.getCandidateTables().size() == 0) ? true : false);

@@ -93,8 +93,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 			EDbVendor lvdbvendor = ModelBindingManager.getGlobalOption().getVendor();
 			int catalogsupport = TSQLEnv.supportCatalog(lvdbvendor) ? 1 : 0;
 			int schemasupport = TSQLEnv.supportSchema(lvdbvendor) ? 1 : 0;
-			// fix #127
-			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 && // fix #83
+			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 &&
 				ModelBindingManager.getGlobalOption().getVendor() == EDbVendor.dbvhive)
 			{
 				tableName = SQLUtil.trimColumnStringQuote(tableName);
@@ -138,8 +137,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 			EDbVendor lvdbvendor = ModelBindingManager.getGlobalOption().getVendor();
 			int catalogsupport = TSQLEnv.supportCatalog(lvdbvendor) ? 1 : 0;
 			int schemasupport = TSQLEnv.supportSchema(lvdbvendor) ? 1 : 0;
-			// fix #127
-			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 && // fix #83
+			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 &&
 				ModelBindingManager.getGlobalOption().getVendor() == EDbVendor.dbvhive)
 			{
 				tableName = SQLUtil.trimColumnStringQuote(tableName);
@@ -186,7 +184,6 @@ namespace gudusoft.gsqlparser.dlineage.util
 			}
 			else
 			{
-				// fix #260
 				if (ModelBindingManager.getGlobalVendor() == EDbVendor.dbvmssql && tableName.IndexOf("..") != -1)
 				{
 					string newTableName = tableName;
@@ -224,8 +221,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 		{
 			EDbVendor lvdbvendor = ModelBindingManager.getGlobalOption().getVendor();
 			int schemasupport = TSQLEnv.supportSchema(lvdbvendor) ? 1 : 0;
-			// fix #127
-			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 && // fix #83
+			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 &&
 				ModelBindingManager.getGlobalOption().getVendor() == EDbVendor.dbvhive)
 			{
 				tableName = SQLUtil.trimColumnStringQuote(tableName);
@@ -256,7 +252,6 @@ namespace gudusoft.gsqlparser.dlineage.util
 			}
 			else
 			{
-				// fix #260
 				if (ModelBindingManager.getGlobalVendor() == EDbVendor.dbvmssql && tableName.IndexOf("..") != -1)
 				{
 					if (ModelBindingManager.getGlobalSchema() != null)
@@ -280,8 +275,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 
 		public static string getSimpleTableName(string tableName)
 		{
-			// fix #127
-			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 && // fix #83
+			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 &&
 				ModelBindingManager.getGlobalOption().getVendor() == EDbVendor.dbvhive)
 			{
 				tableName = SQLUtil.trimColumnStringQuote(tableName);
@@ -395,7 +389,6 @@ namespace gudusoft.gsqlparser.dlineage.util
 			else if (name.EndsWith(")") && name.IndexOf("(") != -1)
 			{
 				// for table with args.
-				// #145
 				return SQLUtil.getIdentifierNormalName(ModelBindingManager.getGlobalVendor(), name.Substring(0, name.LastIndexOf("(")), ESQLDataObjectType.eldTable) + name.Substring(name.LastIndexOf("("));
 			}
 			else
@@ -478,8 +471,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 			{
 				return null;
 			}
-			// fix #127
-			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 && // fix #83
+			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 &&
 				ModelBindingManager.getGlobalOption().getVendor() == EDbVendor.dbvhive)
 			{
 				tableName = SQLUtil.trimColumnStringQuote(tableName);
@@ -515,7 +507,6 @@ namespace gudusoft.gsqlparser.dlineage.util
 			}
 			else
 			{
-				// fix #95
 				if ((ModelBindingManager.getGlobalVendor() == EDbVendor.dbvmssql ||
 					ModelBindingManager.getGlobalVendor() == EDbVendor.dbvazuresql) &&
 				    tableName.IndexOf("..") != -1)
@@ -581,8 +572,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 			EDbVendor lvdbvendor = ModelBindingManager.getGlobalOption().getVendor();
 			int catalogsupport = TSQLEnv.supportCatalog(lvdbvendor) ? 1 : 0;
 			int schemasupport = TSQLEnv.supportSchema(lvdbvendor) ? 1 : 0;
-			// fix #127
-			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 && // fix #83
+			if (tableName.StartsWith("`") && tableName.EndsWith("`") && tableName.IndexOf(".") != -1 &&
 				ModelBindingManager.getGlobalOption().getVendor() == EDbVendor.dbvhive)
 			{
 				tableName = SQLUtil.trimColumnStringQuote(tableName);
@@ -627,7 +617,6 @@ namespace gudusoft.gsqlparser.dlineage.util
 			}
 			else
 			{
-				// fix #260
 				if (ModelBindingManager.getGlobalVendor() == EDbVendor.dbvmssql && tableName.IndexOf("..") != -1)
 				{
 					if (ModelBindingManager.getGlobalSchema() != null)
@@ -812,8 +801,7 @@ namespace gudusoft.gsqlparser.dlineage.util
 		
 		public static string getColumnNameOnly(string columnName)
 		{
-			// fix #127
-			if (columnName.StartsWith("`") && columnName.EndsWith("`") && columnName.IndexOf(".") != -1 && // fix #83
+			if (columnName.StartsWith("`") && columnName.EndsWith("`") && columnName.IndexOf(".") != -1 &&
 				ModelBindingManager.getGlobalOption().getVendor() == EDbVendor.dbvhive)
 			{
 				columnName = SQLUtil.trimColumnStringQuote(columnName);
@@ -1043,7 +1031,6 @@ namespace gudusoft.gsqlparser.dlineage.util
 			try
 			{
 				EDbVendor vendor = ModelBindingManager.getGlobalOption().getVendor();
-				// fix #226
 				if ((vendor == EDbVendor.dbvteradata))
 				{
 					if (TERADATA_BUILTIN_FUNCTIONS.contains(functionName.ToUpper()))
