@@ -1,8 +1,0 @@
-using SelsaRen.BusinessLayer.IManagers;
-
-namespace SelsaRen.BusinessLayer.Managers
-{
-    public partial class ServersManager : IServersManager
-    {
-    }
-}
