@@ -1,319 +1,569 @@
-using SelsaRen.Monitor.Web.Model.PresentationModel.Metrics;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Serialization;
+using SelsaRen.BIMonitor.Communication;
+using SelsaRen.BIMonitor.Crd.Api;
+using SelsaRen.BIMonitor.Shared.Poco;
+using SelsaRen.BIMonitor.Shared.Types;
+using SelsaRen.Monitoring.Reporting.Types.XmlTypes;
+using SelsaRen.Monitoring.Shared.Classes;
 using SelsaRen.Monitoring.Shared.Poco;
 using SelsaRen.Monitoring.Shared.Types;
-using SelsaRen.Monitoring.Reporting.Types.XmlTypes;
-using System.Xml.Serialization;
-using System.Collections.Generic;
-using System;
-using System.IO;
-using System.Linq;
-using SelsaRen.BIMonitor.Communication;
+using SelsaRen.Monitor.Web.Model.PresentationModel.Metrics;
 
 namespace SelsaRen.Monitor.Web.Model.PresentationModel.Reports
 {
-    public class Chart : XmlItem
+    /// <summary>
+    /// Saved report layout, converted in both directions between the XML element lists (XmlItems or
+    /// the For chain) and the editor's Items list.
+    /// </summary>
+    [Serializable]
+    [XmlRoot("Report")]
+    public class CustomReportModel
     {
-        public Chart() { }
-        public Chart(CustomReportItemModel item) : base(item) { }
+        [XmlIgnore]
+        public Guid? Id { get; set; }
 
-        [XmlAttribute("Type")]
-        public ChartType Type { get; set; }
-    }
+        [XmlAttribute(nameof(Name))]
+        public string Name { get; set; }
 
-    public class For
-    {
-        [XmlAttribute("Var")]
-        public string Var { get; set; } = "inst";
+        [XmlIgnore]
+        public FilterOptions FilterOptions { get; set; }
 
-        [XmlElement(Type = typeof(Title), ElementName = "Title")]
-        [XmlElement(Type = typeof(Chart), ElementName = "Chart")]
-        [XmlElement(Type = typeof(Table), ElementName = "Table")]
-        public System.Collections.ArrayList Items { get; set; } = new System.Collections.ArrayList();
+        [XmlAttribute(nameof(IsTemplate))]
+        public bool IsTemplate { get; set; }
 
-        public For()
-        {
-        }
+        [XmlAttribute(nameof(ReportDetails))]
+        public bool ReportDetails { get; set; }
+
+        [XmlIgnore]
+        public bool Date { get; set; }
+
+        [XmlIgnore]
+        public bool Author { get; set; }
+
+        [XmlIgnore]
+        public List<CustomReportItemModel> Items { get; set; }
 
         /// <summary>
-        /// Server loops over "{SelectedInstances}" as "server". Database loops over
-        /// "{server.Children}", so it needs an enclosing server loop. Other options give an empty
-        /// Var, an empty In and an empty h2 title.
+        /// Each entry is a Title, Table or Chart; the runtime type picks the element name, so any
+        /// other type in the list fails serialization.
         /// </summary>
-        public For(FilterOptions filterOptions)
-        {
-            Var = ResolveVar(filterOptions);
-            In = ResolveIn(filterOptions);
-            Items.Add(new Title
-            {
-                Value = FilterOptionsToTitle(filterOptions),
-                Type = FilterOptionsToTitleType(filterOptions)
-            });
-        }
-
-        [XmlAttribute("In")]
-        public string In { get; set; }
-
-        [XmlElement("For")]
-        public For NestedFor { get; set; }
-
-        public static string ResolveVar(FilterOptions filterOptions)
-        {
-            switch (filterOptions)
-            {
-                case FilterOptions.Service:
-                    return "server";
-                case FilterOptions.Databases:
-                    return "database";
-                default:
-                    return string.Empty;
-            }
-        }
-
-        public static string ResolveIn(FilterOptions filterOptions)
-        {
-            switch (filterOptions)
-            {
-                case FilterOptions.Service:
-                    return "{SelectedInstances}";
-                case FilterOptions.Databases:
-                    return "{server.Children}";
-                default:
-                    return string.Empty;
-            }
-        }
-
-        private string FilterOptionsToTitle(FilterOptions filterOption)
-        {
-            switch (filterOption)
-            {
-                case FilterOptions.Service:
-                    // The placeholders name the loop variable set by ResolveVar. The spaces around
-                    // them are part of the title text.
-                    return " {server.FullName} ";
-                case FilterOptions.Databases:
-                    return " {database.Name} ";
-                default:
-                    return string.Empty;
-            }
-        }
-
-        private TitleType FilterOptionsToTitleType(FilterOptions filterOption)
-        {
-            switch (filterOption)
-            {
-                case FilterOptions.Service: return TitleType.h2;
-                case FilterOptions.Databases: return TitleType.h4;
-                default: return TitleType.h2;
-            }
-        }
+        [XmlElement(typeof(Title), ElementName = nameof(Title))]
+        [XmlElement(typeof(Table), ElementName = nameof(Table))]
+        [XmlElement(typeof(Chart), ElementName = nameof(Chart))]
+        public ArrayList XmlItems { get; set; }
 
         /// <summary>
-        /// Only System, Server and Database add an h3 subtitle. Any other option adds nothing.
+        /// Set only for templates, where items sit in nested For loops instead of XmlItems.
         /// </summary>
-        public void AddSubtitle(FilterOptions filterOptions)
-        {
-            switch (filterOptions)
-            {
-                case FilterOptions.System:
-                    Items.Add(new Title()
-                    {
-                        Value = "System",
-                        Type = TitleType.h3
-                    });
-                    break;
-
-                case FilterOptions.Service:
-                    Items.Add(new Title()
-                    {
-                        Value = "SQL Server",
-                        Type = TitleType.h3
-                    });
-                    break;
-                case FilterOptions.Databases:
-                    Items.Add(new Title()
-                    {
-                        Value = "Database",
-                        Type = TitleType.h3
-                    });
-                    break;
-            }
-        }
-    }
-
-    public class Row
-    {
-        [XmlElement("Column")]
-        public List<string> Columns { get; set; }
-    }
-
-    public class Table : XmlItem
-    {
-        public Table() { }
-        public Table(CustomReportItemModel item) : base(item) { }
-
-        [XmlAttribute("Type")]
-        public TableType Type { get; set; }
-
-        [XmlElement("Row")]
-        public List<Row> Rows { get; set; }
+        [XmlElement(nameof(For))]
+        public For ForElement { get; set; }
 
         /// <summary>
-        /// Rows is never initialised here. It must be assigned before this is called, even when
-        /// condition is false on some calls and true on later ones.
+        /// Rebuilds the details table at index 0 of XmlItems when ReportDetails is set; it reads
+        /// Items, so Items must already be filled and XmlItems non-null.
         /// </summary>
-        public void AddColumnRowWithCondition(string columnName, string columnValue, bool condition = true)
+        public void GenerateReportDetails()
         {
-            if (!condition)
+            if (!ReportDetails)
             {
                 return;
             }
-            Rows.Add(new Row
-            {
-                Columns = new List<string> { columnName, columnValue }
-            });
-        }
 
-        public void ColumnHeaderToRowHeader()
-        {
-            var newRows = new List<Row>();
-            // Only the first two columns of each row are read. Every row must have at least two,
-            // or ElementAt throws. Example: rows ("Name","a") and ("Type","b") become
-            // ("Name","Type") and ("a","b").
-            for (int i = 0; i < 2; i++)
+            // Any table with rows in first place is taken as an earlier details table and
+            // replaced, so running this twice leaves one table, not two.
+            XmlItem xmlItem = XmlItems.Cast<XmlItem>().FirstOrDefault();
+            if (CheckIfReportDetails(xmlItem))
             {
-                var newRow = new Row { Columns = new List<string>() };
-                for (int j = 0; j < Rows.Count; j++)
+                XmlItems.RemoveAt(0);
+            }
+
+            Table table = new Table
+            {
+                Type = TableType.RowHorizontal,
+                Name = "Details",
+                Rows = new List<Row>()
+            };
+
+            table.AddColumnRowWithCondition(
+                "Start date and time",
+                "{SelectedStartTimeReportDetails}",
+                true);
+            table.AddColumnRowWithCondition(
+                "End date and time",
+                "{SelectedEndTimeReportDetails}",
+                true);
+
+            // Templates get placeholders filled at run time, while concrete reports get the actual
+            // server and database names written in now.
+            if (IsTemplate)
+            {
+                var itemsReportType = Items.Select(i => i.ReportType);
+
+                table.AddColumnRowWithCondition(
+                    "BI services",
+                    "{SelectedServerInstanceNames}",
+                    true);
+
+                table.AddColumnRowWithCondition(
+                    "Databases",
+                    "{SelectedDatabaseNames}",
+                    itemsReportType.Contains(FilterOptions.SpecificDatabases));
+            }
+            else
+            {
+                // Distinct compares ReportViewItem references unless that type overrides equality;
+                // the name list is de-duplicated again below.
+                var selectedServers = Items.SelectMany(i => i.Sources.SelectedServers).Distinct();
+                var selectedDatabaseNames = Items
+                    .Where(i => i.ReportType == FilterOptions.SpecificDatabases)
+                    .SelectMany(i => i.Sources.SelectedDatabases).Distinct().Select(db => db.Name);
+
+                List<MonitorService> services = new List<MonitorService>();
+                foreach (var server in selectedServers)
                 {
-                    newRow.Columns.Add(Rows.ElementAt(j).Columns.ElementAt(i));
+                    services.Add(Communication.Instance.GetServiceById(server.Id));
                 }
-                newRows.Add(newRow);
+                // A service named "." is shown as the bare machine name, otherwise as
+                // machine\service, for example "HOST\\SVC".
+                string selectedServerInstanceNames = string.Join(", ",
+                    services
+                        .Select(s => s.ServiceName == "." ? s.MachineName : s.MachineName + "\\" + s.ServiceName)
+                        .Distinct());
+                string selectedDatabaseNamesStr = string.Join(", ", selectedDatabaseNames);
+
+                table.AddColumnRowWithCondition(
+                    "SQL Server instances",
+                    selectedServerInstanceNames,
+                    true);
+
+
+                // The Databases row is added only when some item targets specific databases.
+                table.AddColumnRowWithCondition(
+                    "Databases",
+                    selectedDatabaseNamesStr,
+                    selectedDatabaseNames.Any());
             }
-            this.Rows = newRows;
-        }
-    }
 
-    public class Title : XmlItem
-    {
-        public Title() { }
-        public Title(CustomReportItemModel item) : base(item) { }
+            // Turns the column headers into row headers to fit the horizontal layout.
+            table.ColumnHeaderToRowHeader();
 
-        [XmlAttribute]
-        public TitleType Type { get; set; }
-
-        // The title text is written as the element text through the inherited Query member.
-        [XmlIgnore]
-        public string Value
-        {
-            get { return Query == null ? null : string.Concat(Query); }
-            set { Query = new[] { value }; }
-        }
-    }
-
-    public class XmlItem
-    {
-        [XmlText]
-        public string[] Query { get; set; } = new string[1];
-
-        public XmlItem()
-        { }
-
-        public XmlItem(CustomReportItemModel item)
-        {
-            Id = item.Id;
-
-            // Names come out in the order the registry returns them, not the order of
-            // item.Resources. Ids that aren't registered are dropped from the name.
-            var registeredMetrics =
-                Communication.Instance.GetAllCustomReportMetrics().Where(m =>
-                    item.Resources.Select(r => r.Id).Contains(m.Id)).Select(m => m.Name);
-
-            Name = string.Join(", ", registeredMetrics);
-            FilterOptions = item.ReportType;
-            ResourcesCategory = item.ResourcesCategory.Id;
-
-            Resources = item.Resources.Select(r => r.Id).ToList();
-
-            // All resource ids go into one quoted, space-separated string. Example: ids A and B
-            // give 'A B'.
-            var resourcesString = "'" + string.Join(" ", item.Resources.Select(r => r.Id.ToString()).ToArray()) + "'";
-            // The query template comes only from the first resource. If that resource isn't
-            // registered, the query stays empty and the replacements below change nothing.
-            var instance = Communication.Instance.GetAllCustomReportMetrics().FirstOrDefault(r => r.Id == item.Resources.FirstOrDefault()?.Id);
-            Query[0] = instance == null ? string.Empty : instance.Datasource;
-
-            // Without a selection, wait type becomes an empty string and the numeric filters
-            // become empty strings. Those empty strings fail TryParse and are stored as -1.
-            var waittype = item.Sources.SelectedWaitType == null ? string.Empty : item.Sources.SelectedWaitType.Name;
-            var alertstate = item.Sources.SelectedAlertState == null ? string.Empty : item.Sources.SelectedAlertState.Id.ToString();
-            var alertseverities = item.Sources.SelectedAlertSeverity == null ? string.Empty : item.Sources.SelectedAlertSeverity.Id.ToString();
-            var fragmentation = item.Sources.SelectedFragmentation == null ? string.Empty : item.Sources.SelectedFragmentation.Id.ToString();
-
-            WaitType = waittype;
-            AlertState = Int32.TryParse(alertstate, out int stateResult) ? stateResult : -1; ;
-            AlertSeverity = Int32.TryParse(alertseverities, out int SevResult) ? SevResult : -1; ;
-            Fragmentation = Int32.TryParse(fragmentation, out int fragResult) ? fragResult : -1; ;
-            // Placeholder names are replaced as plain text. The wait type is wrapped in quotes,
-            // with any embedded quote doubled.
-            Query[0] = Query[0].Replace("FilterOptions", ((int)item.ReportType).ToString()).Replace("Resources", resourcesString)
-                                .Replace("SelectedWaitType", "'" + waittype?.Replace("'", "''") + "'").Replace("SelectedAlertState", alertstate ?? "")
-                                .Replace("SelectedAlertSeverity", alertseverities ?? "").Replace("SelectedFragmentation", fragmentation ?? "");
+            XmlItems.Insert(0, table);
         }
 
-        [XmlAttribute("Id")]
-        public int Id { get; set; }
-
-        [XmlAttribute("FilterOptions")]
-        public FilterOptions FilterOptions { get; set; }
-
-        [XmlAttribute("Name")]
-        public string Name { get; set; }
-
-        [XmlAttribute("ResourcesCategory")]
-        public int ResourcesCategory { get; set; }
-
-        [XmlAttribute("Resources")]
-        public List<Guid> Resources { get; set; }
-
-        [XmlAttribute("Sources")]
-        public List<Guid> Sources { get; set; }
-
-        [XmlAttribute("WaitType")]
-        public string WaitType { get; set; }
-
-        [XmlAttribute("AlertState")]
-        public int AlertState { get; set; }
-
-        [XmlAttribute("AlertSeverity")]
-        public int AlertSeverity { get; set; }
-
-        [XmlAttribute("Fragmentation")]
-        public int Fragmentation { get; set; }
-    }
-    public static class CustomReportModelExporter
-    {
-        public static string Serialize(CustomReportModel model)
+        private bool CheckIfReportDetails(XmlItem xmlItem)
         {
-            using (var writer = new StringWriter())
+            if (!(xmlItem is Table table))
             {
-                var serializer = new XmlSerializer(typeof(CustomReportModel));
-                serializer.Serialize(writer, model);
-                return writer.ToString();
+                return false;
             }
-        }
 
-        public static CustomReportModel Deserialize(string xml)
-        {
-            var report = new CustomReportModel();
-
-            using (var reader = new StringReader(xml))
+            if (table.Rows.IsNullOrEmpty())
             {
-                var serializer = new XmlSerializer(typeof(CustomReportModel));
-                report = (CustomReportModel)serializer.Deserialize(reader);
+                return false;
             }
-            // Runs on every loaded report, so callers always get data built from the deserialised
-            // content.
-            report.GenerateJsonData();
-            return report;
+
+            return true;
         }
+
+        /// <summary>
+        /// Clears both outputs first, so the XML holds either XmlItems or ForElement and nothing
+        /// left over from a previous run.
+        /// </summary>
+        public void GenerateXmlData()
+        {
+            ForElement = null;
+            XmlItems = new ArrayList();
+
+            GenerateXmlItems();
+        }
+
+        private void GenerateXmlItems()
+        {
+
+            if (IsTemplate)
+            {
+                // The loops come back already linked, so only the outermost is kept and the rest
+                // hang off NestedFor.
+                ForElement = GenerateForElement().FirstOrDefault();
+            }
+            else
+            {
+                foreach (CustomReportItemModel item in Items)
+                {
+                    XmlItems.Add(GenerateXmlItem(item));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Builds one machine-level loop plus a loop per filter that includes SpecificDatabases;
+        /// items of any other filter go into the machine loop.
+        /// </summary>
+        private List<For> GenerateForElement()
+        {
+            List<FilterOptions> allReportFilters = ReportFilterOptions.ResolveFilterOptions(FilterOptions);
+
+            List<For> forLoops = new List<For>
+            {
+                new For(FilterOptions.SelectedMachines)
+            };
+
+            foreach (var reportType in allReportFilters)
+            {
+                For forLoop;
+                // Bitwise test, so a combined flag that includes SpecificDatabases also gets its
+                // own loop.
+                if ((reportType & FilterOptions.SpecificDatabases) == FilterOptions.SpecificDatabases)
+                {
+                    forLoop = new For(reportType);
+                }
+                else
+                {
+                    forLoop = forLoops.First();
+                }
+
+                foreach (CustomReportItemModel item in Items)
+                {
+                    // Only items whose ReportType equals this filter exactly are placed; an item
+                    // with a value missing from the resolved list is dropped.
+                    if (item.ReportType == reportType)
+                    {
+                        XmlItem current = new XmlItem(item);
+                        if (item.ShowAsType == ReportShowAsType.Table)
+                        {
+                            Table table = new Table(item);
+
+                            // Server trend metrics are laid out vertically; every other category
+                            // is horizontal.
+                            if (item.ResourcesCategory.Id == (int)MeasurementGroup.Server_Trend)
+                            {
+                                table.Type = TableType.ColumnVertical;
+                            }
+                            else
+                            {
+                                table.Type = TableType.ColumnHorizontal;
+                            }
+
+                            forLoop.Items.Add(table);
+                        }
+                        else
+                        {
+                            Chart chart = new Chart(item)
+                            {
+                                Type = ConvertFromShowAsType(item.ShowAsType),
+                            };
+                            forLoop.Items.Add(chart);
+                        }
+                    }
+                }
+
+                if ((reportType & FilterOptions.SpecificDatabases) == FilterOptions.SpecificDatabases)
+                {
+                    forLoops.Add(forLoop);
+                }
+            }
+
+            return ConnectForElements(forLoops);
+        }
+
+        /// <summary>
+        /// Links each loop to the next one from the end backwards, so [A, B, C] becomes A &gt; B
+        /// &gt; C; a single loop keeps a null NestedFor.
+        /// </summary>
+        private List<For> ConnectForElements(List<For> forElements)
+        {
+            for (int i = forElements.Count - 1; i > 0; i--)
+            {
+                forElements[i - 1].NestedFor = forElements[i];
+            }
+
+            return forElements;
+        }
+
+        private XmlItem GenerateXmlItem(CustomReportItemModel item)
+        {
+            List<Guid> sourcesIds = ResolveItemSources(item);
+
+            if (item.ShowAsType == ReportShowAsType.Table)
+            {
+                return new Table(item)
+                {
+                    Type = item.ResourcesCategory.Id == (int)MeasurementGroup.Server_Trend
+                        ? TableType.ColumnVertical
+                        : TableType.ColumnHorizontal,
+                    Sources = sourcesIds
+                };
+            }
+            else
+            {
+                return new Chart(item)
+                {
+                    Type = ConvertFromShowAsType(item.ShowAsType),
+                    Sources = sourcesIds
+                };
+            }
+        }
+
+        /// <summary>
+        /// BI items store the parent IDs of selected servers, database items store database IDs,
+        /// and all others store server IDs; GetItemSources reverses this mapping.
+        /// </summary>
+        private List<Guid> ResolveItemSources(CustomReportItemModel item)
+        {
+            if (item.ReportType == FilterOptions.BI)
+            {
+                return item.Sources.SelectedServers.Select(s => s.ParentId).ToList();
+            }
+            else if (item.ReportType == FilterOptions.SpecificDatabases)
+            {
+                return item.Sources.SelectedDatabases.Select(db => db.Id).ToList();
+            }
+            else
+            {
+                return item.Sources.SelectedServers.Select(s => s.Id).ToList();
+            }
+        }
+
+        /// <summary>
+        /// Any unmapped display type falls back to a bar graph.
+        /// </summary>
+        private ChartType ConvertFromShowAsType(ReportShowAsType showAs)
+        {
+            switch (showAs)
+            {
+                case ReportShowAsType.Bar:
+                    return ChartType.BarGraph;
+                case ReportShowAsType.Pie:
+                    return ChartType.PieChart;
+                case ReportShowAsType.Line:
+                    return ChartType.LineGraph;
+                default:
+                    return ChartType.BarGraph;
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds Items from the XML by walking the whole For chain for templates, or XmlItems
+        /// otherwise, then derives FilterOptions from the items.
+        /// </summary>
+        public void GenerateJsonData()
+        {
+            Items = new List<CustomReportItemModel>();
+            if (IsTemplate)
+            {
+                For forTemplate = ForElement;
+                while (forTemplate != null)
+                {
+                    Items.AddRange(GenerateJsonItems(forTemplate.Items));
+                    forTemplate = forTemplate.NestedFor;
+                }
+            }
+            else
+            {
+                Items.AddRange(GenerateJsonItems(XmlItems, false));
+            }
+
+            FilterOptions = ResolveItemsFilterOptions();
+        }
+
+        /// <summary>
+        /// Titles and nulls are skipped; sources are resolved only for non-template reports,
+        /// because template loops carry no fixed sources.
+        /// </summary>
+        private List<CustomReportItemModel> GenerateJsonItems(ArrayList xmlItems, bool isTemplate = true)
+        {
+            List<CustomReportItemModel> result = new List<CustomReportItemModel>();
+
+            foreach (object xmlItem in xmlItems)
+            {
+                if (xmlItem != null && !(xmlItem is Title))
+                {
+                    CustomReportItemModel reportItem = ComputeXmlItem(xmlItem as XmlItem);
+
+                    if (reportItem != null)
+                    {
+                        if (!isTemplate)
+                        {
+                            var sources = GetItemSources(xmlItem as XmlItem);
+                            reportItem.Sources.SelectedServers = sources.SelectedServers;
+                            reportItem.Sources.SelectedDatabases = sources.SelectedDatabases;
+                        }
+
+                        result.Add(reportItem);
+                    }
+                }
+            }
+
+            return result;
+        }
+
+        private CustomReportItemModel ComputeXmlItem(XmlItem xmlItem)
+        {
+            // A table with rows is the generated details table, not an editor item, so null is
+            // returned and the caller skips it.
+            if (xmlItem is Table && (xmlItem as Table).Rows != null && (xmlItem as Table).Rows.Any())
+            {
+                return null;
+            }
+
+            var metricsTypes = Communication.Instance.GetAllCustomReportMetrics().ToList();
+            var categories = Enum.GetValues(typeof(MeasurementGroup)).Cast<MeasurementGroup>();
+            // Unknown alert states, severities and fragmentation values become -1 and are then
+            // left unselected (null).
+            int validState = Enum.GetValues(typeof(AlertState))
+                .Cast<AlertState>().Select(astate => (int) astate).Contains(xmlItem.AlertState)
+                ? xmlItem.AlertState
+                : -1;
+
+            int validSeverity = Enum.GetValues(typeof(AlertSeverity))
+                .Cast<AlertSeverity>().Select(asev => (int) asev).Contains(xmlItem.AlertSeverity)
+                ? xmlItem.AlertSeverity
+                : -1;
+
+            // Only whole tens from 10 to 90 count as a fragmentation threshold.
+            int validFragmentation = new List<int> { 10, 20, 30, 40, 50, 60, 70, 80, 90 }.Contains(xmlItem.Fragmentation) ? xmlItem.Fragmentation : -1;
+
+            // Single throws if the stored category is not a MeasurementGroup value; resources
+            // whose IDs are no longer in the metric list are silently dropped.
+            CustomReportItemModel item = new CustomReportItemModel
+            {
+                Id = xmlItem.Id,
+                ReportType = xmlItem.FilterOptions,
+                ResourcesCategory = categories.Where(c => (int) c == xmlItem.ResourcesCategory)
+                    .Select(c => new CustomReportResourceCategoryModel
+                    {
+                        Id = (int) c
+                    }).Single(),
+                Resources = metricsTypes.Where(r => xmlItem.Resources.Any(res => res.Equals(r.Id)))
+                    .Select(r => new CustomReportResourceModel
+                    {
+                        Id = r.Id,
+                        Name = r.Name,
+                        CategoryId = r.CategoryId,
+                        ReportType = r.ReportType,
+                        ShowAsType = r.ShowAsType,
+                        HasAlertSeverity = r.HasAlertSeverity,
+                        HasAlertState = r.HasAlertState
+                    }).ToList(),
+                Sources = new ViewForSelectElement
+                {
+                    SelectedAlertState = validState == -1
+                        ? null
+                        : new AdditionalOptionsItemViewModel
+                        {
+                            Id = validState,
+                            Name = ((AlertState) validState).GetEnumDescription()
+                        },
+                    SelectedAlertSeverity = validSeverity == -1
+                        ? null
+                        : new AdditionalOptionsItemViewModel
+                        {
+                            Id = validSeverity,
+                            Name = ((AlertSeverity) validSeverity).GetEnumDescription()
+                        },
+                    SelectedFragmentation = validFragmentation == -1
+                        ? null
+                        : new AdditionalOptionsItemViewModel
+                        {
+                            Id = validFragmentation,
+                            Name = $"{validFragmentation}% fragmentation"
+                        }
+                }
+            };
+
+            if (xmlItem is Table)
+            {
+                item.ShowAsType = ReportShowAsType.Table;
+            }
+            else
+            {
+                // Anything that is not a Table is cast to Chart; any other XmlItem subtype gives a
+                // null reference here.
+                item.ShowAsType = ConvertToShowAsType((xmlItem as Chart).Type);
+            }
+
+            return item;
+        }
+
+        /// <summary>
+        /// Any chart type without a mapping reads back as a bar graph.
+        /// </summary>
+        private ReportShowAsType ConvertToShowAsType(ChartType chartType)
+        {
+            switch (chartType)
+            {
+                case ChartType.BarGraph:
+                    return ReportShowAsType.Bar;
+                case ChartType.PieChart:
+                    return ReportShowAsType.Pie;
+                case ChartType.LineGraph:
+                    return ReportShowAsType.Line;
+                default:
+                    return ReportShowAsType.Bar;
+            }
+        }
+
+        /// <summary>
+        /// Maps stored source IDs back to server and database view items, using the same ID kinds
+        /// that ResolveItemSources writes.
+        /// </summary>
+        private ViewForSelectElement GetItemSources(XmlItem xmlItem)
+        {
+            ViewForSelectElement result = new ViewForSelectElement();
+
+            var services = Communication.Instance.GetAllServers().ToList();
+            if (xmlItem.FilterOptions == FilterOptions.BI)
+            {
+                services = services.Where(s => xmlItem.Sources.Contains(s.ParentId)).ToList();
+            }
+            else if (xmlItem.FilterOptions == FilterOptions.SpecificDatabases)
+            {
+                result.SelectedDatabases = new List<ReportViewItem>();
+                foreach (var sourceValue in xmlItem.Sources)
+                {
+                    // Makes one lookup per stored database ID; the servers are then the parents of
+                    // those databases.
+                    MonitorDatabase db = Communication.Instance.GetDatabaseById(sourceValue);
+                    result.SelectedDatabases.Add(new ReportViewItem { Id = db.Id, Name = db.Name, ParentId = db.ParentId, ParentName = String.Empty });
+                }
+
+                services = services.Where(s => result.SelectedDatabases.Select(db => db.ParentId).Contains(s.Id))
+                    .ToList();
+            }
+            else
+            {
+                services = services.Where(s => xmlItem.Sources.Contains(s.Id)).ToList();
+            }
+
+            result.SelectedServers = services.Select(s => new ReportViewItem
+            {
+                Id = s.Id,
+                Name = s.GetServerFullName(),
+                ParentId = s.ParentId,
+                ParentName = string.Empty
+            }).ToList();
+
+            return result;
+        }
+
+        /// <summary>
+        /// ORs every item's filter into one flag set; an empty Items list gives 0.
+        /// </summary>
+        private FilterOptions ResolveItemsFilterOptions()
+        {
+            int filterOptions = 0;
+
+            foreach (CustomReportItemModel item in Items)
+            {
+                filterOptions |= (int)item.ReportType;
+            }
+
+            return (FilterOptions)filterOptions;
+        }
+
     }
 }
