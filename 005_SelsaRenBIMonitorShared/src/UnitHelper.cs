@@ -17,7 +17,7 @@ namespace SelsaRen.BIMonitor.Shared
         {
             if (Enum.TryParse(originalOrder, out UnitOrder order))
             {
-                // Kilobyte and larger orders step by 1000, smaller ones by 1024. A value that is
+                // KB and larger orders step by 1000, smaller ones by 1024. A value that is
                 // null or at most the step is only rounded, not converted.
                 if ((order >= UnitOrder.KB && value > 1000) || (order < UnitOrder.KB && value > 1024))
                 {
@@ -38,7 +38,7 @@ namespace SelsaRen.BIMonitor.Shared
         {
             var newOrder = 0;
             var divideValue = DivideValue(originalOrder, value);
-            // Each division moves up one enum step. For example, Kilobyte with 2,500,000 becomes
+            // Each division moves up one enum step. For example, KB with 2,500,000 becomes
             // two steps higher with value 2.5, rounded to 2 or 3.
             newOrder = (int)originalOrder + divideValue.Item1;
             // GetName returns null if the new order runs past the last defined UnitOrder member.

@@ -10,7 +10,7 @@ namespace SelsaRen.BusinessLayer.Helpers
     {
 
         /// <summary>
-        /// Unrecognised text, including null, maps to NotResolved, so the mapping is not reversible
+        /// Unrecognised text, including null, maps to NotFixed, so the mapping is not reversible
         /// for arbitrary input.
         /// </summary>
         public static AlertState GetAlertStateByString(this string state)
@@ -42,7 +42,7 @@ namespace SelsaRen.BusinessLayer.Helpers
 
         /// <summary>
         /// Mirrors GetAlertStateByString; any state added here needs the matching text there, or it
-        /// round-trips to NotResolved.
+        /// round-trips to NotFixed.
         /// </summary>
         public static string GetStringByAlertState(AlertState alertState)
         {

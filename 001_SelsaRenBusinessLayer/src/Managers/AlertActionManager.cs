@@ -49,7 +49,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 //logging profile and action atributes
                 ActivityLogger.Add(Info.Alert_action, actions.ToList().GetAddAlertActionProfile(profile.Name), Status.Success);
                 // The success entry lists the profile name and each action's attributes; this
-                // logging is done only after the hub reports Ok.
+                // logging is done only after the hub reports OK.
                 return response.IfStatusOkAddSuccess();
             }
             catch (Exception e)

@@ -312,7 +312,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
         /// <summary>
         /// The first alert whose value and raise time both equal the measurement wins. When nothing
-        /// matches, the result is Clear.
+        /// matches, the result is None.
         /// </summary>
         public AlertSeverity GetAlertSeverityForMeasuredValue(MonitorMeasuredValue mv, List<MonitorAlert> alerts)
         {
@@ -349,7 +349,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     servers = Communication.Instance.GetServersByGroupId(new Guid(query.GroupId.ToString()));
                 }
 
-                // SystemConfiguration service types are swapped for IntegrationServices here,
+                // SystemConfiguration service types are swapped for SSIS here,
                 // because SystemConfiguration is already in the list.
                 servers.Select(s => (MeasurementType)s.ServiceType).Distinct().Foreach(t => types.Add(t == MeasurementType.SystemConfiguration ? MeasurementType.SSIS : t));
             }

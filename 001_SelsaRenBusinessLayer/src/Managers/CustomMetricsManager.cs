@@ -1017,7 +1017,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
         /// <summary>
         /// Inverse of the settings chosen in CalculateMeasurementsSettings: Percentage,
-        /// HexaToService and StatusMeasurement map back; any other value gives Numeric.
+        /// HexaToService and IsStatusMetric map back; any other value gives Numeric.
         /// </summary>
         private MetricReturnType GetMetricReturnType(MeasurementSettings settings)
         {

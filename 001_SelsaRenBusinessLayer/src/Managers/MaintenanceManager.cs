@@ -111,7 +111,7 @@ namespace SelsaRen.BusinessLayer.Managers
             {
                 string disabling = string.Empty;
 
-                // Any MaintenanceDisabling other than Monitoring or Alerting leaves the prefix
+                // Any MaintenanceDisabling other than DisableMonitoring or DisableAlerting leaves the prefix
                 // empty, so the text then starts with ". ".
                 if(serverMaintenance.MaintenanceDisabling == MaintenanceDisabling.DisableMonitoring)
                 {
@@ -491,7 +491,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
         /// <summary>
         /// Returns at the first failing rule, so only one error message is reported at a time.
-        /// Passing all rules yields Ok with an empty message.
+        /// Passing all rules yields OK with an empty message.
         /// </summary>
         private HubActionResult ValidateMaintenancePeriodData(ServerMaintenance maintenanceData)
         {

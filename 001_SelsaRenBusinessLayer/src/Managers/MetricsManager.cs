@@ -785,7 +785,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 }
 
                 // The metric configuration is saved first, and the baseline values are not touched
-                // if that save does not return Ok.
+                // if that save does not return OK.
                 HubActionResult hubResult =
                     UpdateMetricConfiguration(baseLineConfigViewModel.MetricConfig);
                 if (hubResult.ResultCode != HubActionResultCode.OK)
@@ -1060,7 +1060,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     .UpdateMonitorMeasurementConfigs(monitorMeasurementConfigs, true);
 
                 // PartialFail is logged as a successful edit together with the hub's result text;
-                // only other non-Ok codes are logged as failed.
+                // only other non-OK codes are logged as failed.
                 if (hubActionResult.ResultCode != HubActionResultCode.OK &&
                     hubActionResult.ResultCode != HubActionResultCode.PartialFail)
                 {
@@ -1360,7 +1360,7 @@ namespace SelsaRen.BusinessLayer.Managers
 
         private HubActionResult UpdateMetricConfiguration(MetricConfigModel metricConfigModel)
         {
-            // No metric config in the request means nothing to change, so Ok is returned.
+            // No metric config in the request means nothing to change, so OK is returned.
             if (metricConfigModel == null)
             {
                 return new HubActionResult(HubActionResultCode.OK);

@@ -59,8 +59,8 @@ namespace SelsaRen.BusinessLayer.Managers
                 return null;
             }
 
-            // Any value other than RUNNING counts as not running, so the two slices always add up
-            // to the number of samples. For example, 96 samples with 90 RUNNING give slices of 90
+            // Any value other than Running counts as not running, so the two slices always add up
+            // to the number of samples. For example, 96 samples with 90 Running give slices of 90
             // and 6.
             var pointOnline = dataSource.Where(x => x.Value == Helper.GetIntValue(ServiceAvailability.Running)).ToList();
             var pointOffline = dataSource.Where(x => x.Value != Helper.GetIntValue(ServiceAvailability.Running)).ToList();            
@@ -385,7 +385,7 @@ namespace SelsaRen.BusinessLayer.Managers
                 return null;
             }
 
-            // Only values equal to ONLINE or OFFLINE are counted, so any other stored value is in
+            // Only values equal to Accessible or NotAccessible are counted, so any other stored value is in
             // neither slice and the two slices can total less than the sample count.
             var pointOnline =
                 dataSource.Where(x => x.Value == Helper.GetIntValue(SystemAvailability.Accessible)).ToList();

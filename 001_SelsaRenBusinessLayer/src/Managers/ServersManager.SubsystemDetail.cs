@@ -380,7 +380,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     return HubActionResultHelper.ErrorAction(GuiStrings.ServersManagerDeleteServerServerIdIsEmpty);
                 }
                 var item = Communication.Instance.GetById<MonitorService>(model.Id);
-                // An unknown id still returns the initial Success result, with nothing changed and
+                // An unknown id still returns the initial OK result, with nothing changed and
                 // nothing logged.
                 if (item != null)
                 {

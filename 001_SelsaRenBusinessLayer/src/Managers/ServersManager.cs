@@ -170,7 +170,7 @@ namespace SelsaRen.BusinessLayer.Managers
                     ActivityLogger.Add(Info.Service, result.GetHubActionResultString().GetTextDetails(), Status.Failed);
                     return HubActionResultHelper.ErrorAction(result.Result.ToString());
                 }
-                // Any result code other than Ok, BadRequest or ServerError is logged under a fixed
+                // Any result code other than OK, Error or UnknownError is logged under a fixed
                 // text, because the hub's message is not known to be usable.
                 ActivityLogger.Add(Info.Service, UNKNOWNERROR.GetTextDetails(), Status.Failed);
                 return HubActionResultHelper.UnknownErrorAction();

@@ -133,7 +133,7 @@ namespace SelsaRen.BIMonitor.Communication
                         }
                     }
 
-                    // When serversToAdd is empty, res still holds the Ok result from
+                    // When serversToAdd is empty, res still holds the OK result from
                     // PrepareServers, so the scope completes with nothing written.
                     if (res.ResultCode != HubActionResultCode.OK)
                     {
@@ -291,7 +291,7 @@ namespace SelsaRen.BIMonitor.Communication
         }
 
         /// <summary>
-        /// Returns Ok only when the service is not yet monitored and can be detected as installed.
+        /// Returns OK only when the service is not yet monitored and can be detected as installed.
         /// Azure services skip the installation check and only test the connection.
         /// </summary>
         public HubActionResult CheckForExistingAndInstalledServices(MonitorService service)
@@ -518,7 +518,7 @@ namespace SelsaRen.BIMonitor.Communication
                 }
 
                 // A null IP is replaced by a text marker, so ip is never null when this method
-                // returns Ok.
+                // returns OK.
                 ip = ipAddr ?? "Unable to resolve ip";
 
                 Logger.Info("Resolved machine name:{0} and ip:{1}", machineName, ip);
@@ -599,7 +599,7 @@ namespace SelsaRen.BIMonitor.Communication
                 BIMonitorCache.Instance.MarkDirtyAllConfig();
                 MonitoringEngine.Instance.RefreshCache(false);
 
-                // Measured values are removed outside the transaction on a background task, so Ok
+                // Measured values are removed outside the transaction on a background task, so OK
                 // is returned before that finishes, and any failure there does not reach this
                 // result.
                 Task.Run(() => 

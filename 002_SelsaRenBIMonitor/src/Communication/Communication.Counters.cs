@@ -50,7 +50,7 @@ namespace SelsaRen.BIMonitor.Communication
                 }
 
                 // Attachments go before the annotation row itself. If GetById returned null,
-                // annotation.Id throws here and the catch reports CrdError.
+                // annotation.Id throws here and the catch reports Error.
                 MonitorDataManager.DeleteAttachmentsByAnnotationId(annotation.Id);
 
                 int affectedRows = BIMonitorCache.Instance.Delete<MonitorAnnotation>(annotation.Id);
@@ -58,7 +58,7 @@ namespace SelsaRen.BIMonitor.Communication
                 // The engine cache is refreshed even when the delete reports -1.
                 MonitoringEngine.Instance.RefreshCache(false);
                 // Only -1 is treated as failure, so a count of 0 affected rows still returns
-                // Success.
+                // OK.
                 if (affectedRows != -1)
                 {
                     return new HubActionResult(HubActionResultCode.OK);
@@ -162,7 +162,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                // CustomCounters has no measurement rows to look up, so its type is fixed here.
+                // CustomMetrics has no measurement rows to look up, so its type is fixed here.
                 if (group == MeasurementGroup.CustomMetrics)
                 {
                     return MeasurementType.Custom;

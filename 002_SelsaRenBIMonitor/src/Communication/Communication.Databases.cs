@@ -126,7 +126,7 @@ namespace SelsaRen.BIMonitor.Communication
                     var dbsToAdd = MonitorDataManager.QueryDatabasesDifference(server, dbs, newDbs, true);
                     var dbsToRemove = MonitorDataManager.QueryDatabasesDifference(server, dbs, newDbs, false);
 
-                    // Removal, insertion of new databases and their default DatabasePerformance
+                    // Removal, insertion of new databases and their default Databases
                     // config run in one scope, so if any step throws before Complete, none of the
                     // cache writes in this block is kept.
                     using (var scope = new TransactionScope())
@@ -333,7 +333,7 @@ namespace SelsaRen.BIMonitor.Communication
                         objectsToRemove.ToList().ForEach(o => { DeleteSource(o.Id); });
                         objectsToAdd.ToList().ForEach(o => { Logger.Info("Object added: {0}", o.Name); });
                         BIMonitorCache.Instance.InsertInto(objectsToAdd);
-                        // Each new object gets the default ObjectPerformance config inside the
+                        // Each new object gets the default Objects config inside the
                         // same scope, so an object is never kept in the cache without its metric
                         // settings.
                         objectsToAdd.ToList().ForEach(o => { BIMonitorCache.Instance.InsertInto(BIMonitorCache.Instance.GetMissingConfigForSource(o.Id, MeasurementGroup.Objects)); });
@@ -373,7 +373,7 @@ namespace SelsaRen.BIMonitor.Communication
             {
 
                 var objects = GetAllObjectsForService(serviceId, false);
-                // An empty list is reported as NotSupported instead of Success, so callers can
+                // An empty list is reported as NotSupported instead of OK, so callers can
                 // tell that nothing was changed.
                 if (objects.Count() == 0) return new HubActionResult(HubActionResultCode.NotSupported, "No objects are detected for the selected service");
                 // Ids are captured before the update so that every config whose SourceId matches

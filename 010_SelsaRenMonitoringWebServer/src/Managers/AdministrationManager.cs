@@ -142,7 +142,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                     return result;
                 else if (result.ResultCode == HubActionResultCode.Error)
                     return new HubActionResult(HubActionResultCode.Error, result.Result.ToString());
-                // Any result code other than Success or Error becomes a generic Exception result.
+                // Any result code other than OK or Error becomes a generic Error result.
                 return new HubActionResult(HubActionResultCode.Error, "Unknown server error.");
             }
             catch (Exception e)
@@ -796,7 +796,7 @@ namespace SelsaRen.Monitoring.WebServer.Managers
         {
             try
             {
-                // With an empty list this Success is returned unchanged. Otherwise the method
+                // With an empty list this OK is returned unchanged. Otherwise the method
                 // returns the result of the last change processed, and an id that fails to parse
                 // stops the whole batch.
                 HubActionResult result = new HubActionResult(HubActionResultCode.OK);
