@@ -42,7 +42,7 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
         [Route("deleteUser")]
         public HttpResponseMessage DeleteUser([FromBody] MonitorUserViewModel user)
         {
-            if ((UserRole)user.Role == UserRole.Administrator)
+            if (user.Role == UserRole.Administrator)
             {
                 if (isPowerUser || isReader)
                 {
@@ -70,7 +70,7 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
         [Route("updateUser")]
         public HttpResponseMessage EditUser([FromBody] MonitorUserViewModel user)
         {
-            if ((UserRole)user.Role == UserRole.Administrator)
+            if (user.Role == UserRole.Administrator)
             {
                 if (isPowerUser || isReader)
                 {
