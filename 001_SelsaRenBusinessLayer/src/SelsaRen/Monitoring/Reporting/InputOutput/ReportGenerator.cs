@@ -207,8 +207,8 @@ namespace SelsaRen.Monitoring.Reporting.InputOutput
             var waitType = (string)element.Attribute("WaitType");
             var result = new Dictionary<string, object>
             {
-                ["StartTime"] = parameters.SelectedStartTimeExpoprt.Any() ? (object)parameters.SelectedStartTimeExpoprt.First() : DBNull.Value,
-                ["EndTime"] = parameters.SelectedEndTimeExport.Any() ? (object)parameters.SelectedEndTimeExport.First() : DBNull.Value,
+                ["StartTime"] = parameters.SelectedStartTimeExpoprt.Any() ? parameters.SelectedStartTimeExpoprt.First() : DBNull.Value,
+                ["EndTime"] = parameters.SelectedEndTimeExport.Any() ? parameters.SelectedEndTimeExport.First() : DBNull.Value,
                 ["WaitType"] = string.IsNullOrEmpty(waitType) ? (object)parameters.SelectedWaitType ?? DBNull.Value : waitType,
                 ["AlertSeverity"] = Choose("AlertSeverity", parameters.SelectedAlertSeverity),
                 ["AlertState"] = Choose("AlertState", parameters.SelectedAlertState),
