@@ -81,7 +81,7 @@ namespace MonitorWeb.Tests
         {
             var token = m_server.TokenOf(WebServerFixture.Reader);
 
-            var response = m_server.Send(HttpMethod.Post, path, token, path.EndsWith("updateMetrics") ? (object)new object[0] : new { });
+            var response = m_server.Send(HttpMethod.Post, path, token, path.EndsWith("updateMetrics") ? new object[0] : new { });
 
             AssertRefused(response);
         }
