@@ -12,7 +12,7 @@ using SelsaRen.BIMonitor.Crd.Api;
 using SelsaRen.Monitoring.Core.Classes;
 using SelsaRen.Monitoring.Core.Cache;
 
-using ALIAS = SelsaRen.BIMonitor.Crd.Api.MonitorDataManager;
+using MonitorDataManager = SelsaRen.BIMonitor.Crd.Api.MonitorDataManager;
 
 namespace SelsaRen.BIMonitor.Communication
 {
@@ -24,7 +24,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetAlertById(alertId);
+                return MonitorDataManager.GetAlertById(alertId);
             }
             catch (Exception ex)
             {
@@ -43,7 +43,7 @@ namespace SelsaRen.BIMonitor.Communication
                 var sourceIds = configs.Select(i => i.SourceId).Distinct().ToList();
                 var measurmentIds = configs.Select(i => i.MeasurementId).Distinct().ToList();
 
-                return ALIAS.GetAlertsForSourcesAndMeasurements(sourceIds, measurmentIds);
+                return MonitorDataManager.GetAlertsForSourcesAndMeasurements(sourceIds, measurmentIds);
             }
             catch (Exception ex)
             {
@@ -59,7 +59,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetAlertsForSourcesAndMeasurements(new List<Guid>() { sourceId }, new List<Guid>() { measurementId });
+                return MonitorDataManager.GetAlertsForSourcesAndMeasurements(new List<Guid>() { sourceId }, new List<Guid>() { measurementId });
             }
             catch (Exception ex)
             {
@@ -87,7 +87,7 @@ namespace SelsaRen.BIMonitor.Communication
                 // Source ids are joined into a quoted, comma-separated SQL list such as ('a',
                 // 'b'). With no sources this would be "('')", so an empty group returns early
                 // above.
-                return ALIAS.GetAllServerAlertsSingle("('" + String.Join("', '", servIds.ToArray()) + "')");
+                return MonitorDataManager.GetAllServerAlertsSingle("('" + String.Join("', '", servIds.ToArray()) + "')");
 
             }
             catch (Exception e)
@@ -104,7 +104,7 @@ namespace SelsaRen.BIMonitor.Communication
                 var sourceIds = GetAllServerSourceIds(server).ToList();
                 // Unlike the group variant, nothing checks for an empty list here, so a server
                 // with no sources sends "('')".
-                return ALIAS.GetAllServerAlertsSingle("('" + String.Join("', '", sourceIds.ToArray()) + "')");
+                return MonitorDataManager.GetAllServerAlertsSingle("('" + String.Join("', '", sourceIds.ToArray()) + "')");
             }
             catch (Exception ex)
             {
@@ -117,7 +117,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetAllUncheckedAlerts();
+                return MonitorDataManager.GetAllUncheckedAlerts();
             }
             catch (Exception ex)
             {
@@ -130,7 +130,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetServerAlertsByType(serverId, type);
+                return MonitorDataManager.GetServerAlertsByType(serverId, type);
             }
             catch (Exception ex)
             {
@@ -144,7 +144,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetGroupedAlerts(group, service, measurements, states, read, startDate, endDate);
+                return MonitorDataManager.GetGroupedAlerts(group, service, measurements, states, read, startDate, endDate);
             }
             catch (Exception ex)
             {
@@ -159,7 +159,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetAllSingleAlertsForGroupedAlert(measurementId, sourceId, dateRaised, severities, states, read, dateFrom, dateTo);                
+                return MonitorDataManager.GetAllSingleAlertsForGroupedAlert(measurementId, sourceId, dateRaised, severities, states, read, dateFrom, dateTo);                
             }
             catch (Exception ex)
             {
@@ -173,7 +173,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetAllAlertsSummary(server);
+                return MonitorDataManager.GetAllAlertsSummary(server);
             }
             catch (Exception ex)
             {
@@ -187,7 +187,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetAllAlertsSummaryByCategory(server);
+                return MonitorDataManager.GetAllAlertsSummaryByCategory(server);
             }
             catch(Exception ex)
             {
@@ -200,7 +200,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.GetStatusAlertsSummary();
+                return MonitorDataManager.GetStatusAlertsSummary();
             }
             catch (Exception ex)
             {
@@ -216,7 +216,7 @@ namespace SelsaRen.BIMonitor.Communication
                 var sourceIds = GetAllServerSourceIds(server).ToList();
                 // Same quoted-list format as GetAllServerAlertsSingle, and likewise no check for
                 // an empty list.
-                return ALIAS.GetAllAlertsForSources("('" + String.Join("', '", sourceIds.ToArray()) + "')");
+                return MonitorDataManager.GetAllAlertsForSources("('" + String.Join("', '", sourceIds.ToArray()) + "')");
             }
             catch (Exception ex)
             {
@@ -229,7 +229,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.MarkAlertAsRead(alertId);
+                return MonitorDataManager.MarkAlertAsRead(alertId);
             }
             catch (Exception ex)
             {
@@ -250,7 +250,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.ResolveSelectedAlerts(alerts, comment, timeResolved, state, user);               
+                return MonitorDataManager.ResolveSelectedAlerts(alerts, comment, timeResolved, state, user);               
             }
             catch (Exception ex)
             {
@@ -270,7 +270,7 @@ namespace SelsaRen.BIMonitor.Communication
         {
             try
             {
-                return ALIAS.SaveComment(alerts);
+                return MonitorDataManager.SaveComment(alerts);
             }
             catch (Exception ex)
             {
@@ -464,7 +464,7 @@ namespace SelsaRen.BIMonitor.Communication
                 // query and PopulateMissingValues depend on it.
                 BaselineCalculationType calculationType = GetBaselineCalculationMethodType(serverId, filter);
                 IEnumerable<Guid> metricIds = metricsForCalculation.Select(i => i.Id);
-                calculatedValues = ALIAS.CalculateBaselineValuesForConfigsByFilter(server, metricIds, filter, calculationType);
+                calculatedValues = MonitorDataManager.CalculateBaselineValuesForConfigsByFilter(server, metricIds, filter, calculationType);
                 // Gaps are filled in before anything is written, so the stored set is already
                 // complete.
                 PopulateMissingValues(calculatedValues, calculationType);
