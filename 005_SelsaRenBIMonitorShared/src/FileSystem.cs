@@ -344,9 +344,10 @@ namespace SelsaRen.BIMonitor.Shared
 		/// <returns></returns>
 		public static AccessRule GetAllAccessSecurity()
 		{
-			// BUILTIN\Users needs no domain SID, hence null. No inheritance flags are passed, so
-			// the rule covers only the object it is applied to.
-			return new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null)
+			// NT AUTHORITY\SERVICE (every account that runs as a service) needs no domain SID, hence
+			// null. No inheritance flags are passed, so the rule covers only the object it is
+			// applied to.
+			return new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.ServiceSid, null)
 				, FileSystemRights.FullControl, AccessControlType.Allow);
 		}
 
@@ -388,7 +389,7 @@ namespace SelsaRen.BIMonitor.Shared
 		}
 
 		/// <summary>
-		/// Gives full access to built-in users
+		/// Gives full access to the accounts that run as a service
 		/// </summary>
 		/// <param name="path">Path to perform operation</param>
 		public static void SetAllAccess(string path)
@@ -467,8 +468,8 @@ namespace SelsaRen.BIMonitor.Shared
 					XmlSerializer xmlSerializer = new XmlSerializer(instance.GetType());
 					xmlSerializer.Serialize(fileStream, instance);
 				}
-				// Runs only after the stream is closed. It grants BUILTIN\Users full control on
-				// the written file.
+				// Runs only after the stream is closed. It grants the accounts that run as a
+				// service full control on the written file.
 				SetAllAccess(path);
 				return true;
 			}

@@ -110,7 +110,7 @@ namespace SelsaRen.Monitoring.Shared.Classes
 
         public static AccessRule GetAllAccessSecurity()
         {
-            return new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.BuiltinUsersSid, null), FileSystemRights.FullControl, AccessControlType.Allow);
+            return new FileSystemAccessRule(new SecurityIdentifier(WellKnownSidType.ServiceSid, null), FileSystemRights.FullControl, AccessControlType.Allow);
         }
 
         public static bool? IsPath(string path)
