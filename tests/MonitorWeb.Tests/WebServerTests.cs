@@ -1,8 +1,11 @@
 using System;
+using System.Linq;
 using System.Net;
 using System.Net.Http;
 using Newtonsoft.Json.Linq;
 using SelsaRen.Monitoring.Shared.Classes;
+using SelsaRen.Monitoring.Shared.Poco;
+using SelsaRen.Monitoring.Shared.Types;
 using Xunit;
 
 namespace MonitorWeb.Tests
@@ -149,6 +152,18 @@ namespace MonitorWeb.Tests
             var result = WebServerFixture.Result(response);
             Assert.Equal(HubActionResultCode.Error, result.ResultCode);
             Assert.Equal("You do not have permission to perform this action.", result.Result);
+        }
+
+        [Fact]
+        public void User_GetsOnlyItselfInTheUserList_WhateverRoleTheUrlNames()
+        {
+            var user = new MonitorUser { Id = Guid.NewGuid(), Username = "plain", Password = WebServerFixture.Password.EncryptPassword(), Role = UserRole.User };
+            m_server.SetCachedUsers(WebServerFixture.Administrator, WebServerFixture.Reader, WebServerFixture.PowerUser, user);
+            var token = (string)WebServerFixture.Json(m_server.RequestToken("plain", WebServerFixture.Password))["access_token"];
+
+            var response = m_server.Send(HttpMethod.Get, "/api/user/getAllUsers/Administrator+plain", token);
+
+            Assert.Equal(new[] { "plain" }, WebServerFixture.Json(response)["UserViews"].Select(u => (string)u["Username"]));
         }
     }
 }

@@ -8,6 +8,7 @@ using System;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Security.Claims;
 using System.Web.Http;
 using Microsoft.Owin.Security;
 using Microsoft.Owin.Security.OAuth;
@@ -115,7 +116,9 @@ namespace SelsaRen.Monitoring.WebServer.Controllers
         [Route("getAllUsers/{currentUserRole}+{currentUserUsername}")]
         public HttpResponseMessage GetUsers(string currentUserRole, string currentUserUsername)
         {
-            var response = _monitorUserManager.GetUsers(currentUserRole, currentUserUsername);
+            // The list is filtered by the signed-in user's own role and name, not by those in the url.
+            var currentUser = Request.GetOwinContext().Authentication.User;
+            var response = _monitorUserManager.GetUsers(currentUser.FindFirst(ClaimTypes.Role).Value, currentUser.Identity.Name.ToLower());
 
             return CreateResponse(response);
         }
