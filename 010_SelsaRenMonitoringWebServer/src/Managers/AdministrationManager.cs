@@ -1241,8 +1241,9 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                 }
                 else
                 {
-                    // Shallow delete. Direct child groups are re-parented to the deleted group's
-                    // parent, so they and their subtrees survive one level higher.
+                    // Shallow delete. Direct child groups and the group's own servers are
+                    // re-parented to the deleted group's parent, so they and their subtrees survive
+                    // one level higher.
                     var groups = MonitoringEngine.Instance.Communication.GetGroupsByGroupId(importantReturnData.Id).ToList();
                     foreach (MonitorGroup group in groups)
                     {
@@ -1250,6 +1251,21 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                     }
                     // Re-parenting must happen before the delete so the children are not orphaned.
                     MonitoringEngine.Instance.Communication.UpdateGroups(groups);
+
+                    List<SourceType> returnValue = MonitoringEngine.Instance.Communication.GetByGroupId<SourceType>(importantReturnData.Id).ToList();
+                    if (returnValue.Any())
+                    {
+                        foreach (SourceType source in returnValue)
+                        {
+                            source.GroupId = importantReturnData.GroupId;
+                        }
+
+                        var result = MonitoringEngine.Instance.Communication.UpdateSources(returnValue);
+
+                        // Stop before deleting the group if the servers could not be moved away.
+                        if (result.ResultCode != HubActionResultCode.OK)
+                            throw new Exception(string.Format("Error in update servers - {0}", result.Result));
+                    }
 
                     return MonitoringEngine.Instance.Communication.DeleteGroups(new List<MonitorGroup>(){importantReturnData});
                 }
