@@ -4,6 +4,8 @@ using System.ServiceModel;
 using SAPbobsCOM;
 using ServerComponent.Shared.Model;
 using ServerComponent.Worker.DiApi;
+using ServerComponent.Worker.DiApi.Control;
+using ServerComponent.Worker.DiApi.Model;
 using Xunit;
 
 namespace ServerComponent.Tests
@@ -153,6 +155,16 @@ namespace ServerComponent.Tests
             var fault = Assert.Throws<FaultException<ExceptionDetail>>(() =>
                 _host.Call(s => { s.UpdateBusinessPartner(WorkerHostFixture.Connection(), @"{ ""CardCode"": ""C29999"", ""CardName"": ""Nobody"" }"); return 0; }));
             Assert.Contains("No matching records found", fault.Detail.Message);
+        }
+
+        [Fact]
+        public void AddsAUserTableOfTheTypeAsked()
+        {
+            new DiConnection(WorkerHostFixture.Connection()).UserDefinedTablesAdd("BOY_MD_TEST", "Master data", TableType.MasterData);
+
+            var table = (UserTablesMD)WorkerHostFixture.Read().GetBusinessObject(BoObjectTypes.oUserTables);
+            Assert.True(table.GetByKey("BOY_MD_TEST"));
+            Assert.Equal(BoUTBTableType.bott_MasterData, table.TableType);
         }
     }
 }

@@ -859,16 +859,16 @@ namespace ServerComponent.Worker.DiApi.Control
                             userTableMd.TableType = BoUTBTableType.bott_NoObject;
                             break;
                         case TableType.MasterData:
-                            userTableMd.TableType = BoUTBTableType.bott_Document;
-                            break;
-                        case TableType.MasterDataLines:
-                            userTableMd.TableType = BoUTBTableType.bott_DocumentLines;
-                            break;
-                        case TableType.Document:
                             userTableMd.TableType = BoUTBTableType.bott_MasterData;
                             break;
-                        case TableType.DocumentLines:
+                        case TableType.MasterDataLines:
                             userTableMd.TableType = BoUTBTableType.bott_MasterDataLines;
+                            break;
+                        case TableType.Document:
+                            userTableMd.TableType = BoUTBTableType.bott_Document;
+                            break;
+                        case TableType.DocumentLines:
+                            userTableMd.TableType = BoUTBTableType.bott_DocumentLines;
                             break;
                         default:
                             throw new ArgumentOutOfRangeException(nameof(tableType));
