@@ -1,6 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using SAPbobsCOM;
 using ServerComponent.Shared.Model;
 using ServerComponent.Worker.DiApi;
@@ -44,9 +46,9 @@ namespace ServerComponent.Tests
             }
         }
 
-        public static SapConnectionInformation Connection(string password = "secret")
+        public static SapConnectionInformation Connection(string password = "secret", string username = "manager")
         {
-            return new SapConnectionInformation("localhost", "localhost:30000", "sa", "sa-password", (int)SapServerTypes.DstMssql2014, false, "SBODEMO", "manager", password, FactoryType.Tsql);
+            return new SapConnectionInformation("localhost", "localhost:30000", "sa", "sa-password", (int)SapServerTypes.DstMssql2014, false, "SBODEMO", username, password, FactoryType.Tsql);
         }
 
         /// <summary>
@@ -165,6 +167,25 @@ namespace ServerComponent.Tests
             var table = (UserTablesMD)WorkerHostFixture.Read().GetBusinessObject(BoObjectTypes.oUserTables);
             Assert.True(table.GetByKey("BOY_MD_TEST"));
             Assert.Equal(BoUTBTableType.bott_MasterData, table.TableType);
+        }
+
+        [Fact]
+        public void ASeventhUserWaitsForTheOperationOnTheOldestCachedConnection()
+        {
+            File.AppendAllText(Environment.GetEnvironmentVariable("SAPBOBSCOM_LOGINS"), string.Concat(Enumerable.Range(1, 7).Select(i => "SBODEMO;user" + i + ";secret\n")));
+            var users = Enumerable.Range(1, 7).Select(i => WorkerHostFixture.Connection(username: "user" + i)).ToArray();
+            // Six users fill the cache; the first of them holds the oldest connection.
+            var oldest = DiInstanceController.GetInstance(users[0]);
+            for (int i = 1; i < 6; i++) DiInstanceController.GetInstance(users[i]);
+
+            var seventh = new Thread(() => DiInstanceController.GetInstance(users[6]));
+            // Held as an operation on the oldest connection holds it.
+            lock (oldest)
+            {
+                seventh.Start();
+                Assert.False(seventh.Join(1000));
+            }
+            Assert.True(seventh.Join(10000));
         }
     }
 }

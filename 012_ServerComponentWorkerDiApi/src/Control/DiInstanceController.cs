@@ -19,7 +19,8 @@ namespace ServerComponent.Worker.DiApi.Control
     {
         /// <summary>
         /// Both Locker and Instances are taken when searching and evicting; CreateInstance locks
-        /// only Instances, so adding stays consistent with the searches.
+        /// only Instances, so adding stays consistent with the searches. Each operation holds the
+        /// lock of its connection, so closing one waits until the operation on it ends.
         /// </summary>
         private static readonly List<DiConnection> Instances = new List<DiConnection>();
         private static readonly object Locker = new object();
@@ -53,103 +54,103 @@ namespace ServerComponent.Worker.DiApi.Control
         public static void CreateLink(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            connection.CreateLink(request);
+            lock (connection) connection.CreateLink(request);
         }
 
         public static void UpdateContactPerson(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UpdateContactPerson(request);
+            lock (connection) connection.UpdateContactPerson(request);
         }
 
         public static void NewContactPerson(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            connection.AddContact(request);
+            lock (connection) connection.AddContact(request);
         }
 
         public static void UpdateBusinessPartner(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UpdateBusinessPartner(request);
+            lock (connection) connection.UpdateBusinessPartner(request);
         }
 
         internal static void UserDefinedTablesAdd(ISapConnectionInformation connectionInformation, string tableName, string tableDescription, TableType tableType)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UserDefinedTablesAdd(tableName, tableDescription, tableType);
+            lock (connection) connection.UserDefinedTablesAdd(tableName, tableDescription, tableType);
         }
 
         public static void UserDefinedFieldsAdd(ISapConnectionInformation connectionInformation, string tableUid, string fieldUid, string description, int size, FieldTypes type, FieldSubTypes subType, string defaultValue, bool mandatory, string linkedTable)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UserDefinedFieldsAdd(tableUid, fieldUid, description, size, type, subType, defaultValue, mandatory, linkedTable);
+            lock (connection) connection.UserDefinedFieldsAdd(tableUid, fieldUid, description, size, type, subType, defaultValue, mandatory, linkedTable);
         }
 
         public static string AddBusinessPartner(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            return connection.AddBusinessPartner(request);
+            lock (connection) return connection.AddBusinessPartner(request);
         }
 
         public static void UpdateUdf(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UpdateUdf(request);
+            lock (connection) connection.UpdateUdf(request);
         }
 
         public static string AddNewServiceCall(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            return connection.CreateNewServiceCall(request);
+            lock (connection) return connection.CreateNewServiceCall(request);
         }
 
         public static string AddNewActivity(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            return connection.CreateActivity(request);
+            lock (connection) return connection.CreateActivity(request);
         }
 
         public static void UpdateActivity(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UpdateActivity(request);
+            lock (connection) connection.UpdateActivity(request);
         }
 
         public static void UpdateServiceCall(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UpdateServiceCall(request);
+            lock (connection) connection.UpdateServiceCall(request);
         }
 
         public static string AddNewSalesOpportunity(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            return connection.CreateNewSalesOpportunity(request);
+            lock (connection) return connection.CreateNewSalesOpportunity(request);
         }
 
         public static string NumberingSeriesForBpTypeAsValidValues(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            return connection.NumberingSeriesForBpTypeAsValidValues(request);
+            lock (connection) return connection.NumberingSeriesForBpTypeAsValidValues(request);
         }
 
         public static string UpdateSalesOpportunity(ISapConnectionInformation connectionInformation, string request)
         {
             var connection = GetInstance(connectionInformation);
-            return connection.UpdateSalesOpportunity(request);
+            lock (connection) return connection.UpdateSalesOpportunity(request);
         }
 
         public static void AddNewAbsenceRegistration(ISapConnectionInformation connectionInformation, string absenceInformation)
         {
             var connection = GetInstance(connectionInformation);
-            connection.AddNewAbsenceRegistration(absenceInformation);
+            lock (connection) connection.AddNewAbsenceRegistration(absenceInformation);
         }
 
         public static void UpdateAbsenceRegistration(ISapConnectionInformation connectionInformation, string absenceInformation)
         {
             var connection = GetInstance(connectionInformation);
-            connection.UpdateAbsenceRegistration(absenceInformation);
+            lock (connection) connection.UpdateAbsenceRegistration(absenceInformation);
         }
 
         /// <summary>
@@ -161,7 +162,7 @@ namespace ServerComponent.Worker.DiApi.Control
             if (!IsDiVersionToOldToSupportPersonalInstance())
             {
                 var connection = GetInstance(connectionInformation);
-                connection.SwitchToNewConnection(connectionInformation);
+                lock (connection) connection.SwitchToNewConnection(connectionInformation);
             }
         }
 
@@ -261,7 +262,10 @@ namespace ServerComponent.Worker.DiApi.Control
                         // Instances grows by appending, so index 0 is the oldest connection
                         // created, not the one used least recently.
                         DiConnection conToClose = Instances[0];
-                        conToClose.Close();
+                        lock (conToClose)
+                        {
+                            conToClose.Close();
+                        }
                         Instances.Remove(conToClose);
                     }
                     return CreateInstance(connectionInformation);
