@@ -92,14 +92,14 @@ namespace gudusoft.gsqlparser
 			  break;
 		case  820 : 
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_KeyReference.getId());
-			  ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType( EKeyReferenceType.restrict  );
+			  ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType( EKeyReferenceType.noaction  );
 			  // Two-token forms begin one slot back, so the span covers both keywords.
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 			  break;
 		case  821 : 
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_KeyReference.getId());
-			  ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType( EKeyReferenceType.noaction  );
+			  ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType( EKeyReferenceType.restrict  );
 			  // One-token forms start and end on the same token.
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
 			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);

@@ -613,14 +613,14 @@ namespace gudusoft.gsqlparser
                 case  1074 : 
 		{
 		    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_KeyReference.getId());
-		    ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.restrict);
+		    ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.no_action);
 		    yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 		}break;
                 case  1075 : 
 		{
 		    yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_KeyReference.getId());
-		    ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.no_action);
+		    ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.restrict);
  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-0].yyTSourceToken);
  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 		}break;
