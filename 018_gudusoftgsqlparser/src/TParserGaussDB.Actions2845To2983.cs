@@ -34,12 +34,12 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
 					((TFunctionCall) yyval.yyTParseTreeNode).setFilterClause((TWhereClause) yyv[yysp - 1].yyTParseTreeNode);
 					((TFunctionCall) yyval.yyTParseTreeNode).setWindowDef((TWindowDef) yyv[yysp - 0].yyTParseTreeNode);
-					// The three end-token calls run from the last symbol back to the filter clause
-					// and the symbol before it. Keep this order, because the sequence decides
-					// which symbol the node finally ends on when the trailing parts are present.
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+					// The three end-token calls run from the symbol before the filter clause to the
+					// last symbol. Keep this order: a null part is skipped, so the node ends on the
+					// last trailing part that is present.
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
 				
 				case 2847: 
