@@ -273,9 +273,9 @@ namespace gudusoft.gsqlparser
                     break;
                 case 2272:
                     // Reuses the function call built by an earlier reduction and adds its filter
-                    // and window parts. setEndToken is called three times, and only the last call,
-                    // with the symbol at yysp - 2, decides the final end token.
-                    yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode; ((TFunctionCall)yyval.yyTParseTreeNode).setFilterClause((TWhereClause)yyv[yysp - 1].yyTParseTreeNode); ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
+                    // and window parts. setEndToken is called three times, from yysp - 2 to
+                    // yysp - 0; a null part is skipped, so the last part present decides the end.
+                    yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode; ((TFunctionCall)yyval.yyTParseTreeNode).setFilterClause((TWhereClause)yyv[yysp - 1].yyTParseTreeNode); ((TFunctionCall)yyval.yyTParseTreeNode).setWindowDef((TWindowDef)yyv[yysp - 0].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 2273:
                     yyval.copy(yyv[yysp - 0]);

@@ -408,15 +408,14 @@ namespace gudusoft.gsqlparser
                     break;
                 case 2272:
                     // Adds the filter and window clauses to a call built earlier. The end token is
-                    // set three times and only the last one counts: it lands on the symbol two
-                    // back, before the filter and window parts. Those parts may be null, which
-                    // leaves the end at that symbol.
+                    // set three times, from the symbol two back to the last one. Those parts may be
+                    // null, and a null part is skipped, so the end lands on the last part present.
                     yyval.yyTParseTreeNode = yyv[yysp - 3].yyTParseTreeNode;
                     (yyval.yyTParseTreeNode as TFunctionCall).setFilterClause((TWhereClause)yyv[yysp - 1].yyTParseTreeNode);
                     (yyval.yyTParseTreeNode as TFunctionCall).setWindowDef((TWindowDef)yyv[yysp - 0].yyTParseTreeNode);
-                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
-                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
                     yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
+                    yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     break;
                 case 2273:
                     yyval.copy(yyv[yysp - 0]);
