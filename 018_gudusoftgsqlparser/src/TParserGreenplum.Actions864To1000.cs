@@ -70,7 +70,7 @@ namespace gudusoft.gsqlparser {
                         }
 
                         yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 3].yyTParseTreeNode);
-                        yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTSourceToken);
+                        yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
                     }
 
                     break;
