@@ -498,7 +498,7 @@ namespace gudusoft.gsqlparser
                     case 1546:
                         {
                             yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_KeyReference.getId());
-                            ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.krCascade);
+                            ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.krNoAction);
                             // A two-symbol referential action, with the span covering both tokens.
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 1].yyTSourceToken);
                             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
@@ -507,7 +507,7 @@ namespace gudusoft.gsqlparser
                     case 1547:
                         {
                             yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_KeyReference.getId());
-                            ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.krNoAction);
+                            ((TKeyReference)yyval.yyTParseTreeNode).setReferenceType(EKeyReferenceType.krCascade);
                             // A one-token referential action, so start and end are the same token.
                             yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 0].yyTSourceToken);
                             yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
