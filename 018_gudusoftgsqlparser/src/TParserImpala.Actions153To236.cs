@@ -652,7 +652,6 @@ namespace gudusoft.gsqlparser
 				
 				case 232: 
 					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_AlterTableOption, EAlterTableOptionType.AddConstraint, null, yyv[yysp - 0].yyTParseTreeNode);
-					yyval.yyTParseTreeNode = nf.createNode((int) ENodeType.T_Dummy);
 					yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 2].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTParseTreeNode);
 					break;
