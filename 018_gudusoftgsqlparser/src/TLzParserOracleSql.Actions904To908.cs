@@ -42,9 +42,10 @@ namespace gudusoft.gsqlparser
 
                      case 908: 
 
+                       // INITIALLY DEFERRED, with INITIALLY at k = 1; INITIALLY IMMEDIATE is the next rule.
                        c.yyval.yyTLz_Node = Self.yaccmakenode(_TOracleConstraintStateItem.adn.fjt, true);
-                       (c.yyval.yyTLz_Node as _TOracleConstraintStateItem)._stNot= c.yyv[c.yysp -1-1].yyTSourceToken;
-                       (c.yyval.yyTLz_Node as _TOracleConstraintStateItem)._stDeferrable= c.yyv[c.yysp -0-1].yyTSourceToken;
+                       (c.yyval.yyTLz_Node as _TOracleConstraintStateItem)._stInitially= c.yyv[c.yysp -1-1].yyTSourceToken;
+                       (c.yyval.yyTLz_Node as _TOracleConstraintStateItem)._stDeferred= c.yyv[c.yysp -0-1].yyTSourceToken;
                            break;
   
                      }
