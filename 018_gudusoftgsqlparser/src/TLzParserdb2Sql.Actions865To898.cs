@@ -324,8 +324,8 @@ namespace gudusoft.gsqlparser
 				case 896: 
 
 					#line 6609 "lzmdb2sql.y"
-					// Same five-symbol layout and fields as rule 895.
-					c.yyval.yyTLz_Node = Self.yaccmakenode(TLz_FuncCall.sk.eza, true); (c.yyval.yyTLz_Node as TLz_FuncCall).funcnametoken = c.yyv[c.yysp - 4 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall).FuncType = TLzFuncType.fntTrim; (c.yyval.yyTLz_Node as TLz_FuncCall).trimtype = TLzTrimType.trtBoth; if (c.yyv[c.yysp - 1 - 1].yyTLz_Node != null)
+					// Same five-symbol layout and fields as rule 895, with trimtype trtLeading.
+					c.yyval.yyTLz_Node = Self.yaccmakenode(TLz_FuncCall.sk.eza, true); (c.yyval.yyTLz_Node as TLz_FuncCall).funcnametoken = c.yyv[c.yysp - 4 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall).FuncType = TLzFuncType.fntTrim; (c.yyval.yyTLz_Node as TLz_FuncCall).trimtype = TLzTrimType.trtLeading; if (c.yyv[c.yysp - 1 - 1].yyTLz_Node != null)
 {(c.yyval.yyTLz_Node as TLz_FuncCall).args = Self.yaccmakeList1(c.yyv[c.yysp - 1 - 1].yyTLz_Node, true); (c.yyval.yyTLz_Node as TLz_FuncCall).agg_star = false; (c.yyval.yyTLz_Node as TLz_FuncCall).agg_distinct = false; (c.yyval.yyTLz_Node as TLz_FuncCall).agg_all = false;} Self.temp_node = Self.yaccmakenode(TLz_Attr.pj.ewe, true); (Self.temp_node as TLz_Attr).relname = c.yyv[c.yysp - 4 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall).funcname = Self.temp_node as TLz_Attr; (c.yyval.yyTLz_Node as TLz_FuncCall)._stLparen = c.yyv[c.yysp - 3 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall)._stArgPrefix = c.yyv[c.yysp - 2 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall)._stRparen = c.yyv[c.yysp - 0 - 1].yyTSourceToken;
 					#line default
 					break;
@@ -343,8 +343,8 @@ namespace gudusoft.gsqlparser
 				case 897: 
 
 					#line 6617 "lzmdb2sql.y"
-					// Same five-symbol layout and fields as rule 895.
-					c.yyval.yyTLz_Node = Self.yaccmakenode(TLz_FuncCall.sk.eza, true); (c.yyval.yyTLz_Node as TLz_FuncCall).funcnametoken = c.yyv[c.yysp - 4 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall).FuncType = TLzFuncType.fntTrim; (c.yyval.yyTLz_Node as TLz_FuncCall).trimtype = TLzTrimType.trtBoth; if (c.yyv[c.yysp - 1 - 1].yyTLz_Node != null)
+					// Same five-symbol layout and fields as rule 895, with trimtype trtTrailing.
+					c.yyval.yyTLz_Node = Self.yaccmakenode(TLz_FuncCall.sk.eza, true); (c.yyval.yyTLz_Node as TLz_FuncCall).funcnametoken = c.yyv[c.yysp - 4 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall).FuncType = TLzFuncType.fntTrim; (c.yyval.yyTLz_Node as TLz_FuncCall).trimtype = TLzTrimType.trtTrailing; if (c.yyv[c.yysp - 1 - 1].yyTLz_Node != null)
 {(c.yyval.yyTLz_Node as TLz_FuncCall).args = Self.yaccmakeList1(c.yyv[c.yysp - 1 - 1].yyTLz_Node, true); (c.yyval.yyTLz_Node as TLz_FuncCall).agg_star = false; (c.yyval.yyTLz_Node as TLz_FuncCall).agg_distinct = false; (c.yyval.yyTLz_Node as TLz_FuncCall).agg_all = false;} Self.temp_node = Self.yaccmakenode(TLz_Attr.pj.ewe, true); (Self.temp_node as TLz_Attr).relname = c.yyv[c.yysp - 4 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall).funcname = Self.temp_node as TLz_Attr; (c.yyval.yyTLz_Node as TLz_FuncCall)._stLparen = c.yyv[c.yysp - 3 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall)._stArgPrefix = c.yyv[c.yysp - 2 - 1].yyTSourceToken; (c.yyval.yyTLz_Node as TLz_FuncCall)._stRparen = c.yyv[c.yysp - 0 - 1].yyTSourceToken;
 					#line default
 					break;
