@@ -94,8 +94,8 @@ using Gudusoft.GSqlparser.Nodes;
 	break;
                 case 310 :
                     {
-      // Rules 310, 311 and 312 build identical nodes, each with trimtype trtBoth, whatever token
-      // sits in the prefix position.
+      // Rules 310, 311 and 312 build the same node and differ only in trimtype: trtBoth,
+      // trtLeading and trtTrailing.
       c.yyval.yyTLz_node = Self.yaccmakenode(TLz_FuncCall.sk.eza,true);
       (c.yyval.yyTLz_node as TLz_FuncCall).funcnametoken = c.yyv[c.yysp-4-1].yyTSourceToken;
       (c.yyval.yyTLz_node as TLz_FuncCall).FuncType = TLzFuncType.fntTrim;
@@ -126,7 +126,7 @@ using Gudusoft.GSqlparser.Nodes;
       c.yyval.yyTLz_node = Self.yaccmakenode(TLz_FuncCall.sk.eza,true);
       (c.yyval.yyTLz_node as TLz_FuncCall).funcnametoken = c.yyv[c.yysp-4-1].yyTSourceToken;
       (c.yyval.yyTLz_node as TLz_FuncCall).FuncType = TLzFuncType.fntTrim;
-      (c.yyval.yyTLz_node as TLz_FuncCall).trimtype = TLzTrimType.trtBoth;
+      (c.yyval.yyTLz_node as TLz_FuncCall).trimtype = TLzTrimType.trtLeading;
       if (c.yyv[c.yysp-1-1].yyTLz_node != null) {
       (c.yyval.yyTLz_node as TLz_FuncCall).args = Self.yaccmakeList1(
                                           c.yyv[c.yysp-1-1].yyTLz_node,true);
@@ -148,7 +148,7 @@ using Gudusoft.GSqlparser.Nodes;
       c.yyval.yyTLz_node = Self.yaccmakenode(TLz_FuncCall.sk.eza,true);
       (c.yyval.yyTLz_node as TLz_FuncCall).funcnametoken = c.yyv[c.yysp-4-1].yyTSourceToken;
       (c.yyval.yyTLz_node as TLz_FuncCall).FuncType = TLzFuncType.fntTrim;
-      (c.yyval.yyTLz_node as TLz_FuncCall).trimtype = TLzTrimType.trtBoth;
+      (c.yyval.yyTLz_node as TLz_FuncCall).trimtype = TLzTrimType.trtTrailing;
       if (c.yyv[c.yysp-1-1].yyTLz_node != null) {
       (c.yyval.yyTLz_node as TLz_FuncCall).args = Self.yaccmakeList1(
                                           c.yyv[c.yysp-1-1].yyTLz_node,true);
