@@ -517,7 +517,6 @@ namespace gudusoft.gsqlparser
 
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 6].yyTParseTreeNodeList);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNode);
-                    ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TSourceToken)yyv[yysp - 8].yyTSourceToken);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 4].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode);
@@ -546,7 +545,6 @@ namespace gudusoft.gsqlparser
 
 
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNodeList);
-                    ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TSourceToken)yyv[yysp - 8].yyTSourceToken);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 4].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode);
@@ -573,7 +571,6 @@ namespace gudusoft.gsqlparser
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 4].yyTParseTreeNode);
 
-                    ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TSourceToken)yyv[yysp - 7].yyTSourceToken);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 3].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 2].yyTParseTreeNode);
                     ((TParseTreeNode)yyval.yyTParseTreeNode).setEndToken((TParseTreeNode)yyv[yysp - 1].yyTParseTreeNode);
