@@ -647,7 +647,6 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 7].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 6].yyTParseTreeNodeList);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 5].yyTParseTreeNode);
-						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 4].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -673,7 +672,6 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 7].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 6].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken((TParseTreeNode)yyv[yysp - 5].yyTParseTreeNodeList);
-						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 8].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 4].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
@@ -698,7 +696,6 @@ namespace gudusoft.gsqlparser
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 6].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 5].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 4].yyTParseTreeNode);
-						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 7].yyTSourceToken);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 3].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 2].yyTParseTreeNode);
 						yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 1].yyTParseTreeNode);
