@@ -570,7 +570,6 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (8)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (7)].yyTParseTreeNodeList);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (6)].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (9)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (5)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (4)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (3)].yyTParseTreeNode);
@@ -601,7 +600,6 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (8)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (7)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (6)].yyTParseTreeNodeList);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (9)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (5)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (4)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (3)].yyTParseTreeNode);
@@ -629,7 +627,6 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (6)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (5)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (4)].yyTParseTreeNode);
-					yyval.yyTParseTreeNode.setEndToken(yyv[yysp - (7)].yyTSourceToken);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (3)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (2)].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken((TParseTreeNode) yyv[yysp - (1)].yyTParseTreeNode);
