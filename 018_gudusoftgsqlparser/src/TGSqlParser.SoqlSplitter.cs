@@ -392,7 +392,7 @@ namespace gudusoft.gsqlparser
 										// over.
 										int tokenMerged = 0;
 										var currentType = gcurrentsqlstatement.sqlstatementtype;
-										if (currentType == ESqlStatementType.evn || currentType == ESqlStatementType.evo)
+										if (currentType == ESqlStatementType.sstmssqlif || currentType == ESqlStatementType.sstmssqlwhile)
 										{
 											if ((nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegincatch) || (nextStatement.sqlstatementtype == ESqlStatementType.sstmssqlbegintry))
 											{

@@ -373,5 +373,14 @@ namespace Parser.Tests
 				System.IO.File.Delete(utf16);
 			}
 		}
+
+		[Fact]
+		public void SoqlIfKeepsItsElseBranchAfterABlock()
+		{
+			TGSqlParser parser = split(EDbVendor.dbvsoql, "if 1 = 1\nbegin\n  select 1\nend\nelse\n  select 2\nselect 3\n");
+
+			Assert.Equal(new[] { ESqlStatementType.sstmssqlif, ESqlStatementType.sstselect }, types(parser));
+			Assert.Equal("if 1 = 1\nbegin\n  select 1\nend\nelse\n  select 2\n", text(parser, 0));
+		}
 	}
 }
