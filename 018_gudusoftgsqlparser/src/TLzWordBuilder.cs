@@ -162,8 +162,8 @@ public class TLzWordBuilder : Component, IDisposable, Elrevia.Vcl.ag, Elrevia.Vc
               DicIndex[f - 96 - 1, i - 96 - 1] = num;
             }
           }
-          num = num + 1;
         }
+        num = num + 1;
       }
       eof = txt.Eof();
       Elrevia.Delphi.Units.System.gbm();
