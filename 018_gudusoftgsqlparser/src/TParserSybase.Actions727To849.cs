@@ -564,7 +564,7 @@ namespace gudusoft.gsqlparser
                 break;
 
                 case 833: 
-                        tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bcz.getId(), yyv[yysp - 2].yyTParseTreeNodeList); tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken); tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbg.getId(), yyv[yysp - 7].yyTParseTreeNode, (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode), yyv[yysp - 2].yyTParseTreeNodeList); ((gudusoft.gsqlparser.nodes.TPivotClause)yyval.yyTParseTreeNode).setType(1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
+                        tmpnode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bcz.getId(), yyv[yysp - 2].yyTParseTreeNodeList); tmpnode.setStartToken(yyv[yysp - 4].yyTSourceToken); tmpnode.setEndToken(yyv[yysp - 1].yyTSourceToken); yyval.yyTParseTreeNode = nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.bbg.getId(), yyv[yysp - 7].yyTParseTreeNode, (gudusoft.gsqlparser.nodes.TObjectNameList)nf.createNode(gudusoft.gsqlparser.nodes.ENodeType.axc.getId(), (gudusoft.gsqlparser.nodes.TObjectName)yyv[yysp - 5].yyTParseTreeNode), tmpnode); ((gudusoft.gsqlparser.nodes.TPivotClause)yyval.yyTParseTreeNode).setType(1); yyval.yyTParseTreeNode.setStartToken(yyv[yysp - 8].yyTSourceToken); yyval.yyTParseTreeNode.setEndToken(yyv[yysp - 0].yyTSourceToken);
                     
                 break;
 
