@@ -14,6 +14,7 @@ namespace Parser.Tests
 		[InlineData("dbvdb2", "create event monitor m for statements write to table;", "sstcreateeventmonitor")]
 		[InlineData("dbvpostgresql", "create or replace rule r as on insert to t do instead nothing;", "sstpostgresqlCreateRule")]
 		[InlineData("dbvgreenplum", "create or replace rule r as on insert to t do instead nothing;", "sstpostgresqlCreateRule")]
+		[InlineData("dbvgreenplum", "create or replace trusted language plpgsql;", "sstpostgresqlCreateLanguage")]
 		[InlineData("dbvdb2", "connect to db1;", "sstdb2connect")]
 		[InlineData("dbvsnowflake", "create temporary view v as select 1;", "sstcreateview")]
 		public void AStatementsWordsGiveItsType(string vendor, string sql, string expected)

@@ -91,7 +91,7 @@ namespace gudusoft.gsqlparser.sqlcmds
 			addCmd(307, "local", "unlocked", "table", ESqlStatementType.sstcreatetable);
 			addCmd(307, "materialized", "view", ESqlStatementType.sstpostgresqlCreateMaterializedView);
 			addCmd(307, "operator", ESqlStatementType.sstpostgresqlCreateOperator);
-			addCmd(307, "or", "replace", "trusted", "language", ESqlStatementType.sstpostgresqlCreateFunction);
+			addCmd(307, "or", "replace", "trusted", "language", ESqlStatementType.sstpostgresqlCreateLanguage);
 			addCmd(307, "or", "replace", "temporary", "view", ESqlStatementType.sstpostgresqlCreateView);
 			addCmd(307, "or", "replace", "temp", "view", ESqlStatementType.sstpostgresqlCreateView);
 			addCmd(307, "or", "replace", "role ", ESqlStatementType.sstpostgresqlCreateRole);
