@@ -31,6 +31,7 @@ namespace Parser.Tests
 		[Theory]
 		[InlineData("dbvdatabricks", "update t set a = 1;", typeof(gudusoft.gsqlparser.stmt.TUpdateSqlStatement))]
 		[InlineData("dbvpresto", "analyze t;", typeof(gudusoft.gsqlparser.stmt.TAnalyzeStmt))]
+		[InlineData("dbvsparksql", "describe query select 1;", typeof(gudusoft.gsqlparser.stmt.TDescribeStmt))]
 		public void AStatementsWordsGiveItsClass(string vendor, string sql, System.Type expected)
 		{
 			TGSqlParser parser = new TGSqlParser(EDbVendor.valueOf(vendor));

@@ -181,6 +181,7 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
             caseIndex[ESqlStatementType.sstRefreshTable.ordinal()] = 48;
             caseIndex[ESqlStatementType.sstRefreshFunction.ordinal()] = 49;
             caseIndex[ESqlStatementType.sstRefresh.ordinal()] = 50;
+            caseIndex[ESqlStatementType.sstdescribeQuery.ordinal()] = 51;
         }
     }
 
@@ -492,6 +493,7 @@ public class TSqlCmdsSparksql : AbstractSqlCmds
                 case 32:
                 case 33:
                 case 34:
+                case 51:
                     result = new TDescribeStmt(vendor);
                     break;
                 case 35:
