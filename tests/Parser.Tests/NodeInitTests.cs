@@ -32,6 +32,17 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void TheMasterTableOfAMaterializedViewLogIsATable()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
+			TObjectName master = nf.createObjectName(null, null, new TSourceToken("emp"));
+
+			nf.createNode(ENodeType.createMaterializedViewLogSqlNode.getId(), master);
+
+			Assert.Equal(EDbObjectType.table, master.getDbObjectType());
+		}
+
+		[Fact]
 		public void DroppingAConstraintByNameKeepsTheName()
 		{
 			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvmssql);

@@ -7,14 +7,12 @@ namespace gudusoft.gsqlparser.nodes
 		private	TObjectNameList columnList = null;
 
 		/// <summary>
-		/// Both types are set in turn on the same name, so materializedView is the type the name
-		/// ends up with.
+		/// The name is the master table the log is created on, so it is tagged as a table.
 		/// </summary>
 		public override void init(object arg1)
 		{
 			tableName = (TObjectName)arg1;
 			tableName.setDbObjectType(EDbObjectType.table);
-			tableName.setDbObjectType(EDbObjectType.materializedView);
 		}
 
 		public TCreateMaterializedViewLogSqlNode()
