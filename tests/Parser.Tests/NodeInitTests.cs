@@ -43,6 +43,23 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void TheColumnsOfAMergeInsertAreInTheMergeInsertClause()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
+			TObjectName column = nf.createObjectName(null, null, new TSourceToken("id"));
+			TObjectNameList columns = new TObjectNameList();
+			columns.addObjectName(column);
+			TMergeInsertClause insert = new TMergeInsertClause();
+			insert.init(columns, null, null);
+			TMergeSqlStatement merge = new TMergeSqlStatement(EDbVendor.dbvoracle);
+			merge.setTargetTable(new TTable(nf.createObjectName(null, null, new TSourceToken("emp"))));
+
+			insert.doParse(merge, ESqlClause.unknown);
+
+			Assert.Equal(ESqlClause.mergeInsert, column.getLocation());
+		}
+
+		[Fact]
 		public void DroppingAConstraintByNameKeepsTheName()
 		{
 			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvmssql);

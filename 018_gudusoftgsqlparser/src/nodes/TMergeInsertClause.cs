@@ -30,7 +30,7 @@ namespace gudusoft.gsqlparser.nodes
                 for (int i = 0; i < columnList.size(); i++)
                 {
                     TObjectName objectName = columnList.getObjectName(i);
-                    objectName.setLocation(ESqlClause.mrUpdateSetColumn);
+                    objectName.setLocation(ESqlClause.mergeInsert);
                     psql.getTargetTable().getObjectNameReferences().addObjectName(objectName);
                     psql.getTargetTable().getLinkedColumns().addObjectName(objectName);
                     objectName.setSourceTable(psql.getTargetTable());
