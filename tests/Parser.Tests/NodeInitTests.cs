@@ -1,5 +1,6 @@
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.stmt;
 using Xunit;
 
@@ -57,6 +58,16 @@ namespace Parser.Tests
 			insert.doParse(merge, ESqlClause.unknown);
 
 			Assert.Equal(ESqlClause.mergeInsert, column.getLocation());
+		}
+
+		[Fact]
+		public void EnableTriggerIsNotTakenForDisableTrigger()
+		{
+			TDisableEnableTriggerSqlNode node = new TDisableEnableTriggerSqlNode();
+
+			node.setSqlStatementTypeByToken(new TSourceToken("enable"));
+
+			Assert.Equal(ESqlStatementType.sstmssqlenabletrigger, node.getSqlStatementType());
 		}
 
 		[Fact]

@@ -45,7 +45,7 @@ namespace gudusoft.gsqlparser.nodes.mssql
         {
             if (global::java.lang.String.instancehelper_equalsIgnoreCase(st.getAstext(), "enable"))
             {
-                this.sqlStatementType = global::gudusoft.gsqlparser.ESqlStatementType.gbf;
+                this.sqlStatementType = global::gudusoft.gsqlparser.ESqlStatementType.sstmssqlenabletrigger;
             }
         }
     }
