@@ -141,5 +141,15 @@ namespace Parser.Tests
 			Assert.Same(outerX, inner.resolve(nf.createObjectNameWithType(EDbObjectType.variable, tokens.get(0), tokens.get(2))));
 			Assert.Null(inner.resolve(nf.createObjectNameWithType(EDbObjectType.variable, tokens.get(4), tokens.get(6), tokens.get(8))));
 		}
+
+		[Fact]
+		public void AVariableAddedToAScopeIsFoundByItsName()
+		{
+			TContext scope = new TContext();
+			TVariable amount = new TVariable("amount", null);
+			scope.addSymbol(amount);
+
+			Assert.Same(amount, scope.getVariable("AMOUNT"));
+		}
 	}
 }

@@ -186,9 +186,9 @@ namespace gudusoft.gsqlparser.compiler
 
 		public virtual bool isValidToDeclareVariable()
 		{
-			// Always returns false here, so the public getVariable returns null unless a subclass
-			// overrides this.
-			return false;
+			// False until a variable is added through addSymbol or the flag is set, so until then
+			// the public getVariable returns null unless a subclass overrides this.
+			return validToDeclareVariable;
 		}
 
 		public virtual void setValidToDeclareVariable(bool validToDeclareVariable)
