@@ -129,6 +129,28 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void AConstantEndsOnePastItsLastCharacterLikeTheOtherModelElements()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
+			parser.sqltext = "select 'abc' from t";
+			parser.tokenizeSqltext();
+			TSourceToken literal = parser.sourcetokenlist.get(2);
+			gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.set(new gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager());
+			try
+			{
+				gudusoft.gsqlparser.dlineage.dataflow.model.Constant constant = new gudusoft.gsqlparser.dlineage.dataflow.model.Constant(
+					new gudusoft.gsqlparser.nodes.TNodeFactory(EDbVendor.dbvoracle).createConstant(literal, gudusoft.gsqlparser.nodes.ENodeType.T_Constant_String));
+
+				Assert.Equal("'abc'", constant.getFullName());
+				Assert.Equal(literal.columnNo + 5, ((java.lang.Long)constant.getEndPosition().second).longValue());
+			}
+			finally
+			{
+				gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.remove();
+			}
+		}
+
+		[Fact]
 		public void TheSimpleFlowLinksTablesThroughTheResultSetsBetweenThem()
 		{
 			dataflow flow = new dataflow();

@@ -63,9 +63,9 @@ namespace gudusoft.gsqlparser.dlineage.dataflow.model{
             this.name = global::gudusoft.gsqlparser.util.SQLUtil.trimColumnStringQuote(this.name);
             this.fullName = constant.toString();
             this.startPosition = new gudusoft.gsqlparser.dlineage.util.Pair3(global::java.lang.Long.valueOf(startToken.lineNo), global::java.lang.Long.valueOf(startToken.columnNo), global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalHash());
-            // The end column points at the last character of the token rather than one past it. A
-            // token at column 10 with text length 3 ends at column 12.
-            this.endPosition = new gudusoft.gsqlparser.dlineage.util.Pair3(global::java.lang.Long.valueOf(endToken.lineNo), global::java.lang.Long.valueOf(endToken.columnNo + global::java.lang.String.instancehelper_length(endToken.getAstext()) - 1), global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalHash());
+            // The end column points one past the last character of the token, as for the other
+            // model elements. A token at column 10 with text length 3 ends at column 13.
+            this.endPosition = new gudusoft.gsqlparser.dlineage.util.Pair3(global::java.lang.Long.valueOf(endToken.lineNo), global::java.lang.Long.valueOf(endToken.columnNo + global::java.lang.String.instancehelper_length(endToken.getAstext())), global::gudusoft.gsqlparser.dlineage.dataflow.model.ModelBindingManager.getGlobalHash());
         }
         
         public virtual string getFullName()
