@@ -58,9 +58,9 @@ namespace gudusoft.gsqlparser.pp.processor.type.rtn
                         SourceTokenOperator.addBefore(getOption(), start, SourceTokenOperator.createReturnSourceToken());
                         SourceTokenOperator.addBefore(getOption(), start, SourceTokenOperator.createWhitespaceSourceToken(col));
 
-                        // Both addAfter calls target the paren itself, so the whitespace added
-                        // second is assumed to land directly after it, with the return line break
-                        // following; this order gives paren, newline, indent.
+                        // Both addAfter calls target the paren itself, and addAfter appends, so the
+                        // return comes first and the whitespace second; this order gives paren,
+                        // newline, indent.
                         SourceTokenOperator.addAfter(getOption(), start, SourceTokenOperator.createReturnSourceToken());
                         SourceTokenOperator.addAfter(getOption(), start, SourceTokenOperator.createWhitespaceSourceToken(colIndent));
 
