@@ -1,6 +1,7 @@
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.dlineage;
 using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
+using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.pp.para;
 using gudusoft.gsqlparser.pp.print;
 using gudusoft.gsqlparser.pp.processor;
@@ -54,6 +55,37 @@ namespace Parser.Tests
 			ProcessorFactory.createPlsqlIfStmtBEProcessor(GFmtOptFactory.newInstance("plsql-if-end")).process(stmt);
 
 			Assert.Equal(0, SourceTokenSearcher.forwardSearch(parser.sourcetokenlist.get(0), 20, "end").getTokensBefore().size());
+		}
+
+		[Fact]
+		public void AFromPutOnItsOwnLineIsFollowedByALineBreakAndThenTheIndent()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvoracle);
+			parser.sqltext = "select a from t";
+			parser.tokenizeSqltext();
+			TSourceToken table = parser.sourcetokenlist.get(parser.sourcetokenlist.size() - 1);
+			TObjectName node = new TNodeFactory(EDbVendor.dbvoracle).createObjectName(null, null, table);
+			node.setStartToken(table);
+
+			ProcessorFactory.appendNewLineAfterAndBeforeReverseKeyWordProcessor(GFmtOptFactory.newInstance("from-newline"), true, "from", null).process(node);
+
+			java.io.ByteArrayOutputStream output = new java.io.ByteArrayOutputStream();
+			PrinterFactory.createTextPrinter(output).print(parser.sourcetokenlist);
+			Assert.Equal("select a\nfrom\n  t", output.toString());
+		}
+
+		[Fact]
+		public void TheProcessorsReadTheOnOffParameterThatTheFactoryGivesThem()
+		{
+			GFmtOpt option = GFmtOptFactory.newInstance("on-off-parameter");
+			TSelectSqlStatement select = new TSelectSqlStatement(EDbVendor.dbvoracle);
+
+			ProcessorFactory.appendNewLineAfterReverseKeyWordProcessor(option, true, "select").process(select);
+			ProcessorFactory.createAppendNewLineBeforeReverseKeyWordProcessor(option, true, "where").process(select);
+			ProcessorFactory.createDistinctKeyWordProcessor(option, false).process(select);
+			ProcessorFactory.createJoinOnProcessor(option, true, false).process(select);
+			ProcessorFactory.createAlignAliasProcessor(option, false, gudusoft.gsqlparser.pp.para.styleenums.TAlignStyle.izn).afterProcess(new TResultColumnList());
+			ProcessorFactory.createAlterTableOptionAlignProcessor(option, true).process(new TAlterTableOptionList());
 		}
 
 		[Fact]

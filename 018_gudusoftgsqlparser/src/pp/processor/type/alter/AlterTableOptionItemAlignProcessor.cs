@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.alter
         public virtual void process(TAlterTableOptionList options)
         {
             // the first Boolean parameter decides whether each option starts on a new line
-            bool newLineAfterAlignment = (bool)getParameter(typeof(bool));
+            bool newLineAfterAlignment = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean))).booleanValue();
 
             /// <summary>
             /// 当前如果list为空,则返回

@@ -58,7 +58,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
 
             // Alignment runs only when the first parameter is true and the second is not izn;
             // otherwise the list is left untouched.
-            bool useTab = (bool)getParameter(typeof(bool));
+            bool useTab = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean))).booleanValue();
             TAlignStyle alignStyle = (TAlignStyle)getParameter(typeof(TAlignStyle), 1);
             if (!useTab || alignStyle == TAlignStyle.izn)
             {

@@ -22,7 +22,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
 
         public override void process(gudusoft.gsqlparser.nodes.TParseTreeNode node)
         {
-            bool isNewLine = (bool)getParameter(typeof(bool));
+            bool isNewLine = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean))).booleanValue();
             string keyword = (string)getParameter(typeof(string), 1);
             string secondKeyword = (string)getParameter(typeof(string), 2);
             TSourceToken currentPrefixComment = (TSourceToken)getParameter(typeof(TSourceToken), 3);
@@ -74,9 +74,9 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
                 {
                     SourceTokenOperator.addAfter(getOption(), lastKeywordToken, SourceTokenOperator.createReturnSourceToken());
 
-                    // addAfter inserts directly after the keyword, so the whitespace added second
-                    // ends up before the return; text on the new line is indented one indentLen
-                    // deeper than the keyword.
+                    // addAfter appends to the tokens after the keyword, so the return comes first and
+                    // the whitespace second; text on the new line is indented one indentLen deeper
+                    // than the keyword.
                     SourceTokenOperator.addAfter(getOption(), lastKeywordToken, SourceTokenOperator.createWhitespaceSourceToken(maxSize + getOption().indentLen.intValue()));
                 }
                 else

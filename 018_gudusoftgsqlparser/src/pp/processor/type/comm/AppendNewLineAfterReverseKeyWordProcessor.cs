@@ -21,7 +21,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
             if (node == null)
                 return;
 
-            bool isNewLine = (bool)getParameter(typeof(bool));
+            bool isNewLine = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean))).booleanValue();
             string keyword = (string)getParameter(typeof(string), 1);
             TSourceToken start = node.getStartToken();
             TSourceToken tmp=gudusoft.gsqlparser.pp.utils.SourceTokenSearcher.backforwardSearch(start,10,keyword);

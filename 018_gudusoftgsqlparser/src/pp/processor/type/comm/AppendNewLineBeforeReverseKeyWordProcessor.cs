@@ -18,7 +18,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
 
         public override void process(gudusoft.gsqlparser.nodes.TParseTreeNode node)
         {
-            bool isNewLine = (bool)this.getParameter(typeof(bool));
+            bool isNewLine = ((java.lang.Boolean)this.getParameter(typeof(java.lang.Boolean))).booleanValue();
             string keyword = (string)this.getParameter(typeof(string), 1);
             TSourceToken tmp = gudusoft.gsqlparser.pp.utils.SourceTokenSearcher.backforwardSearch(node.getStartToken(), 5, keyword);
             if (tmp != null)

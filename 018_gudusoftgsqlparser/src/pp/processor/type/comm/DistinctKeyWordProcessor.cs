@@ -25,7 +25,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.comm
 		{
 			// When enabled, DISTINCT becomes a result column of its own so column layout can place
 			// it like any other column.
-			int num = (bool)getParameter(typeof(bool)) ? 1 : 0;
+			int num = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean))).booleanValue() ? 1 : 0;
 			TSelectSqlStatement tSelectSqlStatement = node;
 			if (num != 0)
 			{

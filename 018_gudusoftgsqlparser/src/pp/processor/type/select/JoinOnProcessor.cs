@@ -89,8 +89,8 @@ namespace gudusoft.gsqlparser.pp.processor.type.select
         {
             // The first bool parameter puts ON on its own line; the second aligns join keywords to
             // the keyword column instead of the first table.
-            bool returnBeforeJoin = (bool)getParameter(typeof(bool));
-            bool alignRightToJoin = (bool)getParameter(typeof(bool),1);
+            bool returnBeforeJoin = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean))).booleanValue();
+            bool alignRightToJoin = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean),1)).booleanValue();
 
             TSelectSqlStatement select = node;
             TTableList tables = select.tables;//FROM子句
