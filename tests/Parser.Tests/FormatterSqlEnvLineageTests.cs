@@ -1,3 +1,4 @@
+using System.Reflection;
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.dlineage;
 using gudusoft.gsqlparser.dlineage.dataflow.model.xml;
@@ -137,6 +138,20 @@ namespace Parser.Tests
 		public void ALowerCaseCiCollationComparesWithoutCase()
 		{
 			Assert.Equal(0, new CollatorProvider().getCollator("utf8mb4_0900_ai_ci").compare("Orders", "ORDERS"));
+		}
+
+		[Fact]
+		public void ACommentBeforeAStatementNamesItsDatabaseAndSchema()
+		{
+			TGSqlParser parser = new TGSqlParser(EDbVendor.dbvmssql);
+			parser.sqltext = "-- db-instance=srv1,db=sales,schema=dbo\nselect a from t;";
+			parser.getrawsqlstatements();
+			TDDLSQLEnv env = new TDDLSQLEnv(null, null, null, EDbVendor.dbvmssql, null);
+			BindingFlags hidden = BindingFlags.NonPublic | BindingFlags.Instance;
+			((java.util.Stack)typeof(TDDLSQLEnv).GetField("stmtStack", hidden).GetValue(env)).push(parser.sqlstatements.get(0));
+
+			Assert.Equal("sales", typeof(TDDLSQLEnv).GetMethod("getCurrentDatabaseName", hidden).Invoke(env, null));
+			Assert.Equal("dbo", typeof(TDDLSQLEnv).GetMethod("getCurrentSchemaName", hidden).Invoke(env, null));
 		}
 
 		[Fact]

@@ -521,8 +521,8 @@ namespace gudusoft.gsqlparser.sqlenv
         private string getCurrentDatabaseName()
         {
             Pair3 pair3 = this.fillSchemaInfo();
-            if (!SQLUtil.isEmpty((string) pair3.first))
-                return (string) pair3.first;
+            if (!SQLUtil.isEmpty((string) pair3.second))
+                return (string) pair3.second;
             if (!SQLUtil.isEmpty(this.globalDatabase))
                 return this.globalDatabase;
             if (!SQLUtil.isEmpty(this.getDefaultCatalogName()))
@@ -595,8 +595,8 @@ namespace gudusoft.gsqlparser.sqlenv
         private string getCurrentSchemaName()
         {
             Pair3 pair3 = this.fillSchemaInfo();
-            if (!SQLUtil.isEmpty((string) pair3.second))
-                return (string) pair3.second;
+            if (!SQLUtil.isEmpty((string) pair3.third))
+                return (string) pair3.third;
             if (!SQLUtil.isEmpty(this.globalSchema))
                 return this.globalSchema;
             return !SQLUtil.isEmpty(this.getDefaultSchemaName()) ? this.getDefaultSchemaName() : "DEFAULT";
