@@ -27,8 +27,8 @@ public abstract class TSQLObject : java.lang.Object
 	[LineNumberTable(98)]
 	public virtual string normalizeIdentifier(string identifier)
 	{
-		// This depends on sqlEnv and dataObjectType. In the constructor it runs before
-		// dataObjectType is set, so at that point the type is still dotUnknown.
+		// This depends on sqlEnv and dataObjectType, so the constructor sets both before it
+		// normalizes the name.
 		return this.sqlEnv.normalizeIdentifier(this.dataObjectType, identifier);
 	}
 
@@ -80,14 +80,12 @@ public abstract class TSQLObject : java.lang.Object
 	{
 		name = null;
 		nameKeepCase = null;
-		// When the constructor runs normalizeIdentifier, the type is dotUnknown. The type passed
-		// in is only stored afterwards. Moving line 847 above line 846 would change how names are
-		// normalized.
-		this.dataObjectType = ESQLDataObjectType.dotUnknown;
+		// The type is stored before normalizeIdentifier runs, so the name is normalized by the
+		// rules of the object's own type.
+		this.dataObjectType = dataObjectType;
 		this.sqlEnv = sqlEnv;
 		nameKeepCase = objectName;
 		name = normalizeIdentifier(objectName);
-		this.dataObjectType = dataObjectType;
 	}
 
 	[LineNumberTable(44)]
