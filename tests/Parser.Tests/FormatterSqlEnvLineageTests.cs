@@ -8,6 +8,8 @@ using gudusoft.gsqlparser.pp.print;
 using gudusoft.gsqlparser.pp.processor;
 using gudusoft.gsqlparser.pp.utils;
 using gudusoft.gsqlparser.sqlenv;
+using gudusoft.gsqlparser.sqlenv.constant;
+using gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl;
 using gudusoft.gsqlparser.sqlenv.parser;
 using gudusoft.gsqlparser.stmt;
 using Xunit;
@@ -155,6 +157,17 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void AnExportedViewWhoseTextHoldsASemicolonStillEndsWithOne()
+		{
+			FakeDb db = new FakeDb();
+			db.answers["SHOW CREATE VIEW `v`"] = new[] { new[] { "v", "CREATE VIEW `v` AS select 'a;b' AS `c`" } };
+
+			java.util.Map ddl = new MysqlExport().viewDDL(new FakeSource(db));
+
+			Assert.Equal("CREATE VIEW `v` AS select 'a;b' AS `c`;", ddl.get(DDLOperator.create));
+		}
+
+		[Fact]
 		public void LineageExportedAsCsvBecomesTablesAndAColumnRelationship()
 		{
 			string csv = "source_db,source_schema,source_table,source_column,target_db,target_schema,target_table,target_column\n"
@@ -218,6 +231,48 @@ namespace Parser.Tests
 			Assert.Equal("2", source.getId());
 			Assert.Equal("1", source.getParent_id());
 			Assert.Contains("fact_sales.total <- orders.amount", DataFlowAnalyzer.getTextOutput(simple));
+		}
+
+		private sealed class MysqlExport : MysqlDDLExport
+		{
+			public java.util.Map viewDDL(TSQLDataSource source) { return generateViewDDL(source, "v", "sales"); }
+		}
+
+		/// <summary>A data source whose connection is the given stand-in database.</summary>
+		private sealed class FakeSource : TSQLDataSource
+		{
+			private readonly FakeDb db;
+			public FakeSource(FakeDb db) : base(EDbVendor.dbvmysql, "localhost", "3306", "user", "") { this.db = db; }
+			public override java.sql.Connection getConnection() { return db; }
+		}
+
+		/// <summary>Answers each query with the rows given for its exact text, and any other with none.</summary>
+		private sealed class FakeDb : java.sql.Connection, java.sql.Statement
+		{
+			public readonly System.Collections.Generic.Dictionary<string, string[][]> answers = new System.Collections.Generic.Dictionary<string, string[][]>();
+			public java.sql.ResultSet executeQuery(string sql) { return new Rows(answers.TryGetValue(sql, out string[][] rows) ? rows : new string[0][]); }
+			public bool execute(string sql) { return false; }
+			public java.sql.ResultSet getResultSet() { return null; }
+			public java.sql.Connection getConnection() { return this; }
+			public java.sql.Statement createStatement() { return this; }
+			public java.sql.PreparedStatement prepareStatement(string sql) { return null; }
+			public java.sql.CallableStatement prepareCall(string sql) { return null; }
+			public java.sql.DatabaseMetaData getMetaData() { return null; }
+			public void setCatalog(string catalog) { }
+			public void setSchema(string schema) { }
+			public bool isClosed() { return false; }
+			public void close() { }
+		}
+
+		private sealed class Rows : java.sql.ResultSet
+		{
+			private readonly string[][] rows;
+			private int at = -1;
+			public Rows(string[][] rows) { this.rows = rows; }
+			public bool next() { return ++at < rows.Length; }
+			public string getString(int index) { return rows[at][index - 1]; }
+			public string getString(string column) { return null; }
+			public void close() { }
 		}
 
 		private static table tableOf(string id, string name, string columnId, string columnName)

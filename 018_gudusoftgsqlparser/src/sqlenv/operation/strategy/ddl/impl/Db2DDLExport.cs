@@ -54,9 +54,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 // included.
                 result.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.DROP_TABLE, java.lang.String.format("DROP TABLE IF EXISTS \"%s\".\"%s\";", new object[] { schemaName, tableName }));
                 string ddl = rs.getString(1);
-                // A terminating semicolon is appended only when the text holds none at all, so a
-                // semicolon anywhere inside prevents it.
-                result.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.CREATE_TABLE, (!ddl.Contains(";")) ? (ddl + ";") : ddl);
+                // A terminating semicolon is appended unless the text already ends with one; a
+                // semicolon inside the text does not prevent it.
+                result.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.CREATE_TABLE, (!ddl.Trim().EndsWith(";")) ? (ddl + ";") : ddl);
                 return result;
             }
             catch (Exception e)

@@ -72,10 +72,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP TABLE IF EXISTS `%s`;", escapeIdentifier(tableName)));
                     // Column 2 of the SHOW CREATE TABLE result holds the create statement.
                     string sql = resultSet.getString(2);
-                    // A semicolon is added only when the text contains none anywhere. A statement
-                    // that already holds a semicolon, for example inside a default string, is kept
-                    // unchanged.
-                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
+                    // A semicolon is added unless the text already ends with one. A semicolon
+                    // inside the text, for example in a default string, does not count.
+                    ddlMap.put(DDLOperator.create, sql.Trim().EndsWith(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -127,7 +126,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP VIEW IF EXISTS `%s`;", escapeIdentifier(viewName)));
                     // Column 2 of the SHOW CREATE VIEW result holds the create statement.
                     string sql = resultSet.getString(2);
-                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Trim().EndsWith(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -177,9 +176,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     // SHOW CREATE FUNCTION puts the sql_mode in column 2, so the statement is read
                     // from column 3.
                     string sql = resultSet.getString(3);
-                    // A routine body with inner semicolons is left without a trailing one, because
-                    // the check tests the whole text.
-                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
+                    // A routine body with inner semicolons still gets a trailing one, because only
+                    // the end of the text is checked.
+                    ddlMap.put(DDLOperator.create, sql.Trim().EndsWith(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -228,7 +227,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP PROCEDURE IF EXISTS `%s`;", escapeIdentifier(procedureName)));
                     // Column 3 holds the statement here as well, with the sql_mode in column 2.
                     string sql = resultSet.getString(3);
-                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Trim().EndsWith(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else
@@ -277,7 +276,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     ddlMap.put(DDLOperator.drop, java.lang.String.format("DROP TRIGGER IF EXISTS `%s`;", escapeIdentifier(triggerName)));
                     // SHOW CREATE TRIGGER puts the statement in column 3.
                     string sql = resultSet.getString(3);
-                    ddlMap.put(DDLOperator.create, sql.Contains(";") ? sql : (sql + ";"));
+                    ddlMap.put(DDLOperator.create, sql.Trim().EndsWith(";") ? sql : (sql + ";"));
                     map = ddlMap;
                 }
                 else

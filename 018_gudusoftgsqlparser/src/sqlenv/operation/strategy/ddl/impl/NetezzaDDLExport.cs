@@ -60,8 +60,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 					schemaName,
 					tableName
 				}));
-				// A terminator is added only when the text has no semicolon anywhere.
-				string value = s.Contains(";") ? s : s + ";";
+				// A terminator is added unless the text already ends with a semicolon.
+				string value = s.Trim().EndsWith(";") ? s : s + ";";
 				map.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, value);
 				return map;
 			}

@@ -53,9 +53,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 // dbms_metadata.get_ddl returns the script as a CLOB. Here it is read as a single
                 // string.
                 string @string = resultSet.getString(1);
-                // A terminator is appended only when the script contains no semicolon anywhere.
+                // A terminator is appended unless the script already ends with a semicolon.
                 // For example "CREATE TABLE T (A NUMBER)" becomes "CREATE TABLE T (A NUMBER);".
-                hashMap.put(DDLOperator.cdh, !@string.Contains(";") ? @string + ";" : @string);
+                hashMap.put(DDLOperator.cdh, !@string.Trim().EndsWith(";") ? @string + ";" : @string);
                 return hashMap;
             }
             catch (global::System.Exception e)
@@ -100,9 +100,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 HashMap hashMap = new HashMap();
                 hashMap.put(DDLOperator.cdg, String.format("DROP VIEW  \"%s\".\"%s\";", schemaName, viewName));
                 string @string = resultSet.getString(1);
-                // View scripts get the same semicolon rule as tables. A view body containing a
-                // semicolon inside a literal also counts as terminated.
-                hashMap.put(DDLOperator.cdh, !@string.Contains(";") ? @string + ";" : @string);
+                // View scripts get the same semicolon rule as tables. A semicolon inside a
+                // literal of the view body does not count as the terminator.
+                hashMap.put(DDLOperator.cdh, !@string.Trim().EndsWith(";") ? @string + ";" : @string);
                 return hashMap;
             }
             catch (global::System.Exception e)
@@ -141,9 +141,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                 // Unlike the table and view forms, this format has one space after PROCEDURE.
                 hashMap.put(DDLOperator.cdg, String.format("DROP PROCEDURE \"%s\".\"%s\";", schemaName, procedureName));
                 string @string = resultSet.getString(1);
-                // Procedure source normally contains semicolons in its body, so in practice this
-                // rarely appends one.
-                hashMap.put(DDLOperator.cdh, !@string.Contains(";") ? @string + ";" : @string);
+                // Procedure source normally ends with "END;", so in practice this rarely appends
+                // one.
+                hashMap.put(DDLOperator.cdh, !@string.Trim().EndsWith(";") ? @string + ";" : @string);
                 return hashMap;
             }
             catch (global::System.Exception e)

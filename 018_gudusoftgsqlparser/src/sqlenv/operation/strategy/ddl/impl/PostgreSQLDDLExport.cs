@@ -88,9 +88,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 					text2,
 					tableName
 				}));
-				// A ";" is appended only when the text contains no semicolon anywhere, so an inner
-				// semicolon also suppresses it.
-				hashMap.put(global::gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, (object)(!global::java.lang.String.instancehelper_contains(text3, global::java.lang.CharSequence.Cast(";")) ? new global::java.lang.StringBuilder().append(text3).append(";").toString() : text3));
+				// A ";" is appended unless the trimmed text already ends with one; an inner
+				// semicolon does not suppress it.
+				hashMap.put(global::gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, (object)(!global::java.lang.String.instancehelper_endsWith(global::java.lang.String.instancehelper_trim(text3), ";") ? new global::java.lang.StringBuilder().append(text3).append(";").toString() : text3));
 				return hashMap;
 			}
 			catch (global::System.Exception ex)
@@ -310,7 +310,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 								text7,
 								text8
 							}));
-							map2.put(global::gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, (object)(!global::java.lang.String.instancehelper_contains(viewDdl, global::java.lang.CharSequence.Cast(";")) ? new global::java.lang.StringBuilder().append(viewDdl).append(";").toString() : viewDdl));
+							map2.put(global::gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, (object)(!global::java.lang.String.instancehelper_endsWith(global::java.lang.String.instancehelper_trim(viewDdl), ";") ? new global::java.lang.StringBuilder().append(viewDdl).append(";").toString() : viewDdl));
 							if (!global::gudusoft.gsqlparser.util.CollectionUtil.isEmpty((global::java.util.Map)map2))
 							{
 								ddl.addDDLStmt(text3, map2);
@@ -369,8 +369,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
 							// and those are ignored.
 							map3.put(global::gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdg, global::java.lang.String.format(new global::java.lang.StringBuilder().append("DROP ").append(getDDLType(global::java.lang.String.instancehelper_toUpperCase(text18))).append(" IF EXISTS  \"%s\".\"%s\";").toString(), (object[])global::java.lang.String.instancehelper_split(text17, "\\.")));
 							// For functions, a ";" is added only when the trimmed text does not
-							// already end with one. This differs from the "contains" test used for
-							// tables and views.
+							// already end with one, the same test as for tables and views.
 							map3.put(global::gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, (object)(!global::java.lang.String.instancehelper_endsWith(global::java.lang.String.instancehelper_trim(text18), ";") ? new global::java.lang.StringBuilder().append(text18).append(";").toString() : text18));
 							if (!global::gudusoft.gsqlparser.util.CollectionUtil.isEmpty((global::java.util.Map)map3))
 							{

@@ -69,9 +69,9 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     schemaName,
                     tableName
                 })));
-                // A semicolon is added only when the text has none anywhere. A ';' inside the body
-                // therefore suppresses the terminator.
-                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Contains(";") ? ddl + ";" : ddl);
+                // A semicolon is added unless the text already ends with one. A ';' inside the
+                // body does not count as the terminator.
+                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Trim().EndsWith(";") ? ddl + ";" : ddl);
                 return hashMap;
             }
             catch (System.Exception ex)
@@ -123,7 +123,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     schemaName,
                     viewName
                 })));
-                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Contains(";") ? ddl + ";" : ddl);
+                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Trim().EndsWith(";") ? ddl + ";" : ddl);
                 return hashMap;
             }
             catch (System.Exception ex)
@@ -180,7 +180,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     schemaName,
                     java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(procedureName, 0, java.lang.String.instancehelper_indexOf(procedureName, "(")))
                 }) + java.lang.String.instancehelper_substring(definition, java.lang.String.instancehelper_indexOf(definition, "("));
-                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Contains(";") ? ddl + ";" : ddl);
+                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Trim().EndsWith(";") ? ddl + ";" : ddl);
                 return hashMap;
             }
             catch (System.Exception ex)
@@ -233,7 +233,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl
                     schemaName,
                     java.lang.String.instancehelper_trim(java.lang.String.instancehelper_substring(functionName, 0, java.lang.String.instancehelper_indexOf(functionName, "(")))
                 }) + java.lang.String.instancehelper_substring(definition, java.lang.String.instancehelper_indexOf(definition, "("));
-                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Contains(";") ? ddl + ";" : ddl);
+                hashMap.put(gudusoft.gsqlparser.sqlenv.constant.DDLOperator.cdh, !ddl.Trim().EndsWith(";") ? ddl + ";" : ddl);
                 return hashMap;
             }
             catch (System.Exception ex)

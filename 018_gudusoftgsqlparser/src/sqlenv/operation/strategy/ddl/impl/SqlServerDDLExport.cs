@@ -71,9 +71,9 @@ public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.
             }
             java.util.HashMap stmts = new java.util.HashMap();
             stmts.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.drop, (object)java.lang.String.format((string)"DROP TABLE IF EXISTS [%s].[%s];", new object[]{ schema, tableName }));
-            // A semicolon is added only when none appears anywhere in the text, so a definition
-            // with an inner semicolon gets no terminator.
-            stmts.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.create, (object)(!ddl.Contains(";") ? new java.lang.StringBuilder().append(ddl).append(";").toString() : ddl));
+            // A semicolon is added unless the text already ends with one, so a definition with
+            // an inner semicolon still gets its terminator.
+            stmts.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.create, (object)(!ddl.Trim().EndsWith(";") ? new java.lang.StringBuilder().append(ddl).append(";").toString() : ddl));
             return stmts;
         }
         catch (global::System.Exception ex)
@@ -186,7 +186,7 @@ public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.
                     {
                         java.util.HashMap stmts1 = new java.util.HashMap();
                         stmts1.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.drop, (object)java.lang.String.format((string)"DROP VIEW IF EXISTS [%s].[%s];", new object[]{ TABLE_SCHEMA, TABLE_NAME }));
-                        stmts1.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.create, (object)(!DEFINITION.Contains(";") ? new java.lang.StringBuilder().append(DEFINITION).append(";").toString() : DEFINITION));
+                        stmts1.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.create, (object)(!DEFINITION.Trim().EndsWith(";") ? new java.lang.StringBuilder().append(DEFINITION).append(";").toString() : DEFINITION));
                         if (!gudusoft.gsqlparser.util.CollectionUtil.isEmpty((java.util.Map)stmts1))
                             ddl.addDDLStmt(TABLE_CATALOG, (java.util.Map)stmts1);
                     }
@@ -231,7 +231,7 @@ public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.
                         // procedure name that itself contains a dot yields extra array elements,
                         // and the format uses just the first two.
                         stmts.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.drop, (object)java.lang.String.format((string)"DROP PROCEDURE IF EXISTS [%s].[%s];", (object[])java.lang.String.instancehelper_split(routineName, (string)"\\.")));
-                        stmts.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.create, (object)(!routineDef.Contains(";") ? new java.lang.StringBuilder().append(routineDef).append(";").toString() : routineDef));
+                        stmts.put((object)gudusoft.gsqlparser.sqlenv.constant.DDLOperator.create, (object)(!routineDef.Trim().EndsWith(";") ? new java.lang.StringBuilder().append(routineDef).append(";").toString() : routineDef));
                         if (!gudusoft.gsqlparser.util.CollectionUtil.isEmpty((java.util.Map)stmts))
                             ddl.addDDLStmt(catalog, stmts);
                     }
