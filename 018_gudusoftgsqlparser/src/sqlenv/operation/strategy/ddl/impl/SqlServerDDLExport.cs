@@ -167,12 +167,13 @@ public class SqlServerDDLExport : gudusoft.gsqlparser.sqlenv.operation.strategy.
                     }
                 }
                 // The helper is dropped once the table pass ends, because only generateTableDDL
-                // calls it; views and procedures take their text from syscomments instead.
+                // calls it; views take their text from sys.sql_modules and procedures from
+                // syscomments instead.
                 pstmt = conn.prepareStatement(drop_ddl_procedure);
                 pstmt.executeUpdate();
-                // A view whose text spans several syscomments rows comes back as several rows
-                // here, and each row produces its own DROP/CREATE pair.
-                resultSet = stmt.executeQuery(java.lang.String.format((string)"select a.TABLE_CATALOG, a.TABLE_SCHEMA, a.TABLE_NAME, c.text from %s.INFORMATION_SCHEMA.TABLES a JOIN %s..sysobjects b ON b.id = object_id(concat(a.TABLE_CATALOG,'.', a.TABLE_SCHEMA,'.', a.TABLE_NAME)) JOIN %s..syscomments c on b.id=c.id and b.type='V';", new object[]{ quotedCatalog, quotedCatalog, quotedCatalog }));
+                // sys.sql_modules holds a view's whole definition in one row, however long it is,
+                // so each view produces one DROP/CREATE pair.
+                resultSet = stmt.executeQuery(java.lang.String.format((string)"select a.TABLE_CATALOG, a.TABLE_SCHEMA, a.TABLE_NAME, c.definition from %s.INFORMATION_SCHEMA.TABLES a JOIN %s..sysobjects b ON b.id = object_id(concat(a.TABLE_CATALOG,'.', a.TABLE_SCHEMA,'.', a.TABLE_NAME)) JOIN %s.sys.sql_modules c on b.id=c.object_id and b.type='V';", new object[]{ quotedCatalog, quotedCatalog, quotedCatalog }));
                 while (resultSet.next())
                 {
                     string TABLE_CATALOG = resultSet.getString(1);
