@@ -9,7 +9,10 @@ using gudusoft.gsqlparser.pp.processor;
 using gudusoft.gsqlparser.pp.utils;
 using gudusoft.gsqlparser.sqlenv;
 using gudusoft.gsqlparser.sqlenv.constant;
+using gudusoft.gsqlparser.sqlenv.metadata;
+using gudusoft.gsqlparser.sqlenv.metadata.model;
 using gudusoft.gsqlparser.sqlenv.operation.strategy.ddl.impl;
+using gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl;
 using gudusoft.gsqlparser.sqlenv.parser;
 using gudusoft.gsqlparser.stmt;
 using Xunit;
@@ -19,8 +22,9 @@ namespace Parser.Tests
 	/// <summary>
 	/// Rules of the outer subsystems that need the parser's core classes (tokens, the SQL
 	/// environment, the lineage models) and run without a parse table: a formatting rule over the
-	/// tokens of a script, the SQL environment read from JSON and its table lookup, lineage read
-	/// from a CSV export, and the table-to-table flow.
+	/// tokens of a script, the SQL environment read from JSON and its table lookup, the database
+	/// and schema a comment names for a DDL statement, the DDL and JSON exports over a stand-in
+	/// connection, lineage read from a CSV export, and the table-to-table flow.
 	/// </summary>
 	public class FormatterSqlEnvLineageTests
 	{
@@ -162,9 +166,24 @@ namespace Parser.Tests
 			FakeDb db = new FakeDb();
 			db.answers["SHOW CREATE VIEW `v`"] = new[] { new[] { "v", "CREATE VIEW `v` AS select 'a;b' AS `c`" } };
 
-			java.util.Map ddl = new MysqlExport().viewDDL(new FakeSource(db));
+			java.util.Map ddl = new MysqlExport().viewDDL(new FakeSource(EDbVendor.dbvmysql, db));
 
 			Assert.Equal("CREATE VIEW `v` AS select 'a;b' AS `c`;", ddl.get(DDLOperator.create));
+		}
+
+		[Fact]
+		public void AnImpalaDatabaseKeepsItsTablesWhenItsViewsCannotBeListed()
+		{
+			FakeDb db = new FakeDb { failingTableType = "VIEW" };
+			db.answers["show tables"] = new[] { new[] { "orders" } };
+			db.answers["describe `orders`"] = new[] { new[] { "id", "int" } };
+			Metadata metadata = new Metadata();
+			metadata.appendDatabases(new java.util.ArrayList());
+
+			new ImpalaExport().tables(new FakeSource(EDbVendor.dbvimpala, db), metadata);
+
+			Database sales = (Database)metadata.getDatabases().get(0);
+			Assert.Equal("orders", ((Table)sales.getTables().get(0)).getName());
 		}
 
 		[Fact]
@@ -238,18 +257,33 @@ namespace Parser.Tests
 			public java.util.Map viewDDL(TSQLDataSource source) { return generateViewDDL(source, "v", "sales"); }
 		}
 
+		private sealed class ImpalaExport : ImpalaJSONExport
+		{
+			public void tables(TSQLDataSource source, Metadata metadata) { exportTables(source, "sales", "sales", metadata); }
+		}
+
 		/// <summary>A data source whose connection is the given stand-in database.</summary>
 		private sealed class FakeSource : TSQLDataSource
 		{
 			private readonly FakeDb db;
-			public FakeSource(FakeDb db) : base(EDbVendor.dbvmysql, "localhost", "3306", "user", "") { this.db = db; }
+			public FakeSource(EDbVendor vendor, FakeDb db) : base(vendor, "localhost", "3306", "user", "") { this.db = db; }
 			public override java.sql.Connection getConnection() { return db; }
 		}
 
-		/// <summary>Answers each query with the rows given for its exact text, and any other with none.</summary>
-		private sealed class FakeDb : java.sql.Connection, java.sql.Statement
+		/// <summary>
+		/// Answers each query with the rows given for its exact text, and any other with none. Its
+		/// metadata finds every name as a table of any type but the failing one, which it refuses.
+		/// </summary>
+		private sealed class FakeDb : java.sql.Connection, java.sql.Statement, java.sql.DatabaseMetaData
 		{
 			public readonly System.Collections.Generic.Dictionary<string, string[][]> answers = new System.Collections.Generic.Dictionary<string, string[][]>();
+			public string failingTableType;
+			public java.sql.ResultSet getTables(string catalog, string schema, string name, string[] types)
+			{
+				if (types[0] == failingTableType)
+					throw new java.sql.SQLException("permission denied", "42000");
+				return new Rows(new[] { new[] { name } });
+			}
 			public java.sql.ResultSet executeQuery(string sql) { return new Rows(answers.TryGetValue(sql, out string[][] rows) ? rows : new string[0][]); }
 			public bool execute(string sql) { return false; }
 			public java.sql.ResultSet getResultSet() { return null; }
@@ -257,7 +291,7 @@ namespace Parser.Tests
 			public java.sql.Statement createStatement() { return this; }
 			public java.sql.PreparedStatement prepareStatement(string sql) { return null; }
 			public java.sql.CallableStatement prepareCall(string sql) { return null; }
-			public java.sql.DatabaseMetaData getMetaData() { return null; }
+			public java.sql.DatabaseMetaData getMetaData() { return this; }
 			public void setCatalog(string catalog) { }
 			public void setSchema(string schema) { }
 			public bool isClosed() { return false; }

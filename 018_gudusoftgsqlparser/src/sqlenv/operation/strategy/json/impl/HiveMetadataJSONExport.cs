@@ -157,7 +157,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                         table.setDatabase(database);
                         table.setSchema(catalog);
                         table.setName(name);
-                        table.setIsView(String.valueOf(viewNames.contains((object) name)));
+                        table.setIsView(String.valueOf(viewNames != null && viewNames.contains((object) name)));
                         ArrayList arrayList = new ArrayList();
                         foreach (string key in map.keySet())
                         {

@@ -125,9 +125,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
                         table.setDatabase(database);
                         table.setSchema(catalog);
                         table.setName(tableName);
-                        // If view listing returned null, this contains call throws for the first
-                        // table.
-                        table.setIsView(String.valueOf(viewNames.contains(tableName)));
+                        // If view listing returned null, the table is not marked as a view.
+                        table.setIsView(String.valueOf(viewNames != null && viewNames.contains(tableName)));
                         ArrayList sqlColumns = new ArrayList();
                         Iterator iter1 = columns.keySet().iterator();
                         while (iter1.hasNext()) {
