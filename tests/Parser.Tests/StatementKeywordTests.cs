@@ -17,6 +17,7 @@ namespace Parser.Tests
 		[InlineData("dbvgreenplum", "create or replace trusted language plpgsql;", "sstpostgresqlCreateLanguage")]
 		[InlineData("dbvdb2", "connect to db1;", "sstdb2connect")]
 		[InlineData("dbvsnowflake", "create temporary view v as select 1;", "sstcreateview")]
+		[InlineData("dbvdatabricks", "create group g;", "sstCreategroup")]
 		public void AStatementsWordsGiveItsType(string vendor, string sql, string expected)
 		{
 			TGSqlParser parser = new TGSqlParser(EDbVendor.valueOf(vendor));

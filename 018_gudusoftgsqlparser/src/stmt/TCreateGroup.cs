@@ -9,7 +9,7 @@ namespace gudusoft.gsqlparser.stmt
 
         public TCreateGroup(EDbVendor dbvendor) : base(dbvendor)
         {
-            sqlstatementtype = ESqlStatementType.sstredshiftCreateGroup;
+            sqlstatementtype = ESqlStatementType.sstCreategroup;
         }
 
         public virtual TObjectName getGroupName()
