@@ -1,7 +1,9 @@
 using gudusoft.gsqlparser;
+using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.stmt;
+using gudusoft.gsqlparser.stmt.mssql;
 using Xunit;
 
 namespace Parser.Tests
@@ -20,6 +22,16 @@ namespace Parser.Tests
 			{
 				count++;
 			}
+		}
+
+		/// <summary>Parses a top-level statement from the node a parser rule built for it.</summary>
+		private static void ParseStatement(TCustomSqlStatement stmt, TParseTreeNode root)
+		{
+			java.util.Stack frames = new java.util.Stack();
+			new TFrame(new TGlobalScope()).pushMeToStack(frames);
+			stmt.setFrameStack(frames);
+			stmt.rootNode = root;
+			stmt.doParseStatement(null);
 		}
 
 		[Fact]
@@ -121,6 +133,22 @@ namespace Parser.Tests
 			parser.sqlstatements.get(0).acceptChildren(counter);
 
 			Assert.IsType<TCreateDatabaseSqlStatement>(parser.sqlstatements.get(0));
+		}
+
+		[Fact]
+		public void TheNamesOfADropKeepTheObjectTypeTheNodeGives()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvsybase);
+			TObjectName proc = nf.createObjectName(null, null, new TSourceToken("p_load"));
+			TObjectNameList names = new TObjectNameList();
+			names.addObjectName(proc);
+			TDropDbObjectSqlNode node = new TDropDbObjectSqlNode();
+			node.init(names);
+			node.setDbObjectType(EDbObjectType.procedure);
+
+			ParseStatement(new TMssqlDropDbObject(EDbVendor.dbvsybase), node);
+
+			Assert.Equal(EDbObjectType.procedure, proc.getDbObjectType());
 		}
 	}
 }

@@ -64,11 +64,10 @@ namespace gudusoft.gsqlparser.stmt.mssql
 
                 if (this.objectNameList != null)
                 {
-                    // Every name is tagged as a table, whatever object type the node reports
-                    // below.
+                    // Every name is tagged with the object type the node reports.
                     for (int i = 0; i < objectNameList.size(); i++)
                     {
-                        objectNameList.getObjectName(i).setDbObjectType(EDbObjectType.table);
+                        objectNameList.getObjectName(i).setDbObjectType(lcnode.getDbObjectType());
                     }
 
                 }
