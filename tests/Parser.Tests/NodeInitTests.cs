@@ -4,6 +4,7 @@ using gudusoft.gsqlparser.nodes;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.stmt;
 using gudusoft.gsqlparser.stmt.mssql;
+using gudusoft.gsqlparser.stmt.vertica;
 using Xunit;
 
 namespace Parser.Tests
@@ -149,6 +150,20 @@ namespace Parser.Tests
 			ParseStatement(new TMssqlDropDbObject(EDbVendor.dbvsybase), node);
 
 			Assert.Equal(EDbObjectType.procedure, proc.getDbObjectType());
+		}
+
+		[Fact]
+		public void RenamingAProfileKeepsTheNewName()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvvertica);
+			TDummy node = new TDummy();
+			node.node1 = nf.createObjectName(null, null, new TSourceToken("p_old"));
+			node.node2 = nf.createObjectName(null, null, new TSourceToken("p_new"));
+			TAlterProfile stmt = new TAlterProfile(EDbVendor.dbvvertica);
+
+			ParseStatement(stmt, node);
+
+			Assert.Equal("p_new", stmt.getNewProfileName()?.ToString());
 		}
 	}
 }

@@ -6,7 +6,8 @@ namespace gudusoft.gsqlparser.stmt.vertica
 	using System.Runtime.CompilerServices;
 
 	/// <summary>
-	/// Statement object for ALTER PROFILE; only the profile name is taken from the parse tree.
+	/// Statement object for ALTER PROFILE; the profile name and the new name of a rename are taken
+	/// from the parse tree.
 	/// </summary>
 	public class TAlterProfile : TCustomSqlStatement
 	{
@@ -45,9 +46,10 @@ namespace gudusoft.gsqlparser.stmt.vertica
 			// first.
 			base.doParseStatement(psql);
 			TDummy tDummy = (TDummy)rootNode;
-			// newProfileName is never assigned here, so getNewProfileName always returns null
-			// after parsing.
+			// node1 is the profile name and node2 the new name of a rename; without a rename
+			// newProfileName stays null.
 			profileName = (TObjectName)tDummy.node1;
+			newProfileName = tDummy.node2 as TObjectName;
 			return 0;
 		}
 
