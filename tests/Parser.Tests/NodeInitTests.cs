@@ -1,8 +1,10 @@
 using gudusoft.gsqlparser;
 using gudusoft.gsqlparser.compiler;
 using gudusoft.gsqlparser.nodes;
+using gudusoft.gsqlparser.nodes.dax;
 using gudusoft.gsqlparser.nodes.mssql;
 using gudusoft.gsqlparser.stmt;
+using gudusoft.gsqlparser.stmt.dax;
 using gudusoft.gsqlparser.stmt.mssql;
 using gudusoft.gsqlparser.stmt.vertica;
 using Xunit;
@@ -33,6 +35,15 @@ namespace Parser.Tests
 			stmt.setFrameStack(frames);
 			stmt.rootNode = root;
 			stmt.doParseStatement(null);
+		}
+
+		private static TExpression DaxTable(TNodeFactory nf, string name)
+		{
+			TDaxFunction table = new TDaxFunction();
+			table.init(EFunctionType.function_table, nf.createObjectName(null, null, new TSourceToken("TABLE")), nf.createObjectName(null, null, new TSourceToken(name)));
+			TExpression call = nf.createExpression(EExpressionType.function_t);
+			call.setFunctionCall(table);
+			return call;
 		}
 
 		[Fact]
@@ -164,6 +175,24 @@ namespace Parser.Tests
 			ParseStatement(stmt, node);
 
 			Assert.Equal("p_new", stmt.getNewProfileName()?.ToString());
+		}
+
+		[Fact]
+		public void AnIntersectGivesTheTableOfItsFirstArgument()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvdax);
+			TDaxFunction intersect = new TDaxFunction();
+			intersect.init(EFunctionType.function_intersect, nf.createObjectName(null, null, new TSourceToken("INTERSECT")));
+			TExpressionList args = new TExpressionList();
+			args.addExpression(DaxTable(nf, "Sales"));
+			args.addExpression(DaxTable(nf, "Returns"));
+			intersect.setArgs(args);
+			TDaxStmt stmt = new TDaxStmt(EDbVendor.dbvdax);
+
+			intersect.doParse(stmt, ESqlClause.unknown);
+
+			Assert.Equal("Sales", intersect.getReturnTable()?.getTableName().ToString());
+			Assert.Equal("Sales", stmt.getDefaultTable().getTableName().ToString());
 		}
 	}
 }

@@ -506,6 +506,8 @@ namespace gudusoft.gsqlparser.nodes.dax
 					}
 					// first expression(table or inner function) will be considered as the returnTable of this function
 					getArgs().getExpression(0).doParse(psql, plocation);
+					if (getDefaultTable()!=null)
+						setReturnTable(getDefaultTable());
 					break;
 
 				case EFunctionType.__Enum.function_distinct:
