@@ -1189,6 +1189,12 @@ namespace gudusoft.gsqlparser
                 case TDbVendor.DbVOracle:
                     lexer = new TLzLexerOracle( null );
                     break;
+                case TDbVendor.DbVDB2:
+                    lexer = new TLzLexerdb2( null );
+                    break;
+                case TDbVendor.DbVMdx:
+                    lexer = new TLzLexerMdx( null );
+                    break;
                 default:
                     lexer = null;
                     break;
