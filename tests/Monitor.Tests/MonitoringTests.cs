@@ -242,6 +242,14 @@ namespace Monitor.Tests
                 Assert.DoesNotContain(m_engine.Messages, m => m.Contains("inserting measured values"));
             }
         }
+
+        [Fact]
+        public void Purging_the_repository_reports_a_failure_while_it_cannot_be_reached()
+        {
+            var result = MonitoringEngine.Instance.Communication.PurgeDataFromDatabase(30);
+
+            Assert.Equal(HubActionResultCode.UnknownError, result.ResultCode);
+        }
     }
 
     public class PasswordTests

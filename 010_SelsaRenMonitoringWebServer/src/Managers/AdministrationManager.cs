@@ -637,7 +637,9 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                     return new HubActionResult(HubActionResultCode.Error, "Model is null");
                 // SelectedDay is passed unchanged as the number of days for the purge; this method
                 // does no range check.
-                MonitoringEngine.Instance.Communication.PurgeDataFromDatabase(model.SelectedDay);
+                var result = MonitoringEngine.Instance.Communication.PurgeDataFromDatabase(model.SelectedDay);
+                if (result.ResultCode != HubActionResultCode.OK)
+                    return result;
                 return new HubActionResult(HubActionResultCode.OK, "Success");
             }
             catch (Exception e)

@@ -338,9 +338,8 @@ namespace SelsaRen.Monitoring.Core.Communication
             }
         }
 
-        public void PurgeDataFromDatabase(int numberOfDays)
+        public HubActionResult PurgeDataFromDatabase(int numberOfDays)
         {
-            // The result is built but never returned; callers only see that the method finished.
             HubActionResult actionResult = new HubActionResult(HubActionResultCode.UnknownError, "Unknown error");
 
             try
@@ -361,8 +360,10 @@ namespace SelsaRen.Monitoring.Core.Communication
                     actionResult = new HubActionResult(HubActionResultCode.Error, null);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Logger.Error("Problem purging data from database: {0}", ex.Message);
+                Logger.Exception(ex);
                 actionResult = new HubActionResult(HubActionResultCode.UnknownError, string.Format(Strings.UnexpectedProblemConsultLogFormat, "purge data from database."));
             }
 
@@ -371,6 +372,8 @@ namespace SelsaRen.Monitoring.Core.Communication
                 MonitoringEngine.Instance.Cache.LastMeasuredValue.Clear();
                 MonitoringEngine.Instance.Cache.FirstMeasuredValue.Clear();
             }
+
+            return actionResult;
         }
 
         /// <summary>
