@@ -193,7 +193,7 @@ namespace Monitor.Tests
             while (!File.Exists(Path.Combine(repo, "All.sln")))
                 repo = Path.GetDirectoryName(repo.TrimEnd(Path.DirectorySeparatorChar));
             string folder = Directory.CreateDirectory(Path.Combine(m_engine.LogFolder, "action")).FullName;
-            string values = Path.Combine(folder, "values.txt"), after = Path.Combine(folder, "after.txt");
+            string values = Path.Combine(folder, "values.txt"), file = Path.Combine(folder, "file.txt"), after = Path.Combine(folder, "after.txt");
             var config = Config(1, alertEnabled: true);
             config.AlertActionProfileId = Guid.NewGuid();
             EngineFixture.Seed(new MonitorBiSourceDesc { Id = config.Source.Id, Type = MonitoredObjectType.Database, Name = "Sales", MachineName = "SRV1", ServiceName = "INST1", DatabaseName = "Sales" });
@@ -201,7 +201,9 @@ namespace Monitor.Tests
             EngineFixture.Seed(
                 new MonitorAlertAction { Id = Guid.NewGuid(), ProfileId = config.AlertActionProfileId.Value, Enabled = true, OrderNumber = 1, ActionType = AlertActionType.ExecuteCommmand,
                     ActionText = "echo %Machine% %Server% %Database% %AlertSeverity% %AlertValue% %MetricName% > " + values },
-                new MonitorAlertAction { Id = Guid.NewGuid(), ProfileId = config.AlertActionProfileId.Value, Enabled = true, OrderNumber = 2, ActionType = AlertActionType.ExecuteCommmand,
+                new MonitorAlertAction { Id = Guid.NewGuid(), ProfileId = config.AlertActionProfileId.Value, Enabled = true, OrderNumber = 2, ActionType = AlertActionType.File,
+                    ActionText = "echo %MetricName% > " + file },
+                new MonitorAlertAction { Id = Guid.NewGuid(), ProfileId = config.AlertActionProfileId.Value, Enabled = true, OrderNumber = 3, ActionType = AlertActionType.ExecuteCommmand,
                     ActionText = "echo ran > " + after });
 
             Environment.SetEnvironmentVariable("PATH", Path.Combine(repo, "stubs", "cmd") + Path.PathSeparator + path);
@@ -220,6 +222,7 @@ namespace Monitor.Tests
 
             Assert.True(File.Exists(after), string.Join("\n", m_engine.Messages.Skip(Math.Max(0, m_engine.Messages.Count - 25))));
             Assert.Equal("SRV1 INST1 Sales High 97 Processor time", File.ReadAllText(values).Trim());
+            Assert.Equal("Processor time", File.ReadAllText(file).Trim());
         }
 
         [Fact]

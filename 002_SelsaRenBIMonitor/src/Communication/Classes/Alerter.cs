@@ -416,7 +416,7 @@ Metric '{metric.Caption}'</br>
             var command = ReplaceCommand(action.ActionText, paramValues);
             
             errors = null;
-            return action.ActionType == AlertActionType.ExecuteCommmand && ExecuteExternalProcess(command, out errors);
+            return (action.ActionType == AlertActionType.ExecuteCommmand || action.ActionType == AlertActionType.File) && ExecuteExternalProcess(command, out errors);
         }
 
         public override bool TestSnmpTrap(MonitorSnmpSettings snmpSettings)
