@@ -588,7 +588,10 @@ namespace SelsaRen.Monitoring.Core.Communication
                             {
                                 // Returning here disposes the scope without Complete, so every
                                 // insert, update and delete made earlier in this call is rolled
-                                // back, not only the SMTP removal.
+                                // back, not only the SMTP removal. Those writes marked their
+                                // collections dirty, so the refresh drops the cached alert actions
+                                // whose profile was cleared above, and they are read again.
+                                MonitoringEngine.Instance.RefreshCache();
                                 return new HubActionResult(HubActionResultCode.Error,
                                     "The selected SMTP provider could not be deleted because it is assigned to other email profiles");
                             }
