@@ -574,17 +574,17 @@ namespace SelsaRen.Monitoring.Core.Communication
                     }
 
                     // SMTP removals run after the profile removals on purpose, so that the
-                    // reference check below sees the profiles as they will be after this call.
+                    // reference check below can leave out the profiles removed in this call.
                     foreach (Guid smtpId in removedSmtpSettings)
                     {
                         MonitorSmtpSettings smtpSettings = MonitoringEngine.Instance.Cache.SMTPSettings.GetById(smtpId);
                         if (smtpSettings != null)
                         {
                             // An SMTP entry that any email profile still points to is never
-                            // deleted. Profiles removed earlier in this same call are already gone
-                            // from the check, so removing a profile and its SMTP together
-                            // succeeds.
-                            if (MonitoringEngine.Instance.Cache.EmailProfiles.Values.Any(i => i.SmtpSettingsId == smtpId) )
+                            // deleted. The cache still holds the profiles removed earlier in this
+                            // same call, so they are left out of the check, and removing a profile
+                            // and its SMTP together succeeds.
+                            if (MonitoringEngine.Instance.Cache.EmailProfiles.Values.Any(i => i.SmtpSettingsId == smtpId && !removedEmailProfiles.Contains(i.Id)) )
                             {
                                 // Returning here disposes the scope without Complete, so every
                                 // insert, update and delete made earlier in this call is rolled
