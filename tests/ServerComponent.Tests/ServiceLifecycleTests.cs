@@ -54,6 +54,40 @@ namespace ServerComponent.Tests
             }
         }
 
+        [Fact]
+        public void TheServiceSetsItsRestartOnFailureUnderItsInstalledServiceName()
+        {
+            string root = Path.Combine(Path.GetTempPath(), "ServerComponent.Tests." + Guid.NewGuid().ToString("N"));
+            string bin = Path.Combine(FindRepository(), "bin");
+            string serviceFolder = Copy(Path.Combine(bin, "ServerComponent.Service", "net48"), Path.Combine(root, "ServerComponent.Service"));
+            Copy(Path.Combine(bin, "ServerComponent.Worker.DiApi", "net48"), Path.Combine(root, "ServerComponent.Worker.DiApi"));
+            // The service control tool: here a script that writes down its arguments, one a line.
+            string sc = Path.Combine(root, "sc"), arguments = Path.Combine(root, "sc.arguments");
+            File.WriteAllText(sc, "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"" + arguments + "\"\n");
+            Process.Start("chmod", "+x \"" + sc + "\"").WaitForExit();
+
+            var start = new ProcessStartInfo("xvfb-run", "-a sh \"" + Path.Combine(serviceFolder, "b1connector.sh") + "\"")
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+                RedirectStandardError = true
+            };
+            start.EnvironmentVariables["MONO_IOMAP"] = "all";
+            start.EnvironmentVariables["PATH"] = root + ":" + start.EnvironmentVariables["PATH"];
+            var output = new StringBuilder();
+            Process service = Start(start, output);
+            try
+            {
+                WaitForWorker(service, output);
+                Assert.Equal(new[] { "failure", "B1 Connector", "reset=", "0", "actions=", "restart/10000" }, File.ReadAllLines(arguments));
+            }
+            finally
+            {
+                EndService(serviceFolder, service);
+                Directory.Delete(root, true);
+            }
+        }
+
         private static Process Start(ProcessStartInfo start, StringBuilder output)
         {
             var service = Process.Start(start);

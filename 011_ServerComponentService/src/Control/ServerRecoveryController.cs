@@ -7,7 +7,7 @@ namespace ServerComponent.Service.Control
 {
     public static class ServerRecoveryController
     {
-        private const string ServiceName = "B1Connector.exe";
+        private const string ServiceName = "B1 Connector";
 
         public static void SetServerRecoveryOptionAsync()
         {
