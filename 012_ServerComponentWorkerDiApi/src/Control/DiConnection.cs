@@ -1357,7 +1357,7 @@ namespace ServerComponent.Worker.DiApi.Control
                     ei.GetByKey(internalEmployeeKey);
                     var absenceInfo = ei.AbsenceInfo;
                     // Looks for the line whose LineNum equals LineId and stops on it. The fields
-                    // below are written to whatever line is current when the loop ends.
+                    // below are written to that line; an unknown LineId fails the request.
                     for (int i = 0; i < absenceInfo.Count; i++)
                     {
                         absenceInfo.SetCurrentLine(i);
@@ -1365,6 +1365,10 @@ namespace ServerComponent.Worker.DiApi.Control
                         {
                             break;
                         }
+                    }
+                    if (absenceInfo.LineNum != absenceInformation.LineId)
+                    {
+                        throw new Exception($"Could not find absence line with id: {absenceInformation.LineId}");
                     }
 
                     absenceInfo.EmployeeID = internalEmployeeKey;
