@@ -93,14 +93,14 @@ namespace SqlParser
 		}
 
 		/// <summary>
-		/// SaveToFormat runs outside the try, so bad numbers or an empty quote box raise their
-		/// conversion errors before anything is written to the file.
+		/// SaveToFormat runs inside the try, so bad numbers or an empty quote box show their
+		/// conversion errors as a failure before anything is written to the file.
 		/// </summary>
 		private void btnSave_Click(object sender, System.EventArgs e)
 		{
-			SaveToFormat();
 			try
 			{
+				SaveToFormat();
 				FormatOption.SerializeFormatOption(formatOption);
 				MessageBox.Show("save successfully.", "succeed");
 				
