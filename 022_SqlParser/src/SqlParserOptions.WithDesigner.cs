@@ -925,13 +925,13 @@ namespace SqlParser
                 fo.QuotedChar = Convert.ToChar(tbxQuotedChar.Text.Trim());
                 fo.UseTab = ckxUseTabe.Checked;
                 // Convert.ToInt32 throws FormatException on empty or non-numeric text and
-                // OverflowException past Int32 range; a FormatException is reported to the user
-                // below and nothing is saved.
+                // OverflowException past Int32 range; either is reported to the user below and
+                // nothing is saved.
                 fo.TabSize = Convert.ToInt32(tbxTabSize.Text.Trim());
                 fo.Compact = ckxCompact.Checked;
                 fo.MaxLengthPerLine = Convert.ToInt32(tbxMaxLength.Text.Trim());
             }
-            catch (FormatException)
+            catch (Exception e) when (e is FormatException || e is OverflowException)
             {
                 MessageBox.Show(this, "Quoted char, tab size and max length need valid values.", this.Text);
                 return;

@@ -48,13 +48,15 @@ namespace ParserCallers.Tests
             AssertSame(saved, dialog.FormatOption);
         }
 
-        [Fact]
-        public void SavingAnEmptyTabSizeTellsTheUserAndKeepsTheSavedOptions()
+        [Theory]
+        [InlineData("")]
+        [InlineData("99999999999")]
+        public void SavingATabSizeThatIsNoIntegerTellsTheUserAndKeepsTheSavedOptions(string tabSize)
         {
             FormatOption saved = Options();
             FormatOption.SerializeFormatOption(saved);
             var titles = Windows.Run(() => { var dialog = SqlParserOptions.GetInstance(); dialog.FormatOption = saved; dialog.ShowDialog(); },
-                window => { if (!(window is SqlParserOptions)) return; window.Controls.Find("tbxTabSize", true)[0].Text = ""; Windows.Click(window, "&Save"); });
+                window => { if (!(window is SqlParserOptions)) return; window.Controls.Find("tbxTabSize", true)[0].Text = tabSize; Windows.Click(window, "&Save"); });
             Assert.Equal(2, titles.Count);
             Assert.StartsWith("Format Options: ", titles[1]);
             AssertSame(saved, FormatOption.DeserializeFormatOption());
