@@ -591,10 +591,9 @@ namespace gudusoft.gsqlparser
 		case  898 : 
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(),EDataType.byteStringArray_t);
 			  ((TTypeName)yyval.yyTParseTreeNode).setType( 102  );
-			  // The span both starts and ends at yyv[yysp-2], so the last two symbols of the rule
-			  // fall outside the type node.
+			  // Three-token form with no arguments; the span runs over all three tokens.
 			  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-2].yyTSourceToken); 
-			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-2].yyTSourceToken);  
+			  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);  
 			  break;
 		case  899 : 
 			  yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_TypeName.getId(),EDataType.datetime_t,yyv[yysp-1].yyTParseTreeNode);
