@@ -27,7 +27,7 @@ namespace gudusoft.gsqlparser
                     // The condition is cast to TDummy, so the rule that produces the last symbol
                     // must build a TDummy. Rules 1132 and 1133 build that kind of node.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.TJoinExpr.getId(), (TParseTreeNode)(yyv[yysp-3].yyTParseTreeNode), (TParseTreeNode)(yyv[yysp-1].yyTParseTreeNode));
-                    ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.fulljoin);
+                    ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.join);
                     ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)(yyv[yysp-0].yyTParseTreeNode));
                     // The span runs from the left operand to the condition. It therefore covers
                     // every join keyword in between, without storing those keywords separately.
@@ -37,8 +37,8 @@ namespace gudusoft.gsqlparser
                 #endregion 1093
                 #region 1094
                 case 1094: 
-                    // Same join type as 1093, but one more symbol comes before the right operand.
-                    // So the left operand sits at yysp-4 instead of yysp-3.
+                    // Same shape as 1093, but one more keyword comes before the right operand, and
+                    // the join is a full join. So the left operand sits at yysp-4 instead of yysp-3.
                     yyval.yyTParseTreeNode = nf.createNode(ENodeType.TJoinExpr.getId(), (TParseTreeNode)(yyv[yysp-4].yyTParseTreeNode), (TParseTreeNode)(yyv[yysp-1].yyTParseTreeNode));
                     ((TJoinExpr)yyval.yyTParseTreeNode).setJointype(EJoinType.fulljoin);
                     ((TJoinExpr)yyval.yyTParseTreeNode).setJoinCondition((TDummy)(yyv[yysp-0].yyTParseTreeNode));
