@@ -480,13 +480,13 @@ namespace gudusoft.gsqlparser
 					break;
 				case 1075:
                      		
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[0 + yysp-1].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[0 + yysp-1].yyTParseTreeNode, yyv[1 + yysp-1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-1].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[1 + yysp-1].yyTParseTreeNode);
 					break;
 				case 1076:
                      		
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[0 + yysp-5].yyTParseTreeNode);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.azr.getId(),yyv[0 + yysp-5].yyTParseTreeNode, yyv[1 + yysp-5].yyTParseTreeNode);
 					((TFromTable)yyval.yyTParseTreeNode).setTableHintList((TPTNodeList<TTableHint>)yyv[4 + yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setStartToken(yyv[0 + yysp-5].yyTParseTreeNode);
 					yyval.yyTParseTreeNode.setEndToken(yyv[5 + yysp-5].yyTSourceToken);
