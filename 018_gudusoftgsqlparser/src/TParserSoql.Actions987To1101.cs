@@ -548,9 +548,9 @@ namespace gudusoft.gsqlparser
 					yyval.yyTParseTreeNode = yyv[yysp-1].yyTParseTreeNode;
 					break;
 				case 1072:
-					// setType encodes the branch kind as a number from 1 to 8. The odd types (1,
-					// 3, 5, 7) carry no condition, and the even types (2, 4, 6, 8) take an extra
-					// condition from yysp-2, which is why their start tokens lie further back.
+					// setType encodes the branch kind as a number from 1 to 8. Types 1, 2, 5 and 7
+					// carry no condition, and types 3, 4, 6 and 8 take an extra condition from
+					// yysp-2, which is why their start tokens lie further back.
 					// Consumers read these numbers, so they must not be renumbered.
 					yyval.yyTParseTreeNode = nf.createNode(ENodeType.bcr.getId(),null,yyv[yysp-0].yyTParseTreeNode);
 					((TMergeWhenClause)yyval.yyTParseTreeNode).setType(1);
