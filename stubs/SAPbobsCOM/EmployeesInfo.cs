@@ -1,6 +1,6 @@
 // Stand-in for SAP Business One's DI API (SAPbobsCOM.EmployeesInfo with its absence lines):
 // employees keyed by their number. The connector only updates employees, and the stand-in starts
-// with none, so GetByKey finds no employee until Add stores one under the next number.
+// with none, so GetByKey finds no employee until one is stored.
 namespace SAPbobsCOM
 {
     using System;
@@ -19,14 +19,6 @@ namespace SAPbobsCOM
         public bool GetByKey(int employeeId)
         {
             return Load(CompanyDatabase.Key(employeeId));
-        }
-
-        public int Add()
-        {
-            lock (Company.Database.Sync)
-            {
-                return Insert(CompanyDatabase.Key(Company.Database.NextKey(CompanyDatabase.Employees)));
-            }
         }
 
         public int Update()

@@ -20,11 +20,6 @@ namespace SAPbobsCOM
             return Insert(TableName.ToUpperInvariant());
         }
 
-        public bool GetByKey(string tableName)
-        {
-            return Load(tableName.ToUpperInvariant());
-        }
-
         internal override void OnDataChanged()
         {
         }

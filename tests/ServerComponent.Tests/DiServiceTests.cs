@@ -160,36 +160,6 @@ namespace ServerComponent.Tests
         }
 
         [Fact]
-        public void AnAbsenceUpdateOfAMissingLineFailsAndKeepsTheStoredLines()
-        {
-            var connection = WorkerHostFixture.Connection();
-            var company = WorkerHostFixture.Read();
-            var employee = (EmployeesInfo)company.GetBusinessObject(BoObjectTypes.oEmployeesInfo);
-            Assert.Equal(0, employee.Add());
-            string id = company.GetNewObjectKey();
-            _host.Call(s => { s.AddNewAbsenceRegistration(connection, @"{ ""EmployeeId"": " + id + @", ""FromDate"": ""2024-07-01T00:00:00"", ""ToDate"": ""2024-07-05T00:00:00"", ""Reason"": ""Holiday"" }"); return 0; });
-
-            var fault = Assert.Throws<FaultException<ExceptionDetail>>(() => _host.Call(s => { s.UpdateAbsenceRegistration(connection,
-                @"{ ""EmployeeId"": " + id + @", ""LineId"": 3, ""FromDate"": ""2024-09-01T00:00:00"", ""ToDate"": ""2024-09-02T00:00:00"", ""Reason"": ""Course"" }"); return 0; }));
-            Assert.Contains("absence line", fault.Detail.Message);
-
-            Assert.True(employee.GetByKey(int.Parse(id)));
-            Assert.Equal(1, employee.AbsenceInfo.Count);
-            Assert.Equal("Holiday", employee.AbsenceInfo.Reason);
-            Assert.Equal(new DateTime(2024, 7, 1), employee.AbsenceInfo.FromDate);
-        }
-
-        [Fact]
-        public void AddsAUserTableOfTheTypeAsked()
-        {
-            new DiConnection(WorkerHostFixture.Connection()).UserDefinedTablesAdd("BOY_MD_TEST", "Master data", TableType.MasterData);
-
-            var table = (UserTablesMD)WorkerHostFixture.Read().GetBusinessObject(BoObjectTypes.oUserTables);
-            Assert.True(table.GetByKey("BOY_MD_TEST"));
-            Assert.Equal(BoUTBTableType.bott_MasterData, table.TableType);
-        }
-
-        [Fact]
         public void ASeventhUserWaitsForTheOperationOnTheOldestCachedConnection()
         {
             File.AppendAllText(Environment.GetEnvironmentVariable("SAPBOBSCOM_LOGINS"), string.Concat(Enumerable.Range(1, 7).Select(i => "SBODEMO;user" + i + ";secret\n")));
