@@ -23,44 +23,6 @@ namespace ServerComponent.Tests
             string bin = Path.Combine(FindRepository(), "bin");
             string serviceFolder = Copy(Path.Combine(bin, "ServerComponent.Service", "net48"), Path.Combine(root, "ServerComponent.Service"));
             Copy(Path.Combine(bin, "ServerComponent.Worker.DiApi", "net48"), Path.Combine(root, "ServerComponent.Worker.DiApi"));
-
-            var start = new ProcessStartInfo("xvfb-run", "-a sh \"" + Path.Combine(serviceFolder, "b1connector.sh") + "\"")
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true,
-                RedirectStandardError = true
-            };
-            start.EnvironmentVariables["MONO_IOMAP"] = "all";
-            var output = new StringBuilder();
-            Process service = Start(start, output);
-            try
-            {
-                WaitForWorker(service, output);
-
-                PipeController.ReloadServerSettings();
-
-                Assert.True(service.WaitForExit(30000), "The service did not end: " + output);
-                Assert.Equal(10, service.ExitCode);
-
-                // Started again as README.md says, past the lock file that the exit left behind.
-                output = new StringBuilder();
-                service = Start(start, output);
-                WaitForWorker(service, output);
-            }
-            finally
-            {
-                EndService(serviceFolder, service);
-                Directory.Delete(root, true);
-            }
-        }
-
-        [Fact]
-        public void TheServiceSetsItsRestartOnFailureUnderItsInstalledServiceName()
-        {
-            string root = Path.Combine(Path.GetTempPath(), "ServerComponent.Tests." + Guid.NewGuid().ToString("N"));
-            string bin = Path.Combine(FindRepository(), "bin");
-            string serviceFolder = Copy(Path.Combine(bin, "ServerComponent.Service", "net48"), Path.Combine(root, "ServerComponent.Service"));
-            Copy(Path.Combine(bin, "ServerComponent.Worker.DiApi", "net48"), Path.Combine(root, "ServerComponent.Worker.DiApi"));
             // The service control tool: here a script that writes down its arguments, one a line.
             string sc = Path.Combine(root, "sc"), arguments = Path.Combine(root, "sc.arguments");
             File.WriteAllText(sc, "#!/bin/sh\nprintf '%s\\n' \"$@\" > \"" + arguments + "\"\n");
@@ -79,7 +41,18 @@ namespace ServerComponent.Tests
             try
             {
                 WaitForWorker(service, output);
+                // The restart on failure is set for the installed service name.
                 Assert.Equal(new[] { "failure", "B1 Connector", "reset=", "0", "actions=", "restart/10000" }, File.ReadAllLines(arguments));
+
+                PipeController.ReloadServerSettings();
+
+                Assert.True(service.WaitForExit(30000), "The service did not end: " + output);
+                Assert.Equal(10, service.ExitCode);
+
+                // Started again as README.md says, past the lock file that the exit left behind.
+                output = new StringBuilder();
+                service = Start(start, output);
+                WaitForWorker(service, output);
             }
             finally
             {
