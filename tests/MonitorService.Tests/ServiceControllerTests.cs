@@ -233,6 +233,7 @@ namespace MonitorService.Tests
             Assert.Equal("repo-db", MonitorOptions.Instance.MonitorDatabaseName);
             Assert.Contains("http://localhost:5077", MonitorOptions.Instance.Urls);
             Assert.Contains("repo-server", File.ReadAllText(Path.Combine(FileConstants.RootFolder, "MonitorOptions.xml")));
+            Assert.Equal(-4, Process("--saveExternalInfo", "repo-server", "repo-db", "1", "0", "5077", "5443", "localhost")); // CannotSaveDatFile
         }
 
         [Fact]

@@ -83,7 +83,7 @@ namespace SelsaRen.BIMonitor.Service.Controller
             /// </summary>
             DatabaseCreationError = -3,
             /// <summary>
-            /// Failed to save external.dat file
+            /// Failed to save external info
             /// </summary>
             CannotSaveDatFile = -4,
             /// <summary>
@@ -734,8 +734,8 @@ namespace SelsaRen.BIMonitor.Service.Controller
                 MonitorOptions.Instance.MonitorServerName = server;
                 MonitorOptions.Instance.MonitorDatabaseName = database;
                 // Convert.ToBoolean accepts only "True"/"False" in any case. An empty string from
-                // a missing argument throws FormatException, which the catch swallows, so settings
-                // after that point are not saved.
+                // a missing argument throws FormatException, which the catch reports as
+                // CannotSaveDatFile, and the settings are not saved.
                 if (Convert.ToBoolean(useHttp) && !httpPort.IsNullOrEmpty())
                 { 
                     Logger.Info("Adding http urls");
@@ -753,9 +753,9 @@ namespace SelsaRen.BIMonitor.Service.Controller
             catch (Exception e)
             {
                 Logger.Exception(e);
+                return ReturnCodes.CannotSaveDatFile;
             }
 
-            // NoError is returned even when saving threw; failures appear only in the log.
             return ReturnCodes.NoError;
         }
 
