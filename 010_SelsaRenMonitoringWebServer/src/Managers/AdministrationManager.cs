@@ -799,8 +799,8 @@ namespace SelsaRen.Monitoring.WebServer.Managers
             try
             {
                 // With an empty list this OK is returned unchanged. Otherwise the method
-                // returns the result of the last change processed, and an id that fails to parse
-                // stops the whole batch.
+                // returns the result of the last change processed; a change that fails, or an id
+                // that fails to parse, stops the whole batch.
                 HubActionResult result = new HubActionResult(HubActionResultCode.OK);
 
                 foreach (var change in groupingChanges)
@@ -863,6 +863,9 @@ namespace SelsaRen.Monitoring.WebServer.Managers
                         default:
                             throw new ArgumentOutOfRangeException();
                     }
+
+                    if (result.ResultCode != HubActionResultCode.OK)
+                        return result;
                 }
 
                 return result;
