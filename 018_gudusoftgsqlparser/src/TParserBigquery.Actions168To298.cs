@@ -399,13 +399,13 @@ namespace gudusoft.gsqlparser
 				
 				case 227: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(), yyv[yysp + - 1].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp + - 1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp + 0].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(), yyv[yysp + 0].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp + - 1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp + 0].yyTSourceToken);
 					break;
 				}
 				
 				case 228: 
 				{
-					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(), yyv[yysp + - 1].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp + - 1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp + 0].yyTSourceToken);
+					yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(), yyv[yysp + 0].yyTSourceToken);yyval.yyTParseTreeNode.setStartToken(yyv[yysp + - 1].yyTSourceToken);yyval.yyTParseTreeNode.setEndToken(yyv[yysp + 0].yyTSourceToken);
 					break;
 				}
 				

@@ -424,15 +424,15 @@ namespace gudusoft.gsqlparser
 						
 					break;
 			case 801 : // first_or_last ::= NULLS FIRST 
-					 // Cases 801 to 803 all pass the first token to the node factory. The second
-					 // token only extends the span, so it is not kept as a separate value.
-					 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(),yyv[yysp-1].yyTSourceToken);
+					 // Cases 801 and 802 pass the FIRST or LAST token to the node factory, so the
+					 // two orders stay apart; the NULLS token only starts the span.
+					 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(),yyv[yysp-0].yyTSourceToken);
 						  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 						  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 						
 					break;
 			case 802 : // first_or_last ::= NULLS LAST 
-					 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(),yyv[yysp-1].yyTSourceToken);
+					 yyval.yyTParseTreeNode = nf.createNode(ENodeType.T_NullsOrder.getId(),yyv[yysp-0].yyTSourceToken);
 						  yyval.yyTParseTreeNode.setStartToken(yyv[yysp-1].yyTSourceToken);
 						  yyval.yyTParseTreeNode.setEndToken(yyv[yysp-0].yyTSourceToken);
 						
