@@ -542,9 +542,10 @@ namespace gudusoft.gsqlparser
                         ((TExpressionList) yyval.yyTParseTreeNodeList).addExpression((TExpression) yyv[yysp-0].yyTParseTreeNode);
                         break;
                     case 2027:  // expnall_list ::= c_expr 
-                        // A single expression is passed up as a node, not as a list. Callers that
-                        // read the list field see nothing from this form.
+                        // A single expression is passed up as a node, for the rules that wrap it
+                        // themselves, and as a one-item list, for the rules that read the list field.
                         yyval.yyTParseTreeNode = yyv[yysp-0].yyTParseTreeNode;
+                        yyval.yyTParseTreeNodeList = (TExpressionList)nf.createNode(ENodeType.T_ExpressionList.getId(), (TExpression) yyv[yysp-0].yyTParseTreeNode);
                         break;
                     case 2028:  // expnall_list ::= c_expr ')' expnall_list 
                         // Three consecutive entries are appended into a new list in source order.
