@@ -41,7 +41,8 @@ namespace SelsaRen.BIMonitor.Shared
             // Each division moves up one enum step. For example, KB with 2,500,000 becomes
             // two steps higher with value 2.5, rounded to 2 or 3.
             newOrder = (int)originalOrder + divideValue.Item1;
-            // GetName returns null if the new order runs past the last defined UnitOrder member.
+            // The division stops at TB for sizes and at s for times, so the new order stays a unit
+            // of the same kind.
             return new Tuple<string, double?>(Enum.GetName(typeof(UnitOrder), newOrder), divideValue.Item2.RoundValue(0));
         }
 
@@ -61,8 +62,9 @@ namespace SelsaRen.BIMonitor.Shared
             }
 
             // The check is strictly greater than, so a value equal to the step is not divided:
-            // 1024 stays in its order.
-            while (value > devide)
+            // 1024 stays in its order. TB and s are the largest sizes and times, so they are not
+            // divided further.
+            while (value > devide && order + newOrder != UnitOrder.TB && order + newOrder != UnitOrder.s)
             {
                 value /= devide;
                 newOrder++;

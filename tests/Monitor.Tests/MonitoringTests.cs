@@ -9,6 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using SelsaRen.BIMonitor.Cache;
+using SelsaRen.BIMonitor.Shared;
 using SelsaRen.BIMonitor.Communication.Classes;
 using SelsaRen.BIMonitor.Shared.Poco;
 using SelsaRen.BIMonitor.Shared.Types;
@@ -269,6 +270,17 @@ namespace Monitor.Tests
             Assert.Equal(password, first.DecryptPassword());
             Assert.Equal(password, second.DecryptPassword());
             Assert.Equal(string.Empty, ((string)null).EncryptPassword());
+        }
+    }
+
+    public class UnitHelperTests
+    {
+        [Fact]
+        public void A_converted_value_keeps_the_largest_unit_of_its_kind()
+        {
+            Assert.Equal(Tuple.Create("TB", (double?)3), UnitHelper.ConvertUnit("MB", 3000000));
+            Assert.Equal(Tuple.Create("TB", (double?)5000), UnitHelper.ConvertUnit("GB", 5000000));
+            Assert.Equal(Tuple.Create("s", (double?)7000), UnitHelper.ConvertUnit("ms", 7000000));
         }
     }
 }
