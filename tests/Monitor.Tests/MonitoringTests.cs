@@ -9,6 +9,8 @@ using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using SelsaRen.BIMonitor.Cache;
+using SelsaRen.BIMonitor.Core.Connections;
+using SelsaRen.BIMonitor.Core.Sources;
 using SelsaRen.BIMonitor.Shared;
 using SelsaRen.BIMonitor.Communication.Classes;
 using SelsaRen.BIMonitor.Shared.Poco;
@@ -270,6 +272,23 @@ namespace Monitor.Tests
             Assert.Equal(password, first.DecryptPassword());
             Assert.Equal(password, second.DecryptPassword());
             Assert.Equal(string.Empty, ((string)null).EncryptPassword());
+        }
+    }
+
+    public class SourceTests
+    {
+        [Fact]
+        public void An_ssas_object_passes_its_own_path_and_its_database_id()
+        {
+            var connection = new SsasConnectionParams("SRV1", null, null, false);
+            var database = new DatabaseSource(Guid.NewGuid(), connection, "Sales", "SalesDb", false, "SRV1");
+            var cube = new ObjectSource(Guid.NewGuid(), connection, "Sales\\Orders", "OrdersCube", false, "SRV1") { Parent = database };
+
+            var values = (IDictionary<string, object>)cube.Params;
+
+            Assert.Equal("Sales\\Orders", values["Path"]);
+            Assert.Equal("OrdersCube", values["ObjectId"]);
+            Assert.Equal("SalesDb", values["DatabaseId"]);
         }
     }
 

@@ -93,7 +93,11 @@ namespace SelsaRen.Monitoring.Shared.Classes
 
 			foreach (PropertyDescriptor d in TypeDescriptor.GetProperties(item2.GetType()))
 			{
-				combined.Add(d.Name, d.GetValue(item2));
+				// A name both items have keeps the current item's value.
+				if (!combined.ContainsKey(d.Name))
+				{
+					combined.Add(d.Name, d.GetValue(item2));
+				}
 			}
 
 			return combined;
