@@ -301,5 +301,12 @@ namespace Monitor.Tests
             Assert.Equal(Tuple.Create("TB", (double?)5000), UnitHelper.ConvertUnit("GB", 5000000));
             Assert.Equal(Tuple.Create("s", (double?)7000), UnitHelper.ConvertUnit("ms", 7000000));
         }
+
+        [Fact]
+        public void A_size_in_megabytes_is_shown_in_the_unit_it_is_divided_into()
+        {
+            Assert.Equal("16 GB", "16384".ConvertBytesForDisplay());
+            Assert.Equal("2 TB", "2097152".ConvertBytesForDisplay());
+        }
     }
 }

@@ -128,13 +128,13 @@ namespace SelsaRen.Monitoring.Shared.Classes
 				{
 					formatedValue = size.ToString() + " MB";
 				}
-				else if (size > 1000000000)//TB
+				else if (size > 1000000000)//PB
 				{
-					formatedValue = Math.Round(size / 1024.0 / 1024.0 / 1024.0, 2).ToString() + " GB";
+					formatedValue = Math.Round(size / 1024.0 / 1024.0 / 1024.0, 2).ToString() + " PB";
 				}
-				else if (size > 1000000) //From GB to TB
+				else if (size > 1000000) //TB
 				{
-					formatedValue = Math.Round(size / 1024.0 / 1024.0, 2).ToString() + " GB";
+					formatedValue = Math.Round(size / 1024.0 / 1024.0, 2).ToString() + " TB";
 				}
 				else
 				{
