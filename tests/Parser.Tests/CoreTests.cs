@@ -109,6 +109,27 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void TheScriptWriterWritesTheOverClauseOfAFunctionCallOnceAfterItsParentheses()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvoracle);
+			TExpressionList dept = new TExpressionList();
+			dept.addExpression(nf.createSimpleExpression(nf.createObjectName(null, null, new TSourceToken("dept"))));
+			TPartitionClause partition = new TPartitionClause();
+			partition.init(dept);
+			TWindowDef window = new TWindowDef();
+			window.setPartitionClause(partition);
+			TExpressionList salary = new TExpressionList();
+			salary.addExpression(nf.createSimpleExpression(nf.createObjectName(null, null, new TSourceToken("salary"))));
+			TFunctionCall sum = nf.createFunctionCall(EFunctionType._aggregate_t, nf.createObjectName(null, null, new TSourceToken("sum")));
+			sum.setArgs(salary);
+			sum.setWindowDef(window);
+
+			TScriptGenerator generator = new TScriptGenerator();
+
+			Assert.Equal("sum(salary) over(partition by dept)", generator.generateScript(sum));
+		}
+
+		[Fact]
 		public void ATwoPartTeradataNameIsDatabaseAndObject()
 		{
 			TNodeFactory teradata = new TNodeFactory(EDbVendor.dbvteradata);

@@ -365,11 +365,6 @@ if(TMP_1 == EAggregateType.unique.ordinal()){
 					if (node.getArgs() !=null){
 						node.getArgs().accept(this);
 					}
-					
-					if (node.getWindowDef() != null)
-					{
-						node.getWindowDef().accept(this);
-					}
 				}
 				else if (TMP_2 == EFunctionType._window_t.ordinal())
 				{
