@@ -123,10 +123,13 @@ namespace Parser.Tests
 			TFunctionCall sum = nf.createFunctionCall(EFunctionType._aggregate_t, nf.createObjectName(null, null, new TSourceToken("sum")));
 			sum.setArgs(salary);
 			sum.setWindowDef(window);
+			TFunctionCall rank = nf.createFunctionCall(EFunctionType._window_t, nf.createObjectName(null, null, new TSourceToken("rank")));
+			rank.setWindowDef(window);
 
 			TScriptGenerator generator = new TScriptGenerator();
 
 			Assert.Equal("sum(salary) over(partition by dept)", generator.generateScript(sum));
+			Assert.Equal("rank() over(partition by dept)", generator.generateScript(rank));
 		}
 
 		[Fact]

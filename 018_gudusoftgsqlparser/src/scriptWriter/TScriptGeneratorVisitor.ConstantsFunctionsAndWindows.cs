@@ -372,11 +372,6 @@ if(TMP_1 == EAggregateType.unique.ordinal()){
 					{
 						node.getArgs().accept(this);
 					}
-					
-					if (node.getWindowDef() != null)
-					{
-						node.getWindowDef().accept(this);
-					}
 				}
 				else if (TMP_2 == EFunctionType._cast_t.ordinal())
 				{
