@@ -194,5 +194,28 @@ namespace Parser.Tests
 			Assert.Equal("Sales", intersect.getReturnTable()?.getTableName().ToString());
 			Assert.Equal("Sales", stmt.getDefaultTable().getTableName().ToString());
 		}
+
+		[Fact]
+		public void ATomatrixOverACallThatGivesNoTableGivesNoTable()
+		{
+			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvdax);
+			TObjectNameList regions = new TObjectNameList();
+			regions.addObjectName(nf.createObjectName(null, null, new TSourceToken("Region")));
+			TDaxFunction values = new TDaxFunction();
+			values.init(EFunctionType.function_values, nf.createObjectName(null, null, new TSourceToken("VALUES")), regions);
+			TExpression valuesCall = nf.createExpression(EExpressionType.function_t);
+			valuesCall.setFunctionCall(values);
+			TDaxNameExpression one = new TDaxNameExpression();
+			one.init(nf.createObjectName(null, null, new TSourceToken("One")), nf.createSimpleExpression(nf.createConstant(new TSourceToken("1"), ENodeType.T_Constant_Integer)));
+			TPTNodeList<TDaxNameExpression> nameValues = new TPTNodeList<TDaxNameExpression>();
+			nameValues.addElement(one);
+			TDaxFunction matrix = new TDaxFunction();
+			matrix.init(EFunctionType.function_tomatrix, nf.createObjectName(null, null, new TSourceToken("TOMATRIX")), valuesCall, nameValues);
+			TDaxStmt stmt = new TDaxStmt(EDbVendor.dbvdax);
+
+			matrix.doParse(stmt, ESqlClause.unknown);
+
+			Assert.Null(matrix.getReturnTable());
+		}
 	}
 }

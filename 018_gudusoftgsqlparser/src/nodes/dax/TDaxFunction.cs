@@ -472,8 +472,10 @@ namespace gudusoft.gsqlparser.nodes.dax
 					for (int i = 0; i < getNameValues().size(); i++)
 					{
 						// Output column names are recorded on the result table directly rather
-						// than linked, since they name new columns of that table.
-						getReturnTable().getLinkedColumns().addObjectName(getNameValues().getElement(i).getColumnName());
+						// than linked, since they name new columns of that table; a table
+						// expression that gives no table has none to record them on.
+						if (getReturnTable() != null)
+							getReturnTable().getLinkedColumns().addObjectName(getNameValues().getElement(i).getColumnName());
 						getNameValues().getElement(i).getValueExpr().doParse(psql, plocation);
 					}
 					break;
