@@ -196,7 +196,7 @@ namespace Parser.Tests
 		}
 
 		[Fact]
-		public void ATomatrixOverACallThatGivesNoTableGivesNoTable()
+		public void ADaxCallOverANestedCallThatGivesNoTableParsesTheRestOfItsArguments()
 		{
 			TNodeFactory nf = new TNodeFactory(EDbVendor.dbvdax);
 			TObjectNameList regions = new TObjectNameList();
@@ -213,9 +213,20 @@ namespace Parser.Tests
 			matrix.init(EFunctionType.function_tomatrix, nf.createObjectName(null, null, new TSourceToken("TOMATRIX")), valuesCall, nameValues);
 			TDaxStmt stmt = new TDaxStmt(EDbVendor.dbvdax);
 
+			TObjectNameList showAll = new TObjectNameList();
+			showAll.addObjectName(nf.createObjectName(null, null, new TSourceToken("Region")));
+			TObjectNameList grouping = new TObjectNameList();
+			grouping.addObjectName(nf.createObjectName(null, null, new TSourceToken("Year")));
+			TObjectNameList filters = new TObjectNameList();
+			filters.addObjectName(nf.createObjectName(null, null, new TSourceToken("Calendar")));
+			TDaxAddMissingItems missing = new TDaxAddMissingItems();
+			missing.init(EFunctionType.function_addmissingitems, nf.createObjectName(null, null, new TSourceToken("ADDMISSINGITEMS")), valuesCall, showAll, grouping, filters);
+
 			matrix.doParse(stmt, ESqlClause.unknown);
+			missing.doParse(stmt, ESqlClause.unknown);
 
 			Assert.Null(matrix.getReturnTable());
+			Assert.Equal("Calendar", stmt.getTables().getTable(stmt.getTables().size() - 1).getTableName().ToString());
 		}
 	}
 }

@@ -93,7 +93,7 @@ namespace gudusoft.gsqlparser.nodes.dax
 			// end, and an exception before then leaves it pushed.
 			psql.getDaxFunctionStack().push(this);
 			// The table expression is parsed first so getDefaultTable reflects it before columns
-			// are linked to it.
+			// are linked to it; a table expression that gives no table leaves them unlinked.
 			parseTableExpr(getTableExpr(), psql, plocation, true);
 			int num = 0;
 			while (true)
@@ -104,7 +104,8 @@ namespace gudusoft.gsqlparser.nodes.dax
 				{
 					break;
 				}
-				getDefaultTable().getLinkedColumns().addObjectName(showAllColumnList.getObjectName(num));
+				if (getDefaultTable() != null)
+					getDefaultTable().getLinkedColumns().addObjectName(showAllColumnList.getObjectName(num));
 				num++;
 			}
 			int num2 = 0;
@@ -114,7 +115,8 @@ namespace gudusoft.gsqlparser.nodes.dax
 				{
 					break;
 				}
-				getDefaultTable().getLinkedColumns().addObjectName(groupingColumnList.getObjectName(num2));
+				if (getDefaultTable() != null)
+					getDefaultTable().getLinkedColumns().addObjectName(groupingColumnList.getObjectName(num2));
 				num2++;
 			}
 			// Filter tables are optional and each is added to the statement as a separate table.
