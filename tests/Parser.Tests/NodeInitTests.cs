@@ -221,12 +221,17 @@ namespace Parser.Tests
 			filters.addObjectName(nf.createObjectName(null, null, new TSourceToken("Calendar")));
 			TDaxAddMissingItems missing = new TDaxAddMissingItems();
 			missing.init(EFunctionType.function_addmissingitems, nf.createObjectName(null, null, new TSourceToken("ADDMISSINGITEMS")), valuesCall, showAll, grouping, filters);
+			TObjectName index = nf.createObjectName(null, null, new TSourceToken("Idx"));
+			TDaxSubstituteWithIndex substitute = new TDaxSubstituteWithIndex();
+			substitute.init(EFunctionType.unknown, nf.createObjectName(null, null, new TSourceToken("SUBSTITUTEWITHINDEX")), DaxTable(nf, "Sales"), index, valuesCall);
 
 			matrix.doParse(stmt, ESqlClause.unknown);
 			missing.doParse(stmt, ESqlClause.unknown);
+			substitute.doParse(stmt, ESqlClause.unknown);
 
 			Assert.Null(matrix.getReturnTable());
-			Assert.Equal("Calendar", stmt.getTables().getTable(stmt.getTables().size() - 1).getTableName().ToString());
+			Assert.Equal("Calendar", stmt.getTables().getTable(stmt.getTables().size() - 2).getTableName().ToString());
+			Assert.Same(index, stmt.getTables().getTable(stmt.getTables().size() - 1).getLinkedColumns().getObjectName(0));
 		}
 	}
 }

@@ -36,12 +36,14 @@ public class TDaxSubstituteWithIndex : TDaxFunction {
 		psql.getDaxFunctionStack().push(this);
 	
 		TTable relationshipTable = this.parseTableExpr(getTableExpr(),psql,plocation,true);
-		relationshipTable.getLinkedColumns().addObjectName(indexColumnName);
+		if (relationshipTable != null)
+			relationshipTable.getLinkedColumns().addObjectName(indexColumnName);
 
-		// parseTableExpr must return a table for both expressions, or adding the linked column
-		// throws.
+		// An expression that gives no table, such as a nested call that returns none, has no
+		// table to link the index column to.
 		relationshipTable = this.parseTableExpr(indexColumnTableExpr,psql,plocation,true);
-		relationshipTable.getLinkedColumns().addObjectName(indexColumnName);
+		if (relationshipTable != null)
+			relationshipTable.getLinkedColumns().addObjectName(indexColumnName);
 		
 		if (getSortClause() != null){
 		   getSortClause().doParse(psql,plocation);
