@@ -38,7 +38,7 @@ namespace gudusoft.gsqlparser.pp.processor.type.select {
 			bool newline = ((java.lang.Boolean)getParameter(typeof(java.lang.Boolean)))?.booleanValue() == true;
 			
 
-			KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.newInstance(typeof(KeywordAlignMediator));
+			KeywordAlignMediator mediator = (KeywordAlignMediator)MediatorFactory.getMediator(typeof(KeywordAlignMediator), getOption().sessionId);
 			
 			//调整with语句始位置
 			TSourceToken record = SourceTokenSearcher.backforwardSearch(node.getCteList().getStartToken(), 5, "with");
