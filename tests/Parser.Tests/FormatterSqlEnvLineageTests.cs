@@ -187,6 +187,20 @@ namespace Parser.Tests
 		}
 
 		[Fact]
+		public void AnImpalaDatabaseKeepsTheViewTextsReadBeforeOneThatCannotBeRead()
+		{
+			FakeDb db = new FakeDb { failingQuery = "show create table `sales`.`v2`" };
+			db.answers["show tables"] = new[] { new[] { "v1" }, new[] { "v2" } };
+			db.answers["show create table `sales`.`v1`"] = new[] { new[] { "create view v1 as select 1" } };
+			Metadata metadata = new Metadata();
+
+			new ImpalaExport().queries(new FakeSource(EDbVendor.dbvimpala, db), metadata);
+
+			Assert.Equal(1, metadata.getQueries().size());
+			Assert.Equal("create view v1 as select 1", ((Query)metadata.getQueries().get(0)).getSourceCode());
+		}
+
+		[Fact]
 		public void LineageExportedAsCsvBecomesTablesAndAColumnRelationship()
 		{
 			string csv = "source_db,source_schema,source_table,source_column,target_db,target_schema,target_table,target_column\n"
@@ -260,6 +274,7 @@ namespace Parser.Tests
 		private sealed class ImpalaExport : ImpalaJSONExport
 		{
 			public void tables(TSQLDataSource source, Metadata metadata) { exportTables(source, "sales", "sales", metadata); }
+			public void queries(TSQLDataSource source, Metadata metadata) { exportQueries(source, "sales", "sales", metadata); }
 		}
 
 		/// <summary>A data source whose connection is the given stand-in database.</summary>
@@ -271,20 +286,27 @@ namespace Parser.Tests
 		}
 
 		/// <summary>
-		/// Answers each query with the rows given for its exact text, and any other with none. Its
-		/// metadata finds every name as a table of any type but the failing one, which it refuses.
+		/// Answers each query with the rows given for its exact text, the failing one with an error,
+		/// and any other with none. Its metadata finds every name as a table of any type but the
+		/// failing one, which it refuses.
 		/// </summary>
 		private sealed class FakeDb : java.sql.Connection, java.sql.Statement, java.sql.DatabaseMetaData
 		{
 			public readonly System.Collections.Generic.Dictionary<string, string[][]> answers = new System.Collections.Generic.Dictionary<string, string[][]>();
 			public string failingTableType;
+			public string failingQuery;
 			public java.sql.ResultSet getTables(string catalog, string schema, string name, string[] types)
 			{
 				if (types[0] == failingTableType)
 					throw new java.sql.SQLException("permission denied", "42000");
 				return new Rows(new[] { new[] { name } });
 			}
-			public java.sql.ResultSet executeQuery(string sql) { return new Rows(answers.TryGetValue(sql, out string[][] rows) ? rows : new string[0][]); }
+			public java.sql.ResultSet executeQuery(string sql)
+			{
+				if (sql == failingQuery)
+					throw new java.sql.SQLException("permission denied", "42000");
+				return new Rows(answers.TryGetValue(sql, out string[][] rows) ? rows : new string[0][]);
+			}
 			public bool execute(string sql) { return false; }
 			public java.sql.ResultSet getResultSet() { return null; }
 			public java.sql.Connection getConnection() { return this; }

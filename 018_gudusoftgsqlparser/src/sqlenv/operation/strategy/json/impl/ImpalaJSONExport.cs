@@ -164,12 +164,12 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
         protected internal virtual void exportQueries(TSQLDataSource datasource, string database, string catalog, Metadata exportMetadataModel) {
             Statement statement = null;
             Connection connection = null;
+            List queries = new ArrayList();
             try {
                 connection = datasource.getConnection();
                 setSchema(datasource, new Identifier(datasource.getVendor(), ESQLDataObjectType.database, catalog).getNormalizeIdentifier());
                 statement = connection.createStatement();
                 List viewNames = exportViews(datasource, database, statement, exportMetadataModel);
-                List queries = new ArrayList();
                 // A null view list from a failed listing throws here. That skips every view in
                 // this database, and the error is recorded.
                 Iterator iter0 = viewNames.iterator();
@@ -207,7 +207,6 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
                         }
                     }
                 }
-                exportMetadataModel.appendQueries(queries);
             }
             catch (Exception e) {
                 if ((Throwable.instancehelper_getMessage(e) != null)) {
@@ -216,6 +215,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl {
                 Throwable.instancehelper_printStackTrace(e);
             }
             finally {
+                // The views collected before a failing one are kept.
+                exportMetadataModel.appendQueries(queries);
                 close(statement);
             }
         }
