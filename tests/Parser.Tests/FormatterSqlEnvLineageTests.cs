@@ -141,9 +141,12 @@ namespace Parser.Tests
 		}
 
 		[Fact]
-		public void ALowerCaseCiCollationComparesWithoutCase()
+		public void ALowerCaseCiCollationComparesWithoutCaseAndAnAiOneWithoutAccents()
 		{
 			Assert.Equal(0, new CollatorProvider().getCollator("utf8mb4_0900_ai_ci").compare("Orders", "ORDERS"));
+			Assert.Equal(0, new CollatorProvider().getCollator("utf8mb4_0900_ai_ci").compare("Caf\u00e9", "CAFE"));
+			Assert.Equal(0, new CollatorProvider().getCollator("Latin1_General_CI_AI").compare("Caf\u00e9", "cafe"));
+			Assert.NotEqual(0, new CollatorProvider().getCollator("Latin1_General_CI_AS").compare("Caf\u00e9", "cafe"));
 		}
 
 		[Fact]

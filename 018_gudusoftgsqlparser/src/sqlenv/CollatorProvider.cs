@@ -153,16 +153,21 @@ using Supplier = java.util.function.Supplier;
 			}
 
 			// "_AS" is tested before "_AI", so a name containing both keeps canonical
-			// decomposition.
-			if (java.lang.String.instancehelper_contains(collationName, "_AS"))
+			// decomposition. Accent markers are matched on the upper-cased name as well.
+			if (java.lang.String.instancehelper_contains(upperName, "_AS"))
 			{
 				collator.setDecomposition(java.text.Collator.CANONICAL_DECOMPOSITION);
 			}
-			else if (java.lang.String.instancehelper_contains(collationName, "_AI"))
+			else if (java.lang.String.instancehelper_contains(upperName, "_AI"))
 			{
 				// This is the only path that turns decomposition off. Names without either marker
-				// use canonical decomposition.
+				// use canonical decomposition. PRIMARY ignores accents as well as case, so a "_CI"
+				// name compares accented letters equal; a "_CS" name keeps TERTIARY.
 				collator.setDecomposition(java.text.Collator.NO_DECOMPOSITION);
+				if (java.lang.String.instancehelper_contains(upperName, "_CI"))
+				{
+					collator.setStrength(java.text.Collator.PRIMARY);
+				}
 			}
 			else
 			{
