@@ -151,6 +151,10 @@ namespace gudusoft.gsqlparser.dlineage.util
 						}
 					}
 				}
+				catch (System.Exception e)
+				{
+					LeftMostTableUtility.logger.error("Generate left most table lines failed.", e);
+				}
 				finally
 				{
 					// Runs even when analysis throws, so the latch always reaches zero.
