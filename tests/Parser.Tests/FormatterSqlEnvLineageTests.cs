@@ -190,7 +190,7 @@ namespace Parser.Tests
 		}
 
 		[Fact]
-		public void AnImpalaDatabaseKeepsTheViewTextsReadBeforeOneThatCannotBeRead()
+		public void AnImpalaOrHiveDatabaseKeepsTheViewTextsReadBeforeOneThatCannotBeRead()
 		{
 			FakeDb db = new FakeDb { failingQuery = "show create table `sales`.`v2`" };
 			db.answers["show tables"] = new[] { new[] { "v1" }, new[] { "v2" } };
@@ -201,6 +201,10 @@ namespace Parser.Tests
 
 			Assert.Equal(1, metadata.getQueries().size());
 			Assert.Equal("create view v1 as select 1", ((Query)metadata.getQueries().get(0)).getSourceCode());
+
+			metadata = new Metadata();
+			new HiveExport().queries(new FakeSource(EDbVendor.dbvhive, db), metadata);
+			Assert.Equal(1, metadata.getQueries().size());
 		}
 
 		[Fact]
@@ -277,6 +281,11 @@ namespace Parser.Tests
 		private sealed class ImpalaExport : ImpalaJSONExport
 		{
 			public void tables(TSQLDataSource source, Metadata metadata) { exportTables(source, "sales", "sales", metadata); }
+			public void queries(TSQLDataSource source, Metadata metadata) { exportQueries(source, "sales", "sales", metadata); }
+		}
+
+		private sealed class HiveExport : HiveMetadataJSONExport
+		{
 			public void queries(TSQLDataSource source, Metadata metadata) { exportQueries(source, "sales", "sales", metadata); }
 		}
 

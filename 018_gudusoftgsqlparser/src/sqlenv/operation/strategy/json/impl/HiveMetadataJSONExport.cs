@@ -223,6 +223,7 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
             Statement statement = (Statement) null;
             Connection connection = (Connection) null;
             bool flag = false;
+            ArrayList arrayList = new ArrayList();
             try
             {
                 connection = datasource.getConnection();
@@ -231,7 +232,6 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                 this.setSchema(datasource, new Identifier(datasource.getVendor(), ESQLDataObjectType.dotCatalog, catalog).getNormalizeIdentifier());
                 statement = connection.createStatement();
                 List list = this.exportViews(datasource, database, statement, exportMetadataModel);
-                ArrayList arrayList = new ArrayList();
                 foreach (string name in list)
                 {
                     ResultSet resultSet = statement.executeQuery(String.format(HiveMetadataJSONExport.SHOW_CREATE_VIEW,
@@ -265,7 +265,6 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                     }
                 }
 
-                exportMetadataModel.appendQueries((List) arrayList);
                 flag = true;
             }
             catch (global::System.Exception ex)
@@ -291,6 +290,8 @@ namespace gudusoft.gsqlparser.sqlenv.operation.strategy.json.impl
                     this.close((object) statement);
             }
 
+            // The views read before one that fails are kept.
+            exportMetadataModel.appendQueries((List) arrayList);
             this.close((object) statement);
         }
 
